@@ -1,0 +1,24 @@
+namespace Dasta {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://tempuri.org/ds031901")]
+    [System.Xml.Serialization.XmlRootAttribute("vrz", Namespace="http://tempuri.org/ds031901", IsNullable=false)]
+    public class TextWrapper {
+        
+        private TextBlock textField;
+
+        [System.Xml.Serialization.XmlElementAttribute("text")]
+        public TextBlock Body {
+            get {
+                return this.textField;
+            }
+            set {
+                this.textField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using obvaRel.Util;
+using obvaRel.View;
+using obvaRel.Xsd;
+
+using header_datovych_zprav.tplv1_1.elem;
+using header_datovych_zprav.tplv1_1.type;
+
+using System.Windows.Forms;
+
+namespace fenbeLix
+{
+    /// <summary>
+    /// Plain holder of one contract party's data; fields are unvalidated strings and may stay null.
+    /// </summary>
+    public class SmluvniStrana
+    {
+        public string Ic;
+        public string Adresa;
+        public string OsobaJednatele;
+        public string ObchodniNazev;
+        public string SpisovaZnacka;
+        public string Telefon;
+        public string Email;
+        public string VarSym;
+    }
+}

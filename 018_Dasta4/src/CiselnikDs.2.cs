@@ -1,0 +1,14 @@
+using System.Runtime.Serialization.Json;
+using System.Xml.Serialization;
+using obvaRel.Util;
+
+namespace Dasta4
+{
+    public partial class CiselnikDs
+    {
+        /// <summary>
+        /// Exposes the field cyg as the root folder for loading code-list data.
+        /// </summary>
+        public string RootDir { get => cyg; set => cyg = value; }
+    }
+}

@@ -1,0 +1,21 @@
+namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar
+{
+	[global::System.Runtime.Serialization.DataContractAttribute(Name="nrnarType", Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar")]
+	[global::obvaRel.Util.FieldAttribute(NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar:nrnarType", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrnar-4.03.07.xsd")]
+	public partial class nrnarType: global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.IValidatable, global::obvaRel.Xsd.IVersioned<nrnarType>, global::obvaRel.Xsd.IVersioned, global::obvaRel.Xsd.IProcessActions, global::obvaRel.Xsd.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::System.ICloneable
+	{
+	
+	
+	
+		/// <summary>Gets actions for this document node</summary>
+		/// <param name="ctx">Document by which this node was generated</param>
+		/// <param name="newVersion">New version of the parent node (can be null)</param>
+		public global::System.Collections.Generic.List<global::obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(global::obvaRel.Xsd.ActionsContext ctx, object newVersion)
+		{
+			// Casts the untyped argument to nrnarType so the call goes to the typed GetActions
+			// overload. A null newVersion passes through the cast unchanged, while an object of
+			// any other type throws InvalidCastException here instead of being ignored.
+			return GetActions(ctx, ((nrnarType)newVersion));
+		}
+	}
+}

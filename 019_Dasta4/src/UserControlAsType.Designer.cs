@@ -1,0 +1,261 @@
+using System.Windows.Forms;
+using obvaRel.Xsd;
+using obvaRel.Controls;
+using obvaRel.Util;
+
+namespace Dasta4 {
+	using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta;
+public partial class UserControlAsType : UserControlBaseWithCtx<Ctx> {
+	public System.ComponentModel.IContainer components;
+	public CheckBox checkBox_textBoxObsah;
+	public TextBox textBoxObsah;
+	public Label labelObsahError;
+	public CheckBox checkBox_textBoxVnitrni;
+	public TextBox textBoxVnitrni;
+	public Label labelVnitrniError;
+	public CheckBox checkBox_textBoxSdeleni;
+	public TextBox textBoxSdeleni;
+	public Label labelSdeleniError;
+	public CheckBox checkBox_textBoxHeslo;
+	public TextBox textBoxHeslo;
+	public Label labelHesloError;
+	public CheckBox checkBox_linkLabelExAsAny;
+	public LinkLabelEx linkLabelExAsAny;
+	public Label labelAsAnyError;
+	public CheckBox checkBox_comboBoxTypedPoradi;
+	public ComboBoxTyped<string> comboBoxTypedPoradi;
+	public Label labelPoradiError;
+	public Label label_comboBoxTypedTyp;
+	public ComboBoxTyped<string> comboBoxTypedTyp;
+	public Label labelTypError;
+	
+	public void InitializeComponent()
+	{
+		checkBox_textBoxObsah=new CheckBox();
+		textBoxObsah=new TextBox();
+		labelObsahError=new Label();
+		checkBox_textBoxVnitrni=new CheckBox();
+		textBoxVnitrni=new TextBox();
+		labelVnitrniError=new Label();
+		checkBox_textBoxSdeleni=new CheckBox();
+		textBoxSdeleni=new TextBox();
+		labelSdeleniError=new Label();
+		checkBox_textBoxHeslo=new CheckBox();
+		textBoxHeslo=new TextBox();
+		labelHesloError=new Label();
+		checkBox_linkLabelExAsAny=new CheckBox();
+		linkLabelExAsAny=new LinkLabelEx();
+		labelAsAnyError=new Label();
+		checkBox_comboBoxTypedPoradi=new CheckBox();
+		comboBoxTypedPoradi=new ComboBoxTyped<string>();
+		labelPoradiError=new Label();
+		label_comboBoxTypedTyp=new Label();
+		comboBoxTypedTyp=new ComboBoxTyped<string>();
+		labelTypError=new Label();
+		SuspendLayout();
+		Controls.Add(checkBox_textBoxObsah);
+		Controls.Add(textBoxObsah);
+		Controls.Add(labelObsahError);
+		Controls.Add(checkBox_textBoxVnitrni);
+		Controls.Add(textBoxVnitrni);
+		Controls.Add(labelVnitrniError);
+		Controls.Add(checkBox_textBoxSdeleni);
+		Controls.Add(textBoxSdeleni);
+		Controls.Add(labelSdeleniError);
+		Controls.Add(checkBox_textBoxHeslo);
+		Controls.Add(textBoxHeslo);
+		Controls.Add(labelHesloError);
+		Controls.Add(checkBox_linkLabelExAsAny);
+		Controls.Add(linkLabelExAsAny);
+		Controls.Add(labelAsAnyError);
+		Controls.Add(checkBox_comboBoxTypedPoradi);
+		Controls.Add(comboBoxTypedPoradi);
+		Controls.Add(labelPoradiError);
+		Controls.Add(label_comboBoxTypedTyp);
+		Controls.Add(comboBoxTypedTyp);
+		Controls.Add(labelTypError);
+		checkBox_textBoxObsah.Name="checkBox_textBoxObsah";
+		checkBox_textBoxObsah.Location=new System.Drawing.Point(5,5);
+		checkBox_textBoxObsah.Size=new System.Drawing.Size(150,21);
+		checkBox_textBoxObsah.Text="obsah adresy";
+		checkBox_textBoxObsah.AutoEllipsis=true;
+		checkBox_textBoxObsah.SetToolTip(@"pokyny: viz <a href=""https://www.dastacr.cz/dasta/hypertext/DSAAL.htm#obsah_pok"">obsah - pokyny</a> poznámky: tvar určuje položka ”typ adresy spojení”");
+		checkBox_textBoxObsah.Padding=new System.Windows.Forms.Padding(0);
+		checkBox_textBoxObsah.Margin=new System.Windows.Forms.Padding(0);
+		textBoxObsah.Name="textBoxObsah";
+		textBoxObsah.Location=new System.Drawing.Point(156,5);
+		textBoxObsah.Size=new System.Drawing.Size(300,21);
+		textBoxObsah.BorderStyle=BorderStyle.FixedSingle;
+		textBoxObsah.SetToolTip(@"pokyny: viz <a href=""https://www.dastacr.cz/dasta/hypertext/DSAAL.htm#obsah_pok"">obsah - pokyny</a> poznámky: tvar určuje položka ”typ adresy spojení”");
+		textBoxObsah.Padding=new System.Windows.Forms.Padding(0);
+		textBoxObsah.Margin=new System.Windows.Forms.Padding(0);
+		labelObsahError.Name="labelObsahError";
+		labelObsahError.Location=new System.Drawing.Point(457,5);
+		labelObsahError.Size=new System.Drawing.Size(150,21);
+		labelObsahError.AutoEllipsis=true;
+		labelObsahError.ForeColor=System.Drawing.Color.Red;
+		labelObsahError.Padding=new System.Windows.Forms.Padding(0);
+		labelObsahError.Margin=new System.Windows.Forms.Padding(0);
+		checkBox_textBoxVnitrni.Name="checkBox_textBoxVnitrni";
+		checkBox_textBoxVnitrni.Location=new System.Drawing.Point(5,26);
+		checkBox_textBoxVnitrni.Size=new System.Drawing.Size(150,21);
+		checkBox_textBoxVnitrni.Text="vnitřní adresa";
+		checkBox_textBoxVnitrni.AutoEllipsis=true;
+		checkBox_textBoxVnitrni.SetToolTip(@"pokyny: viz <a href=""https://www.dastacr.cz/dasta/hypertext/DSAAL.htm#vnitrni_pok"">vnitrni - pokyny</a>");
+		checkBox_textBoxVnitrni.Padding=new System.Windows.Forms.Padding(0);
+		checkBox_textBoxVnitrni.Margin=new System.Windows.Forms.Padding(0);
+		textBoxVnitrni.Name="textBoxVnitrni";
+		textBoxVnitrni.Location=new System.Drawing.Point(156,26);
+		textBoxVnitrni.Size=new System.Drawing.Size(300,21);
+		textBoxVnitrni.BorderStyle=BorderStyle.FixedSingle;
+		textBoxVnitrni.SetToolTip(@"pokyny: viz <a href=""https://www.dastacr.cz/dasta/hypertext/DSAAL.htm#vnitrni_pok"">vnitrni - pokyny</a>");
+		textBoxVnitrni.Padding=new System.Windows.Forms.Padding(0);
+		textBoxVnitrni.Margin=new System.Windows.Forms.Padding(0);
+		labelVnitrniError.Name="labelVnitrniError";
+		labelVnitrniError.Location=new System.Drawing.Point(457,26);
+		labelVnitrniError.Size=new System.Drawing.Size(150,21);
+		labelVnitrniError.AutoEllipsis=true;
+		labelVnitrniError.ForeColor=System.Drawing.Color.Red;
+		labelVnitrniError.Padding=new System.Windows.Forms.Padding(0);
+		labelVnitrniError.Margin=new System.Windows.Forms.Padding(0);
+		checkBox_textBoxSdeleni.Name="checkBox_textBoxSdeleni";
+		checkBox_textBoxSdeleni.Location=new System.Drawing.Point(5,47);
+		checkBox_textBoxSdeleni.Size=new System.Drawing.Size(150,21);
+		checkBox_textBoxSdeleni.Text="textová informace k adrese";
+		checkBox_textBoxSdeleni.AutoEllipsis=true;
+		checkBox_textBoxSdeleni.SetToolTip(@"pokyny: viz <a href=""https://www.dastacr.cz/dasta/hypertext/DSAAL.htm#sdeleni_pok"">sdeleni - pokyny</a>");
+		checkBox_textBoxSdeleni.Padding=new System.Windows.Forms.Padding(0);
+		checkBox_textBoxSdeleni.Margin=new System.Windows.Forms.Padding(0);
+		textBoxSdeleni.Name="textBoxSdeleni";
+		textBoxSdeleni.Location=new System.Drawing.Point(156,47);
+		textBoxSdeleni.Size=new System.Drawing.Size(300,21);
+		textBoxSdeleni.BorderStyle=BorderStyle.FixedSingle;
+		textBoxSdeleni.SetToolTip(@"pokyny: viz <a href=""https://www.dastacr.cz/dasta/hypertext/DSAAL.htm#sdeleni_pok"">sdeleni - pokyny</a>");
+		textBoxSdeleni.Padding=new System.Windows.Forms.Padding(0);
+		textBoxSdeleni.Margin=new System.Windows.Forms.Padding(0);
+		labelSdeleniError.Name="labelSdeleniError";
+		labelSdeleniError.Location=new System.Drawing.Point(457,47);
+		labelSdeleniError.Size=new System.Drawing.Size(150,21);
+		labelSdeleniError.AutoEllipsis=true;
+		labelSdeleniError.ForeColor=System.Drawing.Color.Red;
+		labelSdeleniError.Padding=new System.Windows.Forms.Padding(0);
+		labelSdeleniError.Margin=new System.Windows.Forms.Padding(0);
+		checkBox_textBoxHeslo.Name="checkBox_textBoxHeslo";
+		checkBox_textBoxHeslo.Location=new System.Drawing.Point(5,68);
+		checkBox_textBoxHeslo.Size=new System.Drawing.Size(150,21);
+		checkBox_textBoxHeslo.Text="heslo pro sdělení informací";
+		checkBox_textBoxHeslo.AutoEllipsis=true;
+		checkBox_textBoxHeslo.SetToolTip(@"pokyny: přidělené či domluvené heslo pro sdělení informací např. telefonem");
+		checkBox_textBoxHeslo.Padding=new System.Windows.Forms.Padding(0);
+		checkBox_textBoxHeslo.Margin=new System.Windows.Forms.Padding(0);
+		textBoxHeslo.Name="textBoxHeslo";
+		textBoxHeslo.Location=new System.Drawing.Point(156,68);
+		textBoxHeslo.Size=new System.Drawing.Size(300,21);
+		textBoxHeslo.BorderStyle=BorderStyle.FixedSingle;
+		textBoxHeslo.SetToolTip(@"pokyny: přidělené či domluvené heslo pro sdělení informací např. telefonem");
+		textBoxHeslo.Padding=new System.Windows.Forms.Padding(0);
+		textBoxHeslo.Margin=new System.Windows.Forms.Padding(0);
+		labelHesloError.Name="labelHesloError";
+		labelHesloError.Location=new System.Drawing.Point(457,68);
+		labelHesloError.Size=new System.Drawing.Size(150,21);
+		labelHesloError.AutoEllipsis=true;
+		labelHesloError.ForeColor=System.Drawing.Color.Red;
+		labelHesloError.Padding=new System.Windows.Forms.Padding(0);
+		labelHesloError.Margin=new System.Windows.Forms.Padding(0);
+		checkBox_linkLabelExAsAny.Name="checkBox_linkLabelExAsAny";
+		checkBox_linkLabelExAsAny.Location=new System.Drawing.Point(5,89);
+		checkBox_linkLabelExAsAny.Size=new System.Drawing.Size(150,21);
+		checkBox_linkLabelExAsAny.Text="firemní blok";
+		checkBox_linkLabelExAsAny.AutoEllipsis=true;
+		checkBox_linkLabelExAsAny.SetToolTip(@"pokyny: viz <a href=""https://www.dastacr.cz/dasta/hypertext/DSBFQ.htm"">firemní bloky</a>");
+		checkBox_linkLabelExAsAny.Padding=new System.Windows.Forms.Padding(0);
+		checkBox_linkLabelExAsAny.Margin=new System.Windows.Forms.Padding(0);
+		linkLabelExAsAny.Name="linkLabelExAsAny";
+		linkLabelExAsAny.Location=new System.Drawing.Point(156,89);
+		linkLabelExAsAny.Size=new System.Drawing.Size(300,21);
+		linkLabelExAsAny.Text="Zobrazit";
+		linkLabelExAsAny.SetToolTip(@"pokyny: viz <a href=""https://www.dastacr.cz/dasta/hypertext/DSBFQ.htm"">firemní bloky</a>");
+		linkLabelExAsAny.Padding=new System.Windows.Forms.Padding(0);
+		linkLabelExAsAny.Margin=new System.Windows.Forms.Padding(0);
+		labelAsAnyError.Name="labelAsAnyError";
+		labelAsAnyError.Location=new System.Drawing.Point(457,89);
+		labelAsAnyError.Size=new System.Drawing.Size(150,21);
+		labelAsAnyError.AutoEllipsis=true;
+		labelAsAnyError.ForeColor=System.Drawing.Color.Red;
+		labelAsAnyError.Padding=new System.Windows.Forms.Padding(0);
+		labelAsAnyError.Margin=new System.Windows.Forms.Padding(0);
+		checkBox_comboBoxTypedPoradi.Name="checkBox_comboBoxTypedPoradi";
+		checkBox_comboBoxTypedPoradi.Location=new System.Drawing.Point(5,110);
+		checkBox_comboBoxTypedPoradi.Size=new System.Drawing.Size(150,21);
+		checkBox_comboBoxTypedPoradi.Text="pořadí dle důležitosti";
+		checkBox_comboBoxTypedPoradi.AutoEllipsis=true;
+		checkBox_comboBoxTypedPoradi.SetToolTip(@"pokyny: viz <a href=""https://www.dastacr.cz/dasta/hypertext/DSAAL.htm#poradi_pok"">poradi - pokyny</a>");
+		checkBox_comboBoxTypedPoradi.Padding=new System.Windows.Forms.Padding(0);
+		checkBox_comboBoxTypedPoradi.Margin=new System.Windows.Forms.Padding(0);
+		comboBoxTypedPoradi.Name="comboBoxTypedPoradi";
+		comboBoxTypedPoradi.Location=new System.Drawing.Point(156,110);
+		comboBoxTypedPoradi.Size=new System.Drawing.Size(300,21);
+		comboBoxTypedPoradi.DataSource=new TextValue[]	{
+			new TextValue() { Value=null, Text="" },
+			new TextValue() { Value="0", Text="0" },
+			new TextValue() { Value="1", Text="1" },
+		};
+		comboBoxTypedPoradi.DropDownStyle=ComboBoxStyle.DropDownList;
+		comboBoxTypedPoradi.DisplayMember="Text";
+		comboBoxTypedPoradi.ValueMember="Value";
+		comboBoxTypedPoradi.SetToolTip(@"pokyny: viz <a href=""https://www.dastacr.cz/dasta/hypertext/DSAAL.htm#poradi_pok"">poradi - pokyny</a>");
+		comboBoxTypedPoradi.Padding=new System.Windows.Forms.Padding(0);
+		comboBoxTypedPoradi.Margin=new System.Windows.Forms.Padding(0);
+		labelPoradiError.Name="labelPoradiError";
+		labelPoradiError.Location=new System.Drawing.Point(457,110);
+		labelPoradiError.Size=new System.Drawing.Size(150,21);
+		labelPoradiError.AutoEllipsis=true;
+		labelPoradiError.ForeColor=System.Drawing.Color.Red;
+		labelPoradiError.Padding=new System.Windows.Forms.Padding(0);
+		labelPoradiError.Margin=new System.Windows.Forms.Padding(0);
+		label_comboBoxTypedTyp.Name="label_comboBoxTypedTyp";
+		label_comboBoxTypedTyp.Location=new System.Drawing.Point(5,131);
+		label_comboBoxTypedTyp.Size=new System.Drawing.Size(150,21);
+		label_comboBoxTypedTyp.Text="typ adresy spojení";
+		label_comboBoxTypedTyp.AutoEllipsis=true;
+		label_comboBoxTypedTyp.Padding=new System.Windows.Forms.Padding(0);
+		label_comboBoxTypedTyp.Margin=new System.Windows.Forms.Padding(0);
+		comboBoxTypedTyp.Name="comboBoxTypedTyp";
+		comboBoxTypedTyp.Location=new System.Drawing.Point(156,131);
+		comboBoxTypedTyp.Size=new System.Drawing.Size(300,21);
+		comboBoxTypedTyp.DataSource=new TextValue[]	{
+			new TextValue() { Value=null, Text="" },
+			new TextValue() { Value="D", Text="disketa" },
+			new TextValue() { Value="T", Text="telefon (pevná linka)" },
+			new TextValue() { Value="B", Text="mobilní telefon (možnost zasílání SMS a jiných zpráv)" },
+			new TextValue() { Value="F", Text="fax" },
+			new TextValue() { Value="S", Text="SMTP" },
+			new TextValue() { Value="X", Text="X.400" },
+			new TextValue() { Value="M", Text="MHS /Novell/" },
+			new TextValue() { Value="E", Text="e-mailová adresa" },
+			new TextValue() { Value="I", Text="dle interní dohody" },
+			new TextValue() { Value="G", Text="datová schránka" },
+		};
+		comboBoxTypedTyp.DropDownStyle=ComboBoxStyle.DropDownList;
+		comboBoxTypedTyp.DisplayMember="Text";
+		comboBoxTypedTyp.ValueMember="Value";
+		comboBoxTypedTyp.Padding=new System.Windows.Forms.Padding(0);
+		comboBoxTypedTyp.Margin=new System.Windows.Forms.Padding(0);
+		labelTypError.Name="labelTypError";
+		labelTypError.Location=new System.Drawing.Point(457,131);
+		labelTypError.Size=new System.Drawing.Size(150,21);
+		labelTypError.AutoEllipsis=true;
+		labelTypError.ForeColor=System.Drawing.Color.Red;
+		labelTypError.Padding=new System.Windows.Forms.Padding(0);
+		labelTypError.Margin=new System.Windows.Forms.Padding(0);
+		AutoScaleDimensions=new System.Drawing.SizeF(6F,13F);
+		AutoScaleMode=System.Windows.Forms.AutoScaleMode.Font;
+		Padding=new System.Windows.Forms.Padding(5);
+		Margin=new System.Windows.Forms.Padding(0);
+		ClientSize=new System.Drawing.Size(610,157);
+		Name="userControlAsType";
+		Text="userControlAsType";
+		ResumeLayout(false);
+	}
+}
+}

@@ -1,0 +1,41 @@
+using Dasta4.Uzis;
+
+using obvaRel.Controls;
+using obvaRel.Util;
+using obvaRel.Xsd;
+
+using System.Windows.Forms;
+
+namespace Dasta4
+{
+    public partial class UserControlCiselnikUzis : UserControlBaseWithCtx<Ctx>
+    {
+        public CiselnikUzis Model { get { return this.csl; } set { this.csl = value; } }
+
+        public override IValidatable Validatable
+        {
+            get
+            {
+                // The cast throws InvalidCastException if the assigned CiselnikUzis does not
+                // implement IValidatable; a null Model yields null.
+                return (IValidatable)this.Model;
+            }
+        }
+
+        public override ValidationProfile Profile { get => this.csm; set => this.csm = value; }
+
+
+
+        public UserControlCiselnikUzis()
+        {
+            InitializeComponent();
+        }
+
+        public override void Bind(IValidatable model)
+        {
+            // Only a CiselnikUzis is accepted; any other model type throws InvalidCastException
+            // here.
+            this.BindExact((CiselnikUzis)model);
+        }
+    }
+}

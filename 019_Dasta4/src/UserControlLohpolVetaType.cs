@@ -1,0 +1,420 @@
+#pragma warning disable 108
+
+namespace Dasta4 {
+
+using obvaRel.Util;
+
+using obvaRel.Controls;
+using System.ComponentModel;
+using System.Linq;
+
+using obvaRel.Xsd;
+
+using obvaRel.Xsd.AtomicTypes;
+
+/// <summary>
+/// Editor for one lohpolVetaType: a key field plus five optional fields, each checkbox-gated, each
+/// with a red validation label to its right.
+/// </summary>
+public class UserControlLohpolVetaType : UserControlBaseWithCtx<Ctx> {
+
+    public System.ComponentModel.IContainer components;
+
+    public System.Windows.Forms.Label label_textBoxKlic;
+
+    public System.Windows.Forms.TextBox textBoxKlic;
+    
+    public System.Windows.Forms.Label labelKlicError;
+
+    public System.Windows.Forms.CheckBox checkBox_textBoxN32;
+    
+    public System.Windows.Forms.TextBox textBoxN32;
+    
+    public System.Windows.Forms.Label labelN32Error;
+
+    public System.Windows.Forms.CheckBox checkBox_textBoxN55;
+    
+    public System.Windows.Forms.TextBox textBoxN55;
+    
+    public System.Windows.Forms.Label labelN55Error;
+
+    public System.Windows.Forms.CheckBox checkBox_textBoxPoradi;
+    
+    public System.Windows.Forms.TextBox textBoxPoradi;
+    
+    public System.Windows.Forms.Label labelPoradiError;
+
+    public System.Windows.Forms.CheckBox checkBox_nullableDatePickerPlati_od;
+    
+    public obvaRel.Controls.NullableDatePicker nullableDatePickerPlati_od;
+    
+    public System.Windows.Forms.Label labelPlati_odError;
+
+    public System.Windows.Forms.CheckBox checkBox_nullableDatePickerPlati_do;
+    
+    public obvaRel.Controls.NullableDatePicker nullableDatePickerPlati_do;
+    
+    public System.Windows.Forms.Label labelPlati_doError;
+
+    private lohpolVetaType _Model;
+    public lohpolVetaType Model { get { return _Model; } set { _Model = value; } }
+
+    public override obvaRel.Xsd.IValidatable Validatable { get { return Model;} }
+
+    private ValidationProfile _Profile;
+    public override ValidationProfile Profile { get { return _Profile; } set { _Profile = value; } }
+    public UserControlLohpolVetaType() {
+        InitializeComponent();
+    }
+
+    public override void Bind(obvaRel.Xsd.IValidatable model) {
+        // Throws InvalidCastException if the model is not a lohpolVetaType.
+        BindExact((lohpolVetaType) model);
+    }
+
+    public void BindExact(lohpolVetaType model) {
+        // Binding the same model twice is a no-op. Binding a different model adds another set of
+        // handlers to the same controls without removing the earlier ones, so each bind stacks
+        // more handlers.
+        if (Model == model) return;
+        Model = model;
+        // Validation runs before the text box is filled, so the first message reflects the model
+        // as given, not the control's text.
+        SetValidationResult(Model.ValidateKlic, labelKlicError);
+        textBoxKlic.Text = Model.klic;
+        // Both TextChanged and KeyUp update the model, so a typed key can run the update twice;
+        // the update writes the same value and revalidates, so the repeat is harmless.
+        textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
+        textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
+
+        SetValidationResult(Model.ValidateN32, labelN32Error);
+        textBoxN32.Text = Model.n32;
+        checkBox_textBoxN32.Checked = (textBoxN32.Enabled = (Model.n32 != null));
+        textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
+        textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
+        checkBox_textBoxN32.CheckedChanged += (e, o) => {
+            // One assignment drives three things: the error label and the text box follow the
+            // checkbox, and the result picks which branch writes the model. Unchecking stores null
+            // even if text remains in the box; rechecking restores that text into the model.
+            if (labelN32Error.Visible = textBoxN32.Enabled = checkBox_textBoxN32.Checked) {
+                Model.n32 = textBoxN32.Text;
+                textBoxN32.Select();
+            } else
+                Model.n32 = null;
+        };
+        // Re-applied after the handler is attached so that, if the model state differs from the
+        // box's current state, the handler runs and syncs label visibility and enabled state. When
+        // the value is unchanged, CheckedChanged does not fire and the earlier assignment at the
+        // same spot stands.
+        checkBox_textBoxN32.Checked = (textBoxN32.Enabled = (Model.n32 != null));
+
+        SetValidationResult(Model.ValidateN55, labelN55Error);
+        textBoxN55.Text = Model.n55;
+        checkBox_textBoxN55.Checked = (textBoxN55.Enabled = (Model.n55 != null));
+        textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
+        textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
+        checkBox_textBoxN55.CheckedChanged += (e, o) => {
+            if (labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked) {
+                Model.n55 = textBoxN55.Text;
+                textBoxN55.Select();
+            } else
+                Model.n55 = null;
+        };
+        checkBox_textBoxN55.Checked = (textBoxN55.Enabled = (Model.n55 != null));
+
+        SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+        textBoxPoradi.Text = Model.poradi;
+        checkBox_textBoxPoradi.Checked = (textBoxPoradi.Enabled = (Model.poradi != null));
+        textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
+        textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
+        checkBox_textBoxPoradi.CheckedChanged += (e, o) => {
+            if (labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked) {
+                Model.poradi = textBoxPoradi.Text;
+                textBoxPoradi.Select();
+            } else
+                Model.poradi = null;
+        };
+        checkBox_textBoxPoradi.Checked = (textBoxPoradi.Enabled = (Model.poradi != null));
+
+        SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+        // Only a present date is pushed into the picker; null is left to the checkbox to
+        // represent.
+        if (Model.plati_od.HasValue) nullableDatePickerPlati_od.Value = Model.plati_od.Value;
+        // The picker is hidden, not disabled, when the date is absent. A null model date leaves
+        // the picker's previous value in place, and checking the box later copies that value into
+        // the model.
+        nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od.HasValue;
+        nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
+        checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
+            if (labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked) {
+                Model.plati_od = nullableDatePickerPlati_od.Value;
+                nullableDatePickerPlati_od.Select();
+            } else
+                Model.plati_od = null;
+        };
+        checkBox_nullableDatePickerPlati_od.Checked = (nullableDatePickerPlati_od.Visible = Model.plati_od.HasValue);
+
+        SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+        if (Model.plati_do.HasValue) nullableDatePickerPlati_do.Value = Model.plati_do.Value;
+        nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do.HasValue;
+        nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
+        checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
+            if (labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked) {
+                Model.plati_do = nullableDatePickerPlati_do.Value;
+                nullableDatePickerPlati_do.Select();
+            } else
+                Model.plati_do = null;
+        };
+        checkBox_nullableDatePickerPlati_do.Checked = (nullableDatePickerPlati_do.Visible = Model.plati_do.HasValue);
+
+        // Pushes model changes made elsewhere back into the controls. Writing a text box here
+        // raises TextChanged, which writes the model again; this settles only if the model raises
+        // PropertyChanged just on a real change.
+        Model.PropertyChanged += (o, e) => {
+            if (e.PropertyName == "klic") {
+                textBoxKlic.Text = Model.klic;
+                SetValidationResult(Model.ValidateKlic, labelKlicError);
+            } else
+            if (e.PropertyName == "n32") {
+                textBoxN32.Text = Model.n32;
+                SetValidationResult(Model.ValidateN32, labelN32Error);
+            } else
+            if (e.PropertyName == "n55") {
+                textBoxN55.Text = Model.n55;
+                SetValidationResult(Model.ValidateN55, labelN55Error);
+            } else
+            if (e.PropertyName == "poradi") {
+                textBoxPoradi.Text = Model.poradi;
+                SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+            } else
+            if (e.PropertyName == "plati_od") {
+                // Unlike binding, a null date is passed straight to the picker here.
+                nullableDatePickerPlati_od.Value = Model.plati_od;
+                SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+            } else
+            if (e.PropertyName == "plati_do") {
+                nullableDatePickerPlati_do.Value = Model.plati_do;
+                SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+            }
+        };
+
+        // Runs after the visibility settings above, so hidden pickers are taken into account by
+        // the layout.
+        VerticalFlowLayout.DoLayout(this);
+        this.OnBound();
+    }
+
+    public void TextBoxKlicChanged() {
+        // The key has no checkbox: clearing the box sets it to null but leaves the field visible.
+        Model.klic = textBoxKlic.Text == "" ? null : textBoxKlic.Text;
+        SetValidationResult(Model.ValidateKlic, labelKlicError);
+    }
+
+    public void TextBoxN32Changed() {
+        // An empty box counts as absent: "" becomes null, which then unchecks the checkbox. Its
+        // CheckedChanged handler then writes null again and leaves the box disabled.
+        Model.n32 = textBoxN32.Text == "" ? null : textBoxN32.Text;
+        checkBox_textBoxN32.Checked = Model.n32 != null;
+        SetValidationResult(Model.ValidateN32, labelN32Error);
+    }
+
+    public void TextBoxN55Changed() {
+        Model.n55 = textBoxN55.Text == "" ? null : textBoxN55.Text;
+        checkBox_textBoxN55.Checked = Model.n55 != null;
+        SetValidationResult(Model.ValidateN55, labelN55Error);
+    }
+
+    public void TextBoxPoradiChanged() {
+        Model.poradi = textBoxPoradi.Text == "" ? null : textBoxPoradi.Text;
+        checkBox_textBoxPoradi.Checked = Model.poradi != null;
+        SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+    }
+
+    public void NullableDatePickerPlati_odChanged() {
+        // Whatever the picker reports, including null, becomes the model value, and the checkbox
+        // follows it.
+        Model.plati_od = nullableDatePickerPlati_od.Value;
+        checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od.HasValue;
+        SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+    }
+
+    public void NullableDatePickerPlati_doChanged() {
+        Model.plati_do = nullableDatePickerPlati_do.Value;
+        checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do.HasValue;
+        SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+    }
+
+    public void InitializeComponent() {
+        this.label_textBoxKlic = new System.Windows.Forms.Label();
+        this.textBoxKlic = new System.Windows.Forms.TextBox();
+        this.labelKlicError = new System.Windows.Forms.Label();
+        this.checkBox_textBoxN32 = new System.Windows.Forms.CheckBox();
+        this.textBoxN32 = new System.Windows.Forms.TextBox();
+        this.labelN32Error = new System.Windows.Forms.Label();
+        this.checkBox_textBoxN55 = new System.Windows.Forms.CheckBox();
+        this.textBoxN55 = new System.Windows.Forms.TextBox();
+        this.labelN55Error = new System.Windows.Forms.Label();
+        this.checkBox_textBoxPoradi = new System.Windows.Forms.CheckBox();
+        this.textBoxPoradi = new System.Windows.Forms.TextBox();
+        this.labelPoradiError = new System.Windows.Forms.Label();
+        this.checkBox_nullableDatePickerPlati_od = new System.Windows.Forms.CheckBox();
+        this.nullableDatePickerPlati_od = new obvaRel.Controls.NullableDatePicker();
+        this.labelPlati_odError = new System.Windows.Forms.Label();
+        this.checkBox_nullableDatePickerPlati_do = new System.Windows.Forms.CheckBox();
+        this.nullableDatePickerPlati_do = new obvaRel.Controls.NullableDatePicker();
+        this.labelPlati_doError = new System.Windows.Forms.Label();
+        this.SuspendLayout();
+        this.Controls.Add(this.label_textBoxKlic);
+        this.Controls.Add(this.textBoxKlic);
+        this.Controls.Add(this.labelKlicError);
+        this.Controls.Add(this.checkBox_textBoxN32);
+        this.Controls.Add(this.textBoxN32);
+        this.Controls.Add(this.labelN32Error);
+        this.Controls.Add(this.checkBox_textBoxN55);
+        this.Controls.Add(this.textBoxN55);
+        this.Controls.Add(this.labelN55Error);
+        this.Controls.Add(this.checkBox_textBoxPoradi);
+        this.Controls.Add(this.textBoxPoradi);
+        this.Controls.Add(this.labelPoradiError);
+        this.Controls.Add(this.checkBox_nullableDatePickerPlati_od);
+        this.Controls.Add(this.nullableDatePickerPlati_od);
+        this.Controls.Add(this.labelPlati_odError);
+        this.Controls.Add(this.checkBox_nullableDatePickerPlati_do);
+        this.Controls.Add(this.nullableDatePickerPlati_do);
+        this.Controls.Add(this.labelPlati_doError);
+        this.label_textBoxKlic.Name = "label_textBoxKlic";
+        this.label_textBoxKlic.Location = new System.Drawing.Point(5, 5);
+        this.label_textBoxKlic.Size = new System.Drawing.Size(150, 21);
+        this.label_textBoxKlic.Text = "klic";
+        this.label_textBoxKlic.AutoEllipsis = true;
+        this.label_textBoxKlic.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.label_textBoxKlic.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.textBoxKlic.Name = "textBoxKlic";
+        this.textBoxKlic.Location = new System.Drawing.Point(156, 5);
+        this.textBoxKlic.Size = new System.Drawing.Size(300, 21);
+        this.textBoxKlic.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+        this.textBoxKlic.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.textBoxKlic.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.labelKlicError.Name = "labelKlicError";
+        this.labelKlicError.Location = new System.Drawing.Point(457, 5);
+        this.labelKlicError.Size = new System.Drawing.Size(150, 21);
+        this.labelKlicError.AutoEllipsis = true;
+        this.labelKlicError.ForeColor = System.Drawing.Color.Red;
+        this.labelKlicError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.labelKlicError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.checkBox_textBoxN32.Name = "checkBox_textBoxN32";
+        this.checkBox_textBoxN32.Location = new System.Drawing.Point(5, 26);
+        this.checkBox_textBoxN32.Size = new System.Drawing.Size(150, 21);
+        this.checkBox_textBoxN32.Text = "n32";
+        this.checkBox_textBoxN32.AutoEllipsis = true;
+        this.checkBox_textBoxN32.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.checkBox_textBoxN32.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.textBoxN32.Name = "textBoxN32";
+        this.textBoxN32.Location = new System.Drawing.Point(156, 26);
+        this.textBoxN32.Size = new System.Drawing.Size(300, 21);
+        this.textBoxN32.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+        this.textBoxN32.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.textBoxN32.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.labelN32Error.Name = "labelN32Error";
+        this.labelN32Error.Location = new System.Drawing.Point(457, 26);
+        this.labelN32Error.Size = new System.Drawing.Size(150, 21);
+        this.labelN32Error.AutoEllipsis = true;
+        this.labelN32Error.ForeColor = System.Drawing.Color.Red;
+        this.labelN32Error.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.labelN32Error.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.checkBox_textBoxN55.Name = "checkBox_textBoxN55";
+        this.checkBox_textBoxN55.Location = new System.Drawing.Point(5, 47);
+        this.checkBox_textBoxN55.Size = new System.Drawing.Size(150, 21);
+        this.checkBox_textBoxN55.Text = "n55";
+        this.checkBox_textBoxN55.AutoEllipsis = true;
+        this.checkBox_textBoxN55.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.checkBox_textBoxN55.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.textBoxN55.Name = "textBoxN55";
+        this.textBoxN55.Location = new System.Drawing.Point(156, 47);
+        this.textBoxN55.Size = new System.Drawing.Size(300, 21);
+        this.textBoxN55.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+        this.textBoxN55.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.textBoxN55.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.labelN55Error.Name = "labelN55Error";
+        this.labelN55Error.Location = new System.Drawing.Point(457, 47);
+        this.labelN55Error.Size = new System.Drawing.Size(150, 21);
+        this.labelN55Error.AutoEllipsis = true;
+        this.labelN55Error.ForeColor = System.Drawing.Color.Red;
+        this.labelN55Error.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.labelN55Error.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.checkBox_textBoxPoradi.Name = "checkBox_textBoxPoradi";
+        this.checkBox_textBoxPoradi.Location = new System.Drawing.Point(5, 68);
+        this.checkBox_textBoxPoradi.Size = new System.Drawing.Size(150, 21);
+        this.checkBox_textBoxPoradi.Text = "poradi";
+        this.checkBox_textBoxPoradi.AutoEllipsis = true;
+        this.checkBox_textBoxPoradi.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.checkBox_textBoxPoradi.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.textBoxPoradi.Name = "textBoxPoradi";
+        this.textBoxPoradi.Location = new System.Drawing.Point(156, 68);
+        this.textBoxPoradi.Size = new System.Drawing.Size(300, 21);
+        this.textBoxPoradi.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+        this.textBoxPoradi.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.textBoxPoradi.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.labelPoradiError.Name = "labelPoradiError";
+        this.labelPoradiError.Location = new System.Drawing.Point(457, 68);
+        this.labelPoradiError.Size = new System.Drawing.Size(150, 21);
+        this.labelPoradiError.AutoEllipsis = true;
+        this.labelPoradiError.ForeColor = System.Drawing.Color.Red;
+        this.labelPoradiError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.labelPoradiError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.checkBox_nullableDatePickerPlati_od.Name = "checkBox_nullableDatePickerPlati_od";
+        this.checkBox_nullableDatePickerPlati_od.Location = new System.Drawing.Point(5, 89);
+        this.checkBox_nullableDatePickerPlati_od.Size = new System.Drawing.Size(150, 21);
+        this.checkBox_nullableDatePickerPlati_od.Text = "plati_od";
+        this.checkBox_nullableDatePickerPlati_od.AutoEllipsis = true;
+        this.checkBox_nullableDatePickerPlati_od.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.checkBox_nullableDatePickerPlati_od.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.nullableDatePickerPlati_od.Name = "nullableDatePickerPlati_od";
+        this.nullableDatePickerPlati_od.Location = new System.Drawing.Point(156, 89);
+        this.nullableDatePickerPlati_od.Size = new System.Drawing.Size(300, 21);
+        this.nullableDatePickerPlati_od.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.nullableDatePickerPlati_od.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.labelPlati_odError.Name = "labelPlati_odError";
+        this.labelPlati_odError.Location = new System.Drawing.Point(457, 89);
+        this.labelPlati_odError.Size = new System.Drawing.Size(150, 21);
+        this.labelPlati_odError.AutoEllipsis = true;
+        this.labelPlati_odError.ForeColor = System.Drawing.Color.Red;
+        this.labelPlati_odError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.labelPlati_odError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.checkBox_nullableDatePickerPlati_do.Name = "checkBox_nullableDatePickerPlati_do";
+        this.checkBox_nullableDatePickerPlati_do.Location = new System.Drawing.Point(5, 110);
+        this.checkBox_nullableDatePickerPlati_do.Size = new System.Drawing.Size(150, 21);
+        this.checkBox_nullableDatePickerPlati_do.Text = "plati_do";
+        this.checkBox_nullableDatePickerPlati_do.AutoEllipsis = true;
+        this.checkBox_nullableDatePickerPlati_do.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.checkBox_nullableDatePickerPlati_do.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.nullableDatePickerPlati_do.Name = "nullableDatePickerPlati_do";
+        this.nullableDatePickerPlati_do.Location = new System.Drawing.Point(156, 110);
+        this.nullableDatePickerPlati_do.Size = new System.Drawing.Size(300, 21);
+        this.nullableDatePickerPlati_do.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.nullableDatePickerPlati_do.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.labelPlati_doError.Name = "labelPlati_doError";
+        this.labelPlati_doError.Location = new System.Drawing.Point(457, 110);
+        this.labelPlati_doError.Size = new System.Drawing.Size(150, 21);
+        this.labelPlati_doError.AutoEllipsis = true;
+        this.labelPlati_doError.ForeColor = System.Drawing.Color.Red;
+        this.labelPlati_doError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.labelPlati_doError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+        this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+        this.Padding = new System.Windows.Forms.Padding(5, 5, 5, 5);
+        this.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+        this.ClientSize = new System.Drawing.Size(610, 136);
+        this.Name = "userControlLohpolVetaType";
+        this.Text = "userControlLohpolVetaType";
+        this.ResumeLayout(false);
+    }
+
+    /// <summary>
+    /// Lists the non-empty string forms of the component fields, comma-separated; null fields give
+    /// "" and are skipped.
+    /// </summary>
+    public override string ToString() => LinqUtil.Join(new string[] { "" + this.components, "" + this.label_textBoxKlic, "" + this.textBoxKlic, "" + this.labelKlicError, "" + this.checkBox_textBoxN32, "" + this.textBoxN32, "" + this.labelN32Error, "" + this.checkBox_textBoxN55, "" + this.textBoxN55, "" + this.labelN55Error, "" + this.checkBox_textBoxPoradi, "" + this.textBoxPoradi, "" + this.labelPoradiError, "" + this.checkBox_nullableDatePickerPlati_od, "" + this.nullableDatePickerPlati_od, "" + this.labelPlati_odError, "" + this.checkBox_nullableDatePickerPlati_do, "" + this.nullableDatePickerPlati_do, "" + this.labelPlati_doError }.Where(o => o != ""), ", ");
+}
+
+}

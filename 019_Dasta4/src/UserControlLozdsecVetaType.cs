@@ -1,0 +1,499 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using obvaRel.Controls;
+using obvaRel.Xsd;
+using obvaRel.Util;
+
+namespace Dasta4
+{
+  /// <summary>
+  /// Edits one lozdsecVetaType record. Each optional field pairs a checkbox with an input, and a
+  /// ticked checkbox means the model holds a value for that field.
+  /// </summary>
+  public class UserControlLozdsecVetaType : UserControlBaseWithCtx<Ctx>
+  {
+    lozdsecVetaType model = null;
+    
+    public lozdsecVetaType Model {
+      get { return model; }
+      set { model = value; }
+    }
+
+    public override IValidatable Validatable {
+      get { return Model; }
+    }
+
+    private ValidationProfile profile = null;
+    public override ValidationProfile Profile { get { return profile; } set { profile = value; } }
+    
+    public UserControlLozdsecVetaType()
+    {
+      InitializeComponent();
+    }
+    
+    /// <summary>
+    /// Throws InvalidCastException if the model passed in is not a lozdsecVetaType.
+    /// </summary>
+    public override void Bind(IValidatable model)
+    {
+      BindExact((lozdsecVetaType) model);
+    }
+    
+    public void BindExact(lozdsecVetaType model)
+    {
+      // Binding the same record twice is a no-op. Binding a different record adds a second set of
+      // handlers on top of the first, and the handlers read Model, so each edit runs once per
+      // bind.
+      if (Model == model)
+        return;
+      Model = model;
+      
+      SetValidationResult(Model.ValidateKlic, labelKlicError);
+      textBoxKlic.Text = Model.klic;
+      // KeyUp also calls the change handler, so every keystroke updates the model twice: once from
+      // TextChanged and once from KeyUp.
+      textBoxKlic.TextChanged += (o,e) => TextBoxKlicChanged();
+      textBoxKlic.KeyUp += (o,e) => TextBoxKlicChanged();
+        
+      SetValidationResult(Model.ValidateN32, labelN32Error);
+      textBoxN32.Text = Model.n32;
+      checkBox_textBoxN32.Checked = textBoxN32.Enabled = Model.n32 != null;
+      textBoxN32.TextChanged += (o,e) => TextBoxN32Changed();
+      textBoxN32.KeyUp += (o,e) => TextBoxN32Changed();
+      // Turning the box on copies the current text into the model even when it is empty, so an
+      // enabled field can hold "" while typing never stores "". Turning it off sets the model
+      // value to null but leaves the text box contents in place.
+      checkBox_textBoxN32.CheckedChanged += (e,o) => {
+          labelN32Error.Visible = textBoxN32.Enabled = checkBox_textBoxN32.Checked;
+          if (checkBox_textBoxN32.Checked) {
+            Model.n32 = textBoxN32.Text;
+            textBoxN32.Select();
+          }
+          else
+            Model.n32 = null;
+        };
+      // Repeats the assignment from above now that the CheckedChanged handler is attached, so the
+      // field's enabled state and the model end up agreeing once binding finishes. Swapping the
+      // two sides of the assignment changes nothing, since both read Model.n32 != null.
+      textBoxN32.Enabled = checkBox_textBoxN32.Checked = Model.n32 != null;
+
+        
+      SetValidationResult(Model.ValidateN55, labelN55Error);
+      textBoxN55.Text = Model.n55;
+      checkBox_textBoxN55.Checked = textBoxN55.Enabled = Model.n55 != null;
+      textBoxN55.TextChanged += (o,e) => TextBoxN55Changed();
+      textBoxN55.KeyUp += (o,e) => TextBoxN55Changed();
+      checkBox_textBoxN55.CheckedChanged += (e,o) => {
+          labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked;
+          if (checkBox_textBoxN55.Checked) {
+            Model.n55 = textBoxN55.Text;
+            textBoxN55.Select();
+          }
+          else
+            Model.n55 = null;
+        };
+      textBoxN55.Enabled = checkBox_textBoxN55.Checked = Model.n55 != null;
+
+        
+      SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+      textBoxPoradi.Text = Model.poradi;
+      checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = Model.poradi != null;
+      textBoxPoradi.TextChanged += (o,e) => TextBoxPoradiChanged();
+      textBoxPoradi.KeyUp += (o,e) => TextBoxPoradiChanged();
+      checkBox_textBoxPoradi.CheckedChanged += (e,o) => {
+          labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
+          if (checkBox_textBoxPoradi.Checked) {
+            Model.poradi = textBoxPoradi.Text;
+            textBoxPoradi.Select();
+          }
+          else
+            Model.poradi = null;
+        };
+      textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked = Model.poradi != null;
+
+        
+      SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+      // The picker is set only when a date exists. With no date it keeps its own value, and
+      // ticking the checkbox later copies that value into the model.
+      if (Model.plati_od.HasValue) nullableDatePickerPlati_od.Value = Model.plati_od.Value;
+      checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od.HasValue;
+      nullableDatePickerPlati_od.ValueChanged += (o,e) => NullableDatePickerPlati_odChanged();
+      checkBox_nullableDatePickerPlati_od.CheckedChanged += (e,o) => {
+          labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
+          if (checkBox_nullableDatePickerPlati_od.Checked) {
+            Model.plati_od = nullableDatePickerPlati_od.Value;
+            nullableDatePickerPlati_od.Select();
+          }
+          else
+            Model.plati_od = null;
+        };
+      // Same reason as the repeat for n32: the state is reapplied after the handler is attached,
+      // and here the field is shown or hidden rather than enabled.
+      nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od.HasValue;
+
+        
+      SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+      if (Model.plati_do.HasValue) nullableDatePickerPlati_do.Value = Model.plati_do.Value;
+      checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do.HasValue;
+      nullableDatePickerPlati_do.ValueChanged += (o,e) => NullableDatePickerPlati_doChanged();
+      checkBox_nullableDatePickerPlati_do.CheckedChanged += (e,o) => {
+          labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
+          if (checkBox_nullableDatePickerPlati_do.Checked) {
+            Model.plati_do = nullableDatePickerPlati_do.Value;
+            nullableDatePickerPlati_do.Select();
+          }
+          else
+            Model.plati_do = null;
+        };
+      nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do.HasValue;
+
+        
+      // Keeps the controls in step with changes made to the model from outside this panel. Writing
+      // the text back here raises TextChanged again, and that handler stores the same value a
+      // second time.
+      model.PropertyChanged += (o, e) => {
+        if (e.PropertyName == "klic") {
+          textBoxKlic.Text = Model.klic;
+          SetValidationResult(Model.ValidateKlic, labelKlicError);
+        }
+        else if (e.PropertyName == "n32") {
+          textBoxN32.Text = Model.n32;
+          SetValidationResult(Model.ValidateN32, labelN32Error);
+        }
+        else if (e.PropertyName == "n55") {
+          textBoxN55.Text = Model.n55;
+          SetValidationResult(Model.ValidateN55, labelN55Error);
+        }
+        else if (e.PropertyName == "poradi") {
+          textBoxPoradi.Text = Model.poradi;
+          SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+        }
+        else if (e.PropertyName == "plati_od") {
+          nullableDatePickerPlati_od.Value = Model.plati_od;
+          SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+        }
+        else if (e.PropertyName == "plati_do") {
+          nullableDatePickerPlati_do.Value = Model.plati_do;
+          SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+        }
+      };
+      
+      // Runs after every field has its final visibility, so hidden date pickers are left out of
+      // the layout.
+      VerticalFlowLayout.DoLayout(this);
+      OnBound();
+    }
+    
+    public void TextBoxKlicChanged() {
+      Model.klic = textBoxKlic.Text == "" ? null : textBoxKlic.Text;
+      SetValidationResult(Model.ValidateKlic, labelKlicError);
+    }
+
+    public void TextBoxN32Changed() {
+      // An empty text box is stored as null. Clearing the text therefore also unticks the checkbox
+      // on the next line, and the CheckedChanged handler then disables the box and hides the error
+      // label.
+      Model.n32 = textBoxN32.Text == "" ? null : textBoxN32.Text;
+      checkBox_textBoxN32.Checked = Model.n32 != null;
+      SetValidationResult(Model.ValidateN32, labelN32Error);
+    }
+
+    public void TextBoxN55Changed() {
+      Model.n55 = textBoxN55.Text == "" ? null : textBoxN55.Text;
+      checkBox_textBoxN55.Checked = Model.n55 != null;
+      SetValidationResult(Model.ValidateN55, labelN55Error);
+    }
+
+    public void TextBoxPoradiChanged() {
+      Model.poradi = textBoxPoradi.Text == "" ? null : textBoxPoradi.Text;
+      checkBox_textBoxPoradi.Checked = Model.poradi != null;
+      SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+    }
+
+    public void NullableDatePickerPlati_odChanged() {
+      // The picker's value can be null. Writing it straight through lets a cleared picker untick
+      // its own checkbox.
+      Model.plati_od = nullableDatePickerPlati_od.Value;
+      checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od != null;
+      SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+    }
+
+    public void NullableDatePickerPlati_doChanged() {
+      Model.plati_do = nullableDatePickerPlati_do.Value;
+      checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do != null;
+      SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+    }
+
+    public IContainer components = null;
+    public Label label_textBoxKlic;
+		public TextBox textBoxKlic;
+		public Label labelKlicError;
+    public CheckBox checkBox_textBoxN32;
+		public TextBox textBoxN32;
+		public Label labelN32Error;
+    public CheckBox checkBox_textBoxN55;
+		public TextBox textBoxN55;
+		public Label labelN55Error;
+    public CheckBox checkBox_textBoxPoradi;
+		public TextBox textBoxPoradi;
+		public Label labelPoradiError;
+    public CheckBox checkBox_nullableDatePickerPlati_od;
+    public NullableDatePicker nullableDatePickerPlati_od;
+    public Label labelPlati_odError;
+    public CheckBox checkBox_nullableDatePickerPlati_do;
+    public NullableDatePicker nullableDatePickerPlati_do;
+    public Label labelPlati_doError;
+  
+    public void InitializeComponent()
+    {
+      this.label_textBoxKlic = new System.Windows.Forms.Label();
+      this.textBoxKlic = new System.Windows.Forms.TextBox();
+      this.labelKlicError = new System.Windows.Forms.Label();
+      this.checkBox_textBoxN32 = new System.Windows.Forms.CheckBox();
+      this.textBoxN32 = new System.Windows.Forms.TextBox();
+      this.labelN32Error = new System.Windows.Forms.Label();
+      this.checkBox_textBoxN55 = new System.Windows.Forms.CheckBox();
+      this.textBoxN55 = new System.Windows.Forms.TextBox();
+      this.labelN55Error = new System.Windows.Forms.Label();
+      this.checkBox_textBoxPoradi = new System.Windows.Forms.CheckBox();
+      this.textBoxPoradi = new System.Windows.Forms.TextBox();
+      this.labelPoradiError = new System.Windows.Forms.Label();
+      this.checkBox_nullableDatePickerPlati_od = new System.Windows.Forms.CheckBox();
+      this.nullableDatePickerPlati_od = new obvaRel.Controls.NullableDatePicker();
+      this.labelPlati_odError = new System.Windows.Forms.Label();
+      this.checkBox_nullableDatePickerPlati_do = new System.Windows.Forms.CheckBox();
+      this.nullableDatePickerPlati_do = new obvaRel.Controls.NullableDatePicker();
+      this.labelPlati_doError = new System.Windows.Forms.Label();
+      this.SuspendLayout();
+
+      this.Controls.Add(this.label_textBoxKlic);
+      this.Controls.Add(this.textBoxKlic);
+      this.Controls.Add(this.labelKlicError);
+      this.Controls.Add(this.checkBox_textBoxN32);
+      this.Controls.Add(this.textBoxN32);
+      this.Controls.Add(this.labelN32Error);
+      this.Controls.Add(this.checkBox_textBoxN55);
+      this.Controls.Add(this.textBoxN55);
+      this.Controls.Add(this.labelN55Error);
+      this.Controls.Add(this.checkBox_textBoxPoradi);
+      this.Controls.Add(this.textBoxPoradi);
+      this.Controls.Add(this.labelPoradiError);
+      this.Controls.Add(this.checkBox_nullableDatePickerPlati_od);
+      this.Controls.Add(this.nullableDatePickerPlati_od);
+      this.Controls.Add(this.labelPlati_odError);
+      this.Controls.Add(this.checkBox_nullableDatePickerPlati_do);
+      this.Controls.Add(this.nullableDatePickerPlati_do);
+      this.Controls.Add(this.labelPlati_doError);
+      
+      //
+      // label_textBoxKlic
+      //
+      this.label_textBoxKlic.Name = "label_textBoxKlic";
+      this.label_textBoxKlic.Location = new System.Drawing.Point(5, 5);
+      this.label_textBoxKlic.Size = new System.Drawing.Size(150, 21);
+      this.label_textBoxKlic.Text = "klic";
+      this.label_textBoxKlic.AutoEllipsis = true;
+      this.label_textBoxKlic.Padding = new Padding(0,0,0,0);
+      this.label_textBoxKlic.Margin = new Padding(0,0,0,0);
+
+      //
+      // textBoxKlic
+      //
+      this.textBoxKlic.Name = "textBoxKlic";
+      this.textBoxKlic.Location = new System.Drawing.Point(156, 5);
+      this.textBoxKlic.Size = new System.Drawing.Size(300, 21);
+      this.textBoxKlic.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.textBoxKlic.Padding = new Padding(0,0,0,0);
+      this.textBoxKlic.Margin = new Padding(0,0,0,0);
+
+      //
+      // labelKlicError
+      //
+      this.labelKlicError.Name = "labelKlicError";
+      this.labelKlicError.Location = new System.Drawing.Point(457, 5);
+      this.labelKlicError.Size = new System.Drawing.Size(150, 21);
+      this.labelKlicError.AutoEllipsis = true;
+      this.labelKlicError.ForeColor = System.Drawing.Color.Red;
+      this.labelKlicError.Padding = new Padding(0,0,0,0);
+      this.labelKlicError.Margin = new Padding(0,0,0,0);
+
+      //
+      // checkBox_textBoxN32
+      //
+      this.checkBox_textBoxN32.Name = "checkBox_textBoxN32";
+      this.checkBox_textBoxN32.Location = new System.Drawing.Point(5, 26);
+      this.checkBox_textBoxN32.Size = new System.Drawing.Size(150, 21);
+      this.checkBox_textBoxN32.Text = "n32";
+      this.checkBox_textBoxN32.AutoEllipsis = true;
+      this.checkBox_textBoxN32.Padding = new Padding(0,0,0,0);
+      this.checkBox_textBoxN32.Margin = new Padding(0,0,0,0);
+
+      //
+      // textBoxN32
+      //
+      this.textBoxN32.Name = "textBoxN32";
+      this.textBoxN32.Location = new System.Drawing.Point(156, 26);
+      this.textBoxN32.Size = new System.Drawing.Size(300, 21);
+      this.textBoxN32.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.textBoxN32.Padding = new Padding(0,0,0,0);
+      this.textBoxN32.Margin = new Padding(0,0,0,0);
+
+      //
+      // labelN32Error
+      //
+      this.labelN32Error.Name = "labelN32Error";
+      this.labelN32Error.Location = new System.Drawing.Point(457, 26);
+      this.labelN32Error.Size = new System.Drawing.Size(150, 21);
+      this.labelN32Error.AutoEllipsis = true;
+      this.labelN32Error.ForeColor = System.Drawing.Color.Red;
+      this.labelN32Error.Padding = new Padding(0,0,0,0);
+      this.labelN32Error.Margin = new Padding(0,0,0,0);
+
+      //
+      // checkBox_textBoxN55
+      //
+      this.checkBox_textBoxN55.Name = "checkBox_textBoxN55";
+      this.checkBox_textBoxN55.Location = new System.Drawing.Point(5, 47);
+      this.checkBox_textBoxN55.Size = new System.Drawing.Size(150, 21);
+      this.checkBox_textBoxN55.Text = "n55";
+      this.checkBox_textBoxN55.AutoEllipsis = true;
+      this.checkBox_textBoxN55.Padding = new Padding(0,0,0,0);
+      this.checkBox_textBoxN55.Margin = new Padding(0,0,0,0);
+
+      //
+      // textBoxN55
+      //
+      this.textBoxN55.Name = "textBoxN55";
+      this.textBoxN55.Location = new System.Drawing.Point(156, 47);
+      this.textBoxN55.Size = new System.Drawing.Size(300, 21);
+      this.textBoxN55.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.textBoxN55.Padding = new Padding(0,0,0,0);
+      this.textBoxN55.Margin = new Padding(0,0,0,0);
+
+      //
+      // labelN55Error
+      //
+      this.labelN55Error.Name = "labelN55Error";
+      this.labelN55Error.Location = new System.Drawing.Point(457, 47);
+      this.labelN55Error.Size = new System.Drawing.Size(150, 21);
+      this.labelN55Error.AutoEllipsis = true;
+      this.labelN55Error.ForeColor = System.Drawing.Color.Red;
+      this.labelN55Error.Padding = new Padding(0,0,0,0);
+      this.labelN55Error.Margin = new Padding(0,0,0,0);
+
+      //
+      // checkBox_textBoxPoradi
+      //
+      this.checkBox_textBoxPoradi.Name = "checkBox_textBoxPoradi";
+      this.checkBox_textBoxPoradi.Location = new System.Drawing.Point(5, 68);
+      this.checkBox_textBoxPoradi.Size = new System.Drawing.Size(150, 21);
+      this.checkBox_textBoxPoradi.Text = "poradi";
+      this.checkBox_textBoxPoradi.AutoEllipsis = true;
+      this.checkBox_textBoxPoradi.Padding = new Padding(0,0,0,0);
+      this.checkBox_textBoxPoradi.Margin = new Padding(0,0,0,0);
+
+      //
+      // textBoxPoradi
+      //
+      this.textBoxPoradi.Name = "textBoxPoradi";
+      this.textBoxPoradi.Location = new System.Drawing.Point(156, 68);
+      this.textBoxPoradi.Size = new System.Drawing.Size(300, 21);
+      this.textBoxPoradi.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+      this.textBoxPoradi.Padding = new Padding(0,0,0,0);
+      this.textBoxPoradi.Margin = new Padding(0,0,0,0);
+
+      //
+      // labelPoradiError
+      //
+      this.labelPoradiError.Name = "labelPoradiError";
+      this.labelPoradiError.Location = new System.Drawing.Point(457, 68);
+      this.labelPoradiError.Size = new System.Drawing.Size(150, 21);
+      this.labelPoradiError.AutoEllipsis = true;
+      this.labelPoradiError.ForeColor = System.Drawing.Color.Red;
+      this.labelPoradiError.Padding = new Padding(0,0,0,0);
+      this.labelPoradiError.Margin = new Padding(0,0,0,0);
+
+      //
+      // checkBox_nullableDatePickerPlati_od
+      //
+      this.checkBox_nullableDatePickerPlati_od.Name = "checkBox_nullableDatePickerPlati_od";
+      this.checkBox_nullableDatePickerPlati_od.Location = new System.Drawing.Point(5, 89);
+      this.checkBox_nullableDatePickerPlati_od.Size = new System.Drawing.Size(150, 21);
+      this.checkBox_nullableDatePickerPlati_od.Text = "plati_od";
+      this.checkBox_nullableDatePickerPlati_od.AutoEllipsis = true;
+      this.checkBox_nullableDatePickerPlati_od.Padding = new Padding(0,0,0,0);
+      this.checkBox_nullableDatePickerPlati_od.Margin = new Padding(0,0,0,0);
+
+      //
+      // nullableDatePickerPlati_od
+      //
+      this.nullableDatePickerPlati_od.Name = "nullableDatePickerPlati_od";
+      this.nullableDatePickerPlati_od.Location = new System.Drawing.Point(156, 89);
+      this.nullableDatePickerPlati_od.Size = new System.Drawing.Size(300, 21);
+      this.nullableDatePickerPlati_od.Padding = new Padding(0,0,0,0);
+      this.nullableDatePickerPlati_od.Margin = new Padding(0,0,0,0);
+
+      //
+      // labelPlati_odError
+      //
+      this.labelPlati_odError.Name = "labelPlati_odError";
+      this.labelPlati_odError.Location = new System.Drawing.Point(457, 89);
+      this.labelPlati_odError.Size = new System.Drawing.Size(150, 21);
+      this.labelPlati_odError.AutoEllipsis = true;
+      this.labelPlati_odError.ForeColor = System.Drawing.Color.Red;
+      this.labelPlati_odError.Padding = new Padding(0,0,0,0);
+      this.labelPlati_odError.Margin = new Padding(0,0,0,0);
+
+      //
+      // checkBox_nullableDatePickerPlati_do
+      //
+      this.checkBox_nullableDatePickerPlati_do.Name = "checkBox_nullableDatePickerPlati_do";
+      this.checkBox_nullableDatePickerPlati_do.Location = new System.Drawing.Point(5, 110);
+      this.checkBox_nullableDatePickerPlati_do.Size = new System.Drawing.Size(150, 21);
+      this.checkBox_nullableDatePickerPlati_do.Text = "plati_do";
+      this.checkBox_nullableDatePickerPlati_do.AutoEllipsis = true;
+      this.checkBox_nullableDatePickerPlati_do.Padding = new Padding(0,0,0,0);
+      this.checkBox_nullableDatePickerPlati_do.Margin = new Padding(0,0,0,0);
+
+      //
+      // nullableDatePickerPlati_do
+      //
+      this.nullableDatePickerPlati_do.Name = "nullableDatePickerPlati_do";
+      this.nullableDatePickerPlati_do.Location = new System.Drawing.Point(156, 110);
+      this.nullableDatePickerPlati_do.Size = new System.Drawing.Size(300, 21);
+      this.nullableDatePickerPlati_do.Padding = new Padding(0,0,0,0);
+      this.nullableDatePickerPlati_do.Margin = new Padding(0,0,0,0);
+
+      //
+      // labelPlati_doError
+      //
+      this.labelPlati_doError.Name = "labelPlati_doError";
+      this.labelPlati_doError.Location = new System.Drawing.Point(457, 110);
+      this.labelPlati_doError.Size = new System.Drawing.Size(150, 21);
+      this.labelPlati_doError.AutoEllipsis = true;
+      this.labelPlati_doError.ForeColor = System.Drawing.Color.Red;
+      this.labelPlati_doError.Padding = new Padding(0,0,0,0);
+      this.labelPlati_doError.Margin = new Padding(0,0,0,0);
+
+      this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+      this.AutoScaleMode = AutoScaleMode.Font;
+      this.Padding = new Padding(5,5,5,5);
+      this.Margin = new Padding(0,0,0,0);
+      this.ClientSize = new System.Drawing.Size(610, 136);
+      this.Name = "userControlLozdsecVetaType";
+      this.Text = "userControlLozdsecVetaType";
+      this.ResumeLayout(false);
+    }
+    
+    /// <summary>
+    /// Joins the string forms of the child controls with ", ", leaving out empty ones. components
+    /// is always null in the shown code, so it adds nothing to the result.
+    /// </summary>
+    public override string ToString()
+    {
+      return LinqUtil.Join(new String[] { "" + components, "" + label_textBoxKlic, "" + textBoxKlic, "" + labelKlicError, "" + checkBox_textBoxN32, "" + textBoxN32, "" + labelN32Error, "" + checkBox_textBoxN55, "" + textBoxN55, "" + labelN55Error, "" + checkBox_textBoxPoradi, "" + textBoxPoradi, "" + labelPoradiError, "" + checkBox_nullableDatePickerPlati_od, "" + nullableDatePickerPlati_od, "" + labelPlati_odError, "" + checkBox_nullableDatePickerPlati_do, "" + nullableDatePickerPlati_do, "" + labelPlati_doError }.Where(o => o != ""), ", ");
+    }
+  }
+}

@@ -1,0 +1,458 @@
+    #pragma warning disable 1591
+
+    namespace Dasta4
+    {
+        using System.Linq;
+        using obvaRel.Controls;
+        using obvaRel.Xsd.AtomicTypes;
+        
+        public class UserControlLzsozVetaType : UserControlBaseWithCtx<Ctx>
+        {
+            /// <summary>
+            /// Required designer variable.
+            /// </summary>
+            public System.ComponentModel.IContainer components;
+            
+            /// <summary>
+            /// Label for field klic
+            /// </summary>
+            public System.Windows.Forms.Label label_textBoxKlic;
+            /// <summary>
+            /// Control for field klic
+            /// </summary>
+            public System.Windows.Forms.TextBox textBoxKlic;
+            /// <summary>
+            /// Label with error message for field klic
+            /// </summary>
+            public System.Windows.Forms.Label labelKlicError;
+            
+            
+            /// <summary>
+            /// Check box for field n32
+            /// </summary>
+            public System.Windows.Forms.CheckBox checkBox_textBoxN32;
+            /// <summary>
+            /// Control for field n32
+            /// </summary>
+            public System.Windows.Forms.TextBox textBoxN32;
+            /// <summary>
+            /// Label with error message for field n32
+            /// </summary>
+            public System.Windows.Forms.Label labelN32Error;
+            
+            
+            /// <summary>
+            /// Check box for field n55
+            /// </summary>
+            public System.Windows.Forms.CheckBox checkBox_textBoxN55;
+            /// <summary>
+            /// Control for field n55
+            /// </summary>
+            public System.Windows.Forms.TextBox textBoxN55;
+            /// <summary>
+            /// Label with error message for field n55
+            /// </summary>
+            public System.Windows.Forms.Label labelN55Error;
+            
+            
+            /// <summary>
+            /// Check box for field poradi
+            /// </summary>
+            public System.Windows.Forms.CheckBox checkBox_textBoxPoradi;
+            /// <summary>
+            /// Control for field poradi
+            /// </summary>
+            public System.Windows.Forms.TextBox textBoxPoradi;
+            /// <summary>
+            /// Label with error message for field poradi
+            /// </summary>
+            public System.Windows.Forms.Label labelPoradiError;
+            
+            
+            /// <summary>
+            /// Check box for field plati_od
+            /// </summary>
+            public System.Windows.Forms.CheckBox checkBox_nullableDatePickerPlati_od;
+            /// <summary>
+            /// Control for field plati_od
+            /// </summary>
+            public NullableDatePicker nullableDatePickerPlati_od;
+            /// <summary>
+            /// Label with error message for field plati_od
+            /// </summary>
+            public System.Windows.Forms.Label labelPlati_odError;
+            
+            
+            /// <summary>
+            /// Check box for field plati_do
+            /// </summary>
+            public System.Windows.Forms.CheckBox checkBox_nullableDatePickerPlati_do;
+            /// <summary>
+            /// Control for field plati_do
+            /// </summary>
+            public NullableDatePicker nullableDatePickerPlati_do;
+            /// <summary>
+            /// Label with error message for field plati_do
+            /// </summary>
+            public System.Windows.Forms.Label labelPlati_doError;
+            
+            
+            ///  <summary>
+            ///  Model to which is UserControl binded
+            ///  </summary>
+            private Dasta4.lzsozVetaType mju;
+            
+            ///  <summary>
+            ///  Property of typed model to which is UserControl binded
+            ///  </summary>
+            public Dasta4.lzsozVetaType Model
+            {
+                get => mju;
+                set => mju = value;
+            }
+
+            /// <summary>
+            /// Property of model to which is UserControl binded
+            /// </summary>
+            public override obvaRel.Xsd.IValidatable Validatable
+            {
+                  get
+                  {
+                      return Model;
+                  }
+            }
+            
+            private obvaRel.Xsd.ValidationProfile mjv;
+            public override obvaRel.Xsd.ValidationProfile Profile
+            {
+                get => mjv;
+                set => mjv = value;
+            }
+
+            /// <summary>
+            /// Constructor of control
+            /// </summary>
+            public UserControlLzsozVetaType()
+            {
+                InitializeComponent();
+            }
+
+            public override void Bind(obvaRel.Xsd.IValidatable model)
+            {
+                BindExact((lzsozVetaType) model);
+            }
+
+            public void BindExact(lzsozVetaType model)
+            {
+                if (Model == model) return;
+                Model = model;
+
+        SetValidationResult(Model.ValidateKlic, labelKlicError);
+        textBoxKlic.Text = Model.klic;
+        textBoxKlic.TextChanged += ((o, e) => TextBoxKlicChanged());
+        textBoxKlic.KeyUp += ((o, e) => TextBoxKlicChanged());
+                 SetValidationResult(Model.ValidateN32, labelN32Error);
+        textBoxN32.Text = Model.n32;
+        checkBox_textBoxN32.Checked = textBoxN32.Enabled = Model.n32 != null;
+        textBoxN32.TextChanged += ((o, e) => TextBoxN32Changed());
+        textBoxN32.KeyUp += ((o, e) => TextBoxN32Changed());
+          checkBox_textBoxN32.CheckedChanged += ((e, o) => {
+            labelN32Error.Visible = textBoxN32.Enabled = checkBox_textBoxN32.Checked;
+            if (checkBox_textBoxN32.Checked)
+            {
+                Model.n32 = textBoxN32.Text;
+                textBoxN32.Select();
+            }
+            else { Model.n32 = null; }
+          });
+          textBoxN32.Enabled = (checkBox_textBoxN32.Checked = Model.n32 != null);
+                 SetValidationResult(Model.ValidateN55, labelN55Error);
+        textBoxN55.Text = Model.n55;
+        checkBox_textBoxN55.Checked = textBoxN55.Enabled = Model.n55 != null;
+        textBoxN55.TextChanged += ((o, e) => TextBoxN55Changed());
+        textBoxN55.KeyUp += ((o, e) => TextBoxN55Changed());
+          checkBox_textBoxN55.CheckedChanged += ((e, o) => {
+            labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked;
+            if (checkBox_textBoxN55.Checked)
+            {
+                Model.n55 = textBoxN55.Text;
+                textBoxN55.Select();
+            }
+            else { Model.n55 = null; }
+          });
+          textBoxN55.Enabled = (checkBox_textBoxN55.Checked = Model.n55 != null);
+                 SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+        textBoxPoradi.Text = Model.poradi;
+        checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = Model.poradi != null;
+        textBoxPoradi.TextChanged += ((o, e) => TextBoxPoradiChanged());
+        textBoxPoradi.KeyUp += ((o, e) => TextBoxPoradiChanged());
+          checkBox_textBoxPoradi.CheckedChanged += ((e, o) => {
+            labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
+            if (checkBox_textBoxPoradi.Checked)
+            {
+                Model.poradi = textBoxPoradi.Text;
+                textBoxPoradi.Select();
+            }
+            else { Model.poradi = null; }
+          });
+          textBoxPoradi.Enabled = (checkBox_textBoxPoradi.Checked = Model.poradi != null);
+        SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+        if(Model.plati_od != null)
+            nullableDatePickerPlati_od.Value = Model.plati_od.Value;
+        nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od != null;
+        nullableDatePickerPlati_od.ValueChanged += ((o, e) => NullableDatePickerPlati_odChanged());
+          checkBox_nullableDatePickerPlati_od.CheckedChanged += ((e, o) => {
+            labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
+            if (checkBox_nullableDatePickerPlati_od.Checked)
+            {
+                Model.plati_od = nullableDatePickerPlati_od.Value;
+                nullableDatePickerPlati_od.Select();
+            }
+            else { Model.plati_od = null; }
+          });
+          nullableDatePickerPlati_od.Visible = (checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od != null);
+        SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+        if(Model.plati_do != null)
+            nullableDatePickerPlati_do.Value = Model.plati_do.Value;
+        nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do != null;
+        nullableDatePickerPlati_do.ValueChanged += ((o, e) => NullableDatePickerPlati_doChanged());
+          checkBox_nullableDatePickerPlati_do.CheckedChanged += ((e, o) => {
+            labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
+            if (checkBox_nullableDatePickerPlati_do.Checked)
+            {
+                Model.plati_do = nullableDatePickerPlati_do.Value;
+                nullableDatePickerPlati_do.Select();
+            }
+            else { Model.plati_do = null; }
+          });
+          nullableDatePickerPlati_do.Visible = (checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do != null);
+                Model.PropertyChanged += Model_PropertyChanged;
+                obvaRel.Controls.VerticalFlowLayout.DoLayout(this);
+                OnBound();
+    }
+
+        
+        
+        
+        /// <summary>
+        /// Changed for klic field
+        /// </summary>
+        public void TextBoxKlicChanged()
+        {
+            Model.klic =  textBoxKlic.Text == "" ? (string) null: textBoxKlic.Text;
+
+                SetValidationResult(Model.ValidateKlic, labelKlicError);
+        }
+
+        /// <summary>
+        /// Changed for n32 field
+        /// </summary>
+        public void TextBoxN32Changed()
+        {
+            Model.n32 =  textBoxN32.Text == "" ? (string) null: textBoxN32.Text;
+            checkBox_textBoxN32.Checked = Model.n32 != null;
+
+                SetValidationResult(Model.ValidateN32, labelN32Error);
+        }
+
+        /// <summary>
+        /// Changed for n55 field
+        /// </summary>
+        public void TextBoxN55Changed()
+        {
+            Model.n55 =  textBoxN55.Text == "" ? (string) null: textBoxN55.Text;
+            checkBox_textBoxN55.Checked = Model.n55 != null;
+
+                SetValidationResult(Model.ValidateN55, labelN55Error);
+        }
+
+        /// <summary>
+        /// Changed for poradi field
+        /// </summary>
+        public void TextBoxPoradiChanged()
+        {
+            Model.poradi =  textBoxPoradi.Text == "" ? (string) null: textBoxPoradi.Text;
+            checkBox_textBoxPoradi.Checked = Model.poradi != null;
+
+                SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+        }
+
+        /// <summary>
+        /// Changed for plati_od field
+        /// </summary>
+        public void NullableDatePickerPlati_odChanged()
+        {
+            Model.plati_od = nullableDatePickerPlati_od.Value;
+            checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od != null;
+
+                SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+        }
+
+        /// <summary>
+        /// Changed for plati_do field
+        /// </summary>
+        public void NullableDatePickerPlati_doChanged()
+        {
+            Model.plati_do = nullableDatePickerPlati_do.Value;
+            checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do != null;
+
+                SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+        }
+
+        /// <summary>
+        /// Refreshes controls when a property of the model changes
+        /// </summary>
+        private void Model_PropertyChanged(object o, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "klic")
+            {
+                textBoxKlic.Text = Model.klic;
+                SetValidationResult(Model.ValidateKlic, labelKlicError);
+            }
+            else if (e.PropertyName == "n32")
+            {
+                textBoxN32.Text = Model.n32;
+                SetValidationResult(Model.ValidateN32, labelN32Error);
+            }
+            else if (e.PropertyName == "n55")
+            {
+                textBoxN55.Text = Model.n55;
+                SetValidationResult(Model.ValidateN55, labelN55Error);
+            }
+            else if (e.PropertyName == "poradi")
+            {
+                textBoxPoradi.Text = Model.poradi;
+                SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+            }
+            else if (e.PropertyName == "plati_od")
+            {
+                nullableDatePickerPlati_od.Value = Model.plati_od;
+                SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+            }
+            else if (e.PropertyName == "plati_do")
+            {
+                nullableDatePickerPlati_do.Value = Model.plati_do;
+                SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+            }
+        }
+              
+        /// <summary>
+        /// Construct UserControlLzsozVetaType
+        /// </summary>
+        public void InitializeComponent()
+        {
+              this.label_textBoxKlic = new System.Windows.Forms.Label();            this.textBoxKlic = new System.Windows.Forms.TextBox();            this.labelKlicError = new System.Windows.Forms.Label();            this.checkBox_textBoxN32 = new System.Windows.Forms.CheckBox();            this.textBoxN32 = new System.Windows.Forms.TextBox();            this.labelN32Error = new System.Windows.Forms.Label();            this.checkBox_textBoxN55 = new System.Windows.Forms.CheckBox();            this.textBoxN55 = new System.Windows.Forms.TextBox();            this.labelN55Error = new System.Windows.Forms.Label();            this.checkBox_textBoxPoradi = new System.Windows.Forms.CheckBox();            this.textBoxPoradi = new System.Windows.Forms.TextBox();            this.labelPoradiError = new System.Windows.Forms.Label();            this.checkBox_nullableDatePickerPlati_od = new System.Windows.Forms.CheckBox();            this.nullableDatePickerPlati_od = new obvaRel.Controls.NullableDatePicker();            this.labelPlati_odError = new System.Windows.Forms.Label();            this.checkBox_nullableDatePickerPlati_do = new System.Windows.Forms.CheckBox();            this.nullableDatePickerPlati_do = new obvaRel.Controls.NullableDatePicker();            this.labelPlati_doError = new System.Windows.Forms.Label();            
+            this.SuspendLayout();
+              this.Controls.Add(this.label_textBoxKlic);            this.Controls.Add(this.textBoxKlic);            this.Controls.Add(this.labelKlicError);            this.Controls.Add(this.checkBox_textBoxN32);            this.Controls.Add(this.textBoxN32);            this.Controls.Add(this.labelN32Error);            this.Controls.Add(this.checkBox_textBoxN55);            this.Controls.Add(this.textBoxN55);            this.Controls.Add(this.labelN55Error);            this.Controls.Add(this.checkBox_textBoxPoradi);            this.Controls.Add(this.textBoxPoradi);            this.Controls.Add(this.labelPoradiError);            this.Controls.Add(this.checkBox_nullableDatePickerPlati_od);            this.Controls.Add(this.nullableDatePickerPlati_od);            this.Controls.Add(this.labelPlati_odError);            this.Controls.Add(this.checkBox_nullableDatePickerPlati_do);            this.Controls.Add(this.nullableDatePickerPlati_do);            this.Controls.Add(this.labelPlati_doError);            // 
+// label_textBoxKlic
+// 
+this.label_textBoxKlic.Name = "label_textBoxKlic";this.label_textBoxKlic.Location = new System.Drawing.Point(5,5);this.label_textBoxKlic.Size = new System.Drawing.Size(150, 21);this.label_textBoxKlic.Text = "klic";this.label_textBoxKlic.AutoEllipsis = true;this.label_textBoxKlic.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.label_textBoxKlic.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// textBoxKlic
+// 
+this.textBoxKlic.Name = "textBoxKlic";this.textBoxKlic.Location = new System.Drawing.Point(156,5);this.textBoxKlic.Size = new System.Drawing.Size(300, 21);this.textBoxKlic.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;this.textBoxKlic.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.textBoxKlic.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// labelKlicError
+// 
+this.labelKlicError.Name = "labelKlicError";this.labelKlicError.Location = new System.Drawing.Point(457,5);this.labelKlicError.Size = new System.Drawing.Size(150, 21);this.labelKlicError.AutoEllipsis = true;this.labelKlicError.ForeColor = System.Drawing.Color.Red;this.labelKlicError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.labelKlicError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// checkBox_textBoxN32
+// 
+this.checkBox_textBoxN32.Name = "checkBox_textBoxN32";this.checkBox_textBoxN32.Location = new System.Drawing.Point(5,26);this.checkBox_textBoxN32.Size = new System.Drawing.Size(150, 21);this.checkBox_textBoxN32.Text = "n32";this.checkBox_textBoxN32.AutoEllipsis = true;this.checkBox_textBoxN32.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.checkBox_textBoxN32.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// textBoxN32
+// 
+this.textBoxN32.Name = "textBoxN32";this.textBoxN32.Location = new System.Drawing.Point(156,26);this.textBoxN32.Size = new System.Drawing.Size(300, 21);this.textBoxN32.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;this.textBoxN32.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.textBoxN32.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// labelN32Error
+// 
+this.labelN32Error.Name = "labelN32Error";this.labelN32Error.Location = new System.Drawing.Point(457,26);this.labelN32Error.Size = new System.Drawing.Size(150, 21);this.labelN32Error.AutoEllipsis = true;this.labelN32Error.ForeColor = System.Drawing.Color.Red;this.labelN32Error.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.labelN32Error.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// checkBox_textBoxN55
+// 
+this.checkBox_textBoxN55.Name = "checkBox_textBoxN55";this.checkBox_textBoxN55.Location = new System.Drawing.Point(5,47);this.checkBox_textBoxN55.Size = new System.Drawing.Size(150, 21);this.checkBox_textBoxN55.Text = "n55";this.checkBox_textBoxN55.AutoEllipsis = true;this.checkBox_textBoxN55.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.checkBox_textBoxN55.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// textBoxN55
+// 
+this.textBoxN55.Name = "textBoxN55";this.textBoxN55.Location = new System.Drawing.Point(156,47);this.textBoxN55.Size = new System.Drawing.Size(300, 21);this.textBoxN55.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;this.textBoxN55.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.textBoxN55.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// labelN55Error
+// 
+this.labelN55Error.Name = "labelN55Error";this.labelN55Error.Location = new System.Drawing.Point(457,47);this.labelN55Error.Size = new System.Drawing.Size(150, 21);this.labelN55Error.AutoEllipsis = true;this.labelN55Error.ForeColor = System.Drawing.Color.Red;this.labelN55Error.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.labelN55Error.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// checkBox_textBoxPoradi
+// 
+this.checkBox_textBoxPoradi.Name = "checkBox_textBoxPoradi";this.checkBox_textBoxPoradi.Location = new System.Drawing.Point(5,68);this.checkBox_textBoxPoradi.Size = new System.Drawing.Size(150, 21);this.checkBox_textBoxPoradi.Text = "poradi";this.checkBox_textBoxPoradi.AutoEllipsis = true;this.checkBox_textBoxPoradi.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.checkBox_textBoxPoradi.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// textBoxPoradi
+// 
+this.textBoxPoradi.Name = "textBoxPoradi";this.textBoxPoradi.Location = new System.Drawing.Point(156,68);this.textBoxPoradi.Size = new System.Drawing.Size(300, 21);this.textBoxPoradi.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;this.textBoxPoradi.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.textBoxPoradi.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// labelPoradiError
+// 
+this.labelPoradiError.Name = "labelPoradiError";this.labelPoradiError.Location = new System.Drawing.Point(457,68);this.labelPoradiError.Size = new System.Drawing.Size(150, 21);this.labelPoradiError.AutoEllipsis = true;this.labelPoradiError.ForeColor = System.Drawing.Color.Red;this.labelPoradiError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.labelPoradiError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// checkBox_nullableDatePickerPlati_od
+// 
+this.checkBox_nullableDatePickerPlati_od.Name = "checkBox_nullableDatePickerPlati_od";this.checkBox_nullableDatePickerPlati_od.Location = new System.Drawing.Point(5,89);this.checkBox_nullableDatePickerPlati_od.Size = new System.Drawing.Size(150, 21);this.checkBox_nullableDatePickerPlati_od.Text = "plati_od";this.checkBox_nullableDatePickerPlati_od.AutoEllipsis = true;this.checkBox_nullableDatePickerPlati_od.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.checkBox_nullableDatePickerPlati_od.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// nullableDatePickerPlati_od
+// 
+this.nullableDatePickerPlati_od.Name = "nullableDatePickerPlati_od";this.nullableDatePickerPlati_od.Location = new System.Drawing.Point(156,89);this.nullableDatePickerPlati_od.Size = new System.Drawing.Size(300, 21);this.nullableDatePickerPlati_od.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.nullableDatePickerPlati_od.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// labelPlati_odError
+// 
+this.labelPlati_odError.Name = "labelPlati_odError";this.labelPlati_odError.Location = new System.Drawing.Point(457,89);this.labelPlati_odError.Size = new System.Drawing.Size(150, 21);this.labelPlati_odError.AutoEllipsis = true;this.labelPlati_odError.ForeColor = System.Drawing.Color.Red;this.labelPlati_odError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.labelPlati_odError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// checkBox_nullableDatePickerPlati_do
+// 
+this.checkBox_nullableDatePickerPlati_do.Name = "checkBox_nullableDatePickerPlati_do";this.checkBox_nullableDatePickerPlati_do.Location = new System.Drawing.Point(5,110);this.checkBox_nullableDatePickerPlati_do.Size = new System.Drawing.Size(150, 21);this.checkBox_nullableDatePickerPlati_do.Text = "plati_do";this.checkBox_nullableDatePickerPlati_do.AutoEllipsis = true;this.checkBox_nullableDatePickerPlati_do.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.checkBox_nullableDatePickerPlati_do.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// nullableDatePickerPlati_do
+// 
+this.nullableDatePickerPlati_do.Name = "nullableDatePickerPlati_do";this.nullableDatePickerPlati_do.Location = new System.Drawing.Point(156,110);this.nullableDatePickerPlati_do.Size = new System.Drawing.Size(300, 21);this.nullableDatePickerPlati_do.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.nullableDatePickerPlati_do.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// labelPlati_doError
+// 
+this.labelPlati_doError.Name = "labelPlati_doError";this.labelPlati_doError.Location = new System.Drawing.Point(457,110);this.labelPlati_doError.Size = new System.Drawing.Size(150, 21);this.labelPlati_doError.AutoEllipsis = true;this.labelPlati_doError.ForeColor = System.Drawing.Color.Red;this.labelPlati_doError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);this.labelPlati_doError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+// 
+// UserControlLzsozVetaType
+//
+this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+this.Padding = new System.Windows.Forms.Padding(5, 5, 5, 5);
+this.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+this.ClientSize = new System.Drawing.Size(610, 136);
+this.Name = "userControlLzsozVetaType";
+this.Text = "userControlLzsozVetaType";
+this.ResumeLayout(false);
+        }
+
+        public override string ToString()
+        {
+              return obvaRel.Util.LinqUtil.Join(new string[] {
+      components+ "",
+      label_textBoxKlic+ "",
+      textBoxKlic+ "",
+      labelKlicError+ "",
+      checkBox_textBoxN32+ "",
+      textBoxN32+ "",
+      labelN32Error+ "",
+      checkBox_textBoxN55+ "",
+      textBoxN55+ "",
+      labelN55Error+ "",
+      checkBox_textBoxPoradi+ "",
+      textBoxPoradi+ "",
+      labelPoradiError+ "",
+      checkBox_nullableDatePickerPlati_od+ "",
+      nullableDatePickerPlati_od+ "",
+      labelPlati_odError+ "",
+      checkBox_nullableDatePickerPlati_do+ "",
+      nullableDatePickerPlati_do+ "",
+      labelPlati_doError+ "",
+}.Where(o => o != ""), ", ");
+        }
+      }
+    }
+
+    #pragma warning restore 1591

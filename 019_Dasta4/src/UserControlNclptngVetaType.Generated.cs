@@ -1,0 +1,453 @@
+// ---------------------- !!! THIS FILE IS AUTO-GENERATED !!! ----------------------
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using obvaRel.Controls;
+using Dasta.Util;
+using obvaRel.Util;
+using Dasta4.Ctx;
+using obvaRel.Xsd;
+using Dasta4.Nclp;
+using obvaRel.Xsd.AtomicTypes;
+// ---------------------------------------------------------------------------------
+namespace Dasta4
+{
+    /// <summary>
+    /// Editor for one nclptngVetaType entry. The key is always shown; n32, n55, poradi, plati_od
+    /// and plati_do each sit behind a checkbox, and an unchecked box means the model holds null for
+    /// that field.
+    /// </summary>
+    public class UserControlNclptngVetaType : UserControlBaseWithCtx<Ctx.Ctx>
+    {
+        // ----------------------------------------- MODEL --------------------------------------------
+        public nclptngVetaType Model { get; set; }
+        /// <summary>
+        /// Validation runs against the bound model, so it is null until Bind has been called.
+        /// </summary>
+        public override IValidatable Validatable { get { return Model; } }
+        // -------------------------------------  PROPERTIES  -----------------------------------------
+        public override ValidationProfile Profile { get; set; }
+        // -------------------------------------  INITIALIZATION  -------------------------------------
+        public UserControlNclptngVetaType() : base()
+        {
+            InitializeComponent();
+        }
+        public override void Bind(IValidatable model)
+        {
+            // The cast throws if the model is of any other type.
+            BindExact((nclptngVetaType)model);
+        }
+        public void BindExact(nclptngVetaType model)
+        {
+            // Binding the same instance again does nothing, so its handlers are not attached a
+            // second time.
+            if (Model == model) return; Model = model;
+            SetValidationResult(Model.ValidateKlic, labelKlicError);
+            textBoxKlic.Text = Model.klic;
+            textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
+            textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
+            SetValidationResult(Model.ValidateN32, labelN32Error);
+            textBoxN32.Text = Model.n32;
+            // This is set before the CheckedChanged handler is attached, so the initial state does
+            // not write back into the model.
+            checkBox_textBoxN32.Checked = textBoxN32.Enabled = Model.n32 != null;
+            textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
+            textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
+            checkBox_textBoxN32.CheckedChanged += (e, o) => {
+                // The error label is hidden while the field is off, so no stale message shows for
+                // an absent value.
+                labelN32Error.Visible =
+                    textBoxN32.Enabled = checkBox_textBoxN32.Checked;
+                if (checkBox_textBoxN32.Checked) {
+                    // Checking the box writes back whatever text the box still holds. That text
+                    // may be empty rather than null.
+                    Model.n32 = textBoxN32.Text;
+                    textBoxN32.Select();
+                 } else
+                    Model.n32 = null;
+            };
+            // The handler is attached by now, but Checked already has this value, so
+            // CheckedChanged does not fire.
+            textBoxN32.Enabled = checkBox_textBoxN32.Checked = Model.n32 != null;
+            SetValidationResult(Model.ValidateN55, labelN55Error);
+            textBoxN55.Text = Model.n55;
+            checkBox_textBoxN55.Checked = textBoxN55.Enabled = Model.n55 != null;
+            textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
+            textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
+            checkBox_textBoxN55.CheckedChanged += (e, o) => {
+                labelN55Error.Visible =
+                    textBoxN55.Enabled = checkBox_textBoxN55.Checked;
+                if (checkBox_textBoxN55.Checked) {
+                    Model.n55 = textBoxN55.Text;
+                    textBoxN55.Select();
+                 } else
+                    Model.n55 = null;
+            };
+            textBoxN55.Enabled = checkBox_textBoxN55.Checked = Model.n55 != null;
+            SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+            textBoxPoradi.Text = Model.poradi;
+            checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = Model.poradi != null;
+            textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
+            textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
+            checkBox_textBoxPoradi.CheckedChanged += (e, o) => {
+                labelPoradiError.Visible =
+                    textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
+                if (checkBox_textBoxPoradi.Checked) {
+                    Model.poradi = textBoxPoradi.Text;
+                    textBoxPoradi.Select();
+                 } else
+                    Model.poradi = null;
+            };
+            textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked = Model.poradi != null;
+            SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+            // When the date is null, the picker keeps its own value, and that value is what
+            // checking the box later stores.
+            if (Model.plati_od != null) nullableDatePickerPlati_od.Value = Model.plati_od.Value;
+            checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od != null;
+            nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
+            checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
+                labelPlati_odError.Visible =
+                    nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
+                if (checkBox_nullableDatePickerPlati_od.Checked) {
+                    Model.plati_od = nullableDatePickerPlati_od.Value;
+                    nullableDatePickerPlati_od.Select();
+                 } else
+                    Model.plati_od = null;
+            };
+            nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od != null;
+            SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+            if (Model.plati_do != null) nullableDatePickerPlati_do.Value = Model.plati_do.Value;
+            checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do != null;
+            nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
+            checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
+                labelPlati_doError.Visible =
+                    nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
+                if (checkBox_nullableDatePickerPlati_do.Checked) {
+                    Model.plati_do = nullableDatePickerPlati_do.Value;
+                    nullableDatePickerPlati_do.Select();
+                 } else
+                    Model.plati_do = null;
+            };
+            nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do != null;
+            // Keeps the controls in step when the model changes elsewhere. Setting Text here
+            // raises TextChanged, which writes the same value back to the model and validates
+            // again.
+            model.PropertyChanged += (o, e) => {
+                if (e.PropertyName == "klic") {
+                    textBoxKlic.Text = Model.klic;
+                    SetValidationResult(Model.ValidateKlic, labelKlicError);
+                }
+                if (e.PropertyName == "n32") {
+                    textBoxN32.Text = Model.n32;
+                    SetValidationResult(Model.ValidateN32, labelN32Error);
+                }
+                if (e.PropertyName == "n55") {
+                    textBoxN55.Text = Model.n55;
+                    SetValidationResult(Model.ValidateN55, labelN55Error);
+                }
+                if (e.PropertyName == "poradi") {
+                    textBoxPoradi.Text = Model.poradi;
+                    SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+                }
+                if (e.PropertyName == "plati_od") {
+                    // Unlike the initial bind, the picker is given the nullable value directly, so
+                    // null reaches the picker.
+                    nullableDatePickerPlati_od.Value = Model.plati_od;
+                    SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+                }
+                if (e.PropertyName == "plati_do") {
+                    nullableDatePickerPlati_do.Value = Model.plati_do;
+                    SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+                }
+            };
+            // Layout runs only after the visibility of every control has been set for this model.
+            VerticalFlowLayout.DoLayout(this);
+            this.OnBound();
+        }
+        public void TextBoxKlicChanged()
+        {
+            // Empty text is stored as null. The key has no checkbox, so clearing it only leaves
+            // the model without a key.
+            Model.klic = textBoxKlic.Text == ""? null: textBoxKlic.Text;
+            SetValidationResult(Model.ValidateKlic, labelKlicError);
+        }
+        public void TextBoxN32Changed()
+        {
+            Model.n32 = textBoxN32.Text == ""? null: textBoxN32.Text;
+            // Clearing the text unchecks the box. Its handler then disables the box, hides the
+            // error and sets the model to null. Typing into an enabled box keeps it checked.
+            checkBox_textBoxN32.Checked = Model.n32 != null;
+            SetValidationResult(Model.ValidateN32, labelN32Error);
+        }
+        public void TextBoxN55Changed()
+        {
+            Model.n55 = textBoxN55.Text == ""? null: textBoxN55.Text;
+            checkBox_textBoxN55.Checked = Model.n55 != null;
+            SetValidationResult(Model.ValidateN55, labelN55Error);
+        }
+        public void TextBoxPoradiChanged()
+        {
+            Model.poradi = textBoxPoradi.Text == ""? null: textBoxPoradi.Text;
+            checkBox_textBoxPoradi.Checked = Model.poradi != null;
+            SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+        }
+        public void NullableDatePickerPlati_odChanged()
+        {
+            // A picker value of null unchecks the box, which hides the picker.
+            Model.plati_od = nullableDatePickerPlati_od.Value;
+            checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od != null;
+            SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+        }
+        public void NullableDatePickerPlati_doChanged()
+        {
+            Model.plati_do = nullableDatePickerPlati_do.Value;
+            checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do != null;
+            SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+        }
+        // ---------------------------- UI  Generated  ---------------------------
+        public IContainer components;
+        /// <summary>
+        /// Each row holds a caption or checkbox at x=5, the editor at x=156 and a red error label
+        /// at x=457. Rows are 21 px high, starting at y=5: 5, 26, 47, 68, 89, 110.
+        /// </summary>
+        public Label label_textBoxKlic; public TextBox textBoxKlic; public Label labelKlicError;
+        public CheckBox checkBox_textBoxN32; public TextBox textBoxN32; public Label labelN32Error;
+        public CheckBox checkBox_textBoxN55; public TextBox textBoxN55; public Label labelN55Error;
+        public CheckBox checkBox_textBoxPoradi; public TextBox textBoxPoradi; public Label labelPoradiError;
+        public CheckBox checkBox_nullableDatePickerPlati_od; public NullableDatePicker nullableDatePickerPlati_od; public Label labelPlati_odError;
+        public CheckBox checkBox_nullableDatePickerPlati_do; public NullableDatePicker nullableDatePickerPlati_do; public Label labelPlati_doError;
+        public void InitializeComponent()
+        {
+            // UI controls ----------------------
+            label_textBoxKlic = new Label();
+            textBoxKlic = new TextBox();
+            labelKlicError = new Label();
+            checkBox_textBoxN32 = new CheckBox();
+            textBoxN32 = new TextBox();
+            labelN32Error = new Label();
+            checkBox_textBoxN55 = new CheckBox();
+            textBoxN55 = new TextBox();
+            labelN55Error = new Label();
+            checkBox_textBoxPoradi = new CheckBox();
+            textBoxPoradi = new TextBox();
+            labelPoradiError = new Label();
+            checkBox_nullableDatePickerPlati_od = new CheckBox();
+            nullableDatePickerPlati_od = new NullableDatePicker();
+            labelPlati_odError = new Label();
+            checkBox_nullableDatePickerPlati_do = new CheckBox();
+            nullableDatePickerPlati_do = new NullableDatePicker();
+            labelPlati_doError = new Label();
+            SuspendLayout();
+            // Controls and Labels ----------------------
+            Controls.Add(label_textBoxKlic);
+            Controls.Add(textBoxKlic);
+            Controls.Add(labelKlicError);
+            Controls.Add(checkBox_textBoxN32);
+            Controls.Add(textBoxN32);
+            Controls.Add(labelN32Error);
+            Controls.Add(checkBox_textBoxN55);
+            Controls.Add(textBoxN55);
+            Controls.Add(labelN55Error);
+            Controls.Add(checkBox_textBoxPoradi);
+            Controls.Add(textBoxPoradi);
+            Controls.Add(labelPoradiError);
+            Controls.Add(checkBox_nullableDatePickerPlati_od);
+            Controls.Add(nullableDatePickerPlati_od);
+            Controls.Add(labelPlati_odError);
+            Controls.Add(checkBox_nullableDatePickerPlati_do);
+            Controls.Add(nullableDatePickerPlati_do);
+            Controls.Add(labelPlati_doError);
+            //---------------------
+            // 
+            // label_textBoxKlic
+            // 
+            label_textBoxKlic.Name = "label_textBoxKlic";
+            label_textBoxKlic.Location = new Point(5,  5);
+            label_textBoxKlic.Size = new Size(150,  21 );
+            label_textBoxKlic.Text = "klic";
+            label_textBoxKlic.AutoEllipsis = true;
+            label_textBoxKlic.Padding = new Padding(0, 0, 0, 0);
+            label_textBoxKlic.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // textBoxKlic
+            // 
+            textBoxKlic.Name = "textBoxKlic";
+            textBoxKlic.Location = new Point(156, 5);
+            textBoxKlic.Size = new Size(300,  21 );
+            textBoxKlic.BorderStyle = BorderStyle.FixedSingle;
+            textBoxKlic.Padding = new Padding(0, 0, 0, 0);
+            textBoxKlic.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // labelKlicError
+            // 
+            labelKlicError.Name = "labelKlicError";
+            labelKlicError.Location = new Point(457,  5);
+            labelKlicError.Size = new Size(150, 21);
+            labelKlicError.AutoEllipsis = true; 
+            labelKlicError.ForeColor = Color.Red;            
+            labelKlicError.Padding = new Padding(0, 0, 0, 0);
+            labelKlicError.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // checkBox_textBoxN32
+            // 
+            checkBox_textBoxN32.Name = "checkBox_textBoxN32";
+            checkBox_textBoxN32.Location = new Point(5, 26);
+            checkBox_textBoxN32.Size = new Size(150, 21);
+            checkBox_textBoxN32.Text = "n32";
+            checkBox_textBoxN32.AutoEllipsis = true;
+            checkBox_textBoxN32.Padding = new Padding(0, 0, 0, 0);
+            checkBox_textBoxN32.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // textBoxN32
+            // 
+            textBoxN32.Name = "textBoxN32";
+            textBoxN32.Location = new Point(156, 26);
+            textBoxN32.Size = new Size(300, 21);
+            textBoxN32.BorderStyle = BorderStyle.FixedSingle;
+            textBoxN32.Padding = new Padding(0, 0, 0, 0);
+            textBoxN32.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // labelN32Error
+            // 
+            labelN32Error.Name = "labelN32Error";
+            labelN32Error.Location = new Point(457,  26);
+            labelN32Error.Size = new Size(150, 21);
+            labelN32Error.AutoEllipsis = true; 
+            labelN32Error.ForeColor = Color.Red;            
+            labelN32Error.Padding = new Padding(0, 0, 0, 0);
+            labelN32Error.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // checkBox_textBoxN55
+            // 
+            checkBox_textBoxN55.Name = "checkBox_textBoxN55";
+            checkBox_textBoxN55.Location = new Point(5, 47);
+            checkBox_textBoxN55.Size = new Size(150, 21);
+            checkBox_textBoxN55.Text = "n55";
+            checkBox_textBoxN55.AutoEllipsis = true;
+            checkBox_textBoxN55.Padding = new Padding(0, 0, 0, 0);
+            checkBox_textBoxN55.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // textBoxN55
+            // 
+            textBoxN55.Name = "textBoxN55";
+            textBoxN55.Location = new Point(156, 47);
+            textBoxN55.Size = new Size(300, 21);
+            textBoxN55.BorderStyle = BorderStyle.FixedSingle;
+            textBoxN55.Padding = new Padding(0, 0, 0, 0);
+            textBoxN55.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // labelN55Error
+            // 
+            labelN55Error.Name = "labelN55Error";
+            labelN55Error.Location = new Point(457,  47);
+            labelN55Error.Size = new Size(150, 21);
+            labelN55Error.AutoEllipsis = true; 
+            labelN55Error.ForeColor = Color.Red;            
+            labelN55Error.Padding = new Padding(0, 0, 0, 0);
+            labelN55Error.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // checkBox_textBoxPoradi
+            // 
+            checkBox_textBoxPoradi.Name = "checkBox_textBoxPoradi";
+            checkBox_textBoxPoradi.Location = new Point(5, 68);
+            checkBox_textBoxPoradi.Size = new Size(150, 21);
+            checkBox_textBoxPoradi.Text = "poradi";
+            checkBox_textBoxPoradi.AutoEllipsis = true;
+            checkBox_textBoxPoradi.Padding = new Padding(0, 0, 0, 0);
+            checkBox_textBoxPoradi.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // textBoxPoradi
+            // 
+            textBoxPoradi.Name = "textBoxPoradi";
+            textBoxPoradi.Location = new Point(156, 68);
+            textBoxPoradi.Size = new Size(300, 21);
+            textBoxPoradi.BorderStyle = BorderStyle.FixedSingle;
+            textBoxPoradi.Padding = new Padding(0, 0, 0, 0);
+            textBoxPoradi.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // labelPoradiError
+            // 
+            labelPoradiError.Name = "labelPoradiError";
+            labelPoradiError.Location = new Point(457,  68);
+            labelPoradiError.Size = new Size(150, 21);
+            labelPoradiError.AutoEllipsis = true; 
+            labelPoradiError.ForeColor = Color.Red;            
+            labelPoradiError.Padding = new Padding(0, 0, 0, 0);
+            labelPoradiError.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // checkBox_nullableDatePickerPlati_od
+            // 
+            checkBox_nullableDatePickerPlati_od.Name = "checkBox_nullableDatePickerPlati_od";
+            checkBox_nullableDatePickerPlati_od.Location = new Point(5, 89);
+            checkBox_nullableDatePickerPlati_od.Size = new Size(150, 21);
+            checkBox_nullableDatePickerPlati_od.Text = "plati_od";
+            checkBox_nullableDatePickerPlati_od.AutoEllipsis = true;
+            checkBox_nullableDatePickerPlati_od.Padding = new Padding(0, 0, 0, 0);
+            checkBox_nullableDatePickerPlati_od.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // nullableDatePickerPlati_od
+            // 
+            nullableDatePickerPlati_od.Name = "nullableDatePickerPlati_od";
+            nullableDatePickerPlati_od.Location = new Point(156, 89);
+            nullableDatePickerPlati_od.Size = new Size(300, 21);
+            nullableDatePickerPlati_od.Padding = new Padding(0, 0, 0, 0);
+            nullableDatePickerPlati_od.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // labelPlati_odError
+            // 
+            labelPlati_odError.Name = "labelPlati_odError";
+            labelPlati_odError.Location = new Point(457,  89);
+            labelPlati_odError.Size = new Size(150, 21);
+            labelPlati_odError.AutoEllipsis = true; 
+            labelPlati_odError.ForeColor = Color.Red;            
+            labelPlati_odError.Padding = new Padding(0, 0, 0, 0);
+            labelPlati_odError.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // checkBox_nullableDatePickerPlati_do
+            // 
+            checkBox_nullableDatePickerPlati_do.Name = "checkBox_nullableDatePickerPlati_do";
+            checkBox_nullableDatePickerPlati_do.Location = new Point(5, 110);
+            checkBox_nullableDatePickerPlati_do.Size = new Size(150, 21);
+            checkBox_nullableDatePickerPlati_do.Text = "plati_do";
+            checkBox_nullableDatePickerPlati_do.AutoEllipsis = true;
+            checkBox_nullableDatePickerPlati_do.Padding = new Padding(0, 0, 0, 0);
+            checkBox_nullableDatePickerPlati_do.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // nullableDatePickerPlati_do
+            // 
+            nullableDatePickerPlati_do.Name = "nullableDatePickerPlati_do";
+            nullableDatePickerPlati_do.Location = new Point(156, 110);
+            nullableDatePickerPlati_do.Size = new Size(300, 21);
+            nullableDatePickerPlati_do.Padding = new Padding(0, 0, 0, 0);
+            nullableDatePickerPlati_do.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // labelPlati_doError
+            // 
+            labelPlati_doError.Name = "labelPlati_doError";
+            labelPlati_doError.Location = new Point(457,  110);
+            labelPlati_doError.Size = new Size(150, 21);
+            labelPlati_doError.AutoEllipsis = true; 
+            labelPlati_doError.ForeColor = Color.Red;            
+            labelPlati_doError.Padding = new Padding(0, 0, 0, 0);
+            labelPlati_doError.Margin = new Padding(0, 0, 0, 0);
+            // 
+            // userControlNclptngVetaType
+            // 
+            AutoScaleDimensions = new SizeF(6F, 13F);
+            AutoScaleMode = AutoScaleMode.Font;
+            Padding = new Padding(5, 5, 5, 5);
+            Margin = new Padding(0, 0, 0, 0);
+            ClientSize = new Size(610, 136);
+            Name = "userControlNclptngVetaType";
+            Text = "userControlNclptngVetaType";
+            ResumeLayout(false);            
+        }
+        public override string ToString()
+        {
+            // Lists the string form of each control, skips the empty ones and joins the rest with
+            // commas. components is never assigned here, so it adds nothing.
+            return new string[] { components+"", label_textBoxKlic+"", textBoxKlic+"", labelKlicError+"", checkBox_textBoxN32+"", textBoxN32+"", labelN32Error+"", checkBox_textBoxN55+"", textBoxN55+"", labelN55Error+"", checkBox_textBoxPoradi+"", textBoxPoradi+"", labelPoradiError+"", checkBox_nullableDatePickerPlati_od+"", nullableDatePickerPlati_od+"", labelPlati_odError+"", checkBox_nullableDatePickerPlati_do+"", nullableDatePickerPlati_do+"", labelPlati_doError+"" }.Where(o => o != "").Join(", ");
+        }
+    }
+}

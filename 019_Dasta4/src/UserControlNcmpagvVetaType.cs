@@ -1,0 +1,438 @@
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Dasta4
+{
+    public class UserControlNcmpagvVetaType : obvaRel.Controls.UserControlBaseWithCtx<Ctx>
+    {
+        public System.ComponentModel.IContainer components;
+        public Label label_textBoxKlic;
+        public TextBox textBoxKlic;
+        public Label labelKlicError;
+        public CheckBox checkBox_textBoxN32;
+        public TextBox textBoxN32;
+        public Label labelN32Error;
+        public CheckBox checkBox_textBoxN55;
+        public TextBox textBoxN55;
+        public Label labelN55Error;
+        public CheckBox checkBox_textBoxPoradi;
+        public TextBox textBoxPoradi;
+        public Label labelPoradiError;
+        public CheckBox checkBox_nullableDatePickerPlati_od;
+        public obvaRel.Controls.NullableDatePicker nullableDatePickerPlati_od;
+        public Label labelPlati_odError;
+        public CheckBox checkBox_nullableDatePickerPlati_do;
+        public obvaRel.Controls.NullableDatePicker nullableDatePickerPlati_do;
+        public Label labelPlati_doError;
+
+        Dasta4.Nclp.ncmpagvVetaType par;
+        public Dasta4.Nclp.ncmpagvVetaType Model
+        {
+            get { return par; }
+            set { par = value; }
+        }
+        public override obvaRel.Xsd.IValidatable Validatable
+        {
+            get
+            {
+                return Model;
+            }
+        }
+
+        obvaRel.Xsd.ValidationProfile pas;
+        public override obvaRel.Xsd.ValidationProfile Profile
+        {
+            get { return pas; }
+            set { pas = value; }
+        }
+
+        public UserControlNcmpagvVetaType()
+        {
+            InitializeComponent();
+        }
+        public override void Bind(obvaRel.Xsd.IValidatable model)
+        {
+            BindExact((Dasta4.Nclp.ncmpagvVetaType)model);
+        }
+        public void BindExact(Dasta4.Nclp.ncmpagvVetaType model)
+        {
+            // Re-binding the same instance returns early, so its handlers are never attached
+            // twice. A different model attaches a fresh set without detaching the old ones, so
+            // earlier models keep receiving edits from these controls.
+            if (Model == model) return;
+            Model = model;
+            SetValidationResult(Model.ValidateKlic, labelKlicError);
+            textBoxKlic.Text = Model.klic;
+            textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
+            textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
+            SetValidationResult(Model.ValidateN32, labelN32Error);
+            textBoxN32.Text = Model.n32;
+            // The text is assigned before the check box is set and before the handlers are
+            // attached, so loading a value writes nothing back into the model.
+            checkBox_textBoxN32.Checked = textBoxN32.Enabled = Model.n32 != null;
+            textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
+            textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
+            // Unticking sets the field to null while the typed text stays in the box, so ticking
+            // again restores that text to the model. The error label is hidden whenever the box is
+            // unticked.
+            checkBox_textBoxN32.CheckedChanged += (e, o) =>
+            {
+                labelN32Error.Visible = textBoxN32.Enabled = checkBox_textBoxN32.Checked;
+                if (checkBox_textBoxN32.Checked)
+                {
+                    Model.n32 = textBoxN32.Text;
+                    textBoxN32.Select();
+                }
+                else
+                    Model.n32 = null;
+            };
+            // This repeats the state set just above, after the handler is attached. Because
+            // Checked does not change here, the handler does not run during binding.
+            textBoxN32.Enabled = checkBox_textBoxN32.Checked = Model.n32 != null;
+            SetValidationResult(Model.ValidateN55, labelN55Error);
+            textBoxN55.Text = Model.n55;
+            checkBox_textBoxN55.Checked = textBoxN55.Enabled = Model.n55 != null;
+            textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
+            textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
+            checkBox_textBoxN55.CheckedChanged += (e, o) =>
+            {
+                labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked;
+                if (checkBox_textBoxN55.Checked)
+                {
+                    Model.n55 = textBoxN55.Text;
+                    textBoxN55.Select();
+                }
+                else
+                    Model.n55 = null;
+            };
+            textBoxN55.Enabled = checkBox_textBoxN55.Checked = Model.n55 != null;
+            SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+            textBoxPoradi.Text = Model.poradi;
+            checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = Model.poradi != null;
+            textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
+            textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
+            checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
+            {
+                labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
+                if (checkBox_textBoxPoradi.Checked)
+                {
+                    Model.poradi = textBoxPoradi.Text;
+                    textBoxPoradi.Select();
+                }
+                else
+                    Model.poradi = null;
+            };
+            textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked = Model.poradi != null;
+            SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+            // A null date leaves the picker value untouched. Only the picker's visibility, not its
+            // content, shows the date is absent.
+            if (Model.plati_od != null)
+                nullableDatePickerPlati_od.Value = Model.plati_od.Value;
+            // Date pickers are hidden rather than disabled when their box is unticked, unlike the
+            // text boxes.
+            checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od != null;
+            nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
+            checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
+            {
+                labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
+                if (checkBox_nullableDatePickerPlati_od.Checked)
+                {
+                    Model.plati_od = nullableDatePickerPlati_od.Value;
+                    nullableDatePickerPlati_od.Select();
+                }
+                else
+                    Model.plati_od = null;
+            };
+            nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od != null;
+            SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+            if (Model.plati_do != null)
+                nullableDatePickerPlati_do.Value = Model.plati_do.Value;
+            checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do != null;
+            nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
+            checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
+            {
+                labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
+                if (checkBox_nullableDatePickerPlati_do.Checked)
+                {
+                    Model.plati_do = nullableDatePickerPlati_do.Value;
+                    nullableDatePickerPlati_do.Select();
+                }
+                else
+                    Model.plati_do = null;
+            };
+            nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do != null;
+            ((INotifyPropertyChanged)model).PropertyChanged += (o, e) =>
+            {
+                if (e.PropertyName == "klic")
+                {
+                    textBoxKlic.Text = Model.klic;
+                    SetValidationResult(Model.ValidateKlic, labelKlicError);
+                }
+                else if (e.PropertyName == "n32")
+                {
+                    textBoxN32.Text = Model.n32;
+                    SetValidationResult(Model.ValidateN32, labelN32Error);
+                }
+                else if (e.PropertyName == "n55")
+                {
+                    textBoxN55.Text = Model.n55;
+                    SetValidationResult(Model.ValidateN55, labelN55Error);
+                }
+                else if (e.PropertyName == "poradi")
+                {
+                    textBoxPoradi.Text = Model.poradi;
+                    SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+                }
+                else if (e.PropertyName == "plati_od")
+                {
+                    // The model's nullable date is passed straight to the picker, so a null from
+                    // the model reaches the picker here. During binding, a null is never passed.
+                    nullableDatePickerPlati_od.Value = Model.plati_od;
+                    SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+                }
+                else if (e.PropertyName == "plati_do")
+                {
+                    nullableDatePickerPlati_do.Value = Model.plati_do;
+                    SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+                }
+            };
+            obvaRel.Controls.VerticalFlowLayout.DoLayout(this);
+            OnBound();
+        }
+        public void TextBoxKlicChanged()
+        {
+            // An empty key is stored as null, never as an empty string.
+            Model.klic = textBoxKlic.Text == "" ? null : textBoxKlic.Text;
+            SetValidationResult(Model.ValidateKlic, labelKlicError);
+        }
+        public void TextBoxN32Changed()
+        {
+            // Clearing the text clears the check box, and its handler then disables the box.
+            // Typing in an enabled box ticks it again. For example, deleting the last character
+            // gives null, the box is unticked and the box is disabled.
+            Model.n32 = textBoxN32.Text == "" ? null : textBoxN32.Text;
+            checkBox_textBoxN32.Checked = Model.n32 != null;
+            SetValidationResult(Model.ValidateN32, labelN32Error);
+        }
+        public void TextBoxN55Changed()
+        {
+            Model.n55 = textBoxN55.Text == "" ? null : textBoxN55.Text;
+            checkBox_textBoxN55.Checked = Model.n55 != null;
+            SetValidationResult(Model.ValidateN55, labelN55Error);
+        }
+        public void TextBoxPoradiChanged()
+        {
+            Model.poradi = textBoxPoradi.Text == "" ? null : textBoxPoradi.Text;
+            checkBox_textBoxPoradi.Checked = Model.poradi != null;
+            SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+        }
+        public void NullableDatePickerPlati_odChanged()
+        {
+            Model.plati_od = nullableDatePickerPlati_od.Value;
+            // If the picker reports null, the check box is unticked, and its handler hides the
+            // picker and sets plati_od to null, which it already is.
+            checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od != null;
+            SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+        }
+        public void NullableDatePickerPlati_doChanged()
+        {
+            Model.plati_do = nullableDatePickerPlati_do.Value;
+            checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do != null;
+            SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+        }
+        public void InitializeComponent()
+        {
+            this.label_textBoxKlic = new Label();
+            this.textBoxKlic = new TextBox();
+            this.labelKlicError = new Label();
+            this.checkBox_textBoxN32 = new CheckBox();
+            this.textBoxN32 = new TextBox();
+            this.labelN32Error = new Label();
+            this.checkBox_textBoxN55 = new CheckBox();
+            this.textBoxN55 = new TextBox();
+            this.labelN55Error = new Label();
+            this.checkBox_textBoxPoradi = new CheckBox();
+            this.textBoxPoradi = new TextBox();
+            this.labelPoradiError = new Label();
+            this.checkBox_nullableDatePickerPlati_od = new CheckBox();
+            this.nullableDatePickerPlati_od = new obvaRel.Controls.NullableDatePicker();
+            this.labelPlati_odError = new Label();
+            this.checkBox_nullableDatePickerPlati_do = new CheckBox();
+            this.nullableDatePickerPlati_do = new obvaRel.Controls.NullableDatePicker();
+            this.labelPlati_doError = new Label();
+            this.SuspendLayout();
+            this.Controls.Add(this.label_textBoxKlic);
+            this.Controls.Add(this.textBoxKlic);
+            this.Controls.Add(this.labelKlicError);
+            this.Controls.Add(this.checkBox_textBoxN32);
+            this.Controls.Add(this.textBoxN32);
+            this.Controls.Add(this.labelN32Error);
+            this.Controls.Add(this.checkBox_textBoxN55);
+            this.Controls.Add(this.textBoxN55);
+            this.Controls.Add(this.labelN55Error);
+            this.Controls.Add(this.checkBox_textBoxPoradi);
+            this.Controls.Add(this.textBoxPoradi);
+            this.Controls.Add(this.labelPoradiError);
+            this.Controls.Add(this.checkBox_nullableDatePickerPlati_od);
+            this.Controls.Add(this.nullableDatePickerPlati_od);
+            this.Controls.Add(this.labelPlati_odError);
+            this.Controls.Add(this.checkBox_nullableDatePickerPlati_do);
+            this.Controls.Add(this.nullableDatePickerPlati_do);
+            this.Controls.Add(this.labelPlati_doError);
+            this.label_textBoxKlic.Name = "label_textBoxKlic";
+            this.label_textBoxKlic.Location = new Point(5, 5);
+            this.label_textBoxKlic.Size = new Size(150, 21);
+            this.label_textBoxKlic.Text = "klic";
+            this.label_textBoxKlic.AutoEllipsis = true;
+            this.label_textBoxKlic.Padding = new Padding(0, 0, 0, 0);
+            this.label_textBoxKlic.Margin = new Padding(0, 0, 0, 0);
+            this.textBoxKlic.Name = "textBoxKlic";
+            this.textBoxKlic.Location = new Point(156, 5);
+            this.textBoxKlic.Size = new Size(300, 21);
+            this.textBoxKlic.BorderStyle = BorderStyle.FixedSingle;
+            this.textBoxKlic.Padding = new Padding(0, 0, 0, 0);
+            this.textBoxKlic.Margin = new Padding(0, 0, 0, 0);
+            this.labelKlicError.Name = "labelKlicError";
+            this.labelKlicError.Location = new Point(457, 5);
+            this.labelKlicError.Size = new Size(150, 21);
+            this.labelKlicError.AutoEllipsis = true;
+            this.labelKlicError.ForeColor = Color.Red;
+            this.labelKlicError.Padding = new Padding(0, 0, 0, 0);
+            this.labelKlicError.Margin = new Padding(0, 0, 0, 0);
+            this.checkBox_textBoxN32.Name = "checkBox_textBoxN32";
+            this.checkBox_textBoxN32.Location = new Point(5, 26);
+            this.checkBox_textBoxN32.Size = new Size(150, 21);
+            this.checkBox_textBoxN32.Text = "n32";
+            this.checkBox_textBoxN32.AutoEllipsis = true;
+            this.checkBox_textBoxN32.Padding = new Padding(0, 0, 0, 0);
+            this.checkBox_textBoxN32.Margin = new Padding(0, 0, 0, 0);
+            this.textBoxN32.Name = "textBoxN32";
+            this.textBoxN32.Location = new Point(156, 26);
+            this.textBoxN32.Size = new Size(300, 21);
+            this.textBoxN32.BorderStyle = BorderStyle.FixedSingle;
+            this.textBoxN32.Padding = new Padding(0, 0, 0, 0);
+            this.textBoxN32.Margin = new Padding(0, 0, 0, 0);
+            this.labelN32Error.Name = "labelN32Error";
+            this.labelN32Error.Location = new Point(457, 26);
+            this.labelN32Error.Size = new Size(150, 21);
+            this.labelN32Error.AutoEllipsis = true;
+            this.labelN32Error.ForeColor = Color.Red;
+            this.labelN32Error.Padding = new Padding(0, 0, 0, 0);
+            this.labelN32Error.Margin = new Padding(0, 0, 0, 0);
+            this.checkBox_textBoxN55.Name = "checkBox_textBoxN55";
+            this.checkBox_textBoxN55.Location = new Point(5, 47);
+            this.checkBox_textBoxN55.Size = new Size(150, 21);
+            this.checkBox_textBoxN55.Text = "n55";
+            this.checkBox_textBoxN55.AutoEllipsis = true;
+            this.checkBox_textBoxN55.Padding = new Padding(0, 0, 0, 0);
+            this.checkBox_textBoxN55.Margin = new Padding(0, 0, 0, 0);
+            this.textBoxN55.Name = "textBoxN55";
+            this.textBoxN55.Location = new Point(156, 47);
+            this.textBoxN55.Size = new Size(300, 21);
+            this.textBoxN55.BorderStyle = BorderStyle.FixedSingle;
+            this.textBoxN55.Padding = new Padding(0, 0, 0, 0);
+            this.textBoxN55.Margin = new Padding(0, 0, 0, 0);
+            this.labelN55Error.Name = "labelN55Error";
+            this.labelN55Error.Location = new Point(457, 47);
+            this.labelN55Error.Size = new Size(150, 21);
+            this.labelN55Error.AutoEllipsis = true;
+            this.labelN55Error.ForeColor = Color.Red;
+            this.labelN55Error.Padding = new Padding(0, 0, 0, 0);
+            this.labelN55Error.Margin = new Padding(0, 0, 0, 0);
+            this.checkBox_textBoxPoradi.Name = "checkBox_textBoxPoradi";
+            this.checkBox_textBoxPoradi.Location = new Point(5, 68);
+            this.checkBox_textBoxPoradi.Size = new Size(150, 21);
+            this.checkBox_textBoxPoradi.Text = "poradi";
+            this.checkBox_textBoxPoradi.AutoEllipsis = true;
+            this.checkBox_textBoxPoradi.Padding = new Padding(0, 0, 0, 0);
+            this.checkBox_textBoxPoradi.Margin = new Padding(0, 0, 0, 0);
+            this.textBoxPoradi.Name = "textBoxPoradi";
+            this.textBoxPoradi.Location = new Point(156, 68);
+            this.textBoxPoradi.Size = new Size(300, 21);
+            this.textBoxPoradi.BorderStyle = BorderStyle.FixedSingle;
+            this.textBoxPoradi.Padding = new Padding(0, 0, 0, 0);
+            this.textBoxPoradi.Margin = new Padding(0, 0, 0, 0);
+            this.labelPoradiError.Name = "labelPoradiError";
+            this.labelPoradiError.Location = new Point(457, 68);
+            this.labelPoradiError.Size = new Size(150, 21);
+            this.labelPoradiError.AutoEllipsis = true;
+            this.labelPoradiError.ForeColor = Color.Red;
+            this.labelPoradiError.Padding = new Padding(0, 0, 0, 0);
+            this.labelPoradiError.Margin = new Padding(0, 0, 0, 0);
+            this.checkBox_nullableDatePickerPlati_od.Name = "checkBox_nullableDatePickerPlati_od";
+            this.checkBox_nullableDatePickerPlati_od.Location = new Point(5, 89);
+            this.checkBox_nullableDatePickerPlati_od.Size = new Size(150, 21);
+            this.checkBox_nullableDatePickerPlati_od.Text = "plati_od";
+            this.checkBox_nullableDatePickerPlati_od.AutoEllipsis = true;
+            this.checkBox_nullableDatePickerPlati_od.Padding = new Padding(0, 0, 0, 0);
+            this.checkBox_nullableDatePickerPlati_od.Margin = new Padding(0, 0, 0, 0);
+            this.nullableDatePickerPlati_od.Name = "nullableDatePickerPlati_od";
+            this.nullableDatePickerPlati_od.Location = new Point(156, 89);
+            this.nullableDatePickerPlati_od.Size = new Size(300, 21);
+            this.nullableDatePickerPlati_od.Padding = new Padding(0, 0, 0, 0);
+            this.nullableDatePickerPlati_od.Margin = new Padding(0, 0, 0, 0);
+            this.labelPlati_odError.Name = "labelPlati_odError";
+            this.labelPlati_odError.Location = new Point(457, 89);
+            this.labelPlati_odError.Size = new Size(150, 21);
+            this.labelPlati_odError.AutoEllipsis = true;
+            this.labelPlati_odError.ForeColor = Color.Red;
+            this.labelPlati_odError.Padding = new Padding(0, 0, 0, 0);
+            this.labelPlati_odError.Margin = new Padding(0, 0, 0, 0);
+            this.checkBox_nullableDatePickerPlati_do.Name = "checkBox_nullableDatePickerPlati_do";
+            this.checkBox_nullableDatePickerPlati_do.Location = new Point(5, 110);
+            this.checkBox_nullableDatePickerPlati_do.Size = new Size(150, 21);
+            this.checkBox_nullableDatePickerPlati_do.Text = "plati_do";
+            this.checkBox_nullableDatePickerPlati_do.AutoEllipsis = true;
+            this.checkBox_nullableDatePickerPlati_do.Padding = new Padding(0, 0, 0, 0);
+            this.checkBox_nullableDatePickerPlati_do.Margin = new Padding(0, 0, 0, 0);
+            this.nullableDatePickerPlati_do.Name = "nullableDatePickerPlati_do";
+            this.nullableDatePickerPlati_do.Location = new Point(156, 110);
+            this.nullableDatePickerPlati_do.Size = new Size(300, 21);
+            this.nullableDatePickerPlati_do.Padding = new Padding(0, 0, 0, 0);
+            this.nullableDatePickerPlati_do.Margin = new Padding(0, 0, 0, 0);
+            this.labelPlati_doError.Name = "labelPlati_doError";
+            this.labelPlati_doError.Location = new Point(457, 110);
+            this.labelPlati_doError.Size = new Size(150, 21);
+            this.labelPlati_doError.AutoEllipsis = true;
+            this.labelPlati_doError.ForeColor = Color.Red;
+            this.labelPlati_doError.Padding = new Padding(0, 0, 0, 0);
+            this.labelPlati_doError.Margin = new Padding(0, 0, 0, 0);
+            this.AutoScaleDimensions = new SizeF(6.0f, 13.0f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.Padding = new Padding(5, 5, 5, 5);
+            this.Margin = new Padding(0, 0, 0, 0);
+            this.ClientSize = new Size(610, 136);
+            this.Name = "userControlNcmpagvVetaType";
+            this.Text = "userControlNcmpagvVetaType";
+            this.ResumeLayout(false);
+        }
+        public override string ToString()
+        {
+            return obvaRel.Util.LinqUtil.Join(new string[]
+            {
+                components + "",
+                label_textBoxKlic + "",
+                textBoxKlic + "",
+                labelKlicError + "",
+                checkBox_textBoxN32 + "",
+                textBoxN32 + "",
+                labelN32Error + "",
+                checkBox_textBoxN55 + "",
+                textBoxN55 + "",
+                labelN55Error + "",
+                checkBox_textBoxPoradi + "",
+                textBoxPoradi + "",
+                labelPoradiError + "",
+                checkBox_nullableDatePickerPlati_od + "",
+                nullableDatePickerPlati_od + "",
+                labelPlati_odError + "",
+                checkBox_nullableDatePickerPlati_do + "",
+                nullableDatePickerPlati_do + "",
+                labelPlati_doError + ""
+            }.Where(o => o != ""), ", ");
+        }
+    }
+}

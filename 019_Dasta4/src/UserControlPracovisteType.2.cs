@@ -1,0 +1,2 @@
+namespace Dasta4 {
+}

@@ -1,0 +1,454 @@
+using obvaRel.Controls;
+using obvaRel.Util;
+using obvaRel.Xsd;
+using obvaRel.Xsd.AtomicTypes;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Dasta4
+{
+    public class UserControlZ_jistotVetaType : UserControlBaseWithCtx<Ctx>
+    {
+        public System.ComponentModel.IContainer components;
+        public System.Windows.Forms.Label label_textBoxKlic;
+        public System.Windows.Forms.TextBox textBoxKlic;
+        public System.Windows.Forms.Label labelKlicError;
+        public System.Windows.Forms.CheckBox checkBox_textBoxN32;
+        public System.Windows.Forms.TextBox textBoxN32;
+        public System.Windows.Forms.Label labelN32Error;
+        public System.Windows.Forms.CheckBox checkBox_textBoxN55;
+        public System.Windows.Forms.TextBox textBoxN55;
+        public System.Windows.Forms.Label labelN55Error;
+        public System.Windows.Forms.CheckBox checkBox_textBoxPoradi;
+        public System.Windows.Forms.TextBox textBoxPoradi;
+        public System.Windows.Forms.Label labelPoradiError;
+        public System.Windows.Forms.CheckBox checkBox_nullableDatePickerPlati_od;
+        public obvaRel.Controls.NullableDatePicker nullableDatePickerPlati_od;
+        public System.Windows.Forms.Label labelPlati_odError;
+        public System.Windows.Forms.CheckBox checkBox_nullableDatePickerPlati_do;
+        public obvaRel.Controls.NullableDatePicker nullableDatePickerPlati_do;
+        public System.Windows.Forms.Label labelPlati_doError;
+
+        public z_jistotVetaType Model { get; set; }
+
+        public override IValidatable Validatable { get { return Model; } }
+        ValidationProfile _Profile;
+        public override ValidationProfile Profile { get { return _Profile; } set { _Profile = value; } }
+
+        public UserControlZ_jistotVetaType()
+        {
+            InitializeComponent();
+        }
+
+        public override void Bind(IValidatable model)
+        {
+            BindExact((z_jistotVetaType)model);
+        }
+
+        /// <summary>
+        /// Returns early when the same model is bound again, so the handlers below are not attached
+        /// twice for it. Each call with a different model attaches a new set of handlers to the
+        /// same controls.
+        /// </summary>
+        public void BindExact(z_jistotVetaType model)
+        {
+            if (Model == model)
+                return;
+
+            Model = model;
+            SetValidationResult(Model.ValidateKlic, labelKlicError);
+            textBoxKlic.Text = Model.klic;
+            textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
+            textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
+
+            SetValidationResult(Model.ValidateN32, labelN32Error);
+            // Text and Checked are set before the handlers are attached, so filling the controls
+            // does not write back into the model. An empty string would otherwise become null.
+            textBoxN32.Text = Model.n32;
+            checkBox_textBoxN32.Checked = textBoxN32.Enabled = Model.n32 != null;
+            textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
+            textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
+            // Ticking the box copies the current text into the model, and that text can be an
+            // empty string. Unticking stores null and hides the error label.
+            checkBox_textBoxN32.CheckedChanged += (e, o) =>
+            {
+                labelN32Error.Visible = textBoxN32.Enabled = checkBox_textBoxN32.Checked;
+                if (checkBox_textBoxN32.Checked)
+                {
+                    Model.n32 = textBoxN32.Text;
+                    textBoxN32.Select();
+                }
+                else
+                {
+                    Model.n32 = null;
+                }
+            };
+            // This repeats the state from line 68 after the handler is attached. CheckedChanged
+            // fires only if the value differs, and it cannot differ here, so the model is not
+            // touched.
+            textBoxN32.Enabled = checkBox_textBoxN32.Checked = Model.n32 != null;
+
+            SetValidationResult(Model.ValidateN55, labelN55Error);
+            textBoxN55.Text = Model.n55;
+            checkBox_textBoxN55.Checked = textBoxN55.Enabled = Model.n55 != null;
+            textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
+            textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
+            checkBox_textBoxN55.CheckedChanged += (e, o) =>
+            {
+                labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked;
+                if (checkBox_textBoxN55.Checked)
+                {
+                    Model.n55 = textBoxN55.Text;
+                    textBoxN55.Select();
+                }
+                else
+                {
+                    Model.n55 = null;
+                }
+            };
+            textBoxN55.Enabled = checkBox_textBoxN55.Checked = Model.n55 != null;
+
+            SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+            textBoxPoradi.Text = Model.poradi;
+            checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = Model.poradi != null;
+            textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
+            textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
+            checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
+            {
+                labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
+                if (checkBox_textBoxPoradi.Checked)
+                {
+                    Model.poradi = textBoxPoradi.Text;
+                    textBoxPoradi.Select();
+                }
+                else
+                {
+                    Model.poradi = null;
+                }
+            };
+            textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked = Model.poradi != null;
+
+            SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+            // The ?? fallback never applies because of the null check. Without a value the picker
+            // keeps whatever it already held.
+            if (Model.plati_od != null) nullableDatePickerPlati_od.Value = Model.plati_od ?? new Date();
+            // Date fields are hidden rather than disabled when switched off, unlike the text
+            // fields.
+            checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od != null;
+            nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
+            checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
+            {
+                labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
+                if (checkBox_nullableDatePickerPlati_od.Checked)
+                {
+                    Model.plati_od = nullableDatePickerPlati_od.Value;
+                    nullableDatePickerPlati_od.Select();
+                }
+                else
+                {
+                    Model.plati_od = null;
+                }
+            };
+            nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od != null;
+
+            SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+            if (Model.plati_do != null) nullableDatePickerPlati_do.Value = Model.plati_do ?? new Date();
+            checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do != null;
+            nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
+            checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
+            {
+                labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
+                if (checkBox_nullableDatePickerPlati_do.Checked)
+                {
+                    Model.plati_do = nullableDatePickerPlati_do.Value;
+                    nullableDatePickerPlati_do.Select();
+                }
+                else
+                {
+                    Model.plati_do = null;
+                }
+            };
+            nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do != null;
+
+            // Only this subscription uses the parameter model; all the others read Model. Pushing
+            // a value into a control raises that control's change handler, which writes the same
+            // value back to the model.
+            model.PropertyChanged += (o, e) =>
+            {
+                if (e.PropertyName == "klic")
+                {
+                    textBoxKlic.Text = Model.klic;
+                    SetValidationResult(Model.ValidateKlic, labelKlicError);
+                }
+                else if (e.PropertyName == "n32")
+                {
+                    textBoxN32.Text = Model.n32;
+                    SetValidationResult(Model.ValidateN32, labelN32Error);
+                }
+                else if (e.PropertyName == "n55")
+                {
+                    textBoxN55.Text = Model.n55;
+                    SetValidationResult(Model.ValidateN55, labelN55Error);
+                }
+                else if (e.PropertyName == "poradi")
+                {
+                    textBoxPoradi.Text = Model.poradi;
+                    SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+                }
+                else if (e.PropertyName == "plati_od")
+                {
+                    // The value may be null here, so the picker must accept null.
+                    nullableDatePickerPlati_od.Value = Model.plati_od;
+                    SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+                }
+                else if (e.PropertyName == "plati_do")
+                {
+                    nullableDatePickerPlati_do.Value = Model.plati_do;
+                    SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+                }
+            };
+            // Layout and OnBound run last, after every control holds its bound value and
+            // visibility.
+            VerticalFlowLayout.DoLayout(this);
+            OnBound();
+        }
+
+        public void TextBoxKlicChanged()
+        {
+            // Klic has no checkbox, so an empty box is stored as null but the field always stays
+            // editable.
+            Model.klic = textBoxKlic.Text == "" ? null : textBoxKlic.Text;
+            SetValidationResult(Model.ValidateKlic, labelKlicError);
+        }
+
+        /// <summary>
+        /// Both TextChanged and KeyUp call this, so one keystroke can run it twice; the second run
+        /// writes the same value. Clearing the box stores null and unticks the checkbox. That in
+        /// turn disables the box and hides its error label.
+        /// </summary>
+        public void TextBoxN32Changed()
+        {
+            Model.n32 = textBoxN32.Text == "" ? null : textBoxN32.Text;
+            checkBox_textBoxN32.Checked = Model.n32 != null;
+            SetValidationResult(Model.ValidateN32, labelN32Error);
+        }
+
+        public void TextBoxN55Changed()
+        {
+            Model.n55 = textBoxN55.Text == "" ? null : textBoxN55.Text;
+            checkBox_textBoxN55.Checked = Model.n55 != null;
+            SetValidationResult(Model.ValidateN55, labelN55Error);
+        }
+
+        public void TextBoxPoradiChanged()
+        {
+            Model.poradi = textBoxPoradi.Text == "" ? null : textBoxPoradi.Text;
+            checkBox_textBoxPoradi.Checked = Model.poradi != null;
+            SetValidationResult(Model.ValidatePoradi, labelPoradiError);
+        }
+
+        public void NullableDatePickerPlati_odChanged()
+        {
+            // The picker value goes into the model as is; a null from the picker unticks the
+            // checkbox.
+            Model.plati_od = nullableDatePickerPlati_od.Value;
+            checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od != null;
+            SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
+        }
+
+        public void NullableDatePickerPlati_doChanged()
+        {
+            Model.plati_do = nullableDatePickerPlati_do.Value;
+            checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do != null;
+            SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
+        }
+
+        /// <summary>
+        /// Each field sits in one row of label or checkbox (x 5, width 150), editor (x 156, width
+        /// 300) and error label (x 457, width 150), with rows 21 px apart from y 5. For example,
+        /// the sixth row is at y 5 + 5·21 = 110 and ends at 131. With 5 px padding this gives the
+        /// client height of 136.
+        /// </summary>
+        public void InitializeComponent()
+        {
+            this.label_textBoxKlic = new System.Windows.Forms.Label();
+            this.textBoxKlic = new System.Windows.Forms.TextBox();
+            this.labelKlicError = new System.Windows.Forms.Label();
+            this.checkBox_textBoxN32 = new System.Windows.Forms.CheckBox();
+            this.textBoxN32 = new System.Windows.Forms.TextBox();
+            this.labelN32Error = new System.Windows.Forms.Label();
+            this.checkBox_textBoxN55 = new System.Windows.Forms.CheckBox();
+            this.textBoxN55 = new System.Windows.Forms.TextBox();
+            this.labelN55Error = new System.Windows.Forms.Label();
+            this.checkBox_textBoxPoradi = new System.Windows.Forms.CheckBox();
+            this.textBoxPoradi = new System.Windows.Forms.TextBox();
+            this.labelPoradiError = new System.Windows.Forms.Label();
+            this.checkBox_nullableDatePickerPlati_od = new System.Windows.Forms.CheckBox();
+            this.nullableDatePickerPlati_od = new obvaRel.Controls.NullableDatePicker();
+            this.labelPlati_odError = new System.Windows.Forms.Label();
+            this.checkBox_nullableDatePickerPlati_do = new System.Windows.Forms.CheckBox();
+            this.nullableDatePickerPlati_do = new obvaRel.Controls.NullableDatePicker();
+            this.labelPlati_doError = new System.Windows.Forms.Label();
+
+            this.SuspendLayout();
+            this.Controls.Add(this.label_textBoxKlic);
+            this.Controls.Add(this.textBoxKlic);
+            this.Controls.Add(this.labelKlicError);
+            this.Controls.Add(this.checkBox_textBoxN32);
+            this.Controls.Add(this.textBoxN32);
+            this.Controls.Add(this.labelN32Error);
+            this.Controls.Add(this.checkBox_textBoxN55);
+            this.Controls.Add(this.textBoxN55);
+            this.Controls.Add(this.labelN55Error);
+            this.Controls.Add(this.checkBox_textBoxPoradi);
+            this.Controls.Add(this.textBoxPoradi);
+            this.Controls.Add(this.labelPoradiError);
+            this.Controls.Add(this.checkBox_nullableDatePickerPlati_od);
+            this.Controls.Add(this.nullableDatePickerPlati_od);
+            this.Controls.Add(this.labelPlati_odError);
+            this.Controls.Add(this.checkBox_nullableDatePickerPlati_do);
+            this.Controls.Add(this.nullableDatePickerPlati_do);
+            this.Controls.Add(this.labelPlati_doError);
+            this.label_textBoxKlic.Name = "label_textBoxKlic";
+            this.label_textBoxKlic.Location = new System.Drawing.Point(5, 5);
+            this.label_textBoxKlic.Size = new System.Drawing.Size(150, 21);
+            this.label_textBoxKlic.Text = "klic";
+            this.label_textBoxKlic.AutoEllipsis = true;
+            this.label_textBoxKlic.Padding = new Padding(0, 0, 0, 0);
+            this.label_textBoxKlic.Margin = new Padding(0, 0, 0, 0);
+            this.textBoxKlic.Name = "textBoxKlic";
+            this.textBoxKlic.Location = new System.Drawing.Point(156, 5);
+            this.textBoxKlic.Size = new System.Drawing.Size(300, 21);
+            this.textBoxKlic.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBoxKlic.Padding = new Padding(0, 0, 0, 0);
+            this.textBoxKlic.Margin = new Padding(0, 0, 0, 0);
+            this.labelKlicError.Name = "labelKlicError";
+            this.labelKlicError.Location = new System.Drawing.Point(457, 5);
+            this.labelKlicError.Size = new System.Drawing.Size(150, 21);
+            this.labelKlicError.AutoEllipsis = true;
+            this.labelKlicError.ForeColor = Color.Red;
+            this.labelKlicError.Padding = new Padding(0, 0, 0, 0);
+            this.labelKlicError.Margin = new Padding(0, 0, 0, 0);
+            this.checkBox_textBoxN32.Name = "checkBox_textBoxN32";
+            this.checkBox_textBoxN32.Location = new System.Drawing.Point(5, 26);
+            this.checkBox_textBoxN32.Size = new System.Drawing.Size(150, 21);
+            this.checkBox_textBoxN32.Text = "n32";
+            this.checkBox_textBoxN32.AutoEllipsis = true;
+            this.checkBox_textBoxN32.Padding = new Padding(0, 0, 0, 0);
+            this.checkBox_textBoxN32.Margin = new Padding(0, 0, 0, 0);
+            this.textBoxN32.Name = "textBoxN32";
+            this.textBoxN32.Location = new System.Drawing.Point(156, 26);
+            this.textBoxN32.Size = new System.Drawing.Size(300, 21);
+            this.textBoxN32.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBoxN32.Padding = new Padding(0, 0, 0, 0);
+            this.textBoxN32.Margin = new Padding(0, 0, 0, 0);
+            this.labelN32Error.Name = "labelN32Error";
+            this.labelN32Error.Location = new System.Drawing.Point(457, 26);
+            this.labelN32Error.Size = new System.Drawing.Size(150, 21);
+            this.labelN32Error.AutoEllipsis = true;
+            this.labelN32Error.ForeColor = Color.Red;
+            this.labelN32Error.Padding = new Padding(0, 0, 0, 0);
+            this.labelN32Error.Margin = new Padding(0, 0, 0, 0);
+            this.checkBox_textBoxN55.Name = "checkBox_textBoxN55";
+            this.checkBox_textBoxN55.Location = new System.Drawing.Point(5, 47);
+            this.checkBox_textBoxN55.Size = new System.Drawing.Size(150, 21);
+            this.checkBox_textBoxN55.Text = "n55";
+            this.checkBox_textBoxN55.AutoEllipsis = true;
+            this.checkBox_textBoxN55.Padding = new Padding(0, 0, 0, 0);
+            this.checkBox_textBoxN55.Margin = new Padding(0, 0, 0, 0);
+            this.textBoxN55.Name = "textBoxN55";
+            this.textBoxN55.Location = new System.Drawing.Point(156, 47);
+            this.textBoxN55.Size = new System.Drawing.Size(300, 21);
+            this.textBoxN55.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBoxN55.Padding = new Padding(0, 0, 0, 0);
+            this.textBoxN55.Margin = new Padding(0, 0, 0, 0);
+            this.labelN55Error.Name = "labelN55Error";
+            this.labelN55Error.Location = new System.Drawing.Point(457, 47);
+            this.labelN55Error.Size = new System.Drawing.Size(150, 21);
+            this.labelN55Error.AutoEllipsis = true;
+            this.labelN55Error.ForeColor = Color.Red;
+            this.labelN55Error.Padding = new Padding(0, 0, 0, 0);
+            this.labelN55Error.Margin = new Padding(0, 0, 0, 0);
+            this.checkBox_textBoxPoradi.Name = "checkBox_textBoxPoradi";
+            this.checkBox_textBoxPoradi.Location = new System.Drawing.Point(5, 68);
+            this.checkBox_textBoxPoradi.Size = new System.Drawing.Size(150, 21);
+            this.checkBox_textBoxPoradi.Text = "poradi";
+            this.checkBox_textBoxPoradi.AutoEllipsis = true;
+            this.checkBox_textBoxPoradi.Padding = new Padding(0, 0, 0, 0);
+            this.checkBox_textBoxPoradi.Margin = new Padding(0, 0, 0, 0);
+            this.textBoxPoradi.Name = "textBoxPoradi";
+            this.textBoxPoradi.Location = new System.Drawing.Point(156, 68);
+            this.textBoxPoradi.Size = new System.Drawing.Size(300, 21);
+            this.textBoxPoradi.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.textBoxPoradi.Padding = new Padding(0, 0, 0, 0);
+            this.textBoxPoradi.Margin = new Padding(0, 0, 0, 0);
+            this.labelPoradiError.Name = "labelPoradiError";
+            this.labelPoradiError.Location = new System.Drawing.Point(457, 68);
+            this.labelPoradiError.Size = new System.Drawing.Size(150, 21);
+            this.labelPoradiError.AutoEllipsis = true;
+            this.labelPoradiError.ForeColor = Color.Red;
+            this.labelPoradiError.Padding = new Padding(0, 0, 0, 0);
+            this.labelPoradiError.Margin = new Padding(0, 0, 0, 0);
+            this.checkBox_nullableDatePickerPlati_od.Name = "checkBox_nullableDatePickerPlati_od";
+            this.checkBox_nullableDatePickerPlati_od.Location = new System.Drawing.Point(5, 89);
+            this.checkBox_nullableDatePickerPlati_od.Size = new System.Drawing.Size(150, 21);
+            this.checkBox_nullableDatePickerPlati_od.Text = "plati_od";
+            this.checkBox_nullableDatePickerPlati_od.AutoEllipsis = true;
+            this.checkBox_nullableDatePickerPlati_od.Padding = new Padding(0, 0, 0, 0);
+            this.checkBox_nullableDatePickerPlati_od.Margin = new Padding(0, 0, 0, 0);
+            this.nullableDatePickerPlati_od.Name = "nullableDatePickerPlati_od";
+            this.nullableDatePickerPlati_od.Location = new System.Drawing.Point(156, 89);
+            this.nullableDatePickerPlati_od.Size = new System.Drawing.Size(300, 21);
+            this.nullableDatePickerPlati_od.Padding = new Padding(0, 0, 0, 0);
+            this.nullableDatePickerPlati_od.Margin = new Padding(0, 0, 0, 0);
+            this.labelPlati_odError.Name = "labelPlati_odError";
+            this.labelPlati_odError.Location = new System.Drawing.Point(457, 89);
+            this.labelPlati_odError.Size = new System.Drawing.Size(150, 21);
+            this.labelPlati_odError.AutoEllipsis = true;
+            this.labelPlati_odError.ForeColor = Color.Red;
+            this.labelPlati_odError.Padding = new Padding(0, 0, 0, 0);
+            this.labelPlati_odError.Margin = new Padding(0, 0, 0, 0);
+            this.checkBox_nullableDatePickerPlati_do.Name = "checkBox_nullableDatePickerPlati_do";
+            this.checkBox_nullableDatePickerPlati_do.Location = new System.Drawing.Point(5, 110);
+            this.checkBox_nullableDatePickerPlati_do.Size = new System.Drawing.Size(150, 21);
+            this.checkBox_nullableDatePickerPlati_do.Text = "plati_do";
+            this.checkBox_nullableDatePickerPlati_do.AutoEllipsis = true;
+            this.checkBox_nullableDatePickerPlati_do.Padding = new Padding(0, 0, 0, 0);
+            this.checkBox_nullableDatePickerPlati_do.Margin = new Padding(0, 0, 0, 0);
+            this.nullableDatePickerPlati_do.Name = "nullableDatePickerPlati_do";
+            this.nullableDatePickerPlati_do.Location = new System.Drawing.Point(156, 110);
+            this.nullableDatePickerPlati_do.Size = new System.Drawing.Size(300, 21);
+            this.nullableDatePickerPlati_do.Padding = new Padding(0, 0, 0, 0);
+            this.nullableDatePickerPlati_do.Margin = new Padding(0, 0, 0, 0);
+            this.labelPlati_doError.Name = "labelPlati_doError";
+            this.labelPlati_doError.Location = new System.Drawing.Point(457, 110);
+            this.labelPlati_doError.Size = new System.Drawing.Size(150, 21);
+            this.labelPlati_doError.AutoEllipsis = true;
+            this.labelPlati_doError.ForeColor = Color.Red;
+            this.labelPlati_doError.Padding = new Padding(0, 0, 0, 0);
+            this.labelPlati_doError.Margin = new Padding(0, 0, 0, 0);
+
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Padding = new Padding(5, 5, 5, 5);
+            this.Margin = new Padding(0, 0, 0, 0);
+            this.ClientSize = new System.Drawing.Size(610, 136);
+            this.Name = "userControlZ_jistotVetaType";
+            this.Text = "userControlZ_jistotVetaType";
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// Lists every control in declaration order. Entries that format to an empty string, such
+        /// as a null components, are dropped before joining.
+        /// </summary>
+        public override string ToString()
+        {
+            var list = new[] { $"{components}", $"{label_textBoxKlic}", $"{textBoxKlic}", $"{labelKlicError}", $"{checkBox_textBoxN32}", $"{textBoxN32}", $"{labelN32Error}", $"{checkBox_textBoxN55}", $"{textBoxN55}", $"{labelN55Error}", $"{checkBox_textBoxPoradi}", $"{textBoxPoradi}", $"{labelPoradiError}", $"{checkBox_nullableDatePickerPlati_od}", $"{nullableDatePickerPlati_od}", $"{labelPlati_odError}", $"{checkBox_nullableDatePickerPlati_do}", $"{nullableDatePickerPlati_do}", $"{labelPlati_doError}" };
+            return list.Where(o => o != "").Join(", ");
+        }
+    }
+}

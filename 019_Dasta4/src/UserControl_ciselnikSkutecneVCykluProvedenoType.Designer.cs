@@ -1,0 +1,562 @@
+namespace Dasta4
+{
+	public partial class UserControl_ciselnikSkutecneVCykluProvedenoType : obvaRel.Controls.UserControlBaseWithCtx<Ctx>
+	{
+		public static System.Action<Dasta4.Uzis._ciselnikSkutecneVCykluProvedenoType> VETAAdd { get; set; }
+		public static System.Func<Dasta4.Uzis._ciselnikSkutecneVCykluProvedenoType, Dasta4.Uzis.ciselnikSkutecneVCykluProvedenoVetaType, System.Threading.Tasks.Task<bool>> VETARemove { get; set; }
+
+		public System.ComponentModel.IContainer components = null;
+		public obvaRel.Controls.LinkLabelEx linkLabelEx;
+		public System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumnKod;
+		public System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumnPopis;
+		public System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumnPlati_od;
+		public System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumnPlati_do;
+		public System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumnPoradi;
+		public System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumnCil_cyklu;
+		public obvaRel.Controls.DataGridViewEx dataGridViewExVETA;
+
+		public System.Windows.Forms.CheckBox checkBox_nullableDatePickerDat_gen;
+		public obvaRel.Controls.NullableDatePicker nullableDatePickerDat_gen;
+		public System.Windows.Forms.Label labelDat_genError;
+		public System.Windows.Forms.CheckBox checkBox_nullableTimePickerCas_gen;
+		public obvaRel.Controls.NullableTimePicker nullableTimePickerCas_gen;
+		public System.Windows.Forms.Label labelCas_genError;
+		public System.Windows.Forms.Label label_textBoxVer_nclp;
+		public System.Windows.Forms.TextBox textBoxVer_nclp;
+		public System.Windows.Forms.Label labelVer_nclpError;
+		public System.Windows.Forms.Label label_textBoxVer_ds;
+		public System.Windows.Forms.TextBox textBoxVer_ds;
+		public System.Windows.Forms.Label labelVer_dsError;
+		public System.Windows.Forms.CheckBox checkBox_textBoxUzivatel;
+		public System.Windows.Forms.TextBox textBoxUzivatel;
+		public System.Windows.Forms.Label labelUzivatelError;
+		public System.Windows.Forms.CheckBox checkBox_textBoxCis_klic;
+		public System.Windows.Forms.TextBox textBoxCis_klic;
+		public System.Windows.Forms.Label labelCis_klicError;
+		public System.Windows.Forms.Label label_textBoxUzis_verze;
+		public System.Windows.Forms.TextBox textBoxUzis_verze;
+		public System.Windows.Forms.Label labelUzis_verzeError;
+		public System.Windows.Forms.CheckBox checkBox_textBoxZkratka;
+		public System.Windows.Forms.TextBox textBoxZkratka;
+		public System.Windows.Forms.Label labelZkratkaError;
+		public System.Windows.Forms.CheckBox checkBox_nullableDatePickerU_plati_od;
+		public obvaRel.Controls.NullableDatePicker nullableDatePickerU_plati_od;
+		public System.Windows.Forms.Label labelU_plati_odError;
+		public System.Windows.Forms.Label label_textBoxNazev;
+		public System.Windows.Forms.TextBox textBoxNazev;
+		public System.Windows.Forms.Label labelNazevError;
+		public System.Windows.Forms.Label label_textBoxPopis;
+		public System.Windows.Forms.TextBox textBoxPopis;
+		public System.Windows.Forms.Label labelPopisError;
+		public System.Windows.Forms.CheckBox checkBox_textBoxPopis_eng;
+		public System.Windows.Forms.TextBox textBoxPopis_eng;
+		public System.Windows.Forms.Label labelPopis_engError;
+		public System.Windows.Forms.Label label_textBoxSpravce;
+		public System.Windows.Forms.TextBox textBoxSpravce;
+		public System.Windows.Forms.Label labelSpravceError;
+		#region Component Designer generated code
+
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		public void InitializeComponent()
+		{
+			this.linkLabelEx = new obvaRel.Controls.LinkLabelEx();
+			this.dataGridViewTextBoxColumnKod = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dataGridViewTextBoxColumnPopis = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dataGridViewTextBoxColumnPlati_od = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dataGridViewTextBoxColumnPlati_do = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dataGridViewTextBoxColumnPoradi = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dataGridViewTextBoxColumnCil_cyklu = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.dataGridViewExVETA = new obvaRel.Controls.DataGridViewEx();
+			this.checkBox_nullableDatePickerDat_gen = new System.Windows.Forms.CheckBox();
+			this.nullableDatePickerDat_gen = new obvaRel.Controls.NullableDatePicker();
+			this.labelDat_genError = new System.Windows.Forms.Label();
+			this.checkBox_nullableTimePickerCas_gen = new System.Windows.Forms.CheckBox();
+			this.nullableTimePickerCas_gen = new obvaRel.Controls.NullableTimePicker();
+			this.labelCas_genError = new System.Windows.Forms.Label();
+			this.label_textBoxVer_nclp = new System.Windows.Forms.Label();
+			this.textBoxVer_nclp = new System.Windows.Forms.TextBox();
+			this.labelVer_nclpError = new System.Windows.Forms.Label();
+			this.label_textBoxVer_ds = new System.Windows.Forms.Label();
+			this.textBoxVer_ds = new System.Windows.Forms.TextBox();
+			this.labelVer_dsError = new System.Windows.Forms.Label();
+			this.checkBox_textBoxUzivatel = new System.Windows.Forms.CheckBox();
+			this.textBoxUzivatel = new System.Windows.Forms.TextBox();
+			this.labelUzivatelError = new System.Windows.Forms.Label();
+			this.checkBox_textBoxCis_klic = new System.Windows.Forms.CheckBox();
+			this.textBoxCis_klic = new System.Windows.Forms.TextBox();
+			this.labelCis_klicError = new System.Windows.Forms.Label();
+			this.label_textBoxUzis_verze = new System.Windows.Forms.Label();
+			this.textBoxUzis_verze = new System.Windows.Forms.TextBox();
+			this.labelUzis_verzeError = new System.Windows.Forms.Label();
+			this.checkBox_textBoxZkratka = new System.Windows.Forms.CheckBox();
+			this.textBoxZkratka = new System.Windows.Forms.TextBox();
+			this.labelZkratkaError = new System.Windows.Forms.Label();
+			this.checkBox_nullableDatePickerU_plati_od = new System.Windows.Forms.CheckBox();
+			this.nullableDatePickerU_plati_od = new obvaRel.Controls.NullableDatePicker();
+			this.labelU_plati_odError = new System.Windows.Forms.Label();
+			this.label_textBoxNazev = new System.Windows.Forms.Label();
+			this.textBoxNazev = new System.Windows.Forms.TextBox();
+			this.labelNazevError = new System.Windows.Forms.Label();
+			this.label_textBoxPopis = new System.Windows.Forms.Label();
+			this.textBoxPopis = new System.Windows.Forms.TextBox();
+			this.labelPopisError = new System.Windows.Forms.Label();
+			this.checkBox_textBoxPopis_eng = new System.Windows.Forms.CheckBox();
+			this.textBoxPopis_eng = new System.Windows.Forms.TextBox();
+			this.labelPopis_engError = new System.Windows.Forms.Label();
+			this.label_textBoxSpravce = new System.Windows.Forms.Label();
+			this.textBoxSpravce = new System.Windows.Forms.TextBox();
+			this.labelSpravceError = new System.Windows.Forms.Label();
+
+			this.SuspendLayout();
+			// linkLabelEx
+			this.Controls.Add(this.linkLabelEx);
+			// checkBox_nullableDatePickerDat_gen
+			this.Controls.Add(this.checkBox_nullableDatePickerDat_gen);
+			// nullableDatePickerDat_gen
+			this.Controls.Add(this.nullableDatePickerDat_gen);
+			// labelDat_genError
+			this.Controls.Add(this.labelDat_genError);
+			// checkBox_nullableTimePickerCas_gen
+			this.Controls.Add(this.checkBox_nullableTimePickerCas_gen);
+			// nullableTimePickerCas_gen
+			this.Controls.Add(this.nullableTimePickerCas_gen);
+			// labelCas_genError
+			this.Controls.Add(this.labelCas_genError);
+			// label_textBoxVer_nclp
+			this.Controls.Add(this.label_textBoxVer_nclp);
+			// textBoxVer_nclp
+			this.Controls.Add(this.textBoxVer_nclp);
+			// labelVer_nclpError
+			this.Controls.Add(this.labelVer_nclpError);
+			// label_textBoxVer_ds
+			this.Controls.Add(this.label_textBoxVer_ds);
+			// textBoxVer_ds
+			this.Controls.Add(this.textBoxVer_ds);
+			// labelVer_dsError
+			this.Controls.Add(this.labelVer_dsError);
+			// checkBox_textBoxUzivatel
+			this.Controls.Add(this.checkBox_textBoxUzivatel);
+			// textBoxUzivatel
+			this.Controls.Add(this.textBoxUzivatel);
+			// labelUzivatelError
+			this.Controls.Add(this.labelUzivatelError);
+			// checkBox_textBoxCis_klic
+			this.Controls.Add(this.checkBox_textBoxCis_klic);
+			// textBoxCis_klic
+			this.Controls.Add(this.textBoxCis_klic);
+			// labelCis_klicError
+			this.Controls.Add(this.labelCis_klicError);
+			// label_textBoxUzis_verze
+			this.Controls.Add(this.label_textBoxUzis_verze);
+			// textBoxUzis_verze
+			this.Controls.Add(this.textBoxUzis_verze);
+			// labelUzis_verzeError
+			this.Controls.Add(this.labelUzis_verzeError);
+			// checkBox_textBoxZkratka
+			this.Controls.Add(this.checkBox_textBoxZkratka);
+			// textBoxZkratka
+			this.Controls.Add(this.textBoxZkratka);
+			// labelZkratkaError
+			this.Controls.Add(this.labelZkratkaError);
+			// checkBox_nullableDatePickerU_plati_od
+			this.Controls.Add(this.checkBox_nullableDatePickerU_plati_od);
+			// nullableDatePickerU_plati_od
+			this.Controls.Add(this.nullableDatePickerU_plati_od);
+			// labelU_plati_odError
+			this.Controls.Add(this.labelU_plati_odError);
+			// label_textBoxNazev
+			this.Controls.Add(this.label_textBoxNazev);
+			// textBoxNazev
+			this.Controls.Add(this.textBoxNazev);
+			// labelNazevError
+			this.Controls.Add(this.labelNazevError);
+			// label_textBoxPopis
+			this.Controls.Add(this.label_textBoxPopis);
+			// textBoxPopis
+			this.Controls.Add(this.textBoxPopis);
+			// labelPopisError
+			this.Controls.Add(this.labelPopisError);
+			// checkBox_textBoxPopis_eng
+			this.Controls.Add(this.checkBox_textBoxPopis_eng);
+			// textBoxPopis_eng
+			this.Controls.Add(this.textBoxPopis_eng);
+			// labelPopis_engError
+			this.Controls.Add(this.labelPopis_engError);
+			// label_textBoxSpravce
+			this.Controls.Add(this.label_textBoxSpravce);
+			// textBoxSpravce
+			this.Controls.Add(this.textBoxSpravce);
+			// labelSpravceError
+			this.Controls.Add(this.labelSpravceError);
+			// linkLabelEx
+			this.linkLabelEx.Name = "linkLabelEx";
+			this.linkLabelEx.Location = new System.Drawing.Point(5, 5);
+			this.linkLabelEx.Size = new System.Drawing.Size(300, 21);
+			this.linkLabelEx.Text = "VETA";
+			this.linkLabelEx.AutoEllipsis = true;
+			this.linkLabelEx.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.linkLabelEx.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.dataGridViewTextBoxColumnKod.Name = "dataGridViewTextBoxColumnKod";
+			this.dataGridViewTextBoxColumnKod.HeaderText = "kod";
+			this.dataGridViewTextBoxColumnKod.DataPropertyName = "kod";
+			this.dataGridViewTextBoxColumnPopis.Name = "dataGridViewTextBoxColumnPopis";
+			this.dataGridViewTextBoxColumnPopis.HeaderText = "popis";
+			this.dataGridViewTextBoxColumnPopis.DataPropertyName = "popis";
+			this.dataGridViewTextBoxColumnPlati_od.Name = "dataGridViewTextBoxColumnPlati_od";
+			this.dataGridViewTextBoxColumnPlati_od.HeaderText = "plati_od";
+			this.dataGridViewTextBoxColumnPlati_od.DataPropertyName = "plati_od";
+			this.dataGridViewTextBoxColumnPlati_do.Name = "dataGridViewTextBoxColumnPlati_do";
+			this.dataGridViewTextBoxColumnPlati_do.HeaderText = "plati_do";
+			this.dataGridViewTextBoxColumnPlati_do.DataPropertyName = "plati_do";
+			this.dataGridViewTextBoxColumnPoradi.Name = "dataGridViewTextBoxColumnPoradi";
+			this.dataGridViewTextBoxColumnPoradi.HeaderText = "poradi";
+			this.dataGridViewTextBoxColumnPoradi.DataPropertyName = "poradi";
+			this.dataGridViewTextBoxColumnCil_cyklu.Name = "dataGridViewTextBoxColumnCil_cyklu";
+			this.dataGridViewTextBoxColumnCil_cyklu.HeaderText = "cil_cyklu";
+			this.dataGridViewTextBoxColumnCil_cyklu.DataPropertyName = "cil_cyklu";
+			this.dataGridViewExVETA.Name = "dataGridViewExVETA";
+			this.dataGridViewExVETA.Location = new System.Drawing.Point(5, 26);
+			this.dataGridViewExVETA.Size = new System.Drawing.Size(550, 0);
+			this.dataGridViewExVETA.AllowUserToAddRows = false;
+			this.dataGridViewExVETA.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+							| System.Windows.Forms.AnchorStyles.Left)
+							| System.Windows.Forms.AnchorStyles.Right)));
+			this.dataGridViewExVETA.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+			this.dataGridViewExVETA.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+		this.dataGridViewExVETA.InitDragDropSupport();
+			this.dataGridViewExVETA.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+							this.dataGridViewTextBoxColumnKod,
+							this.dataGridViewTextBoxColumnPopis,
+							this.dataGridViewTextBoxColumnPlati_od,
+							this.dataGridViewTextBoxColumnPlati_do,
+							this.dataGridViewTextBoxColumnPoradi,
+							this.dataGridViewTextBoxColumnCil_cyklu});
+			this.dataGridViewExVETA.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.dataGridViewExVETA.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.checkBox_nullableDatePickerDat_gen.Name = "checkBox_nullableDatePickerDat_gen";
+			this.checkBox_nullableDatePickerDat_gen.Location = new System.Drawing.Point(5, 26);
+			this.checkBox_nullableDatePickerDat_gen.Size = new System.Drawing.Size(150, 21);
+			this.checkBox_nullableDatePickerDat_gen.Text = "dat_gen";
+			this.checkBox_nullableDatePickerDat_gen.AutoEllipsis = true;
+			this.checkBox_nullableDatePickerDat_gen.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.checkBox_nullableDatePickerDat_gen.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.nullableDatePickerDat_gen.Name = "nullableDatePickerDat_gen";
+			this.nullableDatePickerDat_gen.Location = new System.Drawing.Point(156, 26);
+			this.nullableDatePickerDat_gen.Size = new System.Drawing.Size(300, 21);
+			this.nullableDatePickerDat_gen.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.nullableDatePickerDat_gen.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.labelDat_genError.Name = "labelDat_genError";
+			this.labelDat_genError.Location = new System.Drawing.Point(457, 26);
+			this.labelDat_genError.Size = new System.Drawing.Size(150, 21);
+			this.labelDat_genError.AutoEllipsis = true;
+			this.labelDat_genError.ForeColor = System.Drawing.Color.Red;
+			this.labelDat_genError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.labelDat_genError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.checkBox_nullableTimePickerCas_gen.Name = "checkBox_nullableTimePickerCas_gen";
+			this.checkBox_nullableTimePickerCas_gen.Location = new System.Drawing.Point(5, 47);
+			this.checkBox_nullableTimePickerCas_gen.Size = new System.Drawing.Size(150, 21);
+			this.checkBox_nullableTimePickerCas_gen.Text = "cas_gen";
+			this.checkBox_nullableTimePickerCas_gen.AutoEllipsis = true;
+			this.checkBox_nullableTimePickerCas_gen.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.checkBox_nullableTimePickerCas_gen.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.nullableTimePickerCas_gen.Name = "nullableTimePickerCas_gen";
+			this.nullableTimePickerCas_gen.Location = new System.Drawing.Point(156, 47);
+			this.nullableTimePickerCas_gen.Size = new System.Drawing.Size(300, 21);
+			this.nullableTimePickerCas_gen.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.nullableTimePickerCas_gen.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.labelCas_genError.Name = "labelCas_genError";
+			this.labelCas_genError.Location = new System.Drawing.Point(457, 47);
+			this.labelCas_genError.Size = new System.Drawing.Size(150, 21);
+			this.labelCas_genError.AutoEllipsis = true;
+			this.labelCas_genError.ForeColor = System.Drawing.Color.Red;
+			this.labelCas_genError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.labelCas_genError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.label_textBoxVer_nclp.Name = "label_textBoxVer_nclp";
+			this.label_textBoxVer_nclp.Location = new System.Drawing.Point(5, 68);
+			this.label_textBoxVer_nclp.Size = new System.Drawing.Size(150, 21);
+			this.label_textBoxVer_nclp.Text = "ver_nclp";
+			this.label_textBoxVer_nclp.AutoEllipsis = true;
+			this.label_textBoxVer_nclp.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.label_textBoxVer_nclp.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.textBoxVer_nclp.Name = "textBoxVer_nclp";
+			this.textBoxVer_nclp.Location = new System.Drawing.Point(156, 68);
+			this.textBoxVer_nclp.Size = new System.Drawing.Size(300, 21);
+			this.textBoxVer_nclp.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.textBoxVer_nclp.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.textBoxVer_nclp.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.labelVer_nclpError.Name = "labelVer_nclpError";
+			this.labelVer_nclpError.Location = new System.Drawing.Point(457, 68);
+			this.labelVer_nclpError.Size = new System.Drawing.Size(150, 21);
+			this.labelVer_nclpError.AutoEllipsis = true;
+			this.labelVer_nclpError.ForeColor = System.Drawing.Color.Red;
+			this.labelVer_nclpError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.labelVer_nclpError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.label_textBoxVer_ds.Name = "label_textBoxVer_ds";
+			this.label_textBoxVer_ds.Location = new System.Drawing.Point(5, 89);
+			this.label_textBoxVer_ds.Size = new System.Drawing.Size(150, 21);
+			this.label_textBoxVer_ds.Text = "ver_ds";
+			this.label_textBoxVer_ds.AutoEllipsis = true;
+			this.label_textBoxVer_ds.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.label_textBoxVer_ds.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.textBoxVer_ds.Name = "textBoxVer_ds";
+			this.textBoxVer_ds.Location = new System.Drawing.Point(156, 89);
+			this.textBoxVer_ds.Size = new System.Drawing.Size(300, 21);
+			this.textBoxVer_ds.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.textBoxVer_ds.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.textBoxVer_ds.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.labelVer_dsError.Name = "labelVer_dsError";
+			this.labelVer_dsError.Location = new System.Drawing.Point(457, 89);
+			this.labelVer_dsError.Size = new System.Drawing.Size(150, 21);
+			this.labelVer_dsError.AutoEllipsis = true;
+			this.labelVer_dsError.ForeColor = System.Drawing.Color.Red;
+			this.labelVer_dsError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.labelVer_dsError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.checkBox_textBoxUzivatel.Name = "checkBox_textBoxUzivatel";
+			this.checkBox_textBoxUzivatel.Location = new System.Drawing.Point(5, 110);
+			this.checkBox_textBoxUzivatel.Size = new System.Drawing.Size(150, 21);
+			this.checkBox_textBoxUzivatel.Text = "uzivatel";
+			this.checkBox_textBoxUzivatel.AutoEllipsis = true;
+			this.checkBox_textBoxUzivatel.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.checkBox_textBoxUzivatel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.textBoxUzivatel.Name = "textBoxUzivatel";
+			this.textBoxUzivatel.Location = new System.Drawing.Point(156, 110);
+			this.textBoxUzivatel.Size = new System.Drawing.Size(300, 21);
+			this.textBoxUzivatel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.textBoxUzivatel.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.textBoxUzivatel.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.labelUzivatelError.Name = "labelUzivatelError";
+			this.labelUzivatelError.Location = new System.Drawing.Point(457, 110);
+			this.labelUzivatelError.Size = new System.Drawing.Size(150, 21);
+			this.labelUzivatelError.AutoEllipsis = true;
+			this.labelUzivatelError.ForeColor = System.Drawing.Color.Red;
+			this.labelUzivatelError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.labelUzivatelError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.checkBox_textBoxCis_klic.Name = "checkBox_textBoxCis_klic";
+			this.checkBox_textBoxCis_klic.Location = new System.Drawing.Point(5, 131);
+			this.checkBox_textBoxCis_klic.Size = new System.Drawing.Size(150, 21);
+			this.checkBox_textBoxCis_klic.Text = "cis_klic";
+			this.checkBox_textBoxCis_klic.AutoEllipsis = true;
+			this.checkBox_textBoxCis_klic.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.checkBox_textBoxCis_klic.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.textBoxCis_klic.Name = "textBoxCis_klic";
+			this.textBoxCis_klic.Location = new System.Drawing.Point(156, 131);
+			this.textBoxCis_klic.Size = new System.Drawing.Size(300, 21);
+			this.textBoxCis_klic.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.textBoxCis_klic.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.textBoxCis_klic.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.labelCis_klicError.Name = "labelCis_klicError";
+			this.labelCis_klicError.Location = new System.Drawing.Point(457, 131);
+			this.labelCis_klicError.Size = new System.Drawing.Size(150, 21);
+			this.labelCis_klicError.AutoEllipsis = true;
+			this.labelCis_klicError.ForeColor = System.Drawing.Color.Red;
+			this.labelCis_klicError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.labelCis_klicError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.label_textBoxUzis_verze.Name = "label_textBoxUzis_verze";
+			this.label_textBoxUzis_verze.Location = new System.Drawing.Point(5, 152);
+			this.label_textBoxUzis_verze.Size = new System.Drawing.Size(150, 21);
+			this.label_textBoxUzis_verze.Text = "uzis_verze";
+			this.label_textBoxUzis_verze.AutoEllipsis = true;
+			obvaRel.Controls.ControlExtensions.SetToolTip(this.label_textBoxUzis_verze, @"rokcilovectvrtleti 201520", null);
+			this.label_textBoxUzis_verze.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.label_textBoxUzis_verze.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.textBoxUzis_verze.Name = "textBoxUzis_verze";
+			this.textBoxUzis_verze.Location = new System.Drawing.Point(156, 152);
+			this.textBoxUzis_verze.Size = new System.Drawing.Size(300, 21);
+			this.textBoxUzis_verze.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			obvaRel.Controls.ControlExtensions.SetToolTip(this.textBoxUzis_verze, @"rokcilovectvrtleti 201520", null);
+			this.textBoxUzis_verze.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.textBoxUzis_verze.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.labelUzis_verzeError.Name = "labelUzis_verzeError";
+			this.labelUzis_verzeError.Location = new System.Drawing.Point(457, 152);
+			this.labelUzis_verzeError.Size = new System.Drawing.Size(150, 21);
+			this.labelUzis_verzeError.AutoEllipsis = true;
+			this.labelUzis_verzeError.ForeColor = System.Drawing.Color.Red;
+			this.labelUzis_verzeError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.labelUzis_verzeError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.checkBox_textBoxZkratka.Name = "checkBox_textBoxZkratka";
+			this.checkBox_textBoxZkratka.Location = new System.Drawing.Point(5, 173);
+			this.checkBox_textBoxZkratka.Size = new System.Drawing.Size(150, 21);
+			this.checkBox_textBoxZkratka.Text = "zkratka";
+			this.checkBox_textBoxZkratka.AutoEllipsis = true;
+			obvaRel.Controls.ControlExtensions.SetToolTip(this.checkBox_textBoxZkratka, @"Původní název číselníku do 8 znaků", null);
+			this.checkBox_textBoxZkratka.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.checkBox_textBoxZkratka.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.textBoxZkratka.Name = "textBoxZkratka";
+			this.textBoxZkratka.Location = new System.Drawing.Point(156, 173);
+			this.textBoxZkratka.Size = new System.Drawing.Size(300, 21);
+			this.textBoxZkratka.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			obvaRel.Controls.ControlExtensions.SetToolTip(this.textBoxZkratka, @"Původní název číselníku do 8 znaků", null);
+			this.textBoxZkratka.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.textBoxZkratka.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.labelZkratkaError.Name = "labelZkratkaError";
+			this.labelZkratkaError.Location = new System.Drawing.Point(457, 173);
+			this.labelZkratkaError.Size = new System.Drawing.Size(150, 21);
+			this.labelZkratkaError.AutoEllipsis = true;
+			this.labelZkratkaError.ForeColor = System.Drawing.Color.Red;
+			this.labelZkratkaError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.labelZkratkaError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.checkBox_nullableDatePickerU_plati_od.Name = "checkBox_nullableDatePickerU_plati_od";
+			this.checkBox_nullableDatePickerU_plati_od.Location = new System.Drawing.Point(5, 194);
+			this.checkBox_nullableDatePickerU_plati_od.Size = new System.Drawing.Size(150, 21);
+			this.checkBox_nullableDatePickerU_plati_od.Text = "u_plati_od";
+			this.checkBox_nullableDatePickerU_plati_od.AutoEllipsis = true;
+			obvaRel.Controls.ControlExtensions.SetToolTip(this.checkBox_nullableDatePickerU_plati_od, @"první den čtvrtletí", null);
+			this.checkBox_nullableDatePickerU_plati_od.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.checkBox_nullableDatePickerU_plati_od.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.nullableDatePickerU_plati_od.Name = "nullableDatePickerU_plati_od";
+			this.nullableDatePickerU_plati_od.Location = new System.Drawing.Point(156, 194);
+			this.nullableDatePickerU_plati_od.Size = new System.Drawing.Size(300, 21);
+			obvaRel.Controls.ControlExtensions.SetToolTip(this.nullableDatePickerU_plati_od, @"první den čtvrtletí", null);
+			this.nullableDatePickerU_plati_od.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.nullableDatePickerU_plati_od.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.labelU_plati_odError.Name = "labelU_plati_odError";
+			this.labelU_plati_odError.Location = new System.Drawing.Point(457, 194);
+			this.labelU_plati_odError.Size = new System.Drawing.Size(150, 21);
+			this.labelU_plati_odError.AutoEllipsis = true;
+			this.labelU_plati_odError.ForeColor = System.Drawing.Color.Red;
+			this.labelU_plati_odError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.labelU_plati_odError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.label_textBoxNazev.Name = "label_textBoxNazev";
+			this.label_textBoxNazev.Location = new System.Drawing.Point(5, 215);
+			this.label_textBoxNazev.Size = new System.Drawing.Size(150, 21);
+			this.label_textBoxNazev.Text = "nazev";
+			this.label_textBoxNazev.AutoEllipsis = true;
+			obvaRel.Controls.ControlExtensions.SetToolTip(this.label_textBoxNazev, @"Název číselníku v JTP", null);
+			this.label_textBoxNazev.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.label_textBoxNazev.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.textBoxNazev.Name = "textBoxNazev";
+			this.textBoxNazev.Location = new System.Drawing.Point(156, 215);
+			this.textBoxNazev.Size = new System.Drawing.Size(300, 21);
+			this.textBoxNazev.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			obvaRel.Controls.ControlExtensions.SetToolTip(this.textBoxNazev, @"Název číselníku v JTP", null);
+			this.textBoxNazev.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.textBoxNazev.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.labelNazevError.Name = "labelNazevError";
+			this.labelNazevError.Location = new System.Drawing.Point(457, 215);
+			this.labelNazevError.Size = new System.Drawing.Size(150, 21);
+			this.labelNazevError.AutoEllipsis = true;
+			this.labelNazevError.ForeColor = System.Drawing.Color.Red;
+			this.labelNazevError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.labelNazevError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.label_textBoxPopis.Name = "label_textBoxPopis";
+			this.label_textBoxPopis.Location = new System.Drawing.Point(5, 236);
+			this.label_textBoxPopis.Size = new System.Drawing.Size(150, 21);
+			this.label_textBoxPopis.Text = "popis";
+			this.label_textBoxPopis.AutoEllipsis = true;
+			obvaRel.Controls.ControlExtensions.SetToolTip(this.label_textBoxPopis, @"Popis číselníku pro zobrazení v DASTA jako vysvětlení", null);
+			this.label_textBoxPopis.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.label_textBoxPopis.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.textBoxPopis.Name = "textBoxPopis";
+			this.textBoxPopis.Location = new System.Drawing.Point(156, 236);
+			this.textBoxPopis.Size = new System.Drawing.Size(300, 21);
+			this.textBoxPopis.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			obvaRel.Controls.ControlExtensions.SetToolTip(this.textBoxPopis, @"Popis číselníku pro zobrazení v DASTA jako vysvětlení", null);
+			this.textBoxPopis.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.textBoxPopis.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.labelPopisError.Name = "labelPopisError";
+			this.labelPopisError.Location = new System.Drawing.Point(457, 236);
+			this.labelPopisError.Size = new System.Drawing.Size(150, 21);
+			this.labelPopisError.AutoEllipsis = true;
+			this.labelPopisError.ForeColor = System.Drawing.Color.Red;
+			this.labelPopisError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.labelPopisError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.checkBox_textBoxPopis_eng.Name = "checkBox_textBoxPopis_eng";
+			this.checkBox_textBoxPopis_eng.Location = new System.Drawing.Point(5, 257);
+			this.checkBox_textBoxPopis_eng.Size = new System.Drawing.Size(150, 21);
+			this.checkBox_textBoxPopis_eng.Text = "popis_eng";
+			this.checkBox_textBoxPopis_eng.AutoEllipsis = true;
+			obvaRel.Controls.ControlExtensions.SetToolTip(this.checkBox_textBoxPopis_eng, @"Volitelně popis v angličtině", null);
+			this.checkBox_textBoxPopis_eng.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.checkBox_textBoxPopis_eng.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.textBoxPopis_eng.Name = "textBoxPopis_eng";
+			this.textBoxPopis_eng.Location = new System.Drawing.Point(156, 257);
+			this.textBoxPopis_eng.Size = new System.Drawing.Size(300, 21);
+			this.textBoxPopis_eng.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			obvaRel.Controls.ControlExtensions.SetToolTip(this.textBoxPopis_eng, @"Volitelně popis v angličtině", null);
+			this.textBoxPopis_eng.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.textBoxPopis_eng.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.labelPopis_engError.Name = "labelPopis_engError";
+			this.labelPopis_engError.Location = new System.Drawing.Point(457, 257);
+			this.labelPopis_engError.Size = new System.Drawing.Size(150, 21);
+			this.labelPopis_engError.AutoEllipsis = true;
+			this.labelPopis_engError.ForeColor = System.Drawing.Color.Red;
+			this.labelPopis_engError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.labelPopis_engError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.label_textBoxSpravce.Name = "label_textBoxSpravce";
+			this.label_textBoxSpravce.Location = new System.Drawing.Point(5, 278);
+			this.label_textBoxSpravce.Size = new System.Drawing.Size(150, 21);
+			this.label_textBoxSpravce.Text = "spravce";
+			this.label_textBoxSpravce.AutoEllipsis = true;
+			this.label_textBoxSpravce.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.label_textBoxSpravce.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.textBoxSpravce.Name = "textBoxSpravce";
+			this.textBoxSpravce.Location = new System.Drawing.Point(156, 278);
+			this.textBoxSpravce.Size = new System.Drawing.Size(300, 21);
+			this.textBoxSpravce.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.textBoxSpravce.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.textBoxSpravce.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.labelSpravceError.Name = "labelSpravceError";
+			this.labelSpravceError.Location = new System.Drawing.Point(457, 278);
+			this.labelSpravceError.Size = new System.Drawing.Size(150, 21);
+			this.labelSpravceError.AutoEllipsis = true;
+			this.labelSpravceError.ForeColor = System.Drawing.Color.Red;
+			this.labelSpravceError.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.labelSpravceError.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Padding = new System.Windows.Forms.Padding(5, 5, 5, 5);
+			this.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
+			this.ClientSize = new System.Drawing.Size(610, 304);
+			this.Name = "userControl_ciselnikSkutecneVCykluProvedenoType";
+			this.Text = "userControl_ciselnikSkutecneVCykluProvedenoType";
+
+			this.ResumeLayout(false);
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,655 @@
+namespace Dasta4 {
+    using obvaRel.Controls;
+    using obvaRel.Xsd;
+    using obvaRel.Xsd.AtomicTypes;
+    using obvaRel.Util;
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Threading.Tasks;
+    using System.Windows.Forms;
+    using System.ComponentModel;
+    
+    /// <summary>
+    /// Editor section for one _lockolType. BindExact attaches every handler. Optional fields pair a
+    /// checkbox with an input: checked means the model holds a value, unchecked means the model
+    /// field is null.
+    /// </summary>
+    public class UserControl_lockolType : UserControlBaseWithCtx<Ctx> {
+        public IContainer components;
+        public LinkLabelEx     linkLabelEx;        
+        public DataGridViewTextBoxColumn dataGridViewTextBoxColumnKlic       ;
+        public DataGridViewTextBoxColumn dataGridViewTextBoxColumnN32        ;
+        public DataGridViewTextBoxColumn dataGridViewTextBoxColumnN55        ;
+        public DataGridViewTextBoxColumn dataGridViewTextBoxColumnPoradi     ;
+        public DataGridViewTextBoxColumn dataGridViewTextBoxColumnPlati_od   ;
+        public DataGridViewTextBoxColumn dataGridViewTextBoxColumnPlati_do   ;
+        public DataGridViewEx dataGridViewExVETA;
+        public CheckBox        checkBox_nullableDatePickerDat_gen;
+        public NullableDatePicker nullableDatePickerDat_gen;       
+        public Label           labelDat_genError;
+        public CheckBox        checkBox_nullableTimePickerCas_gen;
+        public NullableTimePicker nullableTimePickerCas_gen;       
+        public Label           labelCas_genError;
+        public Label           label_textBoxVer_nclp;
+        public TextBox         textBoxVer_nclp;
+        public Label           labelVer_nclpError;
+        public Label           label_textBoxVer_ds;
+        public TextBox         textBoxVer_ds;
+        public Label           labelVer_dsError;
+        public CheckBox        checkBox_textBoxUzivatel;
+        public TextBox         textBoxUzivatel;
+        public Label           labelUzivatelError;
+        public CheckBox        checkBox_textBoxCis_klic;
+        public TextBox         textBoxCis_klic;
+        public Label           labelCis_klicError;
+        public CheckBox        checkBox_textBoxE_vsid;
+        public TextBox         textBoxE_vsid;
+        public Label           labelE_vsidError;
+        public CheckBox        checkBox_textBoxE_vsname;
+        public TextBox         textBoxE_vsname;
+        public Label           labelE_vsnameError;
+        public CheckBox        checkBox_textBoxE_vsverid;
+        public TextBox         textBoxE_vsverid;
+        public Label           labelE_vsveridError;
+        public static Action<_lockolType>                      VETAAdd { get; set; }
+        public static Func<_lockolType, lockolVetaType, Task<bool>> VETARemove { get; set; }
+        public _lockolType Model { get; set; }
+        /// <summary>
+        /// Validation runs against the bound model, not against the controls.
+        /// </summary>
+        public override IValidatable Validatable => Model;
+        public override ValidationProfile Profile { get; set; }
+        public UserControl_lockolType() : base() {
+            InitializeComponent();         
+        }
+        public override void Bind(IValidatable model) {
+            BindExact((_lockolType)model);
+        }
+        public void BindExact(_lockolType model) {
+            // Rebinding the same instance returns here, so its handlers are not attached a second
+            // time. Binding a different model adds another full set of handlers to the same
+            // controls.
+            if (ReferenceEquals(Model, model)) return;
+            Model = model;
+
+            // Each click on the link builds a new dialog and wires the edit, add and delete
+            // buttons to the grid again.
+            linkLabelEx.Click+= (o2,e2)=> {   
+                var dgv = new UserControlDataGridView() { 
+                    Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right 
+                };
+                // The edit dialog changes the selected row's object in place, so changes stay even
+                // if the dialog is not closed with OK.
+                Action edit = () => { 
+                   if (dataGridViewExVETA.SelectedRows.Count>0) { 
+                        var item = (lockolVetaType)dataGridViewExVETA.SelectedRows[0].DataBoundItem;
+                        var editor = new UserControlLockolVetaType() { Profile = Profile, Ctx = Ctx};
+                        editor.BindExact(item);                        
+                        var dg = new FormDialog(editor) { Text = "VETA" }; 
+                        dg.ShowDialog();
+                    }
+                };
+                dataGridViewExVETA.DoubleClick += (d, ignore) => edit();                
+                dgv.ButtonEdit.Click += (o, e) => edit();
+                dgv.ButtonAdd.Click += (o, e) => { 
+                    var editor = new UserControlLockolVetaType() { Profile = Profile, Ctx = Ctx}; 
+                    // __Parent is set before binding so the new row's editor sees its owner from
+                    // the start.
+                    editor.BindExact(new lockolVetaType() { __Parent = Model });
+                    var dg = new FormDialog(editor) { Text = "VETA" }; 
+                    // The row is added to Model.VETA only when the dialog returns OK. Cancelling
+                    // leaves the list unchanged.
+                    if (dg.ShowDialog() == DialogResult.OK) Model.VETA.Add(editor.Model); 
+                };
+                dgv.ButtonDelete.Click += (o, e) => {  
+                    foreach (DataGridViewRow row in dataGridViewExVETA.SelectedRows) { 
+                        dataGridViewExVETA.Rows.Remove(row);
+                    }
+                };
+                dataGridViewExVETA.Dock = DockStyle.Fill;
+                // The grid moves out of this control into the dialog's panel. Dock Fill lets it
+                // take the whole panel there.
+                dgv.PanelDgv.Controls.Add(dataGridViewExVETA);
+                var dg2 = new FormDialog(dgv) { Text = "VETA" }; 
+                dg2.ShowDialog();                
+            };
+            // The grid is bound straight to Model.VETA, so rows added or removed through the grid
+            // change the model's list.
+            dataGridViewExVETA.DataSource = Model.VETA;
+            // END field VETA PART(multidimensional) object
+            SetValidationResult(Model.ValidateDat_gen, labelDat_genError);
+            // The picker is set only when the model has a date. With a null model value the picker
+            // keeps whatever it already shows.
+            if (Model.dat_gen.HasValue) nullableDatePickerDat_gen.Value = Model.dat_gen.Value;
+            // This runs before the CheckedChanged handler is attached, so setting the checkbox
+            // here does not write back into the model.
+            checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen.HasValue;
+            nullableDatePickerDat_gen.ValueChanged   += (o, e) => NullableDatePickerDat_genChanged();
+            checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) => { 
+                labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
+                // Checking the box copies the picker's current value into the model, so the field
+                // gets a value even if the user never touches the picker.
+                if (checkBox_nullableDatePickerDat_gen.Checked) { Model.dat_gen = nullableDatePickerDat_gen.Value; nullableDatePickerDat_gen.Select(); } 
+                else Model.dat_gen = null;
+            };
+            // The handler is already attached here, but the checkbox already has this value, so no
+            // CheckedChanged event fires and the model is not written.
+            nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked = Model.dat_gen.HasValue;            
+            // END nullableDatePickerDat_gen IF type=Date NOT HAVE(multidimensional PART)
+            SetValidationResult(Model.ValidateCas_gen, labelCas_genError);
+            // Same rule as the date: the time picker is set only when the model has a time.
+            if (Model.cas_gen.HasValue) nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
+            checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen.HasValue;
+            nullableTimePickerCas_gen.ValueChanged   += (o, e) => NullableTimePickerCas_genChanged();
+            checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) => { 
+                labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
+                if (checkBox_nullableTimePickerCas_gen.Checked) { Model.cas_gen = nullableTimePickerCas_gen.Value; nullableTimePickerCas_gen.Select(); } 
+                else Model.cas_gen = null;
+            };
+            nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked = Model.cas_gen.HasValue;            
+            // END nullableTimePickerCas_gen IF type=Time NOT HAVE(multidimensional PART)
+                     
+            SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
+            textBoxVer_nclp.Text = Model.ver_nclp;
+            textBoxVer_nclp.TextChanged+= (o, e) => TextBoxVer_nclpChanged();
+            // KeyUp runs the same update as TextChanged, so the model and the validation message
+            // follow each keystroke.
+            textBoxVer_nclp.KeyUp+= (o, e) => TextBoxVer_nclpChanged();
+            // END TextBox string ver_nclp IF type=string NOT HAVE(multidimensional PART)
+                     
+            SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
+            textBoxVer_ds.Text = Model.ver_ds;
+            textBoxVer_ds.TextChanged+= (o, e) => TextBoxVer_dsChanged();
+            textBoxVer_ds.KeyUp+= (o, e) => TextBoxVer_dsChanged();
+            // END TextBox string ver_ds IF type=string NOT HAVE(multidimensional PART)
+                     
+            SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
+            textBoxUzivatel.Text = Model.uzivatel;
+            // A field counts as present when it is not null. An empty string still enables the box
+            // and ticks it.
+            checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = !(Model.uzivatel == null);
+            textBoxUzivatel.TextChanged+= (o, e) => TextBoxUzivatelChanged();
+            textBoxUzivatel.KeyUp+= (o, e) => TextBoxUzivatelChanged();
+            checkBox_textBoxUzivatel.CheckedChanged += (e, o) => { 
+                labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
+                // Re-checking copies the current text into the model. That text is the empty
+                // string when the box was cleared.
+                if (checkBox_textBoxUzivatel.Checked) { Model.uzivatel = textBoxUzivatel.Text; textBoxUzivatel.Select(); } 
+                else Model.uzivatel = null;
+            };
+            textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked = !(Model.uzivatel == null);
+            // END TextBox string uzivatel IF type=string NOT HAVE(multidimensional PART)
+                     
+            SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
+            textBoxCis_klic.Text = Model.cis_klic;
+            checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = !(Model.cis_klic == null);
+            textBoxCis_klic.TextChanged+= (o, e) => TextBoxCis_klicChanged();
+            textBoxCis_klic.KeyUp+= (o, e) => TextBoxCis_klicChanged();
+            checkBox_textBoxCis_klic.CheckedChanged += (e, o) => { 
+                labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
+                if (checkBox_textBoxCis_klic.Checked) { Model.cis_klic = textBoxCis_klic.Text; textBoxCis_klic.Select(); } 
+                else Model.cis_klic = null;
+            };
+            textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked = !(Model.cis_klic == null);
+            // END TextBox string cis_klic IF type=string NOT HAVE(multidimensional PART)
+                     
+            SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
+            textBoxE_vsid.Text = Model.e_vsid;
+            checkBox_textBoxE_vsid.Checked = textBoxE_vsid.Enabled = !(Model.e_vsid == null);
+            textBoxE_vsid.TextChanged+= (o, e) => TextBoxE_vsidChanged();
+            textBoxE_vsid.KeyUp+= (o, e) => TextBoxE_vsidChanged();
+            checkBox_textBoxE_vsid.CheckedChanged += (e, o) => { 
+                labelE_vsidError.Visible = textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked;
+                if (checkBox_textBoxE_vsid.Checked) { Model.e_vsid = textBoxE_vsid.Text; textBoxE_vsid.Select(); } 
+                else Model.e_vsid = null;
+            };
+            textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked = !(Model.e_vsid == null);
+            // END TextBox string e_vsid IF type=string NOT HAVE(multidimensional PART)
+                     
+            SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
+            textBoxE_vsname.Text = Model.e_vsname;
+            checkBox_textBoxE_vsname.Checked = textBoxE_vsname.Enabled = !(Model.e_vsname == null);
+            textBoxE_vsname.TextChanged+= (o, e) => TextBoxE_vsnameChanged();
+            textBoxE_vsname.KeyUp+= (o, e) => TextBoxE_vsnameChanged();
+            checkBox_textBoxE_vsname.CheckedChanged += (e, o) => { 
+                labelE_vsnameError.Visible = textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked;
+                if (checkBox_textBoxE_vsname.Checked) { Model.e_vsname = textBoxE_vsname.Text; textBoxE_vsname.Select(); } 
+                else Model.e_vsname = null;
+            };
+            textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked = !(Model.e_vsname == null);
+            // END TextBox string e_vsname IF type=string NOT HAVE(multidimensional PART)
+                     
+            SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
+            textBoxE_vsverid.Text = Model.e_vsverid;
+            checkBox_textBoxE_vsverid.Checked = textBoxE_vsverid.Enabled = !(Model.e_vsverid == null);
+            textBoxE_vsverid.TextChanged+= (o, e) => TextBoxE_vsveridChanged();
+            textBoxE_vsverid.KeyUp+= (o, e) => TextBoxE_vsveridChanged();
+            checkBox_textBoxE_vsverid.CheckedChanged += (e, o) => { 
+                labelE_vsveridError.Visible = textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked;
+                if (checkBox_textBoxE_vsverid.Checked) { Model.e_vsverid = textBoxE_vsverid.Text; textBoxE_vsverid.Select(); } 
+                else Model.e_vsverid = null;
+            };
+            textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked = !(Model.e_vsverid == null);
+            // END TextBox string e_vsverid IF type=string NOT HAVE(multidimensional PART)
+
+            linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? $" ({Model.VETA.Count()})" : "");
+            // The link shows the row count and updates on every list change. With 3 rows it reads
+            // "VETA (3)"; with none it reads just "VETA".
+            Model.VETA.ListChanged += (o, e) => linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? $" ({Model.VETA.Count()})" : "");
+
+            ((INotifyPropertyChanged)model).PropertyChanged += (o, e) => { 
+                if (e.PropertyName == "dat_gen") { 
+                    nullableDatePickerDat_gen.Value = Model.dat_gen;
+                    SetValidationResult(Model.ValidateDat_gen, labelDat_genError);
+                }
+                else if (e.PropertyName == "cas_gen") { 
+                    nullableTimePickerCas_gen.Value = Model.cas_gen;
+                    SetValidationResult(Model.ValidateCas_gen, labelCas_genError);
+                }
+                else if (e.PropertyName == "ver_nclp") { 
+                    textBoxVer_nclp.Text = Model.ver_nclp;
+                    SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
+                }
+                else if (e.PropertyName == "ver_ds") { 
+                    textBoxVer_ds.Text = Model.ver_ds;
+                    SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
+                }
+                else if (e.PropertyName == "uzivatel") { 
+                    textBoxUzivatel.Text = Model.uzivatel;
+                    SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
+                }
+                else if (e.PropertyName == "cis_klic") { 
+                    textBoxCis_klic.Text = Model.cis_klic;
+                    SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
+                }
+                else if (e.PropertyName == "e_vsid") { 
+                    textBoxE_vsid.Text = Model.e_vsid;
+                    SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
+                }
+                else if (e.PropertyName == "e_vsname") { 
+                    textBoxE_vsname.Text = Model.e_vsname;
+                    SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
+                }
+                else if (e.PropertyName == "e_vsverid") { 
+                    textBoxE_vsverid.Text = Model.e_vsverid;
+                    SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
+                }
+            };
+            // Layout runs after every control's visibility is set, so hidden pickers take no
+            // space.
+            VerticalFlowLayout.DoLayout(this);
+            // OnBound is called last, when the model, controls and handlers are all in place.
+            OnBound();
+        }
+        /// <summary>
+        /// An empty picker clears the model value and unticks the checkbox. A chosen value ticks
+        /// it.
+        /// </summary>
+        public void NullableDatePickerDat_genChanged() {
+            Model.dat_gen                         = this.nullableDatePickerDat_gen.Value;
+            checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Value.HasValue;
+            SetValidationResult(Model.ValidateDat_gen, labelDat_genError);
+            
+        }
+        public void NullableTimePickerCas_genChanged() {
+            Model.cas_gen                        = this.nullableTimePickerCas_gen.Value;
+            checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Value.HasValue;
+            SetValidationResult(Model.ValidateCas_gen, labelCas_genError);
+            
+        }
+        public void TextBoxVer_nclpChanged() {
+                // Empty text is stored as null, so a cleared box leaves ver_nclp out of the model
+                // rather than holding an empty string.
+                Model.ver_nclp = textBoxVer_nclp.Text == "" ? null : textBoxVer_nclp.Text;
+                SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
+        }
+        public void TextBoxVer_dsChanged() {
+                // Same empty-to-null rule as ver_nclp. ver_ds has no checkbox, so the text box is
+                // always enabled.
+                Model.ver_ds = textBoxVer_ds.Text == "" ? null : textBoxVer_ds.Text;
+                SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
+        }
+        public void TextBoxUzivatelChanged() {
+                Model.uzivatel = textBoxUzivatel.Text == "" ? null : textBoxUzivatel.Text;
+                // Typing ticks the checkbox and clearing unticks it. Ticking raises
+                // CheckedChanged, which writes the text into the model again and moves focus to
+                // the box.
+                checkBox_textBoxUzivatel.Checked   = Model.uzivatel != null;                
+                SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
+        }
+        public void TextBoxCis_klicChanged() {
+                // Same empty-to-null and checkbox rule as uzivatel.
+                Model.cis_klic = textBoxCis_klic.Text == "" ? null : textBoxCis_klic.Text;
+                checkBox_textBoxCis_klic.Checked   = Model.cis_klic != null;                
+                SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
+        }
+        public void TextBoxE_vsidChanged() {
+                // Same empty-to-null and checkbox rule as uzivatel.
+                Model.e_vsid = textBoxE_vsid.Text == "" ? null : textBoxE_vsid.Text;
+                checkBox_textBoxE_vsid.Checked   = Model.e_vsid != null;                
+                SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
+        }
+        public void TextBoxE_vsnameChanged() {
+                // Same empty-to-null and checkbox rule as uzivatel.
+                Model.e_vsname = textBoxE_vsname.Text == "" ? null : textBoxE_vsname.Text;
+                checkBox_textBoxE_vsname.Checked   = Model.e_vsname != null;                
+                SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
+        }
+        public void TextBoxE_vsveridChanged() {
+                // Same empty-to-null and checkbox rule as uzivatel.
+                Model.e_vsverid = textBoxE_vsverid.Text == "" ? null : textBoxE_vsverid.Text;
+                checkBox_textBoxE_vsverid.Checked   = Model.e_vsverid != null;                
+                SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
+        }
+        #region Windows Form Designer generated code
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        public void InitializeComponent()
+        {
+            this.linkLabelEx = new LinkLabelEx();
+            this.dataGridViewTextBoxColumnKlic = new DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumnN32 = new DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumnN55 = new DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumnPoradi = new DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumnPlati_od = new DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumnPlati_do = new DataGridViewTextBoxColumn();
+            this.dataGridViewExVETA = new DataGridViewEx();
+            this.checkBox_nullableDatePickerDat_gen = new CheckBox();
+            this.nullableDatePickerDat_gen = new NullableDatePicker();
+            this.labelDat_genError = new Label();
+            this.checkBox_nullableTimePickerCas_gen = new CheckBox();
+            this.nullableTimePickerCas_gen = new NullableTimePicker();
+            this.labelCas_genError = new Label();
+            this.label_textBoxVer_nclp = new Label();
+            this.textBoxVer_nclp = new TextBox();
+            this.labelVer_nclpError = new Label();
+            this.label_textBoxVer_ds = new Label();
+            this.textBoxVer_ds = new TextBox();
+            this.labelVer_dsError = new Label();
+            this.checkBox_textBoxUzivatel = new CheckBox();
+            this.textBoxUzivatel = new TextBox();
+            this.labelUzivatelError = new Label();
+            this.checkBox_textBoxCis_klic = new CheckBox();
+            this.textBoxCis_klic = new TextBox();
+            this.labelCis_klicError = new Label();
+            this.checkBox_textBoxE_vsid = new CheckBox();
+            this.textBoxE_vsid = new TextBox();
+            this.labelE_vsidError = new Label();
+            this.checkBox_textBoxE_vsname = new CheckBox();
+            this.textBoxE_vsname = new TextBox();
+            this.labelE_vsnameError = new Label();
+            this.checkBox_textBoxE_vsverid = new CheckBox();
+            this.textBoxE_vsverid = new TextBox();
+            this.labelE_vsveridError = new Label();
+            this.SuspendLayout();
+            this.Controls.Add(this.linkLabelEx);
+            this.Controls.Add(this.checkBox_nullableDatePickerDat_gen);
+            this.Controls.Add(this.nullableDatePickerDat_gen);
+            this.Controls.Add(this.labelDat_genError);
+            this.Controls.Add(this.checkBox_nullableTimePickerCas_gen);
+            this.Controls.Add(this.nullableTimePickerCas_gen);
+            this.Controls.Add(this.labelCas_genError);
+            this.Controls.Add(this.label_textBoxVer_nclp);
+            this.Controls.Add(this.textBoxVer_nclp);
+            this.Controls.Add(this.labelVer_nclpError);
+            this.Controls.Add(this.label_textBoxVer_ds);
+            this.Controls.Add(this.textBoxVer_ds);
+            this.Controls.Add(this.labelVer_dsError);
+            this.Controls.Add(this.checkBox_textBoxUzivatel);
+            this.Controls.Add(this.textBoxUzivatel);
+            this.Controls.Add(this.labelUzivatelError);
+            this.Controls.Add(this.checkBox_textBoxCis_klic);
+            this.Controls.Add(this.textBoxCis_klic);
+            this.Controls.Add(this.labelCis_klicError);
+            this.Controls.Add(this.checkBox_textBoxE_vsid);
+            this.Controls.Add(this.textBoxE_vsid);
+            this.Controls.Add(this.labelE_vsidError);
+            this.Controls.Add(this.checkBox_textBoxE_vsname);
+            this.Controls.Add(this.textBoxE_vsname);
+            this.Controls.Add(this.labelE_vsnameError);
+            this.Controls.Add(this.checkBox_textBoxE_vsverid);
+            this.Controls.Add(this.textBoxE_vsverid);
+            this.Controls.Add(this.labelE_vsveridError);
+
+            this.linkLabelEx.Name = "linkLabelEx";
+            this.linkLabelEx.Location = new System.Drawing.Point(5, 5);
+            this.linkLabelEx.Size = new System.Drawing.Size(300, 21);
+            this.linkLabelEx.Text = "VETA";
+            this.linkLabelEx.AutoEllipsis = true;
+            this.linkLabelEx.Padding = new Padding(0,0,0,0);
+            this.linkLabelEx.Margin = new Padding(0,0,0,0);
+            this.dataGridViewTextBoxColumnKlic.Name       = "dataGridViewTextBoxColumnKlic";
+            this.dataGridViewTextBoxColumnKlic.HeaderText = "klic";
+            this.dataGridViewTextBoxColumnKlic.DataPropertyName = "klic";        
+            this.dataGridViewTextBoxColumnN32.Name       = "dataGridViewTextBoxColumnN32";
+            this.dataGridViewTextBoxColumnN32.HeaderText = "n32";
+            this.dataGridViewTextBoxColumnN32.DataPropertyName = "n32";        
+            this.dataGridViewTextBoxColumnN55.Name       = "dataGridViewTextBoxColumnN55";
+            this.dataGridViewTextBoxColumnN55.HeaderText = "n55";
+            this.dataGridViewTextBoxColumnN55.DataPropertyName = "n55";        
+            this.dataGridViewTextBoxColumnPoradi.Name       = "dataGridViewTextBoxColumnPoradi";
+            this.dataGridViewTextBoxColumnPoradi.HeaderText = "poradi";
+            this.dataGridViewTextBoxColumnPoradi.DataPropertyName = "poradi";        
+            this.dataGridViewTextBoxColumnPlati_od.Name       = "dataGridViewTextBoxColumnPlati_od";
+            this.dataGridViewTextBoxColumnPlati_od.HeaderText = "plati_od";
+            this.dataGridViewTextBoxColumnPlati_od.DataPropertyName = "plati_od";        
+            this.dataGridViewTextBoxColumnPlati_do.Name       = "dataGridViewTextBoxColumnPlati_do";
+            this.dataGridViewTextBoxColumnPlati_do.HeaderText = "plati_do";
+            this.dataGridViewTextBoxColumnPlati_do.DataPropertyName = "plati_do";        
+            this.dataGridViewExVETA.Name = "dataGridViewExVETA";
+            this.dataGridViewExVETA.Location = new System.Drawing.Point(5, 26);
+            this.dataGridViewExVETA.Size = new System.Drawing.Size(550, 0);
+            this.dataGridViewExVETA.AllowUserToAddRows = false;
+            this.dataGridViewExVETA.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            this.dataGridViewExVETA.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridViewExVETA.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridViewExVETA.InitDragDropSupport();
+            this.dataGridViewExVETA.Columns.AddRange(new DataGridViewColumn[] { this.dataGridViewTextBoxColumnKlic, this.dataGridViewTextBoxColumnN32, this.dataGridViewTextBoxColumnN55, this.dataGridViewTextBoxColumnPoradi, this.dataGridViewTextBoxColumnPlati_od, this.dataGridViewTextBoxColumnPlati_do });
+            this.dataGridViewExVETA.Padding = new Padding(0,0,0,0);
+            this.dataGridViewExVETA.Margin = new Padding(0,0,0,0);
+
+            this.checkBox_nullableDatePickerDat_gen.Name = "checkBox_nullableDatePickerDat_gen";
+            this.checkBox_nullableDatePickerDat_gen.Location = new System.Drawing.Point(5, 26);
+            this.checkBox_nullableDatePickerDat_gen.Size = new System.Drawing.Size(150, 21);
+            this.checkBox_nullableDatePickerDat_gen.Text = "dat_gen";
+            this.checkBox_nullableDatePickerDat_gen.AutoEllipsis = true;
+            this.checkBox_nullableDatePickerDat_gen.Padding = new Padding(0,0,0,0);
+            this.checkBox_nullableDatePickerDat_gen.Margin = new Padding(0,0,0,0);
+            this.nullableDatePickerDat_gen.Name = "nullableDatePickerDat_gen";
+            this.nullableDatePickerDat_gen.Location = new System.Drawing.Point(156, 26);
+            this.nullableDatePickerDat_gen.Size = new System.Drawing.Size(300, 21);
+            this.nullableDatePickerDat_gen.Padding = new Padding(0,0,0,0);
+            this.nullableDatePickerDat_gen.Margin = new Padding(0,0,0,0);
+            this.labelDat_genError.Name = "labelDat_genError";
+            this.labelDat_genError.Location = new System.Drawing.Point(457, 26);
+            this.labelDat_genError.Size = new System.Drawing.Size(150, 21);
+            this.labelDat_genError.AutoEllipsis = true;
+            this.labelDat_genError.ForeColor = System.Drawing.Color.Red;
+            this.labelDat_genError.Padding = new Padding(0,0,0,0);
+            this.labelDat_genError.Margin = new Padding(0,0,0,0);
+
+            this.checkBox_nullableTimePickerCas_gen.Name = "checkBox_nullableTimePickerCas_gen";
+            this.checkBox_nullableTimePickerCas_gen.Location = new System.Drawing.Point(5, 47);
+            this.checkBox_nullableTimePickerCas_gen.Size = new System.Drawing.Size(150, 21);
+            this.checkBox_nullableTimePickerCas_gen.Text = "cas_gen";
+            this.checkBox_nullableTimePickerCas_gen.AutoEllipsis = true;
+            this.checkBox_nullableTimePickerCas_gen.Padding = new Padding(0,0,0,0);
+            this.checkBox_nullableTimePickerCas_gen.Margin = new Padding(0,0,0,0);
+            this.nullableTimePickerCas_gen.Name = "nullableTimePickerCas_gen";
+            this.nullableTimePickerCas_gen.Location = new System.Drawing.Point(156, 47);
+            this.nullableTimePickerCas_gen.Size = new System.Drawing.Size(300, 21);
+            this.nullableTimePickerCas_gen.Padding = new Padding(0,0,0,0);
+            this.nullableTimePickerCas_gen.Margin = new Padding(0,0,0,0);
+            this.labelCas_genError.Name = "labelCas_genError";
+            this.labelCas_genError.Location = new System.Drawing.Point(457, 47);
+            this.labelCas_genError.Size = new System.Drawing.Size(150, 21);
+            this.labelCas_genError.AutoEllipsis = true;
+            this.labelCas_genError.ForeColor = System.Drawing.Color.Red;
+            this.labelCas_genError.Padding = new Padding(0,0,0,0);
+            this.labelCas_genError.Margin = new Padding(0,0,0,0);
+            this.label_textBoxVer_nclp.Name = "label_textBoxVer_nclp";
+            this.label_textBoxVer_nclp.Location = new System.Drawing.Point(5, 68);
+            this.label_textBoxVer_nclp.Size = new System.Drawing.Size(150, 21);
+            this.label_textBoxVer_nclp.Text = "ver_nclp";
+            this.label_textBoxVer_nclp.AutoEllipsis = true;
+            this.label_textBoxVer_nclp.Padding = new Padding(0,0,0,0);
+            this.label_textBoxVer_nclp.Margin = new Padding(0,0,0,0);
+            this.textBoxVer_nclp.Name = "textBoxVer_nclp";
+            this.textBoxVer_nclp.Location = new System.Drawing.Point(156, 68);
+            this.textBoxVer_nclp.Size = new System.Drawing.Size(300, 21);
+            this.textBoxVer_nclp.BorderStyle = BorderStyle.FixedSingle;
+            this.textBoxVer_nclp.Padding = new Padding(0,0,0,0);
+            this.textBoxVer_nclp.Margin = new Padding(0,0,0,0);
+            this.labelVer_nclpError.Name = "labelVer_nclpError";
+            this.labelVer_nclpError.Location = new System.Drawing.Point(457, 68);
+            this.labelVer_nclpError.Size = new System.Drawing.Size(150, 21);
+            this.labelVer_nclpError.AutoEllipsis = true;
+            this.labelVer_nclpError.ForeColor = System.Drawing.Color.Red;
+            this.labelVer_nclpError.Padding = new Padding(0,0,0,0);
+            this.labelVer_nclpError.Margin = new Padding(0,0,0,0);
+            this.label_textBoxVer_ds.Name = "label_textBoxVer_ds";
+            this.label_textBoxVer_ds.Location = new System.Drawing.Point(5, 89);
+            this.label_textBoxVer_ds.Size = new System.Drawing.Size(150, 21);
+            this.label_textBoxVer_ds.Text = "ver_ds";
+            this.label_textBoxVer_ds.AutoEllipsis = true;
+            this.label_textBoxVer_ds.Padding = new Padding(0,0,0,0);
+            this.label_textBoxVer_ds.Margin = new Padding(0,0,0,0);
+            this.textBoxVer_ds.Name = "textBoxVer_ds";
+            this.textBoxVer_ds.Location = new System.Drawing.Point(156, 89);
+            this.textBoxVer_ds.Size = new System.Drawing.Size(300, 21);
+            this.textBoxVer_ds.BorderStyle = BorderStyle.FixedSingle;
+            this.textBoxVer_ds.Padding = new Padding(0,0,0,0);
+            this.textBoxVer_ds.Margin = new Padding(0,0,0,0);
+            this.labelVer_dsError.Name = "labelVer_dsError";
+            this.labelVer_dsError.Location = new System.Drawing.Point(457, 89);
+            this.labelVer_dsError.Size = new System.Drawing.Size(150, 21);
+            this.labelVer_dsError.AutoEllipsis = true;
+            this.labelVer_dsError.ForeColor = System.Drawing.Color.Red;
+            this.labelVer_dsError.Padding = new Padding(0,0,0,0);
+            this.labelVer_dsError.Margin = new Padding(0,0,0,0);
+            this.checkBox_textBoxUzivatel.Name = "checkBox_textBoxUzivatel";
+            this.checkBox_textBoxUzivatel.Location = new System.Drawing.Point(5, 110);
+            this.checkBox_textBoxUzivatel.Size = new System.Drawing.Size(150, 21);
+            this.checkBox_textBoxUzivatel.Text = "uzivatel";
+            this.checkBox_textBoxUzivatel.AutoEllipsis = true;
+            this.checkBox_textBoxUzivatel.Padding = new Padding(0,0,0,0);
+            this.checkBox_textBoxUzivatel.Margin = new Padding(0,0,0,0);
+            this.textBoxUzivatel.Name = "textBoxUzivatel";
+            this.textBoxUzivatel.Location = new System.Drawing.Point(156, 110);
+            this.textBoxUzivatel.Size = new System.Drawing.Size(300, 21);
+            this.textBoxUzivatel.BorderStyle = BorderStyle.FixedSingle;
+            this.textBoxUzivatel.Padding = new Padding(0,0,0,0);
+            this.textBoxUzivatel.Margin = new Padding(0,0,0,0);
+            this.labelUzivatelError.Name = "labelUzivatelError";
+            this.labelUzivatelError.Location = new System.Drawing.Point(457, 110);
+            this.labelUzivatelError.Size = new System.Drawing.Size(150, 21);
+            this.labelUzivatelError.AutoEllipsis = true;
+            this.labelUzivatelError.ForeColor = System.Drawing.Color.Red;
+            this.labelUzivatelError.Padding = new Padding(0,0,0,0);
+            this.labelUzivatelError.Margin = new Padding(0,0,0,0);
+            this.checkBox_textBoxCis_klic.Name = "checkBox_textBoxCis_klic";
+            this.checkBox_textBoxCis_klic.Location = new System.Drawing.Point(5, 131);
+            this.checkBox_textBoxCis_klic.Size = new System.Drawing.Size(150, 21);
+            this.checkBox_textBoxCis_klic.Text = "cis_klic";
+            this.checkBox_textBoxCis_klic.AutoEllipsis = true;
+            this.checkBox_textBoxCis_klic.Padding = new Padding(0,0,0,0);
+            this.checkBox_textBoxCis_klic.Margin = new Padding(0,0,0,0);
+            this.textBoxCis_klic.Name = "textBoxCis_klic";
+            this.textBoxCis_klic.Location = new System.Drawing.Point(156, 131);
+            this.textBoxCis_klic.Size = new System.Drawing.Size(300, 21);
+            this.textBoxCis_klic.BorderStyle = BorderStyle.FixedSingle;
+            this.textBoxCis_klic.Padding = new Padding(0,0,0,0);
+            this.textBoxCis_klic.Margin = new Padding(0,0,0,0);
+            this.labelCis_klicError.Name = "labelCis_klicError";
+            this.labelCis_klicError.Location = new System.Drawing.Point(457, 131);
+            this.labelCis_klicError.Size = new System.Drawing.Size(150, 21);
+            this.labelCis_klicError.AutoEllipsis = true;
+            this.labelCis_klicError.ForeColor = System.Drawing.Color.Red;
+            this.labelCis_klicError.Padding = new Padding(0,0,0,0);
+            this.labelCis_klicError.Margin = new Padding(0,0,0,0);
+            this.checkBox_textBoxE_vsid.Name = "checkBox_textBoxE_vsid";
+            this.checkBox_textBoxE_vsid.Location = new System.Drawing.Point(5, 152);
+            this.checkBox_textBoxE_vsid.Size = new System.Drawing.Size(150, 21);
+            this.checkBox_textBoxE_vsid.Text = "e_vsid";
+            this.checkBox_textBoxE_vsid.AutoEllipsis = true;
+            this.checkBox_textBoxE_vsid.Padding = new Padding(0,0,0,0);
+            this.checkBox_textBoxE_vsid.Margin = new Padding(0,0,0,0);
+            this.textBoxE_vsid.Name = "textBoxE_vsid";
+            this.textBoxE_vsid.Location = new System.Drawing.Point(156, 152);
+            this.textBoxE_vsid.Size = new System.Drawing.Size(300, 21);
+            this.textBoxE_vsid.BorderStyle = BorderStyle.FixedSingle;
+            this.textBoxE_vsid.Padding = new Padding(0,0,0,0);
+            this.textBoxE_vsid.Margin = new Padding(0,0,0,0);
+            this.labelE_vsidError.Name = "labelE_vsidError";
+            this.labelE_vsidError.Location = new System.Drawing.Point(457, 152);
+            this.labelE_vsidError.Size = new System.Drawing.Size(150, 21);
+            this.labelE_vsidError.AutoEllipsis = true;
+            this.labelE_vsidError.ForeColor = System.Drawing.Color.Red;
+            this.labelE_vsidError.Padding = new Padding(0,0,0,0);
+            this.labelE_vsidError.Margin = new Padding(0,0,0,0);
+            this.checkBox_textBoxE_vsname.Name = "checkBox_textBoxE_vsname";
+            this.checkBox_textBoxE_vsname.Location = new System.Drawing.Point(5, 173);
+            this.checkBox_textBoxE_vsname.Size = new System.Drawing.Size(150, 21);
+            this.checkBox_textBoxE_vsname.Text = "e_vsname";
+            this.checkBox_textBoxE_vsname.AutoEllipsis = true;
+            this.checkBox_textBoxE_vsname.Padding = new Padding(0,0,0,0);
+            this.checkBox_textBoxE_vsname.Margin = new Padding(0,0,0,0);
+            this.textBoxE_vsname.Name = "textBoxE_vsname";
+            this.textBoxE_vsname.Location = new System.Drawing.Point(156, 173);
+            this.textBoxE_vsname.Size = new System.Drawing.Size(300, 21);
+            this.textBoxE_vsname.BorderStyle = BorderStyle.FixedSingle;
+            this.textBoxE_vsname.Padding = new Padding(0,0,0,0);
+            this.textBoxE_vsname.Margin = new Padding(0,0,0,0);
+            this.labelE_vsnameError.Name = "labelE_vsnameError";
+            this.labelE_vsnameError.Location = new System.Drawing.Point(457, 173);
+            this.labelE_vsnameError.Size = new System.Drawing.Size(150, 21);
+            this.labelE_vsnameError.AutoEllipsis = true;
+            this.labelE_vsnameError.ForeColor = System.Drawing.Color.Red;
+            this.labelE_vsnameError.Padding = new Padding(0,0,0,0);
+            this.labelE_vsnameError.Margin = new Padding(0,0,0,0);
+            this.checkBox_textBoxE_vsverid.Name = "checkBox_textBoxE_vsverid";
+            this.checkBox_textBoxE_vsverid.Location = new System.Drawing.Point(5, 194);
+            this.checkBox_textBoxE_vsverid.Size = new System.Drawing.Size(150, 21);
+            this.checkBox_textBoxE_vsverid.Text = "e_vsverid";
+            this.checkBox_textBoxE_vsverid.AutoEllipsis = true;
+            this.checkBox_textBoxE_vsverid.Padding = new Padding(0,0,0,0);
+            this.checkBox_textBoxE_vsverid.Margin = new Padding(0,0,0,0);
+            this.textBoxE_vsverid.Name = "textBoxE_vsverid";
+            this.textBoxE_vsverid.Location = new System.Drawing.Point(156, 194);
+            this.textBoxE_vsverid.Size = new System.Drawing.Size(300, 21);
+            this.textBoxE_vsverid.BorderStyle = BorderStyle.FixedSingle;
+            this.textBoxE_vsverid.Padding = new Padding(0,0,0,0);
+            this.textBoxE_vsverid.Margin = new Padding(0,0,0,0);
+            this.labelE_vsveridError.Name = "labelE_vsveridError";
+            this.labelE_vsveridError.Location = new System.Drawing.Point(457, 194);
+            this.labelE_vsveridError.Size = new System.Drawing.Size(150, 21);
+            this.labelE_vsveridError.AutoEllipsis = true;
+            this.labelE_vsveridError.ForeColor = System.Drawing.Color.Red;
+            this.labelE_vsveridError.Padding = new Padding(0,0,0,0);
+            this.labelE_vsveridError.Margin = new Padding(0,0,0,0);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Padding = new Padding(5, 5, 5, 5);
+            this.Margin = new Padding(0,0,0,0);
+            this.ClientSize = new System.Drawing.Size(610, 220);
+            this.Name = "userControl_lockolType";
+            this.Text = "userControl_lockolType";
+            this.ResumeLayout(false);
+        
+        }
+        #endregion
+        /// <summary>
+        /// Joins the text of every member that is not empty, separated by ", ". A null member gives
+        /// an empty string and is left out.
+        /// </summary>
+        public override string ToString() { 
+            return LinqUtil.Join(new[] { 
+                $"{components}",$"{linkLabelEx}",$"{dataGridViewTextBoxColumnKlic}",$"{dataGridViewTextBoxColumnN32}",$"{dataGridViewTextBoxColumnN55}",$"{dataGridViewTextBoxColumnPoradi}",$"{dataGridViewTextBoxColumnPlati_od}",$"{dataGridViewTextBoxColumnPlati_do}",$"{dataGridViewExVETA}",$"{checkBox_nullableDatePickerDat_gen}",$"{nullableDatePickerDat_gen}",$"{labelDat_genError}",$"{checkBox_nullableTimePickerCas_gen}",$"{nullableTimePickerCas_gen}",$"{labelCas_genError}",$"{label_textBoxVer_nclp}",$"{textBoxVer_nclp}",$"{labelVer_nclpError}",$"{label_textBoxVer_ds}",$"{textBoxVer_ds}",$"{labelVer_dsError}",$"{checkBox_textBoxUzivatel}",$"{textBoxUzivatel}",$"{labelUzivatelError}",$"{checkBox_textBoxCis_klic}",$"{textBoxCis_klic}",$"{labelCis_klicError}",$"{checkBox_textBoxE_vsid}",$"{textBoxE_vsid}",$"{labelE_vsidError}",$"{checkBox_textBoxE_vsname}",$"{textBoxE_vsname}",$"{labelE_vsnameError}",$"{checkBox_textBoxE_vsverid}",$"{textBoxE_vsverid}",$"{labelE_vsveridError}"
+            }.Where(o => o != ""), ", ");
+        }
+
+    }
+}

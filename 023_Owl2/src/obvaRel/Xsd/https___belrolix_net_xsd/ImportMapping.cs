@@ -1,0 +1,11 @@
+using System;
+
+namespace obvaRel.Xsd.https___belrolix_net_xsd {
+	/// <summary>
+	/// Links a path to the type it maps to during import.
+	/// </summary>
+	public class ImportMapping {
+		public string Path;
+		public Type Type;
+	}
+}
