@@ -209,7 +209,7 @@ namespace obvaRel.Email
 			        ":* (BODY.PEEK[HEADER.FIELDS (content-type)])");
 			string[] lines = ReadLines();
 
-			Regex rUid = new Regex(@"\* \d+ FETCH \(.*UID (?<uid>\d+).*\)$", RegexOptions.IgnoreCase);
+			Regex rUid = new Regex(@"\* \d+ FETCH \(.*UID (?<uid>\d+)", RegexOptions.IgnoreCase);
 
 			var uids = new List<uint>();
 			uint uid = 0;
@@ -550,10 +550,11 @@ namespace obvaRel.Email
 			{
 				var ret = new List<string>();
 
-				// find the last line with close parenthesis
+				// find the last line with close parenthesis before the tagged completion line,
+				// whose text may hold parentheses too (e.g. "OK Fetch completed (0.001 secs).")
 				int end = lines.Length;
 				int end_chars = lines.Length;
-				for (int i = lines.Length - 1; i > 0; i--)
+				for (int i = lines.Length - 2; i > 0; i--)
 				{
 					string l = lines[i];
 					if (l.IndexOf(')') > -1)

@@ -52,7 +52,7 @@ namespace obvaRel.Messaging.Zip
           zs.Close();
         }
         m.Parts.Clear();
-        m.Parts.Add(new Part(){Name=ZipFilename, Data=ms.ToArray()});
+        m.Parts.Add(new Part(){Name=ZipFilename, Data=ms.ToArray(), ContentType="application/zip"});
       }
     }
   }

@@ -65,6 +65,13 @@ namespace obvaRel.Util
     public string Default;
     public int? MinOccursOverride;
 
+    public bool Many;
+    public int Order;
+    public bool IsAttribute;
+    public bool IsChoice;
+    public bool IsNillable;
+    public bool AllowAnyAttribute;
+
     /// <summary>
     /// Lists RefTypes first, then RefType. Returns a new array on each call, which is empty when
     /// both are null.

@@ -94,6 +94,14 @@ namespace obvaRel.Util
                 else return Name;
             }
         }
+        public string Description
+        {
+            get { return DisplayAttribute?.Description ?? GuiMarkup?.Description ?? FieldAttr?.Description; }
+        }
+        public string Format
+        {
+            get { return Attrs?.OfType<DisplayFormatAttribute>().FirstOrDefault()?.DataFormatString; }
+        }
         public string ItemName
         {
             get

@@ -287,7 +287,7 @@ namespace obvaRel.Util
 		/// <param name="prefixDelimiter"></param>
 		/// <param name="lastIndexOf">use LastIndexOf to search for prefix delimiter</param>
 		/// <returns></returns>
-		public static string GetPrefix(string s, char prefixDelimiter = ':', bool lastIndexOf = true)
+		public static string GetPrefix(this string s, char prefixDelimiter = ':', bool lastIndexOf = true)
 		{
 			if (string.IsNullOrEmpty(s)) return s;
 
@@ -323,7 +323,7 @@ namespace obvaRel.Util
 		/// <param name="s"></param>
 		/// <param name="prefixDelimiter"></param>
 		/// <returns></returns>
-		public static string RemovePrefix(string s, char prefixDelimiter = ':')
+		public static string RemovePrefix(this string s, char prefixDelimiter = ':')
 		{
 			if (string.IsNullOrEmpty(s)) return s;
 

@@ -1,0 +1,10 @@
+namespace obvaRel.Util
+{
+    public enum DbProviderNamesEnum
+    {
+        SqlServer,
+        SqlCe,
+        Sqlite,
+        Npgsql
+    }
+}

@@ -1,0 +1,6 @@
+namespace obvaRel.Util
+{
+    public enum GroupTypes
+    {
+    }
+}
