@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using Util;
 using System.IO;
 using System.Drawing;
 using FastBinaryIO;
@@ -934,7 +933,7 @@ namespace FastGraphDB
         public unsafe static void Load()
         {
             var dt1 = DateTime.Now;
-            var edgesLength = Util.Util.BinReadInt("edgesPerNode.bin");
+            var edgesLength = Util.BinReadInt("edgesPerNode.bin");
             Console.WriteLine(DateTime.Now - dt1);
 
             var dt = DateTime.Now;

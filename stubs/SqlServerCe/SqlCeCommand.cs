@@ -15,8 +15,6 @@ namespace System.Data.SqlServerCe
         SqlCeConnection _connection;
         SqlCeTransaction _transaction;
 
-        public SqlCeCommand() { }
-
         public SqlCeCommand(string commandText, SqlCeConnection connection = null, SqlCeTransaction transaction = null)
         {
             CommandText = commandText;

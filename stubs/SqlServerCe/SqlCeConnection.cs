@@ -11,8 +11,6 @@ namespace System.Data.SqlServerCe
         internal readonly SqliteConnection Inner = new SqliteConnection();
         string _connectionString;
 
-        public SqlCeConnection() { }
-
         public SqlCeConnection(string connectionString)
         {
             ConnectionString = connectionString;
