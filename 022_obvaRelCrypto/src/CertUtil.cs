@@ -113,7 +113,7 @@ namespace obvaRel.Crypto
 
             if (thumbprint.Length!=40)
                 throw new Exception("Thumbprint length is "+thumbprint.Length+", must be 40.");
-            var store = new X509Store("MY", storeLocation);
+            var store = new X509Store(StoreName.My, storeLocation);
             store.Open(OpenFlags.OpenExistingOnly);
             var allCerts = store.Certificates;
             var certs = allCerts.Find(X509FindType.FindByThumbprint, thumbprint, validOnly);
@@ -122,7 +122,7 @@ namespace obvaRel.Crypto
 
 		public static X509Certificate2[] GetCertsWithPrivateKey()
 		{
-			var store=new X509Store("MY", StoreLocation.CurrentUser);
+			var store=new X509Store(StoreName.My, StoreLocation.CurrentUser);
 			store.Open(OpenFlags.OpenExistingOnly);
 
 			var list=store.Certificates;
@@ -150,7 +150,7 @@ namespace obvaRel.Crypto
 		}
 		public static X509Certificate2Collection FindCerts(bool qualifiedOnly, bool validOnly=true, CertFilterDlg filter=null)
         {
-            var store = new X509Store("MY", StoreLocation.CurrentUser);
+            var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.OpenExistingOnly);
             var allCerts = store.Certificates;
             var filteredCerts = allCerts.Find(X509FindType.FindByTimeValid, DateTime.Now, validOnly);

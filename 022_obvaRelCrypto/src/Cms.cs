@@ -30,6 +30,8 @@ using ContentInfo = Org.BouncyCastle.Asn1.Cms.ContentInfo;
 using SignerInfo = Org.BouncyCastle.Asn1.Cms.SignerInfo;
 using SignedData = Org.BouncyCastle.Asn1.Cms.SignedData;
 using Time = Org.BouncyCastle.Asn1.Cms.Time;
+using AlgorithmIdentifier = Org.BouncyCastle.Asn1.X509.AlgorithmIdentifier;
+using AttributeTable = Org.BouncyCastle.Asn1.Cms.AttributeTable;
 
 namespace obvaRel.Crypto
 {
@@ -853,7 +855,7 @@ namespace obvaRel.Crypto
                     found = possibleRecipients.Find(X509FindType.FindByIssuerName,
                             s,
                             false).Find(X509FindType.FindBySerialNumber,
-                                rcp.RecipientID.SerialNumber.ToString(),
+                                rcp.RecipientID.SerialNumber.ToString(16),
                                 false);
 
                     var s1 = "issuerAndSerialNumber: " + rcp.RecipientID.IssuerAsString + ": " + rcp.RecipientID.SerialNumber.ToString(16);

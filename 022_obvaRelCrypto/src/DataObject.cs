@@ -8,7 +8,6 @@ using System.Security.Cryptography.Pkcs;
 using Org.BouncyCastle.Asn1.X509;
 using System.Net.Mail;
 using Org.BouncyCastle.Asn1.Cms;
-using obvaRel.Crypto.BouncyHelper;
 
 namespace obvaRel.Crypto
 {
@@ -21,7 +20,7 @@ namespace obvaRel.Crypto
         public byte[] Data;
         public string Path;
 
-        public byte[] ComputeHash1(DerObjectIdentifier hashAlgOid)
+        public byte[] ComputeHash(DerObjectIdentifier hashAlgOid)
         {
             string algName = DigestUtilities.GetAlgorithmName(hashAlgOid);
             var hashAlg = DigestUtilities.GetDigest(algName);

@@ -12,7 +12,6 @@ using Org.BouncyCastle.Utilities;
 using System.Security.Cryptography.X509Certificates;
 using Org.BouncyCastle.X509.Store;
 using System.Security.Cryptography;
-using obvaRel.Crypto.BouncyHelper;
 
 namespace obvaRel.Crypto
 {

@@ -10,7 +10,6 @@ using System.Net.Mail;
 using Org.BouncyCastle.Asn1.X509;
 using obvaRel.Util;
 using Org.BouncyCastle.Utilities.IO;
-using obvaRel.Crypto.BouncyHelper;
 using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.X509.Store;
 using System.Reflection;
