@@ -1489,14 +1489,18 @@ namespace AST
 
             foreach (var finishChildState in prevChildStates)
             {
-                var weigth = ComputeCosts(finishChildState, level + 1);
-
-                // filter out last childs on finish
+                // filter out last childs on finish, before their costs are computed: a child
+                // without a prefix state may span this very state and recurse into it
+                State[] prevStates = null;
                 if (state.ChildIndex > 1)
                 {
-                    State[] prevStates = GetPrevStates(state, finishChildState);
+                    prevStates = GetPrevStates(state, finishChildState);
                     if (prevStates.Length == 0)
                         continue;
+                }
+                var weigth = ComputeCosts(finishChildState, level + 1);
+                if (prevStates != null)
+                {
                     var prevChildState = prevStates.Min(prevState => ComputeCosts(prevState, level));
                     weigth += prevChildState;
                 }

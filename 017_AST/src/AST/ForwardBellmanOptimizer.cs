@@ -4,7 +4,7 @@ namespace AST
 {
 	public class ForwardBellmanOptimizer
 	{
-		public void OptimizeCost(IForwardCostOptimizable optimizable)
+		public Dictionary<object, double> OptimizeCost(IForwardCostOptimizable optimizable)
 		{
 			// A state missing from this map counts as cost 0; only the initial states should be in
 			// that position.
@@ -48,6 +48,7 @@ namespace AST
 					}
 				}
 			}
+			return minCost;
 		}
 	}
 }

@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Text.RegularExpressions;
 using obvaRel.Util;
-using obvaRel.Util.HtmlUtil;
+using static obvaRel.Util.HtmlUtil;
 namespace AST
 {
     [DebuggerDisplay("{Value}")]

@@ -76,7 +76,7 @@ namespace AST {
 				} }
         }
         
-		public static Flowchart GetFlowchart(string formula, Dictionary<string, string> map, bool useLogicalOperators,  Dictionary<int, bool> ifEvaluations = null) {
+		public static Flowchart GetFlowchart(string formula, Dictionary<string, string> map = null, bool useLogicalOperators = false,  Dictionary<int, bool> ifEvaluations = null) {
 			formula = formula.TrimStart('=');
 			var f=  new Flowchart(){Formula=formula};
 			var p = new Parser(){ArgDlm = Parser.DetectArgDelimiter(formula)};
@@ -195,15 +195,14 @@ namespace AST {
         }
         
 		/// <summary>
-		/// The dot text and make_graph.bat are written to fixed paths and overwritten on every
-		/// call. WaitForExit makes sure the png exists before returning. The return value is the
-		/// batch file's exit code.
+		/// The dot text is written beside the output and overwritten on every call; Graphviz's dot
+		/// draws it. WaitForExit makes sure the png exists before returning. The return value is
+		/// dot's exit code.
 		/// </summary>
 		public static int GenerateGraph(string dotGraph, string outputPath) {
 			var tempFile = outputPath + ".txt";
 			File.WriteAllText(tempFile, dotGraph);
-			File.WriteAllText("make_graph.bat", "dot -Tpng " + tempFile + " -o " + outputPath);
-			ProcessStartInfo psf = new ProcessStartInfo( "make_graph.bat" );
+			ProcessStartInfo psf = new ProcessStartInfo( "dot", "-Tpng " + tempFile + " -o " + outputPath ) { UseShellExecute = false };
 			psf.CreateNoWindow = true;
 			var p = Process.Start( psf );
 			p.WaitForExit();
@@ -218,7 +217,8 @@ namespace AST {
 			var ret = GenerateGraph(dotGraph, imgPath);
 			if(!File.Exists(imgPath))
 				throw new Exception(imgPath + " not found, is graphviz installed?");
-			Process.Start( imgPath );
+			// Mono opens no document through the shell, so on Unix the desktop's xdg-open shows it.
+			Process.Start( Path.DirectorySeparatorChar == '/' ? new ProcessStartInfo( "xdg-open", imgPath ) { UseShellExecute = false } : new ProcessStartInfo( imgPath ) );
             return ret;
         }
 	}

@@ -6,11 +6,10 @@ using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
 using obvaRel.Xsd;
-using obvaRel.Xsd.https___ezprava_net_ns;
 using obvaRel.Util;
 using XMLSchema.http___www_w3_org_2001_XMLSchema;
 using System;
-using XMLSchema.http___www_w3_org_2001_XMLSchema.facets_group;
+using static XMLSchema.http___www_w3_org_2001_XMLSchema.facets_group;
 
 namespace AST
 {
@@ -156,7 +155,7 @@ namespace AST
             return Nodes;
         }
 
-        public object Eval(int i, object ctx)
+        public dynamic Eval(int i, dynamic ctx)
         {
             return Nodes[i].Eval(ctx);
         }
@@ -279,7 +278,7 @@ namespace AST
         /// <summary>
         /// Indexer evaluates child i, so every read runs the child's handler again.
         /// </summary>
-        public object this[int i]
+        public dynamic this[int i]
         {
             get { return Nodes[i].Eval(); }
         }
@@ -727,7 +726,7 @@ namespace AST
         }
 
         public delegate object EvalDlg(Node n);
-        public delegate object EvalDlgWithCtx(Node n, object ctx);
+        public delegate object EvalDlgWithCtx(Node n, dynamic ctx);
         public EvalDlg EvalHandler;
         public EvalDlgWithCtx EvalHandlerWithCtx;
         public Node Call;
@@ -737,7 +736,7 @@ namespace AST
         /// Handler order: grammar node with context, grammar node without, then own handlers with
         /// and without context; unlike Eval() there is no single-child or Regex fallback.
         /// </summary>
-        public object Eval(dynamic ctx)
+        public dynamic Eval(dynamic ctx)
         {
             if (GrammarNode != null)
             {
@@ -756,7 +755,7 @@ namespace AST
         /// Falls back to the only child's value, then to the matched text for Regex nodes, before
         /// throwing.
         /// </summary>
-        public object Eval()
+        public dynamic Eval()
         {
             if (GrammarNode != null)
             {
@@ -773,6 +772,7 @@ namespace AST
         }
 
         public int? _MinOccurs;
+        public List<string> Constraints;
         public int? _MaxOccurs;
         public bool IsReference;
         public bool IsImported;
@@ -1437,7 +1437,7 @@ namespace AST
         /// Resets the thread-static id counter so each flowchart numbers nodes from 0; the returned
         /// root is detached from the helper root.
         /// </summary>
-        public Node ToFlowchart(bool useLogicalOperators)
+        public Node ToFlowchart(bool useLogicalOperators = false)
         {
             id = 0;
             var root = new Node(G);
@@ -1510,6 +1510,28 @@ namespace AST
                 if (!once || visited.Add(Nodes[i].GetHashCode()))
                     Nodes[i].ForEach(f, once, visited);
             }
+        }
+        /// <summary>
+        /// Visits every node top-down and returns this node, so that visits can be chained.
+        /// </summary>
+        public Node Downwards(Action<Node> f)
+        {
+            ForEach(f);
+            return this;
+        }
+        /// <summary>
+        /// Calls after_child_node_visited on each child after its own subtree has been visited.
+        /// </summary>
+        public Node Upwards(Action<Node> after_child_node_visited, HashSet<Node> visited = null)
+        {
+            visited = visited ?? new HashSet<Node>();
+            foreach (var n in Nodes)
+                if (visited.Add(n))
+                {
+                    n.Upwards(after_child_node_visited, visited);
+                    after_child_node_visited(n);
+                }
+            return this;
         }
         public void Map(Dictionary<string, string> map)
         {

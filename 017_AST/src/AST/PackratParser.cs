@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using obvaRel.Util;
-using obvaRel.Util.HtmlUtil;
+using static obvaRel.Util.HtmlUtil;
 namespace AST
 {
 	/// <summary>

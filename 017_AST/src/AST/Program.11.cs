@@ -1,8 +1,7 @@
-using nsUtil;
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
-using static Node;
+using static AST.Node;
 
 namespace AST
 {

@@ -336,7 +336,7 @@ done:
                             return ret;
                     }
 
-                	if( (Options & Options.NoTrimWhitespace) == 0) ctx.DoTrimWhitespace();
+                	if( (Options & Options.DontTrimWhitespace) == 0) ctx.DoTrimWhitespace();
 
                 	Program.RegexCallsNr++;
                     Console.Write(new string('\t', ctx.Depth) + "'");
@@ -516,7 +516,7 @@ done:
             {
                 return new Exception("Variable '" + key + "' not defined.");
             }
-            public new object this[string key]
+            public new dynamic this[string key]
             {
                 get
                 {

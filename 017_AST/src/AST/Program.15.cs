@@ -7,7 +7,7 @@ using System.Xml.Linq;
 
 namespace AST
 {
-    public class Program
+    public partial class Program
     {
         /// <summary>
         /// Mode and L are not referenced by any code in this file.
@@ -17,18 +17,18 @@ namespace AST
             Def, Enc, Dec
         }
 
-        delegate object L(object arg);
+        delegate object L(dynamic arg);
 
         static void Main2(string[] arg)
         {
-            Node nletter = new Node(Token.Regex) { Name = "letter", R = "[A-Za-z]" };
+            Node nletter = new Node(Token.Regex) { Name = "letter", Value = "[A-Za-z]" };
 
-            Node space = new Node(Token.Regex) { Name = "space", R = " " };
+            Node space = new Node(Token.Regex) { Name = "space", Value = " " };
 
             Node abc = new Node(Token.Regex)
             {
                 Name = "xyz",
-                R = "[A-Za-z0-9]",
+                Value = "[A-Za-z0-9]",
                 Constraints = new List<string>()
                 {
                     {"nocaps"}
@@ -69,7 +69,7 @@ namespace AST
             // A single start position of 0, so matching begins at the start of the text.
             int[] input = new[] { 0 };
 
-            DotG dg = new DotG(spaceorword);
+            var dg = spaceorword.ToDotGraph();
             File.WriteAllText("out.vote", dg.ToString());
             System.Diagnostics.Process process = new System.Diagnostics.Process();
             System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo();
@@ -196,8 +196,8 @@ namespace AST
         {
             get
             {
-                Node root = new Node(Token.Regex) { Name = "nletter", R = "[A-Za-z]" };
-                root = new Node(Token.And) { Nodes = new List<Node>() { root, new Node(Token.Regex) { Name = "space", R = " " } } };
+                Node root = new Node(Token.Regex) { Name = "nletter", Value = "[A-Za-z]" };
+                root = new Node(Token.And) { Nodes = new List<Node>() { root, new Node(Token.Regex) { Name = "space", Value = " " } } };
                 root = new Node(Token.And)
                 {
                     Name = "WORD",
@@ -211,11 +211,11 @@ namespace AST
                             {
                                 new Node(Token.Regex)
                                 {
-                                    R = "[a-z]"
+                                    Value = "[a-z]"
                                 },
                                 new Node(Token.Regex)
                                 {
-                                    R = "[0-9]"
+                                    Value = "[0-9]"
                                 }
                             }
                         }
@@ -237,7 +237,7 @@ namespace AST
                                 new Node(Token.Regex)
                                 {
                                     Name ="extra",
-                                    R = "[A-Z]"
+                                    Value = "[A-Z]"
                                 }
                             }
                         }
@@ -250,12 +250,12 @@ namespace AST
                 };
                 // The clone is taken after Nodes was set, so the list placed on the root holds a
                 // copy of the root and its original children.
-                root.Nodes = new List<Node>() { root.Clone() };
+                root.Nodes = new List<Node>() { root.DeepCopy() };
                 return root;
             }
         }
 
-        class Env
+        partial class Env
         {
             public Type R;
             public object P;
@@ -282,7 +282,7 @@ namespace AST
             bool flag3 = v != null && v1 != null;
             if (flag3)
             {
-                bool flag4 = v.JToS() == v1.JToS();
+                bool flag4 = Helper.ToJson(v) == Helper.ToJson(v1);
                 if (flag4)
                 {
                     result = true;

@@ -3,8 +3,8 @@ using Microsoft.CSharp.RuntimeBinder;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
-using static AST.Program.Helper;
-using static AST.Program.Options;
+using static AST.Helper;
+using static AST.Options;
 using IQCols = System.Collections.Generic.ICollection<AST.Program.QRule>;
 using QR = AST.Program.QRule;
 using System.Runtime.CompilerServices;
@@ -96,6 +96,29 @@ namespace AST
       return qr;
     }
 
+    /// <summary>
+    /// Reads the quantifier groups of a match: *, +, ?, {n}, {min,max} with an empty bound open,
+    /// and ng for a lazy form. Bounds stay as they are when no quantifier matched.
+    /// </summary>
+    internal static void ParseQuantifier(Match m, ref int min, ref int max, ref bool nonGreedy)
+    {
+      if (m.Groups["q_star"].Success) { min = 0; max = int.MaxValue; }
+      else if (m.Groups["q_plus"].Success) { min = 1; max = int.MaxValue; }
+      else if (m.Groups["q_qmark"].Success) { min = 0; max = 1; }
+      else if (m.Groups["q_exact"].Success) min = max = int.Parse(m.Groups["q_exact"].Value);
+      else if (m.Groups["q_min"].Success)
+      {
+        min = m.Groups["q_min"].Value == "" ? 0 : int.Parse(m.Groups["q_min"].Value);
+        max = m.Groups["q_max"].Value == "" ? int.MaxValue : int.Parse(m.Groups["q_max"].Value);
+      }
+      nonGreedy = m.Groups["ng"].Success;
+    }
+
+    private static void ParseQuantifier(AbstractMatch m, ref int min, ref int max, ref bool nonGreedy)
+    {
+      ParseQuantifier(((RegexMatch)m).Match, ref min, ref max, ref nonGreedy);
+    }
+
     private static QRule RootifyRule(Node n)
     {
       QRule qr = (QRule)n.Nodes.Single().Eval();
@@ -183,7 +206,7 @@ namespace AST
 
       var qr_regex = qr_rule.Add(new QRule(
         Token.Regex,
-        n => new QRule(n.Value),
+        n => new QRule(n.Value, options),
         @"((\\k|\?)<[^>]+>|\\.|\[[^\]]\]|[^\(\)<\|])+"
         )
       );

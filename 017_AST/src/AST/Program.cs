@@ -57,7 +57,7 @@ namespace AST
             var readChar = new QRule(".");
             // Succeeds only while fewer than two characters remain, which stops the optional
             // recursion from consuming the closing half of the string.
-            var lessThenTwo = new Rule() { CustomAccept = ctx => ctx.Advanced.Text.Length < 2 };
+            var lessThenTwo = new Rule() { CustomAccept = ctx => ctx.S.Length - ctx.Start < 2 };
             var rule = new Rule();
             rule.Add(readChar, new QRule(rule) { Min = 0, Max = 1 }, new QRule(lessThenTwo));
             rule.Add(readChar);

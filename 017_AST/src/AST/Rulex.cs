@@ -91,6 +91,8 @@ namespace AST
 
         public object EvalRule(string ruleName, string input)
         {
+            // The furthest position reached is the error position of this input alone.
+            Program.MaxPosition = 0;
             var ctx = new Ctx(input)
             {
                 ImplicitChaining = ImplicitChaining

@@ -56,6 +56,8 @@ namespace AST
         Method = 40,
         Service = 41,
         Argument = 42,
-        ReturnValue = 43
+        ReturnValue = 43,
+        Alternative = 44,
+        Concat = 45
     }
 }

@@ -6,7 +6,7 @@ namespace XMLSchema
     /// <summary>
     /// Concrete context type used by Clone and CopyTo; all behaviour comes from the base.
     /// </summary>
-    public class MappingContext : MappingContextBase
+    public class MappingContext : obvaRel.Util.MappingContext
     {
 
     }

@@ -175,7 +175,7 @@ namespace XMLSchema  {
 				// blockSet with neither member set gets a NonEmptyChoiceRequired violation.
 				if (Value0 != null) { 
 					if(!new[] {@"#all" }.Contains(Value0 ?? "")) {
-						ctx.AddViolation(new SchemaViolation(path: path, rule: "Enumeration", allowed: @"new []{""#all""}", val: Value0, node: Value0) { XsdPath = @"C:\git\ezprava\Data\xsd\XMLSchema.xsd", XsdLineNr = 619});
+						ctx.AddViolation(new SchemaViolation(path, "Enumeration", @"new []{""#all""}", Value0, Value0) { XsdPath = @"C:\git\ezprava\Data\xsd\XMLSchema.xsd", XsdLineNr = 619});
 					}
 				} else 
 				if (Value1 != null) { 
@@ -183,7 +183,7 @@ namespace XMLSchema  {
 					// index 0 yields "Value1[1]"; a null index gives no suffix.
 					Value1.Validate(ctx, path: (path == null ? "" : path + "/")+"Q{http://www.w3.org/2001/XMLSchema}Value1"+$"{(index!=null?$"[{index+1}]":"")}", anonymous: false, calledFromDerived: false, index: 0);
 				} else {
-					ctx.AddViolation(new SchemaViolation(path: path, rule: "NonEmptyChoiceRequired", allowed: null, val: null, node: null));
+					ctx.AddViolation(new SchemaViolation(path, "NonEmptyChoiceRequired"));
 				}
 				if (!calledFromDerived) { ctx.Validate(this, path, anonymous); }
 			}
@@ -191,7 +191,7 @@ namespace XMLSchema  {
 			public void ValidateValue0(ValidationContext ctx, string path=null) {
 				if (Value0 != null) { 
 					if(!new[] {@"#all" }.Contains(Value0 ?? "")) {
-						ctx.AddViolation(new SchemaViolation(path: path, rule: "Enumeration", allowed: @"new []{""#all""}", val: Value0, node: Value0) { XsdPath = @"C:\git\ezprava\Data\xsd\XMLSchema.xsd", XsdLineNr = 619});
+						ctx.AddViolation(new SchemaViolation(path, "Enumeration", @"new []{""#all""}", Value0, Value0) { XsdPath = @"C:\git\ezprava\Data\xsd\XMLSchema.xsd", XsdLineNr = 619});
 					}
 				} 
 			}

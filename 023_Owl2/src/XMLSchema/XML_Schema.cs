@@ -8,7 +8,6 @@ using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using XMLSchema;
-using xs;
 
 namespace XMLSchema
 {

@@ -16,7 +16,7 @@ namespace http___docs_oasis__open_org_wss_2004_01_oasis__200401__wss__wssecurity
   [Field(XsdFile = @"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\oasis-200401-wss-wssecurity-secext-1.0.xsd", NodeUri = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd:TransformationParametersType")]
   public class TransformationParametersType : INativeSerializable, IValidatable, INotifyPropertyChanged
   {
-    private AtomicTypes.AnyAttribute __anyAttribute = default;
+    private obvaRel.Xsd.AtomicTypes.AnyAttribute __anyAttribute = default;
 
     /// <summary>
     /// Starts as an empty list rather than null, so Count and Select work on a new instance until a
@@ -43,7 +43,7 @@ namespace http___docs_oasis__open_org_wss_2004_01_oasis__200401__wss__wssecurity
     }
 
     [Field(Label = "anyAttribute", Required = true, Optional = false, NodeUri = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd:TransformationParametersType:anyAttribute")]
-    public AtomicTypes.AnyAttribute anyAttribute
+    public obvaRel.Xsd.AtomicTypes.AnyAttribute anyAttribute
     {
       get
       {

@@ -5,10 +5,6 @@
 namespace http___docs_oasis__open_org_wss_2004_01_oasis__200401__wss__wssecurity__secext__1_0_xsd
 {
     using obvaRel.Util;
-    using obvaRel.Crypto.Util;
-    using obvaRel.Crypto.Ssm.Sx.Csfast;
-    using obvaRel.OldCrypto;
-    using obvaRel.Util.Encoding.Base64;
     using obvaRel.Xsd;
     using System;
     using System.ComponentModel;

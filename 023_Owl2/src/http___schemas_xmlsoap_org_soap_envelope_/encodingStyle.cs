@@ -13,7 +13,6 @@ namespace http___schemas_xmlsoap_org_soap_envelope_ {
    using System.Threading.Tasks;
    using obvaRel.Util;
    using FieldAttribute = obvaRel.Util.FieldAttribute;
-   using ClassAttribute = obvaRel.Util.ClassAttribute;
    using obvaRel.Xsd.AtomicTypes;
 
    /// <summary>

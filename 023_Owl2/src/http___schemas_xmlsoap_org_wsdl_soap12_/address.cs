@@ -84,7 +84,7 @@ namespace http___schemas_xmlsoap_org_wsdl_soap12_
 
         public static address Deserialize(Stream sr, string path = null)
         {
-            using (var xr = XmlReaderEx.Create(sr, parentContext: path))
+            using (var xr = XmlReaderEx.Create(sr, path: path))
             {
                 address res = null;
                 

@@ -10,8 +10,6 @@ using System.Linq;
 using System.Threading.Tasks;
 
 namespace http___schemas_xmlsoap_org_wsdl_soap12_ {
-  using DateTime = XmlDateTime;
-  using String = NString;
 
   [FieldAttribute(NodeUri="http://schemas.xmlsoap.org/wsdl/soap12/:tHeader", XsdFile=@"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\wsdl11soap12.xsd")]
   public class tHeader : tExtensibilityElementOpenAttrs, INativeSerializable, IValidatable, System.ComponentModel.INotifyPropertyChanged, ICloneable, obvaRel.Xsd.AtomicTypes.IOpenAttrs

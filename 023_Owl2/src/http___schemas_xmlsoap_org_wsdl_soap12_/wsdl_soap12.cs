@@ -14,7 +14,6 @@ using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Util;
 
-using http___schemas_xmlsoap_org_wsdl_soap;
 
 namespace http___schemas_xmlsoap_org_wsdl_soap12_ {
 

@@ -10,6 +10,7 @@ using System.Linq;
 
 using obvaRel.Util;
 using obvaRel.Xsd;
+using encodingStyle = http___schemas_xmlsoap_org_soap_envelope_.encodingStyle;
 
 
 namespace  http___schemas_xmlsoap_org_wsdl_soap_

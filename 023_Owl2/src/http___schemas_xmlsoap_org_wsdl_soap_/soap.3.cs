@@ -5,6 +5,7 @@ namespace http___schemas_xmlsoap_org_wsdl_soap_ {
     using System.Xml;
     using obvaRel.Util;
     using obvaRel.Xsd;
+    using encodingStyle = http___schemas_xmlsoap_org_soap_envelope_.encodingStyle;
     using System.Linq.Expressions;
     using System;
     using System.Runtime.CompilerServices;
@@ -16,6 +17,7 @@ namespace http___schemas_xmlsoap_org_wsdl_soap_ {
     using System.IO;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
 
     /// <summary>
     /// &lt;xs:complexType name="tHeaderFault"&gt;

@@ -10,6 +10,7 @@ using System.Xml;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using AST;
+using Node = AST.Node;
 
 namespace Calculator.http___test_org
 {

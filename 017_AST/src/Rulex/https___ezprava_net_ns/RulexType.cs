@@ -96,13 +96,13 @@ namespace Rulex.https___ezprava_net_ns
 		/// <summary>
 		/// Value of attribute .Rules.
 		/// </summary>
-		private System.ComponentModel.BindingList<Rulex.RuleType> __Rules = new System.ComponentModel.BindingList<Rulex.RuleType>();
+		private System.ComponentModel.BindingList<Rulex.https___ezprava_net_ns.RuleType> __Rules = new System.ComponentModel.BindingList<Rulex.https___ezprava_net_ns.RuleType>();
 		
 		/// <summary>
 		/// Value of attribute &lt;Rules&gt;.
 		/// </summary>
 		[obvaRel.Util.FieldAttribute(Label="Rules", MinOccurs=1, MaxOccurs=2147483647, Optional=false, NodeUri="https://ezprava.net/ns:RulexType:Rules")]
-		public System.ComponentModel.BindingList<Rulex.RuleType> Rules
+		public System.ComponentModel.BindingList<Rulex.https___ezprava_net_ns.RuleType> Rules
 		{
 			get
 			{
@@ -208,10 +208,10 @@ namespace Rulex.https___ezprava_net_ns
 				// The list is built locally and assigned once, so a bound view gets one change
 				// event instead of one per item.
 				ret.Usings = (_Usings_tmp);
-				var _Rules_tmp = new System.ComponentModel.BindingList<Rulex.RuleType>();
-				while (global::Rulex.RuleType.CanDeserialize(xr, "Rules", "https://ezprava.net/ns"))
+				var _Rules_tmp = new System.ComponentModel.BindingList<Rulex.https___ezprava_net_ns.RuleType>();
+				while (global::Rulex.https___ezprava_net_ns.RuleType.CanDeserialize(xr, "Rules", "https://ezprava.net/ns"))
 				{
-					_Rules_tmp.Add(global::Rulex.RuleType.Deserialize(xr));
+					_Rules_tmp.Add(global::Rulex.https___ezprava_net_ns.RuleType.Deserialize(xr));
 				}
 				ret.Rules = (_Rules_tmp);
 				// Any leftover child that no loop consumed is rejected here.

@@ -72,10 +72,10 @@ namespace Rulex.https___ezprava_net_ns
 					_Usings_tmp.Add(((XmlReaderEx)xr).ReadElementContentAsString("Usings", "https://ezprava.net/ns"));
 				}
 				ret.Usings = (_Usings_tmp);
-				var _Rules_tmp = new System.ComponentModel.BindingList<Rulex.RuleType>();
-				while (global::Rulex.RuleType.CanDeserialize(xr, "Rules", "https://ezprava.net/ns"))
+				var _Rules_tmp = new System.ComponentModel.BindingList<Rulex.https___ezprava_net_ns.RuleType>();
+				while (global::Rulex.https___ezprava_net_ns.RuleType.CanDeserialize(xr, "Rules", "https://ezprava.net/ns"))
 				{
-					_Rules_tmp.Add(global::Rulex.RuleType.Deserialize(xr));
+					_Rules_tmp.Add(global::Rulex.https___ezprava_net_ns.RuleType.Deserialize(xr));
 				}
 				ret.Rules = (_Rules_tmp);
 				// Children that are not recognised, or are out of order, are rejected.

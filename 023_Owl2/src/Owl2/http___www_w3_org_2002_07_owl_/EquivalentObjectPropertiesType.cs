@@ -10,8 +10,6 @@ using System.Threading.Tasks;
 using System.Xml;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using _dt_=obvaRel.Util.DateTimeEx;
-using _str_=obvaRel.Util.StringEx;
 
 
 using obvaRel.Util;

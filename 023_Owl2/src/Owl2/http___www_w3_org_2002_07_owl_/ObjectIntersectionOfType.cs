@@ -7,8 +7,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Xml;
-using Owl2.http___www_w3_org_2002_07_owl_xsd_;
-using Owl2.http___www_w3_org_2001_XMLSchema_;
 
 namespace Owl2.http___www_w3_org_2002_07_owl_
 {

@@ -13,49 +13,6 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
     using obvaRel.Xsd;
     using System.Web.Mvc;
     
-    using Owl2.adms_;
-    using Owl2.calendar_;
-    using Owl2.cc_;
-    using Owl2.cert_;
-    using Owl2.csvw_;
-    using Owl2.dblp_;
-    using Owl2.dc_;
-    using Owl2.dcterms_;
-    using Owl2.doap_;
-    using Owl2.foaf_;
-    using Owl2.geo_;
-    using Owl2.geosparql_;
-    using Owl2.http___purl_org_dc_dcmitype_;
-    using Owl2.http___purl_org_linked_data_cubes_;
-    using Owl2.http___purl_org_linked_data_cube_;
-    using Owl2.http___purl_org_linked_data_sdmx_2009_dimension_;
-    using Owl2.http___purl_org_linked_data_sdmx_2009_measure_;
-    using Owl2.http___purl_org_linked_data_sdmx_2009_subject_;
-    using Owl2.http___vitro_mannlib_cornell_edu__ns_vitro_0_7_;
-    using Owl2.http___www_w3_org_ns_auth_rsa_;
-    using Owl2.http___www_w3_org_ns_ldp_;
-    using Owl2.org_;
-    using Owl2.owl_;
-    using Owl2.prov_;
-    using Owl2.rdf_;
-    using Owl2.rdfs_;
-    using Owl2.relationship_;
-    using Owl2.schema_;
-    using Owl2.sioc_;
-    using Owl2.skos_;
-    using Owl2.time_;
-    using Owl2.uco_core_;
-    using Owl2.uco_location_;
-    using Owl2.uco_observable_;
-    using Owl2.uco_role_;
-    using Owl2.uco_vocabulary_;
-    using Owl2.uco_workflow_;
-    using Owl2.vann_;
-    using Owl2.vcard_;
-    using Owl2.void_;
-    using Owl2.voidp_;
-    using Owl2.wgs84_pos_;
-    using Owl2.xsd_;
     
     
     /// <summary>

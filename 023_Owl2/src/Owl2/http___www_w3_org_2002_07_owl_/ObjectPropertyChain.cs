@@ -6,8 +6,6 @@ using System.Linq;
 using System.Xml;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using _dt_=obvaRel.Util.DateTimeEx;
-using _str_=obvaRel.Util.StringEx;
 
 
 using obvaRel.Util;

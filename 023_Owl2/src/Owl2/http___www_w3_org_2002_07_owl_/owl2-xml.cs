@@ -148,7 +148,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
         {
             // The reader resolves no external resources and skips the DTD. Whitespace and comments
             // are dropped, so they never count as unexpected child nodes.
-            using (var xr = XmlReaderEx.Create(sr, new XmlReaderSettings(){ IgnoreWhitespace = true, IgnoreComments = true, XmlResolver = null, DtdProcessing = DtdProcessing.Ignore }, baseUri: null))
+            using (var xr = XmlReaderEx.Create(sr, new XmlReaderSettings(){ IgnoreWhitespace = true, IgnoreComments = true, XmlResolver = null, DtdProcessing = DtdProcessing.Ignore }, path: null))
             {
                 xr.MoveToContent();
                 ClassType o = null;
@@ -441,7 +441,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
                 // The comparison is exact and case-sensitive, so "Preserve" is reported as a
                 // violation. A null value is skipped by the check above.
                 if (!__enum.Contains(space??""))
-                        ctx.AddViolation(new SchemaViolation(path + "[@space]", "Enumeration", expected: @"new []{""default"", ""preserve""}", actual: space, offendingObject: space));
+                        ctx.AddViolation(new SchemaViolation(path + "[@space]", "Enumeration", @"new []{""default"", ""preserve""}", space, space));
             }
         }
     }
@@ -579,7 +579,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
         {
             // The reader resolves no external resources and skips the DTD. Whitespace and comments
             // are dropped, so they never count as unexpected child nodes.
-            using (var xr = XmlReaderEx.Create(sr, new XmlReaderSettings(){ IgnoreWhitespace = true, IgnoreComments = true, XmlResolver = null, DtdProcessing = DtdProcessing.Ignore }, baseUri: null))
+            using (var xr = XmlReaderEx.Create(sr, new XmlReaderSettings(){ IgnoreWhitespace = true, IgnoreComments = true, XmlResolver = null, DtdProcessing = DtdProcessing.Ignore }, path: null))
             {
                 xr.MoveToContent();
                 DatatypeType o = null;

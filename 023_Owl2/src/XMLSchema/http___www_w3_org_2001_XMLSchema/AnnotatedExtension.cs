@@ -1,5 +1,5 @@
 using obvaRel.Xsd;
-using obvaRel.Xsd.https___ezprava_net_ns;
+using obvaRel.Xsd.https___belrolix_net_ns;
 using System.Linq;
 
 namespace XMLSchema.http___www_w3_org_2001_XMLSchema

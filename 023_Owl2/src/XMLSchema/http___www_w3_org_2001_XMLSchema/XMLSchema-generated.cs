@@ -106,7 +106,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 			ctx.AddNode(this,_n);
 			// The entry is added only when there is at least one value, so an empty list adds no
 			// child node.
-			if(Values!=null && Values.Any()) _n.Add(new(){Name="Values",Label="Values",Value=(Values.Select(o=>o??"").Join(", "))??"",ValueObj=Values.Select(o=>o??"").Join(", "),MinOccurs=0,MaxOccurs=int.MaxValue});
+			if(Values!=null && Values.Any()) _n.Add(new Node{Name="Values",Label="Values",Value=(Values.Select(o=>o??"").Join(", "))??"",ValueObj=Values.Select(o=>o??"").Join(", "),MinOccurs=0,MaxOccurs=int.MaxValue});
 			_n.ValueObj=this;
 			return _n;
 		}

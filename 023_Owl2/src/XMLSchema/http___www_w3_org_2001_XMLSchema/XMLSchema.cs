@@ -1,6 +1,7 @@
 namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 {
     using obvaRel.Util;
+    using MappingContext = XMLSchema.MappingContext;
     using obvaRel.Xsd;
     using obvaRel.Xsd.AtomicTypes;
     using System;

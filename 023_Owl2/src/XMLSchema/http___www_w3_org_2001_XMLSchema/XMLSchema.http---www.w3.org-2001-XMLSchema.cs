@@ -279,8 +279,8 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema{
 					// All consecutive field children are collected; when there are none, field is
 					// set to an empty list, never null.
 					var l=new BindingList<@field>();
-					while(@field.CanDeserialize(xr,"field","http://www.w3.org/2001/XMLSchema")){
-						l.Add(@field.Deserialize(xr));
+					while(XMLSchema.http___www_w3_org_2001_XMLSchema.field.CanDeserialize(xr,"field","http://www.w3.org/2001/XMLSchema")){
+						l.Add(XMLSchema.http___www_w3_org_2001_XMLSchema.field.Deserialize(xr));
 					}
 					o.@field=l;
 				}

@@ -10,7 +10,6 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
   using obvaRel.Util;
   using obvaRel.Xsd;
   using obvaRel.Xsd.AtomicTypes;
-  using ignorableNMToken = XMLSchema.http___www_w3_org_2001_XMLSchema.ignorableNMToken;
   
   [FieldAttribute(NodeUri="http://www.w3.org/2001/XMLSchema:_complexContentType", XsdFile=@"C:\git\ezprava\Data\xsd\XMLSchema.xsd")]
   public class _complexContentType : annotated, INativeSerializable, IValidatable, ITree, System.ComponentModel.INotifyPropertyChanged, ICloneable, IOpenAttrs {

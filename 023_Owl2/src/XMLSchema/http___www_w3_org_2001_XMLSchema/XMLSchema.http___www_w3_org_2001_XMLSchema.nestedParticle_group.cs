@@ -12,11 +12,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 	using System.Xml.Serialization;
 	using obvaRel.Crypto;
 	using obvaRel.Util;
-	using obvaRel.Validation;
-	using obvaRel.Xml;
 	using obvaRel.Xsd;
-	using obvaRel.Xsd.Facets;
-	using Signature = obvaRel.Crypto.Signature;
 	using DateTime = System.DateTime;
 	using IChoice = obvaRel.Xsd.IChoice;
 

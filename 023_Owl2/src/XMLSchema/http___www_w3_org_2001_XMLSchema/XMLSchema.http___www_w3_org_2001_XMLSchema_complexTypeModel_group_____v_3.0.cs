@@ -1,5 +1,6 @@
 namespace XMLSchema.http___www_w3_org_2001_XMLSchema{
 	using obvaRel.Util;
+	using MappingContext = XMLSchema.MappingContext;
 	using obvaRel.Xsd;
 	using System.Runtime.CompilerServices;
 	using System;

@@ -141,12 +141,12 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
             if (xr.MoveToAttribute("id", "")) {
                 xr.Try(() => {
                     o.id = xr.ReadContentAsString();
-                }, null, Atc.NONE);
+                }, null, 0);
             }
             if (xr.MoveToAttribute("value", "")) {
                 xr.Try(() => {
                     o.value = obvaRel.Xsd.TypeParser.ParseBigInteger(xr.ReadContentAsString());
-                }, null, Atc.NONE);
+                }, null, 0);
             }
             else {
                 // A missing value is recorded, not thrown, so parsing goes on and value keeps
@@ -156,7 +156,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
             if (xr.MoveToAttribute("fixed", "")) {
                 xr.Try(() => {
                     o.@fixed = xr.ReadContentAsBoolean();
-                }, null, Atc.NONE);
+                }, null, 0);
             }
             // Attribute reads leave the reader on an attribute node. It must return to the element
             // before IsEmptyElement and Depth mean anything.

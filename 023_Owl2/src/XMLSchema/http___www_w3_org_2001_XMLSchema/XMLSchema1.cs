@@ -8,10 +8,12 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
     using System.Text;
     using System.Diagnostics;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
 	using System.ComponentModel;
 	using System.Runtime.CompilerServices;
 	using obvaRel.Util;
+	using MappingContext = XMLSchema.MappingContext;
 	using obvaRel.Xsd;
 	using obvaRel.Xsd.AtomicTypes;
     using System.Threading.Tasks;

@@ -57,16 +57,16 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 			var prts = new attributeType();
 
 			// Attribs:
-			if (xr.MoveToAttribute("id", "")) xr.Try(eat => prts.id = xr.ReadContentAsString());
-			if (xr.MoveToAttribute("name", "")) xr.Try(eat => prts.name = xr.ReadContentAsString());
+			if (xr.MoveToAttribute("id", "")) xr.Try(() => prts.id = xr.ReadContentAsString());
+			if (xr.MoveToAttribute("name", "")) xr.Try(() => prts.name = xr.ReadContentAsString());
 			// ref and type hold QNames, so their prefixes are resolved against the namespaces in
 			// scope at the reader's current position, not stored as plain text.
-			if (xr.MoveToAttribute("ref", "")) xr.Try(eat => prts.@ref = DeserializerMapper.Qualify(xr, xr.ReadContentAsString()));
-			if (xr.MoveToAttribute("type", "")) xr.Try(eat => prts.type = DeserializerMapper.Qualify(xr, xr.ReadContentAsString()));
-			if (xr.MoveToAttribute("use", "")) xr.Try(eat => prts.use = xr.ReadContentAsString());
-			if (xr.MoveToAttribute("default", "")) xr.Try(eat => prts.@default = xr.ReadContentAsString());
-			if (xr.MoveToAttribute("fixed", "")) xr.Try(eat => prts.@fixed = xr.ReadContentAsString());
-			if (xr.MoveToAttribute("form", "")) xr.Try(eat => prts.form = xr.ReadContentAsString());
+			if (xr.MoveToAttribute("ref", "")) xr.Try(() => prts.@ref = DeserializerMapper.Qualify(xr, xr.ReadContentAsString()));
+			if (xr.MoveToAttribute("type", "")) xr.Try(() => prts.type = DeserializerMapper.Qualify(xr, xr.ReadContentAsString()));
+			if (xr.MoveToAttribute("use", "")) xr.Try(() => prts.use = xr.ReadContentAsString());
+			if (xr.MoveToAttribute("default", "")) xr.Try(() => prts.@default = xr.ReadContentAsString());
+			if (xr.MoveToAttribute("fixed", "")) xr.Try(() => prts.@fixed = xr.ReadContentAsString());
+			if (xr.MoveToAttribute("form", "")) xr.Try(() => prts.form = xr.ReadContentAsString());
 
 			// Elems:
 			xr.MoveToElement();

@@ -1,5 +1,4 @@
 using obvaRel.Crypto;
-using obvaRel.IO;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;

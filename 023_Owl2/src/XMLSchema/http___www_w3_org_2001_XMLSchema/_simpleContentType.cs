@@ -3,9 +3,6 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.BinaryDataTypes;
-using obvaRel.Xsd.NumericDataTypes;
-using obvaRel.Xsd.StringDataTypes;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -17,8 +14,8 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using SchemaAttributes = System.ComponentModel.DataAnnotations.Schema;
-using obvaRel.Util.Commands;
 
 [Field(NodeUri = "http://www.w3.org/2001/XMLSchema:_simpleContentType", XsdFile = @"C:\git\ezprava\Data\xsd\XMLSchema.xsd")]
 public class _simpleContentType : annotated, INativeSerializable, IValidatable, ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable, obvaRel.Xsd.AtomicTypes.IOpenAttrs

@@ -7,7 +7,6 @@ using System.IO;
 using System.Diagnostics;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.FacetTypes;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
 using System.ComponentModel;
@@ -91,7 +90,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 				return o2;
 			}
 			public static bool CanDeserialize(XmlReaderEx xr,string localName, string ns) {return xr.NamespaceURI == ns && xr.LocalName == localName && xr.NodeType == XmlNodeType.Element;}
-			public virtual void Validate(ValidationContext ctx, string path=null, bool anonymous = true, bool calledFromDerived = false, int? index = (int?) 0) {
+			public virtual void Validate(ValidationContext ctx, string path=null, bool anonymous = true, bool calledFromDerived = false, int? index = 0) {
 				
 				if (!calledFromDerived)
 					ctx.OnBeforeValidate(this, path, anonymous);
@@ -277,7 +276,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 		}
 		public static bool CanDeserialize(XmlReaderEx xr,string localName, string ns) {return xr.NamespaceURI == ns && xr.LocalName == localName && xr.NodeType == XmlNodeType.Element;}
 		
-		public override void Validate(ValidationContext ctx, string path=null, bool anonymous = true, bool calledFromDerived = false, int? index = (int?) 0)
+		public override void Validate(ValidationContext ctx, string path=null, bool anonymous = true, bool calledFromDerived = false, int? index = 0)
 		{
 			// Base rules run with calledFromDerived set, so the context's before and after hooks
 			// fire once, for this object, and not for the base as well.

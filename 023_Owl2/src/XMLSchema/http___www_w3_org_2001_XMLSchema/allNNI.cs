@@ -3,13 +3,11 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
     using obvaRel.Util;
     using obvaRel.Xsd;
     using obvaRel.Xsd.AtomicTypes;
-    using obvaRel.Xsd.OverridableTypes;
-    using obvaRel.Xsd.Primitives;
-    using obvaRel.Xsd.RestrictedTypes;
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Diagnostics;
     using System.Diagnostics.CodeAnalysis;
@@ -69,7 +67,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
             }
             // The listener is told about the change even when no PropertyChanged handler is
             // attached.
-            this.NotifyListener(this, new PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new PropertyChangedEventArgs(propertyName));
         }
         
         public string SerializeToString()

@@ -6,7 +6,6 @@ using System.IO;
 using System.Xml;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.Binding;
 using obvaRel.Util;
 using XMLSchema.http___www_w3_org_2001_XMLSchema;
 
@@ -77,7 +76,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 		}
 		
 		public new static complexType Deserialize( Stream sr, string path = null ) {
-            using (var xr = XmlReaderEx.Create(sr, xr: null, @base: path))
+            using (var xr = XmlReaderEx.Create(sr, null, path))
             {
 				complexType res = null;
 				try {
@@ -230,7 +229,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 		}
 		
 		public new static simpleContent Deserialize( Stream sr, string path = null ) {
-            using (var xr = XmlReaderEx.Create(sr, xr: null, @base: path))
+            using (var xr = XmlReaderEx.Create(sr, null, path))
             {
 				simpleContent res = null;
 				try {
@@ -352,7 +351,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 		}
 		
 		public new static anyAttribute Deserialize( Stream sr, string path = null ) {
-            using (var xr = XmlReaderEx.Create(sr, xr: null, @base: path))
+            using (var xr = XmlReaderEx.Create(sr, null, path))
             {
 				anyAttribute res = null;
 				try {

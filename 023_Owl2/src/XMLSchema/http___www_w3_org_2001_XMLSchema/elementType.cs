@@ -267,7 +267,7 @@ public class elementType: annotated, INativeSerializable, IValidatable, ITree, I
         var enumeration = new string[]{"qualified", "unqualified"};
       // A null form is accepted. Any other value must match "qualified" or "unqualified" exactly,
       // including case.
-      if(!enumeration.Contains(this.form??"")) ctx.AddViolation(new SchemaViolation(path + "[@form]", "Enumeration", value: this.form, element:this.form, expected:"new []{\"qualified\", \"unqualified\"}") { XsdPath = @"C:\git\ezprava\Data\xsd\XMLSchema.xsd", XsdLineNr = 647});
+      if(!enumeration.Contains(this.form??"")) ctx.AddViolation(new SchemaViolation(path + "[@form]", "Enumeration", "new []{\"qualified\", \"unqualified\"}", this.form, this.form) { XsdPath = @"C:\git\ezprava\Data\xsd\XMLSchema.xsd", XsdLineNr = 647});
       }
     }
 
@@ -613,7 +613,7 @@ public class elementType: annotated, INativeSerializable, IValidatable, ITree, I
         else if(this.complexType != null) {
           this.complexType.Validate(ctx, (path == null?"": path + "/") + "Q{http://www.w3.org/2001/XMLSchema}complexType" + (index==null?"":"[" + (index+1) + "]"), false /* #printCollection */, false /* #print */, index:0);
         }
-        else ctx.AddViolation(new SchemaViolation(path, "NonEmptyChoiceRequired", element:null, value:null));
+        else ctx.AddViolation(new SchemaViolation(path, "NonEmptyChoiceRequired"));
         if(!calledFromDerived) ctx.Validate(this, path, anonymous);
     }
 

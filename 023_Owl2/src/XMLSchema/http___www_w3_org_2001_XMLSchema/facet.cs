@@ -124,7 +124,7 @@ public async static System.Threading.Tasks.Task<facet> DeserializeFromFileAsync(
 /// <param name="path"></param>
 public static facet Deserialize(Stream sr, string path = null)
 {
-    using (var xr = XmlReaderEx.Create((Stream)sr, origPath: path)) {
+    using (var xr = XmlReaderEx.Create((Stream)sr, path: path)) {
        facet c = null;
        try {
            c = facet.Deserialize(xr);

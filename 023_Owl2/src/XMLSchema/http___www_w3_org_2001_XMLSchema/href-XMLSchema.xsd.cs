@@ -5,6 +5,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
     using System.Diagnostics;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Xml.Serialization;
     using System.Xml;

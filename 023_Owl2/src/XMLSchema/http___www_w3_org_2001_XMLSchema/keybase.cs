@@ -109,9 +109,9 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 				}
 				
 				BindingList<field> xxfield = new BindingList<field>();
-				while ((field.CanDeserialize(xr, "field", "http://www.w3.org/2001/XMLSchema")))
+				while ((XMLSchema.http___www_w3_org_2001_XMLSchema.field.CanDeserialize(xr, "field", "http://www.w3.org/2001/XMLSchema")))
 				{
-					xxfield.Add(field.Deserialize(xr));
+					xxfield.Add(XMLSchema.http___www_w3_org_2001_XMLSchema.field.Deserialize(xr));
 				}
 				
 				o.field = xxfield;

@@ -15,6 +15,7 @@ using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Xsd.https___belrolix_net_ns;
+using GuiMarkup = obvaRel.Xsd.https___belrolix_net_ns.GuiMarkup;
 using XMLSchema.http___www_w3_org_2001_XMLSchema;
 using List = System.Collections.Generic.List<object>;
 using String = System.String;
@@ -185,7 +186,7 @@ public virtual void Serialize(XmlWriter xw)
     XmlUtil.WriteAttribute(xw, this.type,  "type"); 
     // A minOccurs of 1 is omitted because it is the default. A null minOccurs also differs from 1,
     // so it reaches the writer.
-    if (this.minOccurs != 1) XmlUtil.WriteAttribute(xw, AtomicTypes.XmlConvertAtomic.ToString(this.minOccurs),  "minOccurs"); 
+    if (this.minOccurs != 1) XmlUtil.WriteAttribute(xw, obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(this.minOccurs),  "minOccurs"); 
     // maxOccurs values are compared by their string forms, because allNNI is a reference type and
     // two separate instances of "1" would not compare equal.
     if (this.maxOccurs != null&&""+this.maxOccurs!=""+allNNI.DeserializeFromString("1"))XmlUtil.WriteAttribute(xw, this.maxOccurs.SerializeToString(), "maxOccurs");

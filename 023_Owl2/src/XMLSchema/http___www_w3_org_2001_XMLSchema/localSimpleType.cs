@@ -10,6 +10,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
     using obvaRel.Util;
+    using MappingContext = XMLSchema.MappingContext;
     using obvaRel.Xsd;
     using obvaRel.Xsd.AtomicTypes;
 

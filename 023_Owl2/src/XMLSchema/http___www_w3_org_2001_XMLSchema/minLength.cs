@@ -2,7 +2,6 @@ using obvaRel.Xsd;
 using System;
 using System.Xml;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.Arrays;
 using obvaRel.Util;
 using System.Xml.Serialization;
 using System.IO;

@@ -1,6 +1,7 @@
 namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 {
     using obvaRel.Util;
+    using MappingContext = XMLSchema.MappingContext;
     using obvaRel.Xsd;
     using obvaRel.Xsd.AtomicTypes;
     using System;
@@ -243,7 +244,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
                 return objects.OfType<T>().FirstOrDefault();
             else
             {
-                if (metadata.GetType() == typeof(https___belrolix_net_ns.GuiMarkupType))
+                if (metadata.GetType() == typeof(obvaRel.Xsd.https___belrolix_net_ns.GuiMarkupType))
                     throw new Exception("Don't use obvaRel.Xsd.https___belrolix_net_ns.GuiMarkupType - use element GuiMarkup instead. Key='" + key + "'");
 
                 return metadata as T;
@@ -279,7 +280,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
                         notFound.Add(kv.Key);
                     else
                     {
-                        var giu1 = GetObjectFromMetadata<https___belrolix_net_ns.GuiMarkup>(kv.Value, kv.Key);
+                        var giu1 = GetObjectFromMetadata<obvaRel.Xsd.https___belrolix_net_ns.GuiMarkup>(kv.Value, kv.Key);
                         if (giu1 != null)
                             el.AddAppInfo(giu1);
                         var fa = GetObjectFromMetadata<FieldAttribute>(kv.Value, kv.Key);
@@ -290,7 +291,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
                 else
                 {
                     // A type-level key only takes GuiMarkup; a FieldAttribute there is ignored.
-                    var giu1 = GetObjectFromMetadata<https___belrolix_net_ns.GuiMarkup>(kv.Value, kv.Key);
+                    var giu1 = GetObjectFromMetadata<obvaRel.Xsd.https___belrolix_net_ns.GuiMarkup>(kv.Value, kv.Key);
                     if (giu1 != null)
                         ct.AddAppInfo(giu1);
                 }
@@ -365,7 +366,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
         public Dictionary<string, schema> ProcessedSchemas = new Dictionary<string, schema>();
 
         /// <summary>
-        /// Forward slashes become backslashes. A path that is missing relative to the working
+        /// Forward slashes become the platform's separator. A path that is missing relative to the working
         /// directory is resolved against the directory of the including schema. The full path is
         /// the de-duplication key, and each schema instance keeps its own ProcessedSchemas.
         /// </summary>
@@ -373,7 +374,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
         {
             if (string.IsNullOrEmpty(path))
                 throw new NotImplementedException("TODO: locate schema by namespace");
-            path = path.Replace("/", "\\");
+            path = path.Replace('/', Path.DirectorySeparatorChar);
             if (!File.Exists(path))
                 path = Path.Combine(currentDir, path);
             path = Path.GetFullPath(path);
@@ -526,7 +527,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
             // object itself is changed even when validation later throws.
             FixTypeUris();
             ValidationContext ctx = new ValidationContext();
-            Validate(ctx, null, validateRequired: true, validateMinOccursZeroChilds: false, maxDepth: 0);
+            Validate(ctx);
             if (ctx.Violations.Count != 0)
                 throw new Exception(ctx.Violations.Select(o => o.MappedStandaloneMessage).Join("\r\n"));
 

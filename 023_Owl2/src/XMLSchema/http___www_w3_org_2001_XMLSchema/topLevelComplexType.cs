@@ -2,6 +2,7 @@
 
 namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
     using obvaRel.Util;
+    using MappingContext = XMLSchema.MappingContext;
     using obvaRel.Xsd;
     using obvaRel.Xsd.AtomicTypes;
     using obvaRel.Xsd.https___belrolix_net_ns;
@@ -717,7 +718,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
         public object Clone() {
 			// A fresh MappingContext is used for each clone, so instances are tracked only within
 			// this one copy.
-			return CopyTo(new topLevelComplexType(), new obvaRel.Util.MappingContext());
+			return CopyTo(new topLevelComplexType(), new MappingContext());
         }
 
         /// <summary>

@@ -12,6 +12,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
   using System.Xml;
   using System.Xml.Serialization;
   using obvaRel.Util;
+  using MappingContext = XMLSchema.MappingContext;
   using obvaRel.Xsd;
   using obvaRel.Xsd.AtomicTypes;
 

@@ -11,6 +11,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 	using System.Xml.Serialization;
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using System.Linq;
 	using System.Runtime.CompilerServices;
@@ -20,6 +21,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 	
 	
 	using obvaRel.Util;
+	using MappingContext = XMLSchema.MappingContext;
 	using obvaRel.Xsd.AtomicTypes;
 	using obvaRel.Xsd;
 	using obvaRel.Crypto;

@@ -12,8 +12,7 @@ namespace obvaRel.Util
         public static ValidationContext ValidateIValidatable(IValidatable zadanka)
         {
             var val = new ValidationContext();
-            zadanka.Validate(val, triggersString: null, validateRounded: true, validateConditional: false,
-                nonDocumentCount: 0);
+            zadanka.Validate(val);
             return val;
         }
     }
@@ -23,9 +22,7 @@ namespace obvaRel.Util
         public static void Validate(this IValidatable obj)
         {
             var val = new ValidationContext();
-            obj.Validate(val
-                , triggersString: null, validateRounded: true, validateConditional: false
-                , nonDocumentCount: 0);
+            obj.Validate(val);
 
             // Any violation throws, with a readable message and the full context attached.
             if (val.Violations.Any())

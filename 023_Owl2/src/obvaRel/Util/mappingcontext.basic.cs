@@ -197,6 +197,10 @@ namespace obvaRel.Util
         {
             return this.GetInstance<T>(src,null);
         }
+        public virtual T GetInstance<T>(T src) where T : class
+        {
+            return this.GetInstance<T>(src, null);
+        }
         private readonly Dictionary<Type, Dictionary<object, object>> Map = new Dictionary<Type, Dictionary<object, object>>();
 
         public HashSet<object> DestInstances = new HashSet<object>();

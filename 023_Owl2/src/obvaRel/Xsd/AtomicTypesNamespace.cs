@@ -19,6 +19,6 @@ namespace obvaRel.Xsd.AtomicTypes
 {
   public interface IOpenAttrs
   {
-    obvaRel.Xsd.AnyAttribute anyAttribute {get; set;}
+    obvaRel.Xsd.AtomicTypes.AnyAttribute anyAttribute {get; set;}
   }
 }

@@ -24,8 +24,8 @@ namespace obvaRel.Xsd {
 
 		public HashSet<object> Visited = new HashSet<object>();
 
-		public Dictionary<object, obvaRel.Xsd.https___belrolix_net_xsd.BlockType> UpdateBlockByObject = new Dictionary<object, obvaRel.Xsd.https___belrolix_net_xsd.BlockType>();
-		public Dictionary<object, obvaRel.Xsd.https___belrolix_net_xsd.BlockType> CreateBlockByObject = new Dictionary<object, obvaRel.Xsd.https___belrolix_net_xsd.BlockType>();
+		public Dictionary<object, obvaRel.Xsd.https___ezprava_net_xsd.BlockType> UpdateBlockByObject = new Dictionary<object, obvaRel.Xsd.https___ezprava_net_xsd.BlockType>();
+		public Dictionary<object, obvaRel.Xsd.https___ezprava_net_xsd.BlockType> CreateBlockByObject = new Dictionary<object, obvaRel.Xsd.https___ezprava_net_xsd.BlockType>();
 		public Dictionary<Type, List<object>> ObjectsByType = new Dictionary<Type, List<object>>();
 	}
 
@@ -34,7 +34,7 @@ namespace obvaRel.Xsd {
 		/// Wraps item in an insert action on the property of db that holds list, and imports it
 		/// into doc as a new block.
 		/// </summary>
-		public static obvaRel.Xsd.https___belrolix_net_xsd.BlockType[] Add<TDb, T>(this TDb db, IList<T> list, T item, obvaRel.Xsd.https___belrolix_net_xsd.Document doc, bool generateParentUpdateBlocks = false)
+		public static obvaRel.Xsd.https___ezprava_net_xsd.BlockType[] Add<TDb, T>(this TDb db, IList<T> list, T item, obvaRel.Xsd.https___ezprava_net_xsd.Document doc, bool generateParentUpdateBlocks = false)
 			where TDb : class, IProcessActions
 			where T : class, IProcessActions {
 			
@@ -51,9 +51,9 @@ namespace obvaRel.Xsd {
 
 			var docs = db.Block.GetMainChainLeafBlock();
 
-			var da = new obvaRel.Xsd.https___belrolix_net_xsd.DocumentAction { ActionKind = "insert", Path = p.Name, ChildBlocks = new BindingList<obvaRel.Xsd.https___belrolix_net_xsd.BlockType> { item.Block } };
+			var da = new obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction { ActionKind = "insert", Path = p.Name, ChildBlocks = new BindingList<obvaRel.Xsd.https___ezprava_net_xsd.BlockType> { item.Block } };
 			
-			var block = new obvaRel.Xsd.https___belrolix_net_xsd.Block { DocumentAction = new BindingList<obvaRel.Xsd.https___belrolix_net_xsd.DocumentActionType> { da } };
+			var block = new obvaRel.Xsd.https___ezprava_net_xsd.Block { DocumentAction = new BindingList<obvaRel.Xsd.https___ezprava_net_xsd.DocumentActionType> { da } };
 			block.SetChildBlock(item.Block, da);
 			
 			// A leaf with a null Hash is unsigned. At most one is allowed, and the new block is

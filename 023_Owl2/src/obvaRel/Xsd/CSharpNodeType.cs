@@ -60,5 +60,9 @@ namespace obvaRel.Xsd
     AttributeDecorator = 0x2000000000,
     AccessibilityModifier = 0x4000000000,
     Const = 0x8000000000,
+    ComboBox = 0x10000000000,
+    ComboBoxEmpty = 0x20000000000,
+    TabControl = 0x40000000000,
+    Int32 = 0x80000000000,
   }
 }

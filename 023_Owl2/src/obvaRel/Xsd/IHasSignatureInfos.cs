@@ -1,4 +1,4 @@
-using obvaRel.Crypto.Cms;
+using static obvaRel.Crypto.Cms;
 
 namespace obvaRel.Xsd
 {

@@ -1,5 +1,5 @@
 using obvaRel.Util;
-using obvaRel.Xsd.https___belrolix_net_xsd;
+using obvaRel.Xsd.https___ezprava_net_xsd;
 
 namespace obvaRel.Xsd
 {

@@ -1,4 +1,4 @@
-using obvaRel.Xsd.https___belrolix_net_xsd;
+using obvaRel.Xsd.https___ezprava_net_xsd;
 
 namespace obvaRel.Xsd
 {

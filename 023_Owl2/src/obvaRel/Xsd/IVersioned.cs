@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using obvaRel.Xsd;
-using obvaRel.Xsd.https___belrolix_net_xsd;
+using obvaRel.Xsd.https___ezprava_net_xsd;
 
 namespace obvaRel.Xsd
 {

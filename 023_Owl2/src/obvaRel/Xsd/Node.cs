@@ -7,6 +7,7 @@ using System.Text.RegularExpressions;
 using System.Xml;
 using obvaRel.Util;
 using obvaRel.Xsd.https___belrolix_net_ns;
+using GuiMarkup = obvaRel.Xsd.https___belrolix_net_ns.GuiMarkup;
 
 namespace obvaRel.Xsd
 {

@@ -5,7 +5,6 @@ using System.Text;
 using System.Web.Mvc;
 using System.Diagnostics;
 using System.Web;
-using FormSpecNode = System.Collections.Generic.KeyValuePair<obvaRel.Xsd.FormSpec, obvaRel.Xsd.Node>;
 using obvaRel.Util;
 using System.ComponentModel.DataAnnotations;
 using System.IO;

@@ -467,6 +467,24 @@ namespace obvaRel.Xsd
                 newItems == null ? new IVersioned[] { }.ToArray() : newItems.Cast<IVersioned>().ToArray());
         }
 
+        /// <summary>
+        /// Value equality of two versions: comparing them yields no actions.
+        /// </summary>
+        public static bool AreEqual<T>(T a, T b) where T : class, IVersioned
+        {
+            return a == b || (a != null && b != null && a.GetActions(new ActionsContext(), b).Count == 0);
+        }
+
+        /// <summary>
+        /// Items without a key are matched by identity: each item is its own key.
+        /// </summary>
+        public static void AddObjectCollectionUpdate<T>(this List<DocumentAction> actions, ActionsContext ctx,
+            string fieldName, IEnumerable<T> oldItems, IEnumerable<T> newItems)
+            where T : class, IVersioned
+        {
+            actions.AddObjectCollectionUpdate<T, T>(ctx, fieldName, oldItems, newItems, o => o);
+        }
+
         public static DocumentAction GetCreateAction(object o)
         {
             DocumentAction action =

@@ -84,7 +84,7 @@ namespace obvaRel.Xsd
   {
     public SchemaViolation() { }
 
-    public SchemaViolation(string fieldName, string message, object expectedValue, object actualValue, object fieldValue) : base(fieldName, message, expectedValue, actualValue, fieldValue) { }
+    public SchemaViolation(string fieldName, string message, object expectedValue = null, object actualValue = null, object fieldValue = null) : base(fieldName, message, expectedValue, actualValue, fieldValue) { }
 
     public string XsdPath; // XSD path that contains rule for this violation.
     public int? XsdLineNr; // XSD line that contains rule for this violation.

@@ -4,7 +4,7 @@ using obvaRel.Crypto;
 using obvaRel.Util;
 using DateTime = System.DateTime;
 
-namespace obvaRel.Xsd
+namespace obvaRel.Util
 {
     /// <summary>
     /// záznam udržující informace o kopírování z objektu A na objekt B.

@@ -9,12 +9,12 @@ namespace obvaRel.Xsd
 {
 	#region Global
 	
-	namespace https___belrolix_net_xsd
+	namespace https___ezprava_net_xsd
 	{ // njs:BlockPart::GenClass
 		/// <xs:complexType name="SegmentsMappingType">
 		[global::obvaRel.Util.Field(NodeUri = "https://belrolix.net/xsd:SegmentsMappingType", XsdFile = @"C:\git\belrolix\obvaRel.Xsd\src\Reference\generated\obvaRel.Xsd.xsd")]
 		public class SegmentsMappingType:
-			global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.https___belrolix_net_xsd.IValidatable, global::obvaRel.Xsd.https___belrolix_net_xsd.IVersioned<SegmentsMappingType>, global::obvaRel.Util.IVersioned, global::obvaRel.Util.IProcessActions, global::obvaRel.Util.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::System.ICloneable
+			global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.IValidatable, global::obvaRel.Xsd.IVersioned<SegmentsMappingType>, global::obvaRel.Xsd.IVersioned, global::obvaRel.Xsd.IProcessActions, global::obvaRel.Xsd.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::System.ICloneable
 		{ // njs:BlockPart::GenClassContent
 #region C# class definition
 			
@@ -24,7 +24,7 @@ namespace obvaRel.Xsd
 			/// </summary>
 			public SegmentsMappingType()
 			{
-				this.SegmentInfo = new global::System.ComponentModel.BindingList<global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentInfoType>();
+				this.SegmentInfo = new global::System.ComponentModel.BindingList<global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentInfoType>();
 				InitDefaults();
 			}
 			
@@ -86,9 +86,9 @@ namespace obvaRel.Xsd
 			}
 			
 			
-			public static global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType Deserialize(global::obvaRel.Util.XmlReaderEx xr)
+			public static global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType Deserialize(global::obvaRel.Xsd.XmlReaderEx xr)
 			{
-				global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType o = new global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType();
+				global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType o = new global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType();
 				
 				// An empty element has no child or end-tag nodes, so the reader is not moved
 				// forward here; the single Read below moves past the element itself.
@@ -99,11 +99,11 @@ namespace obvaRel.Xsd
 					xr.Read(); // skip start element node
 					
 					// Parse parts of EXSD complexType
-					global::System.ComponentModel.BindingList<global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentInfoType> collSegmentInfo = new global::System.ComponentModel.BindingList<global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentInfoType>();
+					global::System.ComponentModel.BindingList<global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentInfoType> collSegmentInfo = new global::System.ComponentModel.BindingList<global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentInfoType>();
 					// SegmentInfo of type SegmentInfoType
-					while(global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentInfoType.CanDeserialize(xr, "SegmentInfo", "https://belrolix.net/xsd"))
+					while(global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentInfoType.CanDeserialize(xr, "SegmentInfo", "https://belrolix.net/xsd"))
 					{
-						collSegmentInfo.Add(global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentInfoType.Deserialize(xr));
+						collSegmentInfo.Add(global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentInfoType.Deserialize(xr));
 					} // while
 					o.SegmentInfo = collSegmentInfo;
 					
@@ -128,18 +128,18 @@ namespace obvaRel.Xsd
 			}
 			
 			
-			public static global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType Deserialize(System.IO.Stream sr, string path = null)
+			public static global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType Deserialize(System.IO.Stream sr, string path = null)
 			{
-				using(global::obvaRel.Util.XmlReaderEx xr = global::obvaRel.Util.XmlReaderEx.Create(sr: sr, path: path))
+				using(global::obvaRel.Xsd.XmlReaderEx xr = global::obvaRel.Xsd.XmlReaderEx.Create(sr: sr, path: path))
 				{
-					global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType o = null;
+					global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType o = null;
 					try
 					{
-						o = global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType.Deserialize(xr);
+						o = global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType.Deserialize(xr);
 						// Trailing content after the root element is reported as an error instead
 						// of being ignored.
 						if(xr.EOF == false)
-							xr.AddException(new global::obvaRel.Util.NotFullyParsedException("XML file wasn't fully parsed.", xr));
+							xr.AddException(new global::obvaRel.Xsd.NotFullyParsedException("XML file wasn't fully parsed.", xr));
 					}
 					catch(System.Exception ex)
 					{
@@ -153,26 +153,26 @@ namespace obvaRel.Xsd
 			}
 			
 			
-			public static global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType Deserialize(string s)
+			public static global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType Deserialize(string s)
 			{
 				// The string is encoded as UTF-8 before parsing. An encoding named in the XML
 				// declaration therefore has to agree with UTF-8.
-				return global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType.Deserialize(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)));
+				return global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType.Deserialize(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)));
 			}
 			
 			
-			public static global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType DeserializeFromFile(string path)
+			public static global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType DeserializeFromFile(string path)
 			{
 				using(System.IO.FileStream fs = System.IO.File.OpenRead(path: path))
 				{
-					return global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType.Deserialize(fs);
+					return global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType.Deserialize(fs);
 				}
 			}
 			
 			
-			public static async System.Threading.Tasks.Task<global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType> DeserializeFromFileAsync(string path)
+			public static async System.Threading.Tasks.Task<global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType> DeserializeFromFileAsync(string path)
 			{
-				global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType o = null;
+				global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType o = null;
 				// The whole file is copied into memory asynchronously and then parsed
 				// synchronously, so memory use grows with the file size.
 				using(System.IO.MemoryStream ms = new System.IO.MemoryStream())
@@ -181,13 +181,13 @@ namespace obvaRel.Xsd
 					{
 						await fs.CopyToAsync(ms);
 						ms.Position = 0;
-						o = global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType.Deserialize(ms);
+						o = global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType.Deserialize(ms);
 					}
 				}
 				return o;
 			}
 			
-			public static bool CanDeserialize(global::obvaRel.Util.XmlReaderEx xr, string localName, string ns)
+			public static bool CanDeserialize(global::obvaRel.Xsd.XmlReaderEx xr, string localName, string ns)
 			{
 				return xr.NamespaceURI == ns && xr.LocalName == localName && xr.NodeType == System.Xml.XmlNodeType.Element;
 			}
@@ -205,7 +205,7 @@ namespace obvaRel.Xsd
 			///	since notification will be issued only at the most derived class's level.</param>
 			/// <param name="index">When class is aggregated from another,
 			///	index is used to indentify exact element inside parent's aggregation.</param>
-			public virtual void Validate(global::obvaRel.Xsd.https___belrolix_net_xsd.ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, int? index = 0)
+			public virtual void Validate(global::obvaRel.Xsd.ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, int? index = 0)
 			{ // njs:ComplexTypePart::GenValidateMethodBody
 				// When a derived class calls this, it issues the before and after notifications
 				// itself, so they are skipped here to avoid duplicates.
@@ -230,12 +230,12 @@ namespace obvaRel.Xsd
 			/// </summary>
 			/// <param name="ctx">The validation context in which are validation run</param>
 			/// <param name="path">The path to this object in validated XML file</param>
-			public void ValidateSegmentInfo(global::obvaRel.Xsd.https___belrolix_net_xsd.ValidationContext ctx, string path = null)
+			public void ValidateSegmentInfo(global::obvaRel.Xsd.ValidationContext ctx, string path = null)
 			{
 				if(SegmentInfo != null && SegmentInfo.Count() > 0)   // IsCollection: True
 				{
 					int i = 0;
-					foreach(global::obvaRel.Xsd.https___belrolix_net_xsd.IValidatable item in SegmentInfo)
+					foreach(global::obvaRel.Xsd.IValidatable item in SegmentInfo)
 					{
 						// Items are validated with their 1-based position in the path but their
 						// 0-based index, so the first item is "[1]" with index 0.
@@ -248,7 +248,7 @@ namespace obvaRel.Xsd
 #region C# properties definition		
 			[global::System.Xml.Serialization.XmlIgnore]
 			[global::System.ComponentModel.DataAnnotations.Schema.NotMapped]
-			public global::obvaRel.Xsd.https___belrolix_net_xsd.BlockType Block
+			public global::obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block
 			{ // njs:Property::GenClassContent HasType: True
 				get;
 				set;
@@ -257,57 +257,57 @@ namespace obvaRel.Xsd
 			
 			[global::System.ComponentModel.DataAnnotations.Schema.NotMapped]
 			[global::System.Xml.Serialization.XmlIgnore]
-			public global::obvaRel.Xsd.https___belrolix_net_xsd.AccessControl AccessControl
+			public global::obvaRel.Xsd.https___ezprava_net_xsd.AccessControl AccessControl
 			{ // njs:Property::GenClassContent HasType: True
 				// Created on first access, so reading this property never returns null.
-				get { return _AccessControl ?? (_AccessControl = new global::obvaRel.Xsd.https___belrolix_net_xsd.AccessControl()); }
+				get { return _AccessControl ?? (_AccessControl = new global::obvaRel.Xsd.https___ezprava_net_xsd.AccessControl()); }
 			}
 
 			
 			[global::System.ComponentModel.DataAnnotations.Schema.NotMapped]
 			[global::System.Xml.Serialization.XmlIgnore]
-			public global::obvaRel.Xsd.https___belrolix_net_xsd.AccessControl AccessControlPrev
+			public global::obvaRel.Xsd.https___ezprava_net_xsd.AccessControl AccessControlPrev
 			{ // njs:Property::GenClassContent HasType: True
-				get { return _AccessControlPrev ?? (_AccessControlPrev = new global::obvaRel.Xsd.https___belrolix_net_xsd.AccessControl()); }
+				get { return _AccessControlPrev ?? (_AccessControlPrev = new global::obvaRel.Xsd.https___ezprava_net_xsd.AccessControl()); }
 			}
 
 			
-			public void ProcessDocumentAction(global::obvaRel.Xsd.https___belrolix_net_xsd.DocumentActionType action)
+			public void ProcessDocumentAction(global::obvaRel.Xsd.https___ezprava_net_xsd.DocumentActionType action)
 			{ // njs:ComplexTypePart::GenProcessActionExtendedMethod
 				if((action.Path ?? "") == "SegmentInfo")
 				{
 					if(action.ActionKind == "insert")
-						this.SegmentInfo.AddRange(action.GetValues<global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentInfoType>());
+						this.SegmentInfo.AddRange(action.GetValues<global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentInfoType>());
 					else if(action.ActionKind == "delete")
 					{
 						// Only the first value of the recorded previous value is used, so a delete
 						// action removes one item at a time.
-						var val = (global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentInfoType)action.PrevValue._choice_0.AnyValue[0];
+						var val = (global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentInfoType)action.PrevValue._choice_0.AnyValue[0];
 						// Finds the item to delete as the one that yields no actions when diffed
 						// against the recorded previous value, which means the match is by
 						// content, not by reference. Single throws if no item matches or if two
 						// items have equal content.
-						var deleting = this.SegmentInfo.Single(o => o.GetActions(new global::obvaRel.Xsd.https___belrolix_net_xsd.ActionsContext(), val).Count == 0);
+						var deleting = this.SegmentInfo.Single(o => o.GetActions(new global::obvaRel.Xsd.ActionsContext(), val).Count == 0);
 						this.SegmentInfo.Remove(deleting);
 					}
 				}
 			}
 
 			
-			public List<global::obvaRel.Xsd.https___belrolix_net_xsd.DocumentAction> GetActions(global::obvaRel.Xsd.https___belrolix_net_xsd.ActionsContext ctx, object newVersion)
+			public List<global::obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(global::obvaRel.Xsd.ActionsContext ctx, object newVersion)
 			{
-				return this.GetActions(ctx, (global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType)newVersion);
+				return this.GetActions(ctx, (global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType)newVersion);
 			}
-			public List<global::obvaRel.Xsd.https___belrolix_net_xsd.DocumentAction> GetActions(global::obvaRel.Xsd.https___belrolix_net_xsd.ActionsContext ctx, global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType newVersion)
+			public List<global::obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(global::obvaRel.Xsd.ActionsContext ctx, global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType newVersion)
 			{ // njs:ComplexTypePart::GenGetActionsMethod
-				List<global::obvaRel.Xsd.https___belrolix_net_xsd.DocumentAction> ret = new List<global::obvaRel.Xsd.https___belrolix_net_xsd.DocumentAction>();
-				global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType orig = this;
+				List<global::obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> ret = new List<global::obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction>();
+				global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType orig = this;
 				// With a null new version, the actions are built as a create action for this
 				// object, followed by a diff from an empty instance to this one. A deleted element
 				// is therefore described by its full contents.
 				if(newVersion == null) // element deleted - add all actions on original
 				{
-					orig = new global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType(false);
+					orig = new global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType(false);
 					newVersion = this;
 					ret.AddCreateAction(this);
 					ret.AddRange(orig.GetActions(ctx, newVersion));
@@ -323,7 +323,7 @@ namespace obvaRel.Xsd
 			/// <value>A value of type SegmentInfoType<<Q{https://belrolix.net/xsd}SegmentInfoType nodeUri: https://belrolix.net/xsd:SegmentsMappingType:SegmentInfo xmlns:Q:https://www.w3.org/2001/XMLSchema-instance</value>
 			/// <remarks>This is a collection of elements: xsd:SegmentInfo type SegmentInfoType<<Q{https://belrolix.net/xsd}SegmentInfoType nodeUri: https://belrolix.net/xsd:SegmentsMappingType:SegmentInfo xmlns:Q:https://www.w3.org/2001/XMLSchema-instance</remarks>
 			[global::obvaRel.Util.Field(Label = "SegmentInfo", Optional = true, NodeUri = "https://belrolix.net/xsd:SegmentsMappingType:SegmentInfo")]
-			public global::System.ComponentModel.BindingList<global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentInfoType> SegmentInfo
+			public global::System.ComponentModel.BindingList<global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentInfoType> SegmentInfo
 			{ // njs:Property::GenClassContent HasType: True
 				get { return this._SegmentInfo; }
 				set
@@ -364,13 +364,13 @@ namespace obvaRel.Xsd
 
 #region C# clone methods
 			
-			public global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType CopyTo(global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType dest, global::obvaRel.Xsd.https___belrolix_net_xsd.MappingContext ctx)
+			public global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType CopyTo(global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType dest, global::obvaRel.Util.MappingContext ctx)
 			{ // njs:ComplexTypePart::GenCopyToEntryMethod
 				// An empty or null source list clears the destination list rather than replacing
 				// it, so the destination keeps its own list instance and handler. A non-empty
 				// source replaces the destination list with new copies.
 				if(SegmentInfo != null && SegmentInfo.Any())
-					dest.SegmentInfo = SegmentInfo.Select(o => o.CopyTo(ctx.GetInstance<global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentInfoType>(o), ctx)).ToBindingList();
+					dest.SegmentInfo = SegmentInfo.Select(o => o.CopyTo(ctx.GetInstance<global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentInfoType>(o), ctx)).ToBindingList();
 				else if(dest.SegmentInfo != null)
 					dest.SegmentInfo.Clear();
 				
@@ -382,10 +382,10 @@ namespace obvaRel.Xsd
 			public object Clone()
 			{
 				// njs:Global::CopyTo(src: this.cs/cs, dest: cs/cs)
-				return this.CopyTo(new global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType(), new global::obvaRel.Xsd.https___belrolix_net_xsd.MappingContext());
+				return this.CopyTo(new global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType(), new global::obvaRel.Util.MappingContext());
 			}
 			
-			public global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType CopyToAtomic(global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentsMappingType dest)
+			public global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType CopyToAtomic(global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType dest)
 			{ // njs:ComplexTypePart::GenCopyPassIVersionedCode
 				return dest;
 			}
@@ -426,7 +426,7 @@ namespace obvaRel.Xsd
 				if(SegmentInfo != null) // IsCollection: True
 				{ // write collections
 					int i = 0;
-					foreach(var item in this.SegmentInfo.OfType<global::obvaRel.Util.ITree>())
+					foreach(var item in this.SegmentInfo.OfType<global::obvaRel.Xsd.ITree>())
 					{
 						// Each child node records its 0-based position and the element's
 						// occurrence range of zero to unbounded.
@@ -439,11 +439,11 @@ namespace obvaRel.Xsd
 
 #region Private content
 			
-			private global::obvaRel.Xsd.https___belrolix_net_xsd.AccessControl _AccessControl;
-			private global::obvaRel.Xsd.https___belrolix_net_xsd.AccessControl _AccessControlPrev;
+			private global::obvaRel.Xsd.https___ezprava_net_xsd.AccessControl _AccessControl;
+			private global::obvaRel.Xsd.https___ezprava_net_xsd.AccessControl _AccessControlPrev;
 			
 			/// <summary>Backing field for the <c>SegmentInfo</c> element.</summary>
-			protected global::System.ComponentModel.BindingList<global::obvaRel.Xsd.https___belrolix_net_xsd.SegmentInfoType> _SegmentInfo;
+			protected global::System.ComponentModel.BindingList<global::obvaRel.Xsd.https___ezprava_net_xsd.SegmentInfoType> _SegmentInfo;
 			
 #endregion					
 #region Codelist lookups
@@ -452,15 +452,15 @@ namespace obvaRel.Xsd
 #endregion
 		} // end class SegmentsMappingType
 #pragma warning restore 1591
-	} //end namespace https___belrolix_net_xsd
+	} //end namespace https___ezprava_net_xsd
 	#endregion
 	
 	#region Global
 	
-	namespace https___belrolix_net_xsd
+	namespace https___ezprava_net_xsd
 	{ // njs:BlockPart::GenClass
 		[global::obvaRel.Util.Field(NodeUri = "https://belrolix.net/xsd:__Reference")]
-		public class __Reference: global::obvaRel.Xsd.https___belrolix_net_xsd.__ReferenceType, global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.https___belrolix_net_xsd.IValidatable, global::obvaRel.Xsd.https___belrolix_net_xsd.IVersioned<__Reference>, global::obvaRel.Util.IVersioned, global::obvaRel.Util.IProcessActions, global::obvaRel.Util.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::System.ICloneable
+		public class __Reference: global::obvaRel.Xsd.https___ezprava_net_xsd.__ReferenceType, global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.IValidatable, global::obvaRel.Xsd.IVersioned<__Reference>, global::obvaRel.Xsd.IVersioned, global::obvaRel.Xsd.IProcessActions, global::obvaRel.Xsd.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::System.ICloneable
 		{ // njs:BlockPart::GenClassContent
 #region C# class definition
 #endregion
@@ -484,14 +484,14 @@ namespace obvaRel.Xsd
 			}
 			
 			
-			public static new global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference Deserialize(global::obvaRel.Util.XmlReaderEx xr)
+			public static new global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference Deserialize(global::obvaRel.Xsd.XmlReaderEx xr)
 			{
 				// A wrong element name is recorded as an error, but parsing still goes on so that
 				// any further errors are collected too.
 				if(!CanDeserialize(xr, "__Reference", "https://belrolix.net/xsd"))
-					xr.AddException(new global::obvaRel.Util.UnexpectedNodeException(@"'https://belrolix.net/xsd:__Reference'", xr));
+					xr.AddException(new global::obvaRel.Xsd.UnexpectedNodeException(@"'https://belrolix.net/xsd:__Reference'", xr));
 				
-				global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference o = new __Reference();
+				global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference o = new __Reference();
 				if(xr.IsEmptyElement == false)
 				{ // read ComplexType nodes
 					int depth = xr.Depth;
@@ -518,16 +518,16 @@ namespace obvaRel.Xsd
 			}
 			
 			
-			public static new global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference Deserialize(System.IO.Stream sr, string path = null)
+			public static new global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference Deserialize(System.IO.Stream sr, string path = null)
 			{
-				using(global::obvaRel.Util.XmlReaderEx xr = global::obvaRel.Util.XmlReaderEx.Create(sr: sr, path: path))
+				using(global::obvaRel.Xsd.XmlReaderEx xr = global::obvaRel.Xsd.XmlReaderEx.Create(sr: sr, path: path))
 				{
-					global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference o = null;
+					global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference o = null;
 					try
 					{
-						o = global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference.Deserialize(xr);
+						o = global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference.Deserialize(xr);
 						if(xr.EOF == false)
-							xr.AddException(new global::obvaRel.Util.NotFullyParsedException("XML file wasn't fully parsed.", xr));
+							xr.AddException(new global::obvaRel.Xsd.NotFullyParsedException("XML file wasn't fully parsed.", xr));
 					}
 					catch(System.Exception ex)
 					{
@@ -539,37 +539,37 @@ namespace obvaRel.Xsd
 			}
 			
 			
-			public static new global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference Deserialize(string s)
+			public static new global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference Deserialize(string s)
 			{
-				return global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference.Deserialize(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)));
+				return global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference.Deserialize(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)));
 			}
 			
 			
-			public static new global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference DeserializeFromFile(string path)
+			public static new global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference DeserializeFromFile(string path)
 			{
 				using(System.IO.FileStream fs = System.IO.File.OpenRead(path: path))
 				{
-					return global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference.Deserialize(fs);
+					return global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference.Deserialize(fs);
 				}
 			}
 			
 			
-			public static async new System.Threading.Tasks.Task<global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference> DeserializeFromFileAsync(string path)
+			public static async new System.Threading.Tasks.Task<global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference> DeserializeFromFileAsync(string path)
 			{
-				global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference o = null;
+				global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference o = null;
 				using(System.IO.MemoryStream ms = new System.IO.MemoryStream())
 				{
 					using(System.IO.FileStream fs = System.IO.File.OpenRead(path: path))
 					{
 						await fs.CopyToAsync(ms);
 						ms.Position = 0;
-						o = global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference.Deserialize(ms);
+						o = global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference.Deserialize(ms);
 					}
 				}
 				return o;
 			}
 			
-			public static new bool CanDeserialize(global::obvaRel.Util.XmlReaderEx xr, string localName, string ns)
+			public static new bool CanDeserialize(global::obvaRel.Xsd.XmlReaderEx xr, string localName, string ns)
 			{
 				return xr.NamespaceURI == ns && xr.LocalName == localName && xr.NodeType == System.Xml.XmlNodeType.Element;
 			}
@@ -580,21 +580,21 @@ namespace obvaRel.Xsd
 
 #region C# versioning methods
 			
-			new public List<global::obvaRel.Xsd.https___belrolix_net_xsd.DocumentAction> GetActions(global::obvaRel.Xsd.https___belrolix_net_xsd.ActionsContext ctx, object newVersion)
+			new public List<global::obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(global::obvaRel.Xsd.ActionsContext ctx, object newVersion)
 			{
-				return this.GetActions(ctx, (global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference)newVersion);
+				return this.GetActions(ctx, (global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference)newVersion);
 			}
-			new public List<global::obvaRel.Xsd.https___belrolix_net_xsd.DocumentAction> GetActions(global::obvaRel.Xsd.https___belrolix_net_xsd.ActionsContext ctx, global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference newVersion)
+			new public List<global::obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(global::obvaRel.Xsd.ActionsContext ctx, global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference newVersion)
 			{ // njs:ComplexTypePart::GenGetActionsMethod
 				// This type adds no members, so its diff is the same as the diff of the base
 				// reference type.
-				return base.GetActions(ctx, (global::obvaRel.Xsd.https___belrolix_net_xsd.__ReferenceType)newVersion);
+				return base.GetActions(ctx, (global::obvaRel.Xsd.https___ezprava_net_xsd.__ReferenceType)newVersion);
 			}
 #endregion
 
 #region C# clone methods
 			
-			new public global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference CopyTo(global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference dest, global::obvaRel.Xsd.https___belrolix_net_xsd.MappingContext ctx)
+			new public global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference CopyTo(global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference dest, global::obvaRel.Util.MappingContext ctx)
 			{ // njs:ComplexTypePart::GenCopyToMethodExtends
 				// All of the copying is done by CopyToAtomic; this type adds no fields beyond Src
 				// and Dest.
@@ -607,10 +607,10 @@ namespace obvaRel.Xsd
 			new public object Clone()
 			{
 				// njs:Global::CopyTo(src: this.cs/cs, dest: cs/cs)
-				return this.CopyTo(new global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference(), new global::obvaRel.Xsd.https___belrolix_net_xsd.MappingContext());
+				return this.CopyTo(new global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference(), new global::obvaRel.Util.MappingContext());
 			}
 			
-			new public global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference CopyToAtomic(global::obvaRel.Xsd.https___belrolix_net_xsd.__Reference dest)
+			new public global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference CopyToAtomic(global::obvaRel.Xsd.https___ezprava_net_xsd.__Reference dest)
 			{ // njs:ComplexTypePart::GenCopyPassMethodExtends
 				dest.Src = this.Src;
 				dest.Dest = this.Dest;
@@ -644,6 +644,6 @@ namespace obvaRel.Xsd
 #endregion
 		} // end class __Reference
 #pragma warning restore 1591
-	} //end namespace https___belrolix_net_xsd
+	} //end namespace https___ezprava_net_xsd
 	#endregion
 } //end namespace obvaRel.Xsd

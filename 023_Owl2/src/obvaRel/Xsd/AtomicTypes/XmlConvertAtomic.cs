@@ -1,3 +1,4 @@
+using System;
 using System.Numerics;
 
 using System.Xml.XPath;
@@ -59,6 +60,31 @@ namespace obvaRel.Xsd.AtomicTypes
             return "" + d.Value;
         }
         public static string ToString(BigInteger d) { return ""+d; }
+
+        public static string ToString(int? d) { return d.HasValue ? System.Xml.XmlConvert.ToString(d.Value) : null; }
+        public static string ToString(long? d) { return d.HasValue ? System.Xml.XmlConvert.ToString(d.Value) : null; }
+        public static string ToString(short? d) { return d.HasValue ? System.Xml.XmlConvert.ToString(d.Value) : null; }
+        public static string ToString(byte? d) { return d.HasValue ? System.Xml.XmlConvert.ToString(d.Value) : null; }
+        public static string ToString(uint? d) { return d.HasValue ? System.Xml.XmlConvert.ToString(d.Value) : null; }
+        public static string ToString(ulong? d) { return d.HasValue ? System.Xml.XmlConvert.ToString(d.Value) : null; }
+        public static string ToString(ushort? d) { return d.HasValue ? System.Xml.XmlConvert.ToString(d.Value) : null; }
+        public static string ToString(sbyte? d) { return d.HasValue ? System.Xml.XmlConvert.ToString(d.Value) : null; }
+        public static string ToString(decimal? d) { return d.HasValue ? System.Xml.XmlConvert.ToString(d.Value) : null; }
+        public static string ToString(double? d) { return d.HasValue ? System.Xml.XmlConvert.ToString(d.Value) : null; }
+        public static string ToString(float? d) { return d.HasValue ? System.Xml.XmlConvert.ToString(d.Value) : null; }
+        public static string ToString(bool? d) { return d.HasValue ? System.Xml.XmlConvert.ToString(d.Value) : null; }
+        public static string ToString(DateTime? d) { return d.HasValue ? System.Xml.XmlConvert.ToString(d.Value, System.Xml.XmlDateTimeSerializationMode.RoundtripKind) : null; }
+        public static string ToString(string d) { return d; }
+
+        #region parsing (empty text gives null)
+        public static Date? ToDateNullable(string s) { return string.IsNullOrWhiteSpace(s) ? (Date?)null : Date.Parse(s); }
+        public static decimal? ToDecimalNullable(string s) { return string.IsNullOrWhiteSpace(s) ? (decimal?)null : System.Xml.XmlConvert.ToDecimal(s.Trim()); }
+        public static BigInteger? ToBigIntegerNullable(string s) { return string.IsNullOrWhiteSpace(s) ? (BigInteger?)null : BigInteger.Parse(s.Trim(), System.Globalization.CultureInfo.InvariantCulture); }
+        public static Date? DateParse(string s) { return ToDateNullable(s); }
+        public static BigInteger? IntegerParse(string s) { return ToBigIntegerNullable(s); }
+        public static Date DateFromString(string s) { return Date.Parse(s); }
+        public static Time TimeFromString(string s) { return Time.Parse(s); }
+        #endregion
 
         #endregion
     }

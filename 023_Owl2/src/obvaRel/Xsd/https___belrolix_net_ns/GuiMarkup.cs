@@ -19,7 +19,7 @@ namespace obvaRel.Xsd.https___belrolix_net_ns {
     /// with XML round-tripping, copying and construction from attributes.
     /// </summary>
     [global::obvaRel.Util.FieldAttribute(NodeUri = "https://belrolix.net/ns:GuiMarkup")]
-    public class GuiMarkup : global::obvaRel.Xsd.https___belrolix_net_ns.GuiMarkupType, global::obvaRel.Util.INativeSerializable, global::obvaRel.Util.IValidatable, global::obvaRel.Util.ITree, INotifyPropertyChanged, ICloneable {
+    public class GuiMarkup : global::obvaRel.Xsd.https___belrolix_net_ns.GuiMarkupType, global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.IValidatable, global::obvaRel.Xsd.ITree, INotifyPropertyChanged, ICloneable {
         
         public override void Serialize(XmlWriter xw) {
             base.Serialize(xw);

@@ -14,7 +14,7 @@ using System.Security.Cryptography;
 
 
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd {
+namespace obvaRel.Xsd.https___ezprava_net_xsd {
     /// <summary>
     /// XML form of one segment: Start and Length are ints written as xsd:int text, and Path is a
     /// string, all in the belrolix.net namespace.
@@ -155,7 +155,7 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd {
     }
 }
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd {
+namespace obvaRel.Xsd.https___ezprava_net_xsd {
 
     [FieldAttribute(NodeUri = "https://belrolix.net/xsd:SegmentsMapping")]
     public class SegmentsMapping : SegmentsMappingType, INativeSerializable, IValidatable, IVersioned<SegmentsMapping>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged, ICloneable {

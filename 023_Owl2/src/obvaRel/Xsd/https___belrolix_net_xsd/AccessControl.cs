@@ -3,17 +3,17 @@ using System.Xml;
 using System;
 using System.IO;
 using System.Linq;
-using obvaRel.Xsd.https___belrolix_net_xsd;
+using obvaRel.Xsd.https___ezprava_net_xsd;
 using System.Threading.Tasks;
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd
+namespace obvaRel.Xsd.https___ezprava_net_xsd
 {
     /// <summary>
     /// Element class for AccessControl: a Private flag followed by zero or more UserAccessControl
     /// entries, in that order in the XML.
     /// </summary>
     [obvaRel.Util.Field(NodeUri="https://belrolix.net/xsd:AccessControl")]
-    public class AccessControl : obvaRel.Xsd.https___belrolix_net_xsd.AccessControlType, obvaRel.Util.INativeSerializable, IValidatable, ITree, System.ComponentModel.INotifyPropertyChanged, ICloneable
+    public class AccessControl : obvaRel.Xsd.https___ezprava_net_xsd.AccessControlType, obvaRel.Util.INativeSerializable, IValidatable, ITree, System.ComponentModel.INotifyPropertyChanged, ICloneable
     {
         #region Serialization
 
@@ -36,11 +36,11 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
         /// Expects the reader on the AccessControl start tag and leaves it on the node after the
         /// end tag. A wrong node is recorded on the reader, not thrown, so parsing still goes on.
         /// </summary>
-        public static new obvaRel.Xsd.https___belrolix_net_xsd.AccessControl Deserialize(XmlReaderEx xr)
+        public static new obvaRel.Xsd.https___ezprava_net_xsd.AccessControl Deserialize(XmlReaderEx xr)
         {
             if (!CanDeserialize(xr, "AccessControl", "https://belrolix.net/xsd")) xr.AddException(new UnexpectedNodeException("'https://belrolix.net/xsd:AccessControl'", xr));
 
-            var o = new obvaRel.Xsd.https___belrolix_net_xsd.AccessControl();
+            var o = new obvaRel.Xsd.https___ezprava_net_xsd.AccessControl();
 
 
             if (!xr.IsEmptyElement)
@@ -56,12 +56,12 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
 
 
                 {
-                    var list = new System.ComponentModel.BindingList<obvaRel.Xsd.https___belrolix_net_xsd.UserAccessControlType>();
+                    var list = new System.ComponentModel.BindingList<obvaRel.Xsd.https___ezprava_net_xsd.UserAccessControlType>();
                     // Reads consecutive UserAccessControl siblings; the first other node ends the
                     // list. With no entries the property is still set, to an empty list.
                     while (UserAccessControlType.CanDeserialize(xr, "UserAccessControl", "https://belrolix.net/xsd"))
                     {
-                        list.Add(obvaRel.Xsd.https___belrolix_net_xsd.UserAccessControlType.Deserialize(xr));
+                        list.Add(obvaRel.Xsd.https___ezprava_net_xsd.UserAccessControlType.Deserialize(xr));
                     };
                     o.UserAccessControl = list;
                 }
@@ -83,11 +83,11 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
             return o;
         }
 
-        public static new obvaRel.Xsd.https___belrolix_net_xsd.AccessControl Deserialize(System.IO.Stream sr, string path = null)
+        public static new obvaRel.Xsd.https___ezprava_net_xsd.AccessControl Deserialize(System.IO.Stream sr, string path = null)
         {
             using (XmlReaderEx xr = XmlReaderEx.Create(sr, null, path))
             {
-                obvaRel.Xsd.https___belrolix_net_xsd.AccessControl o = null;
+                obvaRel.Xsd.https___ezprava_net_xsd.AccessControl o = null;
                 try
                 {
                     o = Deserialize(xr);
@@ -108,12 +108,12 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
             }
         }
 
-        public static new obvaRel.Xsd.https___belrolix_net_xsd.AccessControl Deserialize(string s)
+        public static new obvaRel.Xsd.https___ezprava_net_xsd.AccessControl Deserialize(string s)
         {
             return Deserialize(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)));
         }
 
-        public static new obvaRel.Xsd.https___belrolix_net_xsd.AccessControl DeserializeFromFile(string path)
+        public static new obvaRel.Xsd.https___ezprava_net_xsd.AccessControl DeserializeFromFile(string path)
         {
             using (FileStream fs = File.OpenRead(path))
             {
@@ -159,7 +159,7 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
 
             if ((this.UserAccessControl != null) && this.UserAccessControl.Any())
             {
-                dest.UserAccessControl = this.UserAccessControl.Select((o) => o.CopyTo(ctx.GetInstance<obvaRel.Xsd.https___belrolix_net_xsd.UserAccessControlType>(o), ctx)).ToBindingList();
+                dest.UserAccessControl = this.UserAccessControl.Select((o) => o.CopyTo(ctx.GetInstance<obvaRel.Xsd.https___ezprava_net_xsd.UserAccessControlType>(o), ctx)).ToBindingList();
             }
             else if (dest.UserAccessControl != null)
             {
@@ -172,7 +172,7 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
 
         public new object Clone()
         {
-            return CopyTo(new obvaRel.Xsd.https___belrolix_net_xsd.AccessControl(), new MappingContext());
+            return CopyTo(new obvaRel.Xsd.https___ezprava_net_xsd.AccessControl(), new MappingContext());
         }
 
         public new AccessControl CopyToAtomic(AccessControl dest)

@@ -9,7 +9,7 @@ using System.IO;
 using System.Threading.Tasks;
 using obvaRel.Util;
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd {
+namespace obvaRel.Xsd.https___ezprava_net_xsd {
 	/// <summary>
 	/// Element name and namespace used by SerializeAsElement and checked by Deserialize.
 	/// </summary>
@@ -52,7 +52,7 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd {
 
 				// Identity elements are read while they keep coming, so zero, one or many are
 				// accepted. An empty list is still assigned, never null.
-				var identity = new BindingList<obvaRel.Xsd.https___belrolix_net_xsd.IdentityType>();
+				var identity = new BindingList<obvaRel.Xsd.https___ezprava_net_xsd.IdentityType>();
 				while (IdentityType.CanDeserialize(xr, "Identity", "https://belrolix.net/xsd")) {
 					identity.Add(IdentityType.Deserialize(xr));
 				}

@@ -16,7 +16,7 @@ using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using obvaRel.Util;
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd {
+namespace obvaRel.Xsd.https___ezprava_net_xsd {
     [Field(
         NodeUri = "https://belrolix.net/xsd:AccessControlActionType",
         XsdFile = @"C:\git\belrolix\obvaRel.Xsd\src\VersionedDocument\generated\obvaRel.Xsd.xsd"

@@ -8,7 +8,7 @@ using System.IO;
 using String = System.String;
 using obvaRel.Util;
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd {
+namespace obvaRel.Xsd.https___ezprava_net_xsd {
     /// <summary>
     /// Element wrapper for a typed value whose content is a single schema choice held in _choice_0.
     /// </summary>

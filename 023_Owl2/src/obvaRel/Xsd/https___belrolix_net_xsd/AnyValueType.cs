@@ -11,7 +11,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Xml.Serialization;
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd
+namespace obvaRel.Xsd.https___ezprava_net_xsd
 {
     [Field(NodeUri="https://belrolix.net/xsd:AnyValueType", XsdFile="C:\\git\\belrolix\\obvaRel.Xsd\\src\\VersionedDocument\\generated\\obvaRel.Xsd.xsd")]
     public class AnyValueType : INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable
@@ -334,10 +334,7 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
                         }
                     }
                 }
-                // Unlike the other fields, a null byte array is written as an empty string rather
-                // than null, so whether an element appears for it depends on how XmlUtil treats an
-                // empty string versus null.
-                XmlUtil.WriteElement(xw, Base64BinaryValue == null ? "" : Convert.ToBase64String(Base64BinaryValue), "Base64BinaryValue", "https://belrolix.net/xsd");
+                XmlUtil.WriteElement(xw, Base64BinaryValue == null ? null : Convert.ToBase64String(Base64BinaryValue), "Base64BinaryValue", "https://belrolix.net/xsd");
                 XmlUtil.WriteElement(xw, BooleanValue, "BooleanValue", "https://belrolix.net/xsd");
                 XmlUtil.WriteElement(xw, IntValue, "IntValue", "https://belrolix.net/xsd");
                 XmlUtil.WriteElement(xw, LongValue, "LongValue", "https://belrolix.net/xsd");
@@ -373,20 +370,9 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
                 // the enclosing element and does not consume any end tag.
                 xr.ObjectParsingStart(o);
 
-                // Any() - Any / AnyAttribute
-                {
-                    var lstAnyValue = new BindingList<object>();
-                    // Collects every leading element the mapper recognises in the namespace, with
-                    // any local name; the list is assigned even when empty, so AnyValue is never
-                    // null after reading.
-                    while (DeserializerMapper.CanDeserialize(xr, "", "https://belrolix.net/xsd"))
-                    {
-                        lstAnyValue.Add(DeserializerMapper.Deserialize(xr));
-                    }
-                    o.AnyValue = lstAnyValue.ToBindingList();
-                }
-                // Only one typed value is read, and only after the any-elements; a typed element
-                // placed before them, or a second typed element, is left for the caller to skip.
+                // Only one typed value is read, before the any-elements, so the any loop (which
+                // accepts every element) does not swallow it; a second typed element is left for
+                // the caller to skip.
                 if (xr.IsElement(@"Base64BinaryValue", @"https://belrolix.net/xsd"))
                     xr.Try(() => o.Base64BinaryValue = Convert.FromBase64String(xr.ReadElementContentAsString()));
                 else if (xr.IsElement(@"BooleanValue", @"https://belrolix.net/xsd"))
@@ -417,6 +403,18 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
                     xr.Try(() => o.TimeValue = AtomicTypes.Time.Parse(xr.ReadElementContentAsString()));
                 else if (xr.IsElement(@"GuidValue", @"https://belrolix.net/xsd"))
                     xr.Try(() => o.GuidValue = XmlConvert.ToGuid(xr.ReadElementContentAsString()));
+                // Any() - Any / AnyAttribute
+                {
+                    var lstAnyValue = new BindingList<object>();
+                    // Collects every leading element the mapper recognises in the namespace, with
+                    // any local name; the list is assigned even when empty, so AnyValue is never
+                    // null after reading.
+                    while (DeserializerMapper.CanDeserialize(xr, "", "https://belrolix.net/xsd"))
+                    {
+                        lstAnyValue.Add(DeserializerMapper.Deserialize(xr));
+                    }
+                    o.AnyValue = lstAnyValue.ToBindingList();
+                }
                 
 
                 xr.ObjectParsingEnd(o);

@@ -9,7 +9,7 @@ using System.Linq;
 using String = System.String;
 using obvaRel.Util;
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd {
+namespace obvaRel.Xsd.https___ezprava_net_xsd {
     [Field(NodeUri="https://belrolix.net/xsd:Block")]
     public class Block : BlockType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
         public override void Serialize(XmlWriter xw) {
@@ -159,6 +159,7 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd {
         }
 
         public void Sign(System.Security.Cryptography.X509Certificates.X509Certificate2 cert) {
+            base.Sign(cert);
         }
 
 #endregion

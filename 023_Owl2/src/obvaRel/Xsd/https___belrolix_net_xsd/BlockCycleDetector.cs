@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 using obvaRel.Util;
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd
+namespace obvaRel.Xsd.https___ezprava_net_xsd
 {
     /// <summary>
     /// Finds blocks whose child-block chains loop back.

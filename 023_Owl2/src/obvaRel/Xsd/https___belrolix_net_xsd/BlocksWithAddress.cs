@@ -1,7 +1,7 @@
 using obvaRel.Crypto;
 using obvaRel.Util;
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd
+namespace obvaRel.Xsd.https___ezprava_net_xsd
 {
     /// <summary>
     /// Plain holder pairing a set of blocks with an address.

@@ -9,7 +9,7 @@ using System.Linq;
 using String = System.String;
 using obvaRel.Util;
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd {
+namespace obvaRel.Xsd.https___ezprava_net_xsd {
     /// <summary>
     /// Element wrapper for one document change action; all data members come from
     /// DocumentActionType.

@@ -12,7 +12,7 @@ using System.Security.Cryptography;
 using obvaRel.Util;
 using obvaRel.Crypto;
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd
+namespace obvaRel.Xsd.https___ezprava_net_xsd
 {
  	/// <summary>
  	/// Used in DocumentActions

@@ -1,4 +1,4 @@
-namespace obvaRel.Xsd.https___belrolix_net_xsd
+namespace obvaRel.Xsd.https___ezprava_net_xsd
 {
     using System;
     using System.ComponentModel;
@@ -15,7 +15,7 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
     using System.ComponentModel.DataAnnotations.Schema;
 
     using obvaRel.Xsd;
-    using obvaRel.Xsd.https___belrolix_net_xsd;
+    using obvaRel.Xsd.https___ezprava_net_xsd;
     using obvaRel.Util;
     using obvaRel.Crypto;
 

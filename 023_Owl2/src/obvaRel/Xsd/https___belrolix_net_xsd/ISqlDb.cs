@@ -1,9 +1,9 @@
 using System;
 using System.ComponentModel;
 using obvaRel.Xsd;
-using obvaRel.Xsd.https___belrolix_net_xsd;
+using obvaRel.Xsd.https___ezprava_net_xsd;
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd
+namespace obvaRel.Xsd.https___ezprava_net_xsd
 {
   public interface ISqlDb
   {

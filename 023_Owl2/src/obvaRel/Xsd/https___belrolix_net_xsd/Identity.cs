@@ -2,16 +2,16 @@ using obvaRel.Util;
 using System.Xml;
 using System;
 using System.IO;
-using obvaRel.Xsd.https___belrolix_net_xsd;
+using obvaRel.Xsd.https___ezprava_net_xsd;
 using System.Threading.Tasks;
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd
+namespace obvaRel.Xsd.https___ezprava_net_xsd
 {
     /// <summary>
     /// Identity element: an optional Name followed by an optional Address, both plain strings.
     /// </summary>
     [obvaRel.Util.Field(NodeUri="https://belrolix.net/xsd:Identity")]
-    public class Identity : obvaRel.Xsd.https___belrolix_net_xsd.IdentityType, obvaRel.Util.INativeSerializable, IValidatable, ITree, System.ComponentModel.INotifyPropertyChanged, ICloneable
+    public class Identity : obvaRel.Xsd.https___ezprava_net_xsd.IdentityType, obvaRel.Util.INativeSerializable, IValidatable, ITree, System.ComponentModel.INotifyPropertyChanged, ICloneable
     {
         #region Serialization
 
@@ -31,11 +31,11 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
         /// Reads an Identity from its start tag; a wrong element is recorded on the reader and an
         /// empty object is still returned.
         /// </summary>
-        public static new obvaRel.Xsd.https___belrolix_net_xsd.Identity Deserialize(XmlReaderEx xr)
+        public static new obvaRel.Xsd.https___ezprava_net_xsd.Identity Deserialize(XmlReaderEx xr)
         {
             if (!CanDeserialize(xr, "Identity", "https://belrolix.net/xsd")) xr.AddException(new UnexpectedNodeException("'https://belrolix.net/xsd:Identity'", xr));
 
-            var o = new obvaRel.Xsd.https___belrolix_net_xsd.Identity();
+            var o = new obvaRel.Xsd.https___ezprava_net_xsd.Identity();
 
 
             if (!xr.IsEmptyElement)
@@ -68,11 +68,11 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
             return o;
         }
 
-        public static new obvaRel.Xsd.https___belrolix_net_xsd.Identity Deserialize(System.IO.Stream sr, string path = null)
+        public static new obvaRel.Xsd.https___ezprava_net_xsd.Identity Deserialize(System.IO.Stream sr, string path = null)
         {
             using (XmlReaderEx xr = XmlReaderEx.Create(sr, null, path))
             {
-                obvaRel.Xsd.https___belrolix_net_xsd.Identity o = null;
+                obvaRel.Xsd.https___ezprava_net_xsd.Identity o = null;
                 try
                 {
                     o = Deserialize(xr);
@@ -92,13 +92,13 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
             }
         }
 
-        public static new obvaRel.Xsd.https___belrolix_net_xsd.Identity Deserialize(string s)
+        public static new obvaRel.Xsd.https___ezprava_net_xsd.Identity Deserialize(string s)
         {
             return Deserialize(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)));
         }
 
 
-        public static new obvaRel.Xsd.https___belrolix_net_xsd.Identity DeserializeFromFile(string path)
+        public static new obvaRel.Xsd.https___ezprava_net_xsd.Identity DeserializeFromFile(string path)
         {
             using (FileStream fs = File.OpenRead(path))
             {
@@ -143,7 +143,7 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
 
         public new object Clone()
         {
-            return CopyTo(new obvaRel.Xsd.https___belrolix_net_xsd.Identity(), new MappingContext());
+            return CopyTo(new obvaRel.Xsd.https___ezprava_net_xsd.Identity(), new MappingContext());
         }
 
         public new Identity CopyToAtomic(Identity dest)

@@ -1,6 +1,6 @@
 using System;
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd {
+namespace obvaRel.Xsd.https___ezprava_net_xsd {
 	/// <summary>
 	/// Links a path to the type it maps to during import.
 	/// </summary>

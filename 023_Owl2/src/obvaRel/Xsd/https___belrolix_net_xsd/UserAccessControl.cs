@@ -2,13 +2,13 @@ using obvaRel.Util;
 using System.Xml;
 using System;
 using System.IO;
-using obvaRel.Xsd.https___belrolix_net_xsd;
+using obvaRel.Xsd.https___ezprava_net_xsd;
 using System.Threading.Tasks;
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd
+namespace obvaRel.Xsd.https___ezprava_net_xsd
 {
     [obvaRel.Util.Field(NodeUri="https://belrolix.net/xsd:UserAccessControl")]
-    public class UserAccessControl : obvaRel.Xsd.https___belrolix_net_xsd.UserAccessControlType, obvaRel.Util.INativeSerializable, IValidatable, ITree, System.ComponentModel.INotifyPropertyChanged, ICloneable
+    public class UserAccessControl : obvaRel.Xsd.https___ezprava_net_xsd.UserAccessControlType, obvaRel.Util.INativeSerializable, IValidatable, ITree, System.ComponentModel.INotifyPropertyChanged, ICloneable
     {
         #region Serialization
         public override void Serialize(XmlWriter xw)
@@ -27,11 +27,11 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
         /// Same reader contract as the other elements: starts on this start tag and ends on the
         /// node after its end tag; a mismatched name is recorded, not thrown.
         /// </summary>
-        public static new obvaRel.Xsd.https___belrolix_net_xsd.UserAccessControl Deserialize(XmlReaderEx xr)
+        public static new obvaRel.Xsd.https___ezprava_net_xsd.UserAccessControl Deserialize(XmlReaderEx xr)
         {
             if (!CanDeserialize(xr, "UserAccessControl", "https://belrolix.net/xsd")) xr.AddException(new UnexpectedNodeException("'https://belrolix.net/xsd:UserAccessControl'", xr));
 
-            var o = new obvaRel.Xsd.https___belrolix_net_xsd.UserAccessControl();
+            var o = new obvaRel.Xsd.https___ezprava_net_xsd.UserAccessControl();
 
 
             if (!xr.IsEmptyElement)
@@ -42,7 +42,7 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
                 xr.Read();
                 // Identity is optional; when absent the property keeps its default and the child
                 // nodes are skipped below.
-                if (obvaRel.Xsd.https___belrolix_net_xsd.IdentityType.CanDeserialize(xr, "Identity", "https://belrolix.net/xsd"))
+                if (obvaRel.Xsd.https___ezprava_net_xsd.IdentityType.CanDeserialize(xr, "Identity", "https://belrolix.net/xsd"))
                     o.Identity = IdentityType.Deserialize(xr);
 
                 // Discards unread children so a stray element inside the entry cannot shift the
@@ -63,11 +63,11 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
             return o;
         }
 
-        public static new obvaRel.Xsd.https___belrolix_net_xsd.UserAccessControl Deserialize(System.IO.Stream sr, string path = null)
+        public static new obvaRel.Xsd.https___ezprava_net_xsd.UserAccessControl Deserialize(System.IO.Stream sr, string path = null)
         {
             using (XmlReaderEx xr = XmlReaderEx.Create(sr, null, path))
             {
-                obvaRel.Xsd.https___belrolix_net_xsd.UserAccessControl o = null;
+                obvaRel.Xsd.https___ezprava_net_xsd.UserAccessControl o = null;
                 try
                 {
                     o = Deserialize(xr);
@@ -85,13 +85,13 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
             }
         }
 
-        public static new obvaRel.Xsd.https___belrolix_net_xsd.UserAccessControl Deserialize(string s)
+        public static new obvaRel.Xsd.https___ezprava_net_xsd.UserAccessControl Deserialize(string s)
         {
             return Deserialize(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)));
         }
 
 
-        public static new obvaRel.Xsd.https___belrolix_net_xsd.UserAccessControl DeserializeFromFile(string path)
+        public static new obvaRel.Xsd.https___ezprava_net_xsd.UserAccessControl DeserializeFromFile(string path)
         {
             using (FileStream fs = File.OpenRead(path))
             {
@@ -145,7 +145,7 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
 
         public new object Clone()
         {
-            return CopyTo(new obvaRel.Xsd.https___belrolix_net_xsd.UserAccessControl(), new MappingContext());
+            return CopyTo(new obvaRel.Xsd.https___ezprava_net_xsd.UserAccessControl(), new MappingContext());
         }
 
         /// <summary>

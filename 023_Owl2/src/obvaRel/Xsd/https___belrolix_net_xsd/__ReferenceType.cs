@@ -12,7 +12,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using obvaRel.Util;
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd
+namespace obvaRel.Xsd.https___ezprava_net_xsd
 {
     [global::obvaRel.Util.FieldAttribute(XsdFile="C:\\git\\belrolix\\obvaRel.Xsd\\src\\Reference\\generated\\obvaRel.Xsd.xsd", NodeUri="https://messaging.example/xsd:__ReferenceType")]
     public class __ReferenceType : global::obvaRel.Util.INativeSerializable, IValidatable, IVersioned<__ReferenceType>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged, ICloneable
@@ -34,21 +34,21 @@ namespace obvaRel.Xsd.https___belrolix_net_xsd
 
         [XmlIgnore]
         [NotMapped]
-        public obvaRel.Xsd.https___belrolix_net_xsd.AccessControl AccessControl
+        public obvaRel.Xsd.https___ezprava_net_xsd.AccessControl AccessControl
         {
             get
             {
-                return _AccessControl ?? (_AccessControl = new obvaRel.Xsd.https___belrolix_net_xsd.AccessControl());
+                return _AccessControl ?? (_AccessControl = new obvaRel.Xsd.https___ezprava_net_xsd.AccessControl());
             }
         }
 
         [XmlIgnore]
         [NotMapped]
-        public obvaRel.Xsd.https___belrolix_net_xsd.AccessControl AccessControlPrev
+        public obvaRel.Xsd.https___ezprava_net_xsd.AccessControl AccessControlPrev
         {
             get
             {
-                return _AccessControlPrev ?? (_AccessControlPrev = new obvaRel.Xsd.https___belrolix_net_xsd.AccessControl());
+                return _AccessControlPrev ?? (_AccessControlPrev = new obvaRel.Xsd.https___ezprava_net_xsd.AccessControl());
             }
         }
 

@@ -1,6 +1,6 @@
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.Xsd.https___belrolix_net_xsd;
+using obvaRel.Xsd.https___ezprava_net_xsd;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,13 +13,9 @@ using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations.Schema;
-using obvaRel.Util.Annotations;
-using obvaRel.Xsd.XsdMappings;
-using obvaRel.Xsd.http___schemas_microsoft_com;
-using old = obvaRel.Xsd.Version_original;
 
 
-namespace obvaRel.Xsd.https___belrolix_net_xsd
+namespace obvaRel.Xsd.https___ezprava_net_xsd
 	{
 		/// <summary>
 		/// Used at:

@@ -6,7 +6,7 @@ using System.Text;
 using System.Diagnostics;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading.Tasks;
-using obvaRel.Crypto.Cms;
+using static obvaRel.Crypto.Cms;
 using obvaRel.Util;
 
 namespace obvaRel.Xsd.https___ezprava_net_xsd {
@@ -207,7 +207,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
             // Only a block whose first action is a "create" of exactly the mapped item type is
             // treated as a creation; anything else returns null so the caller can try the next
             // mapping.
-            if(block.DocumentAction.Any() && block.DocumentAction[0].ActionKind == "create" && block.DocumentAction[0].Value._choice_0.StringValue == NodeUri.Get(itemType, withSlashPrefix: true)) {
+            if(block.DocumentAction.Any() && block.DocumentAction[0].ActionKind == "create" && block.DocumentAction[0].Value._choice_0.StringValue == NodeUri.GetNodeUri(itemType)) {
                 var ch = GetRootBlock();
                 // The collection must have exactly one leaf on the main chain; several leaves
                 // throw, and none makes Single throw.
@@ -486,8 +486,19 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
             block.Processed = true;
         }
 
+        /// <summary>
+        /// Applies the blocks that follow the given block (linked as prev block or by its hash),
+        /// then the blocks that follow those.
+        /// </summary>
         private void ProcessNextBlocks(IProcessActions obj, Guid prevBlockId) {
-            throw new NotImplementedException();
+            var prev = Block.First(o => o.Id == prevBlockId);
+            var next = Block.Where(o => o != prev && (o.PrevBlocks.Contains(prev) || (prev.Hash != null && o.PrevBlockHashes.Any(h => h != null && h.ArrayEquals(prev.Hash))))).ToArray();
+            foreach(var block in next) {
+                if(block.Processed) continue;
+                block.Object = obj;
+                ProcessBlock(obj, block);
+                ProcessNextBlocks(obj, block.Id);
+            }
         }
 
         public BlockType[] GetLeafBlocksByHash() {
@@ -577,6 +588,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
         public void Save(string dir) {
             if(!Directory.Exists(dir)) Directory.CreateDirectory(dir);
             foreach(var block in Block) {
+                if(block.SignedData == null) block.Sign(SigningCert);
                 // Files are named by block id; Save and LoadXml round-trip only when every block
                 // has SignedData and CmsSignature.
                 File.WriteAllBytes(Path.Combine(dir, block.Id + ".xml"), block.SignedData);

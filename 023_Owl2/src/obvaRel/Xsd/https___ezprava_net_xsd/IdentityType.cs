@@ -2,7 +2,7 @@
 namespace obvaRel.Xsd.https___ezprava_net_xsd
 {
     [global::obvaRel.Util.FieldAttribute(NodeUri = "https://ezprava.net/xsd:IdentityType", XsdFile = @"C:\git\ezprava\obvaRel.Xsd\src\VersionedDocument\generated\obvaRel.Xsd.xsd")]
-    public class IdentityType : global::obvaRel.Util.INativeSerializable, global::IValidatable, global::NodeUtils.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::System.ICloneable
+    public class IdentityType : global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.IValidatable, global::obvaRel.Xsd.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::System.ICloneable
     {
     #pragma warning disable 0169, 0414, 0649
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
@@ -229,7 +229,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
             }
         }
         
-        public IdentityType CopyTo(IdentityType dest, MappingContext ctx)
+        public IdentityType CopyTo(IdentityType dest, global::obvaRel.Util.MappingContext ctx)
         {
             this.CopyToAtomic(dest);
             ctx.AfterCopy(this, dest);
@@ -238,7 +238,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
         
         public object Clone()
         {
-            return this.CopyTo(new IdentityType(), new MappingContext());
+            return this.CopyTo(new IdentityType(), new global::obvaRel.Util.MappingContext());
         }
 
         public IdentityType CopyToAtomic(IdentityType dest)

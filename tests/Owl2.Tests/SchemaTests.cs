@@ -1,0 +1,131 @@
+using System.IO;
+using System.Linq;
+using obvaRel.Xsd;
+using XMLSchema.http___www_w3_org_2001_XMLSchema;
+using Xunit;
+
+namespace Owl2.Tests
+{
+    public class SchemaTests
+    {
+        const string Xsd = @"<?xml version=""1.0"" encoding=""utf-8""?>
+<xs:schema xmlns:xs=""http://www.w3.org/2001/XMLSchema"" targetNamespace=""urn:test"" xmlns:t=""urn:test"" elementFormDefault=""qualified"">
+  <xs:element name=""Order"" type=""t:OrderType""/>
+  <xs:complexType name=""OrderType"">
+    <xs:sequence>
+      <xs:element name=""Id"" type=""xs:string""/>
+      <xs:element name=""Count"" type=""xs:int"" minOccurs=""0"" maxOccurs=""unbounded""/>
+    </xs:sequence>
+    <xs:attribute name=""code"" type=""xs:string""/>
+  </xs:complexType>
+</xs:schema>";
+
+        [Fact]
+        public void DeserializerMapperReadsXsd()
+        {
+            var o = DeserializerMapper.DeserializeFromString(Xsd);
+            var s = Assert.IsType<schema>(o);
+            Assert.Equal("urn:test", s.targetNamespace);
+            Assert.Equal("OrderType", s.ComplexTypes.Single().name);
+        }
+    }
+}
+
+namespace Owl2.Tests
+{
+    using System;
+    using System.IO;
+    using System.Linq;
+    using obvaRel.Util;
+    using obvaRel.Xsd;
+    using XMLSchema.http___www_w3_org_2001_XMLSchema;
+    using Xunit;
+
+    public class SchemaFileTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "owl2xsd-" + Guid.NewGuid());
+
+        public SchemaFileTests() { Directory.CreateDirectory(dir); }
+        public void Dispose() { Directory.Delete(dir, true); }
+
+        string Write(string name, string content)
+        {
+            var p = Path.Combine(dir, name);
+            File.WriteAllText(p, content);
+            return p;
+        }
+
+        [Fact]
+        public void MalformedFileReportsItsLine()
+        {
+            var p = Write("bad.xsd", "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\">\n  <xs:element name=\"a\">\n</xs:schema>\n");
+            var e = Assert.ThrowsAny<ParsingException>(() => schema.DeserializeFromFile(p));
+            Assert.Equal(3, e.LineNr);
+        }
+
+        [Fact]
+        public void BadValuesAreAllCollectedWithTheirLines()
+        {
+            var p = Write("values.xsd", "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\">\n  <xs:element name=\"a\" nillable=\"nope\"/>\n  <xs:element name=\"b\" nillable=\"maybe\"/>\n</xs:schema>\n");
+            var e = Assert.IsType<MultipleParsingException>(Record.Exception(() => schema.DeserializeFromFile(p)));
+            Assert.Equal(new int?[] { 2, 3 }, e.ChildExceptions.Cast<ParsingException>().Select(o => o.LineNr).ToArray());
+        }
+
+        [Fact]
+        public void UnknownRootGivesNodeTree()
+        {
+            var n = Assert.IsType<Node>(DeserializerMapper.DeserializeFromString("<order xmlns=\"urn:unknown\" id=\"7\"><item>pen</item></order>"));
+            Assert.Equal("order", n.Name);
+            Assert.Equal("urn:unknown", n.XmlNamespace);
+        }
+
+        [Fact]
+        public void SchemaIsSerializedBackUnchanged()
+        {
+            var p = Write("order.xsd", @"<?xml version=""1.0"" encoding=""utf-8""?>
+<xs:schema xmlns:xs=""http://www.w3.org/2001/XMLSchema"" targetNamespace=""urn:test"" xmlns:t=""urn:test"">
+  <xs:annotation><xs:documentation>Orders</xs:documentation></xs:annotation>
+  <xs:complexType name=""OrderType"">
+    <xs:sequence>
+      <xs:element name=""Id"" type=""xs:string""/>
+      <xs:element name=""Count"" type=""xs:int"" minOccurs=""0"" maxOccurs=""unbounded""/>
+    </xs:sequence>
+    <xs:attribute name=""code"" type=""xs:string"" use=""required""/>
+  </xs:complexType>
+  <xs:simpleType name=""Code""><xs:restriction base=""xs:string""><xs:maxLength value=""3""/></xs:restriction></xs:simpleType>
+</xs:schema>");
+            var s = schema.DeserializeFromFile(p);
+            var p2 = Path.Combine(dir, "out", "order.xsd");
+            s.Serialize(p2);
+            XmlUtilNode.AssertXmlFilesEqual(p, p2);
+        }
+
+        [Fact]
+        public void TypesAreBuiltAcrossIncludeAndImport()
+        {
+            Directory.CreateDirectory(Path.Combine(dir, "lib"));
+            Write("lib/common.xsd", @"<xs:schema xmlns:xs=""http://www.w3.org/2001/XMLSchema"" targetNamespace=""urn:common"">
+  <xs:complexType name=""Address""><xs:sequence><xs:element name=""City"" type=""xs:string""/></xs:sequence></xs:complexType>
+</xs:schema>");
+            Write("part.xsd", @"<xs:schema xmlns:xs=""http://www.w3.org/2001/XMLSchema"" targetNamespace=""urn:main"">
+  <xs:simpleType name=""Code""><xs:restriction base=""xs:string""/></xs:simpleType>
+</xs:schema>");
+            var main = Write("main.xsd", @"<xs:schema xmlns:xs=""http://www.w3.org/2001/XMLSchema"" targetNamespace=""urn:main"" xmlns:c=""urn:common"">
+  <xs:import namespace=""urn:common"" schemaLocation=""lib/common.xsd""/>
+  <xs:include schemaLocation=""part.xsd""/>
+  <xs:complexType name=""Customer""><xs:sequence><xs:element name=""Home"" type=""c:Address""/></xs:sequence></xs:complexType>
+</xs:schema>");
+            var s = schema.DeserializeFromFile(main);
+            s.BuildTypes(dir);
+            Assert.Equal("Address", s.FindType("urn:common:Address").complexType.name);
+            Assert.Equal("Code", s.FindType("urn:main:Code").simpleType.name);
+            var home = s.ComplexTypes.Single().Elements.Single();
+            Assert.Same(s.FindType("urn:common:Address"), home.Type);
+            Assert.Throws<Exception>(() => s.FindType("urn:main:Missing"));
+
+            var written = Path.Combine(dir, "written.xsd");
+            s.WriteSchema(written);
+            Assert.Equal("Customer", schema.DeserializeFromFile(written).ComplexTypes.Single().name);
+        }
+    }
+}
