@@ -11,6 +11,7 @@ using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
+using Reference = XmlDSig.http___www_w3_org_2000_09_xmldsig_.Reference;
 
 namespace XmlDSig {
   public class UserControlSignedInfo : UserControlBaseWithCtx<Ctx> {

@@ -4,7 +4,6 @@ using System.Linq;
 
 namespace XmlDSig
 {
-    using Ctx = Shared.Ctx;
 
     public class UserControlTransforms : obvaRel.Controls.UserControlBaseWithCtx<Ctx>
     {

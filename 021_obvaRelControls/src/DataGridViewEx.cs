@@ -101,15 +101,15 @@ namespace obvaRel.Controls
                     var dgv = this;
                     var control = dgv.GetType().BaseType.GetField("toolTipControl", BindingFlags.Instance | BindingFlags.NonPublic);
                     var obj = control.GetValue(dgv);
-                    var field = control.FieldType.GetField("toolTip", BindingFlags.Instance | BindingFlags.NonPublic);
-                    ToolTip tooltip = (ToolTip)field.GetValue(obj);
+                    var @field = control.FieldType.GetField("toolTip", BindingFlags.Instance | BindingFlags.NonPublic);
+                    ToolTip tooltip = (ToolTip)@field.GetValue(obj);
 
                     // The grid may not have created its tooltip yet. One is made with no initial
                     // delay or fading and written back, so the grid uses it.
                     if (tooltip == null)
                     {
                         tooltip = new ToolTip() { ShowAlways = true, InitialDelay = 0, UseFading = false, UseAnimation = false };
-                        field.SetValue(obj, tooltip);
+                        @field.SetValue(obj, tooltip);
                     }
                     tooltip.AutoPopDelay = value;
 

@@ -75,7 +75,9 @@ namespace obvaRel.Controls
 				else
 				{
 					Value = null;
-					t = null;
+					// "" rather than null: Mono raises TextChanged for a null Text even on an empty box,
+					// which would run this handler again without end.
+					t = "";
 				}
 				this.Text = t;
 			}

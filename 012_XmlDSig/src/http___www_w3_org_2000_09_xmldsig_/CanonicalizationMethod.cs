@@ -6,6 +6,7 @@ using System.IO;
 using System;
 using System.Threading.Tasks;
 using obvaRel.Util;
+using MappingContext = XmlDSig.MappingContext;
 using obvaRel.Xsd;
 using System.Text;
 using System.ComponentModel;

@@ -315,7 +315,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
         [System.Xml.Serialization.XmlIgnore]
         [Field(Required = true, Optional = false, NodeUri = "http://www.w3.org/2000/09/xmldsig#:DigestMethodType:__Parent")]
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
-        public Object __Parent { get; set; }
+        public object __Parent { get; set; }
         
         public override string ToString()
         {

@@ -93,7 +93,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_ { //module
 				else {
 					// A null "any" is reported as a missing required value; a non-null object that
 					// is not IValidatable passes with no check.
-					ctx.AddViolation(new SchemaViolation(path, "Required", value: null));
+					ctx.AddViolation(new SchemaViolation(path, "Required", null, null, null));
 				}
 			}
 			
@@ -488,7 +488,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_ { //module
 		#endregion		
 		#region CommonFields
 		[NonSerialized]
-		protected Object? _obj_Parent; //common_decl _obj_Parent
+		protected object? _obj_Parent; //common_decl _obj_Parent
 		[XmlIgnore]
 		[NotMapped]
 		[FieldAttribute(Required=true, Optional=false, NodeUri = "http://www.w3.org/2000/09/xmldsig#:ObjectType:__Parent")]

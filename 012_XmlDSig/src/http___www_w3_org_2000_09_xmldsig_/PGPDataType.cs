@@ -13,6 +13,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_ {
 	using System.Threading.Tasks;
 	using obvaRel.Xsd;
 	using obvaRel.Util;
+	using MappingContext = XmlDSig.MappingContext;
 	using NodeType = obvaRel.Xsd.Node;
 	
 	[FieldAttribute(NodeUri = "http://www.w3.org/2000/09/xmldsig#:PGPDataType", XsdFile = "C:\\git\\belrolix\\Data\\xsd\\xmldsig-core-schema.xsd")]

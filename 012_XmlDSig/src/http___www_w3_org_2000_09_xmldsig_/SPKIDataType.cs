@@ -3,6 +3,7 @@ using System;
 namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 {
 using obvaRel.Util;
+using MappingContext = XmlDSig.MappingContext;
 using obvaRel.Xsd;
 using System.Xml;
 using System.Collections.Generic;

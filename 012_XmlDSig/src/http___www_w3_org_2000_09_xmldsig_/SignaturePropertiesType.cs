@@ -2,11 +2,13 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 {
     using obvaRel.Controls;
     using obvaRel.Util;
+    using MappingContext = XmlDSig.MappingContext;
     using obvaRel.Xsd;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Diagnostics;
     using System.IO;

@@ -5,12 +5,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
 using System.ComponentModel;
-using FileAttribute = obvaRel.Util.FileAttribute;
 using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Xs = XmlDSig.http___www_w3_org_2000_09_xmldsig_;
-using obvaRel.Xsd.UnicodeTables;
 
 
 namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_

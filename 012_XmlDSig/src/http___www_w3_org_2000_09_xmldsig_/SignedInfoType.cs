@@ -88,8 +88,8 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_ {
 				// The order is fixed: CanonicalizationMethod, then SignatureMethod, then Reference
 				// elements. An element out of that order is not picked up here and ends up skipped
 				// as excess.
-				while(Reference.CanDeserialize(xr, "Reference", "http://www.w3.org/2000/09/xmldsig#")) {
-					__Reference.Add(Reference.Deserialize(xr));
+				while(XmlDSig.http___www_w3_org_2000_09_xmldsig_.Reference.CanDeserialize(xr, "Reference", "http://www.w3.org/2000/09/xmldsig#")) {
+					__Reference.Add(XmlDSig.http___www_w3_org_2000_09_xmldsig_.Reference.Deserialize(xr));
 				}
 				// The list is replaced even when no Reference elements were read, so the result
 				// gets a fresh, empty list. The setter assigns parents and hooks ListChanged on

@@ -56,11 +56,11 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 				// Consecutive Transform elements are collected. If there are none, the list is
 				// empty but not null.
 				var tmpTransform=new BindingList<Transform>();
-				while(Transform.CanDeserialize(xr, "Transform", @"http://www.w3.org/2000/09/xmldsig#"))
+				while(XmlDSig.http___www_w3_org_2000_09_xmldsig_.Transform.CanDeserialize(xr, "Transform", @"http://www.w3.org/2000/09/xmldsig#"))
 				{
 					// Transform.Deserialize leaves the reader after its element, so the loop
 					// condition checks the next sibling.
-					tmpTransform.Add(Transform.Deserialize(xr));
+					tmpTransform.Add(XmlDSig.http___www_w3_org_2000_09_xmldsig_.Transform.Deserialize(xr));
 				}
 				retobj.Transform=tmpTransform;
 				

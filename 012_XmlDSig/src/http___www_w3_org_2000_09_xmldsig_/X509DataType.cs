@@ -1,6 +1,7 @@
 namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 {
     using obvaRel.Util;
+    using MappingContext = XmlDSig.MappingContext;
     using obvaRel.Xsd;
     using System;
     using System.Collections.Generic;
@@ -275,7 +276,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
                                 }
                             // NotifyListener fires for every list change, including removals and
                             // resets, not only for additions.
-                            NotifyListener(new PropertyChangedEventArgs("_sequence_0"));
+                            this.NotifyListener(new PropertyChangedEventArgs("_sequence_0"));
                         });
                     }
                     NotifyPropertyChanged("_sequence_0");
@@ -547,16 +548,16 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 
 
                 /// <summary>
-                /// Every member is passed to the writer on each call, and null byte arrays are
-                /// passed as empty strings.
+                /// Every member is passed to the writer on each call; only the chosen one is set,
+                /// and the writer writes nothing for the null ones.
                 /// </summary>
                 public virtual void Serialize(XmlWriter xw)
                 {
                     XmlUtil.WriteSerializableElement(xw, this.X509IssuerSerial, "X509IssuerSerial", "http://www.w3.org/2000/09/xmldsig#");
-                    XmlUtil.WriteElement(xw, this.X509SKI == null ? "" : Convert.ToBase64String(this.X509SKI), "X509SKI", "http://www.w3.org/2000/09/xmldsig#");
+                    XmlUtil.WriteElement(xw, this.X509SKI == null ? null : Convert.ToBase64String(this.X509SKI), "X509SKI", "http://www.w3.org/2000/09/xmldsig#");
                     XmlUtil.WriteElement(xw, this.X509SubjectName, "X509SubjectName", "http://www.w3.org/2000/09/xmldsig#");
-                    XmlUtil.WriteElement(xw, this.X509Certificate == null ? "" : Convert.ToBase64String(this.X509Certificate), "X509Certificate", "http://www.w3.org/2000/09/xmldsig#");
-                    XmlUtil.WriteElement(xw, this.X509CRL == null ? "" : Convert.ToBase64String(this.X509CRL), "X509CRL", "http://www.w3.org/2000/09/xmldsig#");
+                    XmlUtil.WriteElement(xw, this.X509Certificate == null ? null : Convert.ToBase64String(this.X509Certificate), "X509Certificate", "http://www.w3.org/2000/09/xmldsig#");
+                    XmlUtil.WriteElement(xw, this.X509CRL == null ? null : Convert.ToBase64String(this.X509CRL), "X509CRL", "http://www.w3.org/2000/09/xmldsig#");
                     if (this.any != null)
                     {
                         DeserializerMapper.Serialize(this.any, xw);

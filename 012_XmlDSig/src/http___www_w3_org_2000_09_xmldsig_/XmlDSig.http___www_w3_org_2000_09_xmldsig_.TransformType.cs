@@ -255,7 +255,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 							{
 								_choice_0[e.NewIndex].__Parent = this;
 							}
-							NotifyListener(new global::System.ComponentModel.PropertyChangedEventArgs("_choice_0"));
+							this.NotifyListener(new global::System.ComponentModel.PropertyChangedEventArgs("_choice_0"));
 						};
 					}
 					NotifyPropertyChanged("_choice_0");

@@ -6,6 +6,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 	using System.Linq;
 	using System.Xml;
 	using obvaRel.Util;
+	using MappingContext = XmlDSig.MappingContext;
 	using obvaRel.Xsd;
 	using System.Xml.Serialization;
 	using System.Collections.Generic;

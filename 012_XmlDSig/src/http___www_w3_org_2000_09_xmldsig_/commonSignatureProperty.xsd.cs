@@ -1,8 +1,5 @@
 using System;
-using obvaRel.Controls.Test;
 using obvaRel.Util;
-using obvaRel.Util.Collections.Generic;
-using obvaRel.Util.Extensions;
 using obvaRel.Xsd;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -36,7 +33,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
       if (!CanDeserialize(xr, @"SignatureProperties", @"http://www.w3.org/2000/09/xmldsig#")) xr.AddException(new UnexpectedNodeException(@"'http://www.w3.org/2000/09/xmldsig#:SignatureProperties'", xr));
       var o = new SignatureProperties();
       if (xr.MoveToAttribute (@"Id", @"")) xr.Try (
-      a: () => o.Id = xr.ReadContentAsString()
+      () => o.Id = xr.ReadContentAsString()
       );
       // Returns from an attribute to the element, which IsEmptyElement and Depth need.
       xr.MoveToElement();
@@ -117,7 +114,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
       ctx.AfterCopy(this, dest);
       return dest;
     }
-    public Object Clone()
+    public object Clone()
     {
       // Each clone uses a fresh context, so no instances are shared with earlier copies.
       return CopyTo (new SignatureProperties (), new MappingContext());
@@ -159,10 +156,10 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
       if (!CanDeserialize(xr, @"SignatureProperty", @"http://www.w3.org/2000/09/xmldsig#")) xr.AddException(new UnexpectedNodeException(@"'http://www.w3.org/2000/09/xmldsig#:SignatureProperty'", xr));
       var o = new SignatureProperty();
       if (xr.MoveToAttribute (@"Target", @"")) xr.Try (
-      a: () => o.Target = xr.ReadContentAsString()
+      () => o.Target = xr.ReadContentAsString()
       );
       if (xr.MoveToAttribute (@"Id", @"")) xr.Try (
-      a: () => o.Id = xr.ReadContentAsString()
+      () => o.Id = xr.ReadContentAsString()
       );
       xr.MoveToElement();
       if (!xr.IsEmptyElement)
@@ -173,7 +170,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
         // Text and other non-element content before the first child are skipped, because the loop
         // below accepts only elements.
         xr.SkipNonElement();
-        var any0 = new List< Object>();
+        var any0 = new List< object>();
         // Collects child elements that match the '##other' wildcard for the xmldsig namespace.
         while (DeserializerMapper.CanDeserialize(xr, "##other", @"http://www.w3.org/2000/09/xmldsig#")) { any0.Add(DeserializerMapper.Deserialize(xr)); }
         // The list is set only for a non-empty element. An empty element leaves any unchanged.
@@ -235,7 +232,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
       ctx.AfterCopy(this, dest);
       return dest;
     }
-    public Object Clone()
+    public object Clone()
     {
       return CopyTo (new SignatureProperty (), new MappingContext());
     }

@@ -3,6 +3,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_ {
     using System.Linq;
     using obvaRel.Xsd;
     using obvaRel.Util;
+    using MappingContext = XmlDSig.MappingContext;
     using System.ComponentModel;
     
     /// <remarks/>
@@ -182,7 +183,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_ {
                 // Every _sequence_0 child in a row is collected, and an element with none still
                 // gets an empty list, not null.
                 var seq_x0 = new System.ComponentModel.BindingList<X509DataType.__sequenceType_0>();
-                while((xr.NamespaceURI == "http://www.w3.org/2000/09/xmldsig#") && (xr.LocalName == "_sequence_0") && (xr.NodeType == System.Xml.XmlNodeType.Element)) {
+                while(X509DataType.__sequenceType_0.CanDeserialize(xr, "_sequence_0", "http://www.w3.org/2000/09/xmldsig#")) {
                 seq_x0.Add(X509DataType.__sequenceType_0.Deserialize(xr));
                 }
                 o._sequence_0 = seq_x0;
@@ -299,9 +300,9 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_ {
                 int d = xr.Depth;
                 xr.ObjectParsingStart(o);
                 xr.Read();
-                // Only one _choice_0 is read, and only when it is the first child. Anything else
+                // Only one _choice_0 is read, and only when its elements come first. Anything else
                 // up to the end tag is skipped.
-                if((xr.NamespaceURI == "http://www.w3.org/2000/09/xmldsig#") && (xr.LocalName == "_choice_0") && (xr.NodeType == System.Xml.XmlNodeType.Element)) o._choice_0 = PGPDataType.__choiceType_0.Deserialize(xr);
+                if(PGPDataType.__choiceType_0.CanDeserialize(xr, "_choice_0", "http://www.w3.org/2000/09/xmldsig#")) o._choice_0 = PGPDataType.__choiceType_0.Deserialize(xr);
                 if(xr.NodeType != System.Xml.XmlNodeType.EndElement)
                     while(xr.Read() && (xr.Depth != d)) {}
             } else xr.ObjectParsingStart(o);

@@ -274,7 +274,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 		
 		public static Object Deserialize(string s)
 		{
-			return Deserialize(new MemoryStream(Encoding.UTF8.GetBytes(s)));
+			return Deserialize(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)));
 		}
 
 		public static Object DeserializeFromFile(string path)

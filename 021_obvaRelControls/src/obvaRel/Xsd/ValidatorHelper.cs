@@ -78,7 +78,7 @@ namespace obvaRel.Xsd
 		{
 			// A profile is built from the object graph only when the caller passes none.
 			if (profile == null) profile = ConstructProfile(validatable, new ValidationProfile(), new HashSet<Type>());
-			return Validate((ctx, path) => validatable.Validate(ctx, path, synchronize: true), profile, showOk);
+			return Validate((ctx, path) => validatable.Validate(ctx, path), profile, showOk);
 		}
 
 
