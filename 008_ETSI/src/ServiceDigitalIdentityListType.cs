@@ -12,14 +12,14 @@ using obvaRel.Util;
 using obvaRel.Xsd;
 using System.Text;
 using System.Xml.Linq;
-using obvaRel.XmlDSig;
+using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
 using Xsd = obvaRel.Xsd;
 using ETSI.http___uri_etsi_org_02231_v2_;
-using ETSI.http___www_w3_org_2000_09_xmldsig;
+using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
 using ETSI.http___uri_etsi_org_01903_v1_3_2_;
-using ETSI.http___uri_etsi_org_02231_v2_additionaltypes_;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.Xml.Serialization;namespace ETSI.http___uri_etsi_org_02231_v2_
 {
 	[Field(NodeUri = "http://uri.etsi.org/02231/v2#:ServiceDigitalIdentityListType", XsdFile = @"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\ts_119612v020201_201601xsd.xsd")]
@@ -231,7 +231,7 @@ using System.Xml.Serialization;namespace ETSI.http___uri_etsi_org_02231_v2_
 							if(e.ListChangedType == ListChangedType.ItemAdded && this.ServiceDigitalIdentity[e.NewIndex] != null) {
 								this.ServiceDigitalIdentity[e.NewIndex].__Parent = this;
 							}
-							NotifyListener(new PropertyChangedEventArgs("ServiceDigitalIdentity"));
+							this.NotifyListener(new PropertyChangedEventArgs("ServiceDigitalIdentity"));
 						};
 					}
 		

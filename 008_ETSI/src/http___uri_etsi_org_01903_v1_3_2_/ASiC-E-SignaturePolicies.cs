@@ -343,7 +343,7 @@ return null;
       // SignaturePolicyImplied is written only when non-null.
       xw.WriteSerializableElement(SignaturePolicyId, "SignaturePolicyId", "http://uri.etsi.org/01903/v1.3.2#");
 
-      if (SignaturePolicyImplied != null) { xw.WriteElementAny(SignaturePolicyImplied, "SignaturePolicyImplied", "http://uri.etsi.org/01903/v1.3.2#"); }
+      if (SignaturePolicyImplied != null) { DeserializerMapper.WriteElementAny(xw, SignaturePolicyImplied, "SignaturePolicyImplied", "http://uri.etsi.org/01903/v1.3.2#"); }
     }
 
     public virtual void SerializeAsElement(XmlWriter xw)

@@ -47,7 +47,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
 				// reader is back at this element's own end tag.
 				int depth = xr.Depth; xr.ObjectParsingStart(o); xr.Read(); // CommitmentTypeIndication
 				if (ObjectIdentifierType.CanDeserialize(xr, "CommitmentTypeId", "http://uri.etsi.org/01903/v1.3.2#")) o.CommitmentTypeId = ObjectIdentifierType.Deserialize(xr);
-				if (__choiceType_0.CanDeserialize(xr)) o._choice_0 = __choiceType_0.Deserialize(xr);
+				if (__choiceType_0.CanDeserialize(xr, null, null)) o._choice_0 = __choiceType_0.Deserialize(xr);
 				if (CommitmentTypeQualifiersListType.CanDeserialize(xr, "CommitmentTypeQualifiers", "http://uri.etsi.org/01903/v1.3.2#")) o.CommitmentTypeQualifiers = CommitmentTypeQualifiersListType.Deserialize(xr);
 				// Anything not matched above is skipped up to the end tag at the same depth, so
 				// unknown children are passed over silently rather than reported.

@@ -5,7 +5,7 @@ using obvaRel.Xsd;
 
 namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
 {
-    [global::obvaRel.Util.FieldAttributeAttribute(XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\XAdES.xsd", NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType")]
+    [global::obvaRel.Util.FieldAttribute(XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\XAdES.xsd", NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType")]
     public class CommitmentTypeIndicationType : global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.IValidatable, global::obvaRel.Xsd.ITree, global::System.ComponentModel.INotifyPropertyChanged
     {
         public CommitmentTypeIndicationType()
@@ -26,7 +26,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
             // CommitmentTypeId and the choice start as empty objects so the required members are
             // non-null; CommitmentTypeQualifiers stays null because it is optional.
             CommitmentTypeId = new global::ETSI.http___uri_etsi_org_01903_v1_3_2_.ObjectIdentifierType();
-            ((global::obvaRel.Xsd.ITree)CommitmentTypeId).InitDefaults();
+            CommitmentTypeId.InitDefaults();
             _choice_0 = new global::ETSI.http___uri_etsi_org_01903_v1_3_2_.CommitmentTypeIndicationType.__choiceType_0();
         }
         private global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler;
@@ -175,7 +175,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
             }
         }
         
-        [global::obvaRel.Util.FieldAttributeAttribute(XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\XAdES.xsd", NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType:CommitmentTypeId", Label="CommitmentTypeId", Required=true, Optional=false)]
+        [global::obvaRel.Util.FieldAttribute(XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\XAdES.xsd", NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType:CommitmentTypeId", Label="CommitmentTypeId", Required=true, Optional=false)]
         public global::ETSI.http___uri_etsi_org_01903_v1_3_2_.ObjectIdentifierType CommitmentTypeId
         {
             get { return (_CommitmentTypeId); }
@@ -185,7 +185,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
         }
         protected global::ETSI.http___uri_etsi_org_01903_v1_3_2_.ObjectIdentifierType _CommitmentTypeId;
         
-        [global::obvaRel.Util.FieldAttributeAttribute(XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\XAdES.xsd", NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType:_choice_0", Label="_choice_0", Required=true, Optional=false)]
+        [global::obvaRel.Util.FieldAttribute(XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\XAdES.xsd", NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType:_choice_0", Label="_choice_0", Required=true, Optional=false)]
         public global::ETSI.http___uri_etsi_org_01903_v1_3_2_.CommitmentTypeIndicationType.__choiceType_0 _choice_0
         {
             get { return (__choice_0); }
@@ -193,7 +193,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
         }
         protected global::ETSI.http___uri_etsi_org_01903_v1_3_2_.CommitmentTypeIndicationType.__choiceType_0 __choice_0;
         
-        [global::obvaRel.Util.FieldAttributeAttribute(XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\XAdES.xsd", NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType:CommitmentTypeQualifiers", Label="CommitmentTypeQualifiers", Optional=true)]
+        [global::obvaRel.Util.FieldAttribute(XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\XAdES.xsd", NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType:CommitmentTypeQualifiers", Label="CommitmentTypeQualifiers", Optional=true)]
         public global::ETSI.http___uri_etsi_org_01903_v1_3_2_.CommitmentTypeQualifiersListType CommitmentTypeQualifiers
         {
             get { return (_CommitmentTypeQualifiers); }
@@ -202,7 +202,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
         protected global::ETSI.http___uri_etsi_org_01903_v1_3_2_.CommitmentTypeQualifiersListType _CommitmentTypeQualifiers;
         
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::obvaRel.Util.FieldAttributeAttribute(NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType:__Parent", Required=true, Optional=false)]
+        [global::obvaRel.Util.FieldAttribute(NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType:__Parent", Required=true, Optional=false)]
         [global::System.ComponentModel.DataAnnotations.Schema.NotMapped()]
         public object __Parent { get; set; }
         public override string ToString()
@@ -237,7 +237,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
             return _n;
         }
         
-        [global::obvaRel.Util.FieldAttributeAttribute(XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\XAdES.xsd", NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType:_choice_0")]
+        [global::obvaRel.Util.FieldAttribute(XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\XAdES.xsd", NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType:_choice_0")]
         public class __choiceType_0 : global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.IValidatable, global::obvaRel.Xsd.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::obvaRel.Xsd.IChoice
         {
             private global::System.ComponentModel.PropertyChangedEventHandler PropertyChangedHandler;
@@ -347,7 +347,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
                 }
             }
             
-            [global::obvaRel.Util.FieldAttributeAttribute(XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\XAdES.xsd", NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType:_choice_0:ObjectReference", Label="ObjectReference", MinOccurs=1, MaxOccurs=2147483647, Optional=false)]
+            [global::obvaRel.Util.FieldAttribute(XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\XAdES.xsd", NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType:_choice_0:ObjectReference", Label="ObjectReference", MinOccurs=1, MaxOccurs=2147483647, Optional=false)]
             public global::System.ComponentModel.BindingList<string> ObjectReference
             {
                 get { return (_ObjectReference); }
@@ -356,7 +356,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
             }
             protected global::System.ComponentModel.BindingList<string> _ObjectReference;
             
-            [global::obvaRel.Util.FieldAttributeAttribute(XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\XAdES.xsd", NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType:_choice_0:AllSignedDataObjects", Label="AllSignedDataObjects", Optional=false)]
+            [global::obvaRel.Util.FieldAttribute(XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\XAdES.xsd", NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType:_choice_0:AllSignedDataObjects", Label="AllSignedDataObjects", Optional=false)]
             public object AllSignedDataObjects
             {
                 get { return (_AllSignedDataObjects); }
@@ -365,7 +365,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
             protected object _AllSignedDataObjects;
             
             [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-            [global::obvaRel.Util.FieldAttributeAttribute(NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType:_choice_0:__Parent", Optional=false)]
+            [global::obvaRel.Util.FieldAttribute(NodeUri="http://uri.etsi.org/01903/v1.3.2#:CommitmentTypeIndicationType:_choice_0:__Parent", Optional=false)]
             [global::System.ComponentModel.DataAnnotations.Schema.NotMapped()]
             public object __Parent { get; set; }
             public object GetValue() {

@@ -11,6 +11,7 @@ using obvaRel.Xsd.AtomicTypes;
 using System.Numerics;
 using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using ETSI.http___uri_etsi_org_01903_v1_3_2_;
 
 namespace ETSI.http___uri_etsi_org_01903_v1_3_2_

@@ -14,6 +14,7 @@ using System.Diagnostics.Contracts;
 using System.Runtime.CompilerServices;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.Numerics;
 
 namespace ETSI.http___uri_etsi_org_01903_v1_3_2_

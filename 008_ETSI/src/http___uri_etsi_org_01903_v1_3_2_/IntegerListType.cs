@@ -9,6 +9,7 @@ using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using System.Numerics;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using ETSI.http___uri_etsi_org_01903_v1_3_2_;
 
 namespace ETSI.http___uri_etsi_org_01903_v1_3_2_

@@ -7,7 +7,6 @@ using System.Xml;
 using System.Xml.Schema;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using He = obvaRel.Util.HelperExtensions;
 
 namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
 {

@@ -5,7 +5,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
     using System.Xml;
     using obvaRel.Util;
     using obvaRel.Xsd;
-    using ETSI.XMLDSig._2002._06.XmlDsig_core_schema_;
+    using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
     using System.IO;
     using System.Threading.Tasks;
 

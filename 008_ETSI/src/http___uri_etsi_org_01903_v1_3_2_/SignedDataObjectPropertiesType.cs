@@ -28,12 +28,12 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
     using System.Xml.Schema;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using obvaRel.Xsd;
     using obvaRel.Util;
     using System.Runtime.CompilerServices;
     using System.Threading.Tasks;
     using System.Xml.Serialization;
-    using XmlSchema = obvaRel.Xsd.Schemas.XmlSchema;
 
 #line 1 "C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\XAdES.xsd"
     [Field(NodeUri = @"http://uri.etsi.org/01903/v1.3.2#:SignedDataObjectPropertiesType", XsdFile = @"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\XAdES.xsd")]

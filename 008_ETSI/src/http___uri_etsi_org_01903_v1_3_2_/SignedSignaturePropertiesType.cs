@@ -9,8 +9,7 @@ using System.Runtime.CompilerServices;
 using System.Xml;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using xmldsig = obvaRel.XmlDSig;
-using xs = obvaRel.Xsd.XmlSchema;
+using xmldsig = XmlDSig.http___www_w3_org_2000_09_xmldsig_;
 
 namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
 {

@@ -42,7 +42,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
             catch (System.Exception e) {
                 System.Diagnostics.Trace.WriteLine(e.ToString());
             }
-            t.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            obvaRel.Xsd.TreeExtensions.NotifyListener(t, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
         
         public virtual void Serialize(System.Xml.XmlWriter xw) {
@@ -228,7 +228,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
                                         && (this.UnsignedDataObjectProperty[e.NewIndex] != null))) {
                                 this.UnsignedDataObjectProperty[e.NewIndex].__Parent = this;
                             }
-                            ((obvaRel.Xsd.ITree)(this)).NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("UnsignedDataObjectProperty"));
+                            obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("UnsignedDataObjectProperty"));
                         }
                         );
                     }

@@ -4,7 +4,7 @@ using System.Text;
 using System.Xml;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.XmlDSig;
+using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
 using MappingContextBase = obvaRel.Util.MappingContextBase;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations.Schema;

@@ -51,7 +51,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
                 // CanonicalizationMethod, then the choice items. A child that appears out of this
                 // order stops the loops and falls through to the skip below.
                 while (ETSI.http___uri_etsi_org_01903_v1_3_2_.Include.CanDeserialize(xr, "Include", "http://uri.etsi.org/01903/v1.3.2#")) {
-                    oIncludeFields.Add(Include.Deserialize(xr));
+                    oIncludeFields.Add(ETSI.http___uri_etsi_org_01903_v1_3_2_.Include.Deserialize(xr));
                 }
                 o.Include = oIncludeFields;
                 if (XmlDSig.http___www_w3_org_2000_09_xmldsig_.CanonicalizationMethod.CanDeserialize(xr, "CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#")) o.CanonicalizationMethod = XmlDSig.http___www_w3_org_2000_09_xmldsig_.CanonicalizationMethod.Deserialize(xr);
@@ -198,7 +198,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
                 // Order is Include first, then an optional CanonicalizationMethod, then choice
                 // items.
                 while (ETSI.http___uri_etsi_org_01903_v1_3_2_.Include.CanDeserialize(xr, "Include", "http://uri.etsi.org/01903/v1.3.2#")) {
-                    oIncludeFields.Add(Include.Deserialize(xr));
+                    oIncludeFields.Add(ETSI.http___uri_etsi_org_01903_v1_3_2_.Include.Deserialize(xr));
                 }
                 o.Include = oIncludeFields;
                 if (XmlDSig.http___www_w3_org_2000_09_xmldsig_.CanonicalizationMethod.CanDeserialize(xr, "CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#")) o.CanonicalizationMethod = XmlDSig.http___www_w3_org_2000_09_xmldsig_.CanonicalizationMethod.Deserialize(xr);
@@ -318,7 +318,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
                 // Order is Include first, then an optional CanonicalizationMethod, then choice
                 // items.
                 while (ETSI.http___uri_etsi_org_01903_v1_3_2_.Include.CanDeserialize(xr, "Include", "http://uri.etsi.org/01903/v1.3.2#")) {
-                    oIncludeFields.Add(Include.Deserialize(xr));
+                    oIncludeFields.Add(ETSI.http___uri_etsi_org_01903_v1_3_2_.Include.Deserialize(xr));
                 }
                 o.Include = oIncludeFields;
                 if (XmlDSig.http___www_w3_org_2000_09_xmldsig_.CanonicalizationMethod.CanDeserialize(xr, "CanonicalizationMethod", "http://www.w3.org/2000/09/xmldsig#")) o.CanonicalizationMethod = XmlDSig.http___www_w3_org_2000_09_xmldsig_.CanonicalizationMethod.Deserialize(xr);

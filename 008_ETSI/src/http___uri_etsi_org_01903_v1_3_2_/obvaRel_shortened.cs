@@ -37,7 +37,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
 			// whatever node the reader is on, and the collected errors surface later through
 			// ThrowExceptionsIfAny.
 			if (!CanDeserialize(xr, @"SignerRole", @"http://uri.etsi.org/01903/v1.3.2#"))
-				xr.AddException(new obvaRel.Xsd.UnexpectedNodeException(nodeLocName:"'http://uri.etsi.org/01903/v1.3.2#:SignerRole'", xr: xr) { XsdPath = @"C:\git\ezprava\Test_XsdTool\bin\Debug\tmp\XAdES.xsd", XsdLineNr = 334 });
+				xr.AddException(new obvaRel.Xsd.UnexpectedNodeException("'http://uri.etsi.org/01903/v1.3.2#:SignerRole'", xr) { XsdPath = @"C:\git\ezprava\Test_XsdTool\bin\Debug\tmp\XAdES.xsd", XsdLineNr = 334 });
 			SignerRole o = new SignerRole();
 			// An empty element has no children and no end tag, so the depth loop and the first
 			// Read are skipped; ObjectParsingStart still runs on both paths so it is always paired
@@ -181,7 +181,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
 		public static SignedDataObjectProperties Deserialize(obvaRel.Xsd.XmlReaderEx xr){
 
 			if (!CanDeserialize(xr, @"SignedDataObjectProperties", @"http://uri.etsi.org/01903/v1.3.2#"))
-				xr.AddException(new obvaRel.Xsd.UnexpectedNodeException(nodeLocName:"'http://uri.etsi.org/01903/v1.3.2#:SignedDataObjectProperties'", xr: xr) { XsdPath = @"C:\git\ezprava\Test_XsdTool\bin\Debug\tmp\XAdES.xsd", XsdLineNr = 169 });
+				xr.AddException(new obvaRel.Xsd.UnexpectedNodeException("'http://uri.etsi.org/01903/v1.3.2#:SignedDataObjectProperties'", xr) { XsdPath = @"C:\git\ezprava\Test_XsdTool\bin\Debug\tmp\XAdES.xsd", XsdLineNr = 169 });
 			SignedDataObjectProperties o = new SignedDataObjectProperties();
 			// Attributes are read before the reader moves into the content; MoveToElement must
 			// return to the element node, or IsEmptyElement and Depth would describe the
@@ -343,7 +343,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
 		public static DataObjectFormat Deserialize(obvaRel.Xsd.XmlReaderEx xr){
 
 			if (!CanDeserialize(xr, @"DataObjectFormat", @"http://uri.etsi.org/01903/v1.3.2#"))
-				xr.AddException(new obvaRel.Xsd.UnexpectedNodeException(nodeLocName:"'http://uri.etsi.org/01903/v1.3.2#:DataObjectFormat'", xr: xr) { XsdPath = @"C:\git\ezprava\Test_XsdTool\bin\Debug\tmp\XAdES.xsd", XsdLineNr = 293 });
+				xr.AddException(new obvaRel.Xsd.UnexpectedNodeException("'http://uri.etsi.org/01903/v1.3.2#:DataObjectFormat'", xr) { XsdPath = @"C:\git\ezprava\Test_XsdTool\bin\Debug\tmp\XAdES.xsd", XsdLineNr = 293 });
 			DataObjectFormat o = new DataObjectFormat();
 			if (xr.MoveToAttribute(@"ObjectReference", @""))
 				xr.Try(() =>o.ObjectReference = xr.ReadContentAsString(), @"C:\git\ezprava\Test_XsdTool\bin\Debug\tmp\XAdES.xsd", 301);

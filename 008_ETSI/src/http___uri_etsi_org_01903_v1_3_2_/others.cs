@@ -6,6 +6,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
     using obvaRel.Xsd;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Xml.Serialization;
 

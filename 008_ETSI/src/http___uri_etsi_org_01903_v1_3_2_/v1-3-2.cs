@@ -13,7 +13,7 @@ using System.Windows;
 using System.Xml;
 using System.Xml.Serialization;
 using obvaRel;
-using obvaRel.XmlDSig;
+using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
 using Util= obvaRel.Util;
 using Xsd = obvaRel.Xsd;
 using obvaRel.Util;
@@ -263,7 +263,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
 				if (xr != null) 
 					xr.AddException(ex_);
 				else 
-					throw new UnionParseException(ex_);
+					throw new UnionParseException(val, null, o, src);
 				return o;} 
 		
 		}

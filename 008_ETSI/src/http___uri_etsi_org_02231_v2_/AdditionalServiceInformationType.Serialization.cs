@@ -11,7 +11,6 @@ using obvaRel.Xsd;
 
 namespace ETSI.http___uri_etsi_org_02231_v2_
 {
-    [Field(NodeUri="http://uri.etsi.org/02231/v2#:AdditionalServiceInformationType", XsdFile = "C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\ts_119612v020201_201601xsd.xsd")]
     public partial class AdditionalServiceInformationType : INativeSerializable, IValidatable, ITree, INotifyPropertyChanged
     {
         public virtual void Serialize(XmlWriter xw)
@@ -125,7 +124,6 @@ namespace ETSI.http___uri_etsi_org_02231_v2_
     }
 
 
-    [Field(NodeUri="http://uri.etsi.org/02231/v2#:SchemeOperatorName", XsdFile = "C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\ts_119612v020201_201601xsd.xsd")]
     public partial class SchemeOperatorName : INativeSerializable, IValidatable, ITree, INotifyPropertyChanged
     {
         public override void Serialize(XmlWriter xw)

@@ -113,13 +113,12 @@ namespace ETSI.http___uri_etsi_org_02231_v2_
 			/// <summary>Serialize to XmlWriter. Auto generated method.</summary>
 	        public virtual void Serialize(XmlWriter xw)
 	        {
-				// Each member is written in order. A null byte array is passed as an empty string,
-				// and whether XmlUtil writes an element for empty or null values is decided there,
-				// not here.
-				XmlUtil.WriteElement  (xw, (X509Certificate==null?"":Convert.ToBase64String(X509Certificate)), "X509Certificate", "http://uri.etsi.org/02231/v2#");
+				// Each member is written in order. Only the chosen member is set; the others are null
+				// and XmlUtil writes nothing for them.
+				XmlUtil.WriteElement  (xw, (X509Certificate==null?null:Convert.ToBase64String(X509Certificate)), "X509Certificate", "http://uri.etsi.org/02231/v2#");
 				XmlUtil.WriteElement  (xw, X509SubjectName, "X509SubjectName", "http://uri.etsi.org/02231/v2#");
 				XmlUtil.WriteSerializableElement(xw, KeyValue, "KeyValue", "http://www.w3.org/2000/09/xmldsig#");
-				XmlUtil.WriteElement  (xw, (X509SKI==null?"":Convert.ToBase64String(X509SKI)), "X509SKI", "http://uri.etsi.org/02231/v2#");
+				XmlUtil.WriteElement  (xw, (X509SKI==null?null:Convert.ToBase64String(X509SKI)), "X509SKI", "http://uri.etsi.org/02231/v2#");
 				XmlUtil.WriteSerializableElement(xw, Other, "Other", "http://uri.etsi.org/02231/v2#");
 	        }
 			#endregion Serialize

@@ -8,7 +8,7 @@ using System.Xml;
 
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.XmlDSig;
+using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
 
 using ETSI;
 

@@ -1,5 +1,5 @@
 using obvaRel.Util;
-using obvaRel.XmlDSig;
+using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
 using obvaRel.Xsd; 
 using System;
 using System.ComponentModel;

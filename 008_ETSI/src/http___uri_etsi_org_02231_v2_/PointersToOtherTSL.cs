@@ -55,9 +55,9 @@ namespace ETSI.http___uri_etsi_org_02231_v2_
 				var e1 = new System.ComponentModel.BindingList<OtherTSLPointer>();
 				// This collects consecutive OtherTSLPointer children only. The first other node
 				// ends the list.
-				while(OtherTSLPointer.CanDeserialize(xr, "OtherTSLPointer", "http://uri.etsi.org/02231/v2#"))
+				while(ETSI.http___uri_etsi_org_02231_v2_.OtherTSLPointer.CanDeserialize(xr, "OtherTSLPointer", "http://uri.etsi.org/02231/v2#"))
 				{
-					e1.Add(OtherTSLPointer.Deserialize(xr));
+					e1.Add(ETSI.http___uri_etsi_org_02231_v2_.OtherTSLPointer.Deserialize(xr));
 				}
 				
 				// A non-empty element with no matching children still gets an empty list rather

@@ -1,7 +1,7 @@
 namespace ETSI.http___uri_etsi_org_02231_v2_ {
     
     
-    [obvaRel.Util.FieldAttributeAttribute(NodeUri="http://uri.etsi.org/02231/v2#:PolicyOrLegalnoticeType", XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\ts_119612v020201_201601xsd.xsd")]
+    [obvaRel.Util.FieldAttribute(NodeUri="http://uri.etsi.org/02231/v2#:PolicyOrLegalnoticeType", XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\ts_119612v020201_201601xsd.xsd")]
     public class PolicyOrLegalnoticeType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged {
         
         private System.ComponentModel.PropertyChangedEventHandler PropertyChanged_h;
@@ -222,7 +222,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
             }
         }
         
-        [obvaRel.Util.FieldAttributeAttribute(Label="_choice_0", Required=true, Optional=false, NodeUri="http://uri.etsi.org/02231/v2#:PolicyOrLegalnoticeType:_choice_0", XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\ts_119612v020201_201601xsd.xsd")]
+        [obvaRel.Util.FieldAttribute(Label="_choice_0", Required=true, Optional=false, NodeUri="http://uri.etsi.org/02231/v2#:PolicyOrLegalnoticeType:_choice_0", XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\ts_119612v020201_201601xsd.xsd")]
         public __choiceType_0 _choice_0 {
             get {
                 return this.__choice_0;
@@ -240,7 +240,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
             }
         }
         
-        [obvaRel.Util.FieldAttributeAttribute(Required=true, Optional=false, NodeUri="http://uri.etsi.org/02231/v2#:PolicyOrLegalnoticeType:__Parent")]
+        [obvaRel.Util.FieldAttribute(Required=true, Optional=false, NodeUri="http://uri.etsi.org/02231/v2#:PolicyOrLegalnoticeType:__Parent")]
         [System.Xml.Serialization.XmlIgnore()]
         [System.ComponentModel.DataAnnotations.Schema.NotMapped()]
         public object __Parent {
@@ -296,7 +296,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
             }
         }
         
-        [obvaRel.Util.FieldAttributeAttribute(NodeUri="http://uri.etsi.org/02231/v2#:PolicyOrLegalnoticeType:_choice_0", XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\ts_119612v020201_201601xsd.xsd")]
+        [obvaRel.Util.FieldAttribute(NodeUri="http://uri.etsi.org/02231/v2#:PolicyOrLegalnoticeType:_choice_0", XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\ts_119612v020201_201601xsd.xsd")]
         public class __choiceType_0 : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged, obvaRel.Xsd.IChoice {
             
             private System.ComponentModel.PropertyChangedEventHandler PropertyChanged_h;
@@ -496,7 +496,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
                 }
             }
             
-            [obvaRel.Util.FieldAttributeAttribute(Label="TSLPolicy", MinOccurs=1, MaxOccurs=2147483647, Optional=false, NodeUri="http://uri.etsi.org/02231/v2#:PolicyOrLegalnoticeType:_choice_0:TSLPolicy", XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\ts_119612v020201_201601xsd.xsd")]
+            [obvaRel.Util.FieldAttribute(Label="TSLPolicy", MinOccurs=1, MaxOccurs=2147483647, Optional=false, NodeUri="http://uri.etsi.org/02231/v2#:PolicyOrLegalnoticeType:_choice_0:TSLPolicy", XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\ts_119612v020201_201601xsd.xsd")]
             public System.ComponentModel.BindingList<NonEmptyMultiLangURIType> TSLPolicy {
                 get {
                     return this._TSLPolicy;
@@ -530,7 +530,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
                 }
             }
             
-            [obvaRel.Util.FieldAttributeAttribute(Label="TSLLegalNotice", MinOccurs=1, MaxOccurs=2147483647, Optional=false, NodeUri="http://uri.etsi.org/02231/v2#:PolicyOrLegalnoticeType:_choice_0:TSLLegalNotice", XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\ts_119612v020201_201601xsd.xsd")]
+            [obvaRel.Util.FieldAttribute(Label="TSLLegalNotice", MinOccurs=1, MaxOccurs=2147483647, Optional=false, NodeUri="http://uri.etsi.org/02231/v2#:PolicyOrLegalnoticeType:_choice_0:TSLLegalNotice", XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\ts_119612v020201_201601xsd.xsd")]
             public System.ComponentModel.BindingList<MultiLangStringType> TSLLegalNotice {
                 get {
                     return this._TSLLegalNotice;
@@ -559,7 +559,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
             }
             
             [System.Xml.Serialization.XmlIgnore()]
-            [obvaRel.Util.FieldAttributeAttribute(Optional=false, NodeUri="http://uri.etsi.org/02231/v2#:PolicyOrLegalnoticeType:_choice_0:__Parent")]
+            [obvaRel.Util.FieldAttribute(Optional=false, NodeUri="http://uri.etsi.org/02231/v2#:PolicyOrLegalnoticeType:_choice_0:__Parent")]
             [System.ComponentModel.DataAnnotations.Schema.NotMapped()]
             public object __Parent {
                 get {

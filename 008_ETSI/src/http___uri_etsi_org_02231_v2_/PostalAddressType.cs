@@ -95,7 +95,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_
 				xr.Try(() => 
 				{
 					result.lang = xr.ReadContentAsString();
-				}, XsdFile: @"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\xml.xsd", XsdLineNr: 88);
+				}, @"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\xml.xsd", XsdLineNr: 88);
 			xr.MoveToElement();
 			if(!xr.IsEmptyElement)
 			{
@@ -109,27 +109,27 @@ namespace ETSI.http___uri_etsi_org_02231_v2_
 					xr.Try(() => 
 					{
 						result.StreetAddress = xr.ReadElementContentAsString();
-					}, XsdFile: @"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\ts_119612v020201_201601xsd.xsd", XsdLineNr: 74);
+					}, @"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\ts_119612v020201_201601xsd.xsd", XsdLineNr: 74);
 				if(xr.IsElement("Locality", "http://uri.etsi.org/02231/v2#") && !xr.SkipNill())
 					xr.Try(() => 
 					{
 						result.Locality = xr.ReadElementContentAsString();
-					}, XsdFile: @"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\ts_119612v020201_201601xsd.xsd", XsdLineNr: 75);
+					}, @"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\ts_119612v020201_201601xsd.xsd", XsdLineNr: 75);
 				if(xr.IsElement("StateOrProvince", "http://uri.etsi.org/02231/v2#") && !xr.SkipNill())
 					xr.Try(() => 
 					{
 						result.StateOrProvince = xr.ReadElementContentAsString();
-					}, XsdFile: @"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\ts_119612v020201_201601xsd.xsd", XsdLineNr: 76);
+					}, @"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\ts_119612v020201_201601xsd.xsd", XsdLineNr: 76);
 				if(xr.IsElement("PostalCode", "http://uri.etsi.org/02231/v2#") && !xr.SkipNill())
 					xr.Try(() => 
 					{
 						result.PostalCode = xr.ReadElementContentAsString();
-					}, XsdFile: @"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\ts_119612v020201_201601xsd.xsd", XsdLineNr: 77);
+					}, @"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\ts_119612v020201_201601xsd.xsd", XsdLineNr: 77);
 				if(xr.IsElement("CountryName", "http://uri.etsi.org/02231/v2#") && !xr.SkipNill())
 					xr.Try(() => 
 					{
 						result.CountryName = xr.ReadElementContentAsString();
-					}, XsdFile: @"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\ts_119612v020201_201601xsd.xsd", XsdLineNr: 78);
+					}, @"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\ts_119612v020201_201601xsd.xsd", XsdLineNr: 78);
 				// If anything is left inside this element, the reader skips forward until it
 				// returns to the starting depth, which is this element's own end tag.
 				if(xr.NodeType != XmlNodeType.EndElement)

@@ -50,9 +50,9 @@ namespace ETSI.http___uri_etsi_org_02231_v2_
 				var e1 = new System.ComponentModel.BindingList<ServiceDigitalIdentity>();
 				// Only an unbroken run of ServiceDigitalIdentity elements is collected. Any other
 				// node ends the list.
-				while(ServiceDigitalIdentity.CanDeserialize(xr, "ServiceDigitalIdentity", "http://uri.etsi.org/02231/v2#"))
+				while(ETSI.http___uri_etsi_org_02231_v2_.ServiceDigitalIdentity.CanDeserialize(xr, "ServiceDigitalIdentity", "http://uri.etsi.org/02231/v2#"))
 				{
-					e1.Add(ServiceDigitalIdentity.Deserialize(xr));
+					e1.Add(ETSI.http___uri_etsi_org_02231_v2_.ServiceDigitalIdentity.Deserialize(xr));
 				}
 				
 				// When the element has content but no matching children, an empty list is

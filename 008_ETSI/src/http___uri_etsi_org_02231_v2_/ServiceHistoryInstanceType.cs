@@ -14,11 +14,12 @@ using System.Xml;
 using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.XmlDSig;
+using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
 
 namespace ETSI.http___uri_etsi_org_02231_v2_
 {

@@ -144,7 +144,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
                 }
 
             } else {
-                ctx.AddViolation(new obvaRel.Xsd.SchemaViolation($"{path}/Q{{http://uri.etsi.org/02231/v2#}}TrustServiceProvider", "Required", null, expectedValue: null, prefix: null, lineInfo: null) {
+                ctx.AddViolation(new obvaRel.Xsd.SchemaViolation($"{path}/Q{{http://uri.etsi.org/02231/v2#}}TrustServiceProvider", "Required", null, null, null) {
                     XsdPath = "C:\\git\\ezprava\\Test_XsdTool\\bin\\Debug\\tmp\\ts_119612v020201_201601xsd.xsd",
                     XsdLineNr = 306
                 });

@@ -11,7 +11,6 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
     using System.Xml;
     using System.Xml.Serialization;
 
-    using ContainerType = System.Linq.IEnumerable<System.Xml.Serialization.XmlElementAttribute>;
 
     [global::obvaRel.Util.Field(NodeUri = "http://uri.etsi.org/02231/v2#:MultiLangStringType", XsdFile = @"C:\git\belrolix\Test_XsdTool\bin\Debug\tmp\ts_119612v020201_201601xsd.xsd")]
     public class MultiLangStringType : INativeSerializable, IValidatable, ITree, INotifyPropertyChanged {

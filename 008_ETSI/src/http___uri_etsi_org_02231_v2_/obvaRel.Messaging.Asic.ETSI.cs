@@ -1,6 +1,6 @@
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.XmlDSig;
+using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -136,7 +136,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
             // rejected, and names are compared case-sensitively.
             return xr.NamespaceURI == ns && xr.LocalName == localName && xr.NodeType == XmlNodeType.Element;
         }
-        private Object parent;
+        private object parent;
         /// <summary>
         /// Kept out of XML and out of mapping, so the back link to the owner is neither serialized
         /// nor followed as data.
@@ -144,7 +144,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
         [XmlIgnore]
 		[Field(Required=true,Optional=false,NodeUri="http://uri.etsi.org/02231/v2#:ElectronicAddress:__Parent")]
         [NotMapped]
-        public Object __Parent {
+        public object __Parent {
             get { return parent; }
             set { parent=value; }
         }
@@ -289,11 +289,11 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
         public static bool CanDeserialize(XmlReaderEx xr, String localName, string ns) {
             return xr.NamespaceURI == ns && xr.LocalName == localName && xr.NodeType == XmlNodeType.Element;
         }
-        private Object parent;
+        private object parent;
 		[Field(Required=true,Optional=false,NodeUri="http://uri.etsi.org/02231/v2#:Extension:__Parent")]
         [NotMapped]
         [XmlIgnore]
-        public Object __Parent {
+        public object __Parent {
             get { return parent; }
             set { parent=value; }
         }
@@ -400,11 +400,11 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
         public static bool CanDeserialize(XmlReaderEx xr, String localName, string ns) {
             return xr.NamespaceURI == ns && xr.LocalName == localName && xr.NodeType == XmlNodeType.Element;
         }
-        private Object parent;
+        private object parent;
         [XmlIgnore]
 		[Field(Required=true,Optional=false,NodeUri="http://uri.etsi.org/02231/v2#:SchemeInformationURI:__Parent")]
         [NotMapped]
-        public Object __Parent {
+        public object __Parent {
             get { return parent; }
             set { parent=value; }
         }

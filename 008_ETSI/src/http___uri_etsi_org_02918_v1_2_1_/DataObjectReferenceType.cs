@@ -11,7 +11,6 @@ using XmlDSig;
 using System.Threading.Tasks;
 using System.IO;
 using System.Xml.Serialization;
-using obvaRel.Xsd.ValidationRules;
 using System.Runtime.CompilerServices;
 using System.Diagnostics;
 

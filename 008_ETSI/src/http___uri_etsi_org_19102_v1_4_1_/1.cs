@@ -8,6 +8,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using obvaRel.Util;
     using obvaRel.Xsd;

@@ -52,7 +52,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_
         public override void Serialize(XmlWriter xw)
         {
             base.Serialize(xw);
-            obvaRel.Util.XmlUtil.WriteElement<System.Object>(xw, Digest == null ? "" : System.Convert.ToBase64String(Digest), "Digest", "http://uri.etsi.org/19102/v1.4.1#");
+            obvaRel.Util.XmlUtil.WriteElement(xw, Digest == null ? "" : System.Convert.ToBase64String(Digest), "Digest", "http://uri.etsi.org/19102/v1.4.1#");
         }
 
         public override void SerializeAsElement(XmlWriter xw)
@@ -73,7 +73,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_
             // element. A value that is not boolean goes to xr.Try, which also gets the schema
             // line.
             if (xr.MoveToAttribute("Signed", ""))
-                xr.Try(() => o.Signed = xr.ReadContentAsBoolean(), FilePath: "C:\\git\\ezprava\\Data\\xsd\\ETSI\\ValidationReport\\1910202xmlSchema.xsd", LineNumber: 374);
+                xr.Try(() => o.Signed = xr.ReadContentAsBoolean(), "C:\\git\\ezprava\\Data\\xsd\\ETSI\\ValidationReport\\1910202xmlSchema.xsd", 374);
             xr.MoveToElement();
 
             if (!xr.IsEmptyElement)
@@ -91,7 +91,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_
                 o.AttributeObject = AttributeObject;
                 // Digest is read only when it is the next sibling and not nil. If it is missing or
                 // nil, the value stays null, and ValidateDigest reports that later.
-                if (xr.IsElement("Digest", "http://uri.etsi.org/19102/v1.4.1#") && !xr.SkipNill()) { xr.Try(() => o.Digest = System.Convert.FromBase64String(xr.ReadElementContentAsString()), FilePath: "C:\\git\\ezprava\\Data\\xsd\\ETSI\\ValidationReport\\1910202xmlSchema.xsd", LineNumber: 627); }
+                if (xr.IsElement("Digest", "http://uri.etsi.org/19102/v1.4.1#") && !xr.SkipNill()) { xr.Try(() => o.Digest = System.Convert.FromBase64String(xr.ReadElementContentAsString()), "C:\\git\\ezprava\\Data\\xsd\\ETSI\\ValidationReport\\1910202xmlSchema.xsd", 627); }
         
 
                 // Skips any child elements that were not recognised, up to the end tag at the

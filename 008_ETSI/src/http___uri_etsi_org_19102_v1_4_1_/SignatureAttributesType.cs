@@ -8,7 +8,7 @@ using System.Xml.Serialization;
 using System.Diagnostics;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.XmlDSig;
+using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
 
 namespace ETSI.http___uri_etsi_org_19102_v1_4_1_
 {

@@ -5,6 +5,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System;
     using System.Threading;
     using System.Xml.Serialization;

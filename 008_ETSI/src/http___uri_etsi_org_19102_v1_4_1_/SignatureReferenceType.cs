@@ -12,7 +12,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
 
     using obvaRel.Xsd;
     using obvaRel.Util;
-    using obvaRel.XmlDSig;
+    using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
 
     
 

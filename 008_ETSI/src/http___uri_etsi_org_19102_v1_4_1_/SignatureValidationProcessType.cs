@@ -17,7 +17,6 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_
     using global::System.Xml;
     using global::obvaRel.Util;
     using global::obvaRel.Xsd;
-    using global::obvaRel.Xsd.Binding;
     using global::System.Runtime.Serialization.Json;
     using global::System.IO;
     #endregion

@@ -133,7 +133,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
                   && (xr.NodeType == XmlNodeType.Element)));
     }
     
-    public virtual void Validate(ValidationContext @__ctx, string @__path = null, bool @__anonymous = true, bool @__calledFromDerived = false, int? @__index = ((int?)(0))) {
+    public virtual void Validate(ValidationContext @__ctx, string @__path = null, bool @__anonymous = true, bool @__calledFromDerived = false, int? @__index = 0) {
       if ((@__calledFromDerived == false)) {
         @__ctx.OnBeforeValidate(this, __path, __anonymous);
       }
@@ -365,7 +365,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
       /// checked: direct, then base64, then DigestAlgAndValue. A URI alone passes, and a violation
       /// is raised only when all four are null.
       /// </summary>
-      public virtual void Validate(ValidationContext @__ctx, string @__path = null, bool @__anonymous = true, bool @__calledFromDerived = false, int? @__index = ((int?)(0))) {
+      public virtual void Validate(ValidationContext @__ctx, string @__path = null, bool @__anonymous = true, bool @__calledFromDerived = false, int? @__index = 0) {
         if ((@__calledFromDerived == false)) {
           @__ctx.OnBeforeValidate(this, __path, __anonymous);
         }

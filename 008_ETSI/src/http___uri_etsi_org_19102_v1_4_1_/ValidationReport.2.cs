@@ -9,7 +9,6 @@ using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
-using XmlDSig.http___www_w3_org_TR_2008_REC_xml_20080826_;
 
 
 using obvaRel.Xsd;
