@@ -205,7 +205,7 @@ namespace Dasta
             string textovaMetodyRuzneKody="";
             if(textovaSablonySRuznymKodem.Any())
             {
-                textovaMetodyRuzneKody="Sablony maji stejne metody, ale maji ruzne kody|nazvy. mnozina_metod=>mnozina_sablon: " + LinqUtil.Join (textovaSablonySRuznymKodem.Select (o=>o.Key+"=>("+ LinqUtil.Join (o.Select (x=>x.KodSablony+"|"+x.NazevSablony),", ")+")"),", ");
+                textovaMetodyRuzneKody="Sablony maji stejne metody, ale maji ruzne kody|nazvy. mnozina_metod=>mnozina_sablon: " + LinqUtil.Join (textovaSablonySRuznymKodem.Select (o=>o.Key+"=>("+ LinqUtil.Join (o.Select (x=>x.KodSablony+"|"+x.NazevSablony),", ")+")"),", ")+"\r\n";
             }
 
             // -------

@@ -9,14 +9,14 @@ namespace Dasta {
     [System.Xml.Serialization.XmlRootAttribute("vrx", Namespace="http://tempuri.org/ds031901", IsNullable=false)]
     public class NoteRecord {
         
-        private nazvy nazvyField;
+        private Names nazvyField;
         
         private string hodnota_ntField;
 
         private string poznField;
 
         [System.Xml.Serialization.XmlElementAttribute("nazvy")]
-        public nazvy Titles {
+        public Names Titles {
             get {
                 return this.nazvyField;
             }

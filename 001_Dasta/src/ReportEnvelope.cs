@@ -9,7 +9,7 @@ namespace Dasta {
     [System.Xml.Serialization.XmlRootAttribute("vro", Namespace="http://tempuri.org/ds031901", IsNullable=false)]
     public class ReportEnvelope {
         
-        private nazvy nazvyField;
+        private Names nazvyField;
         
         private TextBlock textField;
         
@@ -18,7 +18,7 @@ namespace Dasta {
         private int_pril[] int_prilField;
 
         [System.Xml.Serialization.XmlElementAttribute("nazvy")]
-        public nazvy Titles {
+        public Names Titles {
             get {
                 return this.nazvyField;
             }

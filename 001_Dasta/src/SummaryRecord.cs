@@ -9,14 +9,14 @@ namespace Dasta {
     [System.Xml.Serialization.XmlRootAttribute("vrs", Namespace="http://tempuri.org/ds031901", IsNullable=false)]
     public class SummaryRecord {
         
-        private nazvy nazvyField;
+        private Names nazvyField;
         
         private SummaryItem[] vrs_hField;
         
         private string poznField;
 
         [System.Xml.Serialization.XmlElementAttribute("nazvy")]
-        public nazvy Titles {
+        public Names Titles {
             get {
                 return this.nazvyField;
             }

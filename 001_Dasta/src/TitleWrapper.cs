@@ -9,10 +9,10 @@ namespace Dasta {
     [System.Xml.Serialization.XmlRootAttribute("vrp", Namespace="http://tempuri.org/ds031901", IsNullable=false)]
     public class TitleWrapper {
         
-        private nazvy nazvyField;
+        private Names nazvyField;
 
         [System.Xml.Serialization.XmlElementAttribute("nazvy")]
-        public nazvy Titles {
+        public Names Titles {
             get {
                 return this.nazvyField;
             }
