@@ -392,7 +392,7 @@ namespace obvaRel.Xsd
         public WebException WebException => InnerException as WebException;
         public HttpWebResponse Response;
         public Exception DeserializeException;
-        public Xsd.http___schemas_xmlsoap_org_soap_envelope_.Fault Fault;
+        public http___schemas_xmlsoap_org_soap_envelope_.Fault Fault;
         public string ReturnedText;
 
         public SoapException(string msg, Exception innerException)
@@ -404,7 +404,7 @@ namespace obvaRel.Xsd
                 Fault = ex.Fault;
         }
 
-        public SoapException(Xsd.http___schemas_xmlsoap_org_soap_envelope_.Fault fault)
+        public SoapException(http___schemas_xmlsoap_org_soap_envelope_.Fault fault)
             : base(string.Concat(fault))
         {
             Fault = fault;

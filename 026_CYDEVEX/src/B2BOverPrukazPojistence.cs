@@ -14,7 +14,7 @@ namespace CYDEVEX {
         
         /// <remarks/>
         public OverPrukazPojistenceB2B() {
-            this.Url = "*** SERVICE ENDPOINT LOCATION ***";
+            this.Url = "https://prod.b2b.vzp.cz/B2BProxy/HttpProxy/OverPrukazPojistenceB2B";
         }
         
         /// <remarks/>

@@ -5,6 +5,7 @@ using System.Net;
 using System.Security.Cryptography.X509Certificates;
 using System.Text.RegularExpressions;
 using System.Threading;
+using CYDEVEX.modpoj.fenririo.cz;
 
 namespace CYDEVEX
 {
@@ -16,7 +17,7 @@ namespace CYDEVEX
 		/// </summary>
 		public static X509Certificate2 GetCertificateFromStore(string certName)
 		{
-			var store = new X509Store(StoreLocation.CurrentUser);
+			var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
 			try
 			{
 				store.Open(OpenFlags.ReadOnly);

@@ -29,8 +29,8 @@ namespace CYDEVEX
 			// session is reused; any exception falls through to a full sign-in with a new client.
 			if (_wc != null) {
 				try {
-					var json = _wc.DownloadStringUtf8("https://point.vzp.cz/inbox/message/getmessages");
-					var messages = JSON.ToObject<Messages>(json);
+					var inboxJson = _wc.DownloadStringUtf8("https://point.vzp.cz/inbox/message/getmessages");
+					var messages = JSON.ToObject<Messages>(inboxJson);
 					return;
 				}
 				catch {}	

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using CYDEVEX;
 using CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1;
-using CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1.registracePojistenceResponse;
+using static CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1.registracePojistenceResponse;
 using System.ComponentModel;
 using obvaRel.Controls;
 using System.Windows.Forms;

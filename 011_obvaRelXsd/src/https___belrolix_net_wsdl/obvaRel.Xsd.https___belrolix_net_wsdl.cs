@@ -13,7 +13,6 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using obvaRel.Controls;
 using System.ComponentModel;
-using obvaRel.Xsd.https___belrolix_net;
 namespace obvaRel.Xsd.https___belrolix_net_wsdl {
     /// <summary>
     /// Data type for one web service endpoint. Verb and Path are required non-empty strings and

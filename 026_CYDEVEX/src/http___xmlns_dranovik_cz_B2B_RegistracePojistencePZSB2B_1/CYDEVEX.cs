@@ -369,7 +369,7 @@ namespace CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1
 namespace CYDEVEX
 {
     #region MappingContext
-    public class MappingContext : MappingContextBase
+    public class MappingContext : obvaRel.Util.MappingContext
     {
         public MappingContext() { }
     }

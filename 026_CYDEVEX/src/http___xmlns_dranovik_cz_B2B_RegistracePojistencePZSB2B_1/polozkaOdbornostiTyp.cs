@@ -9,7 +9,6 @@ using System.Linq;
 using obvaRel;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.Format;
 using obvaRel.Util;
 
 using CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using RCMediator;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Util;
