@@ -14,7 +14,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.https___belrolix_net_xsd;
+using obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Ers;
 using obvaRel.Util;
 
@@ -309,7 +309,7 @@ namespace obvaRel.Xsd
 		{
 			foreach (BlockType block in doc.Block)
 			{
-				block.Verify();
+				Verify(block);
 			}
 		}
 
@@ -408,7 +408,7 @@ namespace obvaRel.Xsd
 			if (cert != null)
 			{
 				block.SignAsn1(cert);
-				block.Verify();
+				Verify(block);
 			}
 			else block.ComputeHash();
 		}
@@ -483,7 +483,7 @@ namespace obvaRel.Xsd
 				if (time != null)
 				{
 					o.Value._choice_0.DateTimeValue = time.ToAdjustedDateTime().ToLocalTime();
-					o.Value._choice_0.DateValue = o.Value._choice_0.DateTimeValue;
+					o.Value._choice_0.DateValue = (Date?)o.Value._choice_0.DateTimeValue;
 					o.Value._choice_0.GYearMonthValue = (YearMonth)o.Value._choice_0.DateTimeValue.Value;
 					o.Value._choice_0.GYearValue = (Year)o.Value._choice_0.DateTimeValue.Value;
 				}
@@ -615,7 +615,7 @@ namespace obvaRel.Xsd
 			return ParseBlock(Asn1Object.FromByteArray(derEncoded));
 		}
 
-		public static Block ParseBlock(Asn1Object asn1Obj)
+		public static Block ParseBlock(this Asn1Object asn1Obj)
 		{
 			Asn1Sequence asn1 = (Asn1Sequence)asn1Obj;
 			byte[] rawData = ((Asn1OctetString)(DerOctetString)asn1[0]).GetOctets();

@@ -9,7 +9,7 @@ using obvaRel.Ers;
 using obvaRel.Util;
 using Org.BouncyCastle.Asn1.Nist;
 using obvaRel.Crypto;
-using obvaRel.Xsd.https___belrolix_net_xsd;
+using obvaRel.Xsd.https___ezprava_net_xsd;
 using Org.BouncyCastle.Asn1.Cms;
 
 namespace obvaRel.Xsd {

@@ -1,5 +1,5 @@
 using obvaRel.Xsd;
-using obvaRel.Xsd.https___belrolix_net_xsd;
+using obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Controls;
 using obvaRel.Util;
 

@@ -32,18 +32,18 @@ namespace obvaRel.Xsd
         /// Static, so one handler serves every instance. When it is set, Add calls it instead of
         /// opening the Block dialog, and this control adds nothing to Model.Block itself.
         /// </summary>
-        private static Action<https___belrolix_net_xsd.DocumentType> blockAdd;
+        private static Action<https___ezprava_net_xsd.DocumentType> blockAdd;
         /// <summary>
         /// Awaited once per selected row. A false result stops the loop, so that row and all later
         /// rows stay, while rows already removed stay removed.
         /// </summary>
-        private static Func<https___belrolix_net_xsd.DocumentType, https___belrolix_net_xsd.BlockType, Task<bool>> blockRemove;
-        private https___belrolix_net_xsd.DocumentType model;
+        private static Func<https___ezprava_net_xsd.DocumentType, https___ezprava_net_xsd.BlockType, Task<bool>> blockRemove;
+        private https___ezprava_net_xsd.DocumentType model;
         private ValidationProfile profile;
 
-        public static Action<https___belrolix_net_xsd.DocumentType> BlockAdd { get => blockAdd; set => blockAdd = value; }
-        public static Func<https___belrolix_net_xsd.DocumentType, https___belrolix_net_xsd.BlockType, Task<bool>> BlockRemove { get => blockRemove; set => blockRemove = value; }
-        public https___belrolix_net_xsd.DocumentType Model { get => this.model; set => this.model = value; }
+        public static Action<https___ezprava_net_xsd.DocumentType> BlockAdd { get => blockAdd; set => blockAdd = value; }
+        public static Func<https___ezprava_net_xsd.DocumentType, https___ezprava_net_xsd.BlockType, Task<bool>> BlockRemove { get => blockRemove; set => blockRemove = value; }
+        public https___ezprava_net_xsd.DocumentType Model { get => this.model; set => this.model = value; }
         public override IValidatable Validatable { get => this.Model; }
         public override ValidationProfile Profile { get => this.profile; set => this.profile = value; }
 
@@ -52,16 +52,16 @@ namespace obvaRel.Xsd
         /// <summary>
         /// Throws InvalidCastException unless the model is a DocumentType.
         /// </summary>
-        public override void Bind(IValidatable model) => this.Bind((https___belrolix_net_xsd.DocumentType)model);
+        public override void Bind(IValidatable model) => this.Bind((https___ezprava_net_xsd.DocumentType)model);
 
-        public void Bind(https___belrolix_net_xsd.DocumentType model)
+        public void Bind(https___ezprava_net_xsd.DocumentType model)
         {
             this.Model = model;
             this.userControlAccessControl.Bind(this.Model.AccessControl);
             // The grid shows Model.Block itself. Rows removed from the grid and blocks added by
             // the dialog change that list.
             this.dataGridViewExBlock.DataSource = this.Model.Block;
-            Controls.VerticalFlowLayout.DoLayout(this);
+            obvaRel.Controls.VerticalFlowLayout.DoLayout(this);
             this.OnBound();
         }
 
@@ -133,7 +133,7 @@ namespace obvaRel.Xsd
             {
                 if (this.dataGridViewExBlock.SelectedRows.Count > 0)
                 {
-                    var lrow = (https___belrolix_net_xsd.BlockType)this.dataGridViewExBlock.SelectedRows[0].DataBoundItem;
+                    var lrow = (https___ezprava_net_xsd.BlockType)this.dataGridViewExBlock.SelectedRows[0].DataBoundItem;
                     var lcontrol = new UserControlBlockType { Profile = this.Profile, Ctx = this.Ctx };
                     lcontrol.Bind(lrow);
                     var lform = new Controls.FormDialog(lcontrol) { Text = "Block" };
@@ -153,7 +153,7 @@ namespace obvaRel.Xsd
                 else
                 {
                     var lcontrol = new UserControlBlockType { Profile = this.Profile, Ctx = this.Ctx };
-                    lcontrol.Bind(new https___belrolix_net_xsd.BlockType { __Parent = this.Model });
+                    lcontrol.Bind(new https___ezprava_net_xsd.BlockType { __Parent = this.Model });
                     var lform = new Controls.FormDialog(lcontrol) { Text = "Block" };
                     if (lform.ShowDialog() == DialogResult.OK) this.Model.Block.Add(lcontrol.Model);
                 }
@@ -168,7 +168,7 @@ namespace obvaRel.Xsd
             {
                 if (this.dataGridViewExBlock.SelectedRows.Count > 0)
                 {
-                    var lrow = (https___belrolix_net_xsd.BlockType)this.dataGridViewExBlock.SelectedRows[0].DataBoundItem;
+                    var lrow = (https___ezprava_net_xsd.BlockType)this.dataGridViewExBlock.SelectedRows[0].DataBoundItem;
                     var lcontrol = new UserControlBlockType { Profile = this.Profile, Ctx = this.Ctx };
                     lcontrol.Bind(lrow);
                     var lform = new Controls.FormDialog(lcontrol) { Text = "Block" };
@@ -185,7 +185,7 @@ namespace obvaRel.Xsd
             {
                 foreach (DataGridViewRow lrow in this.dataGridViewExBlock.SelectedRows.Cast<DataGridViewRow>())
                 {
-                    if (BlockRemove is object && !await BlockRemove(this.Model, (https___belrolix_net_xsd.BlockType)lrow.DataBoundItem)) break;
+                    if (BlockRemove is object && !await BlockRemove(this.Model, (https___ezprava_net_xsd.BlockType)lrow.DataBoundItem)) break;
                     this.dataGridViewExBlock.Rows.Remove(lrow);
                 }
             };

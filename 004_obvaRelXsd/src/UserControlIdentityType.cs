@@ -17,18 +17,18 @@ namespace obvaRel.Xsd
         public Label label_textBoxAddress;
         public TextBox textBoxAddress;
         public Label labelAddressError;
-        private https___belrolix_net_xsd.IdentityType model;
+        private https___ezprava_net_xsd.IdentityType model;
         private ValidationProfile profile;
 
-        public https___belrolix_net_xsd.IdentityType Model { get => this.model; set => this.model = value; }
+        public https___ezprava_net_xsd.IdentityType Model { get => this.model; set => this.model = value; }
         public override IValidatable Validatable { get => this.Model; }
         public override ValidationProfile Profile { get => this.profile; set => this.profile = value; }
 
         public UserControlIdentityType() => this.InitializeComponent();
 
-        public override void Bind(IValidatable model) => this.Bind((https___belrolix_net_xsd.IdentityType)model);
+        public override void Bind(IValidatable model) => this.Bind((https___ezprava_net_xsd.IdentityType)model);
 
-        public void Bind(https___belrolix_net_xsd.IdentityType model)
+        public void Bind(https___ezprava_net_xsd.IdentityType model)
         {
             this.Model = model;
             // The text and checkbox are set before their handlers are attached, so loading the
@@ -52,7 +52,7 @@ namespace obvaRel.Xsd
             this.textBoxAddress.Text = this.Model.Address;
             this.textBoxAddress.TextChanged += (o, e) => this.TextBoxAddressChanged();
             this.textBoxAddress.KeyUp += (o, e) => this.TextBoxAddressChanged();
-            Controls.VerticalFlowLayout.DoLayout(this);
+            obvaRel.Controls.VerticalFlowLayout.DoLayout(this);
             this.OnBound();
         }
 

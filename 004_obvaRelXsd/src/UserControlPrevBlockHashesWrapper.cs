@@ -1,8 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
-using https___belrolix_net_ws_control  = obvaRel.Xsd.https___belrolix_net_ws_control;
-using https___belrolix_net_common_base = obvaRel.Xsd.https___belrolix_net_common_base;
-using https___belrolix_net_xsd         = obvaRel.Xsd.https___belrolix_net_xsd;
+using https___ezprava_net_xsd         = obvaRel.Xsd.https___ezprava_net_xsd;
 
 namespace obvaRel.Xsd
 {

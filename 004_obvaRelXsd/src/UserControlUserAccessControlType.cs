@@ -1,8 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
-using https___belrolix_net_ws_control  = obvaRel.Xsd.https___belrolix_net_ws_control;
-using https___belrolix_net_common_base = obvaRel.Xsd.https___belrolix_net_common_base;
-using https___belrolix_net_xsd         = obvaRel.Xsd.https___belrolix_net_xsd;
+using https___ezprava_net_xsd         = obvaRel.Xsd.https___ezprava_net_xsd;
 
 namespace obvaRel.Xsd
 {
@@ -12,8 +10,8 @@ namespace obvaRel.Xsd
 		public GroupBox groupBoxIdentity;
 		public UserControlIdentityType userControlIdentity;
 
-		private https___belrolix_net_xsd.UserAccessControlType model;
-		public  https___belrolix_net_xsd.UserAccessControlType Model
+		private https___ezprava_net_xsd.UserAccessControlType model;
+		public  https___ezprava_net_xsd.UserAccessControlType Model
 		{
 			get { return model; }
 			set {                        model = value; }
@@ -37,10 +35,10 @@ namespace obvaRel.Xsd
 		{
 			// The cast selects the typed overload, so this is not recursion. Another model type
 			// throws InvalidCastException.
-			Bind((https___belrolix_net_xsd.UserAccessControlType)model);
+			Bind((https___ezprava_net_xsd.UserAccessControlType)model);
 		}
 	
-		public void Bind(https___belrolix_net_xsd.UserAccessControlType model)
+		public void Bind(https___ezprava_net_xsd.UserAccessControlType model)
 		{
 			Model = model;
 

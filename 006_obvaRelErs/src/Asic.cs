@@ -9,9 +9,7 @@ using obvaRel.Xsd;
 using Org.BouncyCastle.Asn1;
 using Org.BouncyCastle.Asn1.Nist;
 using Org.BouncyCastle.Asn1.X509;
-using obvaRel.Crypto.X509;
 using obvaRel.Messaging.Zip;
-using obvaRel.XmlDSig;
 using System.Security.Cryptography;
 
 namespace obvaRel.Ers

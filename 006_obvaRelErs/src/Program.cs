@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.IO;
 using obvaRel.Crypto;
-using obvaRel.XmlDSig;
 using Org.BouncyCastle.Asn1.Cms;
 using Org.BouncyCastle.Asn1.X509;
 using Org.BouncyCastle.Asn1;

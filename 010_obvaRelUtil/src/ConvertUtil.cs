@@ -63,7 +63,7 @@ namespace obvaRel.Util
         {
             return ByteArrayToHexString(bytes, false, false);
         }
-        public static string ByteArrayToHexString(byte[] bytes, bool prettyPrint = true, bool prefix = true)
+        public static string ByteArrayToHexString(this byte[] bytes, bool prettyPrint = true, bool prefix = true)
         {
             if (bytes == null) return "";
 

@@ -12,7 +12,7 @@ namespace obvaRel.Util
         /// <summary>
         /// Replaces each character a file name can't hold with '_'.
         /// </summary>
-        public static string CoerceValidFileName(string fileName)
+        public static string CoerceValidFileName(this string fileName)
         {
             var invalid = Path.GetInvalidFileNameChars().Concat(new[] { '\\', '/', ':', '*', '?', '"', '<', '>', '|' }).ToArray();
             return new string(fileName.Select(ch => invalid.Contains(ch) ? '_' : ch).ToArray());
@@ -28,6 +28,11 @@ namespace obvaRel.Util
             File.WriteAllBytes(tmp, data);
             if (File.Exists(path)) File.Delete(path);
             File.Move(tmp, path);
+        }
+
+        public static void WriteAllBytesAtomic(this byte[] data, string path)
+        {
+            WriteAllBytesAtomic(path, data);
         }
 
         public static void WriteAllTextAtomic(string path, string text)
@@ -95,7 +100,7 @@ namespace obvaRel.Util
         /// The path itself when no file or folder has it, else the first free "name_2.ext",
         /// "name_3.ext" ...
         /// </summary>
-        public static string MakeUnique(string path)
+        public static string MakeUnique(this string path)
         {
             if (!File.Exists(path) && !Directory.Exists(path)) return path;
             var dir = Path.GetDirectoryName(path);

@@ -19,7 +19,7 @@ namespace obvaRel.Util
             { "p7m", "application/pkcs7-mime" }, { "p7s", "application/pkcs7-signature" }, { "cer", "application/pkix-cert" },
             { "crt", "application/pkix-cert" }, { "tsr", "application/timestamp-reply" },
             { "dcm", "application/dicom" }, { "mp3", "audio/mpeg" }, { "wav", "audio/wav" }, { "mp4", "video/mp4" },
-            { "bin", "application/octet-stream" }
+            { "bin", "application/octet-stream" }, { "css", "text/css" }, { "ico", "image/x-icon" }
         };
 
         static readonly Dictionary<string, string> ByMimeType = ByExtension.GroupBy(o => o.Value, StringComparer.OrdinalIgnoreCase)

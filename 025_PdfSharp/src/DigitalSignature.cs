@@ -148,7 +148,7 @@ namespace PdfSharp
             pdf.Options.NoCompression = false;
 
             var signatureDictionary = new PdfDictionary(pdf);
-            pdf.irefTable.Add(signatureDictionary);
+            pdf.Internals.AddObject(signatureDictionary);
 
             signatureDictionary.Elements.Add("/Type", new PdfName("/Sig"));
             signatureDictionary.Elements.Add("/Filter", new PdfName("/Adobe.PPKLite"));
@@ -169,7 +169,7 @@ namespace PdfSharp
 
             var widget = new PdfDictionary(pdf);
 
-            pdf.irefTable.Add(widget);
+            pdf.Internals.AddObject(widget);
             widget.Elements.Add("/FT", new PdfName("/Sig"));
             widget.Elements.Add("/T", new PdfString("Podpis"));
             // Annotation flag 2 hides the widget; together with the zero /Rect the signature field
@@ -189,9 +189,9 @@ namespace PdfSharp
 
             widget.Elements.Add("/V", signatureDictionary.Reference);
 
-            if (pdf.AcroForm == null)
+            if (pdf.Internals.Catalog.Elements["/AcroForm"] == null)
             {
-                pdf.Catalog.Elements.Add("/AcroForm", new PdfAcroForm(pdf));
+                pdf.Internals.Catalog.Elements.GetValue("/AcroForm", VCF.Create);
             }
 
             if (pdf.AcroForm.Elements.ContainsKey("/Fields"))
@@ -216,13 +216,13 @@ namespace PdfSharp
                 // The search for the placeholders is limited to the bytes between the signature
                 // dictionary and the next object after it, so equal bytes elsewhere in the file
                 // are not matched.
-                var byteRangeLeftIndex = signatureDictionary.Reference.Position;
+                var byteRangeLeftIndex = (int)signatureDictionary.Reference.Position;
                 var byteRangeRightIndex = int.MaxValue;
-                foreach (var i in pdf.irefTable.AllReferences)
+                foreach (var i in pdf.Internals.GetAllObjects().Select(o => o.Reference))
                 {
                     if (i.Position > byteRangeLeftIndex && i.Position < byteRangeRightIndex)
                     {
-                        byteRangeRightIndex = i.Position;
+                        byteRangeRightIndex = (int)i.Position;
                     }
                 }
 
@@ -297,7 +297,7 @@ namespace PdfSharp
             pdf.Options.NoCompression = false;
 
             var signatureDictionary = new PdfDictionary(pdf);
-            pdf.irefTable.Add(signatureDictionary);
+            pdf.Internals.AddObject(signatureDictionary);
 
             signatureDictionary.Elements.Add("/Type", new PdfName("/DocTimeStamp"));
             signatureDictionary.Elements.Add("/Filter", new PdfName("/Adobe.PPKLite"));
@@ -317,7 +317,7 @@ namespace PdfSharp
 
             var widget = new PdfDictionary(pdf);
 
-            pdf.irefTable.Add(widget);
+            pdf.Internals.AddObject(widget);
             widget.Elements.Add("/FT", new PdfName("/Sig"));
             widget.Elements.Add("/T", new PdfString("Casove razitko"));
             widget.Elements.Add("/F", new PdfInteger(2));
@@ -334,9 +334,9 @@ namespace PdfSharp
 
             widget.Elements.Add("/V", signatureDictionary.Reference);
 
-            if (pdf.AcroForm == null)
+            if (pdf.Internals.Catalog.Elements["/AcroForm"] == null)
             {
-                pdf.Catalog.Elements.Add("/AcroForm", new PdfAcroForm(pdf));
+                pdf.Internals.Catalog.Elements.GetValue("/AcroForm", VCF.Create);
             }
 
             if (pdf.AcroForm.Elements.ContainsKey("/Fields"))
@@ -358,14 +358,14 @@ namespace PdfSharp
                 pdf.Save(ms);
                 var data = ms.ToArray();
 
-                var byteRangeLeftIndex = signatureDictionary.Reference.Position;
+                var byteRangeLeftIndex = (int)signatureDictionary.Reference.Position;
                 var byteRangeRightIndex = int.MaxValue;
-                var references = pdf.irefTable.AllReferences;
+                var references = pdf.Internals.GetAllObjects().Select(o => o.Reference);
                 foreach (var i in references)
                 {
                     if (i.Position > byteRangeLeftIndex && i.Position < byteRangeRightIndex)
                     {
-                        byteRangeRightIndex = i.Position;
+                        byteRangeRightIndex = (int)i.Position;
                     }
                 }
 
@@ -512,7 +512,7 @@ namespace PdfSharp
         /// </summary>
         private static void ParseSignatures(PdfDocument pdf, CheckSignatureOverRange checkSignature)
         {
-            if (pdf.AcroForm == null)
+            if (pdf.Internals.Catalog.Elements["/AcroForm"] == null)
             {
                 return;
             }

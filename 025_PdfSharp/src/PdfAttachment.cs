@@ -34,7 +34,7 @@ namespace PdfSharp
         /// Adds an embedded file stream, its file specification and an entry in the catalog /Names
         /// /EmbeddedFiles name tree.
         /// </summary>
-        public static void AddAttachment(PdfDocument pdf, string filename, byte[] contents, string description, bool showAttachmentsPane = false)
+        public static void AddAttachment(PdfDocument pdf, string filename, byte[] contents, string description = null, bool showAttachmentsPane = false)
         {
             var streamEntry = new PdfDictionary();
             // /Size records the length of the uncompressed contents.
@@ -43,7 +43,7 @@ namespace PdfSharp
 
 
             var f = new PdfDictionary();
-            pdf.irefTable.Add(f);
+            pdf.Internals.AddObject(f);
             f.Elements.Add("/Type", new PdfName("/EmbeddedFile"));
 
             f.Elements.Add("/Params", streamEntry);
@@ -51,7 +51,7 @@ namespace PdfSharp
 
 
             var filespec = new PdfDictionary();
-            pdf.irefTable.Add(filespec);
+            pdf.Internals.AddObject(filespec);
             filespec.Elements.Add("/Type", new PdfName("/Filespec"));
 
             filespec.Elements.Add("/F", new PdfString(filename, PdfStringEncoding.PDFDocEncoding));
@@ -67,18 +67,18 @@ namespace PdfSharp
 
             // An existing /PageMode is kept; the attachments pane is only requested when none is
             // set.
-            if (showAttachmentsPane && pdf.Catalog.Elements["/PageMode"] == null)
+            if (showAttachmentsPane && pdf.Internals.Catalog.Elements["/PageMode"] == null)
             {
-                pdf.Catalog.Elements.Add("/PageMode", new PdfName("/UseAttachments"));
+                pdf.Internals.Catalog.Elements.Add("/PageMode", new PdfName("/UseAttachments"));
             }
 
-            var catalogNames = (PdfDictionary)GetValue(pdf.Catalog.Elements["/Names"]);
+            var catalogNames = (PdfDictionary)GetValue(pdf.Internals.Catalog.Elements["/Names"]);
 
             if (catalogNames == null)
             {
                 catalogNames = new PdfDictionary();
-                pdf.irefTable.Add(catalogNames);
-                pdf.Catalog.Elements.Add("/Names", catalogNames.Reference);
+                pdf.Internals.AddObject(catalogNames);
+                pdf.Internals.Catalog.Elements.Add("/Names", catalogNames.Reference);
             }
 
             // /EmbeddedFiles is read as an indirect reference, matching how it is created below.
@@ -87,7 +87,7 @@ namespace PdfSharp
             if (embeddedFiles == null)
             {
                 embedded = new PdfDictionary();
-                pdf.irefTable.Add(embedded);
+                pdf.Internals.AddObject(embedded);
                 catalogNames.Elements.Add("/EmbeddedFiles", embedded.Reference);
             }
             else
@@ -136,7 +136,7 @@ namespace PdfSharp
 
         public static PdfAttachment[] GetAttachments(PdfDocument pdf)
         {
-            var catalogNames = (PdfDictionary)GetValue(pdf.Catalog.Elements["/Names"]);
+            var catalogNames = (PdfDictionary)GetValue(pdf.Internals.Catalog.Elements["/Names"]);
             if (catalogNames == null)
             {
                 return new PdfAttachment[0];

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using obvaRel.Controls;
-using obvaRel.Xsd.https___belrolix_net_xsd;
+using obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Util;
 
 namespace obvaRel.Dvd {
