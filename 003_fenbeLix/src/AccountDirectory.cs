@@ -559,9 +559,10 @@ namespace fenbeLix
 
         static X509Certificate2Collection ParseP7bBundle(byte[] p7b)
         {
-            var certs = new X509Certificate2Collection();
-            certs.Import(p7b);
-            return certs;
+            // read as SignedData: Mono's X509Certificate2Collection.Import takes no PKCS#7 bundle
+            var bundle = new SignedCms();
+            bundle.Decode(p7b);
+            return new X509Certificate2Collection(bundle.Certificates);
         }
 
         /// <summary>
@@ -653,8 +654,10 @@ namespace fenbeLix
         /// </summary>
         void Save()
         {
-            // Save to p7b
-            File.WriteAllBytes(LocalP7bPath, Accounts.Export(X509ContentType.Pkcs7));
+            // Save to p7b (written by BouncyCastle: Mono's Export(X509ContentType.Pkcs7) gives null)
+            var p7b = new Org.BouncyCastle.Cms.CmsSignedDataGenerator();
+            p7b.AddCertificates(Org.BouncyCastle.X509.Store.X509StoreFactory.Create("Certificate/Collection", new Org.BouncyCastle.X509.Store.X509CollectionStoreParameters(Accounts.OfType<X509Certificate2>().Select(Org.BouncyCastle.Security.DotNetUtilities.FromX509Certificate).ToList())));
+            File.WriteAllBytes(LocalP7bPath, p7b.Generate(new Org.BouncyCastle.Cms.CmsProcessableByteArray(new byte[0]), false).GetEncoded());
         }
 
         /// <summary>

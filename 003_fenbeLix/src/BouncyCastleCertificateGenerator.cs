@@ -367,8 +367,8 @@ namespace fenbeLix
             Org.BouncyCastle.X509.X509Certificate newCert = certGen.Generate(rootKey);
             newCert.Verify(rootCert.GetPublicKey());
 
-            X509Certificate2 signedCert = new X509Certificate2();
-            signedCert.Import(newCert.GetEncoded());
+            // X509Certificate2.Import throws under Mono (certificates are immutable there)
+            X509Certificate2 signedCert = new X509Certificate2(newCert.GetEncoded());
             return signedCert;
         }
 
@@ -561,10 +561,9 @@ namespace fenbeLix
         {
             // Здесь неявно копируется приватная часть старого сертификата
 
-            newCert.PrivateKey = cert.PrivateKey;
-
+            // (through PKCS#12: X509Certificate2.PrivateKey can't be set under Mono)
             return new X509Certificate2(
-                    newCert.Export(X509ContentType.Pfx, "-"),
+                    SerializeToPkcs12Der(newCert, DotNetUtilities.GetKeyPair(cert.PrivateKey).Private, "-", "-"),
                     "-",
                     X509KeyStorageFlags.Exportable);
         }

@@ -14,7 +14,6 @@ namespace fenbeLix {
     using System.Xml.Serialization;
     using System.Runtime.Serialization.Formatters.Binary;
     using System.IO.Compression;
-    using obvaRel.Crypto.Pkcs;
     using System.Diagnostics;
 
     public class Crypto {

@@ -63,7 +63,7 @@ namespace fenbeLix
             return pm;
         }
 
-        public static pracovisteType FillPracoviste(this Ucet u, bool jeOdesilatel, pracovisteType pracoviste = null)
+        public static pracovisteType FillPracoviste(this Ucet u, bool jeOdesilatel = true, pracovisteType pracoviste = null)
         {
             if (pracoviste == null) pracoviste = new pracovisteType();
             pracoviste.icp = u.Icp;

@@ -72,7 +72,7 @@ namespace fenbeLix
             var data = z.RawMessage;
             if (dir == DirEmlToSend)
             {
-                data = z.ToMessageData(SendCopyToSelf);
+                data = SmimeTransducer.ToMessageData(z, SendCopyToSelf);
             }
 
             var path = GetPath(z.Id, dir);
@@ -356,7 +356,7 @@ namespace fenbeLix
                 path1 = GetPath(id, DirEmlToSend);
             }
             else if (bytes != null)
-                id = bytes.GuidFromMd5();
+                id = CryptoUtil.GuidFromMd5(bytes);
             else
             {
                 Trace.WriteLine("FileMessageStore.MarkMessageAsFailure: invalid msg argument: " + msg);

@@ -47,8 +47,11 @@ namespace fenbeLix
 
         public static byte[] GetRawData(this MimeEntity part)
         {
-            // Bytes as serialized, with headers and transfer encoding, unlike GetDecoded.
-            using (var ms = new MemoryStream()) { part.WriteTo(ms); return ms.ToArray(); }
+            // Bytes as serialized, with headers and transfer encoding, unlike GetDecoded. Lines end
+            // in CRLF as in the mail, also where the platform's new line is LF.
+            var options = FormatOptions.Default.Clone();
+            options.NewLineFormat = NewLineFormat.Dos;
+            using (var ms = new MemoryStream()) { part.WriteTo(options, ms); return ms.ToArray(); }
         }
 
         public static byte[] GetRawData(this MimeMessage msg)

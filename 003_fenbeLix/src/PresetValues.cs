@@ -6,8 +6,6 @@ using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Email;
 
-using header_datovych_zprav.tplv1_1.elem;
-using header_datovych_zprav.tplv1_1.type;
 
 namespace fenbeLix
 {

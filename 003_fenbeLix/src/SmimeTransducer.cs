@@ -163,7 +163,7 @@ namespace fenbeLix
 
             foreach (var prilohaZpravy in zprava.Prilohy)
             {
-                var mimeType = MimeTypes.GetMimeTypeFromPath(prilohaZpravy.Nazev);
+                var mimeType = obvaRel.Util.MimeTypes.GetMimeTypeFromPath(prilohaZpravy.Nazev);
                 // Text MIME types use quoted-printable; everything else, including unknown types,
                 // uses base64.
                 var transferEncoding = (mimeType ?? "").Contains("text") ? SecureTransferEncoding.QuotedPrintable : SecureTransferEncoding.Base64;
@@ -200,6 +200,21 @@ namespace fenbeLix
 
             // This changes the Subject of the caller's MailMessage, not just the serialized copy.
             message.Subject = StringUtil.RemoveDiacritics(message.Subject);
+
+            // Mono's System.Net.Mail has no MailWriter: SmtpClient writes the message into a pickup folder
+            if (mailWriterType == null)
+            {
+                var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+                try
+                {
+                    new SmtpClient { DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory, PickupDirectoryLocation = dir }.Send(message);
+                    return File.ReadAllBytes(Directory.GetFiles(dir)[0]);
+                }
+                finally
+                {
+                    Directory.Delete(dir, true);
+                }
+            }
 
             using (var fs = new MemoryStream())
             {

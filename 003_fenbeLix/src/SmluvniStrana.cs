@@ -1,9 +1,6 @@
 using obvaRel.Util;
-using obvaRel.View;
 using obvaRel.Xsd;
 
-using header_datovych_zprav.tplv1_1.elem;
-using header_datovych_zprav.tplv1_1.type;
 
 using System.Windows.Forms;
 

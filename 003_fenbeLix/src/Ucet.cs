@@ -1,4 +1,4 @@
-using fenbeLix.CaDatovaSchrankaService;
+using fenbeLix.selvenia.cz;
 using obvaRel.Util;
 using MimeKit;
 using Org.BouncyCastle.Asn1;

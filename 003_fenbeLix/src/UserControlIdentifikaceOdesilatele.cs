@@ -1,4 +1,4 @@
-using fenbeLix.https___ezprava_net_eZpravaSettings;
+using fenbeLix.https___belrolix_net_belroLixSettings;
 using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;
@@ -66,7 +66,7 @@ namespace fenbeLix
                     VnitrniAdresaOdesilateleAdd(Model);
                 else
                 {
-                    var control = new UserControlVnitrniAdresaOdesilatele() { Profile = this.Profile, Ctx = this.Ctx }.Action(o1 =>
+                    var control = new UserControlVnitrniAdresaOdesilatele() { Profile = this.Profile, Ctx = this.Ctx }.Self(o1 =>
                         {
                             // The parent is set before binding so the new entry is linked to this
                             // model while it is edited.
@@ -87,7 +87,7 @@ namespace fenbeLix
                 {
                     var v = (VnitrniAdresaOdesilatele)dataGridViewExVnitrniAdresaOdesilatele.SelectedRows[0].DataBoundItem;
 
-                    var control = new UserControlVnitrniAdresaOdesilatele() { Profile = this.Profile, Ctx = this.Ctx }.Action(o1 =>
+                    var control = new UserControlVnitrniAdresaOdesilatele() { Profile = this.Profile, Ctx = this.Ctx }.Self(o1 =>
                     {
                         o1.BindExact(v);
                     });
@@ -112,7 +112,8 @@ namespace fenbeLix
                             break;
                     }
 
-                    dataGridViewExVnitrniAdresaOdesilatele.Rows.Remove(r);
+                    // removed from the bound list (the grid follows): Mono's grid keeps the item in its data source on Rows.Remove
+                    Model.VnitrniAdresaOdesilatele.Remove(v);
                 }
             };
 
@@ -129,7 +130,7 @@ namespace fenbeLix
                 }
             });
 
-            this.DoLayout();
+            VerticalFlowLayout.DoLayout(this);
             this.OnBound();
         }
 
@@ -205,7 +206,7 @@ namespace fenbeLix
                     {
                         var v = (VnitrniAdresaOdesilatele)dataGridViewExVnitrniAdresaOdesilatele.SelectedRows[0].DataBoundItem;
 
-                        var control = new UserControlVnitrniAdresaOdesilatele() { Profile = this.Profile, Ctx = this.Ctx }.Action(o1 =>
+                        var control = new UserControlVnitrniAdresaOdesilatele() { Profile = this.Profile, Ctx = this.Ctx }.Self(o1 =>
                             {
                                 o1.BindExact(v);
                             });

@@ -12,15 +12,15 @@ using obvaRel.Controls;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using obvaRel.Crypto;
-using obvaRel.Crypto.Cms;
-using obvaRel.Email.Imap;
+using static obvaRel.Crypto.Cms;
+using static obvaRel.Email.Imap;
 using obvaRel.Util;
 using System.Security.Cryptography.X509Certificates;
 using MimeKit;
 using PdfSharp;
 
 using PdfSharp.Pdf;
-using fenbeLix.https___ezprava_net_eZpravaSettings;
+using fenbeLix.https___belrolix_net_belroLixSettings;
 using Dasta;
 using Dasta4;
 using urn_cz__mzcr_ns_dasta_ds4_ds_dasta = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta;
@@ -33,7 +33,9 @@ namespace fenbeLix
     {
         public byte[] RawMessage;
         public byte[] RawMessageDecrypted;
+        [NonSerialized, XmlIgnore]
         public MimeMessage Message;
+        [NonSerialized, XmlIgnore]
         public MsgRef MsgRef;
         public string ImapFolder; // pokud je zadano, zprava je jen na imapu, synchornizovana
 
@@ -73,8 +75,8 @@ namespace fenbeLix
             public SignatureInfo[] SignatureInfos;
             public bool IsUnpacked;
 
-            public bool IsSignedByQualifiedCert => SignatureInfos != null && SignatureInfos.Any(o => o.SigningCert.IsQualified());
-            public X509Certificate2 SigningCert => SignatureInfos == null ? null : SignatureInfos.FirstOrDefault(o => o.SigningCert.IsQualified())?.SigningCert;
+            public bool IsSignedByQualifiedCert => SignatureInfos != null && SignatureInfos.Any(o => obvaRel.Crypto.CertUtil.IsQualified(o.SigningCert));
+            public X509Certificate2 SigningCert => SignatureInfos == null ? null : SignatureInfos.FirstOrDefault(o => obvaRel.Crypto.CertUtil.IsQualified(o.SigningCert))?.SigningCert;
 
             public List<Priloha> Children = new List<Priloha>();
 
@@ -85,7 +87,7 @@ namespace fenbeLix
             public byte[] GetSignature()
             {
                 var bytes = Data.Concat(Encoding.UTF8.GetBytes(Nazev)).ToArray();
-                var hash = bytes.GetHashSHA1();
+                var hash = CryptoUtil.GetHashSHA1(bytes);
                 return hash;
             }
 
@@ -108,7 +110,7 @@ namespace fenbeLix
                 }
                 catch (Exception ex)
                 {
-                    ex.MsgBox();
+                    ExtensionMethods.MsgBox(ex);
                 }
             }
 
@@ -712,11 +714,11 @@ namespace fenbeLix
             {
                 icp = Prijemce.Icp,
                 ico = Prijemce.Ic,
-                @as = new Dasta.@as
+                @as = new Dasta.Communication
                 {
                     typ = Dasta.asTyp.I_interni,
                 },
-                a = new Dasta.a
+                a = new Dasta.Party
                 {
                     typ = Dasta.aTyp.P_prijemce,
                     jmeno = Prijemce.Nazev1 + ", " + Prijemce.Nazev2 + ", " + Prijemce.Jmeno,
@@ -740,7 +742,7 @@ namespace fenbeLix
             if (!string.IsNullOrEmpty(Odesilatel.KodOddeleni))
                 ds3.Is.oddel = Odesilatel.KodOddeleni;
             if (!string.IsNullOrEmpty(Odesilatel.PoradoveCisloZz))
-                ds3.Is.pcz = Odesilatel.PoradoveCisloZz;
+                ds3.Is.CareProviderCode = Odesilatel.PoradoveCisloZz;
         }
 
         public void FillDasta3(Dasta.dasta ds3)
@@ -755,8 +757,8 @@ namespace fenbeLix
             ds3.verze_ds = "03.19.01";
             ds3.verze_nclp = "02.55.01";
             ds3.typ_odesm = "XX";
-            ds3.ur = Dasta.dastaUR.R;
-            ds3.bin_priloha = Dasta.dastaBin_priloha.T;
+            ds3.ur = Dasta.dastaUR.Request;
+            ds3.bin_priloha = Dasta.dastaBin_priloha.Text;
             ds3.dat_vb = dat_vb;
             ds3.zdroj_is = new Dasta.zdroj_is
             {
@@ -769,19 +771,19 @@ namespace fenbeLix
                 ds3.pm = GetPm();
             }
 
-            ds3.Is.icp = Odesilatel.Icp;
-            ds3.Is.ico = Odesilatel.Ic;
+            ds3.Is.PracticeId = Odesilatel.Icp;
+            ds3.Is.CompanyId = Odesilatel.Ic;
             FillDasta3OddelPcz(ds3);
 
-            ds3.Is.@as = new Dasta.@as
+            ds3.Is.Header = new Dasta.Communication
             {
                 typ    = Dasta.asTyp.I_interni,
             };
             string v = GetVnitrni();
             if (v != null)
-                ds3.Is.@as.vnitrni = v;
+                ds3.Is.Header.vnitrni = v;
 
-            ds3.Is.a = new Dasta.a
+            ds3.Is.Summary = new Dasta.Party
             {
                 typ = Dasta.aTyp.O_odesilatel,
                 jmeno = Odesilatel.Nazev1 + ", " + Odesilatel.Nazev2 + ", " + Odesilatel.Jmeno,
@@ -790,23 +792,23 @@ namespace fenbeLix
                 mesto = Odesilatel.Mesto
             };
 
-            if (ds3.Is.Ip.lo != null)
+            if (ds3.Is.Person.lo != null)
             {
-                ds3.Is.Ip.Lo.Item = new zadatel
+                ds3.Is.Person.Lo.Item = new zadatel
                 {
                     icp = Odesilatel.Icp,
                     icz = Odesilatel.Icp.Substring(0, 5) + "000",
                     odb = Odesilatel.OdbKod,
-                    jmeno = ds3.Is.a.jmeno,
+                    jmeno = ds3.Is.Summary.jmeno,
                 };
             }
 
             var rc = (Rc ?? "").Trim();
-            ds3.Is.Ip.id_pac = rc;
-            ds3.Is.Ip.rodcis = rc;
-            ds3.Is.Ip.jmeno = Jmeno;
-            ds3.Is.Ip.prijmeni = Prijmeni;
-            ds3.Is.Ip.Rc = rc;
+            ds3.Is.Person.id_pac = rc;
+            ds3.Is.Person.rodcis = rc;
+            ds3.Is.Person.jmeno = Jmeno;
+            ds3.Is.Person.prijmeni = Prijmeni;
+            ds3.Is.Person.Rc = rc;
         }
 
         private string GetVnitrni()

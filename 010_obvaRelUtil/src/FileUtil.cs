@@ -116,7 +116,7 @@ namespace obvaRel.Util
         /// <summary>
         /// Whether path is the folder or lies inside it.
         /// </summary>
-        public static bool IsPathSubfolder(string folder, string path)
+        public static bool IsPathSubfolder(this string folder, string path)
         {
             var f = Path.GetFullPath(folder).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
             var p = Path.GetFullPath(path).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;

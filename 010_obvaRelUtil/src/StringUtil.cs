@@ -134,7 +134,7 @@ namespace obvaRel.Util
 		/// <summary>
 		/// Nahradi promennou ({var}) $template razenou v $varName hodnotou $val.
 		/// </summary>
-		public static string MapTemplate(string template, string varName, string val, bool dollar = false)
+		public static string MapTemplate(this string template, string varName, string val, bool dollar = false)
 		{
 			// Only dots are escaped, so a name with other regex metacharacters changes the
 			// pattern. Throws when nothing was replaced, which also happens when the value equals
@@ -434,6 +434,11 @@ namespace obvaRel.Util
 		{
 			if (string.IsNullOrEmpty(s)) return s; // also for string.Empty
 			return s.Trim();
+		}
+
+		public static string IfEmpty(this string s, string replacement)
+		{
+			return string.IsNullOrEmpty(s) ? replacement : s;
 		}
 
 		public static string TrimStart(this string s, string start)

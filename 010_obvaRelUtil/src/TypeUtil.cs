@@ -197,14 +197,14 @@ namespace obvaRel.Util
         /// <summary>
         /// Digits after the decimal point, trailing zeros left out: 10.50 gives 1.
         /// </summary>
-        public static int GetFractionalDigits(decimal? value)
+        public static int GetFractionalDigits(this decimal? value)
         {
             if (value == null) return 0;
             var normalized = value.Value / 1.0000000000000000000000000000m;
             return (decimal.GetBits(normalized)[3] >> 16) & 0xFF;
         }
 
-        public static int GetFractionalDigits(double? value)
+        public static int GetFractionalDigits(this double? value)
         {
             return value == null ? 0 : GetFractionalDigits((decimal)value.Value);
         }

@@ -12,6 +12,7 @@ namespace Dasta4 {
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 	using obvaRel.Xsd.https___ezprava_net_xsd;

@@ -226,7 +226,7 @@ namespace Dasta4
 		[obvaRel.Util.FieldAttribute(MaxOccurs=2147483647, Optional=false, NodeUri="AtributWrapper:atribut_ValueSet")]
 		[System.ComponentModel.DataAnnotations.Schema.NotMapped()]
 		[System.Xml.Serialization.XmlElement(ElementName="atribut_ValueSet")]
-		public System.ComponentModel.BindingList<global::lvvisaVetaType> atribut_ValueSet
+		public System.ComponentModel.BindingList<global::Dasta4.lvvisaVetaType> atribut_ValueSet
 		{
 			get
 			{
@@ -238,14 +238,14 @@ namespace Dasta4
 		[System.Xml.Serialization.XmlElement(ElementName="atribut_RefResolver")]
 		[System.Runtime.Serialization.DataMemberAttribute(Name="atribut_RefResolver")]
 		[System.ComponentModel.DataAnnotations.Schema.NotMapped()]
-		public global::lvvisaVetaType atribut_RefResolver
+		public global::Dasta4.lvvisaVetaType atribut_RefResolver
 		{
 			get
 			{
 				if(this.atribut == null)
 					return null;
 				else
-					return obvaRel.Util.LinqUtil.GetValue<global::lvvisaVetaType, string>(DataProvider.CiselnikDs.LVVISA.VETA, atribut, x => obvaRel.Util.StringUtil.TrimOrNull(x.klic));
+					return obvaRel.Util.LinqUtil.GetValue<global::Dasta4.lvvisaVetaType, string>(DataProvider.CiselnikDs.LVVISA.VETA, atribut, x => obvaRel.Util.StringUtil.TrimOrNull(x.klic));
 			}
 		}
 #endregion

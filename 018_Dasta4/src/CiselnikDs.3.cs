@@ -22,10 +22,10 @@ namespace Dasta4 {
                 // VETA afterwards are not reflected until the catalogue is read again.
                 setter.PocetPolozek = ASFIRMA.VETA.Count;
                 setter.Data = ASFIRMA.VETA;
-                // Keys are compared together with each row's _dfrom/_dto validity range. This lets
+                // Keys are compared together with each row's plati_od/plati_do validity range. This lets
                 // the same klic appear again in periods that do not overlap without being
                 // reported.
-                setter.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ASFIRMA.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ASFIRMA.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 // ColKey and ColName are column names given as plain strings and are not checked
                 // against the row type at compile time. A typo only shows up wherever these names
                 // are looked up.
@@ -40,7 +40,7 @@ namespace Dasta4 {
                 setter_0.CiselnikInstance = ASSET;
                 setter_0.PocetPolozek = ASSET.VETA.Count;
                 setter_0.Data = ASSET.VETA;
-                setter_0.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ASSET.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_0.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ASSET.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_0.ColKey = "klic";
                 setter_0.ColName = "n55";
                 results[1] = setter_0;
@@ -50,7 +50,7 @@ namespace Dasta4 {
                 setter_1.CiselnikInstance = DRUH_KU;
                 setter_1.PocetPolozek = DRUH_KU.VETA.Count;
                 setter_1.Data = DRUH_KU.VETA;
-                setter_1.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(DRUH_KU.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_1.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(DRUH_KU.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_1.ColKey = "klic";
                 setter_1.ColName = "n55";
                 results[2] = setter_1;
@@ -60,7 +60,7 @@ namespace Dasta4 {
                 setter_2.CiselnikInstance = DUPRP;
                 setter_2.PocetPolozek = DUPRP.VETA.Count;
                 setter_2.Data = DUPRP.VETA;
-                setter_2.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(DUPRP.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_2.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(DUPRP.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_2.ColKey = "klic";
                 setter_2.ColName = "n55";
                 results[3] = setter_2;
@@ -70,7 +70,7 @@ namespace Dasta4 {
                 setter_3.CiselnikInstance = EACTING;
                 setter_3.PocetPolozek = EACTING.VETA.Count;
                 setter_3.Data = EACTING.VETA;
-                setter_3.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EACTING.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_3.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EACTING.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_3.ColKey = "klic";
                 // The e-prefixed lists, eacting through ezp, use nazev as the display column
                 // instead of n55. Copying a block between the two groups means changing this line
@@ -83,7 +83,7 @@ namespace Dasta4 {
                 setter_4.CiselnikInstance = EALERGEN;
                 setter_4.PocetPolozek = EALERGEN.VETA.Count;
                 setter_4.Data = EALERGEN.VETA;
-                setter_4.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EALERGEN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_4.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EALERGEN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_4.ColKey = "klic";
                 setter_4.ColName = "nazev";
                 results[5] = setter_4;
@@ -93,7 +93,7 @@ namespace Dasta4 {
                 setter_5.CiselnikInstance = EALERGRE;
                 setter_5.PocetPolozek = EALERGRE.VETA.Count;
                 setter_5.Data = EALERGRE.VETA;
-                setter_5.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EALERGRE.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_5.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EALERGRE.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_5.ColKey = "klic";
                 setter_5.ColName = "nazev";
                 results[6] = setter_5;
@@ -103,7 +103,7 @@ namespace Dasta4 {
                 setter_6.CiselnikInstance = EDOSFORM;
                 setter_6.PocetPolozek = EDOSFORM.VETA.Count;
                 setter_6.Data = EDOSFORM.VETA;
-                setter_6.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EDOSFORM.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_6.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EDOSFORM.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_6.ColKey = "klic";
                 setter_6.ColName = "nazev";
                 results[7] = setter_6;
@@ -113,7 +113,7 @@ namespace Dasta4 {
                 setter_7.CiselnikInstance = EJAZYK;
                 setter_7.PocetPolozek = EJAZYK.VETA.Count;
                 setter_7.Data = EJAZYK.VETA;
-                setter_7.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EJAZYK.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_7.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EJAZYK.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_7.ColKey = "klic";
                 setter_7.ColName = "nazev";
                 results[8] = setter_7;
@@ -123,7 +123,7 @@ namespace Dasta4 {
                 setter_8.CiselnikInstance = ELD;
                 setter_8.PocetPolozek = ELD.VETA.Count;
                 setter_8.Data = ELD.VETA;
-                setter_8.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ELD.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_8.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ELD.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_8.ColKey = "klic";
                 setter_8.ColName = "nazev";
                 results[9] = setter_8;
@@ -133,7 +133,7 @@ namespace Dasta4 {
                 setter_9.CiselnikInstance = ENAHRADY;
                 setter_9.PocetPolozek = ENAHRADY.VETA.Count;
                 setter_9.Data = ENAHRADY.VETA;
-                setter_9.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ENAHRADY.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_9.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ENAHRADY.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_9.ColKey = "klic";
                 setter_9.ColName = "nazev";
                 results[10] = setter_9;
@@ -143,7 +143,7 @@ namespace Dasta4 {
                 setter_10.CiselnikInstance = ENOINFO;
                 setter_10.PocetPolozek = ENOINFO.VETA.Count;
                 setter_10.Data = ENOINFO.VETA;
-                setter_10.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ENOINFO.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_10.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ENOINFO.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_10.ColKey = "klic";
                 setter_10.ColName = "nazev";
                 results[11] = setter_10;
@@ -153,7 +153,7 @@ namespace Dasta4 {
                 setter_11.CiselnikInstance = EPACK;
                 setter_11.PocetPolozek = EPACK.VETA.Count;
                 setter_11.Data = EPACK.VETA;
-                setter_11.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EPACK.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_11.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EPACK.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_11.ColKey = "klic";
                 setter_11.ColName = "nazev";
                 results[12] = setter_11;
@@ -163,7 +163,7 @@ namespace Dasta4 {
                 setter_12.CiselnikInstance = EPROC;
                 setter_12.PocetPolozek = EPROC.VETA.Count;
                 setter_12.Data = EPROC.VETA;
-                setter_12.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EPROC.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_12.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EPROC.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_12.ColKey = "klic";
                 setter_12.ColName = "nazev";
                 results[13] = setter_12;
@@ -173,7 +173,7 @@ namespace Dasta4 {
                 setter_13.CiselnikInstance = ERIZFAKT;
                 setter_13.PocetPolozek = ERIZFAKT.VETA.Count;
                 setter_13.Data = ERIZFAKT.VETA;
-                setter_13.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ERIZFAKT.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_13.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ERIZFAKT.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_13.ColKey = "klic";
                 setter_13.ColName = "nazev";
                 results[14] = setter_13;
@@ -183,7 +183,7 @@ namespace Dasta4 {
                 setter_14.CiselnikInstance = EROUTADM;
                 setter_14.PocetPolozek = EROUTADM.VETA.Count;
                 setter_14.Data = EROUTADM.VETA;
-                setter_14.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EROUTADM.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_14.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EROUTADM.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_14.ColKey = "klic";
                 setter_14.ColName = "nazev";
                 results[15] = setter_14;
@@ -193,7 +193,7 @@ namespace Dasta4 {
                 setter_15.CiselnikInstance = ESTAV;
                 setter_15.PocetPolozek = ESTAV.VETA.Count;
                 setter_15.Data = ESTAV.VETA;
-                setter_15.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ESTAV.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_15.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ESTAV.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_15.ColKey = "klic";
                 setter_15.ColName = "nazev";
                 results[16] = setter_15;
@@ -203,7 +203,7 @@ namespace Dasta4 {
                 setter_16.CiselnikInstance = ETERMPOR;
                 setter_16.PocetPolozek = ETERMPOR.VETA.Count;
                 setter_16.Data = ETERMPOR.VETA;
-                setter_16.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ETERMPOR.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_16.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ETERMPOR.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_16.ColKey = "klic";
                 setter_16.ColName = "nazev";
                 results[17] = setter_16;
@@ -213,7 +213,7 @@ namespace Dasta4 {
                 setter_17.CiselnikInstance = ETEVENT;
                 setter_17.PocetPolozek = ETEVENT.VETA.Count;
                 setter_17.Data = ETEVENT.VETA;
-                setter_17.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ETEVENT.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_17.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(ETEVENT.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_17.ColKey = "klic";
                 setter_17.ColName = "nazev";
                 results[18] = setter_17;
@@ -223,7 +223,7 @@ namespace Dasta4 {
                 setter_18.CiselnikInstance = EVZTAH;
                 setter_18.PocetPolozek = EVZTAH.VETA.Count;
                 setter_18.Data = EVZTAH.VETA;
-                setter_18.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EVZTAH.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_18.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EVZTAH.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_18.ColKey = "klic";
                 setter_18.ColName = "nazev";
                 results[19] = setter_18;
@@ -233,7 +233,7 @@ namespace Dasta4 {
                 setter_19.CiselnikInstance = EZAVAZ;
                 setter_19.PocetPolozek = EZAVAZ.VETA.Count;
                 setter_19.Data = EZAVAZ.VETA;
-                setter_19.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EZAVAZ.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_19.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EZAVAZ.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_19.ColKey = "klic";
                 setter_19.ColName = "nazev";
                 results[20] = setter_19;
@@ -243,7 +243,7 @@ namespace Dasta4 {
                 setter_20.CiselnikInstance = EZDRROLE;
                 setter_20.PocetPolozek = EZDRROLE.VETA.Count;
                 setter_20.Data = EZDRROLE.VETA;
-                setter_20.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EZDRROLE.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_20.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EZDRROLE.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_20.ColKey = "klic";
                 setter_20.ColName = "nazev";
                 results[21] = setter_20;
@@ -253,7 +253,7 @@ namespace Dasta4 {
                 setter_21.CiselnikInstance = EZP;
                 setter_21.PocetPolozek = EZP.VETA.Count;
                 setter_21.Data = EZP.VETA;
-                setter_21.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EZP.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_21.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(EZP.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_21.ColKey = "klic";
                 setter_21.ColName = "nazev";
                 results[22] = setter_21;
@@ -263,7 +263,7 @@ namespace Dasta4 {
                 setter_22.CiselnikInstance = KU_LOKAL;
                 setter_22.PocetPolozek = KU_LOKAL.VETA.Count;
                 setter_22.Data = KU_LOKAL.VETA;
-                setter_22.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(KU_LOKAL.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_22.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(KU_LOKAL.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_22.ColKey = "klic";
                 setter_22.ColName = "n55";
                 results[23] = setter_22;
@@ -273,7 +273,7 @@ namespace Dasta4 {
                 setter_23.CiselnikInstance = KU_MODAL;
                 setter_23.PocetPolozek = KU_MODAL.VETA.Count;
                 setter_23.Data = KU_MODAL.VETA;
-                setter_23.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(KU_MODAL.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_23.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(KU_MODAL.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_23.ColKey = "klic";
                 setter_23.ColName = "n55";
                 results[24] = setter_23;
@@ -283,7 +283,7 @@ namespace Dasta4 {
                 setter_24.CiselnikInstance = LAPLC;
                 setter_24.PocetPolozek = LAPLC.VETA.Count;
                 setter_24.Data = LAPLC.VETA;
-                setter_24.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LAPLC.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_24.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LAPLC.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_24.ColKey = "klic";
                 setter_24.ColName = "n55";
                 results[25] = setter_24;
@@ -293,7 +293,7 @@ namespace Dasta4 {
                 setter_25.CiselnikInstance = LAPLM;
                 setter_25.PocetPolozek = LAPLM.VETA.Count;
                 setter_25.Data = LAPLM.VETA;
-                setter_25.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LAPLM.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_25.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LAPLM.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_25.ColKey = "klic";
                 setter_25.ColName = "n55";
                 results[26] = setter_25;
@@ -303,7 +303,7 @@ namespace Dasta4 {
                 setter_26.CiselnikInstance = LGCESN;
                 setter_26.PocetPolozek = LGCESN.VETA.Count;
                 setter_26.Data = LGCESN.VETA;
-                setter_26.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LGCESN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_26.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LGCESN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_26.ColKey = "klic";
                 setter_26.ColName = "n55";
                 results[27] = setter_26;
@@ -313,7 +313,7 @@ namespace Dasta4 {
                 setter_27.CiselnikInstance = LGKBN;
                 setter_27.PocetPolozek = LGKBN.VETA.Count;
                 setter_27.Data = LGKBN.VETA;
-                setter_27.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LGKBN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_27.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LGKBN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_27.ColKey = "klic";
                 setter_27.ColName = "n55";
                 results[28] = setter_27;
@@ -323,7 +323,7 @@ namespace Dasta4 {
                 setter_28.CiselnikInstance = LKKOLIZE;
                 setter_28.PocetPolozek = LKKOLIZE.VETA.Count;
                 setter_28.Data = LKKOLIZE.VETA;
-                setter_28.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LKKOLIZE.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_28.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LKKOLIZE.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_28.ColKey = "klic";
                 setter_28.ColName = "n55";
                 results[29] = setter_28;
@@ -333,7 +333,7 @@ namespace Dasta4 {
                 setter_29.CiselnikInstance = LMHCN;
                 setter_29.PocetPolozek = LMHCN.VETA.Count;
                 setter_29.Data = LMHCN.VETA;
-                setter_29.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LMHCN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_29.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LMHCN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_29.ColKey = "klic";
                 setter_29.ColName = "n55";
                 results[30] = setter_29;
@@ -343,7 +343,7 @@ namespace Dasta4 {
                 setter_30.CiselnikInstance = LMHPUVN;
                 setter_30.PocetPolozek = LMHPUVN.VETA.Count;
                 setter_30.Data = LMHPUVN.VETA;
-                setter_30.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LMHPUVN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_30.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LMHPUVN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_30.ColKey = "klic";
                 setter_30.ColName = "n55";
                 results[31] = setter_30;
@@ -353,7 +353,7 @@ namespace Dasta4 {
                 setter_31.CiselnikInstance = LMIDVAN;
                 setter_31.PocetPolozek = LMIDVAN.VETA.Count;
                 setter_31.Data = LMIDVAN.VETA;
-                setter_31.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LMIDVAN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_31.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LMIDVAN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_31.ColKey = "klic";
                 setter_31.ColName = "n55";
                 results[32] = setter_31;
@@ -363,7 +363,7 @@ namespace Dasta4 {
                 setter_32.CiselnikInstance = LMIPAN;
                 setter_32.PocetPolozek = LMIPAN.VETA.Count;
                 setter_32.Data = LMIPAN.VETA;
-                setter_32.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LMIPAN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_32.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LMIPAN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_32.ColKey = "klic";
                 setter_32.ColName = "n55";
                 results[33] = setter_32;
@@ -373,7 +373,7 @@ namespace Dasta4 {
                 setter_33.CiselnikInstance = LMPHKN;
                 setter_33.PocetPolozek = LMPHKN.VETA.Count;
                 setter_33.Data = LMPHKN.VETA;
-                setter_33.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LMPHKN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_33.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LMPHKN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_33.ColKey = "klic";
                 setter_33.ColName = "n55";
                 results[34] = setter_33;
@@ -383,7 +383,7 @@ namespace Dasta4 {
                 setter_34.CiselnikInstance = LMSZMMN;
                 setter_34.PocetPolozek = LMSZMMN.VETA.Count;
                 setter_34.Data = LMSZMMN.VETA;
-                setter_34.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LMSZMMN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_34.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LMSZMMN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_34.ColKey = "klic";
                 setter_34.ColName = "n55";
                 results[35] = setter_34;
@@ -393,7 +393,7 @@ namespace Dasta4 {
                 setter_35.CiselnikInstance = LOCKOL;
                 setter_35.PocetPolozek = LOCKOL.VETA.Count;
                 setter_35.Data = LOCKOL.VETA;
-                setter_35.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOCKOL.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_35.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOCKOL.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_35.ColKey = "klic";
                 setter_35.ColName = "n55";
                 results[36] = setter_35;
@@ -403,7 +403,7 @@ namespace Dasta4 {
                 setter_36.CiselnikInstance = LOCTO;
                 setter_36.PocetPolozek = LOCTO.VETA.Count;
                 setter_36.Data = LOCTO.VETA;
-                setter_36.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOCTO.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_36.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOCTO.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_36.ColKey = "klic";
                 setter_36.ColName = "n55";
                 results[37] = setter_36;
@@ -413,7 +413,7 @@ namespace Dasta4 {
                 setter_37.CiselnikInstance = LODO;
                 setter_37.PocetPolozek = LODO.VETA.Count;
                 setter_37.Data = LODO.VETA;
-                setter_37.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LODO.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_37.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LODO.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_37.ColKey = "klic";
                 setter_37.ColName = "n55";
                 results[38] = setter_37;
@@ -423,7 +423,7 @@ namespace Dasta4 {
                 setter_38.CiselnikInstance = LOHPOL;
                 setter_38.PocetPolozek = LOHPOL.VETA.Count;
                 setter_38.Data = LOHPOL.VETA;
-                setter_38.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOHPOL.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_38.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOHPOL.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_38.ColKey = "klic";
                 setter_38.ColName = "n55";
                 results[39] = setter_38;
@@ -433,7 +433,7 @@ namespace Dasta4 {
                 setter_39.CiselnikInstance = LOHPVL;
                 setter_39.PocetPolozek = LOHPVL.VETA.Count;
                 setter_39.Data = LOHPVL.VETA;
-                setter_39.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOHPVL.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_39.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOHPVL.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_39.ColKey = "klic";
                 setter_39.ColName = "n55";
                 results[40] = setter_39;
@@ -443,7 +443,7 @@ namespace Dasta4 {
                 setter_40.CiselnikInstance = LOPPP;
                 setter_40.PocetPolozek = LOPPP.VETA.Count;
                 setter_40.Data = LOPPP.VETA;
-                setter_40.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOPPP.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_40.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOPPP.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_40.ColKey = "klic";
                 setter_40.ColName = "n55";
                 results[41] = setter_40;
@@ -453,7 +453,7 @@ namespace Dasta4 {
                 setter_41.CiselnikInstance = LOTDV;
                 setter_41.PocetPolozek = LOTDV.VETA.Count;
                 setter_41.Data = LOTDV.VETA;
-                setter_41.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOTDV.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_41.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOTDV.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_41.ColKey = "klic";
                 setter_41.ColName = "n55";
                 results[42] = setter_41;
@@ -463,7 +463,7 @@ namespace Dasta4 {
                 setter_42.CiselnikInstance = LOTOZ;
                 setter_42.PocetPolozek = LOTOZ.VETA.Count;
                 setter_42.Data = LOTOZ.VETA;
-                setter_42.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOTOZ.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_42.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOTOZ.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_42.ColKey = "klic";
                 setter_42.ColName = "n55";
                 results[43] = setter_42;
@@ -473,7 +473,7 @@ namespace Dasta4 {
                 setter_43.CiselnikInstance = LOTPLIP;
                 setter_43.PocetPolozek = LOTPLIP.VETA.Count;
                 setter_43.Data = LOTPLIP.VETA;
-                setter_43.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOTPLIP.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_43.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOTPLIP.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_43.ColKey = "klic";
                 setter_43.ColName = "n55";
                 results[44] = setter_43;
@@ -483,7 +483,7 @@ namespace Dasta4 {
                 setter_44.CiselnikInstance = LOTPLOP;
                 setter_44.PocetPolozek = LOTPLOP.VETA.Count;
                 setter_44.Data = LOTPLOP.VETA;
-                setter_44.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOTPLOP.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_44.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOTPLOP.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_44.ColKey = "klic";
                 setter_44.ColName = "n55";
                 results[45] = setter_44;
@@ -493,7 +493,7 @@ namespace Dasta4 {
                 setter_45.CiselnikInstance = LOTZDCU;
                 setter_45.PocetPolozek = LOTZDCU.VETA.Count;
                 setter_45.Data = LOTZDCU.VETA;
-                setter_45.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOTZDCU.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_45.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOTZDCU.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_45.ColKey = "klic";
                 setter_45.ColName = "n55";
                 results[46] = setter_45;
@@ -503,7 +503,7 @@ namespace Dasta4 {
                 setter_46.CiselnikInstance = LOUP;
                 setter_46.PocetPolozek = LOUP.VETA.Count;
                 setter_46.Data = LOUP.VETA;
-                setter_46.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOUP.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_46.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOUP.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_46.ColKey = "klic";
                 setter_46.ColName = "n55";
                 results[47] = setter_46;
@@ -513,7 +513,7 @@ namespace Dasta4 {
                 setter_47.CiselnikInstance = LOZDFVEC;
                 setter_47.PocetPolozek = LOZDFVEC.VETA.Count;
                 setter_47.Data = LOZDFVEC.VETA;
-                setter_47.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZDFVEC.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_47.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZDFVEC.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_47.ColKey = "klic";
                 setter_47.ColName = "n55";
                 results[48] = setter_47;
@@ -523,7 +523,7 @@ namespace Dasta4 {
                 setter_48.CiselnikInstance = LOZDG;
                 setter_48.PocetPolozek = LOZDG.VETA.Count;
                 setter_48.Data = LOZDG.VETA;
-                setter_48.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZDG.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_48.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZDG.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_48.ColKey = "klic";
                 setter_48.ColName = "n55";
                 results[49] = setter_48;
@@ -533,7 +533,7 @@ namespace Dasta4 {
                 setter_49.CiselnikInstance = LOZDK;
                 setter_49.PocetPolozek = LOZDK.VETA.Count;
                 setter_49.Data = LOZDK.VETA;
-                setter_49.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZDK.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_49.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZDK.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_49.ColKey = "klic";
                 setter_49.ColName = "n55";
                 results[50] = setter_49;
@@ -543,7 +543,7 @@ namespace Dasta4 {
                 setter_50.CiselnikInstance = LOZDN;
                 setter_50.PocetPolozek = LOZDN.VETA.Count;
                 setter_50.Data = LOZDN.VETA;
-                setter_50.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZDN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_50.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZDN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_50.ColKey = "klic";
                 setter_50.ColName = "n55";
                 results[51] = setter_50;
@@ -553,7 +553,7 @@ namespace Dasta4 {
                 setter_51.CiselnikInstance = LOZDS;
                 setter_51.PocetPolozek = LOZDS.VETA.Count;
                 setter_51.Data = LOZDS.VETA;
-                setter_51.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZDS.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_51.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZDS.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_51.ColKey = "klic";
                 setter_51.ColName = "n55";
                 results[52] = setter_51;
@@ -563,7 +563,7 @@ namespace Dasta4 {
                 setter_52.CiselnikInstance = LOZDSEC;
                 setter_52.PocetPolozek = LOZDSEC.VETA.Count;
                 setter_52.Data = LOZDSEC.VETA;
-                setter_52.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZDSEC.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_52.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZDSEC.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_52.ColKey = "klic";
                 setter_52.ColName = "n55";
                 results[53] = setter_52;
@@ -573,7 +573,7 @@ namespace Dasta4 {
                 setter_53.CiselnikInstance = LOZDV;
                 setter_53.PocetPolozek = LOZDV.VETA.Count;
                 setter_53.Data = LOZDV.VETA;
-                setter_53.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZDV.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_53.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZDV.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_53.ColKey = "klic";
                 setter_53.ColName = "n55";
                 results[54] = setter_53;
@@ -583,7 +583,7 @@ namespace Dasta4 {
                 setter_54.CiselnikInstance = LOZDVE;
                 setter_54.PocetPolozek = LOZDVE.VETA.Count;
                 setter_54.Data = LOZDVE.VETA;
-                setter_54.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZDVE.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_54.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZDVE.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_54.ColKey = "klic";
                 setter_54.ColName = "n55";
                 results[55] = setter_54;
@@ -593,7 +593,7 @@ namespace Dasta4 {
                 setter_55.CiselnikInstance = LOZRK;
                 setter_55.PocetPolozek = LOZRK.VETA.Count;
                 setter_55.Data = LOZRK.VETA;
-                setter_55.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZRK.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_55.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZRK.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_55.ColKey = "klic";
                 setter_55.ColName = "n55";
                 results[56] = setter_55;
@@ -603,7 +603,7 @@ namespace Dasta4 {
                 setter_56.CiselnikInstance = LOZTS;
                 setter_56.PocetPolozek = LOZTS.VETA.Count;
                 setter_56.Data = LOZTS.VETA;
-                setter_56.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZTS.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_56.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LOZTS.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_56.ColKey = "klic";
                 setter_56.ColName = "n55";
                 results[57] = setter_56;
@@ -613,7 +613,7 @@ namespace Dasta4 {
                 setter_57.CiselnikInstance = LUKSAB0;
                 setter_57.PocetPolozek = LUKSAB0.VETA.Count;
                 setter_57.Data = LUKSAB0.VETA;
-                setter_57.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LUKSAB0.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_57.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LUKSAB0.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_57.ColKey = "klic";
                 setter_57.ColName = "n55";
                 results[58] = setter_57;
@@ -623,7 +623,7 @@ namespace Dasta4 {
                 setter_58.CiselnikInstance = LVIOSN;
                 setter_58.PocetPolozek = LVIOSN.VETA.Count;
                 setter_58.Data = LVIOSN.VETA;
-                setter_58.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVIOSN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_58.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVIOSN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_58.ColKey = "klic";
                 setter_58.ColName = "n55";
                 results[59] = setter_58;
@@ -633,7 +633,7 @@ namespace Dasta4 {
                 setter_59.CiselnikInstance = LVIVFVN;
                 setter_59.PocetPolozek = LVIVFVN.VETA.Count;
                 setter_59.Data = LVIVFVN.VETA;
-                setter_59.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVIVFVN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_59.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVIVFVN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_59.ColKey = "klic";
                 setter_59.ColName = "n55";
                 results[60] = setter_59;
@@ -643,7 +643,7 @@ namespace Dasta4 {
                 setter_60.CiselnikInstance = LVPHKN;
                 setter_60.PocetPolozek = LVPHKN.VETA.Count;
                 setter_60.Data = LVPHKN.VETA;
-                setter_60.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVPHKN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_60.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVPHKN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_60.ColKey = "klic";
                 setter_60.ColName = "n55";
                 results[61] = setter_60;
@@ -653,7 +653,7 @@ namespace Dasta4 {
                 setter_61.CiselnikInstance = LVSVN;
                 setter_61.PocetPolozek = LVSVN.VETA.Count;
                 setter_61.Data = LVSVN.VETA;
-                setter_61.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVSVN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_61.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVSVN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_61.ColKey = "klic";
                 setter_61.ColName = "n55";
                 results[62] = setter_61;
@@ -663,7 +663,7 @@ namespace Dasta4 {
                 setter_62.CiselnikInstance = LVTSVN;
                 setter_62.PocetPolozek = LVTSVN.VETA.Count;
                 setter_62.Data = LVTSVN.VETA;
-                setter_62.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVTSVN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_62.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVTSVN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_62.ColKey = "klic";
                 setter_62.ColName = "n55";
                 results[63] = setter_62;
@@ -673,7 +673,7 @@ namespace Dasta4 {
                 setter_63.CiselnikInstance = LVTZDCUN;
                 setter_63.PocetPolozek = LVTZDCUN.VETA.Count;
                 setter_63.Data = LVTZDCUN.VETA;
-                setter_63.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVTZDCUN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_63.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVTZDCUN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_63.ColKey = "klic";
                 setter_63.ColName = "n55";
                 results[64] = setter_63;
@@ -683,7 +683,7 @@ namespace Dasta4 {
                 setter_64.CiselnikInstance = LVUIN;
                 setter_64.PocetPolozek = LVUIN.VETA.Count;
                 setter_64.Data = LVUIN.VETA;
-                setter_64.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVUIN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_64.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVUIN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_64.ColKey = "klic";
                 setter_64.ColName = "n55";
                 results[65] = setter_64;
@@ -693,7 +693,7 @@ namespace Dasta4 {
                 setter_65.CiselnikInstance = LVUZN;
                 setter_65.PocetPolozek = LVUZN.VETA.Count;
                 setter_65.Data = LVUZN.VETA;
-                setter_65.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVUZN.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_65.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVUZN.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_65.ColKey = "klic";
                 setter_65.ColName = "n55";
                 results[66] = setter_65;
@@ -703,7 +703,7 @@ namespace Dasta4 {
                 setter_66.CiselnikInstance = LVVISA;
                 setter_66.PocetPolozek = LVVISA.VETA.Count;
                 setter_66.Data = LVVISA.VETA;
-                setter_66.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVVISA.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_66.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVVISA.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_66.ColKey = "klic";
                 setter_66.ColName = "n55";
                 results[67] = setter_66;
@@ -713,7 +713,7 @@ namespace Dasta4 {
                 setter_67.CiselnikInstance = LVVIST;
                 setter_67.PocetPolozek = LVVIST.VETA.Count;
                 setter_67.Data = LVVIST.VETA;
-                setter_67.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVVIST.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_67.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LVVIST.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_67.ColKey = "klic";
                 setter_67.ColName = "n55";
                 results[68] = setter_67;
@@ -723,7 +723,7 @@ namespace Dasta4 {
                 setter_68.CiselnikInstance = LZSOZ;
                 setter_68.PocetPolozek = LZSOZ.VETA.Count;
                 setter_68.Data = LZSOZ.VETA;
-                setter_68.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LZSOZ.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_68.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LZSOZ.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_68.ColKey = "klic";
                 setter_68.ColName = "n55";
                 results[69] = setter_68;
@@ -733,7 +733,7 @@ namespace Dasta4 {
                 setter_69.CiselnikInstance = LZSZZ;
                 setter_69.PocetPolozek = LZSZZ.VETA.Count;
                 setter_69.Data = LZSZZ.VETA;
-                setter_69.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LZSZZ.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_69.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LZSZZ.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_69.ColKey = "klic";
                 setter_69.ColName = "n55";
                 results[70] = setter_69;
@@ -743,7 +743,7 @@ namespace Dasta4 {
                 setter_70.CiselnikInstance = LZTOZV;
                 setter_70.PocetPolozek = LZTOZV.VETA.Count;
                 setter_70.Data = LZTOZV.VETA;
-                setter_70.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LZTOZV.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_70.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LZTOZV.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_70.ColKey = "klic";
                 setter_70.ColName = "n55";
                 results[71] = setter_70;
@@ -753,7 +753,7 @@ namespace Dasta4 {
                 setter_71.CiselnikInstance = LZTZOV;
                 setter_71.PocetPolozek = LZTZOV.VETA.Count;
                 setter_71.Data = LZTZOV.VETA;
-                setter_71.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LZTZOV.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_71.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(LZTZOV.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_71.ColKey = "klic";
                 setter_71.ColName = "n55";
                 results[72] = setter_71;
@@ -763,7 +763,7 @@ namespace Dasta4 {
                 setter_72.CiselnikInstance = TAB_KF;
                 setter_72.PocetPolozek = TAB_KF.VETA.Count;
                 setter_72.Data = TAB_KF.VETA;
-                setter_72.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(TAB_KF.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_72.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(TAB_KF.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_72.ColKey = "klic";
                 setter_72.ColName = "n55";
                 results[73] = setter_72;
@@ -773,7 +773,7 @@ namespace Dasta4 {
                 setter_73.CiselnikInstance = TAB_TA;
                 setter_73.PocetPolozek = TAB_TA.VETA.Count;
                 setter_73.Data = TAB_TA.VETA;
-                setter_73.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(TAB_TA.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_73.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(TAB_TA.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_73.ColKey = "klic";
                 setter_73.ColName = "n55";
                 results[74] = setter_73;
@@ -783,7 +783,7 @@ namespace Dasta4 {
                 setter_74.CiselnikInstance = TAB_TO;
                 setter_74.PocetPolozek = TAB_TO.VETA.Count;
                 setter_74.Data = TAB_TO.VETA;
-                setter_74.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(TAB_TO.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_74.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(TAB_TO.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_74.ColKey = "klic";
                 setter_74.ColName = "n55";
                 results[75] = setter_74;
@@ -793,7 +793,7 @@ namespace Dasta4 {
                 setter_75.CiselnikInstance = TYP_ANAM;
                 setter_75.PocetPolozek = TYP_ANAM.VETA.Count;
                 setter_75.Data = TYP_ANAM.VETA;
-                setter_75.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(TYP_ANAM.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_75.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(TYP_ANAM.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_75.ColKey = "klic";
                 setter_75.ColName = "n55";
                 results[76] = setter_75;
@@ -803,7 +803,7 @@ namespace Dasta4 {
                 setter_76.CiselnikInstance = TYP_KU;
                 setter_76.PocetPolozek = TYP_KU.VETA.Count;
                 setter_76.Data = TYP_KU.VETA;
-                setter_76.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(TYP_KU.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_76.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(TYP_KU.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_76.ColKey = "klic";
                 setter_76.ColName = "n55";
                 results[77] = setter_76;
@@ -813,7 +813,7 @@ namespace Dasta4 {
                 setter_77.CiselnikInstance = V_DS;
                 setter_77.PocetPolozek = V_DS.VETA.Count;
                 setter_77.Data = V_DS.VETA;
-                setter_77.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(V_DS.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_77.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(V_DS.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_77.ColKey = "klic";
                 setter_77.ColName = "n55";
                 results[78] = setter_77;
@@ -823,7 +823,7 @@ namespace Dasta4 {
                 setter_78.CiselnikInstance = V_NCLP;
                 setter_78.PocetPolozek = V_NCLP.VETA.Count;
                 setter_78.Data = V_NCLP.VETA;
-                setter_78.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(V_NCLP.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_78.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(V_NCLP.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_78.ColKey = "klic";
                 setter_78.ColName = "n55";
                 results[79] = setter_78;
@@ -833,7 +833,7 @@ namespace Dasta4 {
                 setter_79.CiselnikInstance = V_NRC;
                 setter_79.PocetPolozek = V_NRC.VETA.Count;
                 setter_79.Data = V_NRC.VETA;
-                setter_79.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(V_NRC.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_79.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(V_NRC.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_79.ColKey = "klic";
                 setter_79.ColName = "n55";
                 results[80] = setter_79;
@@ -844,8 +844,8 @@ namespace Dasta4 {
                 setter_80.PocetPolozek = V_NZIS.VETA.Count;
                 setter_80.Data = V_NZIS.VETA;
                 // v_nzis is the only dated list keyed by kod rather than klic. Its duplicate check
-                // still uses the _dfrom/_dto ranges like the others.
-                setter_80.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(V_NZIS.VETA, (vbl)=> vbl.kod, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                // still uses the plati_od/plati_do ranges like the others.
+                setter_80.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(V_NZIS.VETA, (vbl)=> vbl.kod, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 // Must stay "kod" to match the key selector on the line above.
                 setter_80.ColKey = "kod";
                 // v_nzis is the only list that uses naz as its display column.
@@ -857,7 +857,7 @@ namespace Dasta4 {
                 setter_81.CiselnikInstance = Z_ABALKO;
                 setter_81.PocetPolozek = Z_ABALKO.VETA.Count;
                 setter_81.Data = Z_ABALKO.VETA;
-                setter_81.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_ABALKO.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_81.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_ABALKO.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_81.ColKey = "klic";
                 setter_81.ColName = "n55";
                 results[82] = setter_81;
@@ -867,7 +867,7 @@ namespace Dasta4 {
                 setter_82.CiselnikInstance = Z_ABDRG;
                 setter_82.PocetPolozek = Z_ABDRG.VETA.Count;
                 setter_82.Data = Z_ABDRG.VETA;
-                setter_82.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_ABDRG.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_82.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_ABDRG.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_82.ColKey = "klic";
                 setter_82.ColName = "n55";
                 results[83] = setter_82;
@@ -877,7 +877,7 @@ namespace Dasta4 {
                 setter_83.CiselnikInstance = Z_ABDRGT;
                 setter_83.PocetPolozek = Z_ABDRGT.VETA.Count;
                 setter_83.Data = Z_ABDRGT.VETA;
-                setter_83.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_ABDRGT.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_83.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_ABDRGT.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_83.ColKey = "klic";
                 setter_83.ColName = "n55";
                 results[84] = setter_83;
@@ -887,7 +887,7 @@ namespace Dasta4 {
                 setter_84.CiselnikInstance = Z_ABKUR;
                 setter_84.PocetPolozek = Z_ABKUR.VETA.Count;
                 setter_84.Data = Z_ABKUR.VETA;
-                setter_84.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_ABKUR.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_84.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_ABKUR.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_84.ColKey = "klic";
                 setter_84.ColName = "n55";
                 results[85] = setter_84;
@@ -897,7 +897,7 @@ namespace Dasta4 {
                 setter_85.CiselnikInstance = Z_BARIER;
                 setter_85.PocetPolozek = Z_BARIER.VETA.Count;
                 setter_85.Data = Z_BARIER.VETA;
-                setter_85.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_BARIER.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_85.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_BARIER.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_85.ColKey = "klic";
                 setter_85.ColName = "n55";
                 results[86] = setter_85;
@@ -907,7 +907,7 @@ namespace Dasta4 {
                 setter_86.CiselnikInstance = Z_DVP;
                 setter_86.PocetPolozek = Z_DVP.VETA.Count;
                 setter_86.Data = Z_DVP.VETA;
-                setter_86.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_DVP.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_86.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_DVP.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_86.ColKey = "klic";
                 setter_86.ColName = "n55";
                 results[87] = setter_86;
@@ -917,7 +917,7 @@ namespace Dasta4 {
                 setter_87.CiselnikInstance = Z_EXPOZV;
                 setter_87.PocetPolozek = Z_EXPOZV.VETA.Count;
                 setter_87.Data = Z_EXPOZV.VETA;
-                setter_87.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_EXPOZV.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_87.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_EXPOZV.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_87.ColKey = "klic";
                 setter_87.ColName = "n55";
                 results[88] = setter_87;
@@ -927,7 +927,7 @@ namespace Dasta4 {
                 setter_88.CiselnikInstance = Z_JISTOT;
                 setter_88.PocetPolozek = Z_JISTOT.VETA.Count;
                 setter_88.Data = Z_JISTOT.VETA;
-                setter_88.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_JISTOT.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_88.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_JISTOT.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_88.ColKey = "klic";
                 setter_88.ColName = "n55";
                 results[89] = setter_88;
@@ -937,7 +937,7 @@ namespace Dasta4 {
                 setter_89.CiselnikInstance = Z_MKNORP;
                 setter_89.PocetPolozek = Z_MKNORP.VETA.Count;
                 setter_89.Data = Z_MKNORP.VETA;
-                setter_89.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_MKNORP.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_89.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_MKNORP.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_89.ColKey = "klic";
                 setter_89.ColName = "n55";
                 results[90] = setter_89;
@@ -947,7 +947,7 @@ namespace Dasta4 {
                 setter_90.CiselnikInstance = Z_OBDOBI;
                 setter_90.PocetPolozek = Z_OBDOBI.VETA.Count;
                 setter_90.Data = Z_OBDOBI.VETA;
-                setter_90.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_OBDOBI.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_90.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_OBDOBI.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_90.ColKey = "klic";
                 setter_90.ColName = "n55";
                 results[91] = setter_90;
@@ -957,7 +957,7 @@ namespace Dasta4 {
                 setter_91.CiselnikInstance = Z_PRIZP;
                 setter_91.PocetPolozek = Z_PRIZP.VETA.Count;
                 setter_91.Data = Z_PRIZP.VETA;
-                setter_91.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_PRIZP.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_91.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_PRIZP.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_91.ColKey = "klic";
                 setter_91.ColName = "n55";
                 results[92] = setter_91;
@@ -967,7 +967,7 @@ namespace Dasta4 {
                 setter_92.CiselnikInstance = Z_VARZAV;
                 setter_92.PocetPolozek = Z_VARZAV.VETA.Count;
                 setter_92.Data = Z_VARZAV.VETA;
-                setter_92.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_VARZAV.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_92.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_VARZAV.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_92.ColKey = "klic";
                 setter_92.ColName = "n55";
                 results[93] = setter_92;
@@ -977,7 +977,7 @@ namespace Dasta4 {
                 setter_93.CiselnikInstance = Z_ZPBYDL;
                 setter_93.PocetPolozek = Z_ZPBYDL.VETA.Count;
                 setter_93.Data = Z_ZPBYDL.VETA;
-                setter_93.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_ZPBYDL.VETA, (vbl)=> vbl.klic, (vbl)=> vbl._dfrom, (vbl)=> vbl._dto);
+                setter_93.DuplicateKeys = obvaRel.Util.LinqUtil.GetDuplicatedKeys(Z_ZPBYDL.VETA, (vbl)=> vbl.klic, (vbl)=> (System.DateTime?)vbl.plati_od, (vbl)=> (System.DateTime?)vbl.plati_do);
                 setter_93.ColKey = "klic";
                 setter_93.ColName = "n55";
                 results[94] = setter_93;

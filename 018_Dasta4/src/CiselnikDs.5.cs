@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization.Json;
 using System.IO;
 
-using Z.Dasta.Validator;
 using obvaRel.Util;
 
 namespace Dasta4
@@ -284,9 +283,11 @@ namespace Dasta4
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public object __Parent
         {
-            get { return cyh; }
-            set { cyh = value; }
+            get { return _parent; }
+            set { _parent = value; }
         }
+
+        private object _parent;
 
         /// <summary>
         /// Calls the static key check of each list type in a fixed order. The first check that

@@ -16,7 +16,7 @@ namespace Dasta4
             // The explicit conversion from the XSD date type yields a nullable DateTime, which
             // keeps an absent date distinct from any real date instead of collapsing it to
             // DateTime.MinValue.
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -33,7 +33,7 @@ namespace Dasta4
         /// "Valid from" date of an lztozv record, null when the record leaves it unset.
         /// </summary>
         private static System.Nullable<DateTime> drr(lztozvVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
@@ -41,7 +41,7 @@ namespace Dasta4
         /// "Valid until" date of an lztozv record, null when the record leaves it unset.
         /// </summary>
         private static System.Nullable<DateTime> drs(lztozvVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -59,12 +59,12 @@ namespace Dasta4
         /// plati_do respectively; swapping them would invert every validity check for that kind.
         /// </summary>
         private static System.Nullable<DateTime> dru(lztzovVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> drv(lztzovVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -77,12 +77,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> drx(tab_kfVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dry(tab_kfVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -95,12 +95,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dsa(tab_taVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dsb(tab_taVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -113,12 +113,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dsd(tab_toVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dse(tab_toVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -131,12 +131,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dsg(typ_anamVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dsh(typ_anamVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -149,12 +149,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dsj(typ_kuVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dsk(typ_kuVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -167,12 +167,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dsm(v_dsVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dsn(v_dsVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -185,12 +185,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dsp(v_nclpVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dsq(v_nclpVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -203,12 +203,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dss(v_nrcVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dst(v_nrcVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -226,12 +226,12 @@ namespace Dasta4
         /// kind; only the key field differs.
         /// </summary>
         private static System.Nullable<DateTime> dsv(v_nzisVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dsw(v_nzisVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -244,12 +244,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dsy(z_abalkoVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dsz(z_abalkoVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -262,12 +262,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dtb(z_abdrgVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dtc(z_abdrgVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -281,12 +281,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dte(z_abdrgtVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dtf(z_abdrgtVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -299,12 +299,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dth(z_abkurVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dti(z_abkurVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -317,12 +317,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dtk(z_barierVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dtl(z_barierVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -335,12 +335,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dtn(z_dvpVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dto(z_dvpVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -353,12 +353,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dtq(z_expozvVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dtr(z_expozvVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -371,12 +371,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dtt(z_jistotVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dtu(z_jistotVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -389,12 +389,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dtw(z_mknorpVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dtx(z_mknorpVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -407,12 +407,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dtz(z_obdobiVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dua(z_obdobiVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -425,12 +425,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> duc(z_prizpVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dud(z_prizpVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -443,12 +443,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> duf(z_varzavVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> dug(z_varzavVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 
@@ -461,12 +461,12 @@ namespace Dasta4
         }
 
         private static System.Nullable<DateTime> dui(z_zpbydlVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_od);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_od;
             return result;
         }
 
         private static System.Nullable<DateTime> duj(z_zpbydlVetaType o) {
-            System.Nullable<DateTime> result = obvaRel.Xsd.AtomicTypes.Date.op_Explicit(o.plati_do);
+            System.Nullable<DateTime> result = (System.Nullable<DateTime>)o.plati_do;
             return result;
         }
 

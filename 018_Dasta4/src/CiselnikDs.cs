@@ -8,7 +8,6 @@ namespace Dasta4 {
     /// <summary>
     /// Číselníky
     /// </summary>
-    [DataContract(Name = "CiselnikDs", Namespace = "")]
     public partial class CiselnikDs {
         /// <summary>
         /// Each field below holds one code table and is typed by its own generated class; a field's

@@ -50,12 +50,12 @@ namespace Dasta4
                 // Each attribute is parsed inside Try, so a bad date, time or string is recorded
                 // against its schema line and leaves that property unset instead of aborting the
                 // parse.
-                if (xr.MoveToAttribute("dat_gen", "")) xr.Try(() => o.dat_gen = Date.Parse(xr.ReadContentAsString()), xsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", xsdLineNr: 428);
-                if (xr.MoveToAttribute("cas_gen", "")) xr.Try(() => o.cas_gen = Time.Parse(xr.ReadContentAsString()), xsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", xsdLineNr: 429);
-                if (xr.MoveToAttribute("ver_nclp", "")) xr.Try(() => o.ver_nclp = xr.ReadContentAsString(), xsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", xsdLineNr: 430);
-                if (xr.MoveToAttribute("ver_ds", "")) xr.Try(() => o.ver_ds = xr.ReadContentAsString(), xsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", xsdLineNr: 431);
-                if (xr.MoveToAttribute("uzivatel", "")) xr.Try(() => o.uzivatel = xr.ReadContentAsString(), xsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", xsdLineNr: 432);
-                if (xr.MoveToAttribute("cis_klic", "")) xr.Try(() => o.cis_klic = xr.ReadContentAsString(), xsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", xsdLineNr: 433);
+                if (xr.MoveToAttribute("dat_gen", "")) xr.Try(() => o.dat_gen = Date.Parse(xr.ReadContentAsString()), XsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", XsdLineNr: 428);
+                if (xr.MoveToAttribute("cas_gen", "")) xr.Try(() => o.cas_gen = Time.Parse(xr.ReadContentAsString()), XsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", XsdLineNr: 429);
+                if (xr.MoveToAttribute("ver_nclp", "")) xr.Try(() => o.ver_nclp = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", XsdLineNr: 430);
+                if (xr.MoveToAttribute("ver_ds", "")) xr.Try(() => o.ver_ds = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", XsdLineNr: 431);
+                if (xr.MoveToAttribute("uzivatel", "")) xr.Try(() => o.uzivatel = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", XsdLineNr: 432);
+                if (xr.MoveToAttribute("cis_klic", "")) xr.Try(() => o.cis_klic = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", XsdLineNr: 433);
                 // The reader must go back from the attribute to the element before IsEmptyElement
                 // and Depth are read.
                 xr.MoveToElement();
@@ -214,12 +214,12 @@ namespace Dasta4
 
                 // Attribute faults are recorded against their schema lines and leave that property
                 // unset.
-                if (xr.MoveToAttribute("dat_gen", "")) xr.Try(() => o.dat_gen = Date.Parse(xr.ReadContentAsString()), xsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", xsdLineNr: 428);
-                if (xr.MoveToAttribute("cas_gen", "")) xr.Try(() => o.cas_gen = Time.Parse(xr.ReadContentAsString()), xsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", xsdLineNr: 429);
-                if (xr.MoveToAttribute("ver_nclp", "")) xr.Try(() => o.ver_nclp = xr.ReadContentAsString(), xsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", xsdLineNr: 430);
-                if (xr.MoveToAttribute("ver_ds", "")) xr.Try(() => o.ver_ds = xr.ReadContentAsString(), xsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", xsdLineNr: 431);
-                if (xr.MoveToAttribute("uzivatel", "")) xr.Try(() => o.uzivatel = xr.ReadContentAsString(), xsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", xsdLineNr: 432);
-                if (xr.MoveToAttribute("cis_klic", "")) xr.Try(() => o.cis_klic = xr.ReadContentAsString(), xsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", xsdLineNr: 433);
+                if (xr.MoveToAttribute("dat_gen", "")) xr.Try(() => o.dat_gen = Date.Parse(xr.ReadContentAsString()), XsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", XsdLineNr: 428);
+                if (xr.MoveToAttribute("cas_gen", "")) xr.Try(() => o.cas_gen = Time.Parse(xr.ReadContentAsString()), XsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", XsdLineNr: 429);
+                if (xr.MoveToAttribute("ver_nclp", "")) xr.Try(() => o.ver_nclp = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", XsdLineNr: 430);
+                if (xr.MoveToAttribute("ver_ds", "")) xr.Try(() => o.ver_ds = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", XsdLineNr: 431);
+                if (xr.MoveToAttribute("uzivatel", "")) xr.Try(() => o.uzivatel = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", XsdLineNr: 432);
+                if (xr.MoveToAttribute("cis_klic", "")) xr.Try(() => o.cis_klic = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", XsdLineNr: 433);
                 xr.MoveToElement();
                 if (!xr.IsEmptyElement)
                 {

@@ -2,6 +2,7 @@ using obvaRel.Xsd;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Diagnostics;
 using System.Linq;
@@ -36,7 +37,7 @@ public class @lmszmmnVetaType : INativeSerializable, IValidatable, IVersioned<lm
 		{
 			Trace.WriteLine(e);
 		}
-		this.NotifyListener(this, new PropertyChangedEventArgs(@propertyName));
+		this.NotifyListener(new PropertyChangedEventArgs(@propertyName));
 	}
 	public @lmszmmnVetaType()
 	{

@@ -72,9 +72,9 @@ namespace Dasta4
                 // All three parts must match: the first two characters must be a department code,
                 // the third a single character 1-9 or A-Z, and characters four and five a
                 // workplace code. Characters past the fifth are not checked.
-                return CiselnikUzis.ODDELENI.VETA.Any(x => x.KOD_ODDELENI == kodOddeleni)
+                return CiselnikUzis.ODDELENI.VETA.Any(x => x.kod == kodOddeleni)
                     && Regex.IsMatch(poradi, "^[1-9A-Z]$")
-                    && CiselnikUzis.PRACOVISTE.VETA.Any(x => x.KOD_PRACOVISTE == kodPracoviste);
+                    && CiselnikUzis.PRACOVISTE.VETA.Any(x => x.kod == kodPracoviste);
             }
             else
                 return true;
@@ -108,7 +108,7 @@ namespace Dasta4
                 string krajn = o.hkrok.Substring(0, 2);
                 string okresn = o.hkrok.Substring(2, 1);
 
-                return CiselnikUzis.OBEC.VETA.Any(x => x.KRAJ_KOD == krajn && x.OKRES_KOD == okresn);
+                return CiselnikUzis.OBEC.VETA.Any(x => x.krajn == krajn && x.okresn == okresn);
             }
             else
                 return true;
@@ -122,7 +122,7 @@ namespace Dasta4
             ref string msg)
         {
             if (o.zpvprdg != null)
-                return CiselnikUzis.DGPROKONTROLULPZ.VETA.Any(x => x.KOD_PROKONTROLU_LPZ == o.zpvprdg);
+                return CiselnikUzis.DGPROKONTROLULPZ.VETA.Any(x => x.kod == o.zpvprdg);
             else
                 return true;
         }
@@ -137,7 +137,7 @@ namespace Dasta4
             if (o.zpitod == null)
                 return true;
             else
-                return CiselnikUzis.ODDELENI.VETA.Any(x => x.KOD_ODDELENI == o.zpitod);
+                return CiselnikUzis.ODDELENI.VETA.Any(x => x.kod == o.zpitod);
         }
 
         /// <summary>
@@ -158,7 +158,7 @@ namespace Dasta4
                 string krajn = o.zmumokr.Substring(0, 2);
                 string okresn = o.zmumokr.Substring(2, 1);
 
-                return CiselnikUzis.ZAKLADNIUZEMNIJEDNOTKYLPZ.VETA.Any(x => x.KRAJ_KOD == krajn && x.OKRES_KOD == okresn);
+                return CiselnikUzis.ZAKLADNIUZEMNIJEDNOTKYLPZ.VETA.Any(x => x.krajn == krajn && x.okresn == okresn);
             }
             else
                 return true;
@@ -181,7 +181,7 @@ namespace Dasta4
                 string krajn = o.zmnarokr.Substring(0, 2);
                 string okresn = o.zmnarokr.Substring(2, 1);
 
-                return CiselnikUzis.ZAKLADNIUZEMNIJEDNOTKYLPZ.VETA.Any(x => x.KRAJ_KOD == krajn && x.OKRES_KOD == okresn);
+                return CiselnikUzis.ZAKLADNIUZEMNIJEDNOTKYLPZ.VETA.Any(x => x.krajn == krajn && x.okresn == okresn);
             }
             else
                 return true;
@@ -204,7 +204,7 @@ namespace Dasta4
                 string krajn = o.zmbydokr.Substring(0, 2);
                 string okresn = o.zmbydokr.Substring(2, 1);
 
-                return CiselnikUzis.ZAKLADNIUZEMNIJEDNOTKYLPZ.VETA.Any(x => x.KRAJ_KOD == krajn && x.OKRES_KOD == okresn);
+                return CiselnikUzis.ZAKLADNIUZEMNIJEDNOTKYLPZ.VETA.Any(x => x.krajn == krajn && x.okresn == okresn);
             }
             else
                 return true;
@@ -222,12 +222,12 @@ namespace Dasta4
             if (o.hico != null && o.hpcz != null)
             {
                 // obe na sobe nemuze byt zavisle, filtrujeme podle jedne, pak mrkneme, jestli je urcene obema
-                var hospitalizaceSRC = CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA.Where(x => x.IC == o.hico); 
+                var hospitalizaceSRC = CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA.Where(x => x.ico == o.hico); 
                 // An IC that is not in the code list passes. Only a known IC paired with a
                 // provider code that the list does not give for it fails.
                 if (!hospitalizaceSRC.Any())
                     return true;
-                return hospitalizaceSRC.Any(x => x.POSKYTOVATEL_ZC == o.hpcz);
+                return hospitalizaceSRC.Any(x => x.pcz == o.hpcz);
             }
             else
                 return true;
@@ -243,12 +243,12 @@ namespace Dasta4
             if (o.zico != null && o.zpcz != null)
             {
                 // obe na sobe nemuze byt zavisle, filtrujeme podle jedne, pak mrkneme, jestli je urcene obema
-                var hospitalizaceSRC = CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA.Where(x => x.IC == o.zico);
+                var hospitalizaceSRC = CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA.Where(x => x.ico == o.zico);
                 // As in nrhhType_2, an unknown zico passes. Only a known zico whose rows all carry
-                // a different POSKYTOVATEL_ZC fails.
+                // a different pcz fails.
                 if (!hospitalizaceSRC.Any())
                     return true;
-                return hospitalizaceSRC.Any(x => x.POSKYTOVATEL_ZC == o.zpcz);
+                return hospitalizaceSRC.Any(x => x.pcz == o.zpcz);
             }
             else
                 return true;
@@ -264,12 +264,12 @@ namespace Dasta4
             if (o.zmutehic != null && o.zmutehpc != null)
             {
                 // obe na sobe nemuze byt zavisle, filtrujeme podle jedne, pak mrkneme, jestli je urcene obema
-                var hospitalizaceSRC = CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA.Where(x => x.IC == o.zmutehic);
+                var hospitalizaceSRC = CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA.Where(x => x.ico == o.zmutehic);
                 // As in nrhhType_2, an unknown zmutehic passes. Only a known one whose rows all
                 // lack zmutehpc fails.
                 if (!hospitalizaceSRC.Any())
                     return true;
-                return hospitalizaceSRC.Any(x => x.POSKYTOVATEL_ZC == o.zmutehpc);
+                return hospitalizaceSRC.Any(x => x.pcz == o.zmutehpc);
             }
             else
                 return true;
@@ -285,12 +285,12 @@ namespace Dasta4
             if (o.zprohic != null && o.zprohpc != null)
             {
                 // obe na sobe nemuze byt zavisle, filtrujeme podle jedne, pak mrkneme, jestli je urcene obema
-                var hospitalizaceSRC = CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA.Where(x => x.IC == o.zprohic);
+                var hospitalizaceSRC = CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA.Where(x => x.ico == o.zprohic);
                 // As in nrhhType_2, an unknown zprohic passes. Only a known one whose rows all
                 // lack zprohpc fails.
                 if (!hospitalizaceSRC.Any())
                     return true;
-                return hospitalizaceSRC.Any(x => x.POSKYTOVATEL_ZC == o.zprohpc);
+                return hospitalizaceSRC.Any(x => x.pcz == o.zprohpc);
             }
             else
                 return true;

@@ -9,20 +9,7 @@ using Dasta4.Nclp;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor;
 
 namespace Dasta4 {
-	/// <summary>
-	/// The contract name is set explicitly with an empty namespace, so the serialized name stays
-	/// fixed. Renaming the class does not change how it is serialized.
-	/// </summary>
-	[System.Runtime.Serialization.DataContractAttribute(Name = "Dasta4ValidationProfileBase", Namespace = "")]
-	public class Dasta4ValidationProfileBase : AbstractDasta4ValidationProfile {
-		/// <summary>
-		/// The three code list sources are get-only. Every Validate_ method reads through them
-		/// without a null check, so they must be set before any validation runs with a non-null
-		/// field.
-		/// </summary>
-		public CiselnikNclp CiselnikNclp { get; }
-		public CiselnikUzis CiselnikUzis { get; }
-		public CiselnikDs CiselnikDs { get; }
+	public partial class Dasta4ValidationProfileBase : AbstractDasta4ValidationProfile {
 
 		#region odkazy na číselnky NCLP
 		/// <summary>
@@ -189,18 +176,18 @@ namespace Dasta4 {
 			// the ds_idu hdgv field.
 			return o == null || o.hdgv == null || (CiselnikUzis.MKN10_5.VETA.ContainsValue(o.hdgv, x => x.kod.Trim()));
 		}
-		public bool Validate_urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor_dgType_1000(dgType o, ref String msg) {
+		public bool Validate_urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor_dgType_1000(urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType o, ref String msg) {
 			// The dgType fields hzz, hodd, htyp and pohlavi each map to their own UZIS list and
 			// are matched on kod.
 			return o == null || o.hzz == null || (CiselnikUzis.ZDRAVOTNICKEZARIZENIPRONOR.VETA.ContainsValue(o.hzz, x => x.kod.Trim()));
 		}
-		public bool Validate_urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor_dgType_1001(dgType o, ref String msg) {
+		public bool Validate_urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor_dgType_1001(urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType o, ref String msg) {
 			return o == null || o.hodd == null || (CiselnikUzis.ODDELENI.VETA.ContainsValue(o.hodd, x => x.kod.Trim()));
 		}
-		public bool Validate_urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor_dgType_1002(dgType o, ref String msg) {
+		public bool Validate_urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor_dgType_1002(urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType o, ref String msg) {
 			return o == null || o.htyp == null || (CiselnikUzis.TYPPECE.VETA.ContainsValue(o.htyp, x => x.kod.Trim()));
 		}
-		public bool Validate_urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor_dgType_1003(dgType o, ref String msg) {
+		public bool Validate_urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor_dgType_1003(urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType o, ref String msg) {
 			return o == null || o.pohlavi == null || (CiselnikUzis.POHLAVI.VETA.ContainsValue(o.pohlavi, x => x.kod.Trim()));
 		}
 		#endregion

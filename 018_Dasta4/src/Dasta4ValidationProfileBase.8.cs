@@ -12,8 +12,7 @@ namespace Dasta4
     /// found in its list. A null object or an empty field returns true, except where noted. None of
     /// the methods writes to msg, so the caller has to supply any error text.
     /// </summary>
-    [DataContract(Name = "Dasta4ValidationProfileBase", Namespace = "")]
-    public class Dasta4ValidationProfileBase : AbstractDasta4ValidationProfile
+    public partial class Dasta4ValidationProfileBase : AbstractDasta4ValidationProfile
     {
         #region handle typ with reference in nrkineki.typ->/urn:cz:mzcr:ns:dasta:ds4:ds_idu_nrki/nrkineki:nrkinekiType
         public bool Validate_urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki_nrkinekiType_1000(urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkinekiType o, ref string msg)
@@ -452,11 +451,11 @@ namespace Dasta4
         #region pt with reference in TNM.pt->/urn:cz:mzcr:ns:dasta:ds4:ds_ip/ku_z_pat_n:ku_z_pat_nType
         public bool Validate_urn_cz__mzcr_ns_dasta_ds4_ds_ip_ku_z_pat_nType_5(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_pat_nType o, ref string msg)
         {
-            // Each list item is written as "cTNM1-" followed by its polozka and then compared with
-            // pt by exact, case-sensitive string equality. For a list item with polozka "X", pt
+            // Each list item is written as "cTNM1-" followed by its kod and then compared with
+            // pt by exact, case-sensitive string equality. For a list item with kod "X", pt
             // must be exactly "cTNM1-X". Surrounding whitespace or a different case will fail. The
             // string is rebuilt for every item on every call.
-            if (o.pt != null) return CiselnikUzis.TNM_T.VETA.Any(x => string.Format("cTNM1-{0}", x.polozka).Equals(o.pt));
+            if (o.pt != null) return CiselnikUzis.TNM_T.VETA.Any(x => string.Format("cTNM1-{0}", x.kod).Equals(o.pt));
             return true;
         }
         #endregion
@@ -464,9 +463,9 @@ namespace Dasta4
         #region pn with reference in TNM.pn->/urn:cz:mzcr:ns:dasta:ds4:ds_ip/ku_z_pat_n:ku_z_pat_nType
         public bool Validate_urn_cz__mzcr_ns_dasta_ds4_ds_ip_ku_z_pat_nType_6(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_pat_nType o, ref string msg)
         {
-            // This uses the same "cTNM1-" plus polozka construction as pt, but against the N list.
+            // This uses the same "cTNM1-" plus kod construction as pt, but against the N list.
             // A missing pn is allowed.
-            if (o.pn != null) return CiselnikUzis.TNM_N.VETA.Any(x => string.Format("cTNM1-{0}", x.polozka).Equals(o.pn));
+            if (o.pn != null) return CiselnikUzis.TNM_N.VETA.Any(x => string.Format("cTNM1-{0}", x.kod).Equals(o.pn));
             return true;
         }
         #endregion
@@ -474,9 +473,9 @@ namespace Dasta4
         #region pm with reference in TNM.pm->/urn:cz:mzcr:ns:dasta:ds4:ds_ip/ku_z_pat_n:ku_z_pat_nType
         public bool Validate_urn_cz__mzcr_ns_dasta_ds4_ds_ip_ku_z_pat_nType_7(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_pat_nType o, ref string msg)
         {
-            // This uses the same "cTNM1-" plus polozka construction as pt, but against the M list.
+            // This uses the same "cTNM1-" plus kod construction as pt, but against the M list.
             // A missing pm is allowed.
-            if (o.pm != null) return CiselnikUzis.TNM_M.VETA.Any(x => string.Format("cTNM1-{0}", x.polozka).Equals(o.pm));
+            if (o.pm != null) return CiselnikUzis.TNM_M.VETA.Any(x => string.Format("cTNM1-{0}", x.kod).Equals(o.pm));
             return true;
         }
         #endregion
@@ -514,9 +513,9 @@ namespace Dasta4
         #region datdu.typ with reference in DatDu.typ->/urn:cz:mzcr:ns:dasta:ds4:ds_type/dat_du:dat_duType
         public bool Validate_urn_cz__mzcr_ns_dasta_ds4_ds_type_dat_duType_3(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType o, ref string msg)
         {
-            // The comparison uses the list's kod as it stands, without trimming. This differs from
+            // The comparison uses the list's klic as it stands, without trimming. This differs from
             // the code-list checks above, which trim the list side.
-            if (o.typ != null) return CiselnikDs.LVTZDCUN.VETA.Any(x => x.kod == o.typ);
+            if (o.typ != null) return CiselnikDs.LVTZDCUN.VETA.Any(x => x.klic == o.typ);
             return true;
         }
         #endregion

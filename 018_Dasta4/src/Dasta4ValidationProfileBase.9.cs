@@ -12,7 +12,7 @@ namespace Dasta4
 	{
 		public bool Validate_urn_cz__mzcr_ns_dasta_ds4_ds_dasta_aType_1(aType o, ref string msg)
 		{
-			return CiselnikDs.TAB_TA.VETA.Any(i => i.idveta == o.idveta);
+			return CiselnikDs.TAB_TA.VETA.Any(i => i.klic == o.typ);
 		}		
 		public bool Validate_urn_cz__mzcr_ns_dasta_ds4_ds_dasta_aType_3(aType o, ref string msg)
 		{
@@ -64,7 +64,7 @@ namespace Dasta4
 		{
 			if (o.k_osoba_klic != null)
 			{
-				return CiselnikDs.EVZTAH.VETA.Any(i => i.idveta == o.k_osoba_klic);
+				return CiselnikDs.EVZTAH.VETA.Any(i => i.klic == o.k_osoba_klic);
 			}
 			return true;
 		}
@@ -83,7 +83,7 @@ namespace Dasta4
 			if (o.k_osoba_text != null)
 			{
 				// The text value is looked up in the same EVZTAH code table as the key.
-				return CiselnikDs.EVZTAH.VETA.Any(i => i.idveta == o.k_osoba_text);
+				return CiselnikDs.EVZTAH.VETA.Any(i => i.klic == o.k_osoba_text);
 			}
 			return true;
 		}
@@ -252,12 +252,10 @@ namespace Dasta4
 		{
 			if (o.typ_cispol == "N" && o.nclp_verze != null)
 			{
-				// int.Parse throws when klic_nclp is null or not numeric, so this rule relies on
-				// the key already being a well-formed number whenever nclp_verze is set.
-				var klic_nclp = int.Parse(o.klic_nclp);
-				// Only the presence of a matching row in V_NCLP is checked; the value of
-				// nclp_verze itself is never compared.
-				var nclpVerze = this.CiselnikDs.V_NCLP.VETA.FirstOrDefault(i => i.klic_nclp == klic_nclp);
+				// The NCLP version named by nclp_verze must be a row (klic) of V_NCLP. The V_NCLP rows
+				// carry klic, n32, n55, rozsah_kl, poradi and the validity dates; none of them holds
+				// klic_nclp, so the row is found by the version key.
+				var nclpVerze = this.CiselnikDs.V_NCLP.VETA.FirstOrDefault(i => (i.klic ?? "").Trim() == o.nclp_verze.Trim());
 				return nclpVerze != null;
 			}
 			return true;

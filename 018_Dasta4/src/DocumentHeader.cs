@@ -199,7 +199,7 @@ namespace Dasta4
             }
         }
         
-        public global::Dasta4.DocumentHeader CopyTo(global::Dasta4.DocumentHeader dest, global::Dasta4.MappingContext ctx)
+        public global::Dasta4.DocumentHeader CopyTo(global::Dasta4.DocumentHeader dest, global::obvaRel.Util.MappingContext ctx)
         {
             // A destination already in DestInstances is returned as is. This stops endless
             // recursion on cycles and repeated copies of shared objects.
@@ -217,7 +217,7 @@ namespace Dasta4
         public object Clone()
         {
             // Each clone uses a fresh context, so no instances are shared with earlier copies.
-            return CopyTo(new global::Dasta4.DocumentHeader(), new global::Dasta4.MappingContext());
+            return CopyTo(new global::Dasta4.DocumentHeader(), new global::obvaRel.Util.MappingContext());
         }
         
         /// <summary>

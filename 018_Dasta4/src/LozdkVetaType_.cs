@@ -3,22 +3,16 @@ namespace Dasta4
     using System;
     using System.Linq;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using System.Xml;
     using Dasta4;
-    using Dasta4.Iface;
-    using global::Util;
-    using global::Util.Json.Mobile;
-    using global::Util.Json.Persistent;
     using obvaRel.Util;
     using obvaRel.Xsd;
     using Violation = obvaRel.Xsd.Violation;
-    using Dep = obvaRel.Xsd.Dep;
-    using DepTree = obvaRel.Xsd.DepTree;
-    using DepException = obvaRel.Xsd.DepException;
     using Node = obvaRel.Xsd.Node;
     using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 

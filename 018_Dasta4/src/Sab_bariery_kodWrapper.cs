@@ -1,4 +1,3 @@
-using DastaValidatorBase;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.https___ezprava_net_xsd;
@@ -6,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Diagnostics;
 using System.Linq;

@@ -1,7 +1,6 @@
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.https___ezprava_net_xsd;
-using Xsd;
 using System;
 using System.IO;
 using System.Runtime.Serialization;
@@ -13,6 +12,7 @@ using System.Collections.Generic;
 using Ifrc = System.Runtime.InteropServices.InterfaceTypeAttribute;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.Runtime.CompilerServices;
 namespace Dasta4
 {

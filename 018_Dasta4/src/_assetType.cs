@@ -18,6 +18,7 @@ using System.Data;
 using System.ComponentModel.DataAnnotations.Schema;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 namespace Dasta4
 {
     [DataContract(Name = "_assetType", Namespace = "")]

@@ -16,6 +16,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using obvaRel.Xsd.AtomicTypes;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Dasta4

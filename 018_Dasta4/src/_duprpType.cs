@@ -13,7 +13,6 @@ using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using DataAnnotations = System.ComponentModel.DataAnnotations;
-using obvaRel.Xsd.AtomicTypes.Validation;
 using Dasta4;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 
@@ -265,12 +264,12 @@ namespace Dasta4
             // dat_gen and cas_gen are required; a missing value is the only violation they can get
             // here.
             if (dat_gen == null )
-                ctx.AddViolation(new SchemaViolation(path + "[@dat_gen]", violationType: "Required") { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 869 });
+                ctx.AddViolation(new SchemaViolation(path + "[@dat_gen]", message: "Required") { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 869 });
                         }
         public void ValidateCas_gen(ValidationContext ctx, string path = null)
         {
             if (cas_gen == null )
-                ctx.AddViolation(new SchemaViolation(path + "[@cas_gen]", violationType: "Required") { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 870 });
+                ctx.AddViolation(new SchemaViolation(path + "[@cas_gen]", message: "Required") { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 870 });
                         }
         public void ValidateVer_nclp(ValidationContext ctx, string path = null)
         {
@@ -279,24 +278,24 @@ namespace Dasta4
             if (ver_nclp != null)
             {
             if (ver_nclp.Length < 1)
-                ctx.AddViolation(new SchemaViolation(path + "[@ver_nclp]", violationType: "MinLength", expectedValue: "1", actualValue: ver_nclp.Length, invalidInput: ver_nclp) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 871 });
+                ctx.AddViolation(new SchemaViolation(path + "[@ver_nclp]", message: "MinLength", expectedValue: "1", actualValue: ver_nclp.Length, fieldValue: ver_nclp) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 871 });
             if (ver_nclp.Length > 8)
-                ctx.AddViolation(new SchemaViolation(path + "[@ver_nclp]", violationType: "MaxLength", expectedValue: "8", actualValue: ver_nclp.Length, invalidInput: ver_nclp) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 871 });
+                ctx.AddViolation(new SchemaViolation(path + "[@ver_nclp]", message: "MaxLength", expectedValue: "8", actualValue: ver_nclp.Length, fieldValue: ver_nclp) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 871 });
             }
             else
-                ctx.AddViolation(new SchemaViolation(path + "[@ver_nclp]", violationType: "Required") { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 871 });
+                ctx.AddViolation(new SchemaViolation(path + "[@ver_nclp]", message: "Required") { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 871 });
         }
         public void ValidateVer_ds(ValidationContext ctx, string path = null)
         {
             if (ver_ds != null)
             {
             if (ver_ds.Length < 1)
-                ctx.AddViolation(new SchemaViolation(path + "[@ver_ds]", violationType: "MinLength", expectedValue: "1", actualValue: ver_ds.Length, invalidInput: ver_ds) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 872 });
+                ctx.AddViolation(new SchemaViolation(path + "[@ver_ds]", message: "MinLength", expectedValue: "1", actualValue: ver_ds.Length, fieldValue: ver_ds) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 872 });
             if (ver_ds.Length > 8)
-                ctx.AddViolation(new SchemaViolation(path + "[@ver_ds]", violationType: "MaxLength", expectedValue: "8", actualValue: ver_ds.Length, invalidInput: ver_ds) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 872 });
+                ctx.AddViolation(new SchemaViolation(path + "[@ver_ds]", message: "MaxLength", expectedValue: "8", actualValue: ver_ds.Length, fieldValue: ver_ds) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 872 });
             }
             else
-                ctx.AddViolation(new SchemaViolation(path + "[@ver_ds]", violationType: "Required") { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 872 });
+                ctx.AddViolation(new SchemaViolation(path + "[@ver_ds]", message: "Required") { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 872 });
         }
         public void ValidateUzivatel(ValidationContext ctx, string path = null)
         {
@@ -305,9 +304,9 @@ namespace Dasta4
             if (uzivatel != null)
             {
             if (uzivatel.Length < 1)
-                ctx.AddViolation(new SchemaViolation(path + "[@uzivatel]", violationType: "MinLength", expectedValue: "1", actualValue: uzivatel.Length, invalidInput: uzivatel) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 873 });
+                ctx.AddViolation(new SchemaViolation(path + "[@uzivatel]", message: "MinLength", expectedValue: "1", actualValue: uzivatel.Length, fieldValue: uzivatel) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 873 });
             if (uzivatel.Length > 50)
-                ctx.AddViolation(new SchemaViolation(path + "[@uzivatel]", violationType: "MaxLength", expectedValue: "50", actualValue: uzivatel.Length, invalidInput: uzivatel) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 873 });
+                ctx.AddViolation(new SchemaViolation(path + "[@uzivatel]", message: "MaxLength", expectedValue: "50", actualValue: uzivatel.Length, fieldValue: uzivatel) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 873 });
             }
         }
         public void ValidateCis_klic(ValidationContext ctx, string path = null)
@@ -315,9 +314,9 @@ namespace Dasta4
             if (cis_klic != null)
             {
             if (cis_klic.Length < 1)
-                ctx.AddViolation(new SchemaViolation(path + "[@cis_klic]", violationType: "MinLength", expectedValue: "1", actualValue: cis_klic.Length, invalidInput: cis_klic) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 874 });
+                ctx.AddViolation(new SchemaViolation(path + "[@cis_klic]", message: "MinLength", expectedValue: "1", actualValue: cis_klic.Length, fieldValue: cis_klic) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 874 });
             if (cis_klic.Length > 50)
-                ctx.AddViolation(new SchemaViolation(path + "[@cis_klic]", violationType: "MaxLength", expectedValue: "50", actualValue: cis_klic.Length, invalidInput: cis_klic) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 874 });
+                ctx.AddViolation(new SchemaViolation(path + "[@cis_klic]", message: "MaxLength", expectedValue: "50", actualValue: cis_klic.Length, fieldValue: cis_klic) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 874 });
             }
         }
         public void ValidateE_vsid(ValidationContext ctx, string path = null)
@@ -325,9 +324,9 @@ namespace Dasta4
             if (e_vsid != null)
             {
             if (e_vsid.Length < 1)
-                ctx.AddViolation(new SchemaViolation(path + "[@e_vsid]", violationType: "MinLength", expectedValue: "1", actualValue: e_vsid.Length, invalidInput: e_vsid) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 875 });
+                ctx.AddViolation(new SchemaViolation(path + "[@e_vsid]", message: "MinLength", expectedValue: "1", actualValue: e_vsid.Length, fieldValue: e_vsid) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 875 });
             if (e_vsid.Length > 80)
-                ctx.AddViolation(new SchemaViolation(path + "[@e_vsid]", violationType: "MaxLength", expectedValue: "80", actualValue: e_vsid.Length, invalidInput: e_vsid) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 875 });
+                ctx.AddViolation(new SchemaViolation(path + "[@e_vsid]", message: "MaxLength", expectedValue: "80", actualValue: e_vsid.Length, fieldValue: e_vsid) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 875 });
             }
         }
         public void ValidateE_vsname(ValidationContext ctx, string path = null)
@@ -335,9 +334,9 @@ namespace Dasta4
             if (e_vsname != null)
             {
             if (e_vsname.Length < 1)
-                ctx.AddViolation(new SchemaViolation(path + "[@e_vsname]", violationType: "MinLength", expectedValue: "1", actualValue: e_vsname.Length, invalidInput: e_vsname) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 876 });
+                ctx.AddViolation(new SchemaViolation(path + "[@e_vsname]", message: "MinLength", expectedValue: "1", actualValue: e_vsname.Length, fieldValue: e_vsname) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 876 });
             if (e_vsname.Length > 80)
-                ctx.AddViolation(new SchemaViolation(path + "[@e_vsname]", violationType: "MaxLength", expectedValue: "80", actualValue: e_vsname.Length, invalidInput: e_vsname) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 876 });
+                ctx.AddViolation(new SchemaViolation(path + "[@e_vsname]", message: "MaxLength", expectedValue: "80", actualValue: e_vsname.Length, fieldValue: e_vsname) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 876 });
             }
         }
         public void ValidateE_vsverid(ValidationContext ctx, string path = null)
@@ -345,9 +344,9 @@ namespace Dasta4
             if (e_vsverid != null)
             {
             if (e_vsverid.Length < 1)
-                ctx.AddViolation(new SchemaViolation(path + "[@e_vsverid]", violationType: "MinLength", expectedValue: "1", actualValue: e_vsverid.Length, invalidInput: e_vsverid) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 877 });
+                ctx.AddViolation(new SchemaViolation(path + "[@e_vsverid]", message: "MinLength", expectedValue: "1", actualValue: e_vsverid.Length, fieldValue: e_vsverid) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 877 });
             if (e_vsverid.Length > 80)
-                ctx.AddViolation(new SchemaViolation(path + "[@e_vsverid]", violationType: "MaxLength", expectedValue: "80", actualValue: e_vsverid.Length, invalidInput: e_vsverid) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 877 });
+                ctx.AddViolation(new SchemaViolation(path + "[@e_vsverid]", message: "MaxLength", expectedValue: "80", actualValue: e_vsverid.Length, fieldValue: e_vsverid) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 877 });
             }
         }
 

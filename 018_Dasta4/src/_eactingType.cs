@@ -627,7 +627,7 @@ namespace Dasta4 {
     		{
     			// Each codebook item's key is checked against the rules of another type's field;
     			// failures are only traced.
-    			foreach(eactingVetaType fkobj1 in global::DataProvider.CiselnikDs.EACTING.VETA) {
+    			foreach(eactingVetaType fkobj1 in global::Dasta4.DataProvider.CiselnikDs.EACTING.VETA) {
     				fkobj0.alerg_lek_klic = fkobj1.klic;
     				var fkctx0  = new ValidationContext();
     				fkobj0.ValidateAlerg_lek_klic(fkctx0);
@@ -638,7 +638,7 @@ namespace Dasta4 {
     		}
     		var fkobj2 = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.uafType();
     		{
-    			foreach(eactingVetaType fkobj3 in global::DataProvider.CiselnikDs.EACTING.VETA) {
+    			foreach(eactingVetaType fkobj3 in global::Dasta4.DataProvider.CiselnikDs.EACTING.VETA) {
     				fkobj2.alerg_text = fkobj3.nazev;
     				var fkctx1  = new ValidationContext();
     				fkobj2.ValidateAlerg_text(fkctx1);

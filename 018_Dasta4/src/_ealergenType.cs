@@ -8,6 +8,7 @@ namespace Dasta4 {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Threading.Tasks;
     using System.Runtime.Serialization;

@@ -17,7 +17,6 @@ namespace Dasta4 {
   using obvaRel.Xsd.https___ezprava_net_xsd;
   using obvaRel.Util;
   using AtomicTypes = obvaRel.Xsd.AtomicTypes;
-  using DateTimeAtomicType = obvaRel.Xsd.AtomicTypes.DateTime;
   using DatumAtomicType = obvaRel.Xsd.AtomicTypes.Date;
   using CasAtomicType = obvaRel.Xsd.AtomicTypes.Time;
   using ValidationContext = obvaRel.Xsd.ValidationContext;

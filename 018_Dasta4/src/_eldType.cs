@@ -510,7 +510,7 @@ namespace Dasta4 {
                 // this object counts as added.
                 o = new _eldType(false);
                 newVersion = this;
-                this.AddCreateAction(res);
+                res.AddCreateAction(this);
                 res.AddRange(o.GetActions(ctx, newVersion));
             } else {
                 // Records are compared as a collection, while every attribute below is compared by

@@ -4,6 +4,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -16,7 +18,6 @@ using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using System.Xml;
 using System.Xml.Serialization;
-using DataAccessLayer;
 namespace Dasta4
 {
 	[DataContract(Name = "_enahradyType", Namespace = "")]

@@ -8,6 +8,7 @@ using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using System.Linq;

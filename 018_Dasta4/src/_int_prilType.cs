@@ -13,6 +13,7 @@ using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 
 namespace Dasta4 {
 namespace http___tempuri_org_ds032002 {

@@ -18,6 +18,7 @@ namespace urn_cz__mzcr_ns_dasta_ds4_ds_ip {
     /// persistence mapping.
     /// </summary>
     [XmlIgnore][NotMapped] public obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block { get { return kds; } set { kds = value; } }
+    private obvaRel.Xsd.https___ezprava_net_xsd.BlockType kds;
     /// <summary>
     /// Created lazily on first read, so the getter never returns null; the instance is kept for
     /// later reads.

@@ -343,7 +343,7 @@ namespace Dasta4
 			/// <summary>
 			/// Copies everything to an equivalent object of the other platform.
 			/// </summary>
-			public global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.izamType CopyTo(global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.izamType dest, global::obvaRel.Xsd.MappingContext ctx)
+			public global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.izamType CopyTo(global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.izamType dest, global::obvaRel.Util.MappingContext ctx)
 			{
 				// A failing assignment is recorded in the mapping context instead of being thrown,
 				// so a cross-schema copy can finish and report problems together.
@@ -362,7 +362,7 @@ namespace Dasta4
 			/// <summary>
 			/// Copies everything to an equivalent object.
 			/// </summary>
-			public _izamType CopyTo(_izamType dest, global::obvaRel.Xsd.MappingContext ctx)
+			public _izamType CopyTo(_izamType dest, global::obvaRel.Util.MappingContext ctx)
 			{
 				// A destination already in this mapping context is returned unchanged, so a graph
 				// that refers to itself is copied once and does not recurse.
@@ -379,7 +379,7 @@ namespace Dasta4
 			{
 				// The clone holds the same string references, which is safe because strings cannot
 				// change.
-				return CopyTo(new _izamType(), new global::obvaRel.Xsd.MappingContext());
+				return CopyTo(new _izamType(), new global::obvaRel.Util.MappingContext());
 			}
 			
 			/// <summary>

@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using obvaRel.Xsd;
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using Dasta4;
 using obvaRel.Xsd.https___ezprava_net_xsd;

@@ -13,11 +13,6 @@ namespace Dasta4
     using System.ComponentModel.DataAnnotations.Schema;
     using System.IO;
     using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
-    using Direction = obvaRel.Xsd.Direction;
-    using PathSegment = obvaRel.Xsd.PathSegment;
-    using @string = obvaRel.Xsd.AtomicTypes.@string;
-    using @int = obvaRel.Xsd.AtomicTypes.@int;
-    using DataMap = obvaRel.Xsd.DataMap;
     using AtomicTypes = obvaRel.Xsd.AtomicTypes;
     using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.Text;

@@ -1,5 +1,6 @@
 using obvaRel.Util;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using System;
@@ -7,6 +8,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Diagnostics;
 using System.IO;

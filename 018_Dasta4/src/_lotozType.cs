@@ -10,7 +10,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using obvaRel.Xsd;
 using obvaRel.Util;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.NodePropertyTypes;
 using _Node = obvaRel.Xsd.Node;
 
 

@@ -4,6 +4,7 @@ using obvaRel.Xsd.https___ezprava_net_xsd;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.IO;
 using System.Linq;

@@ -18,16 +18,13 @@ namespace Dasta4 {
     using eZ = obvaRel;
     using Util = obvaRel.Util;
     using Xsd = obvaRel.Xsd;
-    using RefDocType=obvaRel.Xsd.https___ezprava_net_xsd.RefDocType;
     using DocumentActionType=obvaRel.Xsd.https___ezprava_net_xsd.DocumentActionType;
     using DocumentAction=obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction;
     using AccessControl=obvaRel.Xsd.https___ezprava_net_xsd.AccessControl;
     using BlockType=obvaRel.Xsd.https___ezprava_net_xsd.BlockType;
     using Dasta4;
     using urn_cz__mzcr_ns_dasta_ds4_ds_ip=Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
-    using ConvertDateSupport=obvaRel.Xsd.AtomicTypes.ConvertDateSupport;
     using Date=obvaRel.Xsd.AtomicTypes.Date;
-    using DateTimeTz=obvaRel.Xsd.AtomicTypes.DateTimeTz;
     using NTime=System.Nullable<obvaRel.Xsd.AtomicTypes.Time>;
     
 

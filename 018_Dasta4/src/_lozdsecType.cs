@@ -852,7 +852,7 @@ namespace Dasta4 {
         /// DestInstances guards against copying into the same destination twice, which also stops
         /// copies of cyclic graphs.
         /// </summary>
-        public Dasta4._lozdsecType CopyTo(Dasta4._lozdsecType dest, Dasta4.MappingContext ctx) {
+        public Dasta4._lozdsecType CopyTo(Dasta4._lozdsecType dest, obvaRel.Util.MappingContext ctx) {
             if ((ctx.DestInstances.Add(dest) == false)) {
                 return dest;
             }
@@ -870,7 +870,7 @@ namespace Dasta4 {
         }
         
         public object Clone() {
-            return this.CopyTo(new Dasta4._lozdsecType(), new Dasta4.MappingContext());
+            return this.CopyTo(new Dasta4._lozdsecType(), new obvaRel.Util.MappingContext());
         }
         
         ///<summary>

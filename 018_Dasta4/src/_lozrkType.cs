@@ -14,7 +14,6 @@ using obvaRel.Util;
 using Dasta4;
 using obvaRel.Xsd.AtomicTypes;
 using Date = obvaRel.Xsd.AtomicTypes.Date;
-using DateTimeWithTimeZone = obvaRel.Xsd.AtomicTypes.DateTimeWithTimeZone;
 using Time = obvaRel.Xsd.AtomicTypes.Time;
 using ValidationContext = obvaRel.Xsd.ValidationContext;
 using obvaRel.Xsd.https___ezprava_net_xsd;

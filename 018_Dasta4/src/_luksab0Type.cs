@@ -7,6 +7,7 @@ namespace Dasta4 {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Collections.Generic;
     using System.Threading.Tasks;

@@ -21,8 +21,6 @@ namespace Dasta4
 	using obvaRel.Xsd;
 	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using _https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
-	using _https___www_w3_org_2001_XMLSchema = obvaRel.Xsd.https___www_w3_org_2001_XMLSchema;
-	using _urn_cz__mzcr_ns_dasta_ds4_ds_isds = obvaRel.Xsd.urn_cz__mzcr_ns_dasta_ds4_ds_isds;
 	using _urn_cz__mzcr_ns_dasta_ds4_ds_ip = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 	
 	[FieldAttribute(XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", NodeUri = "_lvphknType")]

@@ -16,7 +16,6 @@ namespace Dasta4 {
     using obvaRel.Xsd;
     using obvaRel.Xsd.AtomicTypes;
     using obvaRel.Xsd.https___ezprava_net_xsd;
-    using DastaValidatorBase;
     using ValidationContext = obvaRel.Xsd.ValidationContext;
     
     /// <summary>

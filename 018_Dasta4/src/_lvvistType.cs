@@ -19,7 +19,6 @@ namespace Dasta4 {
     using Date = obvaRel.Xsd.AtomicTypes.Date;
     using Time = obvaRel.Xsd.AtomicTypes.Time;
     using AccessControl = obvaRel.Xsd.https___ezprava_net_xsd.AccessControl;
-    using DataProvider = obvaRel.Xsd.DataProvider;
     using BlockType = obvaRel.Xsd.https___ezprava_net_xsd.BlockType;
     using DocumentActionType = obvaRel.Xsd.https___ezprava_net_xsd.DocumentActionType;
     using DocumentAction = obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction;

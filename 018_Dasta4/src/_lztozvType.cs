@@ -13,6 +13,7 @@ using System.Xml.Xsl;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;

@@ -16,6 +16,7 @@ using Xsd_https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 
@@ -126,7 +127,7 @@ namespace Dasta4
 					x = new BindingList<nclpavisVetaType>();
 					// Only consecutive VETA elements are read; the first other node stops the loop
 					// and is skipped below.
-					while(nclpavisVetaType.CanDeserialize(xr, "VETA"))
+					while(nclpavisVetaType.CanDeserialize(xr, "VETA", ""))
 						x.Add(nclpavisVetaType.Deserialize(xr));
 					o.VETA = x;
 					

@@ -19,6 +19,7 @@ namespace Dasta4
   using System.Runtime.Serialization;
   using System.ComponentModel.DataAnnotations.Schema;
   using System.ComponentModel.DataAnnotations;
+  using ValidationContext = obvaRel.Xsd.ValidationContext;
   using System.Runtime.CompilerServices;
 
   #region _tab_taType

@@ -9,6 +9,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 
 namespace Dasta4

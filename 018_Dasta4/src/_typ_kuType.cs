@@ -3,7 +3,6 @@ namespace Dasta4 {
     using System.Xml;
     using System.Xml.Serialization;
     using obvaRel.Util;
-    using obvaRel.Util.Ts;
     using obvaRel.Xsd;
     using obvaRel.Xsd.AtomicTypes;
     using System.Threading.Tasks;

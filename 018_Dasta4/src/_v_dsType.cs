@@ -5,11 +5,13 @@ namespace Dasta4
     using System.Collections.Generic;
     using obvaRel.Util;
     using obvaRel.Xsd;
+    using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using obvaRel.Xsd.AtomicTypes;
     using System.Xml;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Xml.Serialization;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;

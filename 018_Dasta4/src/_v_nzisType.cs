@@ -6,6 +6,7 @@ namespace Dasta4
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using obvaRel.Xsd;
+    using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using obvaRel.Util;
     using System.Linq;
     using System.ComponentModel.DataAnnotations;

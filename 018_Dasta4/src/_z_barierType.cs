@@ -32,7 +32,7 @@ namespace Dasta4
 
         public _z_barierType() {
 
-            this.VETA = new System.ComponentModel.BindingList<Dasta4._z_barierType.z_barierVetaType>();
+            this.VETA = new System.ComponentModel.BindingList<Dasta4.z_barierVetaType>();
 
 
 
@@ -102,9 +102,9 @@ namespace Dasta4
                 // the loop stops at the first node that is not a VETA element.
                 xr.Read();
 
-                System.ComponentModel.BindingList<_z_barierType.z_barierVetaType> tmp = new System.ComponentModel.BindingList<_z_barierType.z_barierVetaType>();
-                while (_z_barierType.z_barierVetaType.CanDeserialize(xr, "VETA", "")) {
-                    tmp.Add(_z_barierType.z_barierVetaType.Deserialize(xr));
+                System.ComponentModel.BindingList<z_barierVetaType> tmp = new System.ComponentModel.BindingList<z_barierVetaType>();
+                while (z_barierVetaType.CanDeserialize(xr, "VETA", "")) {
+                    tmp.Add(z_barierVetaType.Deserialize(xr));
                 }
                 // The list is assigned only after all items are read, so the setter reparents them
                 // once and the ListChanged handler is attached to the complete list.
@@ -327,17 +327,17 @@ namespace Dasta4
                     // Insert appends the values to the existing list; it assumes VETA is not null,
                     // which holds for instances made by the parameterless constructor or by
                     // Deserialize.
-                    this.VETA.AddRange(action.GetValues<Dasta4._z_barierType.z_barierVetaType>());
+                    this.VETA.AddRange(action.GetValues<Dasta4.z_barierVetaType>());
                 } else if ("update" == action.ActionKind) {
                     // Update applies the changes to the child blocks carried by the action rather
                     // than looking items up in this list.
-                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4._z_barierType.z_barierVetaType>(action.ChildBlocks);
+                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.z_barierVetaType>(action.ChildBlocks);
                 } else if ("delete" == action.ActionKind) {
                 
                     // Delete finds the item by the same key rule as GetActions uses (klic, null as
                     // empty string), so the two must stay in step or deletes will miss their
                     // targets.
-                    Dasta4._z_barierType.z_barierVetaType removed = VETA.GetValue<Dasta4._z_barierType.z_barierVetaType, string>(action.Key,   x => x.klic   ?? "");
+                    Dasta4.z_barierVetaType removed = VETA.GetValue<Dasta4.z_barierVetaType, string>(action.Key,   x => x.klic   ?? "");
                     VETA.Remove(removed);
                 }
             } else if ("dat_gen" == path) {
@@ -449,7 +449,7 @@ namespace Dasta4
             }
         }
     }
-    protected System.ComponentModel.BindingList<Dasta4._z_barierType.z_barierVetaType> _VETA;
+    protected System.ComponentModel.BindingList<Dasta4.z_barierVetaType> _VETA;
     #endregion
 
 
@@ -638,7 +638,7 @@ namespace Dasta4
             CopyToAtomic(dest);
             // An empty or null source list is not copied, leaving the destination's list as it
             // was; for a clone that is the new empty list from the constructor.
-            if (VETA != null && VETA.Any()) dest.VETA = VETA.Select(o => o.CopyTo(ctx.GetInstance<_z_barierType.z_barierVetaType>(o), ctx)).ToBindingList();
+            if (VETA != null && VETA.Any()) dest.VETA = VETA.Select(o => o.CopyTo(ctx.GetInstance<z_barierVetaType>(o), ctx)).ToBindingList();
             ctx.AfterCopy(this, dest);
             return dest;
         }

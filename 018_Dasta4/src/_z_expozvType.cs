@@ -14,6 +14,7 @@ namespace Dasta4
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.IO;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.Serialization;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Diagnostics;
 using System.IO;
@@ -13,13 +14,9 @@ using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Serialization;
 
-using Dasta4.Descriptions;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.AtomicTypes.Code;
-using obvaRel.Xsd.AtomicTypes.DateTimeLib;
-using obvaRel.Xsd.AtomicTypes.Unsigned;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 
 namespace Dasta4 {
@@ -339,7 +336,7 @@ namespace Dasta4 {
 				// no old entries.
 				old = new _z_jistotType(false);
 				newVersion = this;
-				this.AddCreateAction(actions);
+				actions.AddCreateAction(this);
 				actions.AddRange(old.GetActions(ctx, newVersion));
 				return actions;
 			}

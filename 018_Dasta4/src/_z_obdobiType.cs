@@ -14,6 +14,7 @@ namespace Dasta4 {
     using System;
     using System.Linq;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Threading.Tasks;
     using System.ComponentModel;

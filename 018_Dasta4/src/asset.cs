@@ -1,7 +1,6 @@
 namespace Dasta4
 {
   using obvaRel.Util;
-  using obvaRel.Util.PersistanceSupport;
   using System;
   using System.Collections.Generic;
   using System.Linq;
@@ -13,7 +12,6 @@ namespace Dasta4
   using System.Threading.Tasks;
   using obvaRel.Xsd;
   using obvaRel.Xsd.AtomicTypes;
-  using obvaRel.Xsd.XsdValidator;
   using obvaRel.Xsd.https___ezprava_net_xsd;
   using System.IO;
   using System.ComponentModel;

@@ -12,7 +12,7 @@ namespace Dasta4 {
 	using System.Runtime.Serialization.Json;
 	using obvaRel.Util;
 	using obvaRel.Xsd;
-	using static obvaRel.Xsd.AtomicTypes;
+	using obvaRel.Xsd.AtomicTypes;
 
 	[DataContract(Name = "v_ds", Namespace = "")]
 	[FieldAttribute(NodeUri = "v_ds", XsdFile = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd")]

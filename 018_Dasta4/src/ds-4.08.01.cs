@@ -1,7 +1,6 @@
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.ValidationRules;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -11,6 +11,7 @@ using System.Runtime.CompilerServices;      //[CallerMemberName]
 using obvaRel.Util;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Xsd;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using FieldAttribute=obvaRel.Util.FieldAttribute;
 using https___ezprava_net_xsd=obvaRel.Xsd.https___ezprava_net_xsd;
 

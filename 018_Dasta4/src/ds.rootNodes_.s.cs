@@ -9,12 +9,11 @@ using System.Collections.Generic;
 using System.Text;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
-using global::Dasta.Util;
-using global::obvaRel.Thread;
 using global::obvaRel.Util;
 using global::obvaRel.Xsd;
 

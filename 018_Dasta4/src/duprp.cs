@@ -11,7 +11,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.AtomicTypes.Relaxed;
 
 namespace Dasta4 {
     [DataContract(Name = "duprp", Namespace = "")]

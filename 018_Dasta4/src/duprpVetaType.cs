@@ -9,6 +9,7 @@ using System.Xml.Serialization;
 using System.Linq;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using System.ComponentModel.DataAnnotations;

@@ -11,8 +11,6 @@ using System.Xml.Serialization;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using ConfiguredReader = obvaRel.Xsd.ConfiguredXmlReader;
-using ConfiguredWriter = obvaRel.Xsd.ConfiguredXmlWriter;
 using ChildNode = obvaRel.Xsd.Node;
 
 

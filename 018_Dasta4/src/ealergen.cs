@@ -9,6 +9,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Xsd.AtomicTypes;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;

@@ -15,7 +15,7 @@ using System.Xml.Serialization;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.https___belrolix_net_xsd;
+using obvaRel.Xsd.https___ezprava_net_xsd;
 using Node = obvaRel.Xsd.Node;
 using ValidationContext = obvaRel.Xsd.ValidationContext;
 

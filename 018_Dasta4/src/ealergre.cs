@@ -15,10 +15,6 @@ using obvaRel.Util;
 
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using static obvaRel.Xsd.AtomicTypes.AtomicTypesCheckAndConvert;
-using static obvaRel.Xsd.AtomicTypes.AtomicTypesParse;
-using static obvaRel.Xsd.AtomicTypes.AtomicTypesSerialize;
-using static obvaRel.Xsd.AtomicTypes.AtomicTypesToString;
 
 
 namespace Dasta4

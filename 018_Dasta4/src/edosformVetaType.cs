@@ -7,6 +7,7 @@ namespace Dasta4 {
     using System.Runtime.Serialization;
     using System.Diagnostics;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;

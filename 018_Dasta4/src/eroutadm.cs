@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Xml;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using System.Threading.Tasks;
 using System.ComponentModel;
 using System.IO;

@@ -70,8 +70,9 @@ namespace Dasta4
                 // field still holds the one read. Otherwise it returns the newer value and the
                 // loop retries, so a handler added by another thread at the same moment is kept.
                 PropertyChangedEventHandler _PropertyChanged = this._PropertyChanged;
+                PropertyChangedEventHandler handler2;
                 do {
-                    PropertyChangedEventHandler handler2 = _PropertyChanged;
+                    handler2 = _PropertyChanged;
 #line 20 "..\..\_inc\Dasta\_TypesCommon.cs"
                     handler3 = handler2 + value;
 #line 20 "..\..\_inc\Dasta\_TypesCommon.cs"
@@ -84,8 +85,9 @@ namespace Dasta4
                 // Lock-free unsubscribe, built the same way as add: it retries until the removal
                 // is applied to the current delegate and not to an outdated copy.
                 PropertyChangedEventHandler _PropertyChanged = this._PropertyChanged;
+                PropertyChangedEventHandler handler2;
                 do {
-                    PropertyChangedEventHandler handler2 = _PropertyChanged;
+                    handler2 = _PropertyChanged;
 #line 20 "..\..\_inc\Dasta\_TypesCommon.cs"
                     handler3 = handler2 - value;
 #line 20 "..\..\_inc\Dasta\_TypesCommon.cs"

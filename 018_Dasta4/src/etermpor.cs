@@ -11,6 +11,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Xsd.AtomicTypes;
 using Date = obvaRel.Xsd.AtomicTypes.Date;
 
@@ -58,15 +59,15 @@ namespace Dasta4
       
       // Each attribute is read only when present; a value that fails to parse is recorded through
       // Try and the property keeps its default.
-      if (xr.MoveToAttribute("dat_gen", "") && xr.Try(() => o.dat_gen = Date.Parse(xr.ReadContentAsString()),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",869)) {}
-      if (xr.MoveToAttribute("cas_gen", "") && xr.Try(() => o.cas_gen = Time.Parse(xr.ReadContentAsString()),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",870)) {}
-      if (xr.MoveToAttribute("ver_nclp", "") && xr.Try(() => o.ver_nclp = xr.ReadContentAsString(),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",871)) {}
-      if (xr.MoveToAttribute("ver_ds", "") && xr.Try(() => o.ver_ds = xr.ReadContentAsString(),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",872)) {}
-      if (xr.MoveToAttribute("uzivatel", "") && xr.Try(() => o.uzivatel = xr.ReadContentAsString(),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",873)) {}
-      if (xr.MoveToAttribute("cis_klic", "") && xr.Try(() => o.cis_klic = xr.ReadContentAsString(),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",874)) {}
-      if (xr.MoveToAttribute("e_vsid", "") && xr.Try(() => o.e_vsid = xr.ReadContentAsString(),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",875)) {}
-      if (xr.MoveToAttribute("e_vsname", "") && xr.Try(() => o.e_vsname = xr.ReadContentAsString(),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",876)) {}
-      if (xr.MoveToAttribute("e_vsverid", "") && xr.Try(() => o.e_vsverid = xr.ReadContentAsString(),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",877)) {}
+      if (xr.MoveToAttribute("dat_gen", "")) xr.Try(() => o.dat_gen = Date.Parse(xr.ReadContentAsString()),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",869);
+      if (xr.MoveToAttribute("cas_gen", "")) xr.Try(() => o.cas_gen = Time.Parse(xr.ReadContentAsString()),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",870);
+      if (xr.MoveToAttribute("ver_nclp", "")) xr.Try(() => o.ver_nclp = xr.ReadContentAsString(),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",871);
+      if (xr.MoveToAttribute("ver_ds", "")) xr.Try(() => o.ver_ds = xr.ReadContentAsString(),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",872);
+      if (xr.MoveToAttribute("uzivatel", "")) xr.Try(() => o.uzivatel = xr.ReadContentAsString(),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",873);
+      if (xr.MoveToAttribute("cis_klic", "")) xr.Try(() => o.cis_klic = xr.ReadContentAsString(),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",874);
+      if (xr.MoveToAttribute("e_vsid", "")) xr.Try(() => o.e_vsid = xr.ReadContentAsString(),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",875);
+      if (xr.MoveToAttribute("e_vsname", "")) xr.Try(() => o.e_vsname = xr.ReadContentAsString(),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",876);
+      if (xr.MoveToAttribute("e_vsverid", "")) xr.Try(() => o.e_vsverid = xr.ReadContentAsString(),@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",877);
       // Returns the reader from the attributes to the element so IsEmptyElement and Depth refer to
       // the element itself.
       xr.MoveToElement();

@@ -15,9 +15,9 @@ namespace Dasta4
     using System.Xml.Serialization;
     using obvaRel.Util;
     using obvaRel.Xsd;
+    using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using obvaRel.Xsd.AtomicTypes;
     using Date = obvaRel.Xsd.AtomicTypes.Date;
-    using Boolean = obvaRel.Xsd.AtomicTypes.Boolean;
 
     [FieldAttribute(NodeUri = "etevent", XsdFile = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd")]
     [DataContract(Name = "etevent", Namespace = "")]

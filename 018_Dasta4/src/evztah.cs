@@ -11,6 +11,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Xsd.AtomicTypes;
 
 namespace Dasta4

@@ -7,8 +7,10 @@ using System.Xml.Schema;
 using System.Diagnostics;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 using System.Numerics;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 using System.ComponentModel;
@@ -16,7 +18,6 @@ using System.Runtime.CompilerServices;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using Dasta4;
-using Dasta4.Tools;
 
 namespace Dasta4
 {

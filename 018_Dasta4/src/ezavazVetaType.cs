@@ -2,6 +2,7 @@ namespace Dasta4
 {
   using System.Linq;
   using System.ComponentModel.DataAnnotations;
+  using ValidationContext = obvaRel.Xsd.ValidationContext;
   using System.Runtime.Serialization;
   using System;
   using System.Collections.Generic;

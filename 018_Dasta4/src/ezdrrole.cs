@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Xsd.AtomicTypes;
-using Attribute = obvaRel.Xsd.AtomicTypes.Attribute;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Xml;
 using System.Xml.Schema;
 using obvaRel.Xsd;
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Util;
 using System.ComponentModel.DataAnnotations;

@@ -1,3 +1,4 @@
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

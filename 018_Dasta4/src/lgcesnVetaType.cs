@@ -11,6 +11,7 @@ using System.Xml.Serialization;
 using obvaRel.Xsd;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using obvaRel.Util;
 using obvaRel.Xsd.AtomicTypes;

@@ -14,6 +14,7 @@ using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Util;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 
 namespace Dasta4 {
 /// <summary>Generated from C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd, line 1239.</summary>

@@ -4,6 +4,7 @@ namespace Dasta4
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using System.Diagnostics;
 	using System.Linq;
@@ -44,9 +45,10 @@ namespace Dasta4
 				// value it was built from; otherwise the loop retries with the value another
 				// thread wrote, so no concurrent subscription is lost.
 				PropertyChangedEventHandler wrapperFunc = _PropertyChanged;
+				PropertyChangedEventHandler origValue;
 				do
 				{
-					PropertyChangedEventHandler origValue = wrapperFunc;
+					origValue = wrapperFunc;
 					PropertyChangedEventHandler combinedValue = (PropertyChangedEventHandler)Delegate.Combine(origValue, value);
 					wrapperFunc = System.Threading.Interlocked.CompareExchange(ref _PropertyChanged, combinedValue, origValue);
 				}
@@ -57,9 +59,10 @@ namespace Dasta4
 				// Same compare-and-swap retry as the add accessor, so a concurrent add or remove
 				// is never overwritten.
 				PropertyChangedEventHandler wrapperFunc = _PropertyChanged;
+				PropertyChangedEventHandler origValue;
 				do
 				{
-					PropertyChangedEventHandler origValue = wrapperFunc;
+					origValue = wrapperFunc;
 					PropertyChangedEventHandler combinedValue = (PropertyChangedEventHandler)Delegate.Remove(origValue, value);
 					wrapperFunc = System.Threading.Interlocked.CompareExchange(ref _PropertyChanged, combinedValue, origValue);
 				}

@@ -149,7 +149,7 @@ namespace Dasta4 {
     #pragma warning restore 465
     private object evn;
 
-    public new global::Dasta4.lmphkn CopyTo(global::Dasta4.lmphkn dest, global::Dasta4.MappingContext ctx) {
+    public new global::Dasta4.lmphkn CopyTo(global::Dasta4.lmphkn dest, global::obvaRel.Util.MappingContext ctx) {
       // DestInstances stops recursion: a dest that was already visited is returned unchanged,
       // which also handles cycles and shared instances.
       if (!ctx.DestInstances.Add(dest)) { return dest; } // quit recursion if dest already exists
@@ -163,7 +163,7 @@ namespace Dasta4 {
     }
 
     public new object Clone() {
-      return CopyTo(new global::Dasta4.lmphkn(), new global::Dasta4.MappingContext());
+      return CopyTo(new global::Dasta4.lmphkn(), new global::obvaRel.Util.MappingContext());
     }
 
     /// <summary>

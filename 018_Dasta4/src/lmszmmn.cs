@@ -15,6 +15,7 @@ namespace Dasta4
     using System.Xml.Serialization;
     using obvaRel.Util;
     using obvaRel.Xsd;
+    using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using obvaRel.Xsd.AtomicTypes;
     using obvaRel.Xsd.https___ezprava_net_xsd;
     

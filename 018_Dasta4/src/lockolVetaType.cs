@@ -9,6 +9,7 @@ namespace Dasta4
 	using System.Xml;
 	using System.Linq;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using System.ComponentModel;
 	using System.Runtime.CompilerServices;

@@ -1,3 +1,4 @@
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using System;
@@ -9,7 +10,6 @@ using System.Threading.Tasks;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using obvaRel.Util.Comparers;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using System.ComponentModel.DataAnnotations.Schema;
 namespace Dasta4 {

@@ -160,30 +160,30 @@ namespace Dasta4
         	if (klic != null) {
         		// Length must be 1 to 4. "ABCDE" gives a MaxLength violation with Value 5, and a
         		// missing key gives Required.
-        		if (klic.Length < 1) ctx.AddViolation(new SchemaViolation{Path = path + "[@klic]", Type = "MinLength", Label = "1", Value = klic.Length, ValueObj = klic, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1321 });
-        		if (klic.Length > 4) ctx.AddViolation(new SchemaViolation{Path = path + "[@klic]", Type = "MaxLength", Label = "4", Value = klic.Length, ValueObj = klic, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1321 });
+        		if (klic.Length < 1) ctx.AddViolation(new SchemaViolation{FieldName = path + "[@klic]", Message = "MinLength", ExpectedValue = "1", ActualValue = klic.Length, FieldValue = klic, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1321 });
+        		if (klic.Length > 4) ctx.AddViolation(new SchemaViolation{FieldName = path + "[@klic]", Message = "MaxLength", ExpectedValue = "4", ActualValue = klic.Length, FieldValue = klic, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1321 });
         	} else 
-        		ctx.AddViolation(new SchemaViolation{Path = path + "[@klic]", Type = "Required", Label = null, Value = null, ValueObj = null, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1321 });
+        		ctx.AddViolation(new SchemaViolation{FieldName = path + "[@klic]", Message = "Required", ExpectedValue = null, ActualValue = null, FieldValue = null, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1321 });
         }
 
         public void ValidateN32(ValidationContext ctx, string path = null) {
         	if (n32 != null) {
-        		if (n32.Length < 1) ctx.AddViolation(new SchemaViolation{Path = path + "[@n32]", Type = "MinLength", Label = "1", Value = n32.Length, ValueObj = n32, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1322 });
-        		if (n32.Length > 32) ctx.AddViolation(new SchemaViolation{Path = path + "[@n32]", Type = "MaxLength", Label = "32", Value = n32.Length, ValueObj = n32, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1322 });
+        		if (n32.Length < 1) ctx.AddViolation(new SchemaViolation{FieldName = path + "[@n32]", Message = "MinLength", ExpectedValue = "1", ActualValue = n32.Length, FieldValue = n32, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1322 });
+        		if (n32.Length > 32) ctx.AddViolation(new SchemaViolation{FieldName = path + "[@n32]", Message = "MaxLength", ExpectedValue = "32", ActualValue = n32.Length, FieldValue = n32, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1322 });
         	}
         }
 
         public void ValidateN55(ValidationContext ctx, string path = null) {
         	if (n55 != null) {
-        		if (n55.Length < 1) ctx.AddViolation(new SchemaViolation{Path = path + "[@n55]", Type = "MinLength", Label = "1", Value = n55.Length, ValueObj = n55, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1323 });
-        		if (n55.Length > 55) ctx.AddViolation(new SchemaViolation{Path = path + "[@n55]", Type = "MaxLength", Label = "55", Value = n55.Length, ValueObj = n55, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1323 });
+        		if (n55.Length < 1) ctx.AddViolation(new SchemaViolation{FieldName = path + "[@n55]", Message = "MinLength", ExpectedValue = "1", ActualValue = n55.Length, FieldValue = n55, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1323 });
+        		if (n55.Length > 55) ctx.AddViolation(new SchemaViolation{FieldName = path + "[@n55]", Message = "MaxLength", ExpectedValue = "55", ActualValue = n55.Length, FieldValue = n55, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1323 });
         	}
         }
 
         public void ValidateAgens(ValidationContext ctx, string path = null) {
         	if (agens != null) {
-        		if (agens.Length < 1) ctx.AddViolation(new SchemaViolation{Path = path + "[@agens]", Type = "MinLength", Label = "1", Value = agens.Length, ValueObj = agens, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1324 });
-        		if (agens.Length > 90) ctx.AddViolation(new SchemaViolation{Path = path + "[@agens]", Type = "MaxLength", Label = "90", Value = agens.Length, ValueObj = agens, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1324 });
+        		if (agens.Length < 1) ctx.AddViolation(new SchemaViolation{FieldName = path + "[@agens]", Message = "MinLength", ExpectedValue = "1", ActualValue = agens.Length, FieldValue = agens, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1324 });
+        		if (agens.Length > 90) ctx.AddViolation(new SchemaViolation{FieldName = path + "[@agens]", Message = "MaxLength", ExpectedValue = "90", ActualValue = agens.Length, FieldValue = agens, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1324 });
         	}
         }
 
@@ -191,10 +191,10 @@ namespace Dasta4
         	if (aktual.HasValue) {
         		// The range is 1 to 3 inclusive. 0 reports MinInclusive, 4 reports MaxInclusive,
         		// and a missing value reports Required.
-        		if (aktual < 1) ctx.AddViolation(new SchemaViolation{Path = path + "[@aktual]", Type = "MinInclusive", Label = "1", Value = aktual, ValueObj = aktual, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1325 });
-        		if (aktual > 3) ctx.AddViolation(new SchemaViolation{Path = path + "[@aktual]", Type = "MaxInclusive", Label = "3", Value = aktual, ValueObj = aktual, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1325 });
+        		if (aktual < 1) ctx.AddViolation(new SchemaViolation{FieldName = path + "[@aktual]", Message = "MinInclusive", ExpectedValue = "1", ActualValue = aktual, FieldValue = aktual, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1325 });
+        		if (aktual > 3) ctx.AddViolation(new SchemaViolation{FieldName = path + "[@aktual]", Message = "MaxInclusive", ExpectedValue = "3", ActualValue = aktual, FieldValue = aktual, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1325 });
         	} else 
-        		ctx.AddViolation(new SchemaViolation{Path = path + "[@aktual]", Type = "Required", Label = null, Value = null, ValueObj = null, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1325 });
+        		ctx.AddViolation(new SchemaViolation{FieldName = path + "[@aktual]", Message = "Required", ExpectedValue = null, ActualValue = null, FieldValue = null, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1325 });
         }
 
         public void ValidatePlati_od(ValidationContext ctx, string path = null) {
@@ -210,8 +210,8 @@ namespace Dasta4
 
         public void ValidatePoradi(ValidationContext ctx, string path = null) {
         	if (poradi != null) {
-        		if (poradi.Length < 1) ctx.AddViolation(new SchemaViolation{Path = path + "[@poradi]", Type = "MinLength", Label = "1", Value = poradi.Length, ValueObj = poradi, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1328 });
-        		if (poradi.Length > 6) ctx.AddViolation(new SchemaViolation{Path = path + "[@poradi]", Type = "MaxLength", Label = "6", Value = poradi.Length, ValueObj = poradi, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1328 });
+        		if (poradi.Length < 1) ctx.AddViolation(new SchemaViolation{FieldName = path + "[@poradi]", Message = "MinLength", ExpectedValue = "1", ActualValue = poradi.Length, FieldValue = poradi, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1328 });
+        		if (poradi.Length > 6) ctx.AddViolation(new SchemaViolation{FieldName = path + "[@poradi]", Message = "MaxLength", ExpectedValue = "6", ActualValue = poradi.Length, FieldValue = poradi, XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1328 });
         	}
         }
 

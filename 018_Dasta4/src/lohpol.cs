@@ -14,8 +14,6 @@ namespace Dasta4
     using TimeZone = System.DateTimeOffset;
     using obvaRel.Xsd;
     using obvaRel.Xsd.AtomicTypes;
-    using obvaRel.Xsd.Attributes;
-    using obvaRel.Xsd.Validators;
     using obvaRel.Util;
     //
     //this code was generated automatically from xsd

@@ -165,11 +165,11 @@ namespace Dasta4 {
                         && (xr.NodeType == System.Xml.XmlNodeType.Element));
         }
         
-        public System.Collections.Generic.List<obvaRel.Xsd.@__https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, object newVersion) {
+        public System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, object newVersion) {
             return this.GetActions(ctx, ((lohpvl)(newVersion)));
         }
         
-        public System.Collections.Generic.List<obvaRel.Xsd.@__https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, lohpvl newVersion) {
+        public System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, lohpvl newVersion) {
             return base.GetActions(ctx, newVersion);
         }
         

@@ -18,6 +18,7 @@ namespace Dasta4
   using obvaRel.Xsd.https___ezprava_net_xsd;
   using System.Runtime.Serialization;
   using System.ComponentModel.DataAnnotations;                     
+  using ValidationContext = obvaRel.Xsd.ValidationContext;
   using System.ComponentModel.DataAnnotations.Schema;              
   [DataContract(Name="lotozVetaType", Namespace="")]
   [Field(NodeUri="lotozVetaType", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd")]

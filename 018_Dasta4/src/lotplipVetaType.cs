@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;

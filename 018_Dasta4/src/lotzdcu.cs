@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.Xsd.All;
-using system = obvaRel.Xsd.AtomicTypes.system;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
@@ -19,8 +17,6 @@ using System.Linq;
 using System.ComponentModel.DataAnnotations;
 using System.Threading.Tasks;
 using System.Xml.Schema;
-using XsdValidatorBytecode;
-using ValidatorBase = XsdValidatorBytecode.ValidatorBase;
 #pragma warning restore 1591
 #pragma warning disable CS1591
 

@@ -1,7 +1,9 @@
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 namespace Dasta4
 {    
 	using System;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using System.Diagnostics;
 	using System.Xml;
@@ -12,12 +14,8 @@ namespace Dasta4
 	using System.ComponentModel;
 	using obvaRel.Xsd;
 	using obvaRel.Util;
-	using static obvaRel.Xsd.https___ezprava_net_xsd;
+	using obvaRel.Xsd.https___ezprava_net_xsd;
 	using obvaRel.Xsd.AtomicTypes;
-	using block_obs22;
-	using block_pl2;
-	using block_zdcu10;
-	using block_zdcup2;
 	
 	[Field(NodeUri="lotzdcuVetaType", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd")]
 	[DataContract(Name="lotzdcuVetaType", Namespace="")]
@@ -320,19 +318,19 @@ ValidatePlati_do(ctx, path);
 		{
 			if (klic != null) 
 			{
-			if (klic.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@klic]", reason: "MinLength", expected: "1", actual: klic.Length, value: klic) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1404 });
-if (klic.Length > 1) ctx.AddViolation(new SchemaViolation(path + "[@klic]", reason: "MaxLength", expected: "1", actual: klic.Length, value: klic) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1404 });
+			if (klic.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@klic]",  "MinLength",  "1",  klic.Length,  klic) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1404 });
+if (klic.Length > 1) ctx.AddViolation(new SchemaViolation(path + "[@klic]",  "MaxLength",  "1",  klic.Length,  klic) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1404 });
 
 			}
-			else ctx.AddViolation(new SchemaViolation(path + "[@klic]", reason: "Required", expected: null, actual: null, value: null) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1404 });
+			else ctx.AddViolation(new SchemaViolation(path + "[@klic]",  "Required",  null,  null,  null) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1404 });
 		}
 		
 		public void ValidateN32(ValidationContext ctx, string path = null)
 		{
 			if (n32 != null) 
 			{
-			if (n32.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@n32]", reason: "MinLength", expected: "1", actual: n32.Length, value: n32) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1405 });
-if (n32.Length > 32) ctx.AddViolation(new SchemaViolation(path + "[@n32]", reason: "MaxLength", expected: "32", actual: n32.Length, value: n32) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1405 });
+			if (n32.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@n32]",  "MinLength",  "1",  n32.Length,  n32) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1405 });
+if (n32.Length > 32) ctx.AddViolation(new SchemaViolation(path + "[@n32]",  "MaxLength",  "32",  n32.Length,  n32) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1405 });
 
 			}
 		}
@@ -341,8 +339,8 @@ if (n32.Length > 32) ctx.AddViolation(new SchemaViolation(path + "[@n32]", reaso
 		{
 			if (n55 != null) 
 			{
-			if (n55.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@n55]", reason: "MinLength", expected: "1", actual: n55.Length, value: n55) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1406 });
-if (n55.Length > 55) ctx.AddViolation(new SchemaViolation(path + "[@n55]", reason: "MaxLength", expected: "55", actual: n55.Length, value: n55) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1406 });
+			if (n55.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@n55]",  "MinLength",  "1",  n55.Length,  n55) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1406 });
+if (n55.Length > 55) ctx.AddViolation(new SchemaViolation(path + "[@n55]",  "MaxLength",  "55",  n55.Length,  n55) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1406 });
 
 			}
 		}
@@ -351,8 +349,8 @@ if (n55.Length > 55) ctx.AddViolation(new SchemaViolation(path + "[@n55]", reaso
 		{
 			if (poradi != null) 
 			{
-			if (poradi.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@poradi]", reason: "MinLength", expected: "1", actual: poradi.Length, value: poradi) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1407 });
-if (poradi.Length > 6) ctx.AddViolation(new SchemaViolation(path + "[@poradi]", reason: "MaxLength", expected: "6", actual: poradi.Length, value: poradi) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1407 });
+			if (poradi.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@poradi]",  "MinLength",  "1",  poradi.Length,  poradi) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1407 });
+if (poradi.Length > 6) ctx.AddViolation(new SchemaViolation(path + "[@poradi]",  "MaxLength",  "6",  poradi.Length,  poradi) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 1407 });
 
 			}
 		}

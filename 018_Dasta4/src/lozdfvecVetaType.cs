@@ -10,6 +10,7 @@ using System.IO;
 using System.Threading;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.Diagnostics;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;

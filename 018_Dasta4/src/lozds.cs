@@ -14,6 +14,7 @@ namespace Dasta4
 	using System.ComponentModel.DataAnnotations;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using obvaRel.Xsd;
+	using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 	using obvaRel.Xsd.AtomicTypes;
 	using System.Threading.Tasks;
 	

@@ -13,6 +13,7 @@ using __Dasta4 = Dasta4;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 #pragma warning disable 109
 namespace Dasta4 {

@@ -3,6 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using System.Xml;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;

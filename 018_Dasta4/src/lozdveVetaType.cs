@@ -7,7 +7,7 @@ public class lozdveVetaType  : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IVa
 
 	[System.Xml.Serialization.XmlAttribute("klic")]
 	[System.ComponentModel.DataAnnotations.MaxLength(1)]
-	[obvaRel.Util.Field(Label = "klic", MinLength = 1L, MaxLength = 1L, Required = true, Optional = false, NodeUri = "lozdveVetaType:klic", XsdFile =  "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd")]
+	[obvaRel.Util.Field(Label = "klic", MinLength = 1, MaxLength = 1, Required = true, Optional = false, NodeUri = "lozdveVetaType:klic", XsdFile =  "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd")]
 	[System.Runtime.Serialization.DataMemberAttribute(Name = "klic")]
 	public string klic {
 		get { return _klic; }
@@ -25,7 +25,7 @@ public class lozdveVetaType  : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IVa
 
 	[System.Xml.Serialization.XmlAttribute("n32")]
 	[System.ComponentModel.DataAnnotations.MaxLength(32)]
-	[obvaRel.Util.Field(Label = "n32", MinLength = 1L, MaxLength = 32L, Optional = true, NodeUri = "lozdveVetaType:n32", XsdFile =  "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd")]
+	[obvaRel.Util.Field(Label = "n32", MinLength = 1, MaxLength = 32, Optional = true, NodeUri = "lozdveVetaType:n32", XsdFile =  "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd")]
 	[System.Runtime.Serialization.DataMemberAttribute(Name = "n32")]
 	public string n32 {
 		get { return _n32; }
@@ -41,7 +41,7 @@ public class lozdveVetaType  : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IVa
 
 	[System.Xml.Serialization.XmlAttribute("n55")]
 	[System.ComponentModel.DataAnnotations.MaxLength(55)]
-	[obvaRel.Util.Field(Label = "n55", MinLength = 1L, MaxLength = 55L, Optional = true, NodeUri = "lozdveVetaType:n55", XsdFile =  "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd")]
+	[obvaRel.Util.Field(Label = "n55", MinLength = 1, MaxLength = 55, Optional = true, NodeUri = "lozdveVetaType:n55", XsdFile =  "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd")]
 	[System.Runtime.Serialization.DataMemberAttribute(Name = "n55")]
 	public string n55 {
 		get { return _n55; }
@@ -57,7 +57,7 @@ public class lozdveVetaType  : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IVa
 
 	[System.Xml.Serialization.XmlAttribute(AttributeName = "poradi")]
 	[System.ComponentModel.DataAnnotations.MaxLength(6)]
-	[obvaRel.Util.Field(Label = "poradi", MinLength = 1L, MaxLength = 6L, Optional = true, NodeUri = "lozdveVetaType:poradi", XsdFile =  "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd")]
+	[obvaRel.Util.Field(Label = "poradi", MinLength = 1, MaxLength = 6, Optional = true, NodeUri = "lozdveVetaType:poradi", XsdFile =  "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd")]
 	[System.Runtime.Serialization.DataMemberAttribute(Name = "poradi")]
 	public string poradi {
 		get { return _poradi; }

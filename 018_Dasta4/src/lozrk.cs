@@ -16,7 +16,6 @@ namespace Dasta4 {
     using obvaRel.Xsd.AtomicTypes;
     using Date = obvaRel.Xsd.AtomicTypes.Date;
     using Time = obvaRel.Xsd.AtomicTypes.Time;
-    using Utils = obvaRel.Xsd.Utils;
     
     /// <summary>
     /// Element lozrk.

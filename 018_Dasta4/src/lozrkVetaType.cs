@@ -9,6 +9,7 @@ namespace Dasta4 {
     using System.Runtime.Serialization;
     using obvaRel.Util;
     using obvaRel.Xsd;
+    using AtomicTypes = obvaRel.Xsd.AtomicTypes;
     using obvaRel.Xsd.AtomicTypes;
     using obvaRel.Xsd.https___ezprava_net_xsd;
 

@@ -3,8 +3,8 @@ namespace Dasta4 {
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
-    using System.Data.Entity;
     using System.Linq;
     using System.IO;
     using System.Xml;
@@ -19,9 +19,6 @@ namespace Dasta4 {
  using System.Data.Common;
  using obvaRel.Util;
     using obvaRel.Xsd;
-    using SerializingContext = obvaRel.Xsd.SerializingContext;
-    using SerializableObject = obvaRel.Xsd.SerializableObject;
-    using DeserializingContext = obvaRel.Xsd.DeserializingContext;
     using Dasta4;
  using System.Runtime.CompilerServices;
     using FieldAttribute = obvaRel.Util.FieldAttribute;
@@ -383,7 +380,7 @@ namespace Dasta4 {
          protected string _klic;
          
 
-         [FieldAttribute(Label="klic", MinLength=(long)1, MaxLength=(long)1, Required=true, Optional=false, NodeUri="loztsVetaType:klic", XsdFile=@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
+         [FieldAttribute(Label="klic", MinLength=1, MaxLength=1, Required=true, Optional=false, NodeUri="loztsVetaType:klic", XsdFile=@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
          [System.ComponentModel.DataAnnotations.MaxLength(1)]
          [DataMember(Name="klic")]
          [XmlAttribute(AttributeName="klic")]
@@ -411,7 +408,7 @@ namespace Dasta4 {
          protected string _n32;
          
 
-         [FieldAttribute(Label="n32", MinLength=(long)1, MaxLength=(long)32, Optional=true, NodeUri="loztsVetaType:n32", XsdFile=@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
+         [FieldAttribute(Label="n32", MinLength=1, MaxLength=32, Optional=true, NodeUri="loztsVetaType:n32", XsdFile=@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
          [System.ComponentModel.DataAnnotations.MaxLength(32)]
          [DataMember(Name="n32")]
          [XmlAttribute(AttributeName="n32")]
@@ -437,7 +434,7 @@ namespace Dasta4 {
          protected string _n55;
          
 
-         [FieldAttribute(Label="n55", MinLength=(long)1, MaxLength=(long)55, Optional=true, NodeUri="loztsVetaType:n55", XsdFile=@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
+         [FieldAttribute(Label="n55", MinLength=1, MaxLength=55, Optional=true, NodeUri="loztsVetaType:n55", XsdFile=@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
          [System.ComponentModel.DataAnnotations.MaxLength(55)]
          [DataMember(Name="n55")]
          [XmlAttribute(AttributeName="n55")]
@@ -463,7 +460,7 @@ namespace Dasta4 {
          protected string _poradi;
          
 
-         [FieldAttribute(Label="poradi", MinLength=(long)1, MaxLength=(long)6, Optional=true, NodeUri="loztsVetaType:poradi", XsdFile=@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
+         [FieldAttribute(Label="poradi", MinLength=1, MaxLength=6, Optional=true, NodeUri="loztsVetaType:poradi", XsdFile=@"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
          [System.ComponentModel.DataAnnotations.MaxLength(6)]
          [DataMember(Name="poradi")]
          [XmlAttribute(AttributeName="poradi")]

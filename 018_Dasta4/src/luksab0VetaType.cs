@@ -348,7 +348,7 @@ namespace Dasta4
 				// action.
 				old = new luksab0VetaType(false);
 				newVersion = this;
-                AddCreateAction(acs, this);
+                acs.AddCreateAction(this);
 				acs.AddRange(old.GetActions(ctx, newVersion));
 				return acs;
 			}
@@ -414,7 +414,7 @@ namespace Dasta4
 			// Null and empty values are dropped, so a row with klic "A1" and n55 "Test" prints as
 			// "A1, Test".
 			var s = new [] { klic ?? "", n32 ?? "", n55 ?? "", ecode ?? "", poradi ?? "", "" + plati_od + "", "" + plati_do + "" };
-			return Join(s.Where(o => o != ""), ", ");
+			return LinqUtil.Join(s.Where(o => o != ""), ", ");
 		}
 		public virtual obvaRel.Xsd.Node ToNode(obvaRel.Xsd.Node _n = null, obvaRel.Xsd.INodeMap ctx = null)
 		{

@@ -82,12 +82,12 @@ namespace Dasta4
 				xr.ObjectParsingStart(_o);
 				xr.Read();
 				{
-					var _l = new BindingList<_lviosnType.lviosnVetaType>();
+					var _l = new BindingList<lviosnVetaType>();
 					// VETA children are read only while they come first and in a row; the first
 					// other node ends the loop and is reported below.
-					while (_lviosnType.lviosnVetaType.CanDeserialize(xr, "VETA", ""))
+					while (lviosnVetaType.CanDeserialize(xr, "VETA", ""))
 					{
-						_l.Add(_lviosnType.lviosnVetaType.Deserialize(xr));
+						_l.Add(lviosnVetaType.Deserialize(xr));
 					}
 					// VETA is set even when no child matched, so a parsed element always has a
 					// list, possibly empty.
@@ -186,7 +186,7 @@ namespace Dasta4
 			// A null or empty VETA is left unset on dest, so the copy does not replace an existing
 			// list with an empty one.
 			if (VETA != null && VETA.Any())
-				dest.VETA = VETA.Select((_o) => _o.CopyTo(ctx.GetInstance<_lviosnType.lviosnVetaType>(_o), ctx)).ToBindingList();
+				dest.VETA = VETA.Select((_o) => _o.CopyTo(ctx.GetInstance<lviosnVetaType>(_o), ctx)).ToBindingList();
 
 			ctx.AfterCopy(this, dest);
 			return dest;

@@ -11,6 +11,7 @@ namespace Dasta4
 	using System.Xml.Schema;
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 
 		using obvaRel.Xsd;
 		using obvaRel.Xsd.https___ezprava_net_xsd;

@@ -13,6 +13,7 @@ using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel;
 using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;

@@ -15,6 +15,7 @@ namespace Dasta4
     using global::System.Xml.Serialization;
     using global::System.Runtime.Serialization;
     using global::obvaRel.Xsd;
+    using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using global::obvaRel.Xsd.AtomicTypes;
     using global::obvaRel.Util;
     using global::System.Threading.Tasks;

@@ -2,6 +2,7 @@ namespace Dasta4
 {
     using obvaRel.Util;
     using obvaRel.Xsd;
+    using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using obvaRel.Xsd.AtomicTypes;
     using obvaRel.Xsd.https___ezprava_net_xsd;
     using System.Xml;
@@ -16,6 +17,7 @@ namespace Dasta4
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.Runtime.CompilerServices;
     
     

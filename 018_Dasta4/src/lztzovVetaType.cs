@@ -1,12 +1,14 @@
 namespace Dasta4 {
 	using obvaRel.Util;
 	using obvaRel.Xsd;
+	using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 	using obvaRel.Xsd.AtomicTypes;
 	using obvaRel.Xsd.https___ezprava_net_xsd;
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using System.Diagnostics.CodeAnalysis;
 	using System.Linq;
@@ -705,12 +707,5 @@ namespace Dasta4 {
 		}
 		
 	}
-	/// <summary>Utility mapping context class</summary>	
-	[DataContract(Name = "MappingContext", Namespace = "")]
-	public class MappingContext: MappingContextBase { }
-
-	/// <summary>Used for implementation specific mapping</summary>	
-	[DataContract(Name = "MappingContextImp", Namespace = "")]
-	public class MappingContextImp : MappingContext {}
 
 }

@@ -16,7 +16,6 @@ namespace Dasta4
 		using System.Xml.Schema;
 		using System.Xml.Serialization;
 		using obvaRel.Util;
-		using obvaRel.Util.UI;
 		using obvaRel.Xsd;
 		using obvaRel.Xsd.AtomicTypes;
 		using obvaRel.Xsd.https___ezprava_net_xsd;

@@ -232,7 +232,7 @@ namespace Dasta4 {
             }
         }
         
-        public global::Dasta4.tab_to CopyTo(global::Dasta4.tab_to dest, global::Dasta4.MappingContext ctx) {
+        public global::Dasta4.tab_to CopyTo(global::Dasta4.tab_to dest, global::obvaRel.Util.MappingContext ctx) {
             // If dest is already in DestInstances, the copy has run or is running, so it is
             // returned unchanged. This stops endless recursion when the object graph links back to
             // itself.
@@ -258,7 +258,7 @@ namespace Dasta4 {
         public object Clone() {
             // A fresh context is used, so the clone shares no tracked instances with earlier
             // copies.
-            return this.CopyTo(new global::Dasta4.tab_to(), new global::Dasta4.MappingContext());
+            return this.CopyTo(new global::Dasta4.tab_to(), new global::obvaRel.Util.MappingContext());
         }
         
         public global::Dasta4.tab_to CopyToAtomic(global::Dasta4.tab_to dest) {

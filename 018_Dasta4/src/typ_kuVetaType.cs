@@ -3,7 +3,6 @@ namespace Dasta4
     using obvaRel.Xsd;
     using obvaRel.Util;
     using Dasta4;
-    using Dasta4.DataProvider;
     using System;
     using System.Linq;
     using System.Collections.Generic;
@@ -12,6 +11,7 @@ namespace Dasta4
     using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Xml.Serialization;
     using System.Xml;

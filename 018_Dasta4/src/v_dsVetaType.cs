@@ -15,8 +15,6 @@ namespace Dasta4 {
     using obvaRel.Xsd;
     using obvaRel.Xsd.AtomicTypes;
     using obvaRel.Xsd.https___ezprava_net_xsd;
-    using obvaRel.Xsd.Mapping;
-    using obvaRel.Xsd.Mapping.Types;
     using ValidationContext = obvaRel.Xsd.ValidationContext;
     
     

@@ -14,11 +14,7 @@ using System.Diagnostics;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using AtomicDecimal = obvaRel.Xsd.AtomicTypes.Decimal;
-using AtomicInteger = obvaRel.Xsd.AtomicTypes.Integer;
-using AtomicString = obvaRel.Xsd.AtomicTypes.String;
 using obvaRel.Xsd.https___ezprava_net_xsd;
-using AtomicBoolean = obvaRel.Xsd.AtomicTypes.Boolean;
 using ValidationContext = obvaRel.Xsd.ValidationContext;
 
 #pragma warning disable 628

@@ -9,7 +9,6 @@ namespace Dasta4
     using obvaRel.Xsd;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations.Schema;
-    using Dbx = obvaRel.Xsd.DbxMethods;
     
     
     [FieldAttribute(NodeUri="z_abalko", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd")]

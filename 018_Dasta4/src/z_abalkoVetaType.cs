@@ -5,6 +5,7 @@ namespace Dasta4
     using System.Linq;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
     using System.Xml;

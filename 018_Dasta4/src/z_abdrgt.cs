@@ -142,14 +142,14 @@ namespace Dasta4 {
 		public new System.Collections.Generic.List<DocumentAction> GetActions(ActionsContext ctx, z_abdrgt newVersion) { return base.GetActions(ctx, (_z_abdrgtType)newVersion); }
 
 
-		private object @__Parent;
+		private object _parent;
 
 		[NotMapped]
 		[XmlIgnore]
 		[XmlElement(ElementName = "__Parent")]
 		[DataMember(Name = "__Parent")]
 		[FieldAttribute(Required = true, Optional = false, NodeUri = "z_abdrgt:__Parent")]
-		public object __Parent { get { return this.@__Parent; } set { this.@__Parent = value; } }
+		public object __Parent { get { return this._parent; } set { this._parent = value; } }
 
 		/// <summary>
 		/// The context tracks destinations already filled, so shared or cyclic references are

@@ -1,3 +1,4 @@
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 #pragma warning disable CS1591, CS0612, CS3021
 
 namespace Dasta4
@@ -14,6 +15,7 @@ namespace Dasta4
     using global::System.Xml;
     using global::obvaRel.Util;
     using global::obvaRel.Xsd;
+    using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using global::obvaRel.Xsd.AtomicTypes;
     using global::System.Xml.Serialization;
     using global::System.ComponentModel.DataAnnotations;

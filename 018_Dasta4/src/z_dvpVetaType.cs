@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using System.Runtime.Serialization;
@@ -326,24 +327,24 @@ namespace Dasta4
       {
         oldVersion = new z_dvpVetaType(false);
         newVersion = this;
-        this.AddCreateAction(r, this);
+        r.AddCreateAction(this);
         r.AddRange(oldVersion.GetActions(ctx, newVersion));
         return r;
       }
       // String comparison is by value. A change between null and a value also counts as an update,
       // so clearing an attribute is recorded.
       if (oldVersion.klic != newVersion.klic)
-        this.AddUpdate(r, "klic", oldVersion.klic, newVersion.klic);
+        r.AddUpdate("klic", oldVersion.klic, newVersion.klic);
       if (oldVersion.n32 != newVersion.n32)
-        this.AddUpdate(r, "n32", oldVersion.n32, newVersion.n32);
+        r.AddUpdate("n32", oldVersion.n32, newVersion.n32);
       if (oldVersion.n55 != newVersion.n55)
-        this.AddUpdate(r, "n55", oldVersion.n55, newVersion.n55);
+        r.AddUpdate("n55", oldVersion.n55, newVersion.n55);
       if (oldVersion.poradi != newVersion.poradi)
-        this.AddUpdate(r, "poradi", oldVersion.poradi, newVersion.poradi);
+        r.AddUpdate("poradi", oldVersion.poradi, newVersion.poradi);
       if (oldVersion.plati_od != newVersion.plati_od)
-        this.AddUpdate(r, "plati_od", oldVersion.plati_od, newVersion.plati_od);
+        r.AddUpdate("plati_od", oldVersion.plati_od, newVersion.plati_od);
       if (oldVersion.plati_do != newVersion.plati_do)
-        this.AddUpdate(r, "plati_do", oldVersion.plati_do, newVersion.plati_do);
+        r.AddUpdate("plati_do", oldVersion.plati_do, newVersion.plati_do);
       return r;
     }
     #endregion

@@ -9,9 +9,7 @@ using System.IO;
 using System.Xml;
 
 using obvaRel.Xsd;
-using obvaRel.Xsd.TargetNamespaceScopes;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.Util;
 using obvaRel.Util;
 
 using System.Runtime.Serialization;

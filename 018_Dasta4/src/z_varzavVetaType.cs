@@ -394,7 +394,7 @@ public class z_varzavVetaType: INativeSerializable, IValidatable, IVersioned<z_v
 	
 	
 	
-	[FieldAttribute(Label = "klic", MinLength = (long) 1, MaxLength = (long) 8, Required = true, Optional = false, NodeUri = "z_varzavVetaType:klic", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
+	[FieldAttribute(Label = "klic", MinLength = 1, MaxLength = 8, Required = true, Optional = false, NodeUri = "z_varzavVetaType:klic", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
 	[System.Xml.Serialization.XmlAttribute(AttributeName = "klic")]
 	[System.ComponentModel.DataAnnotations.MaxLength(8)]
 	[DataMember(Name = "klic")]
@@ -410,7 +410,7 @@ public class z_varzavVetaType: INativeSerializable, IValidatable, IVersioned<z_v
 	 } }
 	
 	
-	[FieldAttribute(Label = "n32", MinLength = (long) 1, MaxLength = (long) 32, Optional = true, NodeUri = "z_varzavVetaType:n32", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
+	[FieldAttribute(Label = "n32", MinLength = 1, MaxLength = 32, Optional = true, NodeUri = "z_varzavVetaType:n32", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
 	[System.Xml.Serialization.XmlAttribute(AttributeName = "n32")]
 	[System.ComponentModel.DataAnnotations.MaxLength(32)]
 	[DataMember(Name = "n32")]
@@ -424,7 +424,7 @@ public class z_varzavVetaType: INativeSerializable, IValidatable, IVersioned<z_v
 	 } }
 	
 	
-	[FieldAttribute(Label = "n55", MinLength = (long) 1, MaxLength = (long) 55, Optional = true, NodeUri = "z_varzavVetaType:n55", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
+	[FieldAttribute(Label = "n55", MinLength = 1, MaxLength = 55, Optional = true, NodeUri = "z_varzavVetaType:n55", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
 	[System.Xml.Serialization.XmlAttribute(AttributeName = "n55")]
 	[System.ComponentModel.DataAnnotations.MaxLength(55)]
 	[DataMember(Name = "n55")]
@@ -438,7 +438,7 @@ public class z_varzavVetaType: INativeSerializable, IValidatable, IVersioned<z_v
 	 } }
 	
 	
-	[FieldAttribute(Label = "poradi", MinLength = (long) 1, MaxLength = (long) 6, Optional = true, NodeUri = "z_varzavVetaType:poradi", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
+	[FieldAttribute(Label = "poradi", MinLength = 1, MaxLength = 6, Optional = true, NodeUri = "z_varzavVetaType:poradi", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
 	[System.Xml.Serialization.XmlAttribute(AttributeName = "poradi")]
 	[System.ComponentModel.DataAnnotations.MaxLength(6)]
 	[DataMember(Name = "poradi")]

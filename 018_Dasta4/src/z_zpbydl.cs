@@ -205,7 +205,7 @@ namespace Dasta4
 		#endregion
 
 	#region Properties and methods for MappingContext - mapping between corresponding objects of two different versions or schemas
-		public global::Dasta4.z_zpbydl CopyTo(global::Dasta4.z_zpbydl dest, global::Dasta4.MappingContext ctx)
+		public global::Dasta4.z_zpbydl CopyTo(global::Dasta4.z_zpbydl dest, global::obvaRel.Util.MappingContext ctx)
 		{
 			// If this destination was already handled in this context, it is returned at once.
 			// That stops shared or cyclic references from being copied twice or recursing without
@@ -223,7 +223,7 @@ namespace Dasta4
 		/// <summary>
 		/// This is a deep copy, built through a fresh mapping context.
 		/// </summary>
-		public object Clone() { return CopyTo(new global::Dasta4.z_zpbydl(), new global::Dasta4.MappingContext()); }
+		public object Clone() { return CopyTo(new global::Dasta4.z_zpbydl(), new global::obvaRel.Util.MappingContext()); }
 
 		public z_zpbydl CopyToAtomic(z_zpbydl dest)
 		{

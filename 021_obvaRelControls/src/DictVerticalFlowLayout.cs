@@ -28,6 +28,14 @@ namespace obvaRel.Controls
         }
 
         /// <summary>
+        /// False only for a PanelEx that opts out of the layout.
+        /// </summary>
+        public static bool GetValueOrDefault(Control c)
+        {
+            return !(c is PanelEx p) || p.IsAdjustableByVerticalFlowLayout;
+        }
+
+        /// <summary>
         /// Horizontal max size is max of Right + Margin of each childs
         /// </summary>
         /// <param name="parent"></param>

@@ -8,7 +8,11 @@ namespace obvaRel.Controls
     /// </summary>
     public class LinkLabelEx : LinkLabel
     {
-        public object Model { get; set; }
+        /// <summary>
+        /// The bound value; dynamic, since editors take it back as the field's type both with and
+        /// without a cast (Model.x = (T)link.Model ?? new T(), Model.x = link.Model ?? new T()).
+        /// </summary>
+        public dynamic Model { get; set; }
 
         public void BindExact(object model)
         {

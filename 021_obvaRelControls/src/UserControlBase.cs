@@ -17,6 +17,10 @@ namespace obvaRel.Controls {
 
         }
 
+        public void DoLayout() {
+            VerticalFlowLayout.DoLayout(this);
+        }
+
         /// <summary>
         /// Runs the validation with a fresh context that carries the current Profile. An empty
         /// label means no violations.

@@ -855,7 +855,7 @@ namespace obvaRel.Crypto
                     found = possibleRecipients.Find(X509FindType.FindByIssuerName,
                             s,
                             false).Find(X509FindType.FindBySerialNumber,
-                                rcp.RecipientID.SerialNumber.ToString(16),
+                                BitConverter.ToString(rcp.RecipientID.SerialNumber.ToByteArray()).Replace("-", string.Empty),
                                 false);
 
                     var s1 = "issuerAndSerialNumber: " + rcp.RecipientID.IssuerAsString + ": " + rcp.RecipientID.SerialNumber.ToString(16);

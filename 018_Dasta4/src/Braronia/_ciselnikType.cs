@@ -1,9 +1,10 @@
-namespace Dasta4.Braronia
+namespace Dasta4.Uzis
 {
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Runtime.Serialization;
     using System.Xml;
@@ -34,17 +35,17 @@ namespace Dasta4.Braronia
         		}
         	}
         
-        	public void ValidateBraronia_verze(ValidationContext ctx, string path = null){
-        		if(this.braronia_verze != null){
+        	public void ValidateUzis_verze(ValidationContext ctx, string path = null){
+        		if(this.uzis_verze != null){
         
-            			// braronia_verze is required, so null is reported as Required while an
+            			// uzis_verze is required, so null is reported as Required while an
             			// empty string is reported as MinLength. For example, "" gives MinLength
             			// with actual 0, and a 21-character value gives MaxLength with actual 21.
-            			if(this.braronia_verze.Length < (Int32) 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@braronia_verze]", "MinLength", "1", this.braronia_verze.Length, this.braronia_verze){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 129 });
-            			if(this.braronia_verze.Length > (Int32) 20) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@braronia_verze]", "MaxLength", "20", this.braronia_verze.Length, this.braronia_verze){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 129 });
+            			if(this.uzis_verze.Length < (Int32) 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@uzis_verze]", "MinLength", "1", this.uzis_verze.Length, this.uzis_verze){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 129 });
+            			if(this.uzis_verze.Length > (Int32) 20) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@uzis_verze]", "MaxLength", "20", this.uzis_verze.Length, this.uzis_verze){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 129 });
             
         		}else{
-        			ctx.AddViolation(new SchemaViolation((path ?? "") + "[@braronia_verze]", "Required", null, null, null){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 129 });
+        			ctx.AddViolation(new SchemaViolation((path ?? "") + "[@uzis_verze]", "Required", null, null, null){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 129 });
         		}
         	}
         
@@ -127,6 +128,7 @@ namespace Dasta4.Braronia
                         get { return qln; } 
                         set { qln = value; }
                     }
+                    private obvaRel.Xsd.https___ezprava_net_xsd.BlockType qln;
             	[NotMapped]
             	[XmlIgnore]
             	public obvaRel.Xsd.https___ezprava_net_xsd.AccessControl AccessControl { 
@@ -192,17 +194,13 @@ namespace Dasta4.Braronia
             				ver_ds = action.Value._choice_0.StringValue;
             			}
             		}else if(apath.Length >= 1 && apath[0] == 'u'){
-            			// Both "uzivatel" and "braronia_verze" start with "uzi"; they are told
+            			// Both "uzivatel" and "uzis_verze" start with "uzi"; they are told
             			// apart by length (8 or 10) and the characters that follow.
             			if(apath.Length >= 3 && apath[1] == 'z' && apath[2] == 'i'){
             				if(apath.Length == 8 && apath[3] == 'v' && apath[4] == 'a' && apath[5] == 't' && apath[6] == 'e' && apath[7] == 'l'){
             					uzivatel = action.Value._choice_0.StringValue;
             				}else if(apath.Length == 10 && apath[3] == 's' && apath[4] == '_' && apath[5] == 'v' && apath[6] == 'e' && apath[7] == 'r' && apath[8] == 'z' && apath[9] == 'e'){
-            					// The action path for this field is "braronia_verze", yet it sets
-            					// braronia_verze, while GetActions emits "braronia_verze" as the
-            					// path. That name fails the length-10 check, so only the path
-            					// spelled here reaches this assignment.
-            					braronia_verze = action.Value._choice_0.StringValue;
+            					uzis_verze = action.Value._choice_0.StringValue;
             				}
             			}else if(apath.Length == 10 && apath[1] == '_' && apath[2] == 'p' && apath[3] == 'l' && apath[4] == 'a' && apath[5] == 't' && apath[6] == 'i' && apath[7] == '_' && apath[8] == 'o' && apath[9] == 'd'){
             				u_plati_od = action.Value._choice_0.DateValue.Value;
@@ -274,8 +272,8 @@ namespace Dasta4.Braronia
                         	if(oldVersion.cis_klic != newVersion.cis_klic){
                         		actions.AddUpdate("cis_klic", oldVersion.cis_klic, newVersion.cis_klic);
                         	}
-                        	if(oldVersion.braronia_verze != newVersion.braronia_verze){
-                        		actions.AddUpdate("braronia_verze", oldVersion.braronia_verze, newVersion.braronia_verze);
+                        	if(oldVersion.uzis_verze != newVersion.uzis_verze){
+                        		actions.AddUpdate("uzis_verze", oldVersion.uzis_verze, newVersion.uzis_verze);
                         	}
                         	if(oldVersion.zkratka != newVersion.zkratka){
                         		actions.AddUpdate("zkratka", oldVersion.zkratka, newVersion.zkratka);
@@ -440,17 +438,17 @@ namespace Dasta4.Braronia
             			/// The Field description gives the expected format as year, zero, quarter,
             			/// for example "201520".
             			/// </summary>
-            			[DataMember(Name="braronia_verze")]
-            			[Field(Label = "braronia_verze", Description = "rokcilovectvrtleti 201520", MinLength = 1, MaxLength = 20, Required = true, Optional = false, NodeUri="_ciselnikType:braronia_verze", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
+            			[DataMember(Name="uzis_verze")]
+            			[Field(Label = "uzis_verze", Description = "rokcilovectvrtleti 201520", MinLength = 1, MaxLength = 20, Required = true, Optional = false, NodeUri="_ciselnikType:uzis_verze", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
             			[System.ComponentModel.DataAnnotations.MaxLength(20)]
-            			[XmlAttribute(AttributeName="braronia_verze")]
-            			public string braronia_verze{
+            			[XmlAttribute(AttributeName="uzis_verze")]
+            			public string uzis_verze{
             				get {
-            					return _braronia_verze;
+            					return _uzis_verze;
             				} set{
-            					if(value != _braronia_verze) {
-            						_braronia_verze = value;
-            						NotifyPropertyChanged("braronia_verze");
+            					if(value != _uzis_verze) {
+            						_uzis_verze = value;
+            						NotifyPropertyChanged("uzis_verze");
             					}
             				}
             			}

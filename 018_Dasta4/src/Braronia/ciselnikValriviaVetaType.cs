@@ -1,6 +1,6 @@
 using System.Linq;
 
-namespace Dasta4.Braronia
+namespace Dasta4.Uzis
 
 {
     #region ciselnikValriviaVetaType

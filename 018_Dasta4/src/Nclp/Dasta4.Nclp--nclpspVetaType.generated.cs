@@ -513,7 +513,7 @@ namespace Dasta4.Nclp
 		[DataMemberAttribute(Name = "klicsp_ValueSet")]
 		[XmlElement(ElementName = "klicsp_ValueSet")]
 		[XmlIgnore][NotMapped]
-		public System.ComponentModel.BindingList<Dasta4.Nclp.nclpspVetaType> klicsp_ValueSet { get { return global::DataProvider.CiselnikNclp.NCLPSP.VETA; } }
+		public System.ComponentModel.BindingList<Dasta4.Nclp.nclpspVetaType> klicsp_ValueSet { get { return global::Dasta4.DataProvider.CiselnikNclp.NCLPSP.VETA; } }
 					
         #endregion RefFields
         

@@ -18,8 +18,8 @@ namespace Dasta4.Nclp {
     using System.Xml.Serialization;
     using obvaRel.Util;
     using obvaRel.Xsd;
+    using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using obvaRel.Xsd.AtomicTypes;
-    using obvaRel.Xsd.Oracle;
 
         [System.Runtime.Serialization.DataContractAttribute(Name="nclponp", Namespace="")]
         [FieldAttribute(NodeUri="nclponp", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\nclp-4.01.18.xsd")]

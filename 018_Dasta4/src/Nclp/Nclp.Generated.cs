@@ -14,8 +14,6 @@ namespace Dasta4.Nclp
 	using global::obvaRel.Util;
 	using global::obvaRel.Xsd;
 	using global::obvaRel.Xsd.AtomicTypes;
-	[global::System.Runtime.Serialization.DataContractAttribute(Name="lclppolVetaType", Namespace="")]
-	[global::obvaRel.Util.FieldAttribute(NodeUri="lclppolVetaType", XsdFile="C:\\git\\ezprava\\DastaParser\\data\\lclppol.xsd")]
 	public partial class lclppolVetaType:
 		obvaRel.Util.INativeSerializable,
 		obvaRel.Xsd.IValidatable,

@@ -9,6 +9,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Diagnostics;
 using System.IO;
@@ -258,7 +259,7 @@ namespace Dasta4.Nclp {
 		public virtual void Validate(ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, int? index = 0) {
 			// The before/after context hooks run only for the outermost call; a derived class
 			// calling base passes calledFromDerived to skip them.
-			if (!calledFromDerived) ctx.OnBeforeValidate(value: this, path: path, anonymous: anonymous);
+			if (!calledFromDerived) ctx.OnBeforeValidate(this, path, anonymous);
 			if (anonymous) {
 				// Anonymous elements get a running per-context counter, so paths read nclpdrz[1],
 				// nclpdrz[2]; the index is shown 1-based.
@@ -274,7 +275,7 @@ namespace Dasta4.Nclp {
 			ValidateUzivatel(ctx, path);
 			ValidateCis_klic(ctx, path);
 
-			if (!calledFromDerived) ctx.Validate(value: this, path: path, anonymous: anonymous);
+			if (!calledFromDerived) ctx.Validate(this, path, anonymous);
 		}
 
 		/* override_template:  */

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -14,10 +15,8 @@ using System.Xml;
 using System.Xml.Serialization;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.Xsd.AppInfo;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Xsd.https___ezprava_net_xsd;
-using obvaRel.Xsd.https___www_ehealth_cz_ws;
 using Ez = obvaRel.Xsd.https___ezprava_net_xsd;
 using Keys = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 

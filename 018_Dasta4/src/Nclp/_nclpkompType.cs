@@ -477,7 +477,7 @@ namespace Dasta4.Nclp
 						// in the list were linked by the loop above. Removed items keep their old
 						// __Parent.
 						if (e.ListChangedType == ListChangedType.ItemAdded) { if (VETA[e.NewIndex] != null) VETA[e.NewIndex].__Parent = this; }
-						NotifyListener(new PropertyChangedEventArgs("VETA"));
+						this.NotifyListener(new PropertyChangedEventArgs("VETA"));
 					};
 				}
 				NotifyPropertyChanged("VETA");

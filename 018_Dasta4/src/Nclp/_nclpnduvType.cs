@@ -17,6 +17,7 @@ namespace Dasta4.Nclp {
 	using System.Runtime.Serialization;
 	
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.ComponentModel.DataAnnotations.Schema;
 	
     using obvaRel.Util;

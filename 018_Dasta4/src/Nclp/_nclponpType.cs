@@ -670,7 +670,7 @@ namespace Dasta4.Nclp
 			nclponpVetaType item;
 
 			{ 
-				foreach (nclponpVetaType val in Dasta4.Nclp.DataProvider.CiselnikNclp.NCLPONP.VETA)
+				foreach (nclponpVetaType val in Dasta4.DataProvider.CiselnikNclp.NCLPONP.VETA)
 				{
 					item = val;
 					{ 
@@ -692,7 +692,7 @@ namespace Dasta4.Nclp
 			var loi = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.loiType();
 
 			{ 
-				foreach (nclponpVetaType val in Dasta4.Nclp.DataProvider.CiselnikNclp.NCLPONP.VETA)
+				foreach (nclponpVetaType val in Dasta4.DataProvider.CiselnikNclp.NCLPONP.VETA)
 				{
 					item = val;
 					{ 
@@ -712,7 +712,7 @@ namespace Dasta4.Nclp
 			var pol = new nclppolVetaType();
 
 			{ 
-				foreach (nclponpVetaType val in Dasta4.Nclp.DataProvider.CiselnikNclp.NCLPONP.VETA)
+				foreach (nclponpVetaType val in Dasta4.DataProvider.CiselnikNclp.NCLPONP.VETA)
 				{
 					item = val;
 					{ 

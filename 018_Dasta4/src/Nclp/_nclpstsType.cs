@@ -18,7 +18,6 @@ namespace Dasta4.Nclp
     using obvaRel.Util;
     using obvaRel.Xsd;
     using obvaRel.Xsd.AtomicTypes;
-    using obvaRel.Xsd.Serialization;
     using obvaRel.Xsd.https___ezprava_net_xsd;
     using ValidationContext = obvaRel.Xsd.ValidationContext;
 

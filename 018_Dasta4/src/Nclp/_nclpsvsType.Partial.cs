@@ -1,5 +1,6 @@
 using obvaRel.Util;
 using obvaRel.Xsd;
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using System;
 using System.Collections.Generic;

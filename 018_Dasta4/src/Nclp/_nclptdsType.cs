@@ -571,7 +571,7 @@ namespace Dasta4.Nclp {
             if ((newVersion == null)) {
                 old = new _nclptdsType(false);
                 newVersion = this;
-                this.AddCreateAction(result, this);
+                result.AddCreateAction(this);
                 result.AddRange(old.GetActions(ctx, newVersion));
                 return result;
             }

@@ -9,8 +9,6 @@ using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Util;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using System.ComponentModel;
-using obvaRel.Xsd.EntityFramework;
-using nclp_xsdc_412.Xml;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

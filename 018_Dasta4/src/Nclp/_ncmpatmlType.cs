@@ -13,8 +13,8 @@ using System.Runtime.Serialization;
 
 using obvaRel.Xsd;
 using obvaRel.Xsd.https___ezprava_net_xsd;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.leType;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkpaType;
+using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.leType;
+using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkpaType;
 
 namespace Dasta4.Nclp
 {

@@ -19,7 +19,6 @@ namespace Dasta4.Nclp
     using System.Xml.Serialization;
     using System.IO;
     using System.ComponentModel.DataAnnotations.Schema;
-    using obvaRel.Xsd.ext;
     using ValidationContext = obvaRel.Xsd.ValidationContext;
 
     [Field(XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\nclp-4.01.18.xsd", NodeUri="_ncmpsystType")]    [DataContract(Name="_ncmpsystType", Namespace="")]

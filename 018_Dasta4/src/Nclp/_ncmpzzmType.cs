@@ -8,13 +8,12 @@ namespace Dasta4.Nclp {
     using System.Linq;
     using obvaRel.Util;
     using obvaRel.Xsd;
+    using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using obvaRel.Xsd.AtomicTypes;
     using System.Xml;
     using System.Runtime.Serialization;
-    using Dasta4.XsdHelpers;
     using System.ComponentModel;
     using Dasta4.Nclp;
-    using Dasta4.urn_cz__mzcr_ns_dasta_ds4_core;
     using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
     /// <summary>
     /// Data class for this code list. It reads and writes its XML form, checks required attributes

@@ -120,12 +120,12 @@ namespace Dasta4.Nclp
                 xr.LocalName == localName &&
                 xr.NodeType == global::System.Xml.XmlNodeType.Element);
         }
-        public global::System.Collections.Generic.List<global::obvaRel.Xsd.https___belrolix_net_xsd.DocumentAction> GetActions(global::obvaRel.Xsd.ActionsContext ctx, object newVersion)
+        public global::System.Collections.Generic.List<global::obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(global::obvaRel.Xsd.ActionsContext ctx, object newVersion)
         {
             // This throws InvalidCastException when newVersion is of another type.
             return this.GetActions(ctx, (global::Dasta4.Nclp.lclppol)newVersion);
         }
-        public global::System.Collections.Generic.List<global::obvaRel.Xsd.https___belrolix_net_xsd.DocumentAction> GetActions(global::obvaRel.Xsd.ActionsContext ctx, global::Dasta4.Nclp.lclppol newVersion)
+        public global::System.Collections.Generic.List<global::obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(global::obvaRel.Xsd.ActionsContext ctx, global::Dasta4.Nclp.lclppol newVersion)
         {
             return base.GetActions(ctx, (global::Dasta4.Nclp._lclppolType)newVersion);
         }

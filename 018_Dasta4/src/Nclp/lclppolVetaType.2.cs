@@ -6,9 +6,6 @@ namespace Dasta4.Nclp
 	using obvaRel.Xsd;
 	using obvaRel.Util;
 	using EXsd = obvaRel.Xsd;
-	using Dasta4.Traits;
-	using Dasta4.Nclp.Traits;
-	using Dasta4.Base;
 
 	public  partial class lclppolVetaType : INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.IVersioned<lclppolVetaType>, obvaRel.Xsd.IProcessActions, obvaRel.Xsd.ITree, INotifyPropertyChanged
 	{

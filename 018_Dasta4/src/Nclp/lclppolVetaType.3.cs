@@ -2,6 +2,7 @@ namespace Dasta4.Nclp
 {
     using obvaRel.Util;
     using obvaRel.Xsd;
+    using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using obvaRel.Xsd.https___ezprava_net_xsd;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Xml.Serialization;
@@ -260,6 +261,7 @@ namespace Dasta4.Nclp
             get { return qec; }
             set { qec = value; }
         }
+        private https___ezprava_net_xsd.BlockType qec;
 
         /// <remarks/>
         [XmlIgnore()]

@@ -1,5 +1,4 @@
 using obvaRel.Util;
-using obvaRel.Util.Collection;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using System.Linq;
@@ -584,6 +583,7 @@ namespace Dasta4.Nclp {
 		[Field(Required=true, Optional=false, NodeUri="lclppolVetaType:__Parent")]
 		[DataMember( Name="__Parent")]
 		public object __Parent { get { return qed; } set { qed = value; } } // __Parent
+		private object qed;
 		/// <summary>
 		/// Builds the display text from every field of the record, including those declared in
 		/// other parts of this partial class, in a fixed order. An empty or unset field drops out,

@@ -4,19 +4,10 @@ using System.Xml.Serialization;
 using System.Text.RegularExpressions;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Dasta4.Reference;
-using Dasta4.Reference.CIS;
-using Dasta4.Reference.Kodovniky;
-using Dasta4.Reference.Nomenklatury;
-using Dasta4.Reference.SupportedTypes;
 using obvaRel.Util;
-using GCNS = obvaRel.Util.GrowingCompareNullableString;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.AtomicTypes.XmlDuration;
-using obvaRel.Xsd.Util;
 using System.Numerics;
-using c = obvaRel.Xsd.CollectionExtensions;
 
 namespace Dasta4.Nclp
 {

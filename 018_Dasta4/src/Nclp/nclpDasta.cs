@@ -9,11 +9,6 @@ namespace Dasta4.Nclp {
 	using obvaRel.Xsd;
 	using obvaRel.Xsd.AtomicTypes;
 	using System.Text;
-	using XsdFragment = obvaRel.Util.XsdFragment;
-	using XsdFragmentFormat = obvaRel.Util.XsdFragmentFormat;
-	using XsdFragmentRepositoryEntry = obvaRel.Util.XsdFragmentRepositoryEntry;
-	using XsdQualifiedName = obvaRel.Xsd.XsdQualifiedName;
-	using XsdType = obvaRel.Util.XsdType;
 
 	[System.Runtime.Serialization.DataContract(Name = "nclppolr", Namespace = "")]
 	[Field(NodeUri = "nclppolr",XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\nclp-4.01.18.xsd")]

@@ -1,6 +1,8 @@
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 using Dasta4.Nclp;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using System;
 using System.IO;
 using System.Xml;

@@ -8,6 +8,7 @@ namespace Dasta4.Nclp
     using System.Xml.Serialization;
     using obvaRel.Util;
     using obvaRel.Xsd;
+    using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using System.ComponentModel.DataAnnotations.Schema;
     using obvaRel.Xsd.AtomicTypes;
 

@@ -14,8 +14,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using eZprava.Dasta;
-using eZprava.Dasta.Helper;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 #endregion
     namespace Dasta4.Nclp {

@@ -10,6 +10,7 @@ using System.Linq;
 using System.Diagnostics;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

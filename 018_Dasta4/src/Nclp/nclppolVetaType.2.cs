@@ -28,7 +28,7 @@ namespace Dasta4.Nclp {
 			// dat_zmen as XML date-times, so text that is not in the lexical form of those types
 			// fails inside Try and leaves the field unset; every other attribute is kept as raw
 			// text.
-			if(xr.MoveToAttribute("indsps", "")) xr.Try(() => o.indsps = xr.ReadContentAsInt(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 658);
+			if(xr.MoveToAttribute("indsps", "")) xr.Try(() => o.indsps = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 658);
 			if(xr.MoveToAttribute("klickomp", "")) xr.Try(() => o.klickomp = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 659);
 			if(xr.MoveToAttribute("kodkomp", "")) xr.Try(() => o.kodkomp = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 660);
 			if(xr.MoveToAttribute("nkomp", "")) xr.Try(() => o.nkomp = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 661);
@@ -38,21 +38,21 @@ namespace Dasta4.Nclp {
 			if(xr.MoveToAttribute("klicproc", "")) xr.Try(() => o.klicproc = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 665);
 			if(xr.MoveToAttribute("kodproc", "")) xr.Try(() => o.kodproc = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 666);
 			if(xr.MoveToAttribute("nproc", "")) xr.Try(() => o.nproc = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 667);
-			if(xr.MoveToAttribute("indspp", "")) xr.Try(() => o.indspp = xr.ReadContentAsInt(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 668);
+			if(xr.MoveToAttribute("indspp", "")) xr.Try(() => o.indspp = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 668);
 			if(xr.MoveToAttribute("klicjedn", "")) xr.Try(() => o.klicjedn = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 669);
 			if(xr.MoveToAttribute("njedn", "")) xr.Try(() => o.njedn = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 670);
 			if(xr.MoveToAttribute("nazev", "")) xr.Try(() => o.nazev = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 671);
 			if(xr.MoveToAttribute("typ", "")) xr.Try(() => o.typ = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 672);
-			if(xr.MoveToAttribute("gesce", "")) xr.Try(() => o.gesce = xr.ReadContentAsDateTime(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 673);
+			if(xr.MoveToAttribute("gesce", "")) xr.Try(() => o.gesce = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 673);
 			if(xr.MoveToAttribute("vznik", "")) xr.Try(() => o.vznik = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 674);
 			if(xr.MoveToAttribute("typdial", "")) xr.Try(() => o.typdial = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 675);
 			if(xr.MoveToAttribute("formrm", "")) xr.Try(() => o.formrm = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 676);
 			if(xr.MoveToAttribute("formh", "")) xr.Try(() => o.formh = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 677);
 			if(xr.MoveToAttribute("dseobj", "")) xr.Try(() => o.dseobj = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 678);
-			if(xr.MoveToAttribute("md", "")) xr.Try(() => o.md = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 679);
-			if(xr.MoveToAttribute("min", "")) xr.Try(() => o.min = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 680);
-			if(xr.MoveToAttribute("max", "")) xr.Try(() => o.max = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 681);
-			if(xr.MoveToAttribute("mh", "")) xr.Try(() => o.mh = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 682);
+			if(xr.MoveToAttribute("md", "")) xr.Try(() => o.md = System.Xml.XmlConvert.ToDecimal(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 679);
+			if(xr.MoveToAttribute("min", "")) xr.Try(() => o.min = System.Xml.XmlConvert.ToDecimal(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 680);
+			if(xr.MoveToAttribute("max", "")) xr.Try(() => o.max = System.Xml.XmlConvert.ToDecimal(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 681);
+			if(xr.MoveToAttribute("mh", "")) xr.Try(() => o.mh = System.Xml.XmlConvert.ToDecimal(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 682);
 			if(xr.MoveToAttribute("mtv1", "")) xr.Try(() => o.mtv1 = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 683);
 			if(xr.MoveToAttribute("mtv2", "")) xr.Try(() => o.mtv2 = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 684);
 			if(xr.MoveToAttribute("mtv3", "")) xr.Try(() => o.mtv3 = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 685);
@@ -61,15 +61,15 @@ namespace Dasta4.Nclp {
 			if(xr.MoveToAttribute("skalast", "")) xr.Try(() => o.skalast = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 688);
 			if(xr.MoveToAttribute("algzpr", "")) xr.Try(() => o.algzpr = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 689);
 			if(xr.MoveToAttribute("katnal", "")) xr.Try(() => o.katnal = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 690);
-			if(xr.MoveToAttribute("poradi", "")) xr.Try(() => o.poradi = xr.ReadContentAsInt(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 691);
+			if(xr.MoveToAttribute("poradi", "")) xr.Try(() => o.poradi = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 691);
 			if(xr.MoveToAttribute("klicmat", "")) xr.Try(() => o.klicmat = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 692);
 			if(xr.MoveToAttribute("kliconp", "")) xr.Try(() => o.kliconp = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 693);
-			if(xr.MoveToAttribute("plati_od", "")) xr.Try(() => o.plati_od = xr.ReadContentAsDateTime(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 694);
-			if(xr.MoveToAttribute("plati_do", "")) xr.Try(() => o.plati_do = xr.ReadContentAsDateTime(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 695);
-			if(xr.MoveToAttribute("dat_zmen", "")) xr.Try(() => o.dat_zmen = xr.ReadContentAsDateTime(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 696);
-			if(xr.MoveToAttribute("stav", "")) xr.Try(() => o.stav = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 697);
-			if(xr.MoveToAttribute("aktual", "")) xr.Try(() => o.aktual = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 698);
-			if(xr.MoveToAttribute("pristup", "")) xr.Try(() => o.pristup = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 699);
+			if(xr.MoveToAttribute("plati_od", "")) xr.Try(() => o.plati_od = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 694);
+			if(xr.MoveToAttribute("plati_do", "")) xr.Try(() => o.plati_do = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 695);
+			if(xr.MoveToAttribute("dat_zmen", "")) xr.Try(() => o.dat_zmen = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 696);
+			if(xr.MoveToAttribute("stav", "")) xr.Try(() => o.stav = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 697);
+			if(xr.MoveToAttribute("aktual", "")) xr.Try(() => o.aktual = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 698);
+			if(xr.MoveToAttribute("pristup", "")) xr.Try(() => o.pristup = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 699);
 			if(xr.MoveToAttribute("info", "")) xr.Try(() => o.info = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 700);
 			if(xr.MoveToAttribute("resjako", "")) xr.Try(() => o.resjako = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 701);
 			if(xr.MoveToAttribute("druhotna", "")) xr.Try(() => o.druhotna = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 702);

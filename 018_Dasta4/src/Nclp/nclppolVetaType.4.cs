@@ -4,9 +4,6 @@ using System.ComponentModel;
 using obvaRel.Xsd.AtomicTypes;
 using System.Xml.Schema;
 using System.Numerics;
-using pds = obvaRel.Xsd.Preferences.DataSettings;
-using prs = obvaRel.Xsd.Preferences.SerializationSettings;
-using lsv = obvaRel.Xsd.Preferences.DataSettings.ListSerializeValidity;
 
 namespace Dasta4.Nclp
 {

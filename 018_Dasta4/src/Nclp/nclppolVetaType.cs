@@ -13,8 +13,6 @@ using obvaRel.Xsd.https___ezprava_net_xsd;
 
 namespace Dasta4.Nclp
 {
-    [System.Runtime.Serialization.DataContractAttribute(Name = "nclppolVetaType", Namespace = "")]
-    [obvaRel.Util.FieldAttribute(NodeUri = "nclppolVetaType", XsdFile = "C:\\hg\\dasta4\\ds042604\\xsd\\nclp-4.01.18.xsd")]
     public partial class nclppolVetaType : INativeSerializable, IValidatable, IVersioned<nclppolVetaType>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged
     {
         private AccessControl _AccessControl;

@@ -4,8 +4,6 @@ namespace Dasta4.Nclp {
 	/// <summary>
 	/// Class nclppolVetaType.
 	/// </summary>
-	[global::System.Runtime.Serialization.DataContractAttribute(Name="nclppolVetaType", Namespace="")]
-	[global::obvaRel.Util.FieldAttribute(NodeUri="nclppolVetaType", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\nclp-4.01.18.xsd")]
 	public partial class nclppolVetaType : global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.IValidatable, global::obvaRel.Xsd.IVersioned<nclppolVetaType>, global::obvaRel.Xsd.IVersioned, global::obvaRel.Xsd.IProcessActions, global::obvaRel.Xsd.ITree, global::System.ComponentModel.INotifyPropertyChanged {
 		/// <summary>
 		/// nclppolVetaType.klic Field.

@@ -7,10 +7,12 @@ namespace Dasta4.Nclp {
 	using System.Xml.Serialization;
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using System.Threading;
     using System.Runtime.Serialization;
 	using obvaRel.Xsd;
+	using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using obvaRel.Xsd.AtomicTypes;
 	using obvaRel.Util;
 

@@ -4,12 +4,14 @@ using System.Xml;
 using System.Xml.Serialization;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Dasta4.Nclp

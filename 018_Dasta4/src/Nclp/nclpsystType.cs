@@ -287,7 +287,7 @@ namespace Dasta4.Nclp {
             global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_labType NCLPSYST_VETA_ku_z_labType = new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_labType();
             nclpsystVetaType NCLPSYST_VETA_ku_z_labType_element = null;
             global::obvaRel.Xsd.ValidationContext NCLPSYST_VETA_ku_z_labType_validationContext = null;
-            foreach (nclpsystVetaType NCLPSYST_VETA_ku_z_labType_element_tmp1_2 in global::DataProvider.CiselnikNclp.NCLPSYST.VETA) {
+            foreach (nclpsystVetaType NCLPSYST_VETA_ku_z_labType_element_tmp1_2 in global::Dasta4.DataProvider.CiselnikNclp.NCLPSYST.VETA) {
                 NCLPSYST_VETA_ku_z_labType_element = NCLPSYST_VETA_ku_z_labType_element_tmp1_2;
                 // A record's klic is checked as the syst_klic reference.
                 NCLPSYST_VETA_ku_z_labType.syst_klic = NCLPSYST_VETA_ku_z_labType_element.klic;
@@ -305,7 +305,7 @@ namespace Dasta4.Nclp {
             global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopType urn_cz__mzcr_ns_dasta_ds4_ds_ip_lopType = new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopType();
             nclpsystVetaType NCLPSYST_VETA_lopType_element = null;
             global::obvaRel.Xsd.ValidationContext NCLPSYST_VETA_lopType_validationContext = null;
-            foreach (nclpsystVetaType NCLPSYST_VETA_lopType_element_tmp2_2 in global::DataProvider.CiselnikNclp.NCLPSYST.VETA) {
+            foreach (nclpsystVetaType NCLPSYST_VETA_lopType_element_tmp2_2 in global::Dasta4.DataProvider.CiselnikNclp.NCLPSYST.VETA) {
                 NCLPSYST_VETA_lopType_element = NCLPSYST_VETA_lopType_element_tmp2_2;
                 // The same klic is checked as the syst_sp_klic reference.
                 urn_cz__mzcr_ns_dasta_ds4_ds_ip_lopType.syst_sp_klic = NCLPSYST_VETA_lopType_element.klic;
@@ -321,7 +321,7 @@ namespace Dasta4.Nclp {
             nclppolVetaType nclppolVetaType_klicsyst = new nclppolVetaType();
             nclpsystVetaType nclppolVetaType_klicsyst_element = null;
             global::obvaRel.Xsd.ValidationContext nclppolVetaType_klicsyst_validationContext = null;
-            foreach (nclpsystVetaType nclppolVetaType_klicsyst_element_tmp3_2 in global::DataProvider.CiselnikNclp.NCLPSYST.VETA) {
+            foreach (nclpsystVetaType nclppolVetaType_klicsyst_element_tmp3_2 in global::Dasta4.DataProvider.CiselnikNclp.NCLPSYST.VETA) {
                 nclppolVetaType_klicsyst_element = nclppolVetaType_klicsyst_element_tmp3_2;
                 // In nclppol records, klicsyst refers to this list's klic.
                 nclppolVetaType_klicsyst.klicsyst = nclppolVetaType_klicsyst_element.klic;
@@ -337,7 +337,7 @@ namespace Dasta4.Nclp {
             nclppolVetaType nclppolVetaType1_kodsyst = new nclppolVetaType();
             nclpsystVetaType nclppolVetaType1_kodsyst_element = null;
             global::obvaRel.Xsd.ValidationContext nclppolVetaType1_kodsyst_validationContext = null;
-            foreach (nclpsystVetaType nclppolVetaType1_kodsyst_element_tmp4_2 in global::DataProvider.CiselnikNclp.NCLPSYST.VETA) {
+            foreach (nclpsystVetaType nclppolVetaType1_kodsyst_element_tmp4_2 in global::Dasta4.DataProvider.CiselnikNclp.NCLPSYST.VETA) {
                 nclppolVetaType1_kodsyst_element = nclppolVetaType1_kodsyst_element_tmp4_2;
                 // kodsyst refers to the record's kod, not to its klic.
                 nclppolVetaType1_kodsyst.kodsyst = nclppolVetaType1_kodsyst_element.kod;
@@ -353,7 +353,7 @@ namespace Dasta4.Nclp {
             nclppolVetaType nclppolVetaType2_nsyst = new nclppolVetaType();
             nclpsystVetaType nclppolVetaType2_nsyst_element = null;
             global::obvaRel.Xsd.ValidationContext nclppolVetaType2_nsyst_validationContext = null;
-            foreach (nclpsystVetaType nclppolVetaType2_nsyst_element_tmp5_2 in global::DataProvider.CiselnikNclp.NCLPSYST.VETA) {
+            foreach (nclpsystVetaType nclppolVetaType2_nsyst_element_tmp5_2 in global::Dasta4.DataProvider.CiselnikNclp.NCLPSYST.VETA) {
                 nclppolVetaType2_nsyst_element = nclppolVetaType2_nsyst_element_tmp5_2;
                 // nsyst refers to the record's n32.
                 nclppolVetaType2_nsyst.nsyst = nclppolVetaType2_nsyst_element.n32;
@@ -369,7 +369,7 @@ namespace Dasta4.Nclp {
             ncmpspmVetaType ncmpspmVetaType_klicsyst = new ncmpspmVetaType();
             nclpsystVetaType ncmpspmVetaType_klicsyst_element = null;
             global::obvaRel.Xsd.ValidationContext ncmpspmVetaType_klicsyst_validationContext = null;
-            foreach (nclpsystVetaType ncmpspmVetaType_klicsyst_element_tmp6_2 in global::DataProvider.CiselnikNclp.NCLPSYST.VETA) {
+            foreach (nclpsystVetaType ncmpspmVetaType_klicsyst_element_tmp6_2 in global::Dasta4.DataProvider.CiselnikNclp.NCLPSYST.VETA) {
                 ncmpspmVetaType_klicsyst_element = ncmpspmVetaType_klicsyst_element_tmp6_2;
                 // In ncmpspm records, klicsyst also refers to klic.
                 ncmpspmVetaType_klicsyst.klicsyst = ncmpspmVetaType_klicsyst_element.klic;

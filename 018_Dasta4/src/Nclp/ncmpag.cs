@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using System.Linq.Expressions;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.Collections;
 using obvaRel.Util;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;

@@ -1,3 +1,4 @@
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 namespace Dasta4.Nclp
 {
     using obvaRel.Util;

@@ -4,6 +4,7 @@ namespace Dasta4.Nclp {
   using System.ComponentModel;
   using System.Xml.Serialization;
   using System.ComponentModel.DataAnnotations;
+  using ValidationContext = obvaRel.Xsd.ValidationContext;
   using System.Runtime.Serialization;
   using System.ComponentModel.DataAnnotations.Schema;
   using System.Collections.Generic;

@@ -13,7 +13,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.SchemaTypes;
 using Path=System.IO.Path;
 using ValidationContext = obvaRel.Xsd.ValidationContext;
 

@@ -1,3 +1,4 @@
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 // ReSharper disable All
 namespace Dasta4.Nclp {
   using System;

@@ -4,10 +4,10 @@ using System.Linq;
 using System.Xml;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Numerics;
 
-using DastaValidatorBase;
 
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;

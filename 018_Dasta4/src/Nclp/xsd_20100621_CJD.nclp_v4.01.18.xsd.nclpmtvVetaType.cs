@@ -1416,7 +1416,7 @@ namespace Dasta4.Nclp
             /// </summary>
             protected System.Nullable<obvaRel.Xsd.AtomicTypes.Date> _plati_od;
             [System.Runtime.Serialization.DataMemberAttribute(Name="plati_od")]
-            [obvaRel.Util.FieldAttribute(Label="plati_od", MinLength=null, MaxLength=null, Required=false, Optional=true, NodeUri="nclpmtvVetaType:plati_od", XsdFile=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd")]
+            [obvaRel.Util.FieldAttribute(Label="plati_od", Required=false, Optional=true, NodeUri="nclpmtvVetaType:plati_od", XsdFile=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd")]
             public System.Nullable<obvaRel.Xsd.AtomicTypes.Date> plati_od
             {
                 get { return _plati_od; }
@@ -1425,7 +1425,7 @@ namespace Dasta4.Nclp
 
             protected System.Nullable<obvaRel.Xsd.AtomicTypes.Date> _plati_do;
             [System.Runtime.Serialization.DataMemberAttribute(Name="plati_do")]
-            [obvaRel.Util.FieldAttribute(Label="plati_do", MinLength=null, MaxLength=null, Required=false, Optional=true, NodeUri="nclpmtvVetaType:plati_do", XsdFile=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd")]
+            [obvaRel.Util.FieldAttribute(Label="plati_do", Required=false, Optional=true, NodeUri="nclpmtvVetaType:plati_do", XsdFile=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd")]
             public System.Nullable<obvaRel.Xsd.AtomicTypes.Date> plati_do
             {
                 get { return _plati_do; }
@@ -1580,7 +1580,7 @@ namespace Dasta4.Nclp
 
             protected System.Nullable<obvaRel.Xsd.AtomicTypes.Date> _plati_odo;
             [System.Runtime.Serialization.DataMemberAttribute(Name="plati_odo")]
-            [obvaRel.Util.FieldAttribute(Label="plati_odo", MinLength=null, MaxLength=null, Required=false, Optional=true, NodeUri="nclpmtvVetaType:plati_odo", XsdFile=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd")]
+            [obvaRel.Util.FieldAttribute(Label="plati_odo", Required=false, Optional=true, NodeUri="nclpmtvVetaType:plati_odo", XsdFile=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd")]
             public System.Nullable<obvaRel.Xsd.AtomicTypes.Date> plati_odo
             {
                 get { return _plati_odo; }
@@ -1589,7 +1589,7 @@ namespace Dasta4.Nclp
 
             protected System.Nullable<obvaRel.Xsd.AtomicTypes.Date> _plati_doo;
             [System.Runtime.Serialization.DataMemberAttribute(Name="plati_doo")]
-            [obvaRel.Util.FieldAttribute(Label="plati_doo", MinLength=null, MaxLength=null, Required=false, Optional=true, NodeUri="nclpmtvVetaType:plati_doo", XsdFile=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd")]
+            [obvaRel.Util.FieldAttribute(Label="plati_doo", Required=false, Optional=true, NodeUri="nclpmtvVetaType:plati_doo", XsdFile=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd")]
             public System.Nullable<obvaRel.Xsd.AtomicTypes.Date> plati_doo
             {
                 get { return _plati_doo; }
@@ -1605,7 +1605,7 @@ namespace Dasta4.Nclp
             /// is still a data member. Its setter raises no change notification, unlike the field
             /// properties.
             /// </summary>
-            [obvaRel.Util.FieldAttribute(Label=null, MinLength=null, MaxLength=null, Required=true, Optional=false, NodeUri="nclpmtvVetaType:__Parent")]
+            [obvaRel.Util.FieldAttribute(Label=null, Required=true, Optional=false, NodeUri="nclpmtvVetaType:__Parent")]
             [System.Runtime.Serialization.DataMemberAttribute(Name="__Parent")]
             [System.Xml.Serialization.XmlIgnore()]
             [System.Xml.Serialization.XmlElementAttribute(ElementName="__Parent")]

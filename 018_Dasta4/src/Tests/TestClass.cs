@@ -1,5 +1,4 @@
 using System;
-using Xunit;
 using obvaRel.Xsd;
 using Dasta4.http___tempuri_org_ds032002;
 using System.IO;

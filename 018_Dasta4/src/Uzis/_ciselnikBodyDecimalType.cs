@@ -8,6 +8,7 @@ namespace Dasta4.Uzis
 	using System.ComponentModel;
 	using System.Runtime.Serialization;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using obvaRel.Util;
 	using obvaRel.Xsd;
 	using obvaRel.Xsd.AtomicTypes;

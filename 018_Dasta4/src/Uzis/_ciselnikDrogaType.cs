@@ -519,19 +519,19 @@ namespace Dasta4.Uzis
 
 			// Each attribute is parsed inside xr.Try. A bad value is recorded with its schema line
 			// number, and reading goes on with the next attribute.
-			if (xr.MoveToAttribute("dat_gen", "")) xr.Try(() => o.dat_gen = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()), XsdFile: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 123);
-			if (xr.MoveToAttribute("cas_gen", "")) xr.Try(() => o.cas_gen = obvaRel.Xsd.AtomicTypes.Time.Parse(xr.ReadContentAsString()), XsdFile: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 124);
-			if (xr.MoveToAttribute("ver_nclp", "")) xr.Try(() => o.ver_nclp = xr.ReadContentAsString(), XsdFile: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 125);
-			if (xr.MoveToAttribute("ver_ds", "")) xr.Try(() => o.ver_ds = xr.ReadContentAsString(), XsdFile: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 126);
-			if (xr.MoveToAttribute("uzivatel", "")) xr.Try(() => o.uzivatel = xr.ReadContentAsString(), XsdFile: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 127);
-			if (xr.MoveToAttribute("cis_klic", "")) xr.Try(() => o.cis_klic = xr.ReadContentAsString(), XsdFile: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 128);
-			if (xr.MoveToAttribute("uzis_verze", "")) xr.Try(() => o.uzis_verze = xr.ReadContentAsString(), XsdFile: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 129);
-			if (xr.MoveToAttribute("zkratka", "")) xr.Try(() => o.zkratka = xr.ReadContentAsString(), XsdFile: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 134);
-			if (xr.MoveToAttribute("u_plati_od", "")) xr.Try(() => o.u_plati_od = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()), XsdFile: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 139);
-			if (xr.MoveToAttribute("nazev", "")) xr.Try(() => o.nazev = xr.ReadContentAsString(), XsdFile: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 144);
-			if (xr.MoveToAttribute("popis", "")) xr.Try(() => o.popis = xr.ReadContentAsString(), XsdFile: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 149);
-			if (xr.MoveToAttribute("popis_eng", "")) xr.Try(() => o.popis_eng = xr.ReadContentAsString(), XsdFile: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 154);
-			if (xr.MoveToAttribute("spravce", "")) xr.Try(() => o.spravce = xr.ReadContentAsString(), XsdFile: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 159);
+			if (xr.MoveToAttribute("dat_gen", "")) xr.Try(() => o.dat_gen = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()), XsdPath: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 123);
+			if (xr.MoveToAttribute("cas_gen", "")) xr.Try(() => o.cas_gen = obvaRel.Xsd.AtomicTypes.Time.Parse(xr.ReadContentAsString()), XsdPath: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 124);
+			if (xr.MoveToAttribute("ver_nclp", "")) xr.Try(() => o.ver_nclp = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 125);
+			if (xr.MoveToAttribute("ver_ds", "")) xr.Try(() => o.ver_ds = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 126);
+			if (xr.MoveToAttribute("uzivatel", "")) xr.Try(() => o.uzivatel = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 127);
+			if (xr.MoveToAttribute("cis_klic", "")) xr.Try(() => o.cis_klic = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 128);
+			if (xr.MoveToAttribute("uzis_verze", "")) xr.Try(() => o.uzis_verze = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 129);
+			if (xr.MoveToAttribute("zkratka", "")) xr.Try(() => o.zkratka = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 134);
+			if (xr.MoveToAttribute("u_plati_od", "")) xr.Try(() => o.u_plati_od = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()), XsdPath: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 139);
+			if (xr.MoveToAttribute("nazev", "")) xr.Try(() => o.nazev = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 144);
+			if (xr.MoveToAttribute("popis", "")) xr.Try(() => o.popis = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 149);
+			if (xr.MoveToAttribute("popis_eng", "")) xr.Try(() => o.popis_eng = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 154);
+			if (xr.MoveToAttribute("spravce", "")) xr.Try(() => o.spravce = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr: 159);
 			// The reader must return from the attribute axis to the element before testing
 			// IsEmptyElement and reading children.
 			xr.MoveToElement();

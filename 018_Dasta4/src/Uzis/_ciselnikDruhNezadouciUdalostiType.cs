@@ -12,6 +12,7 @@ using System.Threading.Tasks;
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 using obvaRel.Util;
@@ -733,55 +734,55 @@ public class _ciselnikDruhNezadouciUdalostiType: INativeSerializable, IValidatab
 		// Scalar fields are compared with plain equality, and an update is emitted only when they
 		// differ.
 		if (__old.dat_gen != newVersion.dat_gen)
-			list.AddUpdate(path: "dat_gen", oldValue: __old.dat_gen, newValue: newVersion.dat_gen);
+			list.AddUpdate(fieldName: "dat_gen", oldValue: __old.dat_gen, newValue: newVersion.dat_gen);
 		#endregion
 		#region cas_gen
 		if (__old.cas_gen != newVersion.cas_gen)
-			list.AddUpdate(path: "cas_gen", oldValue: __old.cas_gen, newValue: newVersion.cas_gen);
+			list.AddUpdate(fieldName: "cas_gen", oldValue: __old.cas_gen, newValue: newVersion.cas_gen);
 		#endregion
 		#region ver_nclp
 		if (__old.ver_nclp != newVersion.ver_nclp)
-			list.AddUpdate(path: "ver_nclp", oldValue: __old.ver_nclp, newValue: newVersion.ver_nclp);
+			list.AddUpdate(fieldName: "ver_nclp", oldValue: __old.ver_nclp, newValue: newVersion.ver_nclp);
 		#endregion
 		#region ver_ds
 		if (__old.ver_ds != newVersion.ver_ds)
-			list.AddUpdate(path: "ver_ds", oldValue: __old.ver_ds, newValue: newVersion.ver_ds);
+			list.AddUpdate(fieldName: "ver_ds", oldValue: __old.ver_ds, newValue: newVersion.ver_ds);
 		#endregion
 		#region uzivatel
 		if (__old.uzivatel != newVersion.uzivatel)
-			list.AddUpdate(path: "uzivatel", oldValue: __old.uzivatel, newValue: newVersion.uzivatel);
+			list.AddUpdate(fieldName: "uzivatel", oldValue: __old.uzivatel, newValue: newVersion.uzivatel);
 		#endregion
 		#region cis_klic
 		if (__old.cis_klic != newVersion.cis_klic)
-			list.AddUpdate(path: "cis_klic", oldValue: __old.cis_klic, newValue: newVersion.cis_klic);
+			list.AddUpdate(fieldName: "cis_klic", oldValue: __old.cis_klic, newValue: newVersion.cis_klic);
 		#endregion
 		#region uzis_verze
 		if (__old.uzis_verze != newVersion.uzis_verze)
-			list.AddUpdate(path: "uzis_verze", oldValue: __old.uzis_verze, newValue: newVersion.uzis_verze);
+			list.AddUpdate(fieldName: "uzis_verze", oldValue: __old.uzis_verze, newValue: newVersion.uzis_verze);
 		#endregion
 		#region zkratka
 		if (__old.zkratka != newVersion.zkratka)
-			list.AddUpdate(path: "zkratka", oldValue: __old.zkratka, newValue: newVersion.zkratka);
+			list.AddUpdate(fieldName: "zkratka", oldValue: __old.zkratka, newValue: newVersion.zkratka);
 		#endregion
 		#region u_plati_od
 		if (__old.u_plati_od != newVersion.u_plati_od)
-			list.AddUpdate(path: "u_plati_od", oldValue: __old.u_plati_od, newValue: newVersion.u_plati_od);
+			list.AddUpdate(fieldName: "u_plati_od", oldValue: __old.u_plati_od, newValue: newVersion.u_plati_od);
 		#endregion
 		#region nazev
 		if (__old.nazev != newVersion.nazev)
-			list.AddUpdate(path: "nazev", oldValue: __old.nazev, newValue: newVersion.nazev);
+			list.AddUpdate(fieldName: "nazev", oldValue: __old.nazev, newValue: newVersion.nazev);
 		#endregion
 		#region popis
 		if (__old.popis != newVersion.popis)
-			list.AddUpdate(path: "popis", oldValue: __old.popis, newValue: newVersion.popis);
+			list.AddUpdate(fieldName: "popis", oldValue: __old.popis, newValue: newVersion.popis);
 		#endregion
 		#region popis_eng
 		if (__old.popis_eng != newVersion.popis_eng)
-			list.AddUpdate(path: "popis_eng", oldValue: __old.popis_eng, newValue: newVersion.popis_eng);
+			list.AddUpdate(fieldName: "popis_eng", oldValue: __old.popis_eng, newValue: newVersion.popis_eng);
 		#endregion
 		#region spravce
 		if (__old.spravce != newVersion.spravce)
-			list.AddUpdate(path: "spravce", oldValue: __old.spravce, newValue: newVersion.spravce);
+			list.AddUpdate(fieldName: "spravce", oldValue: __old.spravce, newValue: newVersion.spravce);
 		#endregion
 
         return list;

@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.IO;
 using System.Linq;
@@ -125,19 +126,19 @@ namespace Dasta4.Uzis
 			_ciselnikLekyType o = new _ciselnikLekyType();
 			// Each attribute parse runs inside xr.Try, so a malformed value is reported with its
 			// schema location instead of aborting the rest of the read.
-			if (xr.MoveToAttribute("dat_gen", "")) xr.Try(()=> { o.dat_gen = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()); }, path:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", xsdLineNr:123);
-			if (xr.MoveToAttribute("cas_gen", "")) xr.Try(()=> { o.cas_gen = obvaRel.Xsd.AtomicTypes.Time.Parse(xr.ReadContentAsString()); }, path:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", xsdLineNr:124);
-			if (xr.MoveToAttribute("ver_nclp", "")) xr.Try(()=> { o.ver_nclp = xr.ReadContentAsString(); }, path:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", xsdLineNr:125);
-			if (xr.MoveToAttribute("ver_ds", "")) xr.Try(()=> { o.ver_ds = xr.ReadContentAsString(); }, path:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", xsdLineNr:126);
-			if (xr.MoveToAttribute("uzivatel", "")) xr.Try(()=> { o.uzivatel = xr.ReadContentAsString(); }, path:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", xsdLineNr:127);
-			if (xr.MoveToAttribute("cis_klic", "")) xr.Try(()=> { o.cis_klic = xr.ReadContentAsString(); }, path:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", xsdLineNr:128);
-			if (xr.MoveToAttribute("uzis_verze", "")) xr.Try(()=> { o.uzis_verze = xr.ReadContentAsString(); }, path:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", xsdLineNr:129);
-			if (xr.MoveToAttribute("zkratka", "")) xr.Try(()=> { o.zkratka = xr.ReadContentAsString(); }, path:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", xsdLineNr:134);
-			if (xr.MoveToAttribute("u_plati_od", "")) xr.Try(()=> { o.u_plati_od = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()); }, path:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", xsdLineNr:139);
-			if (xr.MoveToAttribute("nazev", "")) xr.Try(()=> { o.nazev = xr.ReadContentAsString(); }, path:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", xsdLineNr:144);
-			if (xr.MoveToAttribute("popis", "")) xr.Try(()=> { o.popis = xr.ReadContentAsString(); }, path:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", xsdLineNr:149);
-			if (xr.MoveToAttribute("popis_eng", "")) xr.Try(()=> { o.popis_eng = xr.ReadContentAsString(); }, path:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", xsdLineNr:154);
-			if (xr.MoveToAttribute("spravce", "")) xr.Try(()=> { o.spravce = xr.ReadContentAsString(); }, path:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", xsdLineNr:159);
+			if (xr.MoveToAttribute("dat_gen", "")) xr.Try(()=> { o.dat_gen = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()); }, XsdPath:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr:123);
+			if (xr.MoveToAttribute("cas_gen", "")) xr.Try(()=> { o.cas_gen = obvaRel.Xsd.AtomicTypes.Time.Parse(xr.ReadContentAsString()); }, XsdPath:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr:124);
+			if (xr.MoveToAttribute("ver_nclp", "")) xr.Try(()=> { o.ver_nclp = xr.ReadContentAsString(); }, XsdPath:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr:125);
+			if (xr.MoveToAttribute("ver_ds", "")) xr.Try(()=> { o.ver_ds = xr.ReadContentAsString(); }, XsdPath:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr:126);
+			if (xr.MoveToAttribute("uzivatel", "")) xr.Try(()=> { o.uzivatel = xr.ReadContentAsString(); }, XsdPath:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr:127);
+			if (xr.MoveToAttribute("cis_klic", "")) xr.Try(()=> { o.cis_klic = xr.ReadContentAsString(); }, XsdPath:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr:128);
+			if (xr.MoveToAttribute("uzis_verze", "")) xr.Try(()=> { o.uzis_verze = xr.ReadContentAsString(); }, XsdPath:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr:129);
+			if (xr.MoveToAttribute("zkratka", "")) xr.Try(()=> { o.zkratka = xr.ReadContentAsString(); }, XsdPath:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr:134);
+			if (xr.MoveToAttribute("u_plati_od", "")) xr.Try(()=> { o.u_plati_od = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()); }, XsdPath:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr:139);
+			if (xr.MoveToAttribute("nazev", "")) xr.Try(()=> { o.nazev = xr.ReadContentAsString(); }, XsdPath:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr:144);
+			if (xr.MoveToAttribute("popis", "")) xr.Try(()=> { o.popis = xr.ReadContentAsString(); }, XsdPath:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr:149);
+			if (xr.MoveToAttribute("popis_eng", "")) xr.Try(()=> { o.popis_eng = xr.ReadContentAsString(); }, XsdPath:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr:154);
+			if (xr.MoveToAttribute("spravce", "")) xr.Try(()=> { o.spravce = xr.ReadContentAsString(); }, XsdPath:"C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr:159);
 			// Returns from the last attribute to the element node so IsEmptyElement and Depth
 			// describe the element itself.
 			xr.MoveToElement();

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Text;
@@ -660,7 +661,7 @@ namespace Dasta4.Uzis
                 prevVersion = new _ciselnikLongType(false);
                 newVersion = this;
 
-                this.AddCreateAction(list);
+                list.AddCreateAction(this);
                 list.AddRange(prevVersion.GetActions(ctx, newVersion));
                 return list;
             }

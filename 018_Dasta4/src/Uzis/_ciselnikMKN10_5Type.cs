@@ -53,7 +53,7 @@ namespace Dasta4.Uzis
                 VETA[e.NewIndex].__Parent = this;
               }
 
-              NotifyListener(new PropertyChangedEventArgs("VETA"));
+              this.NotifyListener(new PropertyChangedEventArgs("VETA"));
             };
           }
           NotifyPropertyChanged();

@@ -9,6 +9,7 @@ namespace Dasta4.Uzis
     using System.Runtime.CompilerServices;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Diagnostics;
     using System;
@@ -1010,7 +1011,7 @@ namespace Dasta4.Uzis
             // One message object is reused for all codes. Only the field under test is changed, so
             // earlier codes do not affect later checks.
             var nrzso = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzType();
-            foreach(var item in global::DataProvider.CiselnikUzis.ODDELENI.VETA)
+            foreach(var item in global::Dasta4.DataProvider.CiselnikUzis.ODDELENI.VETA)
             {
                 var oc = item;
                 nrzso.zodd = oc.kod;
@@ -1023,7 +1024,7 @@ namespace Dasta4.Uzis
                 if(ctx.Violations.Any()) System.Diagnostics.Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzType:zodd: " + ctx.Violations.Select(o => o.MappedStandaloneMessage).Join(", ") + " (Oddeleni.kod: " + oc.kod + ")");
             }
             var nrzzo = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach(var item in global::DataProvider.CiselnikUzis.ODDELENI.VETA)
+            foreach(var item in global::Dasta4.DataProvider.CiselnikUzis.ODDELENI.VETA)
             {
                 var oc = item;
                 nrzzo.zmutehod = oc.kod;
@@ -1032,7 +1033,7 @@ namespace Dasta4.Uzis
                 if(ctx.Violations.Any()) System.Diagnostics.Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:zmutehod: " + ctx.Violations.Select(o => o.MappedStandaloneMessage).Join(", ") + " (Oddeleni.kod: " + oc.kod + ")");
             }
             var nrzzo2 = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach(var item in global::DataProvider.CiselnikUzis.ODDELENI.VETA)
+            foreach(var item in global::Dasta4.DataProvider.CiselnikUzis.ODDELENI.VETA)
             {
                 var oc = item;
                 nrzzo2.zprohod = oc.kod;
@@ -1041,7 +1042,7 @@ namespace Dasta4.Uzis
                 if(ctx.Violations.Any()) System.Diagnostics.Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:zprohod: " + ctx.Violations.Select(o => o.MappedStandaloneMessage).Join(", ") + " (Oddeleni.kod: " + oc.kod + ")");
             }
             var nrzpito = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType();
-            foreach(var item in global::DataProvider.CiselnikUzis.ODDELENI.VETA)
+            foreach(var item in global::Dasta4.DataProvider.CiselnikUzis.ODDELENI.VETA)
             {
                 var oc = item;
                 nrzpito.zpitod = oc.kod;
@@ -1050,7 +1051,7 @@ namespace Dasta4.Uzis
                 if(ctx.Violations.Any()) System.Diagnostics.Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzpitType:zpitod: " + ctx.Violations.Select(o => o.MappedStandaloneMessage).Join(", ") + " (Oddeleni.kod: " + oc.kod + ")");
             }
             var dgtypeo = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType();
-            foreach(var item in global::DataProvider.CiselnikUzis.ODDELENI.VETA)
+            foreach(var item in global::Dasta4.DataProvider.CiselnikUzis.ODDELENI.VETA)
             {
                 var oc = item;
                 dgtypeo.hodd = oc.kod;

@@ -5,6 +5,7 @@ namespace Dasta4.Uzis {
 	using System.Text;
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using System.Runtime.CompilerServices;
 	using System.Xml;

@@ -27,8 +27,6 @@ using System.Xml.Serialization;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.Interface;
-using obvaRel.Xsd.ObjTypes;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using ValidationContext = obvaRel.Xsd.ValidationContext;
 

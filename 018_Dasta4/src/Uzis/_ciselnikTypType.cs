@@ -1309,7 +1309,7 @@ namespace Dasta4.Uzis
         {
             Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.anamnezaType inst_anamnezaType;
             inst_anamnezaType = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.anamnezaType();
-            foreach (Dasta4.Uzis.ciselnikTypVetaType item_for_anamnezaType_druh_lecby in Dasta4.Uzis.DataProvider.CiselnikUzis.SUBTYPANAMNEZY.VETA)
+            foreach (Dasta4.Uzis.ciselnikTypVetaType item_for_anamnezaType_druh_lecby in Dasta4.DataProvider.CiselnikUzis.SUBTYPANAMNEZY.VETA)
             {
                 Dasta4.Uzis.ciselnikTypVetaType one = item_for_anamnezaType_druh_lecby;
                 inst_anamnezaType.druh_lecby = one.kod;
@@ -1330,7 +1330,7 @@ namespace Dasta4.Uzis
                     "0",
                     "1"})
             {
-                if ((obvaRel.Util.LinqUtil.ContainsValue(Dasta4.Uzis.DataProvider.CiselnikUzis.SUBTYPANAMNEZY.VETA, item, (o)=>o.kod) != true))
+                if ((obvaRel.Util.LinqUtil.ContainsValue(Dasta4.DataProvider.CiselnikUzis.SUBTYPANAMNEZY.VETA, item, (o)=>o.kod) != true))
                 {
                     System.Diagnostics.Trace.WriteLine((("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:anamnezaType:dialyza: key \'" 
                                 + (item + "\' from enumeration not found in SubTypAnamnezy.kod"))));
@@ -1339,7 +1339,7 @@ namespace Dasta4.Uzis
             Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.anamnezaType inst_anamnezaType1;
             inst_anamnezaType1 = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.anamnezaType();
             // The same codebook is checked a second time, now against the dialyza field.
-            foreach (Dasta4.Uzis.ciselnikTypVetaType item_for_anamnezaType_dialyza in Dasta4.Uzis.DataProvider.CiselnikUzis.SUBTYPANAMNEZY.VETA)
+            foreach (Dasta4.Uzis.ciselnikTypVetaType item_for_anamnezaType_dialyza in Dasta4.DataProvider.CiselnikUzis.SUBTYPANAMNEZY.VETA)
             {
                 Dasta4.Uzis.ciselnikTypVetaType one = item_for_anamnezaType_dialyza;
                 inst_anamnezaType1.dialyza = one.kod;
@@ -1354,7 +1354,7 @@ namespace Dasta4.Uzis
             }
             Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkipintType inst_nrkipintType;
             inst_nrkipintType = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkipintType();
-            foreach (Dasta4.Uzis.ciselnikTypVetaType item_for_nrkipintType_subtyp_indikace in Dasta4.Uzis.DataProvider.CiselnikUzis.SUBTYPINDIKACE.VETA)
+            foreach (Dasta4.Uzis.ciselnikTypVetaType item_for_nrkipintType_subtyp_indikace in Dasta4.DataProvider.CiselnikUzis.SUBTYPINDIKACE.VETA)
             {
                 Dasta4.Uzis.ciselnikTypVetaType one = item_for_nrkipintType_subtyp_indikace;
                 inst_nrkipintType.subtyp_indikace = one.kod;

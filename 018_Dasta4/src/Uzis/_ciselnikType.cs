@@ -60,5 +60,6 @@ namespace Dasta4.Uzis
                 this.qlo = value;
             }
         }
+        private object qlo;
     }
 }

@@ -710,7 +710,7 @@ namespace Dasta4.Uzis
 									VETA[e.NewIndex].__Parent = this;
 								}
 							}
-							NotifyListener(new PropertyChangedEventArgs("VETA"));
+							this.NotifyListener(new PropertyChangedEventArgs("VETA"));
 						};
 					}
 					this.NotifyPropertyChanged("VETA");

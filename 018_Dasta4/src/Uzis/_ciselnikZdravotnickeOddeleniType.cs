@@ -33,7 +33,7 @@ namespace Dasta4.Uzis
         /// on that for an empty root element.
         /// </summary>
         public _ciselnikZdravotnickeOddeleniType() {
-            this.VETA = new BindingList<_ciselnikZdravotnickeOddeleniType.ciselnikZdravotnickeOddeleniVetaType>();
+            this.VETA = new BindingList<ciselnikZdravotnickeOddeleniVetaType>();
             this.InitDefaults();
         }
         
@@ -165,12 +165,12 @@ namespace Dasta4.Uzis
                 int xd = xr.Depth;
                 xr.ObjectParsingStart(xch);
                 xr.Read();
-                BindingList<_ciselnikZdravotnickeOddeleniType.ciselnikZdravotnickeOddeleniVetaType> vl = new BindingList<_ciselnikZdravotnickeOddeleniType.ciselnikZdravotnickeOddeleniVetaType>();
+                BindingList<ciselnikZdravotnickeOddeleniVetaType> vl = new BindingList<ciselnikZdravotnickeOddeleniVetaType>();
                 // The loop stops at the first child that is not a VETA element in the empty
                 // namespace. Anything after that point is skipped by the depth scan below, not
                 // parsed.
-                while (_ciselnikZdravotnickeOddeleniType.ciselnikZdravotnickeOddeleniVetaType.CanDeserialize(xr, "VETA", "")) {
-                    vl.Add(_ciselnikZdravotnickeOddeleniType.ciselnikZdravotnickeOddeleniVetaType.Deserialize(xr));
+                while (ciselnikZdravotnickeOddeleniVetaType.CanDeserialize(xr, "VETA", "")) {
+                    vl.Add(ciselnikZdravotnickeOddeleniVetaType.Deserialize(xr));
                 }
                 // A non-empty element always gets a fresh list, even when it holds no VETA
                 // children. The VETA setter then reparents the items and hooks ListChanged on that
@@ -290,7 +290,7 @@ namespace Dasta4.Uzis
             if (((VETA != null) 
                         && (VETA.Count() > 0))) {
                 int _i = 0;
-                foreach (_ciselnikZdravotnickeOddeleniType.ciselnikZdravotnickeOddeleniVetaType item in VETA) {
+                foreach (ciselnikZdravotnickeOddeleniVetaType item in VETA) {
                     // Child paths are 1-based, so the third item is reported as ".../VETA[3]". The
                     // zero-based _i is passed separately as the item's index.
                     item.Validate(ctx, ((path == null) ? "" : (path + "/")) + "VETA" + "[" + (_i + 1) + "]", false, false, _i);
@@ -479,16 +479,16 @@ namespace Dasta4.Uzis
                 // blocks. Delete finds the row by the same "kod plati_od plati_do" key that
                 // GetActions uses, so the two key formats must stay identical.
                 if ((action.ActionKind == "insert")) {
-                    VETA.AddRange(action.GetValues<_ciselnikZdravotnickeOddeleniType.ciselnikZdravotnickeOddeleniVetaType>());
+                    VETA.AddRange(action.GetValues<ciselnikZdravotnickeOddeleniVetaType>());
                 }
                 else if ((action.ActionKind == "update")) {
-                    action.ChildBlocks.ApplyChanges<_ciselnikZdravotnickeOddeleniType.ciselnikZdravotnickeOddeleniVetaType>();
+                    action.ChildBlocks.ApplyChanges<ciselnikZdravotnickeOddeleniVetaType>();
                 }
                 else if ((action.ActionKind == "delete")) {
                     // The key joins three row fields with single spaces. For example, kod "A1"
                     // with dates d1 and d2 gives "A1 d1 d2". Null dates become empty text, which
                     // leaves a trailing space.
-                    _ciselnikZdravotnickeOddeleniType.ciselnikZdravotnickeOddeleniVetaType xc = VETA.GetValue(action.Key, x => x.kod + " " + x.plati_od + " " + x.plati_do);
+                    ciselnikZdravotnickeOddeleniVetaType xc = VETA.GetValue(action.Key, x => x.kod + " " + x.plati_od + " " + x.plati_do);
                     VETA.Remove(xc);
                 }
             }
@@ -651,7 +651,7 @@ namespace Dasta4.Uzis
             }
             // Rows are matched across versions by the "kod plati_od plati_do" key. A row whose key
             // fields change therefore appears as a removal plus an insertion, not as an update.
-            res.AddObjectCollectionUpdate<_ciselnikZdravotnickeOddeleniType.ciselnikZdravotnickeOddeleniVetaType, string>(ctx, "VETA", old.VETA, newVersion.VETA, x => x.kod + " " + x.plati_od + " " + x.plati_do);
+            res.AddObjectCollectionUpdate<ciselnikZdravotnickeOddeleniVetaType, string>(ctx, "VETA", old.VETA, newVersion.VETA, x => x.kod + " " + x.plati_od + " " + x.plati_do);
             Date? xt = old.dat_gen;
             Date? xu = newVersion.dat_gen;
             // Nullable dates count as changed when only one side has a value, or when both have
@@ -688,7 +688,7 @@ namespace Dasta4.Uzis
             return res;
         }
         
-        protected BindingList<_ciselnikZdravotnickeOddeleniType.ciselnikZdravotnickeOddeleniVetaType> _VETA;
+        protected BindingList<ciselnikZdravotnickeOddeleniVetaType> _VETA;
         
         ///<summary>
         /// obvaRel.Util.Field: Label = VETA, MinOccurs = 1, MaxOccurs = unbounded, Optional = False, NodeUri = _ciselnikZdravotnickeOddeleniType:VETA, XsdFile = C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd
@@ -697,7 +697,7 @@ namespace Dasta4.Uzis
         [global::System.Runtime.Serialization.DataMemberAttribute(Name="VETA")]
         [System.Xml.Serialization.XmlElement(ElementName="VETA")]
         [obvaRel.Util.Field(Label="VETA", MinOccurs=1, MaxOccurs=2147483647, Optional=false, NodeUri="_ciselnikZdravotnickeOddeleniType:VETA", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd")]
-        public BindingList<_ciselnikZdravotnickeOddeleniType.ciselnikZdravotnickeOddeleniVetaType> VETA
+        public BindingList<ciselnikZdravotnickeOddeleniVetaType> VETA
         {
             get {
                 return this._VETA;

@@ -14,9 +14,8 @@ using System.Threading.Tasks;
 using obvaRel;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.Attributes;
-using Validator = Dasta4.Validation.Uzis.Validator;
 namespace Dasta4.Uzis
 {
 /// <summary>

@@ -11,11 +11,11 @@ namespace Dasta4.Uzis {
 	using obvaRel;
 	using obvaRel.Xsd;
 	using obvaRel.Xsd.AtomicTypes;
-	using obvaRel.Xsd.XPath;
 	using obvaRel.Xsd.https___ezprava_net_xsd;
 	using System.Xml.Serialization;
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.ComponentModel.DataAnnotations.Schema;
 	[DataContract(Name="ciselnikCzemVetaType",Namespace="")]
 		[Field(NodeUri="ciselnikCzemVetaType",XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd")]

@@ -14,6 +14,7 @@ namespace Dasta4.Uzis {
     using System.Xml;
     using System.Xml.Serialization;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using obvaRel.Util;
     using obvaRel.Xsd;

@@ -11,6 +11,7 @@ namespace Dasta4.Uzis
 	using obvaRel.Xsd.AtomicTypes;
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.Diagnostics.CodeAnalysis;
   using System.ComponentModel.DataAnnotations.Schema;
 	using System.Runtime.CompilerServices;

@@ -14,7 +14,6 @@ namespace Dasta4.Uzis
     using obvaRel.Xsd;
     using obvaRel.Xsd.AtomicTypes;
     using Date = obvaRel.Xsd.AtomicTypes.Date;
-    using DateTime = obvaRel.Xsd.AtomicTypes.DateTime;
     using obvaRel.Xsd.https___ezprava_net_xsd;
 
 #if EF
@@ -230,8 +229,8 @@ namespace Dasta4.Uzis
         {
             if (kod != null)
             {
-                if (kod.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@kod]", "MinLength", value: kod.Length, expectedValue: "1", text: kod) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 177 });
-                if (kod.Length > 30) ctx.AddViolation(new SchemaViolation(path + "[@kod]", "MaxLength", value: kod.Length, expectedValue: "30", text: kod) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 177 });
+                if (kod.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@kod]", "MinLength", actualValue: kod.Length, expectedValue: "1", fieldValue: kod) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 177 });
+                if (kod.Length > 30) ctx.AddViolation(new SchemaViolation(path + "[@kod]", "MaxLength", actualValue: kod.Length, expectedValue: "30", fieldValue: kod) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 177 });
             }
             else ctx.AddViolation(new SchemaViolation(path + "[@kod]", "Required") { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 177 });
         }
@@ -244,8 +243,8 @@ namespace Dasta4.Uzis
         {
             if (popis != null)
             {
-                if (popis.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@popis]", "MinLength", value: popis.Length, expectedValue: "1", text: popis) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 182 });
-                if (popis.Length > 255) ctx.AddViolation(new SchemaViolation(path + "[@popis]", "MaxLength", value: popis.Length, expectedValue: "255", text: popis) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 182 });
+                if (popis.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@popis]", "MinLength", actualValue: popis.Length, expectedValue: "1", fieldValue: popis) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 182 });
+                if (popis.Length > 255) ctx.AddViolation(new SchemaViolation(path + "[@popis]", "MaxLength", actualValue: popis.Length, expectedValue: "255", fieldValue: popis) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 182 });
             }
             else ctx.AddViolation(new SchemaViolation(path + "[@popis]", "Required") { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 182 });
         }
@@ -281,8 +280,8 @@ namespace Dasta4.Uzis
         {
             if (poradi != null)
             {
-                if (poradi.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@poradi]", "MinLength", value: poradi.Length, expectedValue: "1", text: poradi) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 193 });
-                if (poradi.Length > 6) ctx.AddViolation(new SchemaViolation(path + "[@poradi]", "MaxLength", value: poradi.Length, expectedValue: "6", text: poradi) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 193 });
+                if (poradi.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@poradi]", "MinLength", actualValue: poradi.Length, expectedValue: "1", fieldValue: poradi) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 193 });
+                if (poradi.Length > 6) ctx.AddViolation(new SchemaViolation(path + "[@poradi]", "MaxLength", actualValue: poradi.Length, expectedValue: "6", fieldValue: poradi) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 193 });
             }
         }
 
@@ -294,8 +293,8 @@ namespace Dasta4.Uzis
         {
             if (typ_operace != null)
             {
-                if (typ_operace.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@typ_operace]", "MinLength", value: typ_operace.Length, expectedValue: "1", text: typ_operace) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 240 });
-                if (typ_operace.Length > 1) ctx.AddViolation(new SchemaViolation(path + "[@typ_operace]", "MaxLength", value: typ_operace.Length, expectedValue: "1", text: typ_operace) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 240 });
+                if (typ_operace.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@typ_operace]", "MinLength", actualValue: typ_operace.Length, expectedValue: "1", fieldValue: typ_operace) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 240 });
+                if (typ_operace.Length > 1) ctx.AddViolation(new SchemaViolation(path + "[@typ_operace]", "MaxLength", actualValue: typ_operace.Length, expectedValue: "1", fieldValue: typ_operace) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr= 240 });
             }
         }
         #endregion //Validation

@@ -6,6 +6,7 @@ namespace Dasta4.Uzis {
     using obvaRel.Xsd.https___ezprava_net_xsd;
     using obvaRel.Util;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Diagnostics;
@@ -424,7 +425,7 @@ namespace Dasta4.Uzis {
 
         #region __Parent
 
-        private object @__Parent;
+        private object _parent;
         [XmlIgnore]
         [FieldAttribute(Required = true, Optional = false, NodeUri = "ciselnikTypVetaType:__Parent")]
         [XmlElement(ElementName="__Parent")]
@@ -432,10 +433,10 @@ namespace Dasta4.Uzis {
         [NotMapped]
         public object __Parent {
             get {
-                return @__Parent;
+                return _parent;
             }
             set {
-                @__Parent = value;
+                _parent = value;
             }
         }
 

@@ -1,6 +1,7 @@
     using System;
     using System.Linq;
     using obvaRel.Xsd;
+    using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using System.ComponentModel.DataAnnotations.Schema;
     using obvaRel.Util;
     using obvaRel.Xsd.https___ezprava_net_xsd;

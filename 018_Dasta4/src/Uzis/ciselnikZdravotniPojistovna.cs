@@ -22,7 +22,6 @@ namespace Dasta4.Uzis {
     using global::System.Runtime.Serialization;
     using global::System.Runtime.CompilerServices;
     using global::System.Xml;
-    using global::obvaRel.Core.Consts;
     using global::obvaRel.Xsd;
     using global::obvaRel.Xsd.AtomicTypes;
     using global::System.Xml.Serialization;

@@ -6,6 +6,7 @@ using System.Runtime.Serialization;
 using System.Xml;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Xsd.AtomicTypes;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Xml.Serialization;

@@ -17,7 +17,6 @@ using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using System.ComponentModel.DataAnnotations;
-using obvaRel.Util.Text;
 using ValidationContext = obvaRel.Xsd.ValidationContext;
 
 #pragma warning disable 0168
@@ -104,18 +103,18 @@ namespace Dasta4.Uzis {
       ciselnikZdravotnickeOddeleniVetaType o = new ciselnikZdravotnickeOddeleniVetaType();
       // Each read is wrapped in xr.Try, which is given the schema file and a line number for that
       // attribute.
-      if (xr.MoveToAttribute("kod", "")) xr.Try(() => o.kod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", line : 177);
-      if (xr.MoveToAttribute("popis", "")) xr.Try(() => o.popis = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", line : 182);
+      if (xr.MoveToAttribute("kod", "")) xr.Try(() => o.kod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr : 177);
+      if (xr.MoveToAttribute("popis", "")) xr.Try(() => o.popis = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr : 182);
       // The text is converted with Date.Parse, inside the same xr.Try as the other attributes.
-      if (xr.MoveToAttribute("plati_od", "")) xr.Try(() => o.plati_od = Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", line : 187);
-      if (xr.MoveToAttribute("plati_do", "")) xr.Try(() => o.plati_do = Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", line : 192);
-      if (xr.MoveToAttribute("poradi", "")) xr.Try(() => o.poradi = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", line : 193);
-      if (xr.MoveToAttribute("zdravotnicke_zarizeni_kod", "")) xr.Try(() => o.zdravotnicke_zarizeni_kod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", line : 411);
-      if (xr.MoveToAttribute("pcdp", "")) xr.Try(() => o.pcdp = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", line : 416);
-      if (xr.MoveToAttribute("cis_oddeleni_kod", "")) xr.Try(() => o.cis_oddeleni_kod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", line : 421);
-      if (xr.MoveToAttribute("poradove_cislo_oddeleni_kod", "")) xr.Try(() => o.poradove_cislo_oddeleni_kod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", line : 422);
-      if (xr.MoveToAttribute("cislo_pracoviste_kod", "")) xr.Try(() => o.cislo_pracoviste_kod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", line : 423);
-      if (xr.MoveToAttribute("druh_zarizeni_kod", "")) xr.Try(() => o.druh_zarizeni_kod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", line : 424);
+      if (xr.MoveToAttribute("plati_od", "")) xr.Try(() => o.plati_od = Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr : 187);
+      if (xr.MoveToAttribute("plati_do", "")) xr.Try(() => o.plati_do = Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr : 192);
+      if (xr.MoveToAttribute("poradi", "")) xr.Try(() => o.poradi = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr : 193);
+      if (xr.MoveToAttribute("zdravotnicke_zarizeni_kod", "")) xr.Try(() => o.zdravotnicke_zarizeni_kod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr : 411);
+      if (xr.MoveToAttribute("pcdp", "")) xr.Try(() => o.pcdp = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr : 416);
+      if (xr.MoveToAttribute("cis_oddeleni_kod", "")) xr.Try(() => o.cis_oddeleni_kod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr : 421);
+      if (xr.MoveToAttribute("poradove_cislo_oddeleni_kod", "")) xr.Try(() => o.poradove_cislo_oddeleni_kod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr : 422);
+      if (xr.MoveToAttribute("cislo_pracoviste_kod", "")) xr.Try(() => o.cislo_pracoviste_kod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr : 423);
+      if (xr.MoveToAttribute("druh_zarizeni_kod", "")) xr.Try(() => o.druh_zarizeni_kod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd", XsdLineNr : 424);
 
       // Reading attributes moves the reader off the element. IsEmptyElement and Depth below are
       // only meaningful once the reader is back on the element node.

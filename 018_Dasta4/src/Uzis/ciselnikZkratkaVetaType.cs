@@ -8,6 +8,7 @@ namespace Dasta4.Uzis
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Linq;
     using System.Runtime.Serialization;
@@ -15,7 +16,6 @@ namespace Dasta4.Uzis
     using System.Xml.Serialization;
     using System;
     using System.Runtime.CompilerServices;
-    using DastaValidatorBase;
 
     [DataContract(Name="ciselnikZkratkaVetaType", Namespace="")]
     [Field(NodeUri="ciselnikZkratkaVetaType", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd")]

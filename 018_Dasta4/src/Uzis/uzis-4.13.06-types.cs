@@ -7,6 +7,7 @@ namespace Dasta4.Uzis
 	using System.Linq;
 	using obvaRel.Util;
 	using obvaRel.Xsd;
+	using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 	using System.Runtime.Serialization;
 	using obvaRel.Xsd.AtomicTypes;
     using System.ComponentModel.DataAnnotations;

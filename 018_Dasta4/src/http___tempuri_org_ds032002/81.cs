@@ -89,9 +89,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 				// sci repeats, so all consecutive sci elements are read; with none present the
 				// list is empty, not null.
 				var tmp1=new System.ComponentModel.BindingList<sci>();
-				while (sci.CanDeserialize(xr, "sci", "http://tempuri.org/ds032002"))
+				while (global::Dasta4.http___tempuri_org_ds032002.sci.CanDeserialize(xr, "sci", "http://tempuri.org/ds032002"))
 				{
-					tmp1.Add(sci.Deserialize(xr));
+					tmp1.Add(global::Dasta4.http___tempuri_org_ds032002.sci.Deserialize(xr));
 				}
 				o.sci=tmp1;
 				if (xr.IsElement("nazev_lclp", "http://tempuri.org/ds032002") && !xr.SkipNill()) xr.Try(() => o.nazev_lclp = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 2977);;

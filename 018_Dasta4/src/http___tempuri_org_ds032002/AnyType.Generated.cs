@@ -60,7 +60,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 				int outerDepth1 = xr.Depth;
 				xr.ObjectParsingStart(o);
 				xr.Read();
-				if (TextItem.CanDeserialize(xr, "text", "http://tempuri.org/ds032002")) o.text = TextItem.Deserialize(xr);
+				if (text.CanDeserialize(xr, "text", "http://tempuri.org/ds032002")) o.text = text.Deserialize(xr);
 				if (xr.NodeType != XmlNodeType.EndElement) { xr.AddException(new UnexpectedNodeException(xr) { XsdPath = "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr = 2016 }); while (xr.Read() && xr.Depth != outerDepth1) { } }
 			} else xr.ObjectParsingStart(o);
 			xr.Read();
@@ -125,11 +125,11 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 			Optional = true,
 			NodeUri  = "http://tempuri.org/ds032002:_loprType:text",
 			XsdFile  = "C:\\hg\\dasta4\\ds032002.xsd")]
-		public TextItem? text {
+		public text? text {
 			get => _text;
 			set { if (value != _text) { _text = value; if (value != null) value.__Parent = this; NotifyPropertyChanged(); } }
 		}
-		protected TextItem? _text;
+		protected text? _text;
 
 		[FieldAttribute(
 			Label    = "klic_nclp",
@@ -175,7 +175,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 		public _loprType CopyTo(_loprType dest, MappingContext ctx) {
 			if (!ctx.DestInstances.Add(dest)) return dest;
 			this.CopyToAtomic(dest);
-			if (this.text != null) dest.text = this.text.CopyTo(ctx.GetInstance<TextItem>(this.text), ctx); else dest.text = null;
+			if (this.text != null) dest.text = this.text.CopyTo(ctx.GetInstance<text>(this.text), ctx); else dest.text = null;
 			ctx.AfterCopy(this, dest);
 			return dest;
 		}

@@ -8,7 +8,6 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     using obvaRel.Xsd;
     using System.Xml;
     using System.Xml.Serialization;
-    using DastaValidatorBase;
     using Dasta4;
     using System.IO;
 using System.ComponentModel.DataAnnotations.Schema;
@@ -190,7 +189,6 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     using obvaRel.Xsd;
     using System.Xml;
     using System.Xml.Serialization;
-    using DastaValidatorBase;
     using Dasta4;
     using System.IO;
 using System.ComponentModel.DataAnnotations.Schema;

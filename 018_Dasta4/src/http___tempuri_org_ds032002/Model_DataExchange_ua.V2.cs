@@ -256,9 +256,9 @@ namespace Dasta4.http___tempuri_org_ds032002
             // Attributes are read after all of them have been checked, so an unexpected attribute
             // is reported but the known ones are still read.
             if (xr.MoveToAttribute("dat_ab", ""))
-                xr.Try(() => o.dat_ab = xr.ReadContentAsString(), xsdPath: @"C:\hg\dasta4\ds032002.xsd", xsdLineNr: 875);
+                xr.Try(() => o.dat_ab = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds032002.xsd", XsdLineNr: 875);
             if (xr.MoveToAttribute("ind_oprav_sd", ""))
-                xr.Try(() => o.ind_oprav_sd = xr.ReadContentAsString(), xsdPath: @"C:\hg\dasta4\ds032002.xsd", xsdLineNr: 876);
+                xr.Try(() => o.ind_oprav_sd = xr.ReadContentAsString(), XsdPath: @"C:\hg\dasta4\ds032002.xsd", XsdLineNr: 876);
 
             xr.MoveToElement();
             if (!xr.IsEmptyElement)
@@ -268,7 +268,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                 xr.Read();
                 // An element marked nil is skipped and leaves u_al unset; a bad value is recorded
                 // through Try and parsing goes on.
-                if (xr.IsElement("u_al", "http://tempuri.org/ds032002") && !xr.SkipNill()) xr.Try(() => o.u_al = xr.ReadElementContentAsString(), xsdPath: @"C:\hg\dasta4\ds032002.xsd", xsdLineNr: 2997);
+                if (xr.IsElement("u_al", "http://tempuri.org/ds032002") && !xr.SkipNill()) xr.Try(() => o.u_al = xr.ReadElementContentAsString(), XsdPath: @"C:\hg\dasta4\ds032002.xsd", XsdLineNr: 2997);
                 if (autor.CanDeserialize(xr, "autor", "http://tempuri.org/ds032002")) o.autor = autor.Deserialize(xr);
                 if (dat_du.CanDeserialize(xr, "dat_du", "http://tempuri.org/ds032002")) o.dat_du = dat_du.Deserialize(xr);
                 if (dat_ak.CanDeserialize(xr, "dat_ak", "http://tempuri.org/ds032002")) o.dat_ak = dat_ak.Deserialize(xr);

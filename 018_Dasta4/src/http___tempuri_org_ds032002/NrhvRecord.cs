@@ -9,23 +9,23 @@ using obvaRel.Util;
 namespace Dasta4.http___tempuri_org_ds032002 {
 /// <summary>Typ h_nrhv</summary>
 [FieldAttribute(NodeUri="http://tempuri.org/ds032002:_nrhvType", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
-public class NrhvRecord
+public class _nrhvType
     : INativeSerializable
     , IValidatable
     , ITree
     , System.ComponentModel.INotifyPropertyChanged
     , ICloneable
 {
-    protected string primaryCode;
-    protected string secondaryCode;
-    protected string optionalCode;
+    protected string _hdavyk;
+    protected string _hvyk;
+    protected string _hpocvyk;
 
-    public NrhvRecord()
+    public _nrhvType()
     {
         InitDefaults();
     }
 
-    public NrhvRecord(bool initDefaults)
+    public _nrhvType(bool initDefaults)
     {
         if (initDefaults) InitDefaults();
     }
@@ -53,9 +53,9 @@ public class NrhvRecord
 
     public virtual void Serialize(XmlWriter xw)
     {
-        XmlUtil.WriteAttribute(xw, PrimaryCode, "hdavyk");
-        XmlUtil.WriteAttribute(xw, SecondaryCode, "hvyk");
-        XmlUtil.WriteAttribute(xw, OptionalCode, "hpocvyk");
+        XmlUtil.WriteAttribute(xw, hdavyk, "hdavyk");
+        XmlUtil.WriteAttribute(xw, hvyk, "hvyk");
+        XmlUtil.WriteAttribute(xw, hpocvyk, "hpocvyk");
     }
 
     public virtual void SerializeAsElement(XmlWriter xw)
@@ -65,9 +65,9 @@ public class NrhvRecord
         xw.WriteEndElement();
     }
 
-    public static NrhvRecord Deserialize(XmlReaderEx xr)
+    public static _nrhvType Deserialize(XmlReaderEx xr)
     {
-        var o = new NrhvRecord();
+        var o = new _nrhvType();
         //atributes of root
         if (xr.MoveToFirstAttribute())
         {
@@ -84,9 +84,9 @@ public class NrhvRecord
                     xr.AddException(new UnexpectedAttributeException(xr) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 3274 });
             } while (xr.MoveToNextAttribute());
         }
-        if (xr.MoveToAttribute("hdavyk", "")) xr.Try(() => o.PrimaryCode = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3276);
-        if (xr.MoveToAttribute("hvyk", "")) xr.Try(() => o.SecondaryCode = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3277);
-        if (xr.MoveToAttribute("hpocvyk", "")) xr.Try(() => o.OptionalCode = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3278);
+        if (xr.MoveToAttribute("hdavyk", "")) xr.Try(() => o.hdavyk = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3276);
+        if (xr.MoveToAttribute("hvyk", "")) xr.Try(() => o.hvyk = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3277);
+        if (xr.MoveToAttribute("hpocvyk", "")) xr.Try(() => o.hpocvyk = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3278);
         // Returns from the attributes to the element so IsEmptyElement and Depth describe the
         // element itself.
         xr.MoveToElement();
@@ -118,11 +118,11 @@ public class NrhvRecord
         return o;
     }
 
-    public static NrhvRecord Deserialize(System.IO.Stream sr, string path = null)
+    public static _nrhvType Deserialize(System.IO.Stream sr, string path = null)
     {
         using (var xr = XmlReaderEx.Create(sr, null, path))
         {
-            NrhvRecord res = null;
+            _nrhvType res = null;
             try
             {
                 res = Deserialize(xr);
@@ -142,12 +142,12 @@ public class NrhvRecord
         }
     }
 
-    public static NrhvRecord Deserialize(string s)
+    public static _nrhvType Deserialize(string s)
     {
         return Deserialize(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)));
     }
 
-    public static NrhvRecord DeserializeFromFile(string path)
+    public static _nrhvType DeserializeFromFile(string path)
     {
         using (var sr = System.IO.File.OpenRead(path))
         {
@@ -155,7 +155,7 @@ public class NrhvRecord
         }
     }
 
-    public static async System.Threading.Tasks.Task<NrhvRecord> DeserializeFromFileAsync(string path)
+    public static async System.Threading.Tasks.Task<_nrhvType> DeserializeFromFileAsync(string path)
     {
         using (var sr = new System.IO.MemoryStream())
         using (var fileStream = System.IO.File.OpenRead(path))
@@ -198,7 +198,7 @@ public class NrhvRecord
     public void ValidateHdavyk(ValidationContext ctx, string path = null)
     {
         // Only null breaks the required rule; an empty string passes.
-        if (PrimaryCode != null)
+        if (hdavyk != null)
         {
         }
         else
@@ -207,7 +207,7 @@ public class NrhvRecord
 
     public void ValidateHvyk(ValidationContext ctx, string path = null)
     {
-        if (SecondaryCode != null)
+        if (hvyk != null)
         {
         }
         else
@@ -216,49 +216,49 @@ public class NrhvRecord
 
     public void ValidateHpocvyk(ValidationContext ctx, string path = null)
     {
-        if (OptionalCode != null)
+        if (hpocvyk != null)
         {
         }
     }
 
     [FieldAttribute(Label="hdavyk", Required = true, Optional = false, NodeUri = "http://tempuri.org/ds032002:_nrhvType:hdavyk", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
-    public string PrimaryCode
+    public string hdavyk
     {
-        get { return primaryCode; }
+        get { return _hdavyk; }
         set
         {
             // Events fire only on a real change; assigning an equal string is silent.
-            if (value != primaryCode)
+            if (value != _hdavyk)
             {
-                primaryCode = value;
+                _hdavyk = value;
                 NotifyPropertyChanged();
             }
         }
     }
 
     [FieldAttribute(Label="hvyk", Required = true, Optional = false, NodeUri = "http://tempuri.org/ds032002:_nrhvType:hvyk", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
-    public string SecondaryCode
+    public string hvyk
     {
-        get { return secondaryCode; }
+        get { return _hvyk; }
         set
         {
-            if (value != secondaryCode)
+            if (value != _hvyk)
             {
-                secondaryCode = value;
+                _hvyk = value;
                 NotifyPropertyChanged();
             }
         }
     }
 
     [FieldAttribute(Label="hpocvyk", Optional = true, NodeUri = "http://tempuri.org/ds032002:_nrhvType:hpocvyk", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
-    public string OptionalCode
+    public string hpocvyk
     {
-        get { return optionalCode; }
+        get { return _hpocvyk; }
         set
         {
-            if (value != optionalCode)
+            if (value != _hpocvyk)
             {
-                optionalCode = value;
+                _hpocvyk = value;
                 NotifyPropertyChanged();
             }
         }
@@ -269,7 +269,7 @@ public class NrhvRecord
     [FieldAttribute(Required = true, Optional = false, NodeUri = "http://tempuri.org/ds032002:_nrhvType:__Parent")]
     public object __Parent { get; set; }
 
-    public NrhvRecord CopyTo(NrhvRecord dest, MappingContext ctx)
+    public _nrhvType CopyTo(_nrhvType dest, MappingContext ctx)
     {
         // If dest has already been visited in this context, it is returned without copying again,
         // which stops repeated or cyclic copying.
@@ -282,24 +282,24 @@ public class NrhvRecord
 
     public object Clone()
     {
-        return CopyTo(new NrhvRecord(), new MappingContext());
+        return CopyTo(new _nrhvType(), new MappingContext());
     }
 
     /// <summary>
     /// Only the three codes are copied; __Parent is not. The setters raise change events on dest.
     /// </summary>
-    public NrhvRecord CopyToAtomic(NrhvRecord dest)
+    public _nrhvType CopyToAtomic(_nrhvType dest)
     {
-        dest.PrimaryCode = PrimaryCode;
-        dest.SecondaryCode = SecondaryCode;
-        dest.OptionalCode = OptionalCode;
+        dest.hdavyk = hdavyk;
+        dest.hvyk = hvyk;
+        dest.hpocvyk = hpocvyk;
         return dest;
     }
 
     public override string ToString()
     {
         // Null and empty codes are left out, so "A", null, "C" gives "A, C".
-        return string.Join(", ", new string[]{PrimaryCode ?? "", SecondaryCode ?? "", OptionalCode ?? ""}.Where(o => o != ""));
+        return string.Join(", ", new string[]{hdavyk ?? "", hvyk ?? "", hpocvyk ?? ""}.Where(o => o != ""));
     }
 
     /// <summary>Converts object to Node, either new instance or child of given _n. Attaches new node to context object.</summary>
@@ -319,9 +319,9 @@ public class NrhvRecord
         ctx.AddNode(this, _n);
         // Required codes always get a node, with "" for null; the optional code gets one only when
         // it is set.
-        _n.Add(new Node() { Name = "hdavyk", Label = "hdavyk", Value = PrimaryCode ?? "", ValueObj = PrimaryCode, MinOccurs = 1, MaxOccurs = 1 });
-        _n.Add(new Node() { Name = "hvyk", Label = "hvyk", Value = SecondaryCode ?? "", ValueObj = SecondaryCode, MinOccurs = 1, MaxOccurs = 1 });
-        if (OptionalCode != null) _n.Add(new Node() { Name = "hpocvyk", Label = "hpocvyk", Value = OptionalCode ?? "", ValueObj = OptionalCode, MinOccurs = 0, MaxOccurs = 1 });
+        _n.Add(new Node() { Name = "hdavyk", Label = "hdavyk", Value = hdavyk ?? "", ValueObj = hdavyk, MinOccurs = 1, MaxOccurs = 1 });
+        _n.Add(new Node() { Name = "hvyk", Label = "hvyk", Value = hvyk ?? "", ValueObj = hvyk, MinOccurs = 1, MaxOccurs = 1 });
+        if (hpocvyk != null) _n.Add(new Node() { Name = "hpocvyk", Label = "hpocvyk", Value = hpocvyk ?? "", ValueObj = hpocvyk, MinOccurs = 0, MaxOccurs = 1 });
         _n.ValueObj = this;
         return _n;
     }

@@ -10,7 +10,6 @@ namespace Dasta4.http___tempuri_org_ds032002
 	using System.Xml.Serialization;
 	using obvaRel.Util;
 	using obvaRel.Xsd;
-	using DastaValidatorBase;
 	using System.ComponentModel.DataAnnotations.Schema;
 
 [FieldAttribute(NodeUri = "http://tempuri.org/ds032002:dath_do",XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
@@ -194,7 +193,6 @@ namespace Dasta4.http___tempuri_org_ds032002
 	using System.Xml.Serialization;
 	using obvaRel.Util;
 	using obvaRel.Xsd;
-	using DastaValidatorBase;
 	using System.ComponentModel.DataAnnotations.Schema;
 
 [FieldAttribute(NodeUri = "http://tempuri.org/ds032002:izam",XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]

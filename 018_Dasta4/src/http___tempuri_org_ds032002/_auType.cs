@@ -437,7 +437,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         ///Generated from XSD element: "Q{http://tempuri.org/ds032002}_auType"
         /// </summary>
         /// Copies all simple and complex members of this instance to dest.
-        public _auType CopyTo(_auType dest, global::obvaRel.Xsd.MappingContext ctx) {
+        public _auType CopyTo(_auType dest, global::obvaRel.Util.MappingContext ctx) {
             // If dest was already filled during this copy, it is returned at once. This stops
             // shared or cyclic references from being copied again.
             if (!ctx.DestInstances.Add(dest)) // avoid cycles
@@ -464,7 +464,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         public object Clone() {
             // This makes a deep copy with a fresh context, so no instances are shared with earlier
             // copies.
-            return CopyTo(new _auType(), new global::obvaRel.Xsd.MappingContext());
+            return CopyTo(new _auType(), new global::obvaRel.Util.MappingContext());
         }
         
         /// <summary>
@@ -686,7 +686,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 	        ///Generated from anonymous XSD type.
 	        /// </summary>
 	        /// Copies all simple and complex members of this instance to dest.
-	        public __choiceType_0 CopyTo(__choiceType_0 dest, global::obvaRel.Xsd.MappingContext ctx) {
+	        public __choiceType_0 CopyTo(__choiceType_0 dest, global::obvaRel.Util.MappingContext ctx) {
 	            if (!ctx.DestInstances.Add(dest)) // avoid cycles
 	                return dest;
 	 
@@ -704,7 +704,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 	        }
 	        
 	        public object Clone() {
-	            return CopyTo(new __choiceType_0(), new global::obvaRel.Xsd.MappingContext());
+	            return CopyTo(new __choiceType_0(), new global::obvaRel.Util.MappingContext());
 	        }
 	        
 	        /// <summary>

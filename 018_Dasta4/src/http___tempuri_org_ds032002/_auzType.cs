@@ -10,6 +10,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     using System.Runtime.CompilerServices;
     using System.Threading.Tasks;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using obvaRel.Util;
     using obvaRel.Xsd;
@@ -182,7 +183,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     // namespace, so each key starts with ":", for example ":cena".
                     if (((xr.NamespaceURI != "http://www.w3.org/2000/xmlns/")
                                 && ((xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance")
-                                && (attributes.Contains(((xr.NamespaceURI + (":" + xr.LocalName))) == false))))) {
+                                && (attributes.Contains(xr.NamespaceURI + ":" + xr.LocalName) == false)))) {
                         // The error is recorded on the reader and parsing goes on. The caller sees
                         // every collected error together when ThrowExceptionsIfAny runs.
                         xr.AddException(new UnexpectedAttributeException(xr) { 

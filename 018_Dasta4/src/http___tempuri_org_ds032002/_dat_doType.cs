@@ -11,13 +11,6 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Serialization;
-using Dasta4.http___www_w3_org_2000_09_xmldsig;
-using Dasta4.urn_cz_isvs_ks_types;
-using Dasta4.urn_cz_mvcr_kr_schema_ciselniky_cezam_6;
-using Dasta4.urn_cz_mvcr_ms_kr_schema_datovetypy_v3;
-using Dasta4.urn_cz_mvcr_ms_kr_schema_elektronickydokument_3;
-using Dasta4.urn_cz_mvcr_ms_kr_schema_elektronicky_podatelna_3;
-using Dasta4.urn_cz_ms_cius_schemes;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 
 #pragma warning disable 1591

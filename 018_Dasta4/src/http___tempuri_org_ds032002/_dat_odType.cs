@@ -5,6 +5,7 @@ using System.Linq;
 using System.Xml;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Xml.Serialization;
 using System.Text;
@@ -17,14 +18,8 @@ using System.Runtime.CompilerServices;
 using obvaRel.Util;
 using obvaRel.Xsd;
 
-using tss = Dasta4.simpleTypes_cz;
-using avs = Dasta4.abstractValueSets_cz;
-using otm = Dasta4.otherTypes_cz;
-using avst = Dasta4.abstractValueSetTypes;
-using stm = Dasta4.simpleTypes_mv;
 using aut = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 using ap = Dasta4.http___tempuri_org_ds032002;
-using simples = Dasta4.urn_cz__mzcr_ns_dasta_ds4_simpleTypes_const_;
 using rai = Dasta4.http___tempuri_org_ds032002;
 #pragma warning disable 0219
 namespace Dasta4.http___tempuri_org_ds032002 {

@@ -155,7 +155,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             // than "DTS", including an empty string, is a violation.
             if(this.format != null)
             if (!new[] { "DTS" }.Contains((this.format ?? "")))
-                ctx.AddViolation(new SchemaViolation(path + "[@format]", type:"Enumeration", constraint:"new []{\"DTS\"}", value:this.format, customValue:this.format) { XsdPath = "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr = 367 });
+                ctx.AddViolation(new SchemaViolation(path + "[@format]", "Enumeration", "new []{\"DTS\"}", this.format, this.format) { XsdPath = "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr = 367 });
         }
         #endregion
         #region Validation methods for element members
@@ -167,7 +167,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             if (Value != null) {
             }
             else
-                ctx.AddViolation(new SchemaViolation(path , type:"Required", constraint:null, value:null, customValue:null) { XsdPath = "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr = 363 });
+                ctx.AddViolation(new SchemaViolation(path , "Required", null, null, null) { XsdPath = "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr = 363 });
         }
         #endregion
         #endregion

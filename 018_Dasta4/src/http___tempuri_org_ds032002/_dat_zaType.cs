@@ -118,7 +118,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             _dat_zaType o = new _dat_zaType();
             if (xr.MoveToAttribute("format", "")) xr.Try(() => {
                 o.format = xr.ReadContentAsString();
-            }, path: "C:\\hg\\dasta4\\ds032002.xsd", lineNumber: 442);
+            }, XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 442);
             xr.MoveToElement();
             //  Mandatory
             if (!xr.IsEmptyElement) {

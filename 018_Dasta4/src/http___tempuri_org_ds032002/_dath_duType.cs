@@ -29,7 +29,7 @@ namespace Dasta4.http___tempuri_org_ds032002
         
         protected string _Value;
         
-        private object @__Parent;
+        private object _parent;
         
         public _dath_duType()
         {
@@ -236,7 +236,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                         && (xr.NodeType == XmlNodeType.Element)));
         }
         
-        public virtual void Validate(ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, int? index = ((int?)(0)))
+        public virtual void Validate(ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, int? index = 0)
         {
             if (!calledFromDerived) {ctx.OnBeforeValidate(this, path, anonymous);
             }
@@ -320,10 +320,10 @@ namespace Dasta4.http___tempuri_org_ds032002
         public object __Parent
         {
             get {
-                return this.@__Parent;
+                return this._parent;
             }
             set {
-                this.@__Parent = value;
+                this._parent = value;
             }
         }
         

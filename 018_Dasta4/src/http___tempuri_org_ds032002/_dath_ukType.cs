@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Diagnostics;
 using System.Dynamic;
@@ -17,7 +18,6 @@ using System.IO;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using SubstitutionGroups = obvaRel.Xsd.SubstitutionGroups;
 
 namespace Dasta4.http___tempuri_org_ds032002 {
 

@@ -185,9 +185,9 @@ namespace Dasta4.http___tempuri_org_ds032002
                     // Always replaces the list built by the constructor, so a parsed batch with no
                     // reakce has an empty list, never null.
                     System.ComponentModel.BindingList<reakce> list = new System.ComponentModel.BindingList<reakce>();
-                    while (reakce.CanDeserialize(xr, "reakce", "http://tempuri.org/ds032002"))
+                    while (global::Dasta4.http___tempuri_org_ds032002.reakce.CanDeserialize(xr, "reakce", "http://tempuri.org/ds032002"))
                     {
-                        list.Add( reakce.Deserialize(xr));
+                        list.Add( global::Dasta4.http___tempuri_org_ds032002.reakce.Deserialize(xr));
                     }
                     o.reakce = list;
                 }

@@ -103,8 +103,8 @@ namespace Dasta4.http___tempuri_org_ds032002
 					// Consecutive lc elements are read until a node of another kind appears. The
 					// list is assigned once at the end, so handlers and parent links are set in
 					// one step.
-					while (lc.CanDeserialize(xr, "lc", "http://tempuri.org/ds032002"))
-						src.Add(lc.Deserialize(xr));
+					while (global::Dasta4.http___tempuri_org_ds032002.lc.CanDeserialize(xr, "lc", "http://tempuri.org/ds032002"))
+						src.Add(global::Dasta4.http___tempuri_org_ds032002.lc.Deserialize(xr));
 					obj.lc = src;
 				}
 				// Anything left before the end tag is recorded, then skipped up to the element's

@@ -176,7 +176,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 			/// Stops at the first failing assignment and records it in ctx instead of throwing; the
 			/// fields after it are left as they were in dest.
 			/// </summary>
-			public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ipiType CopyTo(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ipiType dest, Dasta4.MappingContext ctx)
+			public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ipiType CopyTo(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ipiType dest, obvaRel.Util.MappingContext ctx)
 			{
 				try
 				{
@@ -192,7 +192,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 				return dest;
 			}
 			
-			public _ipi_oType CopyTo(_ipi_oType dest, global::Dasta4.MappingContext ctx)
+			public _ipi_oType CopyTo(_ipi_oType dest, global::obvaRel.Util.MappingContext ctx)
 			{
 				// A destination already handled in this context is returned untouched, so shared
 				// or cyclic references are copied only once.
@@ -208,7 +208,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 			/// </summary>
 			public object Clone()
 			{
-				return CopyTo(new _ipi_oType(), new global::Dasta4.MappingContext());
+				return CopyTo(new _ipi_oType(), new global::obvaRel.Util.MappingContext());
 			}
 			
 			public _ipi_oType CopyToAtomic(_ipi_oType dest)

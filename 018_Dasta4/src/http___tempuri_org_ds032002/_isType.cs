@@ -27,9 +27,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     [FieldAttribute(NodeUri="http://tempuri.org/ds032002:_isType", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
     public class _isType : INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, System.ICloneable {
         
-        protected AsItem asBacking;
-        protected BindingList<OsItem> osBacking;
-        protected ElementA aBacking;
+        protected @as asBacking;
+        protected BindingList<os> osBacking;
+        protected a aBacking;
         protected __choiceType_0 __choice_0;
         protected string _ico;
         protected string _icz;
@@ -44,17 +44,17 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         protected string _sr_lekar;
         
         /// <summary>
-        /// OsList is set before InitDefaults, so a new object starts with an empty list, a default
-        /// AsItem and an empty choice.
+        /// os is set before InitDefaults, so a new object starts with an empty list, a default
+        /// @as and an empty choice.
         /// </summary>
         public _isType() {
-            this.OsList = new BindingList<OsItem>();
+            this.os = new BindingList<os>();
             InitDefaults();
         }
         
         /// <summary>
-        /// With initDefaults false nothing is created: OsList, AsValue and _choice_0 all stay null
-        /// until assigned. With true, OsList is still null, unlike with the parameterless
+        /// With initDefaults false nothing is created: os, @as and _choice_0 all stay null
+        /// until assigned. With true, os is still null, unlike with the parameterless
         /// constructor.
         /// </summary>
         public _isType(bool initDefaults) {
@@ -66,7 +66,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// raise change events.
         /// </summary>
         public virtual void InitDefaults() {
-            this.AsValue = new AsItem();
+            this.@as = new @as();
             _choice_0 = new __choiceType_0();
         }
         
@@ -126,14 +126,14 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             #pragma warning restore 612
             // Children must be written in the order Deserialize reads them: as, os, a, then the
             // choice.
-            xw.WriteSerializableElement(this.AsValue, "as", "http://tempuri.org/ds032002");
-            if ((this.OsList != null)) {
-                foreach (var oBeta in OsList) {
+            xw.WriteSerializableElement(this.@as, "as", "http://tempuri.org/ds032002");
+            if ((this.os != null)) {
+                foreach (var oBeta in os) {
                     INativeSerializable temp = ((INativeSerializable)(oBeta));
                     xw.WriteSerializableElement(temp, "os", "http://tempuri.org/ds032002");
                 }
             }
-            xw.WriteSerializableElement(this.AValue, "a", "http://tempuri.org/ds032002");
+            xw.WriteSerializableElement(this.a, "a", "http://tempuri.org/ds032002");
             // Deserialize reads the choice's items directly inside this element, with no wrapper
             // element between them.
             xw.WriteOpaqueSerializableElement(_choice_0);
@@ -174,7 +174,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 } while (xr.MoveToNextAttribute());
             }
             #pragma warning disable 219
-            // The parameterless constructor gives OsList an empty list and sets AsValue and
+            // The parameterless constructor gives os an empty list and sets @as and
             // _choice_0. So these are non-null even when the element has no children.
             _isType o = new _isType();
             #pragma warning restore 219
@@ -197,17 +197,17 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 xr.Read();
                 // Children are read in schema order: as, any number of os, a, then the choice. A
                 // child that is absent or out of order is skipped here and is caught by the
-                // unexpected-node check below. A missing as leaves in place the AsItem created by
+                // unexpected-node check below. A missing as leaves in place the @as created by
                 // InitDefaults.
-                if (AsItem.CanDeserialize(xr, "as", "http://tempuri.org/ds032002")) o.AsValue = AsItem.Deserialize(xr);
-                BindingList<OsItem> temp = (new BindingList<OsItem>());
-                while (OsItem.CanDeserialize(xr, "os", "http://tempuri.org/ds032002")) {
-                    temp.Add(OsItem.Deserialize(xr));
+                if (@as.CanDeserialize(xr, "as", "http://tempuri.org/ds032002")) o.@as = @as.Deserialize(xr);
+                BindingList<os> temp = (new BindingList<os>());
+                while (global::Dasta4.http___tempuri_org_ds032002.os.CanDeserialize(xr, "os", "http://tempuri.org/ds032002")) {
+                    temp.Add(global::Dasta4.http___tempuri_org_ds032002.os.Deserialize(xr));
                 }
                 // The list is replaced even when no os element was found, so a parsed object
-                // always has a non-null, possibly empty OsList.
-                o.OsList = temp;
-                if (ElementA.CanDeserialize(xr, "a", "http://tempuri.org/ds032002")) o.AValue = ElementA.Deserialize(xr);
+                // always has a non-null, possibly empty os.
+                o.os = temp;
+                if (a.CanDeserialize(xr, "a", "http://tempuri.org/ds032002")) o.a = a.Deserialize(xr);
                 if (__choiceType_0.CanDeserialize(xr, null, null)) o._choice_0 = __choiceType_0.Deserialize(xr);
                 // Anything left before the end tag is reported once and then skipped. That covers
                 // a child out of sequence or a second choice kind. Reading stops when the depth
@@ -308,17 +308,17 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         }
         
         public void Validate_as(ValidationContext ctx, String path = null) {
-            if ((this.AsValue != null))
+            if ((this.@as != null))
                 {
-                    AsValue.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}as", false, false, 0);
+                    @as.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}as", false, false, 0);
                 }
                 else ctx.AddViolation(new SchemaViolation(path + "/Q{http://tempuri.org/ds032002}as", "Required", null, null, null) {XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr=207});
         }
         
         public void ValidateOs(ValidationContext ctx, String path = null) {
-            if ((this.OsList != null) && OsList.Count()>0)  {
+            if ((this.os != null) && os.Count()>0)  {
                 int i = 0;
-                foreach (var el in OsList) {
+                foreach (var el in os) {
                     // The path position is 1-based, while the index passed on is 0-based. The
                     // first os gets "os[1]" and index 0.
                     el.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}os" + "[" + (i + 1) + "]", false, false, i);
@@ -328,9 +328,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         }
         
         public void ValidateA(ValidationContext ctx, String path = null) {
-            if ((this.AValue != null))
+            if ((this.a != null))
                 {
-                    AValue.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}a", false, false, 0);
+                    a.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}a", false, false, 0);
                 }
         }
         
@@ -401,7 +401,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             }
         }
         [FieldAttribute(Label="as",Required=true,Optional=false,NodeUri="http://tempuri.org/ds032002:_isType:as", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
-        public AsItem AsValue {
+        public @as @as {
             get {return asBacking;}
             set {
                 // The comparison is by reference. Assigning the same object again raises no event
@@ -409,14 +409,14 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 if (value != asBacking) {
                     asBacking = value;
                     if ((value != null)) value.__Parent = this;
-                    // Change events use the XML name "as" rather than the property name AsValue.
+                    // Change events use the XML name "as" rather than the property name @as.
                     // Listeners must compare against the XML names.
                     NotifyPropertyChanged("as");
                 }
             }
         }
         [FieldAttribute(Label="os",Optional=true,NodeUri="http://tempuri.org/ds032002:_isType:os", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
-        public BindingList<OsItem> OsList {
+        public BindingList<os> os {
             get {return osBacking;}
             set {
                 if (value != osBacking) {
@@ -427,10 +427,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                         // parent, but every list change is reported to the listener under the name
                         // "os".
                         foreach (var o in value) { o.__Parent = this; }
-                        this.OsList.ListChanged += (sender, ea) => {
-                            if (ea.ListChangedType == ListChangedType.ItemAdded && this.OsList[ea.NewIndex] != null)
+                        this.os.ListChanged += (sender, ea) => {
+                            if (ea.ListChangedType == ListChangedType.ItemAdded && this.os[ea.NewIndex] != null)
                             {
-                                this.OsList[ea.NewIndex].__Parent = this;                            
+                                this.os[ea.NewIndex].__Parent = this;                            
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("os"));
                         };
@@ -440,7 +440,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             }
         }
         [FieldAttribute(Label="a",Optional=true,NodeUri="http://tempuri.org/ds032002:_isType:a", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
-        public ElementA AValue {
+        public a a {
             get {return aBacking;}
             set {
                 if (value != aBacking) {
@@ -589,14 +589,14 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// </summary>
         public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.isType CopyTo(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.isType dest, MappingContext ctx) {
             try {
-                if ((this.AsValue != null)) {
-                    dest.@as = ((_asType)this.AsValue).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.@as(), ctx);
+                if ((this.@as != null)) {
+                    dest.@as = ((_asType)this.@as).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.@as(), ctx);
                 }                
-                if ((this.OsList != null) && this.OsList.Any()) {
-                    dest.os = this.OsList.Select(o => ((_osType)o).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.osType(), ctx)).ToBindingList();
+                if ((this.os != null) && this.os.Any()) {
+                    dest.os = this.os.Select(o => ((_osType)o).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.osType(), ctx)).ToBindingList();
                 }                
-                if ((this.AValue != null)) {
-                    dest.a = ((_aType)this.AValue).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a(), ctx);
+                if ((this.a != null)) {
+                    dest.a = ((_aType)this.a).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a(), ctx);
                 }                
                 #pragma warning disable 612
                 dest.ico = (this.ico);
@@ -649,8 +649,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// </summary>
         public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType CopyTo(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType dest, MappingContext ctx) {
             try {
-                if ((this.AValue != null)) {
-                    dest.@a = ((_aType)this.AValue).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a(), ctx);
+                if ((this.a != null)) {
+                    dest.@a = ((_aType)this.a).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a(), ctx);
                 }
                 #pragma warning disable 612
                 dest.ico = this.ico;
@@ -682,12 +682,12 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             // children.
             if (!ctx.DestInstances.Add(dest)) return dest;
             CopyToAtomic(dest);
-            if (this.AsValue!=null) dest.AsValue=this.AsValue.CopyTo(ctx.GetInstance<AsItem>(this.AsValue), ctx);else dest.AsValue=null;
+            if (this.@as!=null) dest.@as=this.@as.CopyTo(ctx.GetInstance<@as>(this.@as), ctx);else dest.@as=null;
 
-            // A null or empty source OsList leaves dest.OsList unchanged. A null AsValue, AValue
+            // A null or empty source os leaves dest.os unchanged. A null @as, a
             // or _choice_0, by contrast, clears the matching field in dest.
-            if (this.OsList!=null && this.OsList.Any()) dest.OsList = this.OsList.Select(o => o.CopyTo(ctx.GetInstance<OsItem>(o), ctx)).ToBindingList();
-            if (this.AValue!=null) dest.AValue=this.AValue.CopyTo(ctx.GetInstance<ElementA>(this.AValue), ctx);else dest.AValue=null;
+            if (this.os!=null && this.os.Any()) dest.os = this.os.Select(o => o.CopyTo(ctx.GetInstance<os>(o), ctx)).ToBindingList();
+            if (this.a!=null) dest.a=this.a.CopyTo(ctx.GetInstance<a>(this.a), ctx);else dest.a=null;
 
             if (_choice_0 != null)
                 dest._choice_0 = _choice_0.CopyTo(ctx.GetInstance<__choiceType_0>(_choice_0), ctx);
@@ -698,8 +698,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         
         public object Clone()
         {
-            // The new _isType starts with a default AsValue, a default _choice_0 and an empty
-            // OsList. The defaults are then replaced by copies of this object's children, or set
+            // The new _isType starts with a default @as, a default _choice_0 and an empty
+            // os. The defaults are then replaced by copies of this object's children, or set
             // to null where this object has none.
             return CopyTo(new _isType(), new MappingContext());
         }
@@ -726,9 +726,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// </summary>
         public override string ToString() {
            return new [] {
-               AsValue + "",
-               OsList == null ? "" : String.Join(", ",OsList.Select(o=>o+"")),
-               AValue + "",
+               @as + "",
+               os == null ? "" : String.Join(", ",os.Select(o=>o+"")),
+               a + "",
                _choice_0 + "",
                ico ?? "",
                icz ?? "",
@@ -773,17 +773,17 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     if ((sr_kod != null)) _n.Add(new Node {Name = "sr_kod", Label = "sr_kod", Value = sr_kod??"", ValueObj = sr_kod, MinOccurs = 0, MaxOccurs = 1 });
                     if ((sr_lekar != null)) _n.Add(new Node {Name = "sr_lekar", Label = "sr_lekar", Value = sr_lekar??"", ValueObj = sr_lekar, MinOccurs = 0, MaxOccurs = 1 });
                     // as is required, so its node carries MinOccurs 1. It is still added only when
-                    // AsValue is non-null.
-                    if (this.AsValue != null) _n.Add((this.AsValue as ITree).ToNode(new Node {Name = "as", Label = "as", ValueObj = this.AsValue, MinOccurs = 1, MaxOccurs = 1 }, ctx));
-                    if (this.OsList != null) {
+                    // @as is non-null.
+                    if (this.@as != null) _n.Add((this.@as as ITree).ToNode(new Node {Name = "as", Label = "as", ValueObj = this.@as, MinOccurs = 1, MaxOccurs = 1 }, ctx));
+                    if (this.os != null) {
                         // Items that are not ITree are skipped. Index counts only the items shown,
-                        // so it can differ from the position in OsList.
-                        int index = 0; foreach (var item in this.OsList.OfType<ITree>()) {
+                        // so it can differ from the position in os.
+                        int index = 0; foreach (var item in this.os.OfType<ITree>()) {
                             _n.Add(item.ToNode(new Node {Name = "os", Label = "os", ValueObj = item, Index = index, MinOccurs = 0, MaxOccurs = int.MaxValue }, ctx));
                             index++;
                         }
                     }
-                    if (this.AValue != null) _n.Add((this.AValue as ITree).ToNode(new Node {Name = "a", Label = "a", ValueObj = this.AValue, MinOccurs = 0, MaxOccurs = 1 }, ctx));
+                    if (this.a != null) _n.Add((this.a as ITree).ToNode(new Node {Name = "a", Label = "a", ValueObj = this.a, MinOccurs = 0, MaxOccurs = 1 }, ctx));
                     if (_choice_0 != null) _n.Add((_choice_0 as ITree).ToNode(new Node { Name = "_choice_0", Label = "_choice_0", ValueObj = _choice_0, MinOccurs = 1, MaxOccurs = 1 }, ctx));
                 }
                 _n.ValueObj = this;
@@ -792,9 +792,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         }
         
         private void CopyToPartial(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.isType dest, MappingContext ctx) {
-            if ((this._choice_0.IpList != null)) {
+            if ((this._choice_0.ip != null)) {
                 IEnumerable<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ip> tempIEnumerableipType;
-                tempIEnumerableipType = this._choice_0.IpList.Select(o => ((_ipType)o).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ip(), ctx));
+                tempIEnumerableipType = this._choice_0.ip.Select(o => ((_ipType)o).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ip(), ctx));
                 dest.any.AddRange(tempIEnumerableipType);
             }
         }
@@ -805,13 +805,13 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [FieldAttribute(NodeUri="http://tempuri.org/ds032002:_isType:_choice_0", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
         public class __choiceType_0 : INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, System.ICloneable, IChoice {
             
-            protected BindingList<IpItem> ipBacking;
-            protected BindingList<IduItem> iduBacking;
-            protected BindingList<IvvItem> ivvBacking;
-            protected BindingList<IlbItem> ilbBacking;
-            protected BindingList<IlcItem> ilcBacking;
-            protected BindingList<IheItem> iheBacking;
-            protected BindingList<TextItem> _text;
+            protected BindingList<ip> ipBacking;
+            protected BindingList<idu> iduBacking;
+            protected BindingList<ivv> ivvBacking;
+            protected BindingList<ilb> ilbBacking;
+            protected BindingList<ilc> ilcBacking;
+            protected BindingList<ihe> iheBacking;
+            protected BindingList<text> _text;
             
             public event PropertyChangedEventHandler PropertyChanged;
             /// <summary>
@@ -832,44 +832,44 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             /// </summary>
             public virtual void Serialize(XmlWriter xw) {
                 //Obsah
-                if ((this.IpList != null)) {
-                    foreach (var ipTypeBeta in IpList) {
+                if ((this.ip != null)) {
+                    foreach (var ipTypeBeta in ip) {
                         INativeSerializable temp = ((INativeSerializable)(ipTypeBeta));
                         xw.WriteSerializableElement(temp, "ip", "http://tempuri.org/ds032002");
                     }
                 }
-                if ((this.IduList != null)) {
-                    foreach (var iduTypeBeta in IduList) {
+                if ((this.idu != null)) {
+                    foreach (var iduTypeBeta in idu) {
                         INativeSerializable temp = ((INativeSerializable)(iduTypeBeta));
                         xw.WriteSerializableElement(temp, "idu", "http://tempuri.org/ds032002");
                     }
                 }
-                if ((this.IvvList != null)) {
-                    foreach (var ivvTypeBeta in IvvList) {
+                if ((this.ivv != null)) {
+                    foreach (var ivvTypeBeta in ivv) {
                         INativeSerializable temp = ((INativeSerializable)(ivvTypeBeta));
                         xw.WriteSerializableElement(temp, "ivv", "http://tempuri.org/ds032002");
                     }
                 }
-                if ((this.IlbList != null)) {
-                    foreach (var ilbTypeBeta in IlbList) {
+                if ((this.ilb != null)) {
+                    foreach (var ilbTypeBeta in ilb) {
                         INativeSerializable temp = ((INativeSerializable)(ilbTypeBeta));
                         xw.WriteSerializableElement(temp, "ilb", "http://tempuri.org/ds032002");
                     }
                 }
-                if ((this.IlcList != null)) {
-                    foreach (var ilcTypeBeta in IlcList) {
+                if ((this.ilc != null)) {
+                    foreach (var ilcTypeBeta in ilc) {
                         INativeSerializable temp = ((INativeSerializable)(ilcTypeBeta));
                         xw.WriteSerializableElement(temp, "ilc", "http://tempuri.org/ds032002");
                     }
                 }
-                if ((this.IheList != null)) {
-                    foreach (var iheTypeBeta in IheList) {
+                if ((this.ihe != null)) {
+                    foreach (var iheTypeBeta in ihe) {
                         INativeSerializable temp = ((INativeSerializable)(iheTypeBeta));
                         xw.WriteSerializableElement(temp, "ihe", "http://tempuri.org/ds032002");
                     }
                 }
-                if ((this.TextList != null)) {
-                    foreach (var textTypeBeta in TextList) {
+                if ((this.text != null)) {
+                    foreach (var textTypeBeta in text) {
                         INativeSerializable temp = ((INativeSerializable)(textTypeBeta));
                         xw.WriteSerializableElement(temp, "text", "http://tempuri.org/ds032002");
                     }
@@ -893,64 +893,64 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 // calls this only after CanDeserialize has matched.
                 xr.ObjectParsingStart(o);
                 {
-                    BindingList<IpItem> temp = (new BindingList<IpItem>());
-                    while (IpItem.CanDeserialize(xr, "ip", "http://tempuri.org/ds032002")) {
-                        temp.Add(IpItem.Deserialize(xr));
+                    BindingList<ip> temp = (new BindingList<ip>());
+                    while (global::Dasta4.http___tempuri_org_ds032002.ip.CanDeserialize(xr, "ip", "http://tempuri.org/ds032002")) {
+                        temp.Add(global::Dasta4.http___tempuri_org_ds032002.ip.Deserialize(xr));
                     }
                     // Kinds are tried in a fixed order: ip, idu, ivv, ilb, ilc, ihe, text. Only
                     // the first kind that yields at least one element is read. For the children
-                    // ip, ip, text the result is an IpList with two items. The text element stays
+                    // ip, ip, text the result is an ip with two items. The text element stays
                     // unread, and the parent then reports it as an unexpected node.
                     if (temp.Count > 0) {
-                        o.IpList = (temp.ToBindingList());
+                        o.ip = (temp.ToBindingList());
                     }
                     else {
-                        BindingList<IduItem> temp2 = (new BindingList<IduItem>());
-                        while (IduItem.CanDeserialize(xr, "idu", "http://tempuri.org/ds032002")) {
-                            temp2.Add(IduItem.Deserialize(xr));
+                        BindingList<idu> temp2 = (new BindingList<idu>());
+                        while (global::Dasta4.http___tempuri_org_ds032002.idu.CanDeserialize(xr, "idu", "http://tempuri.org/ds032002")) {
+                            temp2.Add(global::Dasta4.http___tempuri_org_ds032002.idu.Deserialize(xr));
                         }
                         if (temp2.Count > 0) {
-                            o.IduList = (temp2.ToBindingList());
+                            o.idu = (temp2.ToBindingList());
                         }
                         else {
-                            BindingList<IvvItem> temp3 = (new BindingList<IvvItem>());
-                            while (IvvItem.CanDeserialize(xr, "ivv", "http://tempuri.org/ds032002")) {
-                                temp3.Add(IvvItem.Deserialize(xr));
+                            BindingList<ivv> temp3 = (new BindingList<ivv>());
+                            while (global::Dasta4.http___tempuri_org_ds032002.ivv.CanDeserialize(xr, "ivv", "http://tempuri.org/ds032002")) {
+                                temp3.Add(global::Dasta4.http___tempuri_org_ds032002.ivv.Deserialize(xr));
                             }
                             if (temp3.Count > 0) {
-                                o.IvvList = (temp3.ToBindingList());
+                                o.ivv = (temp3.ToBindingList());
                             }
                             else {
-                                BindingList<IlbItem> temp4 = (new BindingList<IlbItem>());
-                                while (IlbItem.CanDeserialize(xr, "ilb", "http://tempuri.org/ds032002")) {
-                                    temp4.Add(IlbItem.Deserialize(xr));
+                                BindingList<ilb> temp4 = (new BindingList<ilb>());
+                                while (global::Dasta4.http___tempuri_org_ds032002.ilb.CanDeserialize(xr, "ilb", "http://tempuri.org/ds032002")) {
+                                    temp4.Add(global::Dasta4.http___tempuri_org_ds032002.ilb.Deserialize(xr));
                                 }
                                 if (temp4.Count > 0) {
-                                    o.IlbList = (temp4.ToBindingList());
+                                    o.ilb = (temp4.ToBindingList());
                                 }
                                 else {
-                                    BindingList<IlcItem> temp5 = (new BindingList<IlcItem>());
-                                    while (IlcItem.CanDeserialize(xr, "ilc", "http://tempuri.org/ds032002")) {
-                                        temp5.Add(IlcItem.Deserialize(xr));
+                                    BindingList<ilc> temp5 = (new BindingList<ilc>());
+                                    while (global::Dasta4.http___tempuri_org_ds032002.ilc.CanDeserialize(xr, "ilc", "http://tempuri.org/ds032002")) {
+                                        temp5.Add(global::Dasta4.http___tempuri_org_ds032002.ilc.Deserialize(xr));
                                     }
                                     if (temp5.Count > 0) {
-                                        o.IlcList = (temp5.ToBindingList());
+                                        o.ilc = (temp5.ToBindingList());
                                     }
                                     else {
-                                        BindingList<IheItem> temp6 = (new BindingList<IheItem>());
-                                        while (IheItem.CanDeserialize(xr, "ihe", "http://tempuri.org/ds032002")) {
-                                            temp6.Add(IheItem.Deserialize(xr));
+                                        BindingList<ihe> temp6 = (new BindingList<ihe>());
+                                        while (global::Dasta4.http___tempuri_org_ds032002.ihe.CanDeserialize(xr, "ihe", "http://tempuri.org/ds032002")) {
+                                            temp6.Add(global::Dasta4.http___tempuri_org_ds032002.ihe.Deserialize(xr));
                                         }
                                         if (temp6.Count > 0) {
-                                            o.IheList = (temp6.ToBindingList());
+                                            o.ihe = (temp6.ToBindingList());
                                         }
                                         else {
-                                            BindingList<TextItem> temp7 = (new BindingList<TextItem>());
-                                            while (TextItem.CanDeserialize(xr, "text", "http://tempuri.org/ds032002")) {
-                                                temp7.Add(TextItem.Deserialize(xr));
+                                            BindingList<text> temp7 = (new BindingList<text>());
+                                            while (global::Dasta4.http___tempuri_org_ds032002.text.CanDeserialize(xr, "text", "http://tempuri.org/ds032002")) {
+                                                temp7.Add(global::Dasta4.http___tempuri_org_ds032002.text.Deserialize(xr));
                                             }
                                             if (temp7.Count > 0) {
-                                                o.TextList = (temp7.ToBindingList());
+                                                o.text = (temp7.ToBindingList());
                                             }
                                         }
                                     }
@@ -967,7 +967,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 // The localName and ns arguments are not used. This returns true when the reader
                 // is on any of the seven alternative elements, so the parent can pass null for
                 // both.
-                return IpItem.CanDeserialize(xr, "ip", "http://tempuri.org/ds032002") || IduItem.CanDeserialize(xr, "idu", "http://tempuri.org/ds032002") || IvvItem.CanDeserialize(xr, "ivv", "http://tempuri.org/ds032002") || IlbItem.CanDeserialize(xr, "ilb", "http://tempuri.org/ds032002") || IlcItem.CanDeserialize(xr, "ilc", "http://tempuri.org/ds032002") || IheItem.CanDeserialize(xr, "ihe", "http://tempuri.org/ds032002") || TextItem.CanDeserialize(xr, "text", "http://tempuri.org/ds032002");
+                return global::Dasta4.http___tempuri_org_ds032002.ip.CanDeserialize(xr, "ip", "http://tempuri.org/ds032002") || global::Dasta4.http___tempuri_org_ds032002.idu.CanDeserialize(xr, "idu", "http://tempuri.org/ds032002") || global::Dasta4.http___tempuri_org_ds032002.ivv.CanDeserialize(xr, "ivv", "http://tempuri.org/ds032002") || global::Dasta4.http___tempuri_org_ds032002.ilb.CanDeserialize(xr, "ilb", "http://tempuri.org/ds032002") || global::Dasta4.http___tempuri_org_ds032002.ilc.CanDeserialize(xr, "ilc", "http://tempuri.org/ds032002") || global::Dasta4.http___tempuri_org_ds032002.ihe.CanDeserialize(xr, "ihe", "http://tempuri.org/ds032002") || global::Dasta4.http___tempuri_org_ds032002.text.CanDeserialize(xr, "text", "http://tempuri.org/ds032002");
             }
             
             public virtual void Validate(ValidationContext ctx, String path = null, bool anonymous = true, bool calledFromDerived = false, int? index = 0) {
@@ -977,44 +977,44 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     // Deserialize uses. Later kinds are ignored even if they hold items. Null and
                     // empty lists count the same. When all seven are empty, a single
                     // NonEmptyChoiceRequired violation is added at the choice's path.
-                    if ((this.IpList != null) && IpList.Count()>0)  {
-                        int i = 0; foreach (var o in IpList) {
+                    if ((this.ip != null) && ip.Count()>0)  {
+                        int i = 0; foreach (var o in ip) {
                             o.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}ip" + "[" + (i + 1) + "]", false, false, i);
                             i = i + 1;
                         }
                     }
-                    else if ((this.IduList != null) && IduList.Count()>0)  {
-                        int i = 0; foreach (var o in IduList) {
+                    else if ((this.idu != null) && idu.Count()>0)  {
+                        int i = 0; foreach (var o in idu) {
                             o.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}idu" + "[" + (i + 1) + "]", false, false, i);
                             i = i + 1;
                         }
                     }
-                    else if ((this.IvvList != null) && IvvList.Count()>0)  {
-                        int i = 0; foreach (var o in IvvList) {
+                    else if ((this.ivv != null) && ivv.Count()>0)  {
+                        int i = 0; foreach (var o in ivv) {
                             o.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}ivv" + "[" + (i + 1) + "]", false, false, i);
                             i = i + 1;
                         }
                     }
-                    else if ((this.IlbList != null) && IlbList.Count()>0)  {
-                        int i = 0; foreach (var o in IlbList) {
+                    else if ((this.ilb != null) && ilb.Count()>0)  {
+                        int i = 0; foreach (var o in ilb) {
                             o.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}ilb" + "[" + (i + 1) + "]", false, false, i);
                             i = i + 1;
                         }
                     }
-                    else if ((this.IlcList != null) && IlcList.Count()>0)  {
-                        int i = 0; foreach (var o in IlcList) {
+                    else if ((this.ilc != null) && ilc.Count()>0)  {
+                        int i = 0; foreach (var o in ilc) {
                             o.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}ilc" + "[" + (i + 1) + "]", false, false, i);
                             i = i + 1;
                         }
                     }
-                    else if ((this.IheList != null) && IheList.Count()>0)  {
-                        int i = 0; foreach (var o in IheList) {
+                    else if ((this.ihe != null) && ihe.Count()>0)  {
+                        int i = 0; foreach (var o in ihe) {
                             o.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}ihe" + "[" + (i + 1) + "]", false, false, i);
                             i = i + 1;
                         }
                     }
-                    else if ((this.TextList != null) && TextList.Count()>0)  {
-                        int i = 0; foreach (var o in TextList) {
+                    else if ((this.text != null) && text.Count()>0)  {
+                        int i = 0; foreach (var o in text) {
                             o.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}text" + "[" + (i + 1) + "]", false, false, i);
                             i = i + 1;
                         }
@@ -1025,9 +1025,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             }
             
             public void ValidateIp(ValidationContext ctx, String path = null) {
-                if ((this.IpList != null) && IpList.Count()>0)  {
+                if ((this.ip != null) && ip.Count()>0)  {
                     int i = 0;
-                    foreach (var el in IpList) {
+                    foreach (var el in ip) {
                         el.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}ip" + "[" + (i + 1) + "]", false, false, i);
                         i = i + 1;
                     }
@@ -1035,9 +1035,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             }
             
             public void ValidateIdu(ValidationContext ctx, String path = null) {
-                if ((this.IduList != null) && IduList.Count()>0)  {
+                if ((this.idu != null) && idu.Count()>0)  {
                     int i = 0;
-                    foreach (var el in IduList) {
+                    foreach (var el in idu) {
                         el.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}idu" + "[" + (i + 1) + "]", false, false, i);
                         i = i + 1;
                     }
@@ -1045,9 +1045,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             }
             
             public void ValidateIvv(ValidationContext ctx, String path = null) {
-                if ((this.IvvList != null) && IvvList.Count()>0)  {
+                if ((this.ivv != null) && ivv.Count()>0)  {
                     int i = 0;
-                    foreach (var el in IvvList) {
+                    foreach (var el in ivv) {
                         el.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}ivv" + "[" + (i + 1) + "]", false, false, i);
                         i = i + 1;
                     }
@@ -1055,9 +1055,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             }
             
             public void ValidateIlb(ValidationContext ctx, String path = null) {
-                if ((this.IlbList != null) && IlbList.Count()>0)  {
+                if ((this.ilb != null) && ilb.Count()>0)  {
                     int i = 0;
-                    foreach (var el in IlbList) {
+                    foreach (var el in ilb) {
                         el.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}ilb" + "[" + (i + 1) + "]", false, false, i);
                         i = i + 1;
                     }
@@ -1065,9 +1065,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             }
             
             public void ValidateIlc(ValidationContext ctx, String path = null) {
-                if ((this.IlcList != null) && IlcList.Count()>0)  {
+                if ((this.ilc != null) && ilc.Count()>0)  {
                     int i = 0;
-                    foreach (var el in IlcList) {
+                    foreach (var el in ilc) {
                         el.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}ilc" + "[" + (i + 1) + "]", false, false, i);
                         i = i + 1;
                     }
@@ -1075,9 +1075,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             }
             
             public void ValidateIhe(ValidationContext ctx, String path = null) {
-                if ((this.IheList != null) && IheList.Count()>0)  {
+                if ((this.ihe != null) && ihe.Count()>0)  {
                     int i = 0;
-                    foreach (var el in IheList) {
+                    foreach (var el in ihe) {
                         el.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}ihe" + "[" + (i + 1) + "]", false, false, i);
                         i = i + 1;
                     }
@@ -1085,9 +1085,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             }
             
             public void ValidateText(ValidationContext ctx, String path = null) {
-                if ((this.TextList != null) && TextList.Count()>0)  {
+                if ((this.text != null) && text.Count()>0)  {
                     int i = 0;
-                    foreach (var el in TextList) {
+                    foreach (var el in text) {
                         el.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}text" + "[" + (i + 1) + "]", false, false, i);
                         i = i + 1;
                     }
@@ -1098,7 +1098,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             /// applies only when this kind is the one chosen.
             /// </summary>
             [FieldAttribute(Label="ip",MinOccurs=1,MaxOccurs=2147483647,Optional=false,NodeUri="http://tempuri.org/ds032002:_isType:_choice_0:ip", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
-            public BindingList<IpItem> IpList {
+            public BindingList<ip> ip {
                 get {return ipBacking;}
                 set {
                     if (value != ipBacking) {
@@ -1107,10 +1107,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                             // Items of every choice list get the choice object as parent, not the
                             // enclosing _isType.
                             foreach (var o in value) { o.__Parent = this; }
-                            this.IpList.ListChanged += (sender, ea) => {
-                                if (ea.ListChangedType == ListChangedType.ItemAdded && this.IpList[ea.NewIndex] != null)
+                            this.ip.ListChanged += (sender, ea) => {
+                                if (ea.ListChangedType == ListChangedType.ItemAdded && this.ip[ea.NewIndex] != null)
                                 {
-                                    this.IpList[ea.NewIndex].__Parent = this;                            
+                                    this.ip[ea.NewIndex].__Parent = this;                            
                                 }
                                 this.NotifyListener(new PropertyChangedEventArgs("ip"));
                             };
@@ -1120,17 +1120,17 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 }
             }
             [FieldAttribute(Label="idu",MinOccurs=1,MaxOccurs=2147483647,Optional=false,NodeUri="http://tempuri.org/ds032002:_isType:_choice_0:idu", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
-            public BindingList<IduItem> IduList {
+            public BindingList<idu> idu {
                 get {return iduBacking;}
                 set {
                     if (value != iduBacking) {
                         iduBacking = value;
                         if ((value != null)) {
                             foreach (var o in value) { o.__Parent = this; }
-                            this.IduList.ListChanged += (sender, ea) => {
-                                if (ea.ListChangedType == ListChangedType.ItemAdded && this.IduList[ea.NewIndex] != null)
+                            this.idu.ListChanged += (sender, ea) => {
+                                if (ea.ListChangedType == ListChangedType.ItemAdded && this.idu[ea.NewIndex] != null)
                                 {
-                                    this.IduList[ea.NewIndex].__Parent = this;                            
+                                    this.idu[ea.NewIndex].__Parent = this;                            
                                 }
                                 this.NotifyListener(new PropertyChangedEventArgs("idu"));
                             };
@@ -1140,17 +1140,17 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 }
             }
             [FieldAttribute(Label="ivv",MinOccurs=1,MaxOccurs=2147483647,Optional=false,NodeUri="http://tempuri.org/ds032002:_isType:_choice_0:ivv", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
-            public BindingList<IvvItem> IvvList {
+            public BindingList<ivv> ivv {
                 get {return ivvBacking;}
                 set {
                     if (value != ivvBacking) {
                         ivvBacking = value;
                         if ((value != null)) {
                             foreach (var o in value) { o.__Parent = this; }
-                            this.IvvList.ListChanged += (sender, ea) => {
-                                if (ea.ListChangedType == ListChangedType.ItemAdded && this.IvvList[ea.NewIndex] != null)
+                            this.ivv.ListChanged += (sender, ea) => {
+                                if (ea.ListChangedType == ListChangedType.ItemAdded && this.ivv[ea.NewIndex] != null)
                                 {
-                                    this.IvvList[ea.NewIndex].__Parent = this;                            
+                                    this.ivv[ea.NewIndex].__Parent = this;                            
                                 }
                                 this.NotifyListener(new PropertyChangedEventArgs("ivv"));
                             };
@@ -1160,17 +1160,17 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 }
             }
             [FieldAttribute(Label="ilb",MinOccurs=1,MaxOccurs=2147483647,Optional=false,NodeUri="http://tempuri.org/ds032002:_isType:_choice_0:ilb", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
-            public BindingList<IlbItem> IlbList {
+            public BindingList<ilb> ilb {
                 get {return ilbBacking;}
                 set {
                     if (value != ilbBacking) {
                         ilbBacking = value;
                         if ((value != null)) {
                             foreach (var o in value) { o.__Parent = this; }
-                            this.IlbList.ListChanged += (sender, ea) => {
-                                if (ea.ListChangedType == ListChangedType.ItemAdded && this.IlbList[ea.NewIndex] != null)
+                            this.ilb.ListChanged += (sender, ea) => {
+                                if (ea.ListChangedType == ListChangedType.ItemAdded && this.ilb[ea.NewIndex] != null)
                                 {
-                                    this.IlbList[ea.NewIndex].__Parent = this;                            
+                                    this.ilb[ea.NewIndex].__Parent = this;                            
                                 }
                                 this.NotifyListener(new PropertyChangedEventArgs("ilb"));
                             };
@@ -1180,17 +1180,17 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 }
             }
             [FieldAttribute(Label="ilc",MinOccurs=1,MaxOccurs=2147483647,Optional=false,NodeUri="http://tempuri.org/ds032002:_isType:_choice_0:ilc", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
-            public BindingList<IlcItem> IlcList {
+            public BindingList<ilc> ilc {
                 get {return ilcBacking;}
                 set {
                     if (value != ilcBacking) {
                         ilcBacking = value;
                         if ((value != null)) {
                             foreach (var o in value) { o.__Parent = this; }
-                            this.IlcList.ListChanged += (sender, ea) => {
-                                if (ea.ListChangedType == ListChangedType.ItemAdded && this.IlcList[ea.NewIndex] != null)
+                            this.ilc.ListChanged += (sender, ea) => {
+                                if (ea.ListChangedType == ListChangedType.ItemAdded && this.ilc[ea.NewIndex] != null)
                                 {
-                                    this.IlcList[ea.NewIndex].__Parent = this;                            
+                                    this.ilc[ea.NewIndex].__Parent = this;                            
                                 }
                                 this.NotifyListener(new PropertyChangedEventArgs("ilc"));
                             };
@@ -1200,17 +1200,17 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 }
             }
             [FieldAttribute(Label="ihe",MinOccurs=1,MaxOccurs=2147483647,Optional=false,NodeUri="http://tempuri.org/ds032002:_isType:_choice_0:ihe", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
-            public BindingList<IheItem> IheList {
+            public BindingList<ihe> ihe {
                 get {return iheBacking;}
                 set {
                     if (value != iheBacking) {
                         iheBacking = value;
                         if ((value != null)) {
                             foreach (var o in value) { o.__Parent = this; }
-                            this.IheList.ListChanged += (sender, ea) => {
-                                if (ea.ListChangedType == ListChangedType.ItemAdded && this.IheList[ea.NewIndex] != null)
+                            this.ihe.ListChanged += (sender, ea) => {
+                                if (ea.ListChangedType == ListChangedType.ItemAdded && this.ihe[ea.NewIndex] != null)
                                 {
-                                    this.IheList[ea.NewIndex].__Parent = this;                            
+                                    this.ihe[ea.NewIndex].__Parent = this;                            
                                 }
                                 this.NotifyListener(new PropertyChangedEventArgs("ihe"));
                             };
@@ -1220,17 +1220,17 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 }
             }
             [FieldAttribute(Label="text",MinOccurs=1,MaxOccurs=2147483647,Optional=false,NodeUri="http://tempuri.org/ds032002:_isType:_choice_0:text", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
-            public BindingList<TextItem> TextList {
+            public BindingList<text> text {
                 get {return _text;}
                 set {
                     if (value != _text) {
                         _text = value;
                         if ((value != null)) {
                             foreach (var o in value) { o.__Parent = this; }
-                            this.TextList.ListChanged += (sender, ea) => {
-                                if (ea.ListChangedType == ListChangedType.ItemAdded && this.TextList[ea.NewIndex] != null)
+                            this.text.ListChanged += (sender, ea) => {
+                                if (ea.ListChangedType == ListChangedType.ItemAdded && this.text[ea.NewIndex] != null)
                                 {
-                                    this.TextList[ea.NewIndex].__Parent = this;                            
+                                    this.text[ea.NewIndex].__Parent = this;                            
                                 }
                                 this.NotifyListener(new PropertyChangedEventArgs("text"));
                             };
@@ -1253,13 +1253,13 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 // Same guard as the parent: each destination is filled only once per context.
                 // Lists that are null or empty in the source leave dest's lists unchanged.
                 if (!ctx.DestInstances.Add(dest)) return dest;
-                if ((this.IpList != null) && this.IpList.Any()) dest.IpList = this.IpList.Select(o => o.CopyTo(ctx.GetInstance<IpItem>(o), ctx)).ToBindingList();
-                if ((this.IduList != null) && this.IduList.Any()) dest.IduList = this.IduList.Select(o => o.CopyTo(ctx.GetInstance<IduItem>(o), ctx)).ToBindingList();
-                if ((this.IvvList != null) && this.IvvList.Any()) dest.IvvList = this.IvvList.Select(o => o.CopyTo(ctx.GetInstance<IvvItem>(o), ctx)).ToBindingList();
-                if ((this.IlbList != null) && this.IlbList.Any()) dest.IlbList = this.IlbList.Select(o => o.CopyTo(ctx.GetInstance<IlbItem>(o), ctx)).ToBindingList();
-                if ((this.IlcList != null) && this.IlcList.Any()) dest.IlcList = this.IlcList.Select(o => o.CopyTo(ctx.GetInstance<IlcItem>(o), ctx)).ToBindingList();
-                if ((this.IheList != null) && this.IheList.Any()) dest.IheList = this.IheList.Select(o => o.CopyTo(ctx.GetInstance<IheItem>(o), ctx)).ToBindingList();
-                if ((this.TextList != null) && this.TextList.Any()) dest.TextList = this.TextList.Select(o => o.CopyTo(ctx.GetInstance<TextItem>(o), ctx)).ToBindingList();
+                if ((this.ip != null) && this.ip.Any()) dest.ip = this.ip.Select(o => o.CopyTo(ctx.GetInstance<ip>(o), ctx)).ToBindingList();
+                if ((this.idu != null) && this.idu.Any()) dest.idu = this.idu.Select(o => o.CopyTo(ctx.GetInstance<idu>(o), ctx)).ToBindingList();
+                if ((this.ivv != null) && this.ivv.Any()) dest.ivv = this.ivv.Select(o => o.CopyTo(ctx.GetInstance<ivv>(o), ctx)).ToBindingList();
+                if ((this.ilb != null) && this.ilb.Any()) dest.ilb = this.ilb.Select(o => o.CopyTo(ctx.GetInstance<ilb>(o), ctx)).ToBindingList();
+                if ((this.ilc != null) && this.ilc.Any()) dest.ilc = this.ilc.Select(o => o.CopyTo(ctx.GetInstance<ilc>(o), ctx)).ToBindingList();
+                if ((this.ihe != null) && this.ihe.Any()) dest.ihe = this.ihe.Select(o => o.CopyTo(ctx.GetInstance<ihe>(o), ctx)).ToBindingList();
+                if ((this.text != null) && this.text.Any()) dest.text = this.text.Select(o => o.CopyTo(ctx.GetInstance<text>(o), ctx)).ToBindingList();
                 ctx.AfterCopy(this, dest);
                 return dest;
             }
@@ -1280,13 +1280,13 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             public object GetValue() {
                 // Returns the first non-null list in the fixed order, even if that list is empty.
                 // Validate skips empty lists instead, so the two can pick different kinds.
-                if (this.IpList != null) return IpList;
-                if (this.IduList != null) return IduList;
-                if (this.IvvList != null) return IvvList;
-                if (this.IlbList != null) return IlbList;
-                if (this.IlcList != null) return IlcList;
-                if (this.IheList != null) return IheList;
-                if (this.TextList != null) return TextList;
+                if (this.ip != null) return ip;
+                if (this.idu != null) return idu;
+                if (this.ivv != null) return ivv;
+                if (this.ilb != null) return ilb;
+                if (this.ilc != null) return ilc;
+                if (this.ihe != null) return ihe;
+                if (this.text != null) return text;
                 return null;
             }
             
@@ -1295,13 +1295,13 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             /// part and drops it.
             /// </summary>
             public override string ToString() {
-                if (this.IpList != null) return IpList + "";
-                if (this.IduList != null) return IduList + "";
-                if (this.IvvList != null) return IvvList + "";
-                if (this.IlbList != null) return IlbList + "";
-                if (this.IlcList != null) return IlcList + "";
-                if (this.IheList != null) return IheList + "";
-                if (this.TextList != null) return TextList + "";
+                if (this.ip != null) return ip + "";
+                if (this.idu != null) return idu + "";
+                if (this.ivv != null) return ivv + "";
+                if (this.ilb != null) return ilb + "";
+                if (this.ilc != null) return ilc + "";
+                if (this.ihe != null) return ihe + "";
+                if (this.text != null) return text + "";
                 return null;
             }
             
@@ -1323,50 +1323,50 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     {
                         // Only the first non-null list becomes child nodes. A non-null empty list
                         // yields no children, and later kinds are then not shown.
-                        if (this.IpList != null) {
-                            int index = 0; foreach (ITree item in this.IpList) {
+                        if (this.ip != null) {
+                            int index = 0; foreach (ITree item in this.ip) {
                                 _n.Add(item.ToNode(new Node {Name = "ip", Label = "ip", ValueObj = item, Index = index, MinOccurs = 1, MaxOccurs = int.MaxValue }, ctx));
                                 index++;
                             }
                         }
 
-                        else if (this.IduList != null) {
-                            int index = 0; foreach (ITree item in this.IduList) {
+                        else if (this.idu != null) {
+                            int index = 0; foreach (ITree item in this.idu) {
                                 _n.Add(item.ToNode(new Node {Name = "idu", Label = "idu", ValueObj = item, Index = index, MinOccurs = 1, MaxOccurs = int.MaxValue }, ctx));
                                 index++;
                             }
                         }
 
-                        else if (this.IvvList != null) {
-                            int index = 0; foreach (ITree item in this.IvvList) {
+                        else if (this.ivv != null) {
+                            int index = 0; foreach (ITree item in this.ivv) {
                                 _n.Add(item.ToNode(new Node {Name = "ivv", Label = "ivv", ValueObj = item, Index = index, MinOccurs = 1, MaxOccurs = int.MaxValue }, ctx));
                                 index++;
                             }
                         }
 
-                        else if (this.IlbList != null) {
-                            int index = 0; foreach (ITree item in this.IlbList) {
+                        else if (this.ilb != null) {
+                            int index = 0; foreach (ITree item in this.ilb) {
                                 _n.Add(item.ToNode(new Node {Name = "ilb", Label = "ilb", ValueObj = item, Index = index, MinOccurs = 1, MaxOccurs = int.MaxValue }, ctx));
                                 index++;
                             }
                         }
 
-                        else if (this.IlcList != null) {
-                            int index = 0; foreach (ITree item in this.IlcList) {
+                        else if (this.ilc != null) {
+                            int index = 0; foreach (ITree item in this.ilc) {
                                 _n.Add(item.ToNode(new Node {Name = "ilc", Label = "ilc", ValueObj = item, Index = index, MinOccurs = 1, MaxOccurs = int.MaxValue }, ctx));
                                 index++;
                             }
                         }
 
-                        else if (this.IheList != null) {
-                            int index = 0; foreach (ITree item in this.IheList) {
+                        else if (this.ihe != null) {
+                            int index = 0; foreach (ITree item in this.ihe) {
                                 _n.Add(item.ToNode(new Node {Name = "ihe", Label = "ihe", ValueObj = item, Index = index, MinOccurs = 1, MaxOccurs = int.MaxValue }, ctx));
                                 index++;
                             }
                         }
 
-                        else if (this.TextList != null) {
-                            int index = 0; foreach (ITree item in this.TextList) {
+                        else if (this.text != null) {
+                            int index = 0; foreach (ITree item in this.text) {
                                 _n.Add(item.ToNode(new Node {Name = "text", Label = "text", ValueObj = item, Index = index, MinOccurs = 1, MaxOccurs = int.MaxValue }, ctx));
                                 index++;
                             }

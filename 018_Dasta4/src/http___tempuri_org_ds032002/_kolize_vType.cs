@@ -112,15 +112,15 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             // value is set.
             var o = new _kolize_vType();
             if (xr.MoveToAttribute("stav", ""))
-                xr.Try(() => o.stav = xr.ReadContentAsString(), path: "C:\\hg\\dasta4\\ds032002.xsd", lineNr: 1742);
+                xr.Try(() => o.stav = xr.ReadContentAsString(), XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 1742);
             if (xr.MoveToAttribute("err", ""))
-                xr.Try(() => o.err = xr.ReadContentAsString(), path: "C:\\hg\\dasta4\\ds032002.xsd", lineNr: 1755);
+                xr.Try(() => o.err = xr.ReadContentAsString(), XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 1755);
             if (xr.MoveToAttribute("klic_nclp", ""))
-                xr.Try(() => o.klic_nclp = xr.ReadContentAsString(), path: "C:\\hg\\dasta4\\ds032002.xsd", lineNr: 1756);
+                xr.Try(() => o.klic_nclp = xr.ReadContentAsString(), XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 1756);
             if (xr.MoveToAttribute("klic_nclp_novy", ""))
-                xr.Try(() => o.klic_nclp_novy = xr.ReadContentAsString(), path: "C:\\hg\\dasta4\\ds032002.xsd", lineNr: 1757);
+                xr.Try(() => o.klic_nclp_novy = xr.ReadContentAsString(), XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 1757);
             if (xr.MoveToAttribute("pozn", ""))
-                xr.Try(() => o.pozn = xr.ReadContentAsString(), path: "C:\\hg\\dasta4\\ds032002.xsd", lineNr: 1758);
+                xr.Try(() => o.pozn = xr.ReadContentAsString(), XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 1758);
             // The reader is moved back from the last attribute to the element, so IsEmptyElement
             // and Depth describe the element itself.
             xr.MoveToElement();

@@ -5,6 +5,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 using System.Diagnostics;
@@ -117,7 +118,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 					// Namespace declarations and xsi attributes (such as xsi:type or xsi:nil) are
 					// allowed on any element, so only other attributes not in the registered set
 					// are reported, and parsing goes on after the report.
-					if(xr.NamespaceURI != "http://www.w3.org/2000/xmlns/" && xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance" && !registeredAttributes.Contains(xr.NamespaceURI+":"+xr.LocalName)) xr.AddException(new Xsd.UnexpectedAttributeException(xr){XsdPath="C:\\hg\\dasta4\\ds032002.xsd",XsdLineNr=2426});
+					if(xr.NamespaceURI != "http://www.w3.org/2000/xmlns/" && xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance" && !registeredAttributes.Contains(xr.NamespaceURI+":"+xr.LocalName)) xr.AddException(new obvaRel.Xsd.UnexpectedAttributeException(xr){XsdPath="C:\\hg\\dasta4\\ds032002.xsd",XsdLineNr=2426});
 				} while (xr.MoveToNextAttribute());
 			}
 			var o = new _kvantitaType();
@@ -137,7 +138,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 				o.Value = xr.ReadContentAsString();
 				if (xr.NodeType != System.Xml.XmlNodeType.EndElement) 
 				{
-					xr.AddException(new Xsd.UnexpectedNodeException(xr){XsdPath="C:\\hg\\dasta4\\ds032002.xsd",XsdLineNr=2426});
+					xr.AddException(new obvaRel.Xsd.UnexpectedNodeException(xr){XsdPath="C:\\hg\\dasta4\\ds032002.xsd",XsdLineNr=2426});
 
 					// unexpected child element, let's try to recover and jump after the _kvantitaType elem
 					while (xr.Read() && xr.Depth != d); // scan-to-close

@@ -18,7 +18,6 @@ using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lekType;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 
 namespace Dasta4.http___tempuri_org_ds032002

@@ -905,9 +905,9 @@ namespace Dasta4.http___tempuri_org_ds032002
                 	// kept.
                 	var dLop = new BindingList<lop>();
 				    // Repeating element _loType:_choice_1:lop
-				    while(lop.CanDeserialize(xr, "lop", "http://tempuri.org/ds032002"))
+				    while(global::Dasta4.http___tempuri_org_ds032002.lop.CanDeserialize(xr, "lop", "http://tempuri.org/ds032002"))
 				    {
-                    	dLop.Add(lop.Deserialize(xr));
+                    	dLop.Add(global::Dasta4.http___tempuri_org_ds032002.lop.Deserialize(xr));
             	    }
                  
                 	if(dLop.Count > 0)
@@ -919,9 +919,9 @@ namespace Dasta4.http___tempuri_org_ds032002
                 {
 					var dLopk = new BindingList<lopk>();
 				    // Repeating element _loType:_choice_1:lopk
-				    while(lopk.CanDeserialize(xr, "lopk", "http://tempuri.org/ds032002"))
+				    while(global::Dasta4.http___tempuri_org_ds032002.lopk.CanDeserialize(xr, "lopk", "http://tempuri.org/ds032002"))
 				    {
-                    	dLopk.Add(lopk.Deserialize(xr));
+                    	dLopk.Add(global::Dasta4.http___tempuri_org_ds032002.lopk.Deserialize(xr));
             	    }
                  
                 	if(dLopk.Count > 0)
@@ -933,9 +933,9 @@ namespace Dasta4.http___tempuri_org_ds032002
                 {
 					var dLopz = new BindingList<lopz>();
 				    // Repeating element _loType:_choice_1:lopz
-				    while(lopz.CanDeserialize(xr, "lopz", "http://tempuri.org/ds032002"))
+				    while(global::Dasta4.http___tempuri_org_ds032002.lopz.CanDeserialize(xr, "lopz", "http://tempuri.org/ds032002"))
 				    {
-                    	dLopz.Add(lopz.Deserialize(xr));
+                    	dLopz.Add(global::Dasta4.http___tempuri_org_ds032002.lopz.Deserialize(xr));
             	    }
                  
                 	if(dLopz.Count > 0)
@@ -947,9 +947,9 @@ namespace Dasta4.http___tempuri_org_ds032002
                 {
 					var dLopr = new BindingList<lopr>();
 				    // Repeating element _loType:_choice_1:lopr
-				    while(lopr.CanDeserialize(xr, "lopr", "http://tempuri.org/ds032002"))
+				    while(global::Dasta4.http___tempuri_org_ds032002.lopr.CanDeserialize(xr, "lopr", "http://tempuri.org/ds032002"))
 				    {
-                    	dLopr.Add(lopr.Deserialize(xr));
+                    	dLopr.Add(global::Dasta4.http___tempuri_org_ds032002.lopr.Deserialize(xr));
             	    }
                  
                 	if(dLopr.Count > 0)
@@ -963,10 +963,10 @@ namespace Dasta4.http___tempuri_org_ds032002
             public static bool CanDeserialize(XmlReaderEx xr, string localName, string ns)
             {
                 return 
-                    lop.CanDeserialize(xr, "lop", "http://tempuri.org/ds032002") ||
-                    lopk.CanDeserialize(xr, "lopk", "http://tempuri.org/ds032002") ||
-                    lopz.CanDeserialize(xr, "lopz", "http://tempuri.org/ds032002") ||
-                    lopr.CanDeserialize(xr, "lopr", "http://tempuri.org/ds032002");
+                    global::Dasta4.http___tempuri_org_ds032002.lop.CanDeserialize(xr, "lop", "http://tempuri.org/ds032002") ||
+                    global::Dasta4.http___tempuri_org_ds032002.lopk.CanDeserialize(xr, "lopk", "http://tempuri.org/ds032002") ||
+                    global::Dasta4.http___tempuri_org_ds032002.lopz.CanDeserialize(xr, "lopz", "http://tempuri.org/ds032002") ||
+                    global::Dasta4.http___tempuri_org_ds032002.lopr.CanDeserialize(xr, "lopr", "http://tempuri.org/ds032002");
              }
            
     	    public virtual void Validate(ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, int? index = 0)
@@ -1524,9 +1524,9 @@ namespace Dasta4.http___tempuri_org_ds032002
                 
 				var d_lip = new BindingList<lip>();
 				// Repeating element _loType:lip
-				while(lip.CanDeserialize(xr, "lip", "http://tempuri.org/ds032002"))
+				while(global::Dasta4.http___tempuri_org_ds032002.lip.CanDeserialize(xr, "lip", "http://tempuri.org/ds032002"))
 				{
-                	d_lip.Add(lip.Deserialize(xr));
+                	d_lip.Add(global::Dasta4.http___tempuri_org_ds032002.lip.Deserialize(xr));
 				}
                 // The list is assigned even when nothing matched, so a parsed object always has a
                 // non-null, possibly empty, list. The setter also re-parents the items and hooks
@@ -1535,17 +1535,17 @@ namespace Dasta4.http___tempuri_org_ds032002
                 
 				var d_dgz = new BindingList<dgz>();
 				// Repeating element _loType:dgz
-				while(dgz.CanDeserialize(xr, "dgz", "http://tempuri.org/ds032002"))
+				while(global::Dasta4.http___tempuri_org_ds032002.dgz.CanDeserialize(xr, "dgz", "http://tempuri.org/ds032002"))
 				{
-                	d_dgz.Add(dgz.Deserialize(xr));
+                	d_dgz.Add(global::Dasta4.http___tempuri_org_ds032002.dgz.Deserialize(xr));
 				}
                 o.dgz = d_dgz; 
                 
 				var d_loi = new BindingList<loi>();
 				// Repeating element _loType:loi
-				while(loi.CanDeserialize(xr, "loi", "http://tempuri.org/ds032002"))
+				while(global::Dasta4.http___tempuri_org_ds032002.loi.CanDeserialize(xr, "loi", "http://tempuri.org/ds032002"))
 				{
-                	d_loi.Add(loi.Deserialize(xr));
+                	d_loi.Add(global::Dasta4.http___tempuri_org_ds032002.loi.Deserialize(xr));
 				}
                 o.loi = d_loi; 
                 

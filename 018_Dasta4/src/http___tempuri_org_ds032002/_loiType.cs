@@ -14,7 +14,6 @@ using System.Text;
 using System.ComponentModel.DataAnnotations.Schema;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using MappingContext = obvaRel.Xsd.ValueTransformers.MappingContext;
 
 namespace Dasta4.http___tempuri_org_ds032002 {
     /// <summary>

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using obvaRel.Xsd.Validation;
 using obvaRel.Xsd;
 using obvaRel.Util;
 
@@ -200,16 +199,16 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             _lopType o = new _lopType();
             
             // Check existence of urg
-            if (xr.MoveToAttribute("urg","")) xr.Try(delegate(){o.urg = xr.ReadContentAsString();}, srcPath: "C:\\hg\\dasta4\\ds032002.xsd", lineNumber: 1956);
+            if (xr.MoveToAttribute("urg","")) xr.Try(delegate(){o.urg = xr.ReadContentAsString();}, XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 1956);
             
             // Check existence of klic_nclp
-            if (xr.MoveToAttribute("klic_nclp","")) xr.Try(delegate(){o.klic_nclp = xr.ReadContentAsString();}, srcPath: "C:\\hg\\dasta4\\ds032002.xsd", lineNumber: 1965);
+            if (xr.MoveToAttribute("klic_nclp","")) xr.Try(delegate(){o.klic_nclp = xr.ReadContentAsString();}, XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 1965);
             
             // Check existence of pozn_lop
-            if (xr.MoveToAttribute("pozn_lop","")) xr.Try(delegate(){o.pozn_lop = xr.ReadContentAsString();}, srcPath: "C:\\hg\\dasta4\\ds032002.xsd", lineNumber: 1966);
+            if (xr.MoveToAttribute("pozn_lop","")) xr.Try(delegate(){o.pozn_lop = xr.ReadContentAsString();}, XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 1966);
             
             // Check existence of pozn_lop_lab
-            if (xr.MoveToAttribute("pozn_lop_lab","")) xr.Try(delegate(){o.pozn_lop_lab = xr.ReadContentAsString();}, srcPath: "C:\\hg\\dasta4\\ds032002.xsd", lineNumber: 1967);
+            if (xr.MoveToAttribute("pozn_lop_lab","")) xr.Try(delegate(){o.pozn_lop_lab = xr.ReadContentAsString();}, XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 1967);
             xr.MoveToElement();
             // Content is forbidden. One error is recorded, then the reader skips to the matching
             // end tag.
@@ -304,6 +303,21 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             return dest;
         }
         /// <summary>
+        /// Maps to the DS4 lop: the four attributes (the way back of ds_ip.lopType.CopyTo(_lopType)).
+        /// A failure is recorded in ctx.
+        /// </summary>
+        public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopType CopyTo(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopType dest, MappingContext ctx) {
+            try {
+                dest.urg = this.urg;
+                dest.klic_nclp = this.klic_nclp;
+                dest.pozn_lop = this.pozn_lop;
+                dest.pozn_lop_lab = this.pozn_lop_lab;
+            } catch (System.Exception ex) {
+                ctx.AddException(ex);
+            }
+            return dest;
+        }
+        /// <summary>
         /// Copies the four attributes only. The parent link is not copied.
         /// </summary>
         virtual public _lopType CopyToAtomic(_lopType dest) {
@@ -326,16 +340,26 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 _n.AddChildrenFromTypeNode(n);
                 return _n;
             }
-            n = new global::obvaRel.Xsd.Node() {TypeModel=this, Name="elem_218981ee-ae02-402b-9ca2-c53e78b75e18"};
             // The node is registered before it is filled, so revisits resolve to it.
-            ctx.AddNode(this, n);
-            
-            n.AddChildWithValue("urg", urg);
-            n.AddChildWithValue("klic_nclp", klic_nclp);
-            n.AddChildWithValue("pozn_lop", pozn_lop);
-            n.AddChildWithValue("pozn_lop_lab", pozn_lop_lab);
-            _n.AddChildrenFromTypeNode(n);
+            ctx.AddNode(this, _n);
+            if (urg != null) _n.Add(new global::obvaRel.Xsd.Node { Name = "urg", Label = "urg", Value = urg, ValueObj = urg, MinOccurs = 1, MaxOccurs = 1 });
+            if (klic_nclp != null) _n.Add(new global::obvaRel.Xsd.Node { Name = "klic_nclp", Label = "klic_nclp", Value = klic_nclp, ValueObj = klic_nclp, MinOccurs = 1, MaxOccurs = 1 });
+            if (pozn_lop != null) _n.Add(new global::obvaRel.Xsd.Node { Name = "pozn_lop", Label = "pozn_lop", Value = pozn_lop, ValueObj = pozn_lop, MinOccurs = 1, MaxOccurs = 1 });
+            if (pozn_lop_lab != null) _n.Add(new global::obvaRel.Xsd.Node { Name = "pozn_lop_lab", Label = "pozn_lop_lab", Value = pozn_lop_lab, ValueObj = pozn_lop_lab, MinOccurs = 1, MaxOccurs = 1 });
+            _n.ValueObj = this;
             return _n;
+        }
+
+        /// <summary>
+        /// The four attributes are required (use="required").
+        /// </summary>
+        public virtual void Validate(global::obvaRel.Xsd.ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, int? index = 0) {
+            if (!calledFromDerived) ctx.OnBeforeValidate(this, path, anonymous);
+            if (urg == null) ctx.AddViolation(new global::obvaRel.Xsd.SchemaViolation(path + "[@urg]", "Required"));
+            if (klic_nclp == null) ctx.AddViolation(new global::obvaRel.Xsd.SchemaViolation(path + "[@klic_nclp]", "Required"));
+            if (pozn_lop == null) ctx.AddViolation(new global::obvaRel.Xsd.SchemaViolation(path + "[@pozn_lop]", "Required"));
+            if (pozn_lop_lab == null) ctx.AddViolation(new global::obvaRel.Xsd.SchemaViolation(path + "[@pozn_lop_lab]", "Required"));
+            if (!calledFromDerived) ctx.Validate(this, path, anonymous);
         }
     }
 }

@@ -15,6 +15,7 @@ using System;
 using System.Text;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.Threading.Tasks;
 using obvaRel.Xsd;
 using obvaRel.Util;
@@ -24,8 +25,6 @@ using System.IO;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
-using static obvaRel.Util.MiscUtil;
-using static obvaRel.Xsd.XsdMisc;
 using XsdChoice = System.Object;
 using XsdAll = System.Object;
 

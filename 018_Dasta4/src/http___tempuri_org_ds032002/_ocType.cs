@@ -214,8 +214,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             BindingList<ocz> _ocz = null;
         [FieldAttribute(
             Label="ocz",
-            MinOccurs=1L,
-            MaxOccurs=2147483647L,
+            MinOccurs=1,
+            MaxOccurs=2147483647,
             Optional=false,
             NodeUri="http://tempuri.org/ds032002:_ocType:ocz",
             XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]

@@ -148,11 +148,11 @@ namespace Dasta4.http___tempuri_org_ds032002
 			var o = new _pType();
 			if (xr.MoveToAttribute("ind_oprav_sd", ""))
 			{
-				xr.Try(() => o.ind_oprav_sd = xr.ReadContentAsString(), path: "C:\\hg\\dasta4\\ds032002.xsd", lineNr: 764);
+				xr.Try(() => o.ind_oprav_sd = xr.ReadContentAsString(), XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 764);
 			}
 			if (xr.MoveToAttribute("dat_ab", ""))
 			{
-				xr.Try(() => o.dat_ab = xr.ReadContentAsString(), path: "C:\\hg\\dasta4\\ds032002.xsd", lineNr: 775);
+				xr.Try(() => o.dat_ab = xr.ReadContentAsString(), XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 775);
 			}
 			// Returns from the attribute nodes to the element so IsEmptyElement and Depth refer to
 			// the element itself.
@@ -168,23 +168,23 @@ namespace Dasta4.http___tempuri_org_ds032002
 				// reports for the required fields.
 				if (xr.IsElement("cispoj","http://tempuri.org/ds032002") && !xr.SkipNill())
 				{
-					xr.Try(() => o.cispoj = xr.ReadElementContentAsString(), path: "C:\\hg\\dasta4\\ds032002.xsd", lineNr: 2956);
+					xr.Try(() => o.cispoj = xr.ReadElementContentAsString(), XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 2956);
 				}
 				if (xr.IsElement("kodpoj","http://tempuri.org/ds032002") && !xr.SkipNill())
 				{
-					xr.Try(() => o.kodpoj = xr.ReadElementContentAsString(), path: "C:\\hg\\dasta4\\ds032002.xsd", lineNr: 2970);
+					xr.Try(() => o.kodpoj = xr.ReadElementContentAsString(), XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 2970);
 				}
 				if (xr.IsElement("typpoj","http://tempuri.org/ds032002") && !xr.SkipNill())
 				{
-					xr.Try(() => o.typpoj = xr.ReadElementContentAsString(), path: "C:\\hg\\dasta4\\ds032002.xsd", lineNr: 2996);
+					xr.Try(() => o.typpoj = xr.ReadElementContentAsString(), XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 2996);
 				}
 				if (xr.IsElement("stat_poj","http://tempuri.org/ds032002") && !xr.SkipNill())
 				{
-					xr.Try(() => o.stat_poj = xr.ReadElementContentAsString(), path: "C:\\hg\\dasta4\\ds032002.xsd", lineNr: 2992);
+					xr.Try(() => o.stat_poj = xr.ReadElementContentAsString(), XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 2992);
 				}
 				if (xr.IsElement("euro_ide","http://tempuri.org/ds032002") && !xr.SkipNill())
 				{
-					xr.Try(() => o.euro_ide = xr.ReadElementContentAsString(), path: "C:\\hg\\dasta4\\ds032002.xsd", lineNr: 2960);
+					xr.Try(() => o.euro_ide = xr.ReadElementContentAsString(), XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 2960);
 				}
 				if (global::Dasta4.http___tempuri_org_ds032002.dat_od.CanDeserialize(xr, "dat_od", "http://tempuri.org/ds032002"))
 				{

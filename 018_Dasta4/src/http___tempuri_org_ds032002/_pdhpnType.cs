@@ -96,8 +96,8 @@ public class _pdhpnType : obvaRel.Util.INativeSerializable,obvaRel.Xsd.IValidata
 			xr.ObjectParsingStart(o);
 			xr.Read();
 			var l = new BindingList<chyba_pd>();
-			while (chyba_pd.CanDeserialize(xr, "chyba_pd", "http://tempuri.org/ds032002")) {
-				l.Add(chyba_pd.Deserialize(xr));
+			while (global::Dasta4.http___tempuri_org_ds032002.chyba_pd.CanDeserialize(xr, "chyba_pd", "http://tempuri.org/ds032002")) {
+				l.Add(global::Dasta4.http___tempuri_org_ds032002.chyba_pd.Deserialize(xr));
 			}
 			o.chyba_pd = l;
 			// Any node other than the closing tag means an element the schema does not allow here;

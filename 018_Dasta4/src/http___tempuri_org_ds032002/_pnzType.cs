@@ -13,6 +13,7 @@ using System.Xml;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 
@@ -287,7 +288,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
       // violation, not a "Required" one.
       if (this.ind_oprav_sd != null) {
         var __vals = new [] {"N", "E", "S", "U", "Z"};
-        if (!__vals.Contains(this.ind_oprav_sd??"")) ctx.AddViolation(new SchemaViolation(path + @"[@ind_oprav_sd]", "Enumeration", value:"new []{\"N\", \"E\", \"S\", \"U\", \"Z\"}", valueStr: ind_oprav_sd, anyValueStr: this.ind_oprav_sd) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1193 });
+        if (!__vals.Contains(this.ind_oprav_sd??"")) ctx.AddViolation(new SchemaViolation(path + @"[@ind_oprav_sd]", "Enumeration", "new []{\"N\", \"E\", \"S\", \"U\", \"Z\"}",  ind_oprav_sd,  this.ind_oprav_sd) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1193 });
       }
       else {
         // Required
@@ -305,49 +306,49 @@ namespace Dasta4.http___tempuri_org_ds032002 {
       // value, including an empty string, is reported.
       if (this.uraz_prac != null) {
         var __vals = new [] {"A", "N"};
-        if (!__vals.Contains(this.uraz_prac??"")) ctx.AddViolation(new SchemaViolation(path + @"[@uraz_prac]", "Enumeration", value:"new []{\"A\", \"N\"}", valueStr: uraz_prac, anyValueStr: this.uraz_prac) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1205 });
+        if (!__vals.Contains(this.uraz_prac??"")) ctx.AddViolation(new SchemaViolation(path + @"[@uraz_prac]", "Enumeration", "new []{\"A\", \"N\"}",  uraz_prac,  this.uraz_prac) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1205 });
       }
     }
     
     public void ValidateUraz_ostatni(ValidationContext ctx, string path = null) {
       if (this.uraz_ostatni != null) {
         var __vals = new [] {"A", "N"};
-        if (!__vals.Contains(this.uraz_ostatni??"")) ctx.AddViolation(new SchemaViolation(path + @"[@uraz_ostatni]", "Enumeration", value:"new []{\"A\", \"N\"}", valueStr: uraz_ostatni, anyValueStr: this.uraz_ostatni) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1213 });
+        if (!__vals.Contains(this.uraz_ostatni??"")) ctx.AddViolation(new SchemaViolation(path + @"[@uraz_ostatni]", "Enumeration", "new []{\"A\", \"N\"}",  uraz_ostatni,  this.uraz_ostatni) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1213 });
       }
     }
     
     public void ValidateUraz_zavineny(ValidationContext ctx, string path = null) {
       if (this.uraz_zavineny != null) {
         var __vals = new [] {"A", "N"};
-        if (!__vals.Contains(this.uraz_zavineny??"")) ctx.AddViolation(new SchemaViolation(path + @"[@uraz_zavineny]", "Enumeration", value:"new []{\"A\", \"N\"}", valueStr: uraz_zavineny, anyValueStr: this.uraz_zavineny) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1221 });
+        if (!__vals.Contains(this.uraz_zavineny??"")) ctx.AddViolation(new SchemaViolation(path + @"[@uraz_zavineny]", "Enumeration", "new []{\"A\", \"N\"}",  uraz_zavineny,  this.uraz_zavineny) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1221 });
       }
     }
     
     public void ValidateNemoc_povol(ValidationContext ctx, string path = null) {
       if (this.nemoc_povol != null) {
         var __vals = new [] {"A", "N"};
-        if (!__vals.Contains(this.nemoc_povol??"")) ctx.AddViolation(new SchemaViolation(path + @"[@nemoc_povol]", "Enumeration", value:"new []{\"A\", \"N\"}", valueStr: nemoc_povol, anyValueStr: this.nemoc_povol) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1229 });
+        if (!__vals.Contains(this.nemoc_povol??"")) ctx.AddViolation(new SchemaViolation(path + @"[@nemoc_povol]", "Enumeration", "new []{\"A\", \"N\"}",  nemoc_povol,  this.nemoc_povol) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1229 });
       }
     }
     
     public void ValidateAlkohol(ValidationContext ctx, string path = null) {
       if (this.alkohol != null) {
         var __vals = new [] {"A", "N"};
-        if (!__vals.Contains(this.alkohol??"")) ctx.AddViolation(new SchemaViolation(path + @"[@alkohol]", "Enumeration", value:"new []{\"A\", \"N\"}", valueStr: alkohol, anyValueStr: this.alkohol) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1237 });
+        if (!__vals.Contains(this.alkohol??"")) ctx.AddViolation(new SchemaViolation(path + @"[@alkohol]", "Enumeration", "new []{\"A\", \"N\"}",  alkohol,  this.alkohol) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1237 });
       }
     }
     
     public void ValidateDrogy(ValidationContext ctx, string path = null) {
       if (this.drogy != null) {
         var __vals = new [] {"A", "N"};
-        if (!__vals.Contains(this.drogy??"")) ctx.AddViolation(new SchemaViolation(path + @"[@drogy]", "Enumeration", value:"new []{\"A\", \"N\"}", valueStr: drogy, anyValueStr: this.drogy) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1245 });
+        if (!__vals.Contains(this.drogy??"")) ctx.AddViolation(new SchemaViolation(path + @"[@drogy]", "Enumeration", "new []{\"A\", \"N\"}",  drogy,  this.drogy) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1245 });
       }
     }
     
     public void ValidateJinemu_lekari(ValidationContext ctx, string path = null) {
       if (this.jinemu_lekari != null) {
         var __vals = new [] {"A", "N"};
-        if (!__vals.Contains(this.jinemu_lekari??"")) ctx.AddViolation(new SchemaViolation(path + @"[@jinemu_lekari]", "Enumeration", value:"new []{\"A\", \"N\"}", valueStr: jinemu_lekari, anyValueStr: this.jinemu_lekari) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1253 });
+        if (!__vals.Contains(this.jinemu_lekari??"")) ctx.AddViolation(new SchemaViolation(path + @"[@jinemu_lekari]", "Enumeration", "new []{\"A\", \"N\"}",  jinemu_lekari,  this.jinemu_lekari) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1253 });
       }
     }
     

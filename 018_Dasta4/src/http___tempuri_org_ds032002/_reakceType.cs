@@ -110,7 +110,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 			// The parameterless constructor runs InitDefaults, so dat_or is a fresh default object
 			// even when the XML has no dat_or element.
 			var o = new _reakceType();
-			if(xr.MoveToAttribute("typ", "")) xr.Try(()=> o.typ=((XmlReader)xr).ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 1035);
+			if(xr.MoveToAttribute("typ", "")) xr.Try(()=> o.typ=xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 1035);
 			xr.MoveToElement();
 			// An empty element still gets ObjectParsingStart, so the start and end callbacks
 			// always come in pairs for each record.
@@ -118,12 +118,12 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 				var d = xr.Depth; xr.ObjectParsingStart(o);
 				xr.Read();
 				if(dat_or.CanDeserialize(xr, "dat_or", "http://tempuri.org/ds032002")) o.dat_or = Dasta4.http___tempuri_org_ds032002.dat_or.Deserialize(xr);
-				if(((XmlReader)xr).IsElement("vys_or", "http://tempuri.org/ds032002") && !((XmlReader)xr).SkipNill()) xr.Try(()=> o.vys_or=((XmlReader)xr).ReadElementContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3002);
+				if(xr.IsElement("vys_or", "http://tempuri.org/ds032002") && !xr.SkipNill()) xr.Try(()=> o.vys_or=xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3002);
 				if(Dasta4.http___tempuri_org_ds032002.autor.CanDeserialize(xr, "autor", "http://tempuri.org/ds032002")) o.autor = Dasta4.http___tempuri_org_ds032002.autor.Deserialize(xr);
 				// Any child left after autor, or children out of the order dat_or, vys_or, autor,
 				// is reported as an unexpected node and the reader skips forward to the end tag at
 				// this element's depth, so parsing continues after a malformed record.
-				if(((XmlReader)xr).NodeType != XmlNodeType.EndElement) { xr.AddException(new UnexpectedNodeException(xr){XsdPath= @"C:\hg\dasta4\ds032002.xsd", XsdLineNr=1028}); while(xr.Read() && xr.Depth != d) { /* Intentionally empty loop */ }; }
+				if(xr.NodeType != XmlNodeType.EndElement) { xr.AddException(new UnexpectedNodeException(xr){XsdPath= @"C:\hg\dasta4\ds032002.xsd", XsdLineNr=1028}); while(xr.Read() && xr.Depth != d) { /* Intentionally empty loop */ }; }
 			} else xr.ObjectParsingStart(o);
 			// This moves past the end tag, or past the empty element, so the caller's reader is
 			// left on the next sibling.

@@ -9,8 +9,6 @@ using System.Linq;
 
 using System.Xml.Serialization;
 
-    using Utils = obvaRel.Util.Utils;
-    using XsdUtils = obvaRel.Xsd.Utils;
 
     /// <remarks/>
     [obvaRel.Util.FieldAttribute(NodeUri="http://tempuri.org/ds032002:_textType", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]

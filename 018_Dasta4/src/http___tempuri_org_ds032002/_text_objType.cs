@@ -283,7 +283,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 		{
 			if (this.ptext != null) {
 				this.ptext.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}ptext", false, false);
-			} else ctx.AddViolation(new SchemaViolation(path + "/Q{http://tempuri.org/ds032002}ptext", SchemaViolation.Codes.Required) { XsdPath = "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr = 2905 });
+			} else ctx.AddViolation(new SchemaViolation(path + "/Q{http://tempuri.org/ds032002}ptext", "Required") { XsdPath = "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr = 2905 });
 		}
 		
 		public void Validate_choice_0(ValidationContext ctx, string path = null)
@@ -421,7 +421,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 				if (this.priloha != null) {
 					this.priloha.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}priloha" + (index.HasValue ? "[" + (index + 1U) + "]" : ""), false, false);
 				}
-				else ctx.AddViolation(new SchemaViolation(path, SchemaViolation.Codes.NonEmptyChoiceRequired) { XsdPath = "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr = 1506 });
+				else ctx.AddViolation(new SchemaViolation(path, "NonEmptyChoiceRequired") { XsdPath = "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr = 1506 });
 				
 				if (!calledFromDerived)
 					ctx.Validate(this, path, anonymous);

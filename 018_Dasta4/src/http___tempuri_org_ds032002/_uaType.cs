@@ -106,7 +106,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     }
 
     public static _uaType Deserialize(Stream sr, string path = null) {
-      using(var xr = XmlReaderEx.Create(sr, config: null, xsdPath: path)) {
+      using(var xr = XmlReaderEx.Create(sr, null, path)) {
         _uaType o = null;
         try {
           o = Deserialize(xr);

@@ -4,6 +4,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using System.ComponentModel;
 	using System.Diagnostics;

@@ -9,6 +9,7 @@ namespace Dasta4.http___tempuri_org_ds032002
     using System.Diagnostics;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Xml;
     using System.Xml.Serialization;
@@ -170,9 +171,9 @@ namespace Dasta4.http___tempuri_org_ds032002
                 // garant_dat that comes after a vr ends the vr loop and is reported as unexpected.
                 if (@garant_dat.CanDeserialize(xr, "garant_dat", "http://tempuri.org/ds032002")) o.garant_dat = @garant_dat.Deserialize(xr);
                 var vrList = new BindingList<@vr>();
-                while (@vr.CanDeserialize(xr, "vr", "http://tempuri.org/ds032002"))
+                while (global::Dasta4.http___tempuri_org_ds032002.vr.CanDeserialize(xr, "vr", "http://tempuri.org/ds032002"))
                 {
-                    vrList.Add(@vr.Deserialize(xr));
+                    vrList.Add(global::Dasta4.http___tempuri_org_ds032002.vr.Deserialize(xr));
                 }
                 // vr is always replaced, even with an empty list. An element without vr children
                 // therefore parses, and the missing items are caught later by ValidateVr, not

@@ -11,9 +11,9 @@ using System.Diagnostics;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Numerics;
-using obvaRel.Xsd.BaseTypes;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.Threading.Tasks;
 namespace Dasta4.http___tempuri_org_ds032002
 {

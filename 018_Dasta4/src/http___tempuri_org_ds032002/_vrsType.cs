@@ -115,8 +115,8 @@ namespace Dasta4.http___tempuri_org_ds032002
 				var tmp0 = new BindingList<vrs_h>();
 				// Zero matching entries is accepted here; the one-or-more rule is enforced only by
 				// Validate.
-				while (vrs_h.CanDeserialize(xr, "vrs_h", @"http://tempuri.org/ds032002"))
-				    tmp0.Add(vrs_h.Deserialize(xr));
+				while (global::Dasta4.http___tempuri_org_ds032002.vrs_h.CanDeserialize(xr, "vrs_h", @"http://tempuri.org/ds032002"))
+				    tmp0.Add(global::Dasta4.http___tempuri_org_ds032002.vrs_h.Deserialize(xr));
 				o.vrs_h = tmp0;
 				if (xr.IsElement("pozn", @"http://tempuri.org/ds032002")) // 0-1
 		        {

@@ -10,6 +10,7 @@ using System.Runtime.CompilerServices;
 using obvaRel.Xsd;
 using obvaRel.Util;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Xml;

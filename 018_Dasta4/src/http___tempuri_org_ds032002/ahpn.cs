@@ -9,7 +9,6 @@ using System.Xml;
 using System.Text;
 using obvaRel.Xsd;
 using obvaRel.Util;
-using obvaRel.Converters;
 using System.Threading.Tasks;
 using System.Runtime.CompilerServices;
 

@@ -63,9 +63,9 @@ namespace Dasta4.http___tempuri_org_ds032002
                 // Children are read strictly in schema order: zero or more auz, then the optional
                 // choice, then optional vykon_drg_sk. A child out of order stops the sequence and
                 // is reported below.
-                while (auz.CanDeserialize(xr, "auz", "http://tempuri.org/ds032002"))
+                while (global::Dasta4.http___tempuri_org_ds032002.auz.CanDeserialize(xr, "auz", "http://tempuri.org/ds032002"))
                 {
-                    xs1.Add(auz.Deserialize(xr));
+                    xs1.Add(global::Dasta4.http___tempuri_org_ds032002.auz.Deserialize(xr));
                 }
                 // Set even when no auz children exist, so a parsed element has an empty list,
                 // never null.

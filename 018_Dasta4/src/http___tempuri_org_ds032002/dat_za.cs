@@ -13,7 +13,6 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations.Schema;
             using System.Threading.Tasks;
-    using DastaValidatorBase;
 
     [FieldAttribute(NodeUri = "http://tempuri.org/ds032002:dat_za", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
     public class dat_za : _dat_zaType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {

@@ -1,4 +1,3 @@
-using obvaRel.ComponentModel;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using System;

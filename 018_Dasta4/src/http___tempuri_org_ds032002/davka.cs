@@ -75,9 +75,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 							// reakce is an empty list rather than null when no reaction is
 							// present.
 							var o2 = new System.ComponentModel.BindingList<reakce>();
-							while ( (reakce.CanDeserialize(xr, "reakce", "http://tempuri.org/ds032002")) )
+							while ( (global::Dasta4.http___tempuri_org_ds032002.reakce.CanDeserialize(xr, "reakce", "http://tempuri.org/ds032002")) )
 							{
-								o2.Add(reakce.Deserialize(xr));
+								o2.Add(global::Dasta4.http___tempuri_org_ds032002.reakce.Deserialize(xr));
 							}
 							o.reakce = o2;
 						}

@@ -70,7 +70,7 @@ namespace Dasta4.http___tempuri_org_ds032002
         
             xr.Read();
             
-          if (_pnType.__choiceType_0.CanDeserialize(xr))
+          if (_pnType.__choiceType_0.CanDeserialize(xr, null, null))
               o._choice_0 = _pnType.__choiceType_0.Deserialize(xr);
             if (xr.NodeType != XmlNodeType.EndElement)
             {

@@ -10,7 +10,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Threading.Tasks;
 using obvaRel.Xsd;
 using obvaRel.Util;
-using tempuri.org.ds032002;
 namespace Dasta4.http___tempuri_org_ds032002 {
 	/// <summary>XSD path: C:\hg\dasta4\ds032002.xsd, line 2944.</summary>
 	[Field(NodeUri = "http://tempuri.org/ds032002:garant_dat", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]

@@ -11,10 +11,8 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Xml;
 using System.Xml.Serialization;
-using Request = obvaRel.Xsd.Request;
 using System.Diagnostics;
 using System.Numerics;
-using Response = obvaRel.Xsd.Response;
 
 
 

@@ -340,12 +340,12 @@ namespace Dasta4.http___tempuri_org_ds032002
         // ---------------------------------------
         // Mapping
         // ---------------------------------------
-        public Dasta4.urn_cz__obdetra_ns_dasta_ds4_ds_ip.vrdType CopyTo(Dasta4.urn_cz__obdetra_ns_dasta_ds4_ds_ip.vrdType dest, MappingContext ctx)
+        public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrdType CopyTo(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrdType dest, MappingContext ctx)
         {
             try
             {
                 if (nazvy != null)
-                    dest.nazvy = ((_nazvyType)nazvy).CopyTo(new Dasta4.urn_cz__obdetra_ns_dasta_ds4_ds_ip.nazvyType(), ctx);
+                    dest.nazvy = ((_nazvyType)nazvy).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nazvyType(), ctx);
                 // The older date text is parsed into the newer message's date type; a parse
                 // failure is recorded in the context and the fields copied before it stay set.
                 if (this.dat_dv != null)

@@ -12,7 +12,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.Xsd.Validators;
 
 namespace Dasta4.http___tempuri_org_ds032002
 {

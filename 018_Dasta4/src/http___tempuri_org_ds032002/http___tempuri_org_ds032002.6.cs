@@ -62,8 +62,8 @@ if (!xr.IsEmptyElement) {
    var tmp0 = new BindingList<chyba_pd>();
    // Children are consumed only while they are consecutive chyba_pd elements; the first other node
    // stops the loop and is then reported below.
-   while (chyba_pd.CanDeserialize(xr, "chyba_pd", "http://tempuri.org/ds032002")) {
-     tmp0.Add(chyba_pd.Deserialize(xr));
+   while (global::Dasta4.http___tempuri_org_ds032002.chyba_pd.CanDeserialize(xr, "chyba_pd", "http://tempuri.org/ds032002")) {
+     tmp0.Add(global::Dasta4.http___tempuri_org_ds032002.chyba_pd.Deserialize(xr));
    }
    // The list is assigned even when it stays empty, so a parsed record never has a null chyba_pd
    // list.

@@ -1,12 +1,9 @@
 namespace Dasta4.http___tempuri_org_ds032002 {
 	using System;
-	using obvaRel.Logic;
-	using System.Ext;
 	using System.Linq;
 	using System.Xml;
 	using System.Diagnostics;
 	using obvaRel.Util;
-	using obvaRel.Operator;
 	using obvaRel.Xsd;
 	using obvaRel.Xsd.AtomicTypes;
 	using System.ComponentModel;

@@ -11,6 +11,7 @@ using System.Threading.Tasks;
 
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 

@@ -18,7 +18,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     /// Complex type for node hpn
     /// </summary>
     [FieldAttribute(NodeUri="http://tempuri.org/ds032002:hpn", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
-    public class HospitalStay : _hpnType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
+    public class hpn : _hpnType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
         
         private object oar;
         
@@ -49,7 +49,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// </summary>
         /// <param name="xr">The XmlReader to read from.</param>
         /// <returns>Parsed object.</returns>
-        public static HospitalStay Deserialize(XmlReaderEx xr) {
+        public static hpn Deserialize(XmlReaderEx xr) {
             // A wrong node name is recorded rather than thrown, and parsing goes on. The caller
             // gets every error at once, each tagged with the schema file and line.
             if ((!CanDeserialize(xr, "hpn", "http://tempuri.org/ds032002"))) {
@@ -75,7 +75,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     }
                 } while (xr.MoveToNextAttribute());
             }
-            HospitalStay o = new HospitalStay();
+            hpn o = new hpn();
             if (xr.MoveToAttribute("cfrm", "")) {
                 xr.Try(() => {
                     o.cfrm = xr.ReadContentAsString();
@@ -140,26 +140,26 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 int initialDepth = xr.Depth;
                 xr.ObjectParsingStart(o);
                 xr.Read();
-                if (CarePeriod.CanDeserialize(xr, "chpn", "http://tempuri.org/ds032002")) {
-                    o.chpn = CarePeriod.Deserialize(xr);
+                if (chpn.CanDeserialize(xr, "chpn", "http://tempuri.org/ds032002")) {
+                    o.chpn = chpn.Deserialize(xr);
                 }
-                if (IdentityList.CanDeserialize(xr, "idl", "http://tempuri.org/ds032002")) {
-                    o.idl = IdentityList.Deserialize(xr);
+                if (global::Dasta4.http___tempuri_org_ds032002.idl.CanDeserialize(xr, "idl", "http://tempuri.org/ds032002")) {
+                    o.idl = global::Dasta4.http___tempuri_org_ds032002.idl.Deserialize(xr);
                 }
-                if (AdmissionPeriod.CanDeserialize(xr, "ahpn", "http://tempuri.org/ds032002")) {
-                    o.ahpn = AdmissionPeriod.Deserialize(xr);
+                if (global::Dasta4.http___tempuri_org_ds032002.ahpn.CanDeserialize(xr, "ahpn", "http://tempuri.org/ds032002")) {
+                    o.ahpn = global::Dasta4.http___tempuri_org_ds032002.ahpn.Deserialize(xr);
                 }
-                if (ExamRecord.CanDeserialize(xr, "izam", "http://tempuri.org/ds032002")) {
-                    o.izam = ExamRecord.Deserialize(xr);
+                if (global::Dasta4.http___tempuri_org_ds032002.izam.CanDeserialize(xr, "izam", "http://tempuri.org/ds032002")) {
+                    o.izam = global::Dasta4.http___tempuri_org_ds032002.izam.Deserialize(xr);
                 }
-                if (VisitRecord.CanDeserialize(xr, "vchz", "http://tempuri.org/ds032002")) {
-                    o.vchz = VisitRecord.Deserialize(xr);
+                if (global::Dasta4.http___tempuri_org_ds032002.vchz.CanDeserialize(xr, "vchz", "http://tempuri.org/ds032002")) {
+                    o.vchz = global::Dasta4.http___tempuri_org_ds032002.vchz.Deserialize(xr);
                 }
-                if (HospitalizationNote.CanDeserialize(xr, "hsp", "http://tempuri.org/ds032002")) {
-                    o.hsp = HospitalizationNote.Deserialize(xr);
+                if (global::Dasta4.http___tempuri_org_ds032002.hsp.CanDeserialize(xr, "hsp", "http://tempuri.org/ds032002")) {
+                    o.hsp = global::Dasta4.http___tempuri_org_ds032002.hsp.Deserialize(xr);
                 }
-                if (RecordBase.CanDeserialize(xr, "zpshl", "http://tempuri.org/ds032002")) {
-                    o.zpshl = RecordBase.Deserialize(xr);
+                if (zpshl.CanDeserialize(xr, "zpshl", "http://tempuri.org/ds032002")) {
+                    o.zpshl = zpshl.Deserialize(xr);
                 }
                 // The element is read as a string only when SkipNill returns false. Otherwise
                 // astat stays null.
@@ -172,8 +172,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 if (dath_diag_zm.CanDeserialize(xr, "dath_diag_zm", "http://tempuri.org/ds032002")) {
                     o.dath_diag_zm = dath_diag_zm.Deserialize(xr);
                 }
-                if (ContinuityRecord.CanDeserialize(xr, "urssz", "http://tempuri.org/ds032002")) {
-                    o.urssz = ContinuityRecord.Deserialize(xr);
+                if (global::Dasta4.http___tempuri_org_ds032002.urssz.CanDeserialize(xr, "urssz", "http://tempuri.org/ds032002")) {
+                    o.urssz = global::Dasta4.http___tempuri_org_ds032002.urssz.Deserialize(xr);
                 }
                 if (pece_zm.CanDeserialize(xr, "pece_zm", "http://tempuri.org/ds032002")) {
                     o.pece_zm = pece_zm.Deserialize(xr);
@@ -221,9 +221,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             return o;
         }
         
-        public static HospitalStay Deserialize(Stream sr, string path = null) {
+        public static hpn Deserialize(Stream sr, string path = null) {
             using (XmlReaderEx xr = XmlReaderEx.Create(sr, null, path)) {
-                HospitalStay r = null;
+                hpn r = null;
                 try {
                     r = Deserialize(xr);
                     // Trailing content after the root element leaves the reader short of EOF. This
@@ -240,13 +240,13 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             }
         }
         
-        public static HospitalStay Deserialize(string s) {
+        public static hpn Deserialize(string s) {
             // The text is encoded to UTF-8 bytes before parsing, so the reader decodes from those
             // bytes.
             return Deserialize(new MemoryStream(Encoding.UTF8.GetBytes(s)), null);
         }
         
-        public static HospitalStay DeserializeFromFile(string path) {
+        public static hpn DeserializeFromFile(string path) {
             using (FileStream f = File.OpenRead(path)) {
                 return Deserialize(f, null);
             }
@@ -257,7 +257,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// </summary>
         /// <param name="path">Path to .xml input file.</param>
         /// <returns></returns>
-        public static async Task<HospitalStay> DeserializeFromFileAsync(string path) {
+        public static async Task<hpn> DeserializeFromFileAsync(string path) {
             // Only the file read is asynchronous. The whole file is buffered in memory, and
             // parsing then runs synchronously on the buffer.
             using (MemoryStream memoryStream = new MemoryStream()) {
@@ -283,7 +283,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// <param name="dest">Destination instance.</param>
         /// <param name="ctx">Mapping context.</param>
         /// <returns></returns>
-        public HospitalStay CopyTo(HospitalStay dest, MappingContext ctx) {
+        public hpn CopyTo(hpn dest, MappingContext ctx) {
             // Add returns false when this destination was already filled in this context.
             // Returning early stops endless recursion on cycles and fills a shared destination
             // only once.
@@ -294,7 +294,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             if ((this.chpn != null)) {
                 // GetInstance maps each source child to one destination per context. A child
                 // referenced twice in the source is shared in the copy as well, not duplicated.
-                dest.chpn = this.chpn.CopyTo(ctx.GetInstance<CarePeriod>(this.chpn), ctx);
+                dest.chpn = this.chpn.CopyTo(ctx.GetInstance<chpn>(this.chpn), ctx);
             }
             else {
                 // Null is written explicitly, so a reused destination keeps no stale child from
@@ -302,37 +302,37 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 dest.chpn = null;
             }
             if ((this.idl != null)) {
-                dest.idl = this.idl.CopyTo(ctx.GetInstance<IdentityList>(this.idl), ctx);
+                dest.idl = this.idl.CopyTo(ctx.GetInstance<global::Dasta4.http___tempuri_org_ds032002.idl>(this.idl), ctx);
             }
             else {
                 dest.idl = null;
             }
             if ((this.ahpn != null)) {
-                dest.ahpn = this.ahpn.CopyTo(ctx.GetInstance<AdmissionPeriod>(this.ahpn), ctx);
+                dest.ahpn = this.ahpn.CopyTo(ctx.GetInstance<global::Dasta4.http___tempuri_org_ds032002.ahpn>(this.ahpn), ctx);
             }
             else {
                 dest.ahpn = null;
             }
             if ((this.izam != null)) {
-                dest.izam = this.izam.CopyTo(ctx.GetInstance<ExamRecord>(this.izam), ctx);
+                dest.izam = this.izam.CopyTo(ctx.GetInstance<global::Dasta4.http___tempuri_org_ds032002.izam>(this.izam), ctx);
             }
             else {
                 dest.izam = null;
             }
             if ((this.vchz != null)) {
-                dest.vchz = this.vchz.CopyTo(ctx.GetInstance<VisitRecord>(this.vchz), ctx);
+                dest.vchz = this.vchz.CopyTo(ctx.GetInstance<global::Dasta4.http___tempuri_org_ds032002.vchz>(this.vchz), ctx);
             }
             else {
                 dest.vchz = null;
             }
             if ((this.hsp != null)) {
-                dest.hsp = this.hsp.CopyTo(ctx.GetInstance<HospitalizationNote>(this.hsp), ctx);
+                dest.hsp = this.hsp.CopyTo(ctx.GetInstance<global::Dasta4.http___tempuri_org_ds032002.hsp>(this.hsp), ctx);
             }
             else {
                 dest.hsp = null;
             }
             if ((this.zpshl != null)) {
-                dest.zpshl = this.zpshl.CopyTo(ctx.GetInstance<RecordBase>(this.zpshl), ctx);
+                dest.zpshl = this.zpshl.CopyTo(ctx.GetInstance<zpshl>(this.zpshl), ctx);
             }
             else {
                 dest.zpshl = null;
@@ -344,7 +344,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 dest.dath_diag_zm = null;
             }
             if ((this.urssz != null)) {
-                dest.urssz = this.urssz.CopyTo(ctx.GetInstance<ContinuityRecord>(this.urssz), ctx);
+                dest.urssz = this.urssz.CopyTo(ctx.GetInstance<global::Dasta4.http___tempuri_org_ds032002.urssz>(this.urssz), ctx);
             }
             else {
                 dest.urssz = null;
@@ -390,7 +390,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// <returns></returns>
         public object Clone() {
             // A fresh context means the clone shares no instances with any other copy operation.
-            return CopyTo(new HospitalStay(), new MappingContext());
+            return CopyTo(new hpn(), new MappingContext());
         }
         
         /// <summary>
@@ -398,7 +398,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// </summary>
         /// <param name="dest">Destination instance.</param>
         /// <returns></returns>
-        public HospitalStay CopyToAtomic(HospitalStay dest) {
+        public hpn CopyToAtomic(hpn dest) {
             // Only scalar text fields are copied here. Child objects and __Parent are left
             // untouched. Strings are immutable, so sharing them between copies is harmless.
             dest.astat = this.astat;
@@ -465,7 +465,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     /// Complex type for node chpn
     /// </summary>
     [FieldAttribute(NodeUri="http://tempuri.org/ds032002:chpn", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
-    public class CarePeriod : _chpnType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
+    public class chpn : _chpnType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
         
         private object oas;
         
@@ -492,7 +492,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// </summary>
         /// <param name="xr">The XmlReader to read from.</param>
         /// <returns>Parsed object.</returns>
-        public static CarePeriod Deserialize(XmlReaderEx xr) {
+        public static chpn Deserialize(XmlReaderEx xr) {
             if ((!CanDeserialize(xr, "chpn", "http://tempuri.org/ds032002"))) {
                 xr.AddException(new UnexpectedNodeException("\'http://tempuri.org/ds032002:chpn\'", xr) {
                             XsdPath = "C:\\hg\\dasta4\\ds032002.xsd",
@@ -513,7 +513,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     }
                 } while (xr.MoveToNextAttribute());
             }
-            CarePeriod o = new CarePeriod();
+            chpn o = new chpn();
             if (xr.MoveToAttribute("cpn", "")) {
                 xr.Try(() => {
                     o.cpn = xr.ReadContentAsString();
@@ -553,9 +553,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             return o;
         }
         
-        public static CarePeriod Deserialize(Stream sr, string path = null) {
+        public static chpn Deserialize(Stream sr, string path = null) {
             using (XmlReaderEx xr = XmlReaderEx.Create(sr, null, path)) {
-                CarePeriod r = null;
+                chpn r = null;
                 try {
                     r = Deserialize(xr);
                     if ((false == xr.EOF)) {
@@ -570,11 +570,11 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             }
         }
         
-        public static CarePeriod Deserialize(string s) {
+        public static chpn Deserialize(string s) {
             return Deserialize(new MemoryStream(Encoding.UTF8.GetBytes(s)), null);
         }
         
-        public static CarePeriod DeserializeFromFile(string path) {
+        public static chpn DeserializeFromFile(string path) {
             using (FileStream f = File.OpenRead(path)) {
                 return Deserialize(f, null);
             }
@@ -585,7 +585,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// </summary>
         /// <param name="path">Path to .xml input file.</param>
         /// <returns></returns>
-        public static async Task<CarePeriod> DeserializeFromFileAsync(string path) {
+        public static async Task<chpn> DeserializeFromFileAsync(string path) {
             using (MemoryStream memoryStream = new MemoryStream()) {
                 using (var fileStream = File.OpenRead(path)) {
                     await fileStream.CopyToAsync(memoryStream);
@@ -622,7 +622,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// <param name="dest">Destination instance.</param>
         /// <param name="ctx">Mapping context.</param>
         /// <returns></returns>
-        public CarePeriod CopyTo(CarePeriod dest, MappingContext ctx) {
+        public chpn CopyTo(chpn dest, MappingContext ctx) {
             // An already-visited destination is returned unchanged, which keeps copies of shared
             // or cyclic graphs consistent.
             if ((false == ctx.DestInstances.Add(dest))) {
@@ -638,7 +638,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// </summary>
         /// <returns></returns>
         public object Clone() {
-            return CopyTo(new CarePeriod(), new MappingContext());
+            return CopyTo(new chpn(), new MappingContext());
         }
         
         /// <summary>
@@ -646,7 +646,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// </summary>
         /// <param name="dest">Destination instance.</param>
         /// <returns></returns>
-        public CarePeriod CopyToAtomic(CarePeriod dest) {
+        public chpn CopyToAtomic(chpn dest) {
             // A care period has only attributes, so this flat copy is the whole deep copy.
             dest.cpn = this.cpn;
             dest.ecnicpe = this.ecnicpe;

@@ -11,7 +11,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Threading.Tasks;
 using obvaRel.Xsd;
 using obvaRel.Util;
-using tempuri.org.ds032002;
 namespace Dasta4.http___tempuri_org_ds032002 {
 	/// <summary>XSD path: C:\hg\dasta4\ds032002.xsd, line 94.</summary>
 	[Field(NodeUri = "http://tempuri.org/ds032002:@is", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]

@@ -110,9 +110,9 @@ namespace Dasta4.http___tempuri_org_ds032002
                     o.garant_dat = garant_dat.Deserialize(xr);
                 }
                 items = new BindingList<lek_v>();
-                while (lek_v.CanDeserialize(xr, "lek_v", "http://tempuri.org/ds032002"))
+                while (global::Dasta4.http___tempuri_org_ds032002.lek_v.CanDeserialize(xr, "lek_v", "http://tempuri.org/ds032002"))
                 {
-                    items.Add(lek_v.Deserialize(xr));
+                    items.Add(global::Dasta4.http___tempuri_org_ds032002.lek_v.Deserialize(xr));
                 }
                 // An empty list is still assigned, never null, after a non-empty element is
                 // parsed. For a self-closing element lek_v is left unset.

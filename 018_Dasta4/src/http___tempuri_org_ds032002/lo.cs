@@ -61,18 +61,18 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 				// The repeated children always get a list, even when none are present, so after a
 				// parse these lists are never null.
 				var _lip = new BindingList<lip>();
-				while(lip.CanDeserialize(xr, "lip", "http://tempuri.org/ds032002")) {
-						_lip.Add(lip.Deserialize(xr));
+				while(global::Dasta4.http___tempuri_org_ds032002.lip.CanDeserialize(xr, "lip", "http://tempuri.org/ds032002")) {
+						_lip.Add(global::Dasta4.http___tempuri_org_ds032002.lip.Deserialize(xr));
 				}
 				o_.lip = _lip;
 				var _dgz = new BindingList<dgz>();
-				while(dgz.CanDeserialize(xr, "dgz", "http://tempuri.org/ds032002")) {
-						_dgz.Add(dgz.Deserialize(xr));
+				while(global::Dasta4.http___tempuri_org_ds032002.dgz.CanDeserialize(xr, "dgz", "http://tempuri.org/ds032002")) {
+						_dgz.Add(global::Dasta4.http___tempuri_org_ds032002.dgz.Deserialize(xr));
 				}
 				o_.dgz = _dgz;
 				var _loi = new BindingList<loi>();
-				while(loi.CanDeserialize(xr, "loi", "http://tempuri.org/ds032002")) {
-						_loi.Add(loi.Deserialize(xr));
+				while(global::Dasta4.http___tempuri_org_ds032002.loi.CanDeserialize(xr, "loi", "http://tempuri.org/ds032002")) {
+						_loi.Add(global::Dasta4.http___tempuri_org_ds032002.loi.Deserialize(xr));
 				}
 				o_.loi = _loi;
 				if(__choiceType_1.CanDeserialize(xr, null, null)) o_._choice_1 = __choiceType_1.Deserialize(xr);

@@ -53,9 +53,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             }
             // A missing required attribute raises no error here. The property is simply left null.
             global::Dasta4.http___tempuri_org_ds032002.lod o = new global::Dasta4.http___tempuri_org_ds032002.lod();
-            if (xr.MoveToAttribute("priznak_kvant","")) xr.Try(delegate(){o.priznak_kvant = xr.ReadContentAsString();}, srcPath: "C:\\hg\\dasta4\\ds032002.xsd", lineNumber: 1879);
-            if (xr.MoveToAttribute("klic_nclp","")) xr.Try(delegate(){o.klic_nclp = xr.ReadContentAsString();}, srcPath: "C:\\hg\\dasta4\\ds032002.xsd", lineNumber: 1888);
-            if (xr.MoveToAttribute("hodnota","")) xr.Try(delegate(){o.hodnota = xr.ReadContentAsString();}, srcPath: "C:\\hg\\dasta4\\ds032002.xsd", lineNumber: 1889);
+            if (xr.MoveToAttribute("priznak_kvant","")) xr.Try(delegate(){o.priznak_kvant = xr.ReadContentAsString();}, XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 1879);
+            if (xr.MoveToAttribute("klic_nclp","")) xr.Try(delegate(){o.klic_nclp = xr.ReadContentAsString();}, XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 1888);
+            if (xr.MoveToAttribute("hodnota","")) xr.Try(delegate(){o.hodnota = xr.ReadContentAsString();}, XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 1889);
             // Returns from the attribute nodes to the element, so the IsEmptyElement and Depth
             // checks apply to the element itself.
             xr.MoveToElement();

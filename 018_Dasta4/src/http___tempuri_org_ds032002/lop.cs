@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using obvaRel.Xsd.Validation;
 using obvaRel.Xsd;
 using obvaRel.Util;
 
@@ -61,10 +60,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             }
             // A missing attribute leaves its property null, and no error is recorded for it.
             global::Dasta4.http___tempuri_org_ds032002.lop o = new global::Dasta4.http___tempuri_org_ds032002.lop();
-            if (xr.MoveToAttribute("urg","")) xr.Try(delegate(){o.urg = xr.ReadContentAsString();}, srcPath: "C:\\hg\\dasta4\\ds032002.xsd", lineNumber: 1956);
-            if (xr.MoveToAttribute("klic_nclp","")) xr.Try(delegate(){o.klic_nclp = xr.ReadContentAsString();}, srcPath: "C:\\hg\\dasta4\\ds032002.xsd", lineNumber: 1965);
-            if (xr.MoveToAttribute("pozn_lop","")) xr.Try(delegate(){o.pozn_lop = xr.ReadContentAsString();}, srcPath: "C:\\hg\\dasta4\\ds032002.xsd", lineNumber: 1966);
-            if (xr.MoveToAttribute("pozn_lop_lab","")) xr.Try(delegate(){o.pozn_lop_lab = xr.ReadContentAsString();}, srcPath: "C:\\hg\\dasta4\\ds032002.xsd", lineNumber: 1967);
+            if (xr.MoveToAttribute("urg","")) xr.Try(delegate(){o.urg = xr.ReadContentAsString();}, XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 1956);
+            if (xr.MoveToAttribute("klic_nclp","")) xr.Try(delegate(){o.klic_nclp = xr.ReadContentAsString();}, XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 1965);
+            if (xr.MoveToAttribute("pozn_lop","")) xr.Try(delegate(){o.pozn_lop = xr.ReadContentAsString();}, XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 1966);
+            if (xr.MoveToAttribute("pozn_lop_lab","")) xr.Try(delegate(){o.pozn_lop_lab = xr.ReadContentAsString();}, XsdPath: "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr: 1967);
             xr.MoveToElement();
             // Any child content gets one error, and the reader then skips forward to the element's
             // end tag.

@@ -66,9 +66,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 				var _lp_zp = new BindingList<lp_zp> ()  ;
 				// Reads consecutive lp_zp children; with none, lp_zp is set to an empty list, not
 				// null.
-				while ( lp_zp . CanDeserialize ( xr ,  "lp_zp" ,  "http://tempuri.org/ds032002" ))
+				while ( global::Dasta4.http___tempuri_org_ds032002.lp_zp . CanDeserialize ( xr ,  "lp_zp" ,  "http://tempuri.org/ds032002" ))
 				{
-					_lp_zp . Add ( lp_zp . Deserialize ( xr ) )  ;
+					_lp_zp . Add ( global::Dasta4.http___tempuri_org_ds032002.lp_zp . Deserialize ( xr ) )  ;
 				}
 				o . lp_zp = _lp_zp ;
 				if (!( xr . NodeType == System.Xml.XmlNodeType.EndElement ) )

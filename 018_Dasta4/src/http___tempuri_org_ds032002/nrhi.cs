@@ -218,8 +218,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 BindingList<nrhv> value_0 = new BindingList<nrhv>();
                 // Only a run of consecutive nrhv elements is taken. The first node of any other
                 // kind or name ends the loop. Zero matches still assign an empty list.
-                while (nrhv.CanDeserialize(xr, "nrhv", "http://tempuri.org/ds032002")) {
-                    value_0.Add(nrhv.Deserialize(xr));
+                while (global::Dasta4.http___tempuri_org_ds032002.nrhv.CanDeserialize(xr, "nrhv", "http://tempuri.org/ds032002")) {
+                    value_0.Add(global::Dasta4.http___tempuri_org_ds032002.nrhv.Deserialize(xr));
                 }
                 _ds_0.nrhv = value_0;
                 // Anything other than the end tag here is recorded once. The rest of the element's

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using System.Xml;
-using SpecialChars = obvaRel.Util.XmlStatic.SpecialChars;
 
 namespace Dasta4.http___tempuri_org_ds032002
 {

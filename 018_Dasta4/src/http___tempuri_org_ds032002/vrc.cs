@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using obvaRel.Xsd;
-using obvaRel.Xsd.Constraints;
 using obvaRel.Util;
 using Dasta4;
 

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using obvaRel.Xsd;
-using obvaRel.Xsd.Constraints;
 using obvaRel.Util;
 using Dasta4;
 
@@ -53,12 +52,12 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 				// The lists are always assigned when the element has content, even if no item
 				// matched, so they are empty rather than null.
 				var l2 = new BindingList<priloha>();
-				while(priloha.CanDeserialize(xr, "priloha", "http://tempuri.org/ds032002"))
-					l2.Add(priloha.Deserialize(xr));
+				while(global::Dasta4.http___tempuri_org_ds032002.priloha.CanDeserialize(xr, "priloha", "http://tempuri.org/ds032002"))
+					l2.Add(global::Dasta4.http___tempuri_org_ds032002.priloha.Deserialize(xr));
 				self.priloha = l2;
 				var l3 = new BindingList<int_pril>();
-				while(int_pril.CanDeserialize(xr, "int_pril", "http://tempuri.org/ds032002"))
-					l3.Add(int_pril.Deserialize(xr));
+				while(global::Dasta4.http___tempuri_org_ds032002.int_pril.CanDeserialize(xr, "int_pril", "http://tempuri.org/ds032002"))
+					l3.Add(global::Dasta4.http___tempuri_org_ds032002.int_pril.Deserialize(xr));
 				self.int_pril = l3;
 				// Anything left before the closing tag is reported once, then skipped until the
 				// reader is back at depth d, the closing tag of this element.

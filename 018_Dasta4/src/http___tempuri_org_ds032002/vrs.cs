@@ -58,8 +58,8 @@ namespace Dasta4.http___tempuri_org_ds032002{
         xr.Read();
         if(nazvy.CanDeserialize(xr, @"nazvy", @"http://tempuri.org/ds032002"))o.nazvy = nazvy.Deserialize(xr);
         var list_vrs_h = new System.ComponentModel.BindingList<vrs_h>();
-        while(vrs_h.CanDeserialize(xr, @"vrs_h", @"http://tempuri.org/ds032002")){
-          list_vrs_h.Add(vrs_h.Deserialize(xr));
+        while(global::Dasta4.http___tempuri_org_ds032002.vrs_h.CanDeserialize(xr, @"vrs_h", @"http://tempuri.org/ds032002")){
+          list_vrs_h.Add(global::Dasta4.http___tempuri_org_ds032002.vrs_h.Deserialize(xr));
         }
         o.vrs_h = list_vrs_h;
         // SkipNill handles an xsi:nil pozn, leaving the property null. A conversion failure is

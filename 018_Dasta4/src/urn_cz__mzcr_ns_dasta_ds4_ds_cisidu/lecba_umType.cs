@@ -10,10 +10,12 @@ using System.Runtime.CompilerServices;
 using System.Diagnostics;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Text.RegularExpressions;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cisidu
 {
     [DataContract(Name = @"lecba_umType", Namespace = @"urn:cz-mzcr:ns:dasta:ds4:ds_cisidu")]

@@ -16,6 +16,7 @@ using System.Runtime.CompilerServices;
 using System.Diagnostics;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {

@@ -15,12 +15,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
                 /// Casts dest to its _pdType base and fills it there, then returns the original pd
                 /// reference.
                 /// </summary>
-                public Dasta4.http___tempuri_org_ds032002.pd CopyTo(Dasta4.http___tempuri_org_ds032002.pd dest, Dasta4.MappingContext ctx) {
+                public Dasta4.http___tempuri_org_ds032002.pd CopyTo(Dasta4.http___tempuri_org_ds032002.pd dest, obvaRel.Util.MappingContext ctx) {
                         CopyTo(((Dasta4.http___tempuri_org_ds032002._pdType)(dest)), ctx);
                         return dest;
         }
         
-        public Dasta4.http___tempuri_org_ds032002._pdType CopyTo(Dasta4.http___tempuri_org_ds032002._pdType dest, Dasta4.MappingContext ctx) {
+        public Dasta4.http___tempuri_org_ds032002._pdType CopyTo(Dasta4.http___tempuri_org_ds032002._pdType dest, obvaRel.Util.MappingContext ctx) {
             // Any exception while mapping is recorded in ctx instead of thrown, so dest may come
             // back only partly filled.
             try {

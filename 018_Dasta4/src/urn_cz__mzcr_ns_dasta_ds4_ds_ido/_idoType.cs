@@ -13,8 +13,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido
     using obvaRel.Util;
     using obvaRel.Xsd;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
-    using DastaValidatorBase;
     using System.IO;
     using System.Xml.Serialization.Advanced;
     using System.Runtime.Serialization;

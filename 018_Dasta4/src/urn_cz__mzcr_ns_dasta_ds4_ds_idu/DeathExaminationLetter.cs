@@ -1,6 +1,6 @@
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu
 {
-    public partial class DeathExaminationLetter : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.IVersioned<DeathExaminationLetter>, obvaRel.Xsd.IVersioned, obvaRel.Xsd.IProcessActions, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable
+    public partial class nrzzType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.IVersioned<nrzzType>, obvaRel.Xsd.IVersioned, obvaRel.Xsd.IProcessActions, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable
     {
         /// <summary>
         /// Applies one change action to this record. The action's Path selects a single field. For

@@ -12,13 +12,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu
 {
-	[FieldAttribute(
-		Label="*nrh:nrhi – národní registr hospitalizovaných - identifikace", 
-		Description="Hlášení hospitalizace - identifikace pacienta.",
-		NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType",
-		XsdFile=@"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd"
-	)]
-	[DataContract(Name="nrhiType", Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_idu")]
 	public  partial class nrhiType: INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.IVersioned<nrhiType>, obvaRel.Xsd.IVersioned, obvaRel.Xsd.IProcessActions, obvaRel.Xsd.ITree, INotifyPropertyChanged, ICloneable
 	{
 		#region Child Node Properties

@@ -5,6 +5,7 @@ using System.Numerics;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.Text.RegularExpressions;
 using System.ComponentModel;
 

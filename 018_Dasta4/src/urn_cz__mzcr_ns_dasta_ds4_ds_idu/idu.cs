@@ -118,7 +118,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu
 		}
 
 
-	public idu CopyTo(global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.idu dest, global::obvaRel.Xsd.MappingContext  ctx) {
+	public idu CopyTo(global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.idu dest, global::obvaRel.Util.MappingContext  ctx) {
 		// Add returns false when this destination was already filled in the current context, which
 		// stops repeated or cyclic copying. The existing destination is then returned unchanged.
 		if(!ctx.DestInstances.Add(dest))
@@ -135,7 +135,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu
 		/// Each clone gets a fresh mapping context, so no instance sharing carries over from
 		/// earlier copies.
 		/// </summary>
-		public object Clone() => CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.idu(),new global::obvaRel.Xsd.MappingContext());
+		public object Clone() => CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.idu(),new global::obvaRel.Util.MappingContext());
 		public global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.idu CopyToAtomic(global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.idu dest) {
 			return dest;
 			}

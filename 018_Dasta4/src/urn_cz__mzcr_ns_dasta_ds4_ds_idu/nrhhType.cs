@@ -498,7 +498,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 			get {
 				// Both value sets return the same shared codelist, not a list owned by this
 				// instance.
-				return global::DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA;
+				return global::Dasta4.DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA;
 			}
 		}
 
@@ -509,7 +509,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 		[System.Xml.Serialization.XmlElement(ElementName = "hpcz_ValueSet")]
 		public System.ComponentModel.BindingList<Uzis.ciselnikZdravotnickeZarizeniVetaType> hpcz_ValueSet {
 			get {
-				return global::DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA;
+				return global::Dasta4.DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA;
 			}
 		}
 
@@ -534,7 +534,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 		[System.Xml.Serialization.XmlElement(ElementName = "hodd_ValueSet")]
 		public System.ComponentModel.BindingList<Uzis.ciselnikOddeleniVetaType> hodd_ValueSet {
 			get {
-				return global::DataProvider.CiselnikUzis.ODDELENI.VETA;
+				return global::Dasta4.DataProvider.CiselnikUzis.ODDELENI.VETA;
 			}
 		}
 

@@ -19,6 +19,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
                     ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@hdgv]", "Required", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", XsdLineNr = 53 });
             }
 
+            private obvaRel.Xsd.https___ezprava_net_xsd.BlockType hfd;
             [System.Xml.Serialization.XmlIgnore]
             [System.ComponentModel.DataAnnotations.Schema.NotMapped]
             public obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block {
@@ -127,6 +128,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
                 }
             }
 
+            private object hfe;
             [obvaRel.Util.FieldAttribute(Required = true, Optional = false, NodeUri = @"urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:_nrhdgvType:__Parent")]
             [System.Runtime.Serialization.DataMember(Name = "__Parent")]
             [System.Xml.Serialization.XmlElement(ElementName = "__Parent")]

@@ -108,13 +108,13 @@ public partial class nrhiType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IV
             // Date and time attributes are parsed into their own types at read time, so a badly
             // formed value is reported here and the property stays null. Validate then also
             // reports the value as Required.
-            result.hdapri = aa9e03a._20161017102649.DateOnlyType.Parse(parsedValue);
+            result.hdapri = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin.DeserializeFromString(parsedValue, null, xr);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 78);
         // Atribut hduprij
         if(xr.MoveToAttribute(@"hduprij",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.hduprij = aa9e03a._20161017102649.TimeOnlyType.Parse(parsedValue);
+            result.hduprij = parsedValue;
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 79);
         // Atribut hprij
         if(xr.MoveToAttribute(@"hprij",@"")) xr.Try(() => {
@@ -126,7 +126,7 @@ public partial class nrhiType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IV
         if(xr.MoveToAttribute(@"hdapr",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.hdapr = aa9e03a._20161017102649.DateOnlyType.Parse(parsedValue);
+            result.hdapr = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin.DeserializeFromString(parsedValue, null, xr);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 81);
         // Atribut hdgz
         if(xr.MoveToAttribute(@"hdgz",@"")) xr.Try(() => {
@@ -174,7 +174,7 @@ public partial class nrhiType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IV
         if(xr.MoveToAttribute(@"hdaop",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.hdaop = parsedValue;
+            result.hdaop = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin.DeserializeFromString(parsedValue, null, xr);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 89);
         // Atribut hdgo
         if(xr.MoveToAttribute(@"hdgo",@"")) xr.Try(() => {
@@ -228,7 +228,7 @@ public partial class nrhiType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IV
         if(xr.MoveToAttribute(@"hdnyjip",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.hdnyjip = parsedValue;
+            result.hdnyjip = System.Numerics.BigInteger.Parse(parsedValue);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 98);
         // Atribut hdgzzz
         if(xr.MoveToAttribute(@"hdgzzz",@"")) xr.Try(() => {
@@ -240,7 +240,7 @@ public partial class nrhiType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IV
         if(xr.MoveToAttribute(@"hdapp",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.hdapp = aa9e03a._20161017102649.DateOnlyType.Parse(parsedValue);
+            result.hdapp = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin.DeserializeFromString(parsedValue, null, xr);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 100);
         // Atribut hdg1c
         if(xr.MoveToAttribute(@"hdg1c",@"")) xr.Try(() => {
@@ -270,37 +270,37 @@ public partial class nrhiType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IV
         if(xr.MoveToAttribute(@"hdnykat1",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.hdnykat1 = parsedValue;
+            result.hdnykat1 = System.Numerics.BigInteger.Parse(parsedValue);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 105);
         // Atribut hdnykat2
         if(xr.MoveToAttribute(@"hdnykat2",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.hdnykat2 = parsedValue;
+            result.hdnykat2 = System.Numerics.BigInteger.Parse(parsedValue);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 106);
         // Atribut hdnykat3
         if(xr.MoveToAttribute(@"hdnykat3",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.hdnykat3 = parsedValue;
+            result.hdnykat3 = System.Numerics.BigInteger.Parse(parsedValue);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 107);
         // Atribut hdnykat4
         if(xr.MoveToAttribute(@"hdnykat4",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.hdnykat4 = parsedValue;
+            result.hdnykat4 = System.Numerics.BigInteger.Parse(parsedValue);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 108);
         // Atribut hdnykat5
         if(xr.MoveToAttribute(@"hdnykat5",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.hdnykat5 = parsedValue;
+            result.hdnykat5 = System.Numerics.BigInteger.Parse(parsedValue);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 109);
         // Atribut hdnykat0
         if(xr.MoveToAttribute(@"hdnykat0",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.hdnykat0 = parsedValue;
+            result.hdnykat0 = System.Numerics.BigInteger.Parse(parsedValue);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 110);
         // Atribut huhrady
         if(xr.MoveToAttribute(@"huhrady",@"")) xr.Try(() => {
@@ -324,43 +324,43 @@ public partial class nrhiType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IV
         if(xr.MoveToAttribute(@"haishlavakrk",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.haishlavakrk = parsedValue;
+            result.haishlavakrk = System.Numerics.BigInteger.Parse(parsedValue);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 114);
         // Atribut haisoblicej
         if(xr.MoveToAttribute(@"haisoblicej",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.haisoblicej = parsedValue;
+            result.haisoblicej = System.Numerics.BigInteger.Parse(parsedValue);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 119);
         // Atribut haishrudnik
         if(xr.MoveToAttribute(@"haishrudnik",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.haishrudnik = parsedValue;
+            result.haishrudnik = System.Numerics.BigInteger.Parse(parsedValue);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 124);
         // Atribut haisbricho
         if(xr.MoveToAttribute(@"haisbricho",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.haisbricho = parsedValue;
+            result.haisbricho = System.Numerics.BigInteger.Parse(parsedValue);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 129);
         // Atribut haiskoncetiny
         if(xr.MoveToAttribute(@"haiskoncetiny",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.haiskoncetiny = parsedValue;
+            result.haiskoncetiny = System.Numerics.BigInteger.Parse(parsedValue);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 134);
         // Atribut haispovrch
         if(xr.MoveToAttribute(@"haispovrch",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.haispovrch = parsedValue;
+            result.haispovrch = System.Numerics.BigInteger.Parse(parsedValue);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 139);
         // Atribut hdatnar
         if(xr.MoveToAttribute(@"hdatnar",@"")) xr.Try(() => {
             string parsedValue = xr.Value;
         
-            result.hdatnar = aa9e03a._20161017102649.DateOnlyType.Parse(parsedValue);
+            result.hdatnar = obvaRel.Xsd.AtomicTypes.Date.Parse(parsedValue);
         }, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 144);
         // Atribut hpohl
         if(xr.MoveToAttribute(@"hpohl",@"")) xr.Try(() => {

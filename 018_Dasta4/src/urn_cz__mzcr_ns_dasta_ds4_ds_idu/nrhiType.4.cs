@@ -1,7 +1,3 @@
-using Files = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.Files;
-using FileNode = obvaRel.Xsd.FileNode;
-using IValueProvider = obvaRel.Xsd.IValueProvider;
-using DomValueProvider = obvaRel.Xsd.DomValueProvider;
 using obvaRel.Util;
 using System;
 using System.Collections.Generic;
@@ -101,6 +97,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 
     //#region obvaRel.Xsd.IVersioned Members
 
+      private https___ezprava_net_xsd.BlockType hcf;
       [NotMapped]
       [XmlIgnore]
       public https___ezprava_net_xsd.BlockType Block {

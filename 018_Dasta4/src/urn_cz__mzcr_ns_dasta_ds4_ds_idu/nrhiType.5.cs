@@ -1,6 +1,7 @@
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
     using obvaRel.Util;
     using obvaRel.Xsd;
+    using obvaRel.Xsd.https___ezprava_net_xsd;
     using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
     using System;
     using System.Collections.Generic;

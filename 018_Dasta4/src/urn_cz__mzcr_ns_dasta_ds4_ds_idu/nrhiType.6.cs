@@ -25,16 +25,7 @@ using System.ComponentModel;
 	public partial class nrhiType : INativeSerializable, obvaRel.Xsd.IValidatable, IVersioned<nrhiType>, IVersioned
 , IProcessActions, ITree, System.ComponentModel.INotifyPropertyChanged, 	System.ICloneable
 		{
-
 		#region Construction
-
-		/// <summary>
-		/// Default constructor.
-		/// </summary>
-		public nrhiType()
-		{
-			InitInstance();
-		}
 
 
 		/// <summary>
@@ -71,10 +62,10 @@ using System.ComponentModel;
 			this.hdg5 = source.hdg5;
 
 
-			// The date objects are copied with CreateCopy instead of shared, because the setter
+			// The date objects are copied with Clone instead of shared, because the setter
 			// sets __Parent to this instance. Sharing the source's object would point its __Parent
 			// at the copy and take it away from the source.
-			this.hdaop = source.hdaop == null ? null : source.hdaop.CreateCopy();
+			this.hdaop = source.hdaop == null ? null : (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin)source.hdaop.Clone();
 
 
 			this.hdgo = source.hdgo;
@@ -110,7 +101,7 @@ using System.ComponentModel;
 
 
 			// Deep-copied for the same reason as hdaop: the setter sets __Parent to this instance.
-			this.hdapp = source.hdapp == null ? null : source.hdapp.CreateCopy();
+			this.hdapp = source.hdapp == null ? null : (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin)source.hdapp.Clone();
 
 
 			this.hdg1c = source.hdg1c;
@@ -151,7 +142,6 @@ using System.ComponentModel;
 
 			this.hzdrpoj = source.hzdrpoj;
 
-			this.ExtensionData = source.ExtensionData;
 		} //CopyFrom
 
 		/// <summary>
@@ -165,45 +155,8 @@ using System.ComponentModel;
 			result.CopyFrom(this);
 			return result;
 		} //CreateCopy
-
-
-
 		#endregion Construction
-
 		#region Fields
-
-		private string _hdgz;
-		private string _hhosprv;
-		private string _hdg1;
-		private string _hdg2;
-		private string _hdg3;
-		private string _hdg4;
-		private string _hdg5;
-		private dateTimeMin _hdaop;
-		private string _hdgo;
-		private string _hnemnak;
-		private string _hdroper;
-		private string _hreoper;
-		private string _hpoopko1;
-		private string _hpoopko2;
-		private string _hpoopko3;
-		private string _hpoopko4;
-		private BigInteger? _hdnyjip;
-		private string _hdgzzz;
-		private dateTimeMin _hdapp;
-		private string _hdg1c;
-		private string _hdg1a;
-		private string _hukhosp;
-		private string _hpodape;
-		private BigInteger? _hdnykat1;
-		private BigInteger? _hdnykat2;
-		private BigInteger? _hdnykat3;
-		private BigInteger? _hdnykat4;
-		private BigInteger? _hdnykat5;
-		private BigInteger? _hdnykat0;
-		private string _huhrady;
-		private string _hkrok;
-		private string _hzdrpoj;
 		#endregion Fields
 
 		#region Properties

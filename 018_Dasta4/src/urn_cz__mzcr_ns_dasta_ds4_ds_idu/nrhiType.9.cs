@@ -97,6 +97,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu
             get { return Dasta4.DataProvider.CiselnikUzis.POHLAVI.VETA; }
         }
 
+        private object hcg;
         /// <summary>
         /// Alias of hcg so tree-walking code can reach the parent through one common name; setting
         /// either changes both.

@@ -12,8 +12,6 @@ using obvaRel.Xsd.https___ezprava_net_xsd;
 
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu
 {
-	[System.Runtime.Serialization.DataContractAttribute(Name = "nrhiType", Namespace = "urn:cz-mzcr:ns:dasta:ds4:ds_idu")]
-	[Field(XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType", Description = "Hlášení hospitalizace - identifikace pacienta.", Label = "*nrh:nrhi – národní registr hospitalizovaných - identifikace")]
 	public partial class nrhiType : INativeSerializable, IValidatable, IVersioned<nrhiType>, IVersioned, IProcessActions, ITree, System.ComponentModel.INotifyPropertyChanged, ICloneable
 	{
 		/// <summary>

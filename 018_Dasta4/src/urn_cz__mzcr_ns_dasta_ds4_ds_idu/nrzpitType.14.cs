@@ -13,46 +13,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
     [FieldAttribute(Label="*nrz:nrzpit – list o prohlídce zemřelého - pitva", Description="Popis datového rozhraní a kontrolní vazby k LPZ – pitva.", NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzpitType", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu-4.11.03.xsd")]
     [DataContract(Name="nrzpitType", Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_idu")]
     public partial class nrzpitType : INativeSerializable, IValidatable, IVersioned<nrzpitType>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged, ICloneable {
-        /// <summary>
-        /// Interval values and units are kept as Nullable BigInteger to match the schema's integer
-        /// type. Null means the element is absent.
-        /// </summary>
-        protected System.Nullable<System.Numerics.BigInteger> _zpp5cpoc;
-        protected System.Nullable<System.Numerics.BigInteger> _zpp6cpoc;
-        protected System.Nullable<System.Numerics.BigInteger> _zpp7cpoc;
-        protected System.Nullable<System.Numerics.BigInteger> _zpp8cpoc;
-        protected System.Nullable<System.Numerics.BigInteger> _zpp1cjed;
-        protected System.Nullable<System.Numerics.BigInteger> _zpp2cjed;
-        protected System.Nullable<System.Numerics.BigInteger> _zpp3cjed;
-        protected System.Nullable<System.Numerics.BigInteger> _zpp4cjed;
-        protected System.Nullable<System.Numerics.BigInteger> _zpp5cjed;
-        protected System.Nullable<System.Numerics.BigInteger> _zpp6cjed;
-        protected System.Nullable<System.Numerics.BigInteger> _zpp7cjed;
-        protected System.Nullable<System.Numerics.BigInteger> _zpp8cjed;
-        /// <summary>
-        /// Null marks an absent text, and an empty string is a distinct, separately reported value.
-        /// </summary>
-        protected string _zpp1dtxt;
-        protected string _zpp2dtxt;
-        protected string _zpp3dtxt;
-        protected string _zpp4dtxt;
-        protected string _zpp5dtxt;
-        protected string _zpp6dtxt;
-        protected string _zpp7dtxt;
-        protected string _zpp8dtxt;
-        /// <summary>
-        /// These are the diagnosis codes, one per slot. They stay null until set.
-        /// </summary>
-        protected string _zpp1dkod;
-        protected string _zpp2dkod;
-        protected string _zpp3dkod;
-        protected string _zpp4dkod;
-        protected string _zpp5dkod;
-        protected string _zpp6dkod;
-        protected string _zpp7dkod;
-        protected string _zpp8dkod;
-        protected System.Nullable<System.Numerics.BigInteger> _zpp1dpoc;
-        protected System.Nullable<System.Numerics.BigInteger> _zpp2dpoc;
         
         /// <summary>
         /// TotalDigits=3 limits the value to at most three decimal digits, so 999 passes and 1000

@@ -299,6 +299,7 @@ get {return Dasta4.DataProvider.CiselnikUzis.ZAKLADNIUZEMNIJEDNOTKYLPZ.VETA;}}
 #endregion
 #region Virtual Stuff
 #pragma warning disable 0169, 0414  // @eZprávaSOAP5G (HF for 0169/0414 warnings)
+private object hfl;
 /// <summary>
 /// __Parent only reads and writes the hfl field. It is marked XmlIgnore, so XmlSerializer does not
 /// write it even though it also carries an XmlElement name.

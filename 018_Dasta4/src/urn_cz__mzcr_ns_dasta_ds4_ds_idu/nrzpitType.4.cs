@@ -15,14 +15,11 @@ public partial class nrzpitType : obvaRel.Util.INativeSerializable
 /// so the caller can continue with the next sibling.
 /// </summary>
 public static nrzpitType Deserialize(obvaRel.Xsd.XmlReaderEx xr) {
-// The object named o carries the reader and the handlers passed to Try for each attribute. The
-// instance under construction is held in its field o.
-age o = new age();
-// The handlers read from o.xr, so the reader must be stored before any of them run.
-o.xr = xr;
+// Each attribute is read inside xr.Try with its schema line, into a new nrzpitType (obj)
+// created after the attribute-name check.
 #region Xml atributy
 // With no attributes at all, the check is skipped and each lookup below simply finds nothing.
-if ( o.xr.MoveToFirstAttribute() ) {
+if ( xr.MoveToFirstAttribute() ) {
 // This set must list the same names as the MoveToAttribute calls below. Each key is the namespace
 // URI, a colon and the local name. These attributes have no namespace, so every key starts with a
 // colon. When adding or removing an attribute, change both this set and its lookup, or a valid
@@ -31,616 +28,616 @@ HashSet<string> xsdIgnored = new HashSet<string>() {":zpitva", ":zpnahrad", ":zp
 // Namespace declarations and schema-instance attributes are part of the XML mechanics rather than
 // the data, so they are never reported. An attribute with a known local name but a namespace forms
 // a different key, so it is reported and not matched.
-do if (o.xr.NamespaceURI != "http://www.w3.org/2000/xmlns/" && o.xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance" && !xsdIgnored.Contains(o.xr.NamespaceURI + ":" + o.xr.LocalName)) {
+do if (xr.NamespaceURI != "http://www.w3.org/2000/xmlns/" && xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance" && !xsdIgnored.Contains(xr.NamespaceURI + ":" + xr.LocalName)) {
 // The report points at the schema line where this type is declared. The loop carries on to the
 // next attribute, so every unexpected attribute is reported, not only the first.
-o.xr.AddException(new obvaRel.Xsd.UnexpectedAttributeException(o.xr) {
+xr.AddException(new obvaRel.Xsd.UnexpectedAttributeException(xr) {
 XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd",
 XsdLineNr = 1449, });
- } while (o.xr.MoveToNextAttribute()); }
+ } while (xr.MoveToNextAttribute()); }
 // zpitva - atribut
-o.o = new nrzpitType();
+var obj = new nrzpitType();
 // The instance is created only after the attribute check, just before the first handler runs,
-// because the handlers fill it through o.o. Each lookup uses the empty namespace, to match the set
+// because the handlers fill it through obj. Each lookup uses the empty namespace, to match the set
 // above. An attribute that is absent is skipped, so its property keeps its initial value. Try gets
 // the schema line of that attribute's own declaration. The lookups run in this fixed order
 // whatever order the attributes have in the document.
-if (o.xr.MoveToAttribute("zpitva","")) o.xr.Try(o.acns, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1450);
+if (xr.MoveToAttribute("zpitva","")) xr.Try(() => obj.zpitva = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1450);
 
 // zpnahrad - atribut
-if (o.xr.MoveToAttribute("zpnahrad","")) o.xr.Try(o.acnt, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1456);
+if (xr.MoveToAttribute("zpnahrad","")) xr.Try(() => obj.zpnahrad = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1456);
 
 // zpntxt - atribut
-if (o.xr.MoveToAttribute("zpntxt","")) o.xr.Try(o.acnu, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1462);
+if (xr.MoveToAttribute("zpntxt","")) xr.Try(() => obj.zpntxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1462);
 
 // zpsdel - atribut
-if (o.xr.MoveToAttribute("zpsdel","")) o.xr.Try(o.acnv, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1467);
+if (xr.MoveToAttribute("zpsdel","")) xr.Try(() => obj.zpsdel = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1467);
 
 // zpitdaum - atribut
-if (o.xr.MoveToAttribute("zpitdaum","")) o.xr.Try(o.acnw, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1472);
+if (xr.MoveToAttribute("zpitdaum","")) xr.Try(() => obj.zpitdaum = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1472);
 
 // zpitcasum - atribut
-if (o.xr.MoveToAttribute("zpitcasum","")) o.xr.Try(o.acnx, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1477);
+if (xr.MoveToAttribute("zpitcasum","")) xr.Try(() => obj.zpitcasum = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1477);
 
 // zpitodhad - atribut
-if (o.xr.MoveToAttribute("zpitodhad","")) o.xr.Try(o.acny, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1482);
+if (xr.MoveToAttribute("zpitodhad","")) xr.Try(() => obj.zpitodhad = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1482);
 
 // zpp1atxt - atribut
-if (o.xr.MoveToAttribute("zpp1atxt","")) o.xr.Try(o.acnz, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1488);
+if (xr.MoveToAttribute("zpp1atxt","")) xr.Try(() => obj.zpp1atxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1488);
 
 // zpp2atxt - atribut
-if (o.xr.MoveToAttribute("zpp2atxt","")) o.xr.Try(o.acoa, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1493);
+if (xr.MoveToAttribute("zpp2atxt","")) xr.Try(() => obj.zpp2atxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1493);
 
 // zpp3atxt - atribut
-if (o.xr.MoveToAttribute("zpp3atxt","")) o.xr.Try(o.acob, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1498);
+if (xr.MoveToAttribute("zpp3atxt","")) xr.Try(() => obj.zpp3atxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1498);
 
 // zpp4atxt - atribut
-if (o.xr.MoveToAttribute("zpp4atxt","")) o.xr.Try(o.acoc, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1503);
+if (xr.MoveToAttribute("zpp4atxt","")) xr.Try(() => obj.zpp4atxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1503);
 
 // zpp5atxt - atribut
-if (o.xr.MoveToAttribute("zpp5atxt","")) o.xr.Try(o.acod, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1508);
+if (xr.MoveToAttribute("zpp5atxt","")) xr.Try(() => obj.zpp5atxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1508);
 
 // zpp6atxt - atribut
-if (o.xr.MoveToAttribute("zpp6atxt","")) o.xr.Try(o.acoe, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1513);
+if (xr.MoveToAttribute("zpp6atxt","")) xr.Try(() => obj.zpp6atxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1513);
 
 // zpp7atxt - atribut
-if (o.xr.MoveToAttribute("zpp7atxt","")) o.xr.Try(o.acof, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1518);
+if (xr.MoveToAttribute("zpp7atxt","")) xr.Try(() => obj.zpp7atxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1518);
 
 // zpp8atxt - atribut
-if (o.xr.MoveToAttribute("zpp8atxt","")) o.xr.Try(o.acog, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1523);
+if (xr.MoveToAttribute("zpp8atxt","")) xr.Try(() => obj.zpp8atxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1523);
 
 // zpp1akod - atribut
-if (o.xr.MoveToAttribute("zpp1akod","")) o.xr.Try(o.acoh, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1528);
+if (xr.MoveToAttribute("zpp1akod","")) xr.Try(() => obj.zpp1akod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1528);
 
 // zpp2akod - atribut
-if (o.xr.MoveToAttribute("zpp2akod","")) o.xr.Try(o.acoi, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1534);
+if (xr.MoveToAttribute("zpp2akod","")) xr.Try(() => obj.zpp2akod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1534);
 
 // zpp3akod - atribut
-if (o.xr.MoveToAttribute("zpp3akod","")) o.xr.Try(o.acoj, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1540);
+if (xr.MoveToAttribute("zpp3akod","")) xr.Try(() => obj.zpp3akod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1540);
 
 // zpp4akod - atribut
-if (o.xr.MoveToAttribute("zpp4akod","")) o.xr.Try(o.acok, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1546);
+if (xr.MoveToAttribute("zpp4akod","")) xr.Try(() => obj.zpp4akod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1546);
 
 // zpp5akod - atribut
-if (o.xr.MoveToAttribute("zpp5akod","")) o.xr.Try(o.acol, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1552);
+if (xr.MoveToAttribute("zpp5akod","")) xr.Try(() => obj.zpp5akod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1552);
 
 // zpp6akod - atribut
-if (o.xr.MoveToAttribute("zpp6akod","")) o.xr.Try(o.acom, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1558);
+if (xr.MoveToAttribute("zpp6akod","")) xr.Try(() => obj.zpp6akod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1558);
 
 // zpp7akod - atribut
-if (o.xr.MoveToAttribute("zpp7akod","")) o.xr.Try(o.acon, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1564);
+if (xr.MoveToAttribute("zpp7akod","")) xr.Try(() => obj.zpp7akod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1564);
 
 // zpp8akod - atribut
-if (o.xr.MoveToAttribute("zpp8akod","")) o.xr.Try(o.acoo, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1570);
+if (xr.MoveToAttribute("zpp8akod","")) xr.Try(() => obj.zpp8akod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1570);
 
 // zpp1apoc - atribut
-if (o.xr.MoveToAttribute("zpp1apoc","")) o.xr.Try(o.acop, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1576);
+if (xr.MoveToAttribute("zpp1apoc","")) xr.Try(() => obj.zpp1apoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1576);
 
 // zpp2apoc - atribut
-if (o.xr.MoveToAttribute("zpp2apoc","")) o.xr.Try(o.acoq, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1581);
+if (xr.MoveToAttribute("zpp2apoc","")) xr.Try(() => obj.zpp2apoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1581);
 
 // zpp3apoc - atribut
-if (o.xr.MoveToAttribute("zpp3apoc","")) o.xr.Try(o.acor, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1586);
+if (xr.MoveToAttribute("zpp3apoc","")) xr.Try(() => obj.zpp3apoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1586);
 
 // zpp4apoc - atribut
-if (o.xr.MoveToAttribute("zpp4apoc","")) o.xr.Try(o.acos, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1591);
+if (xr.MoveToAttribute("zpp4apoc","")) xr.Try(() => obj.zpp4apoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1591);
 
 // zpp5apoc - atribut
-if (o.xr.MoveToAttribute("zpp5apoc","")) o.xr.Try(o.acot, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1596);
+if (xr.MoveToAttribute("zpp5apoc","")) xr.Try(() => obj.zpp5apoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1596);
 
 // zpp6apoc - atribut
-if (o.xr.MoveToAttribute("zpp6apoc","")) o.xr.Try(o.acou, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1601);
+if (xr.MoveToAttribute("zpp6apoc","")) xr.Try(() => obj.zpp6apoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1601);
 
 // zpp7apoc - atribut
-if (o.xr.MoveToAttribute("zpp7apoc","")) o.xr.Try(o.acov, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1606);
+if (xr.MoveToAttribute("zpp7apoc","")) xr.Try(() => obj.zpp7apoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1606);
 
 // zpp8apoc - atribut
-if (o.xr.MoveToAttribute("zpp8apoc","")) o.xr.Try(o.acow, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1611);
+if (xr.MoveToAttribute("zpp8apoc","")) xr.Try(() => obj.zpp8apoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1611);
 
 // zpp1ajed - atribut
-if (o.xr.MoveToAttribute("zpp1ajed","")) o.xr.Try(o.acox, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1616);
+if (xr.MoveToAttribute("zpp1ajed","")) xr.Try(() => obj.zpp1ajed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1616);
 
 // zpp2ajed - atribut
-if (o.xr.MoveToAttribute("zpp2ajed","")) o.xr.Try(o.acoy, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1622);
+if (xr.MoveToAttribute("zpp2ajed","")) xr.Try(() => obj.zpp2ajed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1622);
 
 // zpp3ajed - atribut
-if (o.xr.MoveToAttribute("zpp3ajed","")) o.xr.Try(o.acoz, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1628);
+if (xr.MoveToAttribute("zpp3ajed","")) xr.Try(() => obj.zpp3ajed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1628);
 
 // zpp4ajed - atribut
-if (o.xr.MoveToAttribute("zpp4ajed","")) o.xr.Try(o.acpa, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1634);
+if (xr.MoveToAttribute("zpp4ajed","")) xr.Try(() => obj.zpp4ajed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1634);
 
 // zpp5ajed - atribut
-if (o.xr.MoveToAttribute("zpp5ajed","")) o.xr.Try(o.acpb, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1640);
+if (xr.MoveToAttribute("zpp5ajed","")) xr.Try(() => obj.zpp5ajed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1640);
 
 // zpp6ajed - atribut
-if (o.xr.MoveToAttribute("zpp6ajed","")) o.xr.Try(o.acpc, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1646);
+if (xr.MoveToAttribute("zpp6ajed","")) xr.Try(() => obj.zpp6ajed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1646);
 
 // zpp7ajed - atribut
-if (o.xr.MoveToAttribute("zpp7ajed","")) o.xr.Try(o.acpd, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1652);
+if (xr.MoveToAttribute("zpp7ajed","")) xr.Try(() => obj.zpp7ajed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1652);
 
 // zpp8ajed - atribut
-if (o.xr.MoveToAttribute("zpp8ajed","")) o.xr.Try(o.acpe, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1658);
+if (xr.MoveToAttribute("zpp8ajed","")) xr.Try(() => obj.zpp8ajed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1658);
 
 // zpp1btxt - atribut
-if (o.xr.MoveToAttribute("zpp1btxt","")) o.xr.Try(o.acpf, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1664);
+if (xr.MoveToAttribute("zpp1btxt","")) xr.Try(() => obj.zpp1btxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1664);
 
 // zpp2btxt - atribut
-if (o.xr.MoveToAttribute("zpp2btxt","")) o.xr.Try(o.acpg, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1669);
+if (xr.MoveToAttribute("zpp2btxt","")) xr.Try(() => obj.zpp2btxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1669);
 
 // zpp3btxt - atribut
-if (o.xr.MoveToAttribute("zpp3btxt","")) o.xr.Try(o.acph, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1674);
+if (xr.MoveToAttribute("zpp3btxt","")) xr.Try(() => obj.zpp3btxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1674);
 
 // zpp4btxt - atribut
-if (o.xr.MoveToAttribute("zpp4btxt","")) o.xr.Try(o.acpi, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1679);
+if (xr.MoveToAttribute("zpp4btxt","")) xr.Try(() => obj.zpp4btxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1679);
 
 // zpp5btxt - atribut
-if (o.xr.MoveToAttribute("zpp5btxt","")) o.xr.Try(o.acpj, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1684);
+if (xr.MoveToAttribute("zpp5btxt","")) xr.Try(() => obj.zpp5btxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1684);
 
 // zpp6btxt - atribut
-if (o.xr.MoveToAttribute("zpp6btxt","")) o.xr.Try(o.acpk, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1689);
+if (xr.MoveToAttribute("zpp6btxt","")) xr.Try(() => obj.zpp6btxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1689);
 
 // zpp7btxt - atribut
-if (o.xr.MoveToAttribute("zpp7btxt","")) o.xr.Try(o.acpl, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1694);
+if (xr.MoveToAttribute("zpp7btxt","")) xr.Try(() => obj.zpp7btxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1694);
 
 // zpp8btxt - atribut
-if (o.xr.MoveToAttribute("zpp8btxt","")) o.xr.Try(o.acpm, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1699);
+if (xr.MoveToAttribute("zpp8btxt","")) xr.Try(() => obj.zpp8btxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1699);
 
 // zpp1bkod - atribut
-if (o.xr.MoveToAttribute("zpp1bkod","")) o.xr.Try(o.acpn, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1704);
+if (xr.MoveToAttribute("zpp1bkod","")) xr.Try(() => obj.zpp1bkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1704);
 
 // zpp2bkod - atribut
-if (o.xr.MoveToAttribute("zpp2bkod","")) o.xr.Try(o.acpo, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1710);
+if (xr.MoveToAttribute("zpp2bkod","")) xr.Try(() => obj.zpp2bkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1710);
 
 // zpp3bkod - atribut
-if (o.xr.MoveToAttribute("zpp3bkod","")) o.xr.Try(o.acpp, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1716);
+if (xr.MoveToAttribute("zpp3bkod","")) xr.Try(() => obj.zpp3bkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1716);
 
 // zpp4bkod - atribut
-if (o.xr.MoveToAttribute("zpp4bkod","")) o.xr.Try(o.acpq, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1722);
+if (xr.MoveToAttribute("zpp4bkod","")) xr.Try(() => obj.zpp4bkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1722);
 
 // zpp5bkod - atribut
-if (o.xr.MoveToAttribute("zpp5bkod","")) o.xr.Try(o.acpr, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1728);
+if (xr.MoveToAttribute("zpp5bkod","")) xr.Try(() => obj.zpp5bkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1728);
 
 // zpp6bkod - atribut
-if (o.xr.MoveToAttribute("zpp6bkod","")) o.xr.Try(o.acps, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1734);
+if (xr.MoveToAttribute("zpp6bkod","")) xr.Try(() => obj.zpp6bkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1734);
 
 // zpp7bkod - atribut
-if (o.xr.MoveToAttribute("zpp7bkod","")) o.xr.Try(o.acpt, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1740);
+if (xr.MoveToAttribute("zpp7bkod","")) xr.Try(() => obj.zpp7bkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1740);
 
 // zpp8bkod - atribut
-if (o.xr.MoveToAttribute("zpp8bkod","")) o.xr.Try(o.acpu, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1746);
+if (xr.MoveToAttribute("zpp8bkod","")) xr.Try(() => obj.zpp8bkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1746);
 
 // zpp1bpoc - atribut
-if (o.xr.MoveToAttribute("zpp1bpoc","")) o.xr.Try(o.acpv, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1752);
+if (xr.MoveToAttribute("zpp1bpoc","")) xr.Try(() => obj.zpp1bpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1752);
 
 // zpp2bpoc - atribut
-if (o.xr.MoveToAttribute("zpp2bpoc","")) o.xr.Try(o.acpw, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1757);
+if (xr.MoveToAttribute("zpp2bpoc","")) xr.Try(() => obj.zpp2bpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1757);
 
 // zpp3bpoc - atribut
-if (o.xr.MoveToAttribute("zpp3bpoc","")) o.xr.Try(o.acpx, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1762);
+if (xr.MoveToAttribute("zpp3bpoc","")) xr.Try(() => obj.zpp3bpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1762);
 
 // zpp4bpoc - atribut
-if (o.xr.MoveToAttribute("zpp4bpoc","")) o.xr.Try(o.acpy, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1767);
+if (xr.MoveToAttribute("zpp4bpoc","")) xr.Try(() => obj.zpp4bpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1767);
 
 // zpp5bpoc - atribut
-if (o.xr.MoveToAttribute("zpp5bpoc","")) o.xr.Try(o.acpz, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1772);
+if (xr.MoveToAttribute("zpp5bpoc","")) xr.Try(() => obj.zpp5bpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1772);
 
 // zpp6bpoc - atribut
-if (o.xr.MoveToAttribute("zpp6bpoc","")) o.xr.Try(o.acqa, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1777);
+if (xr.MoveToAttribute("zpp6bpoc","")) xr.Try(() => obj.zpp6bpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1777);
 
 // zpp7bpoc - atribut
-if (o.xr.MoveToAttribute("zpp7bpoc","")) o.xr.Try(o.acqb, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1782);
+if (xr.MoveToAttribute("zpp7bpoc","")) xr.Try(() => obj.zpp7bpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1782);
 
 // zpp8bpoc - atribut
-if (o.xr.MoveToAttribute("zpp8bpoc","")) o.xr.Try(o.acqc, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1787);
+if (xr.MoveToAttribute("zpp8bpoc","")) xr.Try(() => obj.zpp8bpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1787);
 
 // zpp1bjed - atribut
-if (o.xr.MoveToAttribute("zpp1bjed","")) o.xr.Try(o.acqd, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1792);
+if (xr.MoveToAttribute("zpp1bjed","")) xr.Try(() => obj.zpp1bjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1792);
 
 // zpp2bjed - atribut
-if (o.xr.MoveToAttribute("zpp2bjed","")) o.xr.Try(o.acqe, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1798);
+if (xr.MoveToAttribute("zpp2bjed","")) xr.Try(() => obj.zpp2bjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1798);
 
 // zpp3bjed - atribut
-if (o.xr.MoveToAttribute("zpp3bjed","")) o.xr.Try(o.acqf, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1804);
+if (xr.MoveToAttribute("zpp3bjed","")) xr.Try(() => obj.zpp3bjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1804);
 
 // zpp4bjed - atribut
-if (o.xr.MoveToAttribute("zpp4bjed","")) o.xr.Try(o.acqg, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1810);
+if (xr.MoveToAttribute("zpp4bjed","")) xr.Try(() => obj.zpp4bjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1810);
 
 // zpp5bjed - atribut
-if (o.xr.MoveToAttribute("zpp5bjed","")) o.xr.Try(o.acqh, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1816);
+if (xr.MoveToAttribute("zpp5bjed","")) xr.Try(() => obj.zpp5bjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1816);
 
 // zpp6bjed - atribut
-if (o.xr.MoveToAttribute("zpp6bjed","")) o.xr.Try(o.acqi, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1822);
+if (xr.MoveToAttribute("zpp6bjed","")) xr.Try(() => obj.zpp6bjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1822);
 
 // zpp7bjed - atribut
-if (o.xr.MoveToAttribute("zpp7bjed","")) o.xr.Try(o.acqj, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1828);
+if (xr.MoveToAttribute("zpp7bjed","")) xr.Try(() => obj.zpp7bjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1828);
 
 // zpp8bjed - atribut
-if (o.xr.MoveToAttribute("zpp8bjed","")) o.xr.Try(o.acqk, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1834);
+if (xr.MoveToAttribute("zpp8bjed","")) xr.Try(() => obj.zpp8bjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1834);
 
 // zpp1ctxt - atribut
-if (o.xr.MoveToAttribute("zpp1ctxt","")) o.xr.Try(o.acql, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1840);
+if (xr.MoveToAttribute("zpp1ctxt","")) xr.Try(() => obj.zpp1ctxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1840);
 
 // zpp2ctxt - atribut
-if (o.xr.MoveToAttribute("zpp2ctxt","")) o.xr.Try(o.acqm, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1845);
+if (xr.MoveToAttribute("zpp2ctxt","")) xr.Try(() => obj.zpp2ctxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1845);
 
 // zpp3ctxt - atribut
-if (o.xr.MoveToAttribute("zpp3ctxt","")) o.xr.Try(o.acqn, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1850);
+if (xr.MoveToAttribute("zpp3ctxt","")) xr.Try(() => obj.zpp3ctxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1850);
 
 // zpp4ctxt - atribut
-if (o.xr.MoveToAttribute("zpp4ctxt","")) o.xr.Try(o.acqo, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1855);
+if (xr.MoveToAttribute("zpp4ctxt","")) xr.Try(() => obj.zpp4ctxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1855);
 
 // zpp5ctxt - atribut
-if (o.xr.MoveToAttribute("zpp5ctxt","")) o.xr.Try(o.acqp, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1860);
+if (xr.MoveToAttribute("zpp5ctxt","")) xr.Try(() => obj.zpp5ctxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1860);
 
 // zpp6ctxt - atribut
-if (o.xr.MoveToAttribute("zpp6ctxt","")) o.xr.Try(o.acqq, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1865);
+if (xr.MoveToAttribute("zpp6ctxt","")) xr.Try(() => obj.zpp6ctxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1865);
 
 // zpp7ctxt - atribut
-if (o.xr.MoveToAttribute("zpp7ctxt","")) o.xr.Try(o.acqr, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1870);
+if (xr.MoveToAttribute("zpp7ctxt","")) xr.Try(() => obj.zpp7ctxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1870);
 
 // zpp8ctxt - atribut
-if (o.xr.MoveToAttribute("zpp8ctxt","")) o.xr.Try(o.acqs, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1875);
+if (xr.MoveToAttribute("zpp8ctxt","")) xr.Try(() => obj.zpp8ctxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1875);
 
 // zpp1ckod - atribut
-if (o.xr.MoveToAttribute("zpp1ckod","")) o.xr.Try(o.acqt, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1880);
+if (xr.MoveToAttribute("zpp1ckod","")) xr.Try(() => obj.zpp1ckod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1880);
 
 // zpp2ckod - atribut
-if (o.xr.MoveToAttribute("zpp2ckod","")) o.xr.Try(o.acqu, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1886);
+if (xr.MoveToAttribute("zpp2ckod","")) xr.Try(() => obj.zpp2ckod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1886);
 
 // zpp3ckod - atribut
-if (o.xr.MoveToAttribute("zpp3ckod","")) o.xr.Try(o.acqv, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1892);
+if (xr.MoveToAttribute("zpp3ckod","")) xr.Try(() => obj.zpp3ckod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1892);
 
 // zpp4ckod - atribut
-if (o.xr.MoveToAttribute("zpp4ckod","")) o.xr.Try(o.acqw, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1898);
+if (xr.MoveToAttribute("zpp4ckod","")) xr.Try(() => obj.zpp4ckod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1898);
 
 // zpp5ckod - atribut
-if (o.xr.MoveToAttribute("zpp5ckod","")) o.xr.Try(o.acqx, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1904);
+if (xr.MoveToAttribute("zpp5ckod","")) xr.Try(() => obj.zpp5ckod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1904);
 
 // zpp6ckod - atribut
-if (o.xr.MoveToAttribute("zpp6ckod","")) o.xr.Try(o.acqy, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1910);
+if (xr.MoveToAttribute("zpp6ckod","")) xr.Try(() => obj.zpp6ckod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1910);
 
 // zpp7ckod - atribut
-if (o.xr.MoveToAttribute("zpp7ckod","")) o.xr.Try(o.acqz, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1916);
+if (xr.MoveToAttribute("zpp7ckod","")) xr.Try(() => obj.zpp7ckod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1916);
 
 // zpp8ckod - atribut
-if (o.xr.MoveToAttribute("zpp8ckod","")) o.xr.Try(o.acra, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1922);
+if (xr.MoveToAttribute("zpp8ckod","")) xr.Try(() => obj.zpp8ckod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1922);
 
 // zpp1cpoc - atribut
-if (o.xr.MoveToAttribute("zpp1cpoc","")) o.xr.Try(o.acrb, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1928);
+if (xr.MoveToAttribute("zpp1cpoc","")) xr.Try(() => obj.zpp1cpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1928);
 
 // zpp2cpoc - atribut
-if (o.xr.MoveToAttribute("zpp2cpoc","")) o.xr.Try(o.acrc, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1933);
+if (xr.MoveToAttribute("zpp2cpoc","")) xr.Try(() => obj.zpp2cpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1933);
 
 // zpp3cpoc - atribut
-if (o.xr.MoveToAttribute("zpp3cpoc","")) o.xr.Try(o.acrd, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1938);
+if (xr.MoveToAttribute("zpp3cpoc","")) xr.Try(() => obj.zpp3cpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1938);
 
 // zpp4cpoc - atribut
-if (o.xr.MoveToAttribute("zpp4cpoc","")) o.xr.Try(o.acre, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1943);
+if (xr.MoveToAttribute("zpp4cpoc","")) xr.Try(() => obj.zpp4cpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1943);
 
 // zpp5cpoc - atribut
-if (o.xr.MoveToAttribute("zpp5cpoc","")) o.xr.Try(o.acrf, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1948);
+if (xr.MoveToAttribute("zpp5cpoc","")) xr.Try(() => obj.zpp5cpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1948);
 
 // zpp6cpoc - atribut
-if (o.xr.MoveToAttribute("zpp6cpoc","")) o.xr.Try(o.acrg, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1953);
+if (xr.MoveToAttribute("zpp6cpoc","")) xr.Try(() => obj.zpp6cpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1953);
 
 // zpp7cpoc - atribut
-if (o.xr.MoveToAttribute("zpp7cpoc","")) o.xr.Try(o.acrh, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1958);
+if (xr.MoveToAttribute("zpp7cpoc","")) xr.Try(() => obj.zpp7cpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1958);
 
 // zpp8cpoc - atribut
-if (o.xr.MoveToAttribute("zpp8cpoc","")) o.xr.Try(o.acri, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1963);
+if (xr.MoveToAttribute("zpp8cpoc","")) xr.Try(() => obj.zpp8cpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1963);
 
 // zpp1cjed - atribut
-if (o.xr.MoveToAttribute("zpp1cjed","")) o.xr.Try(o.acrj, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1968);
+if (xr.MoveToAttribute("zpp1cjed","")) xr.Try(() => obj.zpp1cjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1968);
 
 // zpp2cjed - atribut
-if (o.xr.MoveToAttribute("zpp2cjed","")) o.xr.Try(o.acrk, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1974);
+if (xr.MoveToAttribute("zpp2cjed","")) xr.Try(() => obj.zpp2cjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1974);
 
 // zpp3cjed - atribut
-if (o.xr.MoveToAttribute("zpp3cjed","")) o.xr.Try(o.acrl, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1980);
+if (xr.MoveToAttribute("zpp3cjed","")) xr.Try(() => obj.zpp3cjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1980);
 
 // zpp4cjed - atribut
-if (o.xr.MoveToAttribute("zpp4cjed","")) o.xr.Try(o.acrm, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1986);
+if (xr.MoveToAttribute("zpp4cjed","")) xr.Try(() => obj.zpp4cjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1986);
 
 // zpp5cjed - atribut
-if (o.xr.MoveToAttribute("zpp5cjed","")) o.xr.Try(o.acrn, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1992);
+if (xr.MoveToAttribute("zpp5cjed","")) xr.Try(() => obj.zpp5cjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1992);
 
 // zpp6cjed - atribut
-if (o.xr.MoveToAttribute("zpp6cjed","")) o.xr.Try(o.acro, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1998);
+if (xr.MoveToAttribute("zpp6cjed","")) xr.Try(() => obj.zpp6cjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 1998);
 
 // zpp7cjed - atribut
-if (o.xr.MoveToAttribute("zpp7cjed","")) o.xr.Try(o.acrp, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2004);
+if (xr.MoveToAttribute("zpp7cjed","")) xr.Try(() => obj.zpp7cjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2004);
 
 // zpp8cjed - atribut
-if (o.xr.MoveToAttribute("zpp8cjed","")) o.xr.Try(o.acrq, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2010);
+if (xr.MoveToAttribute("zpp8cjed","")) xr.Try(() => obj.zpp8cjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2010);
 
 // zpp1dtxt - atribut
-if (o.xr.MoveToAttribute("zpp1dtxt","")) o.xr.Try(o.acrr, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2016);
+if (xr.MoveToAttribute("zpp1dtxt","")) xr.Try(() => obj.zpp1dtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2016);
 
 // zpp2dtxt - atribut
-if (o.xr.MoveToAttribute("zpp2dtxt","")) o.xr.Try(o.acrs, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2021);
+if (xr.MoveToAttribute("zpp2dtxt","")) xr.Try(() => obj.zpp2dtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2021);
 
 // zpp3dtxt - atribut
-if (o.xr.MoveToAttribute("zpp3dtxt","")) o.xr.Try(o.acrt, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2026);
+if (xr.MoveToAttribute("zpp3dtxt","")) xr.Try(() => obj.zpp3dtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2026);
 
 // zpp4dtxt - atribut
-if (o.xr.MoveToAttribute("zpp4dtxt","")) o.xr.Try(o.acru, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2031);
+if (xr.MoveToAttribute("zpp4dtxt","")) xr.Try(() => obj.zpp4dtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2031);
 
 // zpp5dtxt - atribut
-if (o.xr.MoveToAttribute("zpp5dtxt","")) o.xr.Try(o.acrv, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2036);
+if (xr.MoveToAttribute("zpp5dtxt","")) xr.Try(() => obj.zpp5dtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2036);
 
 // zpp6dtxt - atribut
-if (o.xr.MoveToAttribute("zpp6dtxt","")) o.xr.Try(o.acrw, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2041);
+if (xr.MoveToAttribute("zpp6dtxt","")) xr.Try(() => obj.zpp6dtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2041);
 
 // zpp7dtxt - atribut
-if (o.xr.MoveToAttribute("zpp7dtxt","")) o.xr.Try(o.acrx, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2046);
+if (xr.MoveToAttribute("zpp7dtxt","")) xr.Try(() => obj.zpp7dtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2046);
 
 // zpp8dtxt - atribut
-if (o.xr.MoveToAttribute("zpp8dtxt","")) o.xr.Try(o.acry, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2051);
+if (xr.MoveToAttribute("zpp8dtxt","")) xr.Try(() => obj.zpp8dtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2051);
 
 // zpp1dkod - atribut
-if (o.xr.MoveToAttribute("zpp1dkod","")) o.xr.Try(o.acrz, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2056);
+if (xr.MoveToAttribute("zpp1dkod","")) xr.Try(() => obj.zpp1dkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2056);
 
 // zpp2dkod - atribut
-if (o.xr.MoveToAttribute("zpp2dkod","")) o.xr.Try(o.acsa, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2062);
+if (xr.MoveToAttribute("zpp2dkod","")) xr.Try(() => obj.zpp2dkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2062);
 
 // zpp3dkod - atribut
-if (o.xr.MoveToAttribute("zpp3dkod","")) o.xr.Try(o.acsb, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2068);
+if (xr.MoveToAttribute("zpp3dkod","")) xr.Try(() => obj.zpp3dkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2068);
 
 // zpp4dkod - atribut
-if (o.xr.MoveToAttribute("zpp4dkod","")) o.xr.Try(o.acsc, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2074);
+if (xr.MoveToAttribute("zpp4dkod","")) xr.Try(() => obj.zpp4dkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2074);
 
 // zpp5dkod - atribut
-if (o.xr.MoveToAttribute("zpp5dkod","")) o.xr.Try(o.acsd, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2080);
+if (xr.MoveToAttribute("zpp5dkod","")) xr.Try(() => obj.zpp5dkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2080);
 
 // zpp6dkod - atribut
-if (o.xr.MoveToAttribute("zpp6dkod","")) o.xr.Try(o.acse, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2086);
+if (xr.MoveToAttribute("zpp6dkod","")) xr.Try(() => obj.zpp6dkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2086);
 
 // zpp7dkod - atribut
-if (o.xr.MoveToAttribute("zpp7dkod","")) o.xr.Try(o.acsf, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2092);
+if (xr.MoveToAttribute("zpp7dkod","")) xr.Try(() => obj.zpp7dkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2092);
 
 // zpp8dkod - atribut
-if (o.xr.MoveToAttribute("zpp8dkod","")) o.xr.Try(o.acsg, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2098);
+if (xr.MoveToAttribute("zpp8dkod","")) xr.Try(() => obj.zpp8dkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2098);
 
 // zpp1dpoc - atribut
-if (o.xr.MoveToAttribute("zpp1dpoc","")) o.xr.Try(o.acsh, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2104);
+if (xr.MoveToAttribute("zpp1dpoc","")) xr.Try(() => obj.zpp1dpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2104);
 
 // zpp2dpoc - atribut
-if (o.xr.MoveToAttribute("zpp2dpoc","")) o.xr.Try(o.acsi, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2109);
+if (xr.MoveToAttribute("zpp2dpoc","")) xr.Try(() => obj.zpp2dpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2109);
 
 // zpp3dpoc - atribut
-if (o.xr.MoveToAttribute("zpp3dpoc","")) o.xr.Try(o.acsj, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2114);
+if (xr.MoveToAttribute("zpp3dpoc","")) xr.Try(() => obj.zpp3dpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2114);
 
 // zpp4dpoc - atribut
-if (o.xr.MoveToAttribute("zpp4dpoc","")) o.xr.Try(o.acsk, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2119);
+if (xr.MoveToAttribute("zpp4dpoc","")) xr.Try(() => obj.zpp4dpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2119);
 
 // zpp5dpoc - atribut
-if (o.xr.MoveToAttribute("zpp5dpoc","")) o.xr.Try(o.acsl, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2124);
+if (xr.MoveToAttribute("zpp5dpoc","")) xr.Try(() => obj.zpp5dpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2124);
 
 // zpp6dpoc - atribut
-if (o.xr.MoveToAttribute("zpp6dpoc","")) o.xr.Try(o.acsm, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2129);
+if (xr.MoveToAttribute("zpp6dpoc","")) xr.Try(() => obj.zpp6dpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2129);
 
 // zpp7dpoc - atribut
-if (o.xr.MoveToAttribute("zpp7dpoc","")) o.xr.Try(o.acsn, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2134);
+if (xr.MoveToAttribute("zpp7dpoc","")) xr.Try(() => obj.zpp7dpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2134);
 
 // zpp8dpoc - atribut
-if (o.xr.MoveToAttribute("zpp8dpoc","")) o.xr.Try(o.acso, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2139);
+if (xr.MoveToAttribute("zpp8dpoc","")) xr.Try(() => obj.zpp8dpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2139);
 
 // zpp1djed - atribut
-if (o.xr.MoveToAttribute("zpp1djed","")) o.xr.Try(o.acsp, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2144);
+if (xr.MoveToAttribute("zpp1djed","")) xr.Try(() => obj.zpp1djed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2144);
 
 // zpp2djed - atribut
-if (o.xr.MoveToAttribute("zpp2djed","")) o.xr.Try(o.acsq, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2150);
+if (xr.MoveToAttribute("zpp2djed","")) xr.Try(() => obj.zpp2djed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2150);
 
 // zpp3djed - atribut
-if (o.xr.MoveToAttribute("zpp3djed","")) o.xr.Try(o.acsr, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2156);
+if (xr.MoveToAttribute("zpp3djed","")) xr.Try(() => obj.zpp3djed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2156);
 
 // zpp4djed - atribut
-if (o.xr.MoveToAttribute("zpp4djed","")) o.xr.Try(o.acss, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2162);
+if (xr.MoveToAttribute("zpp4djed","")) xr.Try(() => obj.zpp4djed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2162);
 
 // zpp5djed - atribut
-if (o.xr.MoveToAttribute("zpp5djed","")) o.xr.Try(o.acst, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2168);
+if (xr.MoveToAttribute("zpp5djed","")) xr.Try(() => obj.zpp5djed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2168);
 
 // zpp6djed - atribut
-if (o.xr.MoveToAttribute("zpp6djed","")) o.xr.Try(o.acsu, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2174);
+if (xr.MoveToAttribute("zpp6djed","")) xr.Try(() => obj.zpp6djed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2174);
 
 // zpp7djed - atribut
-if (o.xr.MoveToAttribute("zpp7djed","")) o.xr.Try(o.acsv, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2180);
+if (xr.MoveToAttribute("zpp7djed","")) xr.Try(() => obj.zpp7djed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2180);
 
 // zpp8djed - atribut
-if (o.xr.MoveToAttribute("zpp8djed","")) o.xr.Try(o.acsw, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2186);
+if (xr.MoveToAttribute("zpp8djed","")) xr.Try(() => obj.zpp8djed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2186);
 
 // zpp1vtxt - atribut
-if (o.xr.MoveToAttribute("zpp1vtxt","")) o.xr.Try(o.acsx, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2192);
+if (xr.MoveToAttribute("zpp1vtxt","")) xr.Try(() => obj.zpp1vtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2192);
 
 // zpp2vtxt - atribut
-if (o.xr.MoveToAttribute("zpp2vtxt","")) o.xr.Try(o.acsy, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2197);
+if (xr.MoveToAttribute("zpp2vtxt","")) xr.Try(() => obj.zpp2vtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2197);
 
 // zpp3vtxt - atribut
-if (o.xr.MoveToAttribute("zpp3vtxt","")) o.xr.Try(o.acsz, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2202);
+if (xr.MoveToAttribute("zpp3vtxt","")) xr.Try(() => obj.zpp3vtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2202);
 
 // zpp4vtxt - atribut
-if (o.xr.MoveToAttribute("zpp4vtxt","")) o.xr.Try(o.acta, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2207);
+if (xr.MoveToAttribute("zpp4vtxt","")) xr.Try(() => obj.zpp4vtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2207);
 
 // zpp5vtxt - atribut
-if (o.xr.MoveToAttribute("zpp5vtxt","")) o.xr.Try(o.actb, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2212);
+if (xr.MoveToAttribute("zpp5vtxt","")) xr.Try(() => obj.zpp5vtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2212);
 
 // zpp6vtxt - atribut
-if (o.xr.MoveToAttribute("zpp6vtxt","")) o.xr.Try(o.actc, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2217);
+if (xr.MoveToAttribute("zpp6vtxt","")) xr.Try(() => obj.zpp6vtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2217);
 
 // zpp7vtxt - atribut
-if (o.xr.MoveToAttribute("zpp7vtxt","")) o.xr.Try(o.actd, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2222);
+if (xr.MoveToAttribute("zpp7vtxt","")) xr.Try(() => obj.zpp7vtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2222);
 
 // zpp8vtxt - atribut
-if (o.xr.MoveToAttribute("zpp8vtxt","")) o.xr.Try(o.acte, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2227);
+if (xr.MoveToAttribute("zpp8vtxt","")) xr.Try(() => obj.zpp8vtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2227);
 
 // zpp1vkod - atribut
-if (o.xr.MoveToAttribute("zpp1vkod","")) o.xr.Try(o.actf, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2232);
+if (xr.MoveToAttribute("zpp1vkod","")) xr.Try(() => obj.zpp1vkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2232);
 
 // zpp2vkod - atribut
-if (o.xr.MoveToAttribute("zpp2vkod","")) o.xr.Try(o.actg, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2238);
+if (xr.MoveToAttribute("zpp2vkod","")) xr.Try(() => obj.zpp2vkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2238);
 
 // zpp3vkod - atribut
-if (o.xr.MoveToAttribute("zpp3vkod","")) o.xr.Try(o.acth, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2244);
+if (xr.MoveToAttribute("zpp3vkod","")) xr.Try(() => obj.zpp3vkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2244);
 
 // zpp4vkod - atribut
-if (o.xr.MoveToAttribute("zpp4vkod","")) o.xr.Try(o.acti, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2250);
+if (xr.MoveToAttribute("zpp4vkod","")) xr.Try(() => obj.zpp4vkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2250);
 
 // zpp5vkod - atribut
-if (o.xr.MoveToAttribute("zpp5vkod","")) o.xr.Try(o.actj, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2256);
+if (xr.MoveToAttribute("zpp5vkod","")) xr.Try(() => obj.zpp5vkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2256);
 
 // zpp6vkod - atribut
-if (o.xr.MoveToAttribute("zpp6vkod","")) o.xr.Try(o.actk, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2262);
+if (xr.MoveToAttribute("zpp6vkod","")) xr.Try(() => obj.zpp6vkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2262);
 
 // zpp7vkod - atribut
-if (o.xr.MoveToAttribute("zpp7vkod","")) o.xr.Try(o.actl, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2268);
+if (xr.MoveToAttribute("zpp7vkod","")) xr.Try(() => obj.zpp7vkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2268);
 
 // zpp8vkod - atribut
-if (o.xr.MoveToAttribute("zpp8vkod","")) o.xr.Try(o.actm, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2274);
+if (xr.MoveToAttribute("zpp8vkod","")) xr.Try(() => obj.zpp8vkod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2274);
 
 // zpp1vpoc - atribut
-if (o.xr.MoveToAttribute("zpp1vpoc","")) o.xr.Try(o.actn, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2280);
+if (xr.MoveToAttribute("zpp1vpoc","")) xr.Try(() => obj.zpp1vpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2280);
 
 // zpp2vpoc - atribut
-if (o.xr.MoveToAttribute("zpp2vpoc","")) o.xr.Try(o.acto, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2285);
+if (xr.MoveToAttribute("zpp2vpoc","")) xr.Try(() => obj.zpp2vpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2285);
 
 // zpp3vpoc - atribut
-if (o.xr.MoveToAttribute("zpp3vpoc","")) o.xr.Try(o.actp, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2290);
+if (xr.MoveToAttribute("zpp3vpoc","")) xr.Try(() => obj.zpp3vpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2290);
 
 // zpp4vpoc - atribut
-if (o.xr.MoveToAttribute("zpp4vpoc","")) o.xr.Try(o.actq, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2295);
+if (xr.MoveToAttribute("zpp4vpoc","")) xr.Try(() => obj.zpp4vpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2295);
 
 // zpp5vpoc - atribut
-if (o.xr.MoveToAttribute("zpp5vpoc","")) o.xr.Try(o.actr, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2300);
+if (xr.MoveToAttribute("zpp5vpoc","")) xr.Try(() => obj.zpp5vpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2300);
 
 // zpp6vpoc - atribut
-if (o.xr.MoveToAttribute("zpp6vpoc","")) o.xr.Try(o.acts, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2305);
+if (xr.MoveToAttribute("zpp6vpoc","")) xr.Try(() => obj.zpp6vpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2305);
 
 // zpp7vpoc - atribut
-if (o.xr.MoveToAttribute("zpp7vpoc","")) o.xr.Try(o.actt, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2310);
+if (xr.MoveToAttribute("zpp7vpoc","")) xr.Try(() => obj.zpp7vpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2310);
 
 // zpp8vpoc - atribut
-if (o.xr.MoveToAttribute("zpp8vpoc","")) o.xr.Try(o.actu, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2315);
+if (xr.MoveToAttribute("zpp8vpoc","")) xr.Try(() => obj.zpp8vpoc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2315);
 
 // zpp1vjed - atribut
-if (o.xr.MoveToAttribute("zpp1vjed","")) o.xr.Try(o.actv, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2320);
+if (xr.MoveToAttribute("zpp1vjed","")) xr.Try(() => obj.zpp1vjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2320);
 
 // zpp2vjed - atribut
-if (o.xr.MoveToAttribute("zpp2vjed","")) o.xr.Try(o.actw, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2326);
+if (xr.MoveToAttribute("zpp2vjed","")) xr.Try(() => obj.zpp2vjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2326);
 
 // zpp3vjed - atribut
-if (o.xr.MoveToAttribute("zpp3vjed","")) o.xr.Try(o.actx, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2332);
+if (xr.MoveToAttribute("zpp3vjed","")) xr.Try(() => obj.zpp3vjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2332);
 
 // zpp4vjed - atribut
-if (o.xr.MoveToAttribute("zpp4vjed","")) o.xr.Try(o.acty, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2338);
+if (xr.MoveToAttribute("zpp4vjed","")) xr.Try(() => obj.zpp4vjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2338);
 
 // zpp5vjed - atribut
-if (o.xr.MoveToAttribute("zpp5vjed","")) o.xr.Try(o.actz, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2344);
+if (xr.MoveToAttribute("zpp5vjed","")) xr.Try(() => obj.zpp5vjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2344);
 
 // zpp6vjed - atribut
-if (o.xr.MoveToAttribute("zpp6vjed","")) o.xr.Try(o.acua, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2350);
+if (xr.MoveToAttribute("zpp6vjed","")) xr.Try(() => obj.zpp6vjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2350);
 
 // zpp7vjed - atribut
-if (o.xr.MoveToAttribute("zpp7vjed","")) o.xr.Try(o.acub, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2356);
+if (xr.MoveToAttribute("zpp7vjed","")) xr.Try(() => obj.zpp7vjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2356);
 
 // zpp8vjed - atribut
-if (o.xr.MoveToAttribute("zpp8vjed","")) o.xr.Try(o.acuc, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2362);
+if (xr.MoveToAttribute("zpp8vjed","")) xr.Try(() => obj.zpp8vjed = System.Numerics.BigInteger.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2362);
 
 // zpdrogy - atribut
-if (o.xr.MoveToAttribute("zpdrogy","")) o.xr.Try(o.acud, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2368);
+if (xr.MoveToAttribute("zpdrogy","")) xr.Try(() => obj.zpdrogy = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2368);
 
 // zptypumr - atribut
-if (o.xr.MoveToAttribute("zptypumr","")) o.xr.Try(o.acue, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2374);
+if (xr.MoveToAttribute("zptypumr","")) xr.Try(() => obj.zptypumr = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2374);
 
 // zpvprtxt - atribut
-if (o.xr.MoveToAttribute("zpvprtxt","")) o.xr.Try(o.acuf, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2380);
+if (xr.MoveToAttribute("zpvprtxt","")) xr.Try(() => obj.zpvprtxt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2380);
 
 // zpvprakt - atribut
-if (o.xr.MoveToAttribute("zpvprakt","")) o.xr.Try(o.acug, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2385);
+if (xr.MoveToAttribute("zpvprakt","")) xr.Try(() => obj.zpvprakt = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2385);
 
 // zpvprmis - atribut
-if (o.xr.MoveToAttribute("zpvprmis","")) o.xr.Try(o.acuh, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2391);
+if (xr.MoveToAttribute("zpvprmis","")) xr.Try(() => obj.zpvprmis = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2391);
 
 // zpvprdat - atribut
-if (o.xr.MoveToAttribute("zpvprdat","")) o.xr.Try(o.acui, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2397);
+if (xr.MoveToAttribute("zpvprdat","")) xr.Try(() => obj.zpvprdat = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2397);
 
 // zpvprdg - atribut
-if (o.xr.MoveToAttribute("zpvprdg","")) o.xr.Try(o.acuj, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2402);
+if (xr.MoveToAttribute("zpvprdg","")) xr.Try(() => obj.zpvprdg = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2402);
 
 // zpitnaz - atribut
-if (o.xr.MoveToAttribute("zpitnaz","")) o.xr.Try(o.acuk, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2407);
+if (xr.MoveToAttribute("zpitnaz","")) xr.Try(() => obj.zpitnaz = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2407);
 
 // zpitjm - atribut
-if (o.xr.MoveToAttribute("zpitjm","")) o.xr.Try(o.acul, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2412);
+if (xr.MoveToAttribute("zpitjm","")) xr.Try(() => obj.zpitjm = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2412);
 
 // zpitprij - atribut
-if (o.xr.MoveToAttribute("zpitprij","")) o.xr.Try(o.acum, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2417);
+if (xr.MoveToAttribute("zpitprij","")) xr.Try(() => obj.zpitprij = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2417);
 
 // zpittel - atribut
-if (o.xr.MoveToAttribute("zpittel","")) o.xr.Try(o.acun, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2422);
+if (xr.MoveToAttribute("zpittel","")) xr.Try(() => obj.zpittel = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2422);
 
 // zpitic - atribut
-if (o.xr.MoveToAttribute("zpitic","")) o.xr.Try(o.acuo, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2427);
+if (xr.MoveToAttribute("zpitic","")) xr.Try(() => obj.zpitic = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2427);
 
 // zpitpc - atribut
-if (o.xr.MoveToAttribute("zpitpc","")) o.xr.Try(o.acup, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2432);
+if (xr.MoveToAttribute("zpitpc","")) xr.Try(() => obj.zpitpc = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2432);
 
 // zpitod - atribut
-if (o.xr.MoveToAttribute("zpitod","")) o.xr.Try(o.acuq, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2437);
+if (xr.MoveToAttribute("zpitod","")) xr.Try(() => obj.zpitod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2437);
 
 // zdapitva - atribut
-if (o.xr.MoveToAttribute("zdapitva","")) o.xr.Try(o.acur, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2443);
+if (xr.MoveToAttribute("zdapitva","")) xr.Try(() => obj.zdapitva = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2443);
 
 // zcaspit - atribut
-if (o.xr.MoveToAttribute("zcaspit","")) o.xr.Try(o.acus, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2448);
+if (xr.MoveToAttribute("zcaspit","")) xr.Try(() => obj.zcaspit = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2448);
 
 // zmispit - atribut
-if (o.xr.MoveToAttribute("zmispit","")) o.xr.Try(o.acut, @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2453);
+if (xr.MoveToAttribute("zmispit","")) xr.Try(() => obj.zmispit = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", 2453);
 
 
 #endregion Xml atributy
 // The attribute loop and the lookups leave the reader on an attribute. It must go back to the
 // element before IsEmptyElement, Depth and Read are used, because those would otherwise describe
 // the attribute.
-o.xr.MoveToElement();
+xr.MoveToElement();
 #region Xml elementy
 // A self-closing element has no end tag, so there is nothing to read or skip inside it. An element
 // written with separate start and end tags takes the branch below, even if it is empty.
-if (!o.xr.IsEmptyElement) {
+if (!xr.IsEmptyElement) {
 // o - objekt, ktery je plnen daty z XML
 // d - hloubka elementu
-int __d = o.xr.Depth;
+int __d = xr.Depth;
 // ObjectParsingStart is called in both branches so that it always pairs with the single
 // ObjectParsingEnd below. It comes before the first Read, while the reader is still on this
 // element.
-o.xr.ObjectParsingStart(o.o);
+xr.ObjectParsingStart(obj);
 // This moves to the first node inside the element. For an element with nothing inside, that is
 // already its end tag.
-o.xr.Read();
+xr.Read();
 // The type allows no content, so anything other than an immediate end tag is reported against the
 // type's declaration, whether it is a child element or text.
-if (o.xr.NodeType != System.Xml.XmlNodeType.EndElement) {
+if (xr.NodeType != System.Xml.XmlNodeType.EndElement) {
 // This reports only the first unexpected node. The rest of the content is skipped silently.
-o.xr.AddException(new obvaRel.Xsd.UnexpectedNodeException(o.xr) {
+xr.AddException(new obvaRel.Xsd.UnexpectedNodeException(xr) {
 XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd",
 XsdLineNr = 1449, });
 // Reading goes on until the depth returns to that of this element, which lands on its own end tag.
 // Everything nested inside, however deep, is skipped. If the input ends first, Read returns false
 // and the loop stops there.
-while (o.xr.Read() && o.xr.Depth != __d) { } 
+while (xr.Read() && xr.Depth != __d) { } 
 }
-} else o.xr.ObjectParsingStart(o.o);
+} else xr.ObjectParsingStart(obj);
 
 // In both branches this steps past the element: past its end tag, or past the self-closing tag.
 // The caller then starts on the following node. Leaving this out would make the caller see this
 // element's end tag again.
-o.xr.Read();
+xr.Read();
 #endregion Xml elementy
 // This closes the bracket opened by ObjectParsingStart, after all attributes and content of this
 // element have been consumed.
-o.xr.ObjectParsingEnd(o.o);
+xr.ObjectParsingEnd(obj);
 // The object is returned with whatever attributes were found. Attributes that were not present
 // keep their initial values.
-return o.o;
+return obj;
 }
 }
 }

@@ -5,7 +5,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
     using System.Xml.Serialization;
     using System.Text.RegularExpressions;
     using System.Numerics;
-    using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_common;
 
 
 

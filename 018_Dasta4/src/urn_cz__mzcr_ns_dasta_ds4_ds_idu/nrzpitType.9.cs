@@ -7,12 +7,6 @@ using obvaRel.Xsd.https___ezprava_net_xsd;
 
 
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
-	[Field(Label = "*nrz:nrzpit – list o prohlídce zemřelého - pitva",
-			Description =
-				"Popis datového rozhraní a kontrolní vazby k LPZ – pitva.",
-			NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzpitType",
-			XsdFile =
-				@"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd"), DataContract(Name = "nrzpitType", Namespace = "urn:cz-mzcr:ns:dasta:ds4:ds_idu")]
 	public partial class nrzpitType : INativeSerializable, IValidatable, IVersioned<nrzpitType>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged, ICloneable {
 
 		/// <summary>

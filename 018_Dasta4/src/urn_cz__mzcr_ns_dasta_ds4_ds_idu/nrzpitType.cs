@@ -6,8 +6,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
     ///Popis datového rozhraní a kontrolní vazby k LPZ – pitva.
     ///XSD source: C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd
     /// </summary>
-    [obvaRel.Util.FieldAttribute(Label="*nrz:nrzpit – list o prohlídce zemřelého - pitva", Description="Popis datového rozhraní a kontrolní vazby k LPZ – pitva.", NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzpitType", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu-4.11.03.xsd")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="nrzpitType", Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_idu")]
     public partial class nrzpitType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.IVersioned<nrzpitType>, obvaRel.Xsd.IVersioned, obvaRel.Xsd.IProcessActions, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable {
         
         /// <summary>

@@ -272,6 +272,7 @@ public void ValidateZvpdg(obvaRel.Xsd.ValidationContext ctx, string path = null)
 }
 
 		#endregion
+		private obvaRel.Xsd.https___ezprava_net_xsd.BlockType hgt;
 		[NotMapped]
 		[XmlIgnore]
 		public obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block

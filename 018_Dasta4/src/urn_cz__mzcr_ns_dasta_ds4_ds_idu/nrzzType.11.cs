@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using obvaRel.StorageService;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.https___ezprava_net_xsd;

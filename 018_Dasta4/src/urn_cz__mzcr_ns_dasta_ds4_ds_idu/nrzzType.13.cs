@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using System.Linq.Expressions;
 using System.Numerics;
 using AtomicTypes = obvaRel.Xsd.AtomicTypes;
-using SimpleTypes = obvaRel.Xsd.SimpleTypes;
 
 
 

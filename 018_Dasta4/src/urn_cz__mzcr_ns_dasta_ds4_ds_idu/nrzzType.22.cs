@@ -226,6 +226,7 @@ return obvaRel.Util.LinqUtil.GetValue(DataProvider.CiselnikUzis.ZAKLADNIUZEMNIJE
 }
 }
 
+private object parent;
 /// <summary>
 /// The parent link is ignored by XML serialization and not mapped, and neither CopyTo nor
 /// CopyToAtomic copies it, so a copied record starts with whatever parent the destination already

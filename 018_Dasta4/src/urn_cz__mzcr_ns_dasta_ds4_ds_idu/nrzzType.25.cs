@@ -5,7 +5,6 @@ using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using System.Numerics;
-using static obvaRel.Util.NativeSerializer;
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu
 {
 	public partial class nrzzType : INativeSerializable

@@ -7,7 +7,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu
     using System.Numerics;
     using obvaRel.Util;
     using obvaRel.Xsd;
-    using obvaRel.Xsd.LogicalTypes;
     using obvaRel.Xsd.AtomicTypes;
     using System;
     using System.ComponentModel;
@@ -15,26 +14,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu
     using System.Xml;
     using System.Xml.Serialization;
     using nrzpitType=Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType;
-    using Int=obvaRel.Xsd.AtomicTypes.Int;
-    using Boolean=obvaRel.Xsd.AtomicTypes.Boolean;
-    using Byte=obvaRel.Xsd.AtomicTypes.Byte;
-    using Decimal=obvaRel.Xsd.AtomicTypes.Decimal;
-    using Double=obvaRel.Xsd.AtomicTypes.Double;
-    using Float=obvaRel.Xsd.AtomicTypes.Float;
-    using Integer=obvaRel.Xsd.AtomicTypes.Integer;
-    using Long=obvaRel.Xsd.AtomicTypes.Long;
-    using NegativeInteger=obvaRel.Xsd.AtomicTypes.NegativeInteger;
-    using NonNegativeInteger=obvaRel.Xsd.AtomicTypes.NonNegativeInteger;
-    using NonPositiveInteger=obvaRel.Xsd.AtomicTypes.NonPositiveInteger;
-    using PositiveInteger=obvaRel.Xsd.AtomicTypes.PositiveInteger;
-    using Short=obvaRel.Xsd.AtomicTypes.Short;
-    using UnsignedByte=obvaRel.Xsd.AtomicTypes.UnsignedByte;
-    using UnsignedInt=obvaRel.Xsd.AtomicTypes.UnsignedInt;
-    using UnsignedLong=obvaRel.Xsd.AtomicTypes.UnsignedLong;
-    using UnsignedShort=obvaRel.Xsd.AtomicTypes.UnsignedShort;
     using Date=obvaRel.Xsd.AtomicTypes.Date;
-    using DateTime=obvaRel.Xsd.AtomicTypes.DateTime;
-    using Duration=obvaRel.Xsd.AtomicTypes.Duration;
     using Time=obvaRel.Xsd.AtomicTypes.Time;
 
     /// <summary>

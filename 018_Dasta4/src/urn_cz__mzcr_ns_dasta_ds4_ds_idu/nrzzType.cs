@@ -12,8 +12,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
     using System;
 
     
-    [FieldAttribute(Label="*nrz:nrzz – list o prohlídce zemřelého - LPZ", Description="Popis datového rozhraní a kontrolní vazby k LPZ – List o prohlídce zemřelého.", NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu-4.11.03.xsd")]
-    [DataContractAttribute(Name="nrzzType", Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_idu")]
     public partial class nrzzType : INativeSerializable, IValidatable, IVersioned<nrzzType>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged, ICloneable {
         
         /// <summary>

@@ -11,7 +11,6 @@ using System.Xml.Serialization;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.https___ezprava_net_xsd;
-using DataNode = obvaRel.Xsd.https___ezprava_net_xsd.DataNode;
 
 
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {

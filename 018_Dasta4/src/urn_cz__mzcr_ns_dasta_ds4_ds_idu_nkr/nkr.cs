@@ -9,6 +9,7 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Threading.Tasks;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Util;
 using System.ComponentModel.DataAnnotations.Schema;
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr{

@@ -19,7 +19,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 		/// with an empty, non-null patol_nativni.
 		/// </summary>
 		public nkrchlopType() {
-			patol_nativni = new System.ComponentModel.BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds.polozkaCiselnikaType>();
+			patol_nativni = new System.ComponentModel.BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.polozkaCiselnikaType>();
 			InitDefaults();
 		}
 		/// <summary>
@@ -113,11 +113,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 				var startDepth = xr.Depth;
 				xr.ObjectParsingStart(o);
 				xr.Read();
-				var currList_patol_nativni = new System.ComponentModel.BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds.polozkaCiselnikaType>();
+				var currList_patol_nativni = new System.ComponentModel.BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.polozkaCiselnikaType>();
 				// Only consecutive patol_nativni children in this namespace are read, and each
 				// Deserialize call moves the reader past its own element.
-				while (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds.polozkaCiselnikaType.CanDeserialize(xr, "patol_nativni", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nkr")) {
-					currList_patol_nativni.Add(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds.polozkaCiselnikaType.Deserialize(xr));
+				while (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.polozkaCiselnikaType.CanDeserialize(xr, "patol_nativni", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nkr")) {
+					currList_patol_nativni.Add(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.polozkaCiselnikaType.Deserialize(xr));
 				}
 				// The freshly read list replaces the one the constructor created, so an element
 				// with no children still ends up with an empty list.
@@ -255,9 +255,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 					// These branches assume patol_nativni is not null, which holds for records
 					// built with the default constructor or by Deserialize.
 					if (action.ActionKind == "insert")
-						patol_nativni.AddRange(action.GetValues<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds.polozkaCiselnikaType>());
+						patol_nativni.AddRange(action.GetValues<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.polozkaCiselnikaType>());
 					else if (action.ActionKind == "update")
-						action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds.polozkaCiselnikaType>();
+						action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.polozkaCiselnikaType>();
 					else if (action.ActionKind == "delete") {
 						// Items are identified by their kod rendered as a string, the same key
 						// GetActions uses when it diffs the collection.
@@ -325,7 +325,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 		[FieldAttribute(Label="patol_nativni", Description="Patologie nativní chlopně dle číselníku PatologieNativniChlopne(kódy 21, 22) ", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nkr:nkrchlopType:patol_nativni", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd")]
 		[DataMember(Name="patol_nativni")]
 		[XmlElement(ElementName="patol_nativni")]
-		public System.ComponentModel.BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds.polozkaCiselnikaType> patol_nativni {
+		public System.ComponentModel.BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.polozkaCiselnikaType> patol_nativni {
 			get { return _patol_nativni; }
 			set {
 				// This compares references only. Assigning the same list again raises no
@@ -461,7 +461,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 			}
 		}
 
-		protected System.ComponentModel.BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds.polozkaCiselnikaType> _patol_nativni;
+		protected System.ComponentModel.BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.polozkaCiselnikaType> _patol_nativni;
 		protected System.Nullable<BigInteger> _patologie;
 		protected System.Nullable<BigInteger> _nativni;
 		protected System.Nullable<BigInteger> _explantace;
@@ -483,7 +483,7 @@ public nkrchlopType CopyTo(nkrchlopType dest, MappingContext ctx) {
 	// An empty or null source list leaves dest.patol_nativni untouched, so a destination that
 	// already holds items keeps them. Each item is copied into the instance the context maps it
 	// to, so shared items stay shared in the copy.
-	if (patol_nativni != null && patol_nativni.Any()) dest.patol_nativni = patol_nativni.Select(o => o.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds.polozkaCiselnikaType>(o), ctx)).ToBindingList();
+	if (patol_nativni != null && patol_nativni.Any()) dest.patol_nativni = patol_nativni.Select(o => o.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.polozkaCiselnikaType>(o), ctx)).ToBindingList();
 	ctx.AfterCopy(this, dest);
 	return dest;
 }

@@ -17,10 +17,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 	using obvaRel.Util;
 	using obvaRel.Xsd;
 	using obvaRel.Xsd.AtomicTypes;
-	using obvaRel.Xsd.AtomicFacets;
 	using obvaRel.Xsd.https___ezprava_net_xsd;
 	
-	using SQ=obvaRel.Xsd.AtomicTypes.SqlAtomic;
 	using XQ=obvaRel.Xsd.AtomicTypes.XmlConvertAtomic;
 	
 	

@@ -158,19 +158,19 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
          o = new nkrpmoType();
          // Each attribute is parsed inside xr.Try, so a bad value is recorded with its schema line
          // and the rest of the record is still read. The field then keeps its default, null.
-         if (xr.MoveToAttribute("mimotelni_obeh", "")) xr.Try(() => o.mimotelni_obeh = TypeParser.ParseBigInteger(xr.ReadContentAsString()), xsdFile: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", xsdLine: 748);
-         if (xr.MoveToAttribute("svorka", "")) xr.Try(() => o.svorka = xr.ReadContentAsString(), xsdFile: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", xsdLine: 754);
-         if (xr.MoveToAttribute("zastava", "")) xr.Try(() => o.zastava = xr.ReadContentAsString(), xsdFile: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", xsdLine: 759);
-         if (xr.MoveToAttribute("trvani_mo", "")) xr.Try(() => o.trvani_mo = TypeParser.ParseBigInteger(xr.ReadContentAsString()), xsdFile: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", xsdLine: 764);
-         if (xr.MoveToAttribute("trvani_svorka", "")) xr.Try(() => o.trvani_svorka = TypeParser.ParseBigInteger(xr.ReadContentAsString()), xsdFile: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", xsdLine: 769);
-         if (xr.MoveToAttribute("trvani_zastava", "")) xr.Try(() => o.trvani_zastava = TypeParser.ParseBigInteger(xr.ReadContentAsString()), xsdFile: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", xsdLine: 774);
-         if (xr.MoveToAttribute("trvani_zastava_s_perfuzi_mozku", "")) xr.Try(() => o.trvani_zastava_s_perfuzi_mozku = TypeParser.ParseBigInteger(xr.ReadContentAsString()), xsdFile: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", xsdLine: 779);
-         if (xr.MoveToAttribute("myokard", "")) xr.Try(() => o.myokard = TypeParser.ParseBigInteger(xr.ReadContentAsString()), xsdFile: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", xsdLine: 784);
-         if (xr.MoveToAttribute("roztok", "")) xr.Try(() => o.roztok = TypeParser.ParseBigInteger(xr.ReadContentAsString()), xsdFile: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", xsdLine: 790);
-         if (xr.MoveToAttribute("forma", "")) xr.Try(() => o.forma = TypeParser.ParseBigInteger(xr.ReadContentAsString()), xsdFile: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", xsdLine: 796);
-         if (xr.MoveToAttribute("ochrana_myokard", "")) xr.Try(() => o.ochrana_myokard = TypeParser.ParseBigInteger(xr.ReadContentAsString()), xsdFile: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", xsdLine: 802);
-         if (xr.MoveToAttribute("duvod_iabk", "")) xr.Try(() => o.duvod_iabk = TypeParser.ParseBigInteger(xr.ReadContentAsString()), xsdFile: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", xsdLine: 808);
-         if (xr.MoveToAttribute("mech_podpora", "")) xr.Try(() => o.mech_podpora = TypeParser.ParseBigInteger(xr.ReadContentAsString()), xsdFile: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", xsdLine: 814);
+         if (xr.MoveToAttribute("mimotelni_obeh", "")) xr.Try(() => o.mimotelni_obeh = TypeParser.ParseBigInteger(xr.ReadContentAsString()), XsdPath: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", XsdLineNr: 748);
+         if (xr.MoveToAttribute("svorka", "")) xr.Try(() => o.svorka = xr.ReadContentAsString(), XsdPath: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", XsdLineNr: 754);
+         if (xr.MoveToAttribute("zastava", "")) xr.Try(() => o.zastava = xr.ReadContentAsString(), XsdPath: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", XsdLineNr: 759);
+         if (xr.MoveToAttribute("trvani_mo", "")) xr.Try(() => o.trvani_mo = TypeParser.ParseBigInteger(xr.ReadContentAsString()), XsdPath: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", XsdLineNr: 764);
+         if (xr.MoveToAttribute("trvani_svorka", "")) xr.Try(() => o.trvani_svorka = TypeParser.ParseBigInteger(xr.ReadContentAsString()), XsdPath: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", XsdLineNr: 769);
+         if (xr.MoveToAttribute("trvani_zastava", "")) xr.Try(() => o.trvani_zastava = TypeParser.ParseBigInteger(xr.ReadContentAsString()), XsdPath: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", XsdLineNr: 774);
+         if (xr.MoveToAttribute("trvani_zastava_s_perfuzi_mozku", "")) xr.Try(() => o.trvani_zastava_s_perfuzi_mozku = TypeParser.ParseBigInteger(xr.ReadContentAsString()), XsdPath: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", XsdLineNr: 779);
+         if (xr.MoveToAttribute("myokard", "")) xr.Try(() => o.myokard = TypeParser.ParseBigInteger(xr.ReadContentAsString()), XsdPath: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", XsdLineNr: 784);
+         if (xr.MoveToAttribute("roztok", "")) xr.Try(() => o.roztok = TypeParser.ParseBigInteger(xr.ReadContentAsString()), XsdPath: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", XsdLineNr: 790);
+         if (xr.MoveToAttribute("forma", "")) xr.Try(() => o.forma = TypeParser.ParseBigInteger(xr.ReadContentAsString()), XsdPath: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", XsdLineNr: 796);
+         if (xr.MoveToAttribute("ochrana_myokard", "")) xr.Try(() => o.ochrana_myokard = TypeParser.ParseBigInteger(xr.ReadContentAsString()), XsdPath: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", XsdLineNr: 802);
+         if (xr.MoveToAttribute("duvod_iabk", "")) xr.Try(() => o.duvod_iabk = TypeParser.ParseBigInteger(xr.ReadContentAsString()), XsdPath: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", XsdLineNr: 808);
+         if (xr.MoveToAttribute("mech_podpora", "")) xr.Try(() => o.mech_podpora = TypeParser.ParseBigInteger(xr.ReadContentAsString()), XsdPath: "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", XsdLineNr: 814);
          // Returns the reader from the attribute nodes to the element, so IsEmptyElement and Depth
          // below refer to the element itself.
          xr.MoveToElement();

@@ -1,3 +1,4 @@
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr
 {
 	using obvaRel.Util;
@@ -254,7 +255,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr
 				newVersion = this;
 
 				// Create
-				this.AddCreateAction(res);
+				res.AddCreateAction(this);
 
 				res.AddRange(o.GetActions(ctx, newVersion));
 				return res;
@@ -263,10 +264,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr
 			// The nullable comparison counts a change between null and a value as a difference, so
 			// clearing d_prijeti also produces an update.
 			if (o.d_prijeti != newVersion.d_prijeti) // Primitive type d_prijeti : date
-				this.AddUpdate(res, "d_prijeti", o.d_prijeti, newVersion.d_prijeti);
+				res.AddUpdate("d_prijeti", o.d_prijeti, newVersion.d_prijeti);
 			// String comparison is by value; null and "" count as different.
-			if (o.chorobopis != newVersion.chorobopis) this.AddUpdate(res, "chorobopis", o.chorobopis, newVersion.chorobopis);
-			if (o.obec != newVersion.obec) this.AddUpdate(res, "obec", o.obec, newVersion.obec);
+			if (o.chorobopis != newVersion.chorobopis) res.AddUpdate("chorobopis", o.chorobopis, newVersion.chorobopis);
+			if (o.obec != newVersion.obec) res.AddUpdate("obec", o.obec, newVersion.obec);
 
 			return res;
 		}

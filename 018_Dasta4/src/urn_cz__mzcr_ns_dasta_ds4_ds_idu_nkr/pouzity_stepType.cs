@@ -1,3 +1,4 @@
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 	using System;
 	using System.Collections.Generic;
@@ -8,6 +9,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 	using System.Xml.Serialization;
 	using obvaRel.Util;
 	using obvaRel.Xsd;
+	using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 	using System.Diagnostics;
 	using System.Text.RegularExpressions;
 	using System.Runtime.Serialization;

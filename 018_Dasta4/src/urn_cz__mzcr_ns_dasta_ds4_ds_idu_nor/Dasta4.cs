@@ -11,6 +11,7 @@ using System.Diagnostics;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Collections.Generic;
 using data=System.Collections.Generic.HashSet<object>;

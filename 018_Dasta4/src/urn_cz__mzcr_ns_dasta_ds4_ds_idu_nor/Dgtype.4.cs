@@ -10,7 +10,6 @@ using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Xsd.AtomicTypes;
-using DValidatorBase;
 
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cisidu;
 
@@ -199,12 +198,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
 
             return lst;
         }
-
-        /// <summary>
-        /// All fields start as null, so a freshly constructed record counts as empty for every
-        /// field in GetActions.
-        /// </summary>
-        private string _idzz = null;
         /// <summary>
         /// Identifikátor záznamu v ZZ
         /// </summary>
@@ -229,12 +222,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _idzz;
             }
         }
-
-        /// <summary>
-        /// The Field pattern requires exactly 14 digits, with an optional leading minus sign. For
-        /// example, "12345678901234" matches, but a 13-digit value does not.
-        /// </summary>
-        private string _hzz = null;
         /// <summary>
         /// Identifikátor hlásícího pracoviště
         /// </summary>
@@ -260,12 +247,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _hzz;
             }
         }
-
-        /// <summary>
-        /// Both the Field attribute and MaxLength limit the code to 2 characters, so a
-        /// three-character code fails validation.
-        /// </summary>
-        private string _hodd = null;
         /// <summary>
         /// Kód oddělení
         /// </summary>
@@ -291,8 +272,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _hodd;
             }
         }
-
-        private string _htyp = null;
         /// <summary>
         /// Kód typu péče
         /// </summary>
@@ -316,12 +295,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _htyp;
             }
         }
-
-        /// <summary>
-        /// Unlike the string fields, the date fields carry no XmlAttribute. Only their DataMember
-        /// name is declared here.
-        /// </summary>
-        private Date? _hdatum = null;
         /// <summary>
         /// Datum hlášení
         /// </summary>
@@ -344,12 +317,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _hdatum;
             }
         }
-
-        /// <summary>
-        /// The pattern accepts only 9 or 10 digits with no separator. For example, "8001011234"
-        /// matches, but "800101/1234" does not.
-        /// </summary>
-        private string _rodcis = null;
         /// <summary>
         /// Rodné číslo
         /// </summary>
@@ -371,12 +338,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _rodcis;
             }
         }
-
-        /// <summary>
-        /// jmeno and prijmeni are optional. When they are present, they must hold 1 to 50
-        /// characters. Their Field description says they serve only to identify the patient.
-        /// </summary>
-        private string _jmeno = null;
         /// <summary>
         /// Křestní jméno
         /// </summary>
@@ -399,8 +360,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _jmeno;
             }
         }
-
-        private string _prijmeni = null;
         /// <summary>
         /// Příjmení
         /// </summary>
@@ -423,12 +382,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _prijmeni;
             }
         }
-
-        /// <summary>
-        /// The allowed values are limited to "1" and "2". Any other string, including an empty one,
-        /// fails the enumeration check.
-        /// </summary>
-        private string _pohlavi = null;
         /// <summary>
         /// Pohlaví
         /// </summary>
@@ -451,8 +404,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _pohlavi;
             }
         }
-
-        private Date? _dat_nar = null;
         /// <summary>
         /// Datum narození
         /// </summary>
@@ -473,8 +424,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _dat_nar;
             }
         }
-
-        private string _obec = null;
         /// <summary>
         /// Obec trvalého pobytu
         /// </summary>
@@ -498,11 +447,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _obec;
             }
         }
-
-        /// <summary>
-        /// cizinec and bezdomovec are optional flags. When present, each must be "0" or "1".
-        /// </summary>
-        private string _cizinec = null;
         /// <summary>
         /// Cizinec
         /// </summary>
@@ -524,8 +468,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _cizinec;
             }
         }
-
-        private string _bezdomovec = null;
         /// <summary>
         /// Bezdomovec
         /// </summary>
@@ -547,11 +489,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _bezdomovec;
             }
         }
-
-        /// <summary>
-        /// The country code is required and may have at most 3 characters.
-        /// </summary>
-        private string _zeme = null;
         /// <summary>
         /// Kód státu původu
         /// </summary>
@@ -575,8 +512,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _zeme;
             }
         }
-
-        private Date? _dat_dg = null;
         /// <summary>
         /// Datum diagnózy
         /// </summary>
@@ -597,12 +532,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _dat_dg;
             }
         }
-
-        /// <summary>
-        /// The allowed codes are 1, 2, 3, 4 and 9. The value is a string, so "01" does not match
-        /// "1".
-        /// </summary>
-        private string _lateralita = null;
         /// <summary>
         /// Lateralita
         /// </summary>
@@ -625,12 +554,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _lateralita;
             }
         }
-
-        /// <summary>
-        /// dg_stan holds a nested object. Unlike the other attributes, it is compared by reference
-        /// and also linked back to this record.
-        /// </summary>
-        private dgstanType _dg_stan = null;
         /// <summary>
         /// Vyšetření vedoucí k diagnóze
         /// </summary>
@@ -659,11 +582,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _dg_stan;
             }
         }
-
-        /// <summary>
-        /// The free-text diagnosis is required and must hold 1 to 80 characters.
-        /// </summary>
-        private string _dg_nov_slovne = null;
         /// <summary>
         /// Diagnóza volným textem
         /// </summary>
@@ -686,12 +604,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _dg_nov_slovne;
             }
         }
-
-        /// <summary>
-        /// The pattern is C or D, then two digits, then an optional third digit. For example, "C50"
-        /// and "C509" match, but "E11" and "C5" do not.
-        /// </summary>
-        private string _dg_nov = null;
         /// <summary>
         /// Kód diagnózy (MKN-10)
         /// </summary>
@@ -714,12 +626,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _dg_nov;
             }
         }
-
-        /// <summary>
-        /// The pattern is exactly C followed by three digits. For example, "C341" matches, but
-        /// "C34" does not.
-        /// </summary>
-        private string _topo = null;
         /// <summary>
         /// Topografie
         /// </summary>
@@ -742,11 +648,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _topo;
             }
         }
-
-        /// <summary>
-        /// This field is optional. When present, it must hold 1 to 80 characters.
-        /// </summary>
-        private string _morfo_slovne = null;
         /// <summary>
         /// Morfologie volným textem
         /// </summary>
@@ -769,11 +670,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _morfo_slovne;
             }
         }
-
-        /// <summary>
-        /// This field is optional. When present, only "H" or "C" is accepted.
-        /// </summary>
-        private string _morfo_metoda = null;
         /// <summary>
         /// Metoda stanovení morfologie
         /// </summary>
@@ -795,12 +691,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
                 return _morfo_metoda;
             }
         }
-
-        /// <summary>
-        /// The pattern requires exactly five digits. The Field description says the substitute code
-        /// 33333 is used when the value is missing, and that code also satisfies the pattern.
-        /// </summary>
-        private string _morfo = null;
         /// <summary>
         /// Morfologie
         /// </summary>

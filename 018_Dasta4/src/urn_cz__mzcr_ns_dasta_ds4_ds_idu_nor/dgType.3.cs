@@ -219,6 +219,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor{
     [NotMapped]
     [XmlIgnore]
     public HBB.BlockType Block {get{ return huo; } set {huo = value;}}
+    private HBB.BlockType huo;
 
     /// <summary>
     /// Created on first read and kept, so this getter never returns null and every read gets the

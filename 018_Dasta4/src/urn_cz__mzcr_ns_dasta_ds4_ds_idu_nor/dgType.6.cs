@@ -6,7 +6,6 @@ using System.Dynamic;
 using obvaRel.Xsd;
 using obvaRel.Util;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cisidu;
-using obvaRel.Xsd.DataType;
 using System.ComponentModel.DataAnnotations.Schema;
 using Dasta4.Uzis;
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor

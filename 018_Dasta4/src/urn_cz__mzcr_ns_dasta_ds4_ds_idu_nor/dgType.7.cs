@@ -124,6 +124,7 @@ public global::Dasta4.Uzis.ciselnikVetaType odpoved_RefResolver {
 		return LinqUtil.GetValue(DataProvider.CiselnikUzis.LECBAODPOVED.VETA, odpoved, (x) => StringUtil.TrimOrNull(x.kod));
 	}
 }
+private object hup;
 [FieldAttribute(Optional = false,  NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:odpoved_ValueSet", MaxOccurs=2147483647)]
 [NotMapped]
 [DataMember(Name = "odpoved_ValueSet")]

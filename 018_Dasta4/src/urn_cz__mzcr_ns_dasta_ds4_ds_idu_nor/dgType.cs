@@ -1,8 +1,6 @@
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
 {
 
-	[System.Runtime.Serialization.DataContractAttribute(Name = "dgType", Namespace = "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor")]
-	[obvaRel.Util.Field(Label = "*nor:nor_dg - diagnóza NOR", Description = "", NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nor-4.01.13.xsd")]
 	public partial class dgType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.IVersioned<dgType>, obvaRel.Xsd.IVersioned, obvaRel.Xsd.IProcessActions, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable
 	{
 		#region Inner class fields
@@ -248,7 +246,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
             // dg_stan is parsed from the reader by its own type, not from a plain string. A
             // failure here keeps the default instance created by the constructor.
             if (xr.MoveToAttribute("dg_stan", "")) xr.Try(() =>
-            o.dg_stan = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cisidu.dgstanType.Parse(xr), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nor-4.01.13.xsd", 103);
+            o.dg_stan = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cisidu.dgstanType.DeserializeFromString(xr.ReadContentAsString(), null, xr), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nor-4.01.13.xsd", 103);
             if (xr.MoveToAttribute("dg_nov_slovne", "")) xr.Try(() =>
             o.dg_nov_slovne = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nor-4.01.13.xsd", 108);
             if (xr.MoveToAttribute("dg_nov", "")) xr.Try(() =>

@@ -2,19 +2,9 @@ using System;
 using System.Linq;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations.Schema;
-using obvaRel.AddOn;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.DtString;
-using obvaRel.Xsd.DtNumeric;
-using obvaRel.Xsd.DtBoolean;
-using obvaRel.Xsd.DtDate;
-using obvaRel.Xsd.DtTime;
-using obvaRel.Xsd.DtBinary;
-using obvaRel.Xsd.LT;
-using obvaRel.Xsd.https___www_w3_org_XML_;
 using obvaRel.Xsd.https___ezprava_net_xsd;
-using obvaRel.Xsd.https___www_w3_org_1999_xhtml;
 using obvaRel.Util;
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar
 {
@@ -299,6 +289,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar
 					ctx.AddViolation(new SchemaViolation(path + "[@prijmeni]", "MaxLength", "50", this.prijmeni.Length, this.prijmeni) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr = 409});
 			}
 		}
+		private BlockType hxs;
 		[NotMapped]
 		[XmlIgnore]
 		public BlockType Block {
@@ -306,6 +297,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar
 			// both XML serialization and database mapping.
 			get { return this.hxs; } set { this.hxs = value; }
 		}
+		private obvaRel.Xsd.https___ezprava_net_xsd.AccessControl _AccessControl;
 		[XmlIgnore]
 		[NotMapped]
 		public AccessControl AccessControl {
@@ -314,6 +306,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar
 			// once may each create an instance.
 			get { return _AccessControl ?? (_AccessControl = new AccessControl()); }
 		}
+		private obvaRel.Xsd.https___ezprava_net_xsd.AccessControl _AccessControlPrev;
 		[XmlIgnore]
 		[NotMapped]
 		public AccessControl AccessControlPrev {

@@ -77,11 +77,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar
                         // The entry to delete is identified by the previous value carried in the
                         // action, not by a key. PrevValue must hold at least one value of this
                         // type, otherwise the index or the cast throws.
-                        var _zdroj_cyklu1144_aim = new aim() {val = (zdroj_cykluType)action.PrevValue._choice_0.AnyValue[0]};
+                        var _zdroj_cyklu1144_val = (zdroj_cykluType)action.PrevValue._choice_0.AnyValue[0];
                         // Single throws unless exactly one entry satisfies the predicate. The
                         // delete therefore fails both when nothing matches and when duplicates
                         // match.
-                        _zdroj_cyklu1144 = System.Linq.Enumerable.Single<zdroj_cykluType>(zdroj_cyklu, _zdroj_cyklu1144_aim.adqs);
+                        _zdroj_cyklu1144 = System.Linq.Enumerable.Single<zdroj_cykluType>(zdroj_cyklu, p => p.GetActions(new obvaRel.Xsd.ActionsContext(), _zdroj_cyklu1144_val).Count == 0);
                         zdroj_cyklu.Remove(_zdroj_cyklu1144);
                     }
                 }

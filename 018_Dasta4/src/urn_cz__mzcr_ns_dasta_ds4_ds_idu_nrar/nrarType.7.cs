@@ -9,8 +9,6 @@ using System.ComponentModel;
 
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar
 {
-	[FieldAttribute(NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrar:nrarType", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd")]
-	[DataContract(Name="nrarType", Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrar")]
 	public partial class nrarType : INativeSerializable, IValidatable, IVersioned<nrarType>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged, ICloneable
 	{
 		/// <summary>

@@ -105,214 +105,214 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar {
             // its schema line and then moves on to the next attribute. An absent attribute leaves
             // its property unset. A malformed one leaves the property unset and records an error.
             if( xr.MoveToAttribute( "cy_vnitrni_cislo_zz", "" ) ) xr.Try( () => {
-                o.cy_vnitrni_cislo_zz = new StCisloType2( xr.ValueAsStCislo );
+                o.cy_vnitrni_cislo_zz = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 56 );
             if( xr.MoveToAttribute( "cy_kontrolni_koncovka", "" ) ) xr.Try( () => {
-                o.cy_kontrolni_koncovka = new StCisloType2( xr.ValueAsStCislo );
+                o.cy_kontrolni_koncovka = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 61 );
             if( xr.MoveToAttribute( "cy_poznamka", "" ) ) xr.Try( () => {
-                o.cy_poznamka = xr.ValueAsString(10);
+                o.cy_poznamka = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 66 );
             if( xr.MoveToAttribute( "zena_rodne_cislo", "" ) ) xr.Try( () => {
-                o.zena_rodne_cislo = new RodneCisloType( xr.ValueAsRodneCislo );
+                o.zena_rodne_cislo = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 71 );
             if( xr.MoveToAttribute( "zena_datum_narozeni", "" ) ) xr.Try( () => {
-                o.zena_datum_narozeni = new DateType2( (string)xr.ValueAsObject );
+                o.zena_datum_narozeni = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 76 );
             if( xr.MoveToAttribute( "zena_datum_narozeni_rok", "" ) ) xr.Try( () => {
-                o.zena_datum_narozeni_rok = new YearMonthType2( (string)xr.ValueAsObject );
+                o.zena_datum_narozeni_rok = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 81 );
             if( xr.MoveToAttribute( "zena_stat_obc", "" ) ) xr.Try( () => {
-                o.zena_stat_obc = new CisloType5( xr.ValueAsInt );
+                o.zena_stat_obc = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 86 );
             if( xr.MoveToAttribute( "zena_pobyt_cr", "" ) ) xr.Try( () => {
-                o.zena_pobyt_cr = new CisloType6( xr.ValueAsInt );
+                o.zena_pobyt_cr = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 92 );
             if( xr.MoveToAttribute( "zena_zeme_pobyt", "" ) ) xr.Try( () => {
-                o.zena_zeme_pobyt = new CisloType5( xr.ValueAsInt );
+                o.zena_zeme_pobyt = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 97 );
             if( xr.MoveToAttribute( "zena_duvod_vek", "" ) ) xr.Try( () => {
-                o.zena_duvod_vek = new CisloType7( xr.ValueAsInt );
+                o.zena_duvod_vek = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 102 );
             if( xr.MoveToAttribute( "zena_byla_jiz_teh", "" ) ) xr.Try( () => {
-                o.zena_byla_jiz_teh = new CisloType8( xr.ValueAsInt );
+                o.zena_byla_jiz_teh = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 107 );
             if( xr.MoveToAttribute( "zena_indik_hlavni", "" ) ) xr.Try( () => {
-                o.zena_indik_hlavni = new CisloType9( xr.ValueAsInt );
+                o.zena_indik_hlavni = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 112 );
             if( xr.MoveToAttribute( "zena_indik_jina_poznamka", "" ) ) xr.Try( () => {
-                o.zena_indik_jina_poznamka = xr.ValueAsString(10);
+                o.zena_indik_jina_poznamka = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 117 );
             if( xr.MoveToAttribute( "zena_indik_vedlej", "" ) ) xr.Try( () => {
-                o.zena_indik_vedlej = new CisloType10( xr.ValueAsInt );
+                o.zena_indik_vedlej = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 122 );
             if( xr.MoveToAttribute( "muz_indik", "" ) ) xr.Try( () => {
-                o.muz_indik = new CisloType10( xr.ValueAsInt );
+                o.muz_indik = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 128 );
             if( xr.MoveToAttribute( "akt_lec_neplod", "" ) ) xr.Try( () => {
-                o.akt_lec_neplod = new CisloType11( xr.ValueAsInt );
+                o.akt_lec_neplod = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 133 );
             if( xr.MoveToAttribute( "cy_datum_zahaj", "" ) ) xr.Try( () => {
-                o.cy_datum_zahaj = new DateType2( (string)xr.ValueAsObject );
+                o.cy_datum_zahaj = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 138 );
             if( xr.MoveToAttribute( "cy_cil", "" ) ) xr.Try( () => {
-                o.cy_cil = new CisloType12( xr.ValueAsInt );
+                o.cy_cil = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 143 );
             if( xr.MoveToAttribute( "cil_cy_jina_poznamka", "" ) ) xr.Try( () => {
-                o.cil_cy_jina_poznamka = xr.ValueAsString(10);
+                o.cil_cy_jina_poznamka = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 149 );
             if( xr.MoveToAttribute( "zamysl_pocet_emb_pro_et", "" ) ) xr.Try( () => {
-                o.zamysl_pocet_emb_pro_et = new CisloType13( xr.ValueAsInt );
+                o.zamysl_pocet_emb_pro_et = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 154 );
             if( xr.MoveToAttribute( "stimul_ovar_nebo_endom", "" ) ) xr.Try( () => {
-                o.stimul_ovar_nebo_endom = new CisloType5( xr.ValueAsInt );
+                o.stimul_ovar_nebo_endom = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 159 );
             if( xr.MoveToAttribute( "icsi_zamysleno", "" ) ) xr.Try( () => {
-                o.icsi_zamysleno = new CisloType14( xr.ValueAsInt );
+                o.icsi_zamysleno = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 165 );
             if( xr.MoveToAttribute( "cy_co_skut_provedeno", "" ) ) xr.Try( () => {
-                o.cy_co_skut_provedeno = new CisloType15( xr.ValueAsInt );
+                o.cy_co_skut_provedeno = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 171 );
             if( xr.MoveToAttribute( "ohss_tretiho_stup", "" ) ) xr.Try( () => {
-                o.ohss_tretiho_stup = new CisloType16( xr.ValueAsInt );
+                o.ohss_tretiho_stup = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 177 );
             if( xr.MoveToAttribute( "krvac_po_odb_oo", "" ) ) xr.Try( () => {
-                o.krvac_po_odb_oo = new CisloType16( xr.ValueAsInt );
+                o.krvac_po_odb_oo = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 182 );
             if( xr.MoveToAttribute( "infek_po_odb_oo", "" ) ) xr.Try( () => {
-                o.infek_po_odb_oo = new CisloType16( xr.ValueAsInt );
+                o.infek_po_odb_oo = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 187 );
             if( xr.MoveToAttribute( "zamysl_pgt", "" ) ) xr.Try( () => {
-                o.zamysl_pgt = new CisloType17( xr.ValueAsInt );
+                o.zamysl_pgt = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 192 );
             if( xr.MoveToAttribute( "cy_co_skut_provedeno_pozn", "" ) ) xr.Try( () => {
-                o.cy_co_skut_provedeno_pozn = xr.ValueAsString(10);
+                o.cy_co_skut_provedeno_pozn = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 198 );
             if( xr.MoveToAttribute( "cy_hradi", "" ) ) xr.Try( () => {
-                o.cy_hradi = new CisloType18( xr.ValueAsInt );
+                o.cy_hradi = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 203 );
             if( xr.MoveToAttribute( "vykaz_cy_zp_datum", "" ) ) xr.Try( () => {
-                o.vykaz_cy_zp_datum = new DateType2( (string)xr.ValueAsObject );
+                o.vykaz_cy_zp_datum = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 209 );
             if( xr.MoveToAttribute( "ukonceni_cy_datum", "" ) ) xr.Try( () => {
-                o.ukonceni_cy_datum = new DateType2( (string)xr.ValueAsObject );
+                o.ukonceni_cy_datum = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 214 );
             if( xr.MoveToAttribute( "odber_oo_datum", "" ) ) xr.Try( () => {
-                o.odber_oo_datum = new DateType2( (string)xr.ValueAsObject );
+                o.odber_oo_datum = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 219 );
             if( xr.MoveToAttribute( "odber_oo_pocet", "" ) ) xr.Try( () => {
-                o.odber_oo_pocet = new CisloType5( xr.ValueAsInt );
+                o.odber_oo_pocet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 224 );
             if( xr.MoveToAttribute( "zmrazenych_oo_pocet", "" ) ) xr.Try( () => {
-                o.zmrazenych_oo_pocet = new CisloType5( xr.ValueAsInt );
+                o.zmrazenych_oo_pocet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 229 );
             if( xr.MoveToAttribute( "darovala_cerstvych_oo_pocet", "" ) ) xr.Try( () => {
-                o.darovala_cerstvych_oo_pocet = new CisloType5( xr.ValueAsInt );
+                o.darovala_cerstvych_oo_pocet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 234 );
             if( xr.MoveToAttribute( "darovala_ke_zmraz_pocet", "" ) ) xr.Try( () => {
-                o.darovala_ke_zmraz_pocet = new CisloType5( xr.ValueAsInt );
+                o.darovala_ke_zmraz_pocet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 239 );
             if( xr.MoveToAttribute( "vlast_oo_emb_rozmraz_pocet", "" ) ) xr.Try( () => {
-                o.vlast_oo_emb_rozmraz_pocet = new CisloType5( xr.ValueAsInt );
+                o.vlast_oo_emb_rozmraz_pocet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 244 );
             if( xr.MoveToAttribute( "prijate_oo_od_dar_pocet", "" ) ) xr.Try( () => {
-                o.prijate_oo_od_dar_pocet = new CisloType16( xr.ValueAsInt );
+                o.prijate_oo_od_dar_pocet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 249 );
             if( xr.MoveToAttribute( "prijata_oo_emb_od_dar_pocet", "" ) ) xr.Try( () => {
-                o.prijata_oo_emb_od_dar_pocet = new CisloType16( xr.ValueAsInt );
+                o.prijata_oo_emb_od_dar_pocet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 254 );
             if( xr.MoveToAttribute( "oploz_datum", "" ) ) xr.Try( () => {
-                o.oploz_datum = new DateType2( (string)xr.ValueAsObject );
+                o.oploz_datum = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 259 );
             if( xr.MoveToAttribute( "oplozovano_oo_ivf", "" ) ) xr.Try( () => {
-                o.oplozovano_oo_ivf = new CisloType5( xr.ValueAsInt );
+                o.oplozovano_oo_ivf = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 264 );
             if( xr.MoveToAttribute( "oplozovano_oo_icsi", "" ) ) xr.Try( () => {
-                o.oplozovano_oo_icsi = new CisloType5( xr.ValueAsInt );
+                o.oplozovano_oo_icsi = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 269 );
             if( xr.MoveToAttribute( "dipl_zygot_pocet", "" ) ) xr.Try( () => {
-                o.dipl_zygot_pocet = new CisloType5( xr.ValueAsInt );
+                o.dipl_zygot_pocet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 274 );
             if( xr.MoveToAttribute( "pgt_provedeno", "" ) ) xr.Try( () => {
-                o.pgt_provedeno = new CisloType10( xr.ValueAsInt );
+                o.pgt_provedeno = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 279 );
             if( xr.MoveToAttribute( "pgt_pocet_emb_ci_oo", "" ) ) xr.Try( () => {
-                o.pgt_pocet_emb_ci_oo = new CisloType5( xr.ValueAsInt );
+                o.pgt_pocet_emb_ci_oo = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 284 );
             if( xr.MoveToAttribute( "pgt_pocet_oo_ci_emb_s_vysl", "" ) ) xr.Try( () => {
-                o.pgt_pocet_oo_ci_emb_s_vysl = new CisloType5( xr.ValueAsInt );
+                o.pgt_pocet_oo_ci_emb_s_vysl = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 289 );
             if( xr.MoveToAttribute( "pgt_pocet_bpm", "" ) ) xr.Try( () => {
-                o.pgt_pocet_bpm = new CisloType16( xr.ValueAsInt );
+                o.pgt_pocet_bpm = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 294 );
             if( xr.MoveToAttribute( "zmrazeno_bez_pgd", "" ) ) xr.Try( () => {
-                o.zmrazeno_bez_pgd = new CisloType5( xr.ValueAsInt );
+                o.zmrazeno_bez_pgd = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 299 );
             if( xr.MoveToAttribute( "zmrazeno_s_pgd", "" ) ) xr.Try( () => {
-                o.zmrazeno_s_pgd = new CisloType5( xr.ValueAsInt );
+                o.zmrazeno_s_pgd = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 304 );
             if( xr.MoveToAttribute( "et_datum", "" ) ) xr.Try( () => {
-                o.et_datum = new DateType2( (string)xr.ValueAsObject );
+                o.et_datum = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 309 );
             if( xr.MoveToAttribute( "et_pocet", "" ) ) xr.Try( () => {
-                o.et_pocet = new CisloType5( xr.ValueAsInt );
+                o.et_pocet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 314 );
             if( xr.MoveToAttribute( "et_pocet_pgt_emb", "" ) ) xr.Try( () => {
-                o.et_pocet_pgt_emb = new CisloType5( xr.ValueAsInt );
+                o.et_pocet_pgt_emb = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 319 );
             if( xr.MoveToAttribute( "et_emb_stari", "" ) ) xr.Try( () => {
-                o.et_emb_stari = new CisloType5( xr.ValueAsInt );
+                o.et_emb_stari = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 324 );
             if( xr.MoveToAttribute( "uz_datum", "" ) ) xr.Try( () => {
-                o.uz_datum = new DateType2( (string)xr.ValueAsObject );
+                o.uz_datum = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 329 );
             if( xr.MoveToAttribute( "uz_gest_sac_pocet", "" ) ) xr.Try( () => {
-                o.uz_gest_sac_pocet = new CisloType5( xr.ValueAsInt );
+                o.uz_gest_sac_pocet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 334 );
             if( xr.MoveToAttribute( "plodu_s_akci_pocet", "" ) ) xr.Try( () => {
-                o.plodu_s_akci_pocet = new CisloType5( xr.ValueAsInt );
+                o.plodu_s_akci_pocet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 339 );
             if( xr.MoveToAttribute( "mimodel_pocet", "" ) ) xr.Try( () => {
-                o.mimodel_pocet = new CisloType5( xr.ValueAsInt );
+                o.mimodel_pocet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 344 );
             if( xr.MoveToAttribute( "grav_klinicka_zda_vznikla", "" ) ) xr.Try( () => {
-                o.grav_klinicka_zda_vznikla = new CisloType14( xr.ValueAsInt );
+                o.grav_klinicka_zda_vznikla = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 349 );
             if( xr.MoveToAttribute( "artef_redukce_datum", "" ) ) xr.Try( () => {
-                o.artef_redukce_datum = new DateType2( (string)xr.ValueAsObject );
+                o.artef_redukce_datum = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 355 );
             if( xr.MoveToAttribute( "artef_redukce_o_kolik", "" ) ) xr.Try( () => {
-                o.artef_redukce_o_kolik = new CisloType19( xr.ValueAsInt );
+                o.artef_redukce_o_kolik = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 360 );
             if( xr.MoveToAttribute( "grav_vysledek", "" ) ) xr.Try( () => {
-                o.grav_vysledek = new CisloType20( xr.ValueAsInt );
+                o.grav_vysledek = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 365 );
             if( xr.MoveToAttribute( "grav_datum_ukonc", "" ) ) xr.Try( () => {
-                o.grav_datum_ukonc = new DateType2( (string)xr.ValueAsObject );
+                o.grav_datum_ukonc = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 371 );
             if( xr.MoveToAttribute( "grav_pocet_poroz_plodu", "" ) ) xr.Try( () => {
-                o.grav_pocet_poroz_plodu = new CisloType19( xr.ValueAsInt );
+                o.grav_pocet_poroz_plodu = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 376 );
             if( xr.MoveToAttribute( "ukonceno_sklad_emb", "" ) ) xr.Try( () => {
-                o.ukonceno_sklad_emb = new CisloType19( xr.ValueAsInt );
+                o.ukonceno_sklad_emb = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 381 );
             if( xr.MoveToAttribute( "darovano_emb_pocet", "" ) ) xr.Try( () => {
-                o.darovano_emb_pocet = new CisloType19( xr.ValueAsInt );
+                o.darovano_emb_pocet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 386 );
             if( xr.MoveToAttribute( "ukonceno_sklad_emb_bez_darovani", "" ) ) xr.Try( () => {
-                o.ukonceno_sklad_emb_bez_darovani = new CisloType19( xr.ValueAsInt );
+                o.ukonceno_sklad_emb_bez_darovani = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 391 );
             if( xr.MoveToAttribute( "metoda_zisk_sp1", "" ) ) xr.Try( () => {
-                o.metoda_zisk_sp1 = new CisloType21( xr.ValueAsInt );
+                o.metoda_zisk_sp1 = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 396 );
             if( xr.MoveToAttribute( "metoda_zisk_sp2", "" ) ) xr.Try( () => {
-                o.metoda_zisk_sp2 = new CisloType22( xr.ValueAsInt );
+                o.metoda_zisk_sp2 = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 402 );
             if( xr.MoveToAttribute( "jmeno", "" ) ) xr.Try( () => {
-                o.jmeno = xr.ValueAsString(255);
+                o.jmeno = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 408 );
             if( xr.MoveToAttribute( "prijmeni", "" ) ) xr.Try( () => {
-                o.prijmeni = xr.ValueAsString(255);
+                o.prijmeni = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 409 );
             // Returns the reader from the last attribute it visited to the owning element.
             // IsEmptyElement and Depth below are only meaningful on the element node.

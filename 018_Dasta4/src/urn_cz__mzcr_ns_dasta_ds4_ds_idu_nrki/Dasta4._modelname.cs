@@ -1,7 +1,9 @@
 #define TRACE
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 using System;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;

@@ -14,9 +14,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
     using System.Xml.Serialization;
     using obvaRel.Util;
     using obvaRel.Xsd;
+    using obvaRel.Xsd.https___ezprava_net_xsd;
     using obvaRel.Xsd.AtomicTypes;
-    using obvaRel.Xsd.Charts;
-    using obvaRel.Xsd.Validators;
     using LinqUtil = obvaRel.Util.LinqUtil;
     using XmlConvertAtomic = obvaRel.Xsd.AtomicTypes.XmlConvertAtomic;
 

@@ -6,6 +6,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 	using System.Xml.Serialization;
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using System.Diagnostics;
 	using System.Collections.Generic;
@@ -14,7 +15,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 	using obvaRel.Util;
 	using obvaRel.Xsd;
 	using obvaRel.Xsd.https___ezprava_net_xsd;
-	using Switch = obvaRel.Util.Switch;
 	using SchemaViolation = obvaRel.Xsd.SchemaViolation;
 	using Strings = System.String;
 	using Chars = System.Char;
@@ -37,7 +37,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 	using XmlDayNullable = System.Int32?;
 	using XmlTimeNullable = System.TimeSpan?;
 	using XmlYearMonthNullable = System.DateTime?;
-	using DataObject = obvaRel.Xsd.DataObject;
 	using XmlQName = System.Xml.XmlQualifiedName;
 	using Sch = obvaRel.Xsd.https___ezprava_net_xsd;
 

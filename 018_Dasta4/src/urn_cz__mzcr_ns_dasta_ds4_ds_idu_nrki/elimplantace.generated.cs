@@ -12,7 +12,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
     using System.Runtime.Serialization;
     using System.Runtime.CompilerServices;
     using System.Diagnostics;
-    using SearchDataContext = DastaValidatorBase.SearchDataContext;
 
 
     /// <summary>

@@ -12,7 +12,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
-using xsi = obvaRel.Xsd.http___www_w3_org_2001_XMLSchema_instance;
 
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 	/// <summary>

@@ -16,14 +16,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
     using System.Numerics;
     using obvaRel.Xsd.https___ezprava_net_xsd;
     using System.ComponentModel.DataAnnotations.Schema;
-    using PFigures = DastaValidatorBase.Vzp.Generated.Figures;
-    using PFunctions = DastaValidatorBase.Vzp.Generated.Functions;
-    using PPermission = DastaValidatorBase.Vzp.Generated.Permission;
-    using PRoles = DastaValidatorBase.Vzp.Generated.Roles;
-    using POpravneni = DastaValidatorBase.Vzp.Generated.Opravneni;
-    using PListTypes = DastaValidatorBase.Vzp.Generated.ListTypes;
-    using PMySettings = DastaValidatorBase.Vzp.Generated.MySettings;
-    using PRoleDefinition = DastaValidatorBase.Vzp.Generated.Role;
 
     /// <summary>
     ///Datový typ pro předchozí terapii (katetrizace, kardiochirurgie)

@@ -6,6 +6,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
   using System.Runtime.CompilerServices;
   using System.ComponentModel;
   using System.ComponentModel.DataAnnotations;
+  using ValidationContext = obvaRel.Xsd.ValidationContext;
   using System.ComponentModel.DataAnnotations.Schema;
   using System.Collections.Generic;
   using System.Linq;

@@ -9,6 +9,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
     using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using obvaRel.Util;
     using obvaRel.Xsd;

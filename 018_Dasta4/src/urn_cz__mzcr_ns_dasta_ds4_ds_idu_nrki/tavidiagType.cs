@@ -14,7 +14,6 @@ using System.Numerics;
 using sd = System.Diagnostics;
 using srs = System.Runtime.Serialization;
 using obvaRel.Xsd.https___ezprava_net_xsd;
-using obvaRel.Util.AtomicType;
 #pragma warning disable 169, 219
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 [srs::DataContract(Name = "tavidiagType", Namespace = "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki")]

@@ -1,3 +1,4 @@
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,6 +8,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
@@ -15,6 +17,7 @@ using System.Threading;
 using System.Numerics;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 {
 [DataContract(Name="taviopType", Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki")]

@@ -11,6 +11,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 	using System.Linq;
 	using System.Numerics;
 	using obvaRel.Xsd;
+	using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 	using obvaRel.Util;
 	using obvaRel.Xsd.AtomicTypes;
 	using obvaRel.Xsd.https___ezprava_net_xsd;

@@ -6,12 +6,14 @@ using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Diagnostics;
 using System.Runtime.Serialization.Json;
 using System.ComponentModel;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud
 {

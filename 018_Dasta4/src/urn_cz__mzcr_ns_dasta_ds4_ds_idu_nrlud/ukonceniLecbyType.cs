@@ -16,6 +16,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud
 	using System.IO;
 	using System.Runtime.CompilerServices;
 	using dotazn = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud;  using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.ComponentModel.DataAnnotations.Schema;
 
 

@@ -13,8 +13,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud {
  using obvaRel.Xsd;
  using obvaRel.Xsd.AtomicTypes;
  using obvaRel.Xsd.https___ezprava_net_xsd;
- using obvaRel.Xsd.XsdTypes;
- using obvaRel.Xsd.XsdTypes.Indexed;
  using System.Runtime.Serialization;
  using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
  using System.Numerics;

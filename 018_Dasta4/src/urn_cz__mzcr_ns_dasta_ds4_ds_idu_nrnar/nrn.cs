@@ -1,5 +1,6 @@
 using obvaRel.Util;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;

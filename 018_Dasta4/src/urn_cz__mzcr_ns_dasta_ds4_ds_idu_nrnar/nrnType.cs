@@ -1,10 +1,12 @@
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
     using obvaRel.Xsd;
+    using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using obvaRel.Xsd.https___ezprava_net_xsd;
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Xml;
     using System.Xml.Serialization;

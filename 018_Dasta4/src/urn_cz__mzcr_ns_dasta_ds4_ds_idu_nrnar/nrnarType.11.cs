@@ -177,12 +177,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
         [System.Runtime.Serialization.DataMemberAttribute(Name="nnem")]
         [System.Xml.Serialization.XmlElement(ElementName="nnem")]
         [obvaRel.Util.FieldAttribute(Label="nnem", MinOccurs=1, MaxOccurs=2147483647, Description="Vybrané nemoci a komplikace dle číselníku VybraneNemociAKomplikace ", Optional=false, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar:nrnarType:nnem", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrnar-4.03.07.xsd")]
-        public System.ComponentModel.BindingList<polozkaCiselnikaType> SelectedDiseases {
+        public System.ComponentModel.BindingList<polozkaCiselnikaType> nnem {
             get {
                 return this._nnem;
             }
-            // The list is serialized as nnem, but its notifications carry the C# name
-            // "SelectedDiseases". A listener that filters on "nnem" will never match.
             set {
                 // nnem carries the same required minimum of one entry. Null and empty lists pass
                 // this setter unchanged.
@@ -194,15 +192,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.SelectedDiseases[e.NewIndex] != null))) {
-                                this.SelectedDiseases[e.NewIndex].__Parent = this;
+                                        && (this.nnem[e.NewIndex] != null))) {
+                                this.nnem[e.NewIndex].__Parent = this;
                             }
-                            // Content changes are also reported as "SelectedDiseases", so both
-                            // kinds of notification use one name for this list.
-                            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("SelectedDiseases"));
+                            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nnem"));
                         };
                     }
-                    this.NotifyPropertyChanged("SelectedDiseases");
+                    this.NotifyPropertyChanged("nnem");
                 }
             }
         }
@@ -248,28 +244,27 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
         [System.Runtime.Serialization.DataMemberAttribute(Name="ndgvv")]
         [System.Xml.Serialization.XmlElement(ElementName="ndgvv")]
         [obvaRel.Util.FieldAttribute(Label="ndgvv", Description="Diagnóza vrozené vady dle číselníku MKN10_5 ", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar:nrnarType:ndgvv", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrnar-4.03.07.xsd")]
-        public System.ComponentModel.BindingList<polozkaCiselnikaDgType> CongenitalDefectDiagnoses {
+        public System.ComponentModel.BindingList<polozkaCiselnikaDgType> ndgvv {
             get {
-                return this.congenitalDiagnosisList;
+                return this._ndgvv;
             }
-            // Serialized as ndgvv, but notified as "CongenitalDefectDiagnoses". Items are
-            // polozkaCiselnikaDgType, unlike most lists here, which hold polozkaCiselnikaType.
+            // Items are polozkaCiselnikaDgType, unlike most lists here, which hold polozkaCiselnikaType.
             set {
-                if ((object.ReferenceEquals(value, this.congenitalDiagnosisList) == false)) {
-                    this.congenitalDiagnosisList = value;
+                if ((object.ReferenceEquals(value, this._ndgvv) == false)) {
+                    this._ndgvv = value;
                     if ((value != null)) {
                         for (int i = 0; (i < value.Count); i = (i + 1)) {
                             value[i].__Parent = this;
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.CongenitalDefectDiagnoses[e.NewIndex] != null))) {
-                                this.CongenitalDefectDiagnoses[e.NewIndex].__Parent = this;
+                                        && (this.ndgvv[e.NewIndex] != null))) {
+                                this.ndgvv[e.NewIndex].__Parent = this;
                             }
-                            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("CongenitalDefectDiagnoses"));
+                            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("ndgvv"));
                         };
                     }
-                    this.NotifyPropertyChanged("CongenitalDefectDiagnoses");
+                    this.NotifyPropertyChanged("ndgvv");
                 }
             }
         }
@@ -280,28 +275,27 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
         [System.Xml.Serialization.XmlElement(ElementName="ndgvedlejsi")]
         [System.Runtime.Serialization.DataMemberAttribute(Name="ndgvedlejsi")]
         [obvaRel.Util.FieldAttribute(Label="ndgvedlejsi", Description="Diagnóza při propuštění, překladu, úmrtí - vedlejší dle číselníku MKN10_5 ", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar:nrnarType:ndgvedlejsi", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrnar-4.03.07.xsd")]
-        public System.ComponentModel.BindingList<polozkaCiselnikaDgType> SecondaryDiagnoses {
+        public System.ComponentModel.BindingList<polozkaCiselnikaDgType> ndgvedlejsi {
             get {
-                return this.secondaryDiagnosisList;
+                return this._ndgvedlejsi;
             }
-            // Serialized as ndgvedlejsi, notified as "SecondaryDiagnoses". Items are
-            // polozkaCiselnikaDgType, as for ndgvv.
+            // Items are polozkaCiselnikaDgType, as for ndgvv.
             set {
-                if ((object.ReferenceEquals(value, this.secondaryDiagnosisList) == false)) {
-                    this.secondaryDiagnosisList = value;
+                if ((object.ReferenceEquals(value, this._ndgvedlejsi) == false)) {
+                    this._ndgvedlejsi = value;
                     if ((value != null)) {
                         for (int i = 0; (i < value.Count); i = (i + 1)) {
                             value[i].__Parent = this;
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.SecondaryDiagnoses[e.NewIndex] != null))) {
-                                this.SecondaryDiagnoses[e.NewIndex].__Parent = this;
+                                        && (this.ndgvedlejsi[e.NewIndex] != null))) {
+                                this.ndgvedlejsi[e.NewIndex].__Parent = this;
                             }
-                            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("SecondaryDiagnoses"));
+                            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("ndgvedlejsi"));
                         };
                     }
-                    this.NotifyPropertyChanged("SecondaryDiagnoses");
+                    this.NotifyPropertyChanged("ndgvedlejsi");
                 }
             }
         }
@@ -344,28 +338,27 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
         [System.Runtime.Serialization.DataMemberAttribute(Name="nkortikobpd")]
         [System.Xml.Serialization.XmlElement(ElementName="nkortikobpd")]
         [obvaRel.Util.FieldAttribute(Label="nkortikobpd", Description="*Kortikosteroidy pro BPD dle číselníku BPDKortikosteroidy ", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar:nrnarType:nkortikobpd", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrnar-4.03.07.xsd")]
-        public System.ComponentModel.BindingList<polozkaCiselnikaType> BpdCorticosteroids {
+        public System.ComponentModel.BindingList<polozkaCiselnikaType> nkortikobpd {
             get {
-                return this.bpdCorticosteroidList;
+                return this._nkortikobpd;
             }
-            // Serialized as nkortikobpd, notified as "BpdCorticosteroids". It keeps the same add
-            // and parent rules as npecesal.
+            // It keeps the same add and parent rules as npecesal.
             set {
-                if ((object.ReferenceEquals(value, this.bpdCorticosteroidList) == false)) {
-                    this.bpdCorticosteroidList = value;
+                if ((object.ReferenceEquals(value, this._nkortikobpd) == false)) {
+                    this._nkortikobpd = value;
                     if ((value != null)) {
                         for (int i = 0; (i < value.Count); i = (i + 1)) {
                             value[i].__Parent = this;
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.BpdCorticosteroids[e.NewIndex] != null))) {
-                                this.BpdCorticosteroids[e.NewIndex].__Parent = this;
+                                        && (this.nkortikobpd[e.NewIndex] != null))) {
+                                this.nkortikobpd[e.NewIndex].__Parent = this;
                             }
-                            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("BpdCorticosteroids"));
+                            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nkortikobpd"));
                         };
                     }
-                    this.NotifyPropertyChanged("BpdCorticosteroids");
+                    this.NotifyPropertyChanged("nkortikobpd");
                 }
             }
         }
@@ -502,28 +495,26 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
         [System.Xml.Serialization.XmlElement(ElementName="nsepsepozdnityp")]
         [System.Runtime.Serialization.DataMemberAttribute(Name="nsepsepozdnityp")]
         [obvaRel.Util.FieldAttribute(Label="nsepsepozdnityp", Description="*Pozdní sepse - typ dle číselníku PozdniSepseTyp ", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar:nrnarType:nsepsepozdnityp", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrnar-4.03.07.xsd")]
-        public System.ComponentModel.BindingList<polozkaCiselnikaType> LateSepsisTypes {
+        public System.ComponentModel.BindingList<polozkaCiselnikaType> nsepsepozdnityp {
             get {
-                return this.lateSepsisTypeList;
+                return this._nsepsepozdnityp;
             }
-            // Serialized as nsepsepozdnityp, notified as "LateSepsisTypes". Listeners must use the
-            // C# name.
             set {
-                if ((object.ReferenceEquals(value, this.lateSepsisTypeList) == false)) {
-                    this.lateSepsisTypeList = value;
+                if ((object.ReferenceEquals(value, this._nsepsepozdnityp) == false)) {
+                    this._nsepsepozdnityp = value;
                     if ((value != null)) {
                         for (int i = 0; (i < value.Count); i = (i + 1)) {
                             value[i].__Parent = this;
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.LateSepsisTypes[e.NewIndex] != null))) {
-                                this.LateSepsisTypes[e.NewIndex].__Parent = this;
+                                        && (this.nsepsepozdnityp[e.NewIndex] != null))) {
+                                this.nsepsepozdnityp[e.NewIndex].__Parent = this;
                             }
-                            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("LateSepsisTypes"));
+                            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nsepsepozdnityp"));
                         };
                     }
-                    this.NotifyPropertyChanged("LateSepsisTypes");
+                    this.NotifyPropertyChanged("nsepsepozdnityp");
                 }
             }
         }
@@ -565,10 +556,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
         [System.Runtime.Serialization.DataMemberAttribute(Name="nzprava")]
         [System.Xml.Serialization.XmlAttribute(AttributeName="nzprava")]
         [obvaRel.Util.FieldAttribute(Label="nzprava", Description="Zpráva číslo", Pattern="^([1-9])$", Required=true, Optional=false, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar:nrnarType:nzprava", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrnar-4.03.07.xsd")]
-        public string MessageNumber {
+        public string nzprava {
             // Returns the stored string as is. No trimming or format check happens on read either.
             get {
-                return this.messageNumber;
+                return this._nzprava;
             }
             // The pattern allows exactly one digit from 1 to 9: "4" matches, while "0", "10" and "
             // 4" do not. The setter stores any string, including null and non-matching text,
@@ -576,11 +567,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             set {
                 // String != compares by value, so assigning an equal string held in a different
                 // instance raises no notification. A change from null to "" does notify.
-                if ((value != this.messageNumber)) {
-                    this.messageNumber = value;
-                    // The value is written as the XML attribute nzprava, but notifications use
-                    // "MessageNumber".
-                    this.NotifyPropertyChanged("MessageNumber");
+                if ((value != this._nzprava)) {
+                    this._nzprava = value;
+                    this.NotifyPropertyChanged("nzprava");
                 }
             }
         }

@@ -594,7 +594,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
         
         [System.Runtime.Serialization.DataMemberAttribute(Name="ndghlavni")]
         [System.ComponentModel.DataAnnotations.MaxLength(5)]
-        [obvaRel.Util.FieldAttribute(Label="ndghlavni", Description="Diagnóza při propuštění, překladu, úmrtí - hlavní dle číselníku MKN10_5 ", MinLength=((uint)(1)), MaxLength=((uint)(5)), Required=true, Optional=false, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar:nrnarType:ndghlavni", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrnar-4.03.07.xsd")]
+        [obvaRel.Util.FieldAttribute(Label="ndghlavni", Description="Diagnóza při propuštění, překladu, úmrtí - hlavní dle číselníku MKN10_5 ", MinLength=1, MaxLength=5, Required=true, Optional=false, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar:nrnarType:ndghlavni", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrnar-4.03.07.xsd")]
         [System.Xml.Serialization.XmlAttribute(AttributeName="ndghlavni")]
         public string ndghlavni {
             // This is the only property with Required=true. A null value or "" fails validation,
@@ -616,6 +616,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             }
         }
         
+        private Object iwy;
         /// <summary>
         /// __Parent links this node to the object above it. XmlIgnore overrides the XmlElement
         /// above, so XmlSerializer never writes this property. It is still a data-contract member

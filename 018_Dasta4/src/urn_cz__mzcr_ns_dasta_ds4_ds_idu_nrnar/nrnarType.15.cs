@@ -24,22 +24,22 @@ public partial class nrnarType :
 		// A null or empty source list is skipped, not copied. Dest keeps whatever list it already
 		// had, so copying into a used instance does not clear that field. A non-empty list becomes
 		// a new list of element copies made with the same ctx.
-		if (npecesal != null && npecesal.Any()) dest.npecesal = npecesal.Select(o => o.CopyTo(ctx)).ToBindingList();
-		if (nlecsal != null && nlecsal.Any()) dest.nlecsal = nlecsal.Select(o => o.CopyTo(ctx)).ToBindingList();
-		if (napgar != null && napgar.Any()) dest.napgar = napgar.Select(o => o.CopyTo(ctx)).ToBindingList();
-		if (nlecodd != null && nlecodd.Any()) dest.nlecodd = nlecodd.Select(o => o.CopyTo(ctx)).ToBindingList();
-		if (nnem != null && nnem.Any()) dest.nnem = nnem.Select(o => o.CopyTo(ctx)).ToBindingList();
-		if (nskrin != null && nskrin.Any()) dest.nskrin = nskrin.Select(o => o.CopyTo(ctx)).ToBindingList();
-		if (ndgvv != null && ndgvv.Any()) dest.ndgvv = ndgvv.Select(o => o.CopyTo(ctx)).ToBindingList();
-		if (ndgvedlejsi != null && ndgvedlejsi.Any()) dest.ndgvedlejsi = ndgvedlejsi.Select(o => o.CopyTo(ctx)).ToBindingList();
-		if (nintervencejaka != null && nintervencejaka.Any()) dest.nintervencejaka = nintervencejaka.Select(o => o.CopyTo(ctx)).ToBindingList();
-		if (nkortikobpd != null && nkortikobpd.Any()) dest.nkortikobpd = nkortikobpd.Select(o => o.CopyTo(ctx)).ToBindingList();
-		if (nhspdater != null && nhspdater.Any()) dest.nhspdater = nhspdater.Select(o => o.CopyTo(ctx)).ToBindingList();
-		if (nhypotenzeter != null && nhypotenzeter.Any()) dest.nhypotenzeter = nhypotenzeter.Select(o => o.CopyTo(ctx)).ToBindingList();
-		if (nkomplgit != null && nkomplgit.Any()) dest.nkomplgit = nkomplgit.Select(o => o.CopyTo(ctx)).ToBindingList();
-		if (nnropter != null && nnropter.Any()) dest.nnropter = nnropter.Select(o => o.CopyTo(ctx)).ToBindingList();
-		if (nsepsepozdnityp != null && nsepsepozdnityp.Any()) dest.nsepsepozdnityp = nsepsepozdnityp.Select(o => o.CopyTo(ctx)).ToBindingList();
-		if (nkrevder != null && nkrevder.Any()) dest.nkrevder = nkrevder.Select(o => o.CopyTo(ctx)).ToBindingList();
+		if (npecesal != null && npecesal.Any()) dest.npecesal = npecesal.Select(o => o.CopyTo(ctx.GetInstance<polozkaCiselnikaType>(o), ctx)).ToBindingList();
+		if (nlecsal != null && nlecsal.Any()) dest.nlecsal = nlecsal.Select(o => o.CopyTo(ctx.GetInstance<polozkaCiselnikaType>(o), ctx)).ToBindingList();
+		if (napgar != null && napgar.Any()) dest.napgar = napgar.Select(o => o.CopyTo(ctx.GetInstance<nrn_apgarType>(o), ctx)).ToBindingList();
+		if (nlecodd != null && nlecodd.Any()) dest.nlecodd = nlecodd.Select(o => o.CopyTo(ctx.GetInstance<polozkaCiselnikaType>(o), ctx)).ToBindingList();
+		if (nnem != null && nnem.Any()) dest.nnem = nnem.Select(o => o.CopyTo(ctx.GetInstance<polozkaCiselnikaType>(o), ctx)).ToBindingList();
+		if (nskrin != null && nskrin.Any()) dest.nskrin = nskrin.Select(o => o.CopyTo(ctx.GetInstance<polozkaCiselnikaType>(o), ctx)).ToBindingList();
+		if (ndgvv != null && ndgvv.Any()) dest.ndgvv = ndgvv.Select(o => o.CopyTo(ctx.GetInstance<polozkaCiselnikaDgType>(o), ctx)).ToBindingList();
+		if (ndgvedlejsi != null && ndgvedlejsi.Any()) dest.ndgvedlejsi = ndgvedlejsi.Select(o => o.CopyTo(ctx.GetInstance<polozkaCiselnikaDgType>(o), ctx)).ToBindingList();
+		if (nintervencejaka != null && nintervencejaka.Any()) dest.nintervencejaka = nintervencejaka.Select(o => o.CopyTo(ctx.GetInstance<polozkaCiselnikaType>(o), ctx)).ToBindingList();
+		if (nkortikobpd != null && nkortikobpd.Any()) dest.nkortikobpd = nkortikobpd.Select(o => o.CopyTo(ctx.GetInstance<polozkaCiselnikaType>(o), ctx)).ToBindingList();
+		if (nhspdater != null && nhspdater.Any()) dest.nhspdater = nhspdater.Select(o => o.CopyTo(ctx.GetInstance<polozkaCiselnikaType>(o), ctx)).ToBindingList();
+		if (nhypotenzeter != null && nhypotenzeter.Any()) dest.nhypotenzeter = nhypotenzeter.Select(o => o.CopyTo(ctx.GetInstance<polozkaCiselnikaType>(o), ctx)).ToBindingList();
+		if (nkomplgit != null && nkomplgit.Any()) dest.nkomplgit = nkomplgit.Select(o => o.CopyTo(ctx.GetInstance<polozkaCiselnikaType>(o), ctx)).ToBindingList();
+		if (nnropter != null && nnropter.Any()) dest.nnropter = nnropter.Select(o => o.CopyTo(ctx.GetInstance<polozkaCiselnikaType>(o), ctx)).ToBindingList();
+		if (nsepsepozdnityp != null && nsepsepozdnityp.Any()) dest.nsepsepozdnityp = nsepsepozdnityp.Select(o => o.CopyTo(ctx.GetInstance<polozkaCiselnikaType>(o), ctx)).ToBindingList();
+		if (nkrevder != null && nkrevder.Any()) dest.nkrevder = nkrevder.Select(o => o.CopyTo(ctx.GetInstance<polozkaCiselnikaType>(o), ctx)).ToBindingList();
 		
 		// Runs only after every field and collection has been written, so the hook sees a fully
 		// populated dest. It is not reached on the early return above.

@@ -73,159 +73,159 @@ using System.Xml.Schema;
                 xr.Try(() =>
                 {
                     // xs:base64Binary content decoded into bytes.
-                    o.nzprava = xr.ReadAsBase64Binary();
+                    o.nzprava = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 136);
 
             if (xr.MoveToAttribute(@"ncispor", @""))
                 xr.Try(() =>
                 {
                     // Read as an xs:gDay value, not as a plain number.
-                    o.ncispor = xr.ReadAsGDay();
+                    o.ncispor = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 141);
 
             if (xr.MoveToAttribute(@"ndvojcata", @""))
                 xr.Try(() =>
                 {
-                    o.ndvojcata = xr.ReadAsUnsignedByte();
+                    o.ndvojcata = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 146);
 
             if (xr.MoveToAttribute(@"ncetteh", @""))
                 xr.Try(() =>
                 {
-                    o.ncetteh = xr.ReadAsUnsignedByte();
+                    o.ncetteh = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 152);
 
             if (xr.MoveToAttribute(@"npord", @""))
                 xr.Try(() =>
                 {
-                    o.npord = xr.ReadAsUnsignedByte();
+                    o.npord = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 157);
 
             if (xr.MoveToAttribute(@"nrcd", @""))
                 xr.Try(() =>
                 {
-                    o.nrcd = xr.ReadAsUnsignedByte();
+                    o.nrcd = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 162);
 
             if (xr.MoveToAttribute(@"nrcm", @""))
                 xr.Try(() =>
                 {
-                    o.nrcm = xr.ReadAsUnsignedByte();
+                    o.nrcm = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 167);
 
             if (xr.MoveToAttribute(@"nrnaro", @""))
                 xr.Try(() =>
                 {
-                    o.nrnaro = xr.ReadAsUnsignedByte();
+                    o.nrnaro = obvaRel.Xsd.AtomicTypes.Year.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 172);
 
             if (xr.MoveToAttribute(@"nbydlm", @""))
                 xr.Try(() =>
                 {
-                    o.nbydlm = xr.ReadAsUnsignedByte();
+                    o.nbydlm = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 177);
 
             if (xr.MoveToAttribute(@"nobecm", @""))
                 xr.Try(() =>
                 {
-                    o.nobecm = xr.ReadAsUnsignedByte();
+                    o.nobecm = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 183);
 
             if (xr.MoveToAttribute(@"norp", @""))
                 xr.Try(() =>
                 {
-                    o.norp = xr.ReadAsUnsignedByte();
+                    o.norp = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 189);
 
             if (xr.MoveToAttribute(@"nstaobc", @""))
                 xr.Try(() =>
                 {
-                    o.nstaobc = xr.ReadAsUnsignedByte();
+                    o.nstaobc = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 194);
 
             if (xr.MoveToAttribute(@"nstaobcmatka", @""))
                 xr.Try(() =>
                 {
-                    o.nstaobcmatka = xr.ReadAsUnsignedByte();
+                    o.nstaobcmatka = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 200);
 
             if (xr.MoveToAttribute(@"nporod", @""))
                 xr.Try(() =>
                 {
-                    o.nporod = xr.ReadAsUnsignedByte();
+                    o.nporod = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 206);
 
             if (xr.MoveToAttribute(@"nzpusob", @""))
                 xr.Try(() =>
                 {
-                    o.nzpusob = xr.ReadAsUnsignedByte();
+                    o.nzpusob = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 212);
 
             if (xr.MoveToAttribute(@"npoloha", @""))
                 xr.Try(() =>
                 {
-                    o.npoloha = xr.ReadAsUnsignedByte();
+                    o.npoloha = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 218);
 
             if (xr.MoveToAttribute(@"nnar", @""))
                 xr.Try(() =>
                 {
-                    o.nnar = xr.ReadAsUnsignedByte();
+                    o.nnar = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 224);
 
             if (xr.MoveToAttribute(@"nnarmatka", @""))
                 xr.Try(() =>
                 {
-                    o.nnarmatka = xr.ReadAsUnsignedByte();
+                    o.nnarmatka = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 229);
 
             if (xr.MoveToAttribute(@"njmenomatka", @""))
                 xr.Try(() =>
                 {
-                    o.njmenomatka = xr.ReadAsString();
+                    o.njmenomatka = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 234);
 
             if (xr.MoveToAttribute(@"nprijmenimatka", @""))
                 xr.Try(() =>
                 {
-                    o.nprijmenimatka = xr.ReadAsString();
+                    o.nprijmenimatka = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 239);
 
             if (xr.MoveToAttribute(@"nzemepobytmatka", @""))
                 xr.Try(() =>
                 {
-                    o.nzemepobytmatka = xr.ReadAsUnsignedByte();
+                    o.nzemepobytmatka = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 244);
 
             if (xr.MoveToAttribute(@"npobytcrmatka", @""))
                 xr.Try(() =>
                 {
-                    o.npobytcrmatka = xr.ReadAsUnsignedByte();
+                    o.npobytcrmatka = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 249);
 
             if (xr.MoveToAttribute(@"nvital", @""))
                 xr.Try(() =>
                 {
-                    o.nvital = xr.ReadAsUnsignedByte();
+                    o.nvital = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 254);
 
             if (xr.MoveToAttribute(@"npohl", @""))
                 xr.Try(() =>
                 {
-                    o.npohl = xr.ReadAsUnsignedByte();
+                    o.npohl = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 260);
 
             if (xr.MoveToAttribute(@"nhmot", @""))
                 xr.Try(() =>
                 {
                     // Read as a float, unlike the integer-coded attributes around it.
-                    o.nhmot = xr.ReadAsFloat();
+                    o.nhmot = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 266);
 
             if (xr.MoveToAttribute(@"nobvod", @""))
                 xr.Try(() =>
                 {
-                    o.nobvod = xr.ReadAsUnsignedByte();
+                    o.nobvod = XmlConvert.ToDecimal(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 271);
 
             if (xr.MoveToAttribute(@"ndelka", @""))
@@ -234,199 +234,199 @@ using System.Xml.Schema;
                     // Read as an unsigned short because its values can exceed the unsigned byte
                     // range of 0 to 255 used by most attributes here. For example, 500 fits in an
                     // unsigned short but not in a byte.
-                    o.ndelka = xr.ReadAsUnsignedShort();
+                    o.ndelka = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 276);
 
             if (xr.MoveToAttribute(@"ngesta", @""))
                 xr.Try(() =>
                 {
-                    o.ngesta = xr.ReadAsUnsignedByte();
+                    o.ngesta = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 281);
 
             if (xr.MoveToAttribute(@"ngestadny", @""))
                 xr.Try(() =>
                 {
-                    o.ngestadny = xr.ReadAsUnsignedByte();
+                    o.ngestadny = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 286);
 
             if (xr.MoveToAttribute(@"npri", @""))
                 xr.Try(() =>
                 {
-                    o.npri = xr.ReadAsFloat();
+                    o.npri = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 291);
 
             if (xr.MoveToAttribute(@"nteplotap", @""))
                 xr.Try(() =>
                 {
-                    o.nteplotap = xr.ReadAsFloat();
+                    o.nteplotap = XmlConvert.ToDecimal(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 296);
 
             if (xr.MoveToAttribute(@"ndnyupv", @""))
                 xr.Try(() =>
                 {
-                    o.ndnyupv = xr.ReadAsUnsignedByte();
+                    o.ndnyupv = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 301);
 
             if (xr.MoveToAttribute(@"ndnyniv", @""))
                 xr.Try(() =>
                 {
-                    o.ndnyniv = xr.ReadAsUnsignedByte();
+                    o.ndnyniv = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 306);
 
             if (xr.MoveToAttribute(@"ndnyatb", @""))
                 xr.Try(() =>
                 {
-                    o.ndnyatb = xr.ReadAsUnsignedByte();
+                    o.ndnyatb = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 311);
 
             if (xr.MoveToAttribute(@"ndnyo2", @""))
                 xr.Try(() =>
                 {
-                    o.ndnyo2 = xr.ReadAsUnsignedByte();
+                    o.ndnyo2 = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 316);
 
             if (xr.MoveToAttribute(@"ndnyparnut", @""))
                 xr.Try(() =>
                 {
-                    o.ndnyparnut = xr.ReadAsUnsignedByte();
+                    o.ndnyparnut = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 321);
 
             if (xr.MoveToAttribute(@"ndgop", @""))
                 xr.Try(() =>
                 {
-                    o.ndgop = xr.ReadAsUnsignedByte();
+                    o.ndgop = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 326);
 
             if (xr.MoveToAttribute(@"nvitak", @""))
                 xr.Try(() =>
                 {
-                    o.nvitak = xr.ReadAsFloat();
+                    o.nvitak = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 332);
 
             if (xr.MoveToAttribute(@"nsurfaktant", @""))
                 xr.Try(() =>
                 {
-                    o.nsurfaktant = xr.ReadAsUnsignedByte();
+                    o.nsurfaktant = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 338);
 
             if (xr.MoveToAttribute(@"nsurfaktantcas", @""))
                 xr.Try(() =>
                 {
-                    o.nsurfaktantcas = xr.ReadAsUnsignedByte();
+                    o.nsurfaktantcas = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 344);
 
             if (xr.MoveToAttribute(@"nsurfaktantpocet", @""))
                 xr.Try(() =>
                 {
-                    o.nsurfaktantpocet = xr.ReadAsUnsignedByte();
+                    o.nsurfaktantpocet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 349);
 
             if (xr.MoveToAttribute(@"nairleaklecba", @""))
                 xr.Try(() =>
                 {
-                    o.nairleaklecba = xr.ReadAsUnsignedByte();
+                    o.nairleaklecba = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 354);
 
             if (xr.MoveToAttribute(@"nvent36", @""))
                 xr.Try(() =>
                 {
-                    o.nvent36 = xr.ReadAsUnsignedByte();
+                    o.nvent36 = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 360);
 
             if (xr.MoveToAttribute(@"nbpdstupen", @""))
                 xr.Try(() =>
                 {
-                    o.nbpdstupen = xr.ReadAsUnsignedByte();
+                    o.nbpdstupen = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 365);
 
             if (xr.MoveToAttribute(@"nsluch", @""))
                 xr.Try(() =>
                 {
-                    o.nsluch = xr.ReadAsUnsignedByte();
+                    o.nsluch = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 377);
 
             if (xr.MoveToAttribute(@"nsluchmet", @""))
                 xr.Try(() =>
                 {
-                    o.nsluchmet = xr.ReadAsUnsignedByte();
+                    o.nsluchmet = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 383);
 
             if (xr.MoveToAttribute(@"nsluchvysl", @""))
                 xr.Try(() =>
                 {
-                    o.nsluchvysl = xr.ReadAsUnsignedByte();
+                    o.nsluchvysl = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 389);
 
             if (xr.MoveToAttribute(@"nsluchprava", @""))
                 xr.Try(() =>
                 {
-                    o.nsluchprava = xr.ReadAsUnsignedByte();
+                    o.nsluchprava = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 395);
 
             if (xr.MoveToAttribute(@"nsluchleva", @""))
                 xr.Try(() =>
                 {
-                    o.nsluchleva = xr.ReadAsUnsignedByte();
+                    o.nsluchleva = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 400);
 
             if (xr.MoveToAttribute(@"nskrinnls", @""))
                 xr.Try(() =>
                 {
-                    o.nskrinnls = xr.ReadAsUnsignedByte();
+                    o.nskrinnls = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 405);
 
             if (xr.MoveToAttribute(@"nkatarakta", @""))
                 xr.Try(() =>
                 {
-                    o.nkatarakta = xr.ReadAsUnsignedByte();
+                    o.nkatarakta = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 411);
 
             if (xr.MoveToAttribute(@"noxymetrie", @""))
                 xr.Try(() =>
                 {
-                    o.noxymetrie = xr.ReadAsUnsignedByte();
+                    o.noxymetrie = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 417);
 
             if (xr.MoveToAttribute(@"nsmascid", @""))
                 xr.Try(() =>
                 {
-                    o.nsmascid = xr.ReadAsUnsignedByte();
+                    o.nsmascid = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 423);
 
             if (xr.MoveToAttribute(@"nkycle", @""))
                 xr.Try(() =>
                 {
-                    o.nkycle = xr.ReadAsUnsignedByte();
+                    o.nkycle = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 429);
 
             if (xr.MoveToAttribute(@"nkoarktace", @""))
                 xr.Try(() =>
                 {
-                    o.nkoarktace = xr.ReadAsUnsignedByte();
+                    o.nkoarktace = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 435);
 
             if (xr.MoveToAttribute(@"nvv", @""))
                 xr.Try(() =>
                 {
-                    o.nvv = xr.ReadAsUnsignedByte();
+                    o.nvv = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 441);
 
             if (xr.MoveToAttribute(@"nuko", @""))
                 xr.Try(() =>
                 {
-                    o.nuko = xr.ReadAsUnsignedByte();
+                    o.nuko = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 446);
 
             if (xr.MoveToAttribute(@"nhmotp", @""))
                 xr.Try(() =>
                 {
-                    o.nhmotp = xr.ReadAsFloat();
+                    o.nhmotp = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 451);
 
             if (xr.MoveToAttribute(@"nhlava", @""))
                 xr.Try(() =>
                 {
-                    o.nhlava = xr.ReadAsUnsignedShort();
+                    o.nhlava = XmlConvert.ToDecimal(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 456);
 
             if (xr.MoveToAttribute(@"ndelkap", @""))
@@ -434,217 +434,217 @@ using System.Xml.Schema;
                 {
                     // Read as an unsigned byte, while ndelka is read as an unsigned short, so this
                     // value must stay within 0 to 255.
-                    o.ndelkap = xr.ReadAsUnsignedByte();
+                    o.ndelkap = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 461);
 
             if (xr.MoveToAttribute(@"nventp", @""))
                 xr.Try(() =>
                 {
-                    o.nventp = xr.ReadAsUnsignedByte();
+                    o.nventp = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 467);
 
             if (xr.MoveToAttribute(@"nvyziv", @""))
                 xr.Try(() =>
                 {
-                    o.nvyziv = xr.ReadAsUnsignedByte();
+                    o.nvyziv = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 473);
 
             if (xr.MoveToAttribute(@"nduvuk", @""))
                 xr.Try(() =>
                 {
-                    o.nduvuk = xr.ReadAsUnsignedByte();
+                    o.nduvuk = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 479);
 
             if (xr.MoveToAttribute(@"nicoprel", @""))
                 xr.Try(() =>
                 {
-                    o.nicoprel = xr.ReadAsUnsignedByte();
+                    o.nicoprel = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 485);
 
             if (xr.MoveToAttribute(@"npczprel", @""))
                 xr.Try(() =>
                 {
-                    o.npczprel = xr.ReadAsUnsignedByte();
+                    o.npczprel = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 490);
 
             if (xr.MoveToAttribute(@"nprekladduvod", @""))
                 xr.Try(() =>
                 {
-                    o.nprekladduvod = xr.ReadAsUnsignedByte();
+                    o.nprekladduvod = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 495);
 
             if (xr.MoveToAttribute(@"numrti", @""))
                 xr.Try(() =>
                 {
-                    o.numrti = xr.ReadAsUnsignedByte();
+                    o.numrti = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 501);
 
             if (xr.MoveToAttribute(@"nprenatpece", @""))
                 xr.Try(() =>
                 {
-                    o.nprenatpece = xr.ReadAsUnsignedByte();
+                    o.nprenatpece = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 507);
 
             if (xr.MoveToAttribute(@"nantenmagn", @""))
                 xr.Try(() =>
                 {
-                    o.nantenmagn = xr.ReadAsUnsignedByte();
+                    o.nantenmagn = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 512);
 
             if (xr.MoveToAttribute(@"nantenster", @""))
                 xr.Try(() =>
                 {
-                    o.nantenster = xr.ReadAsUnsignedByte();
+                    o.nantenster = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 517);
 
             if (xr.MoveToAttribute(@"nrustrest", @""))
                 xr.Try(() =>
                 {
-                    o.nrustrest = xr.ReadAsUnsignedByte();
+                    o.nrustrest = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 523);
 
             if (xr.MoveToAttribute(@"ndiabetes", @""))
                 xr.Try(() =>
                 {
-                    o.ndiabetes = xr.ReadAsUnsignedByte();
+                    o.ndiabetes = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 528);
 
             if (xr.MoveToAttribute(@"nhypertenze", @""))
                 xr.Try(() =>
                 {
-                    o.nhypertenze = xr.ReadAsUnsignedByte();
+                    o.nhypertenze = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 533);
 
             if (xr.MoveToAttribute(@"npredcasduvod", @""))
                 xr.Try(() =>
                 {
-                    o.npredcasduvod = xr.ReadAsUnsignedByte();
+                    o.npredcasduvod = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 538);
 
             if (xr.MoveToAttribute(@"nzanet", @""))
                 xr.Try(() =>
                 {
-                    o.nzanet = xr.ReadAsUnsignedByte();
+                    o.nzanet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 544);
 
             if (xr.MoveToAttribute(@"nintervence", @""))
                 xr.Try(() =>
                 {
-                    o.nintervence = xr.ReadAsUnsignedByte();
+                    o.nintervence = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 550);
 
             if (xr.MoveToAttribute(@"nivf", @""))
                 xr.Try(() =>
                 {
-                    o.nivf = xr.ReadAsUnsignedByte();
+                    o.nivf = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 555);
 
             if (xr.MoveToAttribute(@"nfio", @""))
                 xr.Try(() =>
                 {
-                    o.nfio = xr.ReadAsUnsignedByte();
+                    o.nfio = XmlConvert.ToDecimal(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 560);
 
             if (xr.MoveToAttribute(@"npivhst", @""))
                 xr.Try(() =>
                 {
-                    o.npivhst = xr.ReadAsUnsignedByte();
+                    o.npivhst = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 565);
 
             if (xr.MoveToAttribute(@"nkranmorb", @""))
                 xr.Try(() =>
                 {
-                    o.nkranmorb = xr.ReadAsUnsignedByte();
+                    o.nkranmorb = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 570);
 
             if (xr.MoveToAttribute(@"nropstp", @""))
                 xr.Try(() =>
                 {
-                    o.nropstp = xr.ReadAsUnsignedByte();
+                    o.nropstp = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 576);
 
             if (xr.MoveToAttribute(@"nropstl", @""))
                 xr.Try(() =>
                 {
-                    o.nropstl = xr.ReadAsUnsignedByte();
+                    o.nropstl = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 581);
 
             if (xr.MoveToAttribute(@"nplusd", @""))
                 xr.Try(() =>
                 {
-                    o.nplusd = xr.ReadAsUnsignedByte();
+                    o.nplusd = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 586);
 
             if (xr.MoveToAttribute(@"nsepsecasnaet", @""))
                 xr.Try(() =>
                 {
-                    o.nsepsecasnaet = xr.ReadAsUnsignedByte();
+                    o.nsepsecasnaet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 591);
 
             if (xr.MoveToAttribute(@"nsepsecasnaatb", @""))
                 xr.Try(() =>
                 {
-                    o.nsepsecasnaatb = xr.ReadAsUnsignedByte();
+                    o.nsepsecasnaatb = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 597);
 
             if (xr.MoveToAttribute(@"nsepsecasnatyp", @""))
                 xr.Try(() =>
                 {
-                    o.nsepsecasnatyp = xr.ReadAsUnsignedByte();
+                    o.nsepsecasnatyp = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 602);
 
             if (xr.MoveToAttribute(@"nsepsepozdniet", @""))
                 xr.Try(() =>
                 {
-                    o.nsepsepozdniet = xr.ReadAsUnsignedByte();
+                    o.nsepsepozdniet = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 608);
 
             if (xr.MoveToAttribute(@"nprodesbl", @""))
                 xr.Try(() =>
                 {
-                    o.nprodesbl = xr.ReadAsUnsignedByte();
+                    o.nprodesbl = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 614);
 
             if (xr.MoveToAttribute(@"nsepsepozdniatb", @""))
                 xr.Try(() =>
                 {
-                    o.nsepsepozdniatb = xr.ReadAsUnsignedByte();
+                    o.nsepsepozdniatb = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 619);
 
             if (xr.MoveToAttribute(@"nuac", @""))
                 xr.Try(() =>
                 {
-                    o.nuac = xr.ReadAsUnsignedByte();
+                    o.nuac = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 625);
 
             if (xr.MoveToAttribute(@"nuacdny", @""))
                 xr.Try(() =>
                 {
-                    o.nuacdny = xr.ReadAsUnsignedByte();
+                    o.nuacdny = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 630);
 
             if (xr.MoveToAttribute(@"nuvc", @""))
                 xr.Try(() =>
                 {
-                    o.nuvc = xr.ReadAsUnsignedByte();
+                    o.nuvc = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 635);
 
             if (xr.MoveToAttribute(@"nuvcdny", @""))
                 xr.Try(() =>
                 {
-                    o.nuvcdny = xr.ReadAsUnsignedByte();
+                    o.nuvcdny = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 640);
 
             if (xr.MoveToAttribute(@"ncvk", @""))
                 xr.Try(() =>
                 {
-                    o.ncvk = xr.ReadAsUnsignedByte();
+                    o.ncvk = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 645);
 
             if (xr.MoveToAttribute(@"ncvkdny", @""))
                 xr.Try(() =>
                 {
-                    o.ncvkdny = xr.ReadAsUnsignedByte();
+                    o.ncvkdny = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 650);
 
             if (xr.MoveToAttribute(@"ndghlavni", @""))
@@ -652,7 +652,7 @@ using System.Xml.Schema;
                 {
                     // Read as an unsigned short, like ndelka and nhlava; the other coded
                     // attributes are single bytes.
-                    o.ndghlavni = xr.ReadAsUnsignedShort();
+                    o.ndghlavni = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 655);
 
             // Return from the last attribute visited to the element node itself; IsEmptyElement

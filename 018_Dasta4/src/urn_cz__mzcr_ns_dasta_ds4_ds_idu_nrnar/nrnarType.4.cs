@@ -439,7 +439,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                 // The pattern accepts exactly one digit from 1 to 9: "3" passes, while "0", "10"
                 // and "" each add one Pattern violation.
                 if(!Regex.IsMatch((this.nzprava ?? ""), @"^([1-9])$", RegexOptions.Singleline))
-                    ctx.AddViolation(new SchemaViolation(path + "[@nzprava]", "Pattern", PatternString: @"@""^([1-9])$""", Value: this.nzprava, OriginalValue: this.nzprava) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 136 });
+                    ctx.AddViolation(new SchemaViolation(path + "[@nzprava]", "Pattern",  @"@""^([1-9])$""",  this.nzprava,  this.nzprava) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 136 });
             }
             else ctx.AddViolation(new SchemaViolation(path + "[@nzprava]", "Required") { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 136 });
         }
@@ -454,11 +454,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             // Both checks are independent, but a single value can fail only one of them.
             if(this.ncispor != null) {
                 if(this.ncispor < (new System.Numerics.BigInteger(0)))
-                    ctx.AddViolation(new SchemaViolation(path + "[@ncispor]", "MinInclusive", MinInclusive: "0", Value: this.ncispor, OriginalValue: this.ncispor) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 141 });
+                    ctx.AddViolation(new SchemaViolation(path + "[@ncispor]", "MinInclusive",  "0",  this.ncispor,  this.ncispor) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 141 });
                 // The accepted range is 0 to 9999 inclusive: 9999 passes and 10000 adds a
                 // MaxInclusive violation.
                 if(this.ncispor > (new System.Numerics.BigInteger(9999)))
-                    ctx.AddViolation(new SchemaViolation(path + "[@ncispor]", "MaxInclusive", MaxInclusive: "9999", Value: this.ncispor, OriginalValue: this.ncispor) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 141 });
+                    ctx.AddViolation(new SchemaViolation(path + "[@ncispor]", "MaxInclusive",  "9999",  this.ncispor,  this.ncispor) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 141 });
             }
             else ctx.AddViolation(new SchemaViolation(path + "[@ncispor]", "Required") { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 141 });
         }
@@ -475,7 +475,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                 // minus sign or decimal separator is not counted: -12 has 2 digits and passes, 123
                 // has 3 and fails. The reported Value is that digit count, not the number itself.
                 if (Regex.Replace(this.ndvojcata.ToString() , @"\D", string.Empty).Length > 2)
-                    ctx.AddViolation(new SchemaViolation(path + "[@ndvojcata]", "TotalDigits", TotalDigits: "2", Value: Regex.Replace(this.ndvojcata.ToString() , @"\D", string.Empty).Length, OriginalValue: this.ndvojcata) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 146 });
+                    ctx.AddViolation(new SchemaViolation(path + "[@ndvojcata]", "TotalDigits",  "2",  Regex.Replace(this.ndvojcata.ToString() , @"\D", string.Empty).Length,  this.ndvojcata) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 146 });
             }
         }
 
@@ -488,7 +488,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             if(this.ncetteh != null) {
                 // Same single-digit 1 to 9 rule as nzprava, and also required.
                 if(!Regex.IsMatch((this.ncetteh ?? ""), @"^([1-9])$", RegexOptions.Singleline))
-                    ctx.AddViolation(new SchemaViolation(path + "[@ncetteh]", "Pattern", PatternString: @"@""^([1-9])$""", Value: this.ncetteh, OriginalValue: this.ncetteh) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 152 });
+                    ctx.AddViolation(new SchemaViolation(path + "[@ncetteh]", "Pattern",  @"@""^([1-9])$""",  this.ncetteh,  this.ncetteh) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 152 });
             }
             else ctx.AddViolation(new SchemaViolation(path + "[@ncetteh]", "Required") { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 152 });
         }
@@ -503,7 +503,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                 // At most one digit is allowed, so any value from -9 to 9 passes and 10 fails.
                 // Unlike ndvojcata, a missing value adds a Required violation.
                 if (Regex.Replace(this.npord.ToString() , @"\D", string.Empty).Length > 1)
-                    ctx.AddViolation(new SchemaViolation(path + "[@npord]", "TotalDigits", TotalDigits: "1", Value: Regex.Replace(this.npord.ToString() , @"\D", string.Empty).Length, OriginalValue: this.npord) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 157 });
+                    ctx.AddViolation(new SchemaViolation(path + "[@npord]", "TotalDigits",  "1",  Regex.Replace(this.npord.ToString() , @"\D", string.Empty).Length,  this.npord) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 157 });
             }
             else ctx.AddViolation(new SchemaViolation(path + "[@npord]", "Required") { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 157 });
         }
@@ -520,7 +520,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                 // [0-9] is used rather than \d, so only ASCII digits match, even though .NET's \d
                 // also matches other Unicode digits.
                 if(!Regex.IsMatch((this.nrcd ?? ""), @"^([0-9]{9,10})$", RegexOptions.Singleline))
-                    ctx.AddViolation(new SchemaViolation(path + "[@nrcd]", "Pattern", PatternString: @"@""^([0-9]{9,10})$""", Value: this.nrcd, OriginalValue: this.nrcd) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 162 });
+                    ctx.AddViolation(new SchemaViolation(path + "[@nrcd]", "Pattern",  @"@""^([0-9]{9,10})$""",  this.nrcd,  this.nrcd) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 162 });
             }
         }
 
@@ -533,7 +533,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             // Same 9 to 10 digit rule as nrcd, but nrcm is also required.
             if(this.nrcm != null) {
                 if(!Regex.IsMatch((this.nrcm ?? ""), @"^([0-9]{9,10})$", RegexOptions.Singleline))
-                    ctx.AddViolation(new SchemaViolation(path + "[@nrcm]", "Pattern", PatternString: @"@""^([0-9]{9,10})$""", Value: this.nrcm, OriginalValue: this.nrcm) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 167 });
+                    ctx.AddViolation(new SchemaViolation(path + "[@nrcm]", "Pattern",  @"@""^([0-9]{9,10})$""",  this.nrcm,  this.nrcm) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 167 });
             }
             else ctx.AddViolation(new SchemaViolation(path + "[@nrcm]", "Required") { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 167 });
         }
@@ -559,11 +559,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                 // A present but empty string is caught here as MinLength 1; a null nbydlm adds
                 // nothing because the element is optional.
                 if (this.nbydlm.Length < 1)
-                    ctx.AddViolation(new SchemaViolation(path + "[@nbydlm]", "MinLength", MinLength: "1", Value: this.nbydlm.Length, OriginalValue: this.nbydlm) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 177 });
+                    ctx.AddViolation(new SchemaViolation(path + "[@nbydlm]", "MinLength",  "1",  this.nbydlm.Length,  this.nbydlm) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 177 });
                 // The limit is on string length in UTF-16 characters: "123456" passes, "1234567"
                 // adds a MaxLength violation.
                 if (this.nbydlm.Length > 6)
-                    ctx.AddViolation(new SchemaViolation(path + "[@nbydlm]", "MaxLength", MaxLength: "6", Value: this.nbydlm.Length, OriginalValue: this.nbydlm) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 177 });
+                    ctx.AddViolation(new SchemaViolation(path + "[@nbydlm]", "MaxLength",  "6",  this.nbydlm.Length,  this.nbydlm) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 177 });
             }
         }
         
@@ -577,7 +577,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                 // Up to 6 digits are allowed, counted as in ndvojcata, so 999999 passes and
                 // 1000000 fails. A missing value adds a Required violation.
                 if (Regex.Replace(this.nobecm.ToString() , @"\D", string.Empty).Length > 6)
-                    ctx.AddViolation(new SchemaViolation(path + "[@nobecm]", "TotalDigits", TotalDigits: "6", Value: Regex.Replace(this.nobecm.ToString() , @"\D", string.Empty).Length, OriginalValue: this.nobecm) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 183 });
+                    ctx.AddViolation(new SchemaViolation(path + "[@nobecm]", "TotalDigits",  "6",  Regex.Replace(this.nobecm.ToString() , @"\D", string.Empty).Length,  this.nobecm) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 183 });
             }
             else ctx.AddViolation(new SchemaViolation(path + "[@nobecm]", "Required") { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 183 });
         }
@@ -592,7 +592,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                 // The pattern accepts exactly four ASCII digits with an optional leading minus:
                 // "2019" and "-0001" match, "201" and "+2019" do not.
                 if(!Regex.IsMatch((this.norp ?? ""), @"^(-?[0-9]{4})$", RegexOptions.Singleline))
-                    ctx.AddViolation(new SchemaViolation(path + "[@norp]", "Pattern", PatternString: @"@""^(-?[0-9]{4})$""", Value: this.norp, OriginalValue: this.norp) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 189 });
+                    ctx.AddViolation(new SchemaViolation(path + "[@norp]", "Pattern",  @"@""^(-?[0-9]{4})$""",  this.norp,  this.norp) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 189 });
             }
         }
         
@@ -606,9 +606,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                 // nstaobc is required, and when present it must be 1 or 2 characters long. An
                 // empty string therefore gives MinLength, and a null gives Required.
                 if (this.nstaobc.Length < 1)
-                    ctx.AddViolation(new SchemaViolation(path + "[@nstaobc]", "MinLength", MinLength: "1", Value: this.nstaobc.Length, OriginalValue: this.nstaobc) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 194 });
+                    ctx.AddViolation(new SchemaViolation(path + "[@nstaobc]", "MinLength",  "1",  this.nstaobc.Length,  this.nstaobc) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 194 });
                 if (this.nstaobc.Length > 2)
-                    ctx.AddViolation(new SchemaViolation(path + "[@nstaobc]", "MaxLength", MaxLength: "2", Value: this.nstaobc.Length, OriginalValue: this.nstaobc) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 194 });
+                    ctx.AddViolation(new SchemaViolation(path + "[@nstaobc]", "MaxLength",  "2",  this.nstaobc.Length,  this.nstaobc) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 194 });
             }
             else ctx.AddViolation(new SchemaViolation(path + "[@nstaobc]", "Required") { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd" , XsdLineNr = 194 });
         }
@@ -625,10 +625,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
     }
 }
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
-    public partial class nrnarType : IVersioned<nrnarType> {
+    public partial class nrnarType : obvaRel.Xsd.IVersioned<nrnarType> {
     }
     
-    public partial class nrnarType : IVersioned {
+    public partial class nrnarType : obvaRel.Xsd.IVersioned {
     }
 }
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar

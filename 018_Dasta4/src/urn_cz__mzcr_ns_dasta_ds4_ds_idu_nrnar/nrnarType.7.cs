@@ -16,6 +16,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
 		[XmlIgnore()]
 		[NotMapped()]
 		public BlockType Block { get { return iwx; } set { iwx = value; } }
+		private BlockType iwx;
 
 		/// <seealso cref="XsdPath=&quot;C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrnar-4.03.07.xsd&quot;, XsdLineNr=555"/>
 		public void ValidateNivf(ValidationContext ctx, string path = null) {

@@ -187,12 +187,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                             // in the action, not by a key. The first item of PrevValue's AnyValue
                             // must be an nrn_apgarType. A different type throws
                             // InvalidCastException, and an empty array throws on the index.
-                            amv apgarMatch = new amv();
-                            apgarMatch.val = ((nrn_apgarType)(action.PrevValue._choice_0.AnyValue[0]));
-                            // Single demands exactly one match under amv.aetd. If no entry or more
+                            var apgarPrev = (nrn_apgarType)(action.PrevValue._choice_0.AnyValue[0]);
+                            // Single demands exactly one entry equal to it (no actions between them). If no entry or more
                             // than one entry matches, it throws InvalidOperationException, and the
                             // list is left unchanged.
-                            nrn_apgarType matchedValue2 = napgar.Single<nrn_apgarType>(new Func<nrn_apgarType, bool>(apgarMatch.aetd));
+                            nrn_apgarType matchedValue2 = napgar.Single<nrn_apgarType>(p => p.GetActions(new ActionsContext(), apgarPrev).Count == 0);
                             this.napgar.Remove(matchedValue2);
                             return;
                         }

@@ -1,7 +1,5 @@
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar
 {
-	[global::System.Runtime.Serialization.DataContractAttribute(Name="nrnarType", Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar")]
-	[global::obvaRel.Util.FieldAttribute(NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar:nrnarType", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrnar-4.03.07.xsd")]
 	public partial class nrnarType: global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.IValidatable, global::obvaRel.Xsd.IVersioned<nrnarType>, global::obvaRel.Xsd.IVersioned, global::obvaRel.Xsd.IProcessActions, global::obvaRel.Xsd.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::System.ICloneable
 	{
 	

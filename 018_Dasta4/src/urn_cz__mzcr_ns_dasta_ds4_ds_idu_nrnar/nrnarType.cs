@@ -1,7 +1,5 @@
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
     
-    [System.Runtime.Serialization.DataContractAttribute(Name="nrnarType", Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar")]
-    [obvaRel.Util.FieldAttribute(NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar:nrnarType", XsdFile= @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd")]
     public partial class nrnarType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.IVersioned<nrnarType>, obvaRel.Xsd.IVersioned, obvaRel.Xsd.IProcessActions, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable {
         
         private obvaRel.Xsd.https___ezprava_net_xsd.AccessControl _AccessControl;
@@ -270,50 +268,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
         protected global::System.Nullable<global::System.Numerics.BigInteger> _ncvkdny;
 
         protected string _ndghlavni;
-        
-        /// <summary>
-        /// The setter only swaps the reference and raises no PropertyChanged, so a binding on the
-        /// old list will not see a replaced list. Assigning null is also allowed and makes later
-        /// Add calls fail.
-        /// </summary>
-        public global::System.ComponentModel.BindingList<polozkaCiselnikaType> npecesal { get; set; }
-        
-        public global::System.ComponentModel.BindingList<polozkaCiselnikaType> nlecsal { get; set; }
-        
-        /// <summary>
-        /// Apgar entries use their own element type. This is the only list that does not hold
-        /// polozkaCiselnikaType or polozkaCiselnikaDgType items.
-        /// </summary>
-        public global::System.ComponentModel.BindingList<nrn_apgarType> napgar { get; set; }
-        
-        public global::System.ComponentModel.BindingList<polozkaCiselnikaType> nlecodd { get; set; }
-        
-        public global::System.ComponentModel.BindingList<polozkaCiselnikaType> nnem { get; set; }
-        
-        public global::System.ComponentModel.BindingList<polozkaCiselnikaType> nskrin { get; set; }
-        
-        /// <summary>
-        /// This list and ndgvedlejsi hold polozkaCiselnikaDgType items, not polozkaCiselnikaType.
-        /// </summary>
-        public global::System.ComponentModel.BindingList<polozkaCiselnikaDgType> ndgvv { get; set; }
-        
-        public global::System.ComponentModel.BindingList<polozkaCiselnikaDgType> ndgvedlejsi { get; set; }
-        
-        public global::System.ComponentModel.BindingList<polozkaCiselnikaType> nintervencejaka { get; set; }
-        
-        public global::System.ComponentModel.BindingList<polozkaCiselnikaType> nkortikobpd { get; set; }
-        
-        public global::System.ComponentModel.BindingList<polozkaCiselnikaType> nhspdater { get; set; }
-        
-        public global::System.ComponentModel.BindingList<polozkaCiselnikaType> nhypotenzeter { get; set; }
-        
-        public global::System.ComponentModel.BindingList<polozkaCiselnikaType> nkomplgit { get; set; }
-        
-        public global::System.ComponentModel.BindingList<polozkaCiselnikaType> nnropter { get; set; }
-        
-        public global::System.ComponentModel.BindingList<polozkaCiselnikaType> nsepsepozdnityp { get; set; }
-        
-        public global::System.ComponentModel.BindingList<polozkaCiselnikaType> nkrevder { get; set; }
 
         public nrnarType() {
             npecesal = new global::System.ComponentModel.BindingList<polozkaCiselnikaType>();

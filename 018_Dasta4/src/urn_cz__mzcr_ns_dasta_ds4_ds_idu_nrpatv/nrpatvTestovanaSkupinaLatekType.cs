@@ -14,6 +14,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
     using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     
     [DataContractAttribute(Name="nrpatvTestovanaSkupinaLatekType", Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrpatv")]
     [Field(NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrpatv:nrpatvTestovanaSkupinaLatekType", XsdFile="C:\\hg\\dasta4\\ds042702\\xsd\\ds_idu_nrpatv-4.08.02.xsd")]

@@ -1,6 +1,5 @@
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
 	using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv;
-	using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds;
 	using obvaRel.Util;
 	using obvaRel.Xsd;
 	using obvaRel.Xsd.https___ezprava_net_xsd;
@@ -14,6 +13,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
 	using System.Runtime.Serialization;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.Runtime.CompilerServices;
 	using System.IO;
 

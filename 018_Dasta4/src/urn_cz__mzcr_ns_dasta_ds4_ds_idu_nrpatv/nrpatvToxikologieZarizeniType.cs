@@ -18,7 +18,6 @@ using UnexpectedNodeException = obvaRel.Xsd.UnexpectedNodeException;
 using UnexpectedAttributeException = obvaRel.Xsd.UnexpectedAttributeException;
 using ValidationContext = obvaRel.Xsd.ValidationContext;
 using obvaRel.Util;
-using DastaValidatorBase;
 using Dasta4;
 
 
@@ -267,7 +266,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv
         curVersion.lekari = null;
         newVersion = this;
     
-        this.AddCreateAction(actions, this);
+        actions.AddCreateAction(this);
         actions.AddRange(curVersion.GetActions(ctx, newVersion));
         return actions; //No other processing is needed
       }

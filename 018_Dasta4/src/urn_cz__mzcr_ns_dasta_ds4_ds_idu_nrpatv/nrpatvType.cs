@@ -1215,7 +1215,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                 case "stari":
                     // Optional fields take the nullable value as it comes, so an action with no
                     // value clears the field.
-                    this.stari = action.Value._choice_0.UnsignedByteValue;
+                    this.stari = (byte?)action.Value._choice_0.IntValue;
                     break;
                 case "znama_totoznost":
                     // Required fields read .Value, so an action with a null value throws
@@ -1229,7 +1229,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                     this.rodne_cislo = action.Value._choice_0.StringValue;
                     break;
                 case "rodinny_stav":
-                    this.rodinny_stav = new byte?(action.Value._choice_0.UnsignedByteValue.Value);
+                    this.rodinny_stav = (byte?)action.Value._choice_0.IntValue;
                     break;
                 case "rok_umrti":
                     this.rok_umrti = action.Value._choice_0.StringValue;
@@ -1280,7 +1280,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                     this.mesic_umrti = action.Value._choice_0.IntegerValue;
                     break;
                 case "misto_umrti":
-                    this.misto_umrti = new byte?(action.Value._choice_0.UnsignedByteValue.Value);
+                    this.misto_umrti = (byte?)action.Value._choice_0.IntValue;
                     break;
                 case "misto_umrti_obec":
                     this.misto_umrti_obec = action.Value._choice_0.StringValue;
@@ -1304,16 +1304,16 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                     this.misto_pobytu_stat = action.Value._choice_0.StringValue;
                     break;
                 case "vzdelani":
-                    this.vzdelani = new byte?(action.Value._choice_0.UnsignedByteValue.Value);
+                    this.vzdelani = (byte?)action.Value._choice_0.IntValue;
                     break;
                 case "vp_mechanismus_umrti":
                     this.vp_mechanismus_umrti = action.Value._choice_0.StringValue;
                     break;
                 case "vp_misto":
-                    this.vp_misto = action.Value._choice_0.UnsignedByteValue;
+                    this.vp_misto = (byte?)action.Value._choice_0.IntValue;
                     break;
                 case "vp_aktivita":
-                    this.vp_aktivita = action.Value._choice_0.UnsignedByteValue;
+                    this.vp_aktivita = (byte?)action.Value._choice_0.IntValue;
                     break;
                 case "vp_datum":
                     this.vp_datum = action.Value._choice_0.DateValue;
@@ -1325,7 +1325,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                     this.anamneza = action.Value._choice_0.StringValue;
                     break;
                 case "typ_umrti":
-                    this.typ_umrti = action.Value._choice_0.UnsignedByteValue;
+                    this.typ_umrti = (byte?)action.Value._choice_0.IntValue;
                     break;
             }
         }

@@ -1,8 +1,6 @@
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.Xsd.Mapping;
-using obvaRel.Xsd.Template;
-using Mapping = obvaRel.Xsd.Mapping;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,5 +1,6 @@
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
     using obvaRel.Xsd;
+    using obvaRel.Xsd.https___ezprava_net_xsd;
     using System;
     using System.Linq;
     using System.Xml.Serialization;

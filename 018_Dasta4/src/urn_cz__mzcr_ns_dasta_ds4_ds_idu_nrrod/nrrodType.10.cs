@@ -476,6 +476,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
             }
         }
 
+        private object jcz;
         /// <summary>
         /// __Parent is marked both XmlElement and XmlIgnore, so XML serialization skips it while
         /// data contract serialization still emits it; it is also excluded from database mapping.

@@ -20,18 +20,18 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
 			// A null or empty source list leaves dest's list as it was rather than clearing it.
 			// Each item is copied into a new instance with the same ctx, so the loop guard covers
 			// the whole graph.
-			if(Pregnancies != null&&Pregnancies.Any()) dest.Pregnancies = Pregnancies.Select(o=>o.CopyTo(new polozkaCiselnikaType(),ctx)).ToBindingList();
+			if(rteh != null&&rteh.Any()) dest.rteh = rteh.Select(o=>o.CopyTo(new polozkaCiselnikaType(),ctx)).ToBindingList();
 			if(rindduvod != null&&rindduvod.Any()) dest.rindduvod = rindduvod.Select(o=>o.CopyTo(new polozkaCiselnikaType(),ctx)).ToBindingList();
 			if(rindmet != null&&rindmet.Any()) dest.rindmet = rindmet.Select(o=>o.CopyTo(new polozkaCiselnikaType(),ctx)).ToBindingList();
 			if(rscindikace != null&&rscindikace.Any()) dest.rscindikace = rscindikace.Select(o=>o.CopyTo(new polozkaCiselnikaType(),ctx)).ToBindingList();
 			if(ranalgezie != null&&ranalgezie.Any()) dest.ranalgezie = ranalgezie.Select(o=>o.CopyTo(new polozkaCiselnikaType(),ctx)).ToBindingList();
 			if(rporod != null&&rporod.Any()) dest.rporod = rporod.Select(o=>o.CopyTo(new polozkaCiselnikaType(),ctx)).ToBindingList();
-			if(PregnancyMedications != null&&PregnancyMedications.Any()) dest.PregnancyMedications = PregnancyMedications.Select(o=>o.CopyTo(new polozkaCiselnikaType(),ctx)).ToBindingList();
+			if(rlekyteh != null&&rlekyteh.Any()) dest.rlekyteh = rlekyteh.Select(o=>o.CopyTo(new polozkaCiselnikaType(),ctx)).ToBindingList();
 			if(rleky != null&&rleky.Any()) dest.rleky = rleky.Select(o=>o.CopyTo(new polozkaCiselnikaType(),ctx)).ToBindingList();
 			if(rasist != null&&rasist.Any()) dest.rasist = rasist.Select(o=>o.CopyTo(new polozkaCiselnikaType(),ctx)).ToBindingList();
-			// Newborns are copied as nrrodnType records, not as code-list items like the other
+			// nrrodn are copied as nrrodnType records, not as code-list items like the other
 			// lists.
-			if(Newborns != null&&Newborns.Any()) dest.Newborns = Newborns.Select(o=>o.CopyTo(new nrrodnType(),ctx)).ToBindingList();
+			if(nrrodn != null&&nrrodn.Any()) dest.nrrodn = nrrodn.Select(o=>o.CopyTo(new nrrodnType(),ctx)).ToBindingList();
 			if(rporaneni != null&&rporaneni.Any()) dest.rporaneni = rporaneni.Select(o=>o.CopyTo(new polozkaCiselnikaType(),ctx)).ToBindingList();
 			if(rdoprovod != null&&rdoprovod.Any()) dest.rdoprovod = rdoprovod.Select(o=>o.CopyTo(new polozkaCiselnikaType(),ctx)).ToBindingList();
 			if(rsest != null&&rsest.Any()) dest.rsest = rsest.Select(o=>o.CopyTo(new polozkaCiselnikaType(),ctx)).ToBindingList();
@@ -53,10 +53,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
 		public nrrodType CopyToAtomic(nrrodType dest)
 		{
 			dest.rcispor=rcispor;
-			dest.MotherIdNumber=MotherIdNumber;
+			dest.rrcm=rrcm;
 			dest.rdatnarm=rdatnarm;
-			dest.AdmissionCode=AdmissionCode;
-			dest.EducationLevel=EducationLevel;
+			dest.rprij=rprij;
+			dest.rvzdel=rvzdel;
 			dest.rstav=rstav;
 			dest.robecm=robecm;
 			dest.rstaobc=rstaobc;
@@ -69,8 +69,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
 			dest.rscpred=rscpred;
 			dest.rcelteh=rcelteh;
 			dest.rmrtve=rmrtve;
-			dest.CnuValue=CnuValue;
-			dest.PnuValue=PnuValue;
+			dest.rcnu=rcnu;
+			dest.rpnu=rpnu;
 			dest.rsponpot1=rsponpot1;
 			dest.rsponpot2=rsponpot2;
 			dest.rupt1=rupt1;
@@ -79,9 +79,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
 			dest.rnikotin=rnikotin;
 			dest.rdrogy=rdrogy;
 			dest.rprvnidiag=rprvnidiag;
-			dest.Height=Height;
-			dest.PregnancyWeightGain=PregnancyWeightGain;
-			dest.ChildWeight=ChildWeight;
+			dest.rvyska=rvyska;
+			dest.rhmotnostz=rhmotnostz;
+			dest.rhmotnostk=rhmotnostk;
 			dest.rscreen14=rscreen14;
 			dest.rscreen1822=rscreen1822;
 			dest.rscreen3032=rscreen3032;
@@ -92,7 +92,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
 			dest.rdatumchorklku=rdatumchorklku;
 			dest.rdatumkrevplod=rdatumkrevplod;
 			dest.rscreengbs=rscreengbs;
-			dest.OtherMedicalExamination=OtherMedicalExamination;
+			dest.rlektehjiny=rlektehjiny;
 			dest.rgravid=rgravid;
 			dest.rkompteh=rkompteh;
 			dest.rodtok=rodtok;
@@ -110,11 +110,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
 			dest.rindukce=rindukce;
 			dest.rindukcejinyduvod=rindukcejinyduvod;
 			dest.ranes=ranes;
-			dest.Scar=Scar;
+			dest.rsc=rsc;
 			dest.rkomppor=rkomppor;
-			dest.BloodLoss=BloodLoss;
+			dest.rkrevztrata=rkrevztrata;
 			dest.rdatuk=rdatuk;
-			dest.DischargeReason=DischargeReason;
+			dest.rduvuk=rduvuk;
 			dest.rsestkomp=rsestkomp;
 			dest.jmeno=jmeno;
 			dest.prijmeni=prijmeni;
@@ -128,26 +128,26 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
 		{
 			// A null list or null value adds an empty entry here, which the final filter drops.
 			string[] msg = { 
-				Pregnancies==null?"":(Pregnancies.Select(o=>o+"").Join(", ")),
+				rteh==null?"":(rteh.Select(o=>o+"").Join(", ")),
 				rindduvod==null?"":(rindduvod.Select(o=>o+"").Join(", ")),
 				rindmet==null?"":(rindmet.Select(o=>o+"").Join(", ")),
 				rscindikace==null?"":(rscindikace.Select(o=>o+"").Join(", ")),
 				ranalgezie==null?"":(ranalgezie.Select(o=>o+"").Join(", ")),
 				rporod==null?"":(rporod.Select(o=>o+"").Join(", ")),
-				PregnancyMedications==null?"":(PregnancyMedications.Select(o=>o+"").Join(", ")),
+				rlekyteh==null?"":(rlekyteh.Select(o=>o+"").Join(", ")),
 				rleky==null?"":(rleky.Select(o=>o+"").Join(", ")),
 				rasist==null?"":(rasist.Select(o=>o+"").Join(", ")),
-				Newborns==null?"":(Newborns.Select(o=>o+"").Join(", ")),
+				nrrodn==null?"":(nrrodn.Select(o=>o+"").Join(", ")),
 				rporaneni==null?"":(rporaneni.Select(o=>o+"").Join(", ")),
 				rdoprovod==null?"":(rdoprovod.Select(o=>o+"").Join(", ")),
 				rsest==null?"":(rsest.Select(o=>o+"").Join(", ")),
 				rlecsest==null?"":(rlecsest.Select(o=>o+"").Join(", ")),
 
 				rcispor+"",
-				MotherIdNumber+"",
+				rrcm+"",
 				rdatnarm+"",
-				AdmissionCode+"",
-				EducationLevel+"",
+				rprij+"",
+				rvzdel+"",
 				rstav+"",
 				robecm+"",
 				rstaobc+"",
@@ -160,8 +160,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
 				rscpred+"",
 				rcelteh+"",
 				rmrtve+"",
-				CnuValue+"",
-				PnuValue+"",
+				rcnu+"",
+				rpnu+"",
 				rsponpot1+"",
 				rsponpot2+"",
 				rupt1+"",
@@ -170,9 +170,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
 				rnikotin+"",
 				rdrogy+"",
 				rprvnidiag+"",
-				Height+"",
-				PregnancyWeightGain+"",
-				ChildWeight+"",
+				rvyska+"",
+				rhmotnostz+"",
+				rhmotnostk+"",
 				rscreen14+"",
 				rscreen1822+"",
 				rscreen3032+"",
@@ -183,7 +183,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
 				rdatumchorklku+"",
 				rdatumkrevplod+"",
 				rscreengbs+"",
-				OtherMedicalExamination+"",
+				rlektehjiny+"",
 				rgravid+"",
 				rkompteh+"",
 				rodtok+"",
@@ -201,11 +201,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
 				rindukce+"",
 				rindukcejinyduvod+"",
 				ranes+"",
-				Scar+"",
+				rsc+"",
 				rkomppor+"",
-				BloodLoss+"",
+				rkrevztrata+"",
 				rdatuk+"",
-				DischargeReason+"",
+				rduvuk+"",
 				rsestkomp+"",
 				jmeno+"",
 				prijmeni+"",

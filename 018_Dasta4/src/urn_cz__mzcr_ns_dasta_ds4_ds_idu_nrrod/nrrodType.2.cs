@@ -2,13 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_enum_typy_hodnot;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_enum_o;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_enum_p;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_enum_n;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_enum_e;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_enum_s;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_enum_d;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using System.Xml;
@@ -115,139 +108,139 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
             // required-field check happens in Validate. The schema location passed to Try goes
             // with whatever Try reports for a value that fails to parse, so each attribute is
             // handled on its own.
-            if (xr.MoveToAttribute("rcispor", "")) xr.Try(new Action(() => o.rcispor = DastaIntegerType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 128);
+            if (xr.MoveToAttribute("rcispor", "")) xr.Try(new Action(() => o.rcispor = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 128);
 
-            if (xr.MoveToAttribute("rrcm", "")) xr.Try(new Action(() => o.rrcm = TrimmedStringType1.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 133);
+            if (xr.MoveToAttribute("rrcm", "")) xr.Try(new Action(() => o.rrcm = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 133);
 
-            if (xr.MoveToAttribute("rdatnarm", "")) xr.Try(new Action(() => o.rdatnarm = DateTimeType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 138);
+            if (xr.MoveToAttribute("rdatnarm", "")) xr.Try(new Action(() => o.rdatnarm = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 138);
 
-            if (xr.MoveToAttribute("rprij", "")) xr.Try(new Action(() => o.rprij = DateTimeType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 143);
+            if (xr.MoveToAttribute("rprij", "")) xr.Try(new Action(() => o.rprij = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 143);
 
-            if (xr.MoveToAttribute("rvzdel", "")) xr.Try(new Action(() => o.rvzdel = DateTimeType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 148);
+            if (xr.MoveToAttribute("rvzdel", "")) xr.Try(new Action(() => o.rvzdel = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 148);
 
-            if (xr.MoveToAttribute("rstav", "")) xr.Try(new Action(() => o.rstav = nrrodType.rstavType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 154);
+            if (xr.MoveToAttribute("rstav", "")) xr.Try(new Action(() => o.rstav = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 154);
 
-            if (xr.MoveToAttribute("robecm", "")) xr.Try(new Action(() => o.robecm = TrimmedStringType30.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 160);
+            if (xr.MoveToAttribute("robecm", "")) xr.Try(new Action(() => o.robecm = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 160);
 
-            if (xr.MoveToAttribute("rstaobc", "")) xr.Try(new Action(() => o.rstaobc = TrimmedStringType30.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 166);
+            if (xr.MoveToAttribute("rstaobc", "")) xr.Try(new Action(() => o.rstaobc = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 166);
 
-            if (xr.MoveToAttribute("rpobytcr", "")) xr.Try(new Action(() => o.rpobytcr = rpobytcrType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 172);
+            if (xr.MoveToAttribute("rpobytcr", "")) xr.Try(new Action(() => o.rpobytcr = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 172);
 
-            if (xr.MoveToAttribute("rzemepobyt", "")) xr.Try(new Action(() => o.rzemepobyt = rzemepobytType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 177);
+            if (xr.MoveToAttribute("rzemepobyt", "")) xr.Try(new Action(() => o.rzemepobyt = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 177);
 
-            if (xr.MoveToAttribute("rcelpor", "")) xr.Try(new Action(() => o.rcelpor = nrrodType.rcelporType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 182);
+            if (xr.MoveToAttribute("rcelpor", "")) xr.Try(new Action(() => o.rcelpor = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 182);
 
-            if (xr.MoveToAttribute("rvagterm", "")) xr.Try(new Action(() => o.rvagterm = TrimmedStringType30.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 187);
+            if (xr.MoveToAttribute("rvagterm", "")) xr.Try(new Action(() => o.rvagterm = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 187);
 
-            if (xr.MoveToAttribute("rvagpred", "")) xr.Try(new Action(() => o.rvagpred = DecimalType4.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 192);
+            if (xr.MoveToAttribute("rvagpred", "")) xr.Try(new Action(() => o.rvagpred = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 192);
 
-            if (xr.MoveToAttribute("rscterm", "")) xr.Try(new Action(() => o.rscterm = TrimmedStringType30.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 197);
+            if (xr.MoveToAttribute("rscterm", "")) xr.Try(new Action(() => o.rscterm = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 197);
 
-            if (xr.MoveToAttribute("rscpred", "")) xr.Try(new Action(() => o.rscpred = DecimalType4.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 202);
+            if (xr.MoveToAttribute("rscpred", "")) xr.Try(new Action(() => o.rscpred = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 202);
 
-            if (xr.MoveToAttribute("rcelteh", "")) xr.Try(new Action(() => o.rcelteh = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 207);
+            if (xr.MoveToAttribute("rcelteh", "")) xr.Try(new Action(() => o.rcelteh = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 207);
 
-            if (xr.MoveToAttribute("rmrtve", "")) xr.Try(new Action(() => o.rmrtve = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 212);
+            if (xr.MoveToAttribute("rmrtve", "")) xr.Try(new Action(() => o.rmrtve = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 212);
 
-            if (xr.MoveToAttribute("rcnu", "")) xr.Try(new Action(() => o.rcnu = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 217);
+            if (xr.MoveToAttribute("rcnu", "")) xr.Try(new Action(() => o.rcnu = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 217);
 
-            if (xr.MoveToAttribute("rpnu", "")) xr.Try(new Action(() => o.rpnu = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 222);
+            if (xr.MoveToAttribute("rpnu", "")) xr.Try(new Action(() => o.rpnu = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 222);
 
-            if (xr.MoveToAttribute("rsponpot1", "")) xr.Try(new Action(() => o.rsponpot1 = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 227);
+            if (xr.MoveToAttribute("rsponpot1", "")) xr.Try(new Action(() => o.rsponpot1 = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 227);
 
-            if (xr.MoveToAttribute("rsponpot2", "")) xr.Try(new Action(() => o.rsponpot2 = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 232);
+            if (xr.MoveToAttribute("rsponpot2", "")) xr.Try(new Action(() => o.rsponpot2 = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 232);
 
-            if (xr.MoveToAttribute("rupt1", "")) xr.Try(new Action(() => o.rupt1 = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 237);
+            if (xr.MoveToAttribute("rupt1", "")) xr.Try(new Action(() => o.rupt1 = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 237);
 
-            if (xr.MoveToAttribute("rupt2", "")) xr.Try(new Action(() => o.rupt2 = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 242);
+            if (xr.MoveToAttribute("rupt2", "")) xr.Try(new Action(() => o.rupt2 = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 242);
 
-            if (xr.MoveToAttribute("rmimo", "")) xr.Try(new Action(() => o.rmimo = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 247);
+            if (xr.MoveToAttribute("rmimo", "")) xr.Try(new Action(() => o.rmimo = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 247);
 
-            if (xr.MoveToAttribute("rnikotin", "")) xr.Try(new Action(() => o.rnikotin = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 252);
+            if (xr.MoveToAttribute("rnikotin", "")) xr.Try(new Action(() => o.rnikotin = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 252);
 
-            if (xr.MoveToAttribute("rdrogy", "")) xr.Try(new Action(() => o.rdrogy = rdrogyType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 258);
+            if (xr.MoveToAttribute("rdrogy", "")) xr.Try(new Action(() => o.rdrogy = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 258);
 
-            if (xr.MoveToAttribute("rprvnidiag", "")) xr.Try(new Action(() => o.rprvnidiag = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 264);
+            if (xr.MoveToAttribute("rprvnidiag", "")) xr.Try(new Action(() => o.rprvnidiag = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 264);
 
-            if (xr.MoveToAttribute("rvyska", "")) xr.Try(new Action(() => o.rvyska = FloatType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 269);
+            if (xr.MoveToAttribute("rvyska", "")) xr.Try(new Action(() => o.rvyska = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 269);
 
-            if (xr.MoveToAttribute("rhmotnostz", "")) xr.Try(new Action(() => o.rhmotnostz = FloatType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 274);
+            if (xr.MoveToAttribute("rhmotnostz", "")) xr.Try(new Action(() => o.rhmotnostz = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 274);
 
-            if (xr.MoveToAttribute("rhmotnostk", "")) xr.Try(new Action(() => o.rhmotnostk = FloatType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 279);
+            if (xr.MoveToAttribute("rhmotnostk", "")) xr.Try(new Action(() => o.rhmotnostk = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 279);
 
-            if (xr.MoveToAttribute("rscreen14", "")) xr.Try(new Action(() => o.rscreen14 = DecimalType3.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 284);
+            if (xr.MoveToAttribute("rscreen14", "")) xr.Try(new Action(() => o.rscreen14 = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 284);
 
-            if (xr.MoveToAttribute("rscreen1822", "")) xr.Try(new Action(() => o.rscreen1822 = DecimalType3.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 290);
+            if (xr.MoveToAttribute("rscreen1822", "")) xr.Try(new Action(() => o.rscreen1822 = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 290);
 
-            if (xr.MoveToAttribute("rscreen3032", "")) xr.Try(new Action(() => o.rscreen3032 = DecimalType3.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 296);
+            if (xr.MoveToAttribute("rscreen3032", "")) xr.Try(new Action(() => o.rscreen3032 = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 296);
 
-            if (xr.MoveToAttribute("rscreenkombin", "")) xr.Try(new Action(() => o.rscreenkombin = IntegerType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 302);
+            if (xr.MoveToAttribute("rscreenkombin", "")) xr.Try(new Action(() => o.rscreenkombin = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 302);
 
-            if (xr.MoveToAttribute("rscreenmorf", "")) xr.Try(new Action(() => o.rscreenmorf = IntegerType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 308);
+            if (xr.MoveToAttribute("rscreenmorf", "")) xr.Try(new Action(() => o.rscreenmorf = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 308);
 
-            if (xr.MoveToAttribute("rscreenrust", "")) xr.Try(new Action(() => o.rscreenrust = IntegerType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 314);
+            if (xr.MoveToAttribute("rscreenrust", "")) xr.Try(new Action(() => o.rscreenrust = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 314);
 
-            if (xr.MoveToAttribute("rdatumplodvody", "")) xr.Try(new Action(() => o.rdatumplodvody = DateTimeType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 320);
+            if (xr.MoveToAttribute("rdatumplodvody", "")) xr.Try(new Action(() => o.rdatumplodvody = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 320);
 
-            if (xr.MoveToAttribute("rdatumchorklku", "")) xr.Try(new Action(() => o.rdatumchorklku = DateTimeType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 325);
+            if (xr.MoveToAttribute("rdatumchorklku", "")) xr.Try(new Action(() => o.rdatumchorklku = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 325);
 
-            if (xr.MoveToAttribute("rdatumkrevplod", "")) xr.Try(new Action(() => o.rdatumkrevplod = DateTimeType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 330);
+            if (xr.MoveToAttribute("rdatumkrevplod", "")) xr.Try(new Action(() => o.rdatumkrevplod = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 330);
 
-            if (xr.MoveToAttribute("rscreengbs", "")) xr.Try(new Action(() => o.rscreengbs = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 335);
+            if (xr.MoveToAttribute("rscreengbs", "")) xr.Try(new Action(() => o.rscreengbs = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 335);
 
-            if (xr.MoveToAttribute("rlektehjiny", "")) xr.Try(new Action(() => o.rlektehjiny = TrimmedStringType100.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 341);
+            if (xr.MoveToAttribute("rlektehjiny", "")) xr.Try(new Action(() => o.rlektehjiny = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 341);
 
-            if (xr.MoveToAttribute("rgravid", "")) xr.Try(new Action(() => o.rgravid = rgravidType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 346);
+            if (xr.MoveToAttribute("rgravid", "")) xr.Try(new Action(() => o.rgravid = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 346);
 
-            if (xr.MoveToAttribute("rkompteh", "")) xr.Try(new Action(() => o.rkompteh = VARCHARType16.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 352);
+            if (xr.MoveToAttribute("rkompteh", "")) xr.Try(new Action(() => o.rkompteh = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 352);
 
-            if (xr.MoveToAttribute("rodtok", "")) xr.Try(new Action(() => o.rodtok = nrrodType.rodtokType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 358);
+            if (xr.MoveToAttribute("rodtok", "")) xr.Try(new Action(() => o.rodtok = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 358);
 
-            if (xr.MoveToAttribute("rdatdoba1", "")) xr.Try(new Action(() => o.rdatdoba1 = DateTimeType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 363);
+            if (xr.MoveToAttribute("rdatdoba1", "")) xr.Try(new Action(() => o.rdatdoba1 = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 363);
 
-            if (xr.MoveToAttribute("rdatdoba2", "")) xr.Try(new Action(() => o.rdatdoba2 = DateTimeType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 368);
+            if (xr.MoveToAttribute("rdatdoba2", "")) xr.Try(new Action(() => o.rdatdoba2 = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 368);
 
-            if (xr.MoveToAttribute("rdatpor", "")) xr.Try(new Action(() => o.rdatpor = DateTimeType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 373);
+            if (xr.MoveToAttribute("rdatpor", "")) xr.Try(new Action(() => o.rdatpor = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 373);
 
-            if (xr.MoveToAttribute("rmisto", "")) xr.Try(new Action(() => o.rmisto = TrimmedStringType100.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 378);
+            if (xr.MoveToAttribute("rmisto", "")) xr.Try(new Action(() => o.rmisto = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 378);
 
-            if (xr.MoveToAttribute("rdelka1", "")) xr.Try(new Action(() => o.rdelka1 = FloatType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 384);
+            if (xr.MoveToAttribute("rdelka1", "")) xr.Try(new Action(() => o.rdelka1 = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 384);
 
-            if (xr.MoveToAttribute("rdelka2", "")) xr.Try(new Action(() => o.rdelka2 = FloatType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 389);
+            if (xr.MoveToAttribute("rdelka2", "")) xr.Try(new Action(() => o.rdelka2 = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 389);
 
-            if (xr.MoveToAttribute("rvicecetne", "")) xr.Try(new Action(() => o.rvicecetne = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 394);
+            if (xr.MoveToAttribute("rvicecetne", "")) xr.Try(new Action(() => o.rvicecetne = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 394);
 
-            if (xr.MoveToAttribute("rcetnosttyp", "")) xr.Try(new Action(() => o.rcetnosttyp = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 399);
+            if (xr.MoveToAttribute("rcetnosttyp", "")) xr.Try(new Action(() => o.rcetnosttyp = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 399);
 
-            if (xr.MoveToAttribute("rnitrodelumrti", "")) xr.Try(new Action(() => o.rnitrodelumrti = TrimmedStringType100.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 405);
+            if (xr.MoveToAttribute("rnitrodelumrti", "")) xr.Try(new Action(() => o.rnitrodelumrti = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 405);
 
-            if (xr.MoveToAttribute("rgesta", "")) xr.Try(new Action(() => o.rgesta = VARCHARType13.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 411);
+            if (xr.MoveToAttribute("rgesta", "")) xr.Try(new Action(() => o.rgesta = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 411);
 
-            if (xr.MoveToAttribute("rgestadny", "")) xr.Try(new Action(() => o.rgestadny = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 416);
+            if (xr.MoveToAttribute("rgestadny", "")) xr.Try(new Action(() => o.rgestadny = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 416);
 
-            if (xr.MoveToAttribute("rindukce", "")) xr.Try(new Action(() => o.rindukce = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 421);
+            if (xr.MoveToAttribute("rindukce", "")) xr.Try(new Action(() => o.rindukce = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 421);
 
-            if (xr.MoveToAttribute("rindukcejinyduvod", "")) xr.Try(new Action(() => o.rindukcejinyduvod = TrimmedStringType100.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 426);
+            if (xr.MoveToAttribute("rindukcejinyduvod", "")) xr.Try(new Action(() => o.rindukcejinyduvod = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 426);
 
-            if (xr.MoveToAttribute("ranes", "")) xr.Try(new Action(() => o.ranes = BoolType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 431);
+            if (xr.MoveToAttribute("ranes", "")) xr.Try(new Action(() => o.ranes = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 431);
 
-            if (xr.MoveToAttribute("rsc", "")) xr.Try(new Action(() => o.rsc = VARCHARType20.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 437);
+            if (xr.MoveToAttribute("rsc", "")) xr.Try(new Action(() => o.rsc = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 437);
 
-            if (xr.MoveToAttribute("rkomppor", "")) xr.Try(new Action(() => o.rkomppor = VARCHARType16.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 443);
+            if (xr.MoveToAttribute("rkomppor", "")) xr.Try(new Action(() => o.rkomppor = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 443);
 
-            if (xr.MoveToAttribute("rkrevztrata", "")) xr.Try(new Action(() => o.rkrevztrata = FloatType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 449);
+            if (xr.MoveToAttribute("rkrevztrata", "")) xr.Try(new Action(() => o.rkrevztrata = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 449);
 
-            if (xr.MoveToAttribute("rdatuk", "")) xr.Try(new Action(() => o.rdatuk = DateTimeType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 455);
+            if (xr.MoveToAttribute("rdatuk", "")) xr.Try(new Action(() => o.rdatuk = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 455);
 
-            if (xr.MoveToAttribute("rduvuk", "")) xr.Try(new Action(() => o.rduvuk = VARCHARType100.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 460);
+            if (xr.MoveToAttribute("rduvuk", "")) xr.Try(new Action(() => o.rduvuk = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 460);
 
-            if (xr.MoveToAttribute("rsestkomp", "")) xr.Try(new Action(() => o.rsestkomp = VARCHARType13.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 466);
+            if (xr.MoveToAttribute("rsestkomp", "")) xr.Try(new Action(() => o.rsestkomp = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 466);
 
-            if (xr.MoveToAttribute("jmeno", "")) xr.Try(new Action(() => o.jmeno = TrimmedStringType20.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 472);
+            if (xr.MoveToAttribute("jmeno", "")) xr.Try(new Action(() => o.jmeno = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 472);
 
-            if (xr.MoveToAttribute("prijmeni", "")) xr.Try(new Action(() => o.prijmeni = TrimmedStringType30.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 477);
+            if (xr.MoveToAttribute("prijmeni", "")) xr.Try(new Action(() => o.prijmeni = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 477);
 
-            if (xr.MoveToAttribute("rinvdiag", "")) xr.Try(new Action(() => o.rinvdiag = nrrodType.rinvdiagType.Deserialize(xr)), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 482);
+            if (xr.MoveToAttribute("rinvdiag", "")) xr.Try(new Action(() => o.rinvdiag = System.Numerics.BigInteger.Parse(xr.ReadContentAsString())), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd", 482);
 
             #endregion
 

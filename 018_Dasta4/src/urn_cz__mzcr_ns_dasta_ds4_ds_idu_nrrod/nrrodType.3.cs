@@ -6,7 +6,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
 	using obvaRel.Util;
 	using obvaRel.Xsd;
 	using obvaRel.Xsd.AtomicTypes;
-	using obvaRel.Xsd.Formatting;
 	using System.ComponentModel;
 	
 	public partial class nrrodType : INativeSerializable, IValidatable, IVersioned<nrrodType>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged, ICloneable {

@@ -293,6 +293,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
                     ctx.AddViolation(new SchemaViolation(path + "[@rinvdiag]", "TotalDigits", "2", Regex.Replace(rinvdiag.ToString(), "\\D", string.Empty).Length, rinvdiag) { XsdLineNr=482, XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd" });
             }
         }
+        private BlockType jcy;
         /// <summary>
         /// This property is kept out of XML serialization and database mapping. It only passes the
         /// stored block value through.

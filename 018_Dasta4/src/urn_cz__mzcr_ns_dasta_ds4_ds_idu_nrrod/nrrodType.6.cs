@@ -908,12 +908,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
                 if (action.ActionKind == "delete")
                 {
                     // A delete does not use action.Key. It takes the first element of the previous
-                    // value's list and picks the single entry matched by the predicate on ant.
+                    // value's list and picks the single entry equal to it (no actions between them).
                     // Single throws if none match or if more than one does, and the cast throws if
                     // the previous value is not a BindingList of objects.
-                    var __key = new ant();
-        			__key.val = (nrrodnType)((System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
-                    var value = nrrodn.Single(__key.aezv);
+                    var __prev = (nrrodnType)((System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                    var value = nrrodn.Single(p => p.GetActions(new ActionsContext(), __prev).Count == 0);
                     nrrodn.Remove(value);
                     return;
                 }

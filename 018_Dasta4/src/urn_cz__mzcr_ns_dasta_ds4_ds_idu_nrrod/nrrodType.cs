@@ -3,8 +3,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
     /// <summary>
     /// Type nrrodType.
     /// </summary>
-    [global::System.Runtime.Serialization.DataContractAttribute(Name="nrrodType", Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrrod")]
-    [obvaRel.Util.FieldAttribute(NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrrod:nrrodType", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd")]
     public partial class nrrodType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.IVersioned<nrrodType>, obvaRel.Xsd.IVersioned, obvaRel.Xsd.IProcessActions, obvaRel.Xsd.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::System.ICloneable
     {
 

@@ -11,6 +11,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
     using System.Text.RegularExpressions;
     using System.Xml.Serialization;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using obvaRel.Util;
     using obvaRel.Xsd;
@@ -94,7 +95,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
         {
             // The list is created before InitDefaults runs, so records start out empty rather than
             // null.
-            nrvv = new System.ComponentModel.BindingList<BirthDefectRecord>();
+            nrvv = new System.ComponentModel.BindingList<nrvvType>();
             InitDefaults();
         }
         /// <summary>
@@ -182,10 +183,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
                 xr.Read();
 	
                 {
-                var coll = new BindingList<BirthDefectRecord>();
-                while (BirthDefectRecord.CanDeserialize(xr, "nrvv", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrvv"))
+                var coll = new BindingList<nrvvType>();
+                while (nrvvType.CanDeserialize(xr, "nrvv", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrvv"))
                 {
-                    coll.Add(BirthDefectRecord.Deserialize(xr));
+                    coll.Add(nrvvType.Deserialize(xr));
                 }
                 o.nrvv = coll; 
                 }
@@ -361,15 +362,15 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
             {
                 if (action.ActionKind == "insert")
                 {
-                    nrvv.AddRange(action.GetValues<BirthDefectRecord>());
+                    nrvv.AddRange(action.GetValues<nrvvType>());
                 }
                 else if (action.ActionKind == "delete")
                 {
-					var val = (BirthDefectRecord)action.PrevValue._choice_0.AnyValue[0];
+					var val = (nrvvType)action.PrevValue._choice_0.AnyValue[0];
                     // A record is matched when diffing it against the previous value yields no
                     // actions, meaning equal content. Single requires exactly one such record and
                     // throws on zero or several.
-                    BirthDefectRecord remove = nrvv.Single((o) => o.GetActions(new ActionsContext(), val).Count == 0);
+                    nrvvType remove = nrvv.Single((o) => o.GetActions(new ActionsContext(), val).Count == 0);
                     nrvv.Remove(remove);
                 }
             }
@@ -421,7 +422,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
             
             // Records are diffed as a collection first, then each attribute. String != compares
             // values.
-            rv.AddObjectCollectionUpdate<BirthDefectRecord>(ctx, "nrvv", current.nrvv, newVersion.nrvv);
+            rv.AddObjectCollectionUpdate<nrvvType>(ctx, "nrvv", current.nrvv, newVersion.nrvv);
             if (current.vico!=newVersion.vico) rv.AddUpdate("vico", current.vico, newVersion.vico);
             if (current.vpcz!=newVersion.vpcz) rv.AddUpdate("vpcz", current.vpcz, newVersion.vpcz);
             if (current.vpcpd!=newVersion.vpcpd) rv.AddUpdate("vpcpd", current.vpcpd, newVersion.vpcpd);
@@ -432,7 +433,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
         [XmlElement(ElementName = "nrvv")]
         [Field(Label = "", MinOccurs = 1, MaxOccurs = 2147483647, Description = "", Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrvv:nrvType:nrvv", XsdFile = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrvv-4.01.20.xsd")]
         [DataMember(Name = "nrvv")]
-        public BindingList<BirthDefectRecord> nrvv { get => _nrvv; set { if (value != _nrvv) { _nrvv = value; if (value != null) { foreach (var o in value) { o.__Parent = this; }; nrvv.ListChanged += (object sender, ListChangedEventArgs e) => { if (e.ListChangedType == ListChangedType.ItemAdded && nrvv[e.NewIndex] != null) { nrvv[e.NewIndex].__Parent = this; }; this.NotifyListener(new PropertyChangedEventArgs("nrvv")); }; }; NotifyPropertyChanged("nrvv"); } }}
+        public BindingList<nrvvType> nrvv { get => _nrvv; set { if (value != _nrvv) { _nrvv = value; if (value != null) { foreach (var o in value) { o.__Parent = this; }; nrvv.ListChanged += (object sender, ListChangedEventArgs e) => { if (e.ListChangedType == ListChangedType.ItemAdded && nrvv[e.NewIndex] != null) { nrvv[e.NewIndex].__Parent = this; }; this.NotifyListener(new PropertyChangedEventArgs("nrvv")); }; }; NotifyPropertyChanged("nrvv"); } }}
         
         [XmlAttribute(AttributeName = "vico")]
         [Field(Label = "IČO (identifikační číslo zdravotnického zařízení)", Description = "", Pattern = "^([0-9]{8})$", Required = true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrvv:nrvType:vico", XsdFile = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrvv-4.01.20.xsd")]
@@ -462,7 +463,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
         [DataMember(Name = "__Parent")]
         public object __Parent { get; set; }
 		
-        protected BindingList<BirthDefectRecord> _nrvv;
+        protected BindingList<nrvvType> _nrvv;
         protected string _vico;
         protected string _vpcz;
         protected string _vpcpd;
@@ -477,7 +478,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
 
 			// Records map through the context, so a record reached twice gets one copy. If the
 			// source has no records, dest keeps its own list.
-			if (nrvv != null && nrvv.Any()) dest.nrvv = nrvv.Select<BirthDefectRecord, BirthDefectRecord>((o)=>o.CopyTo(ctx.GetInstance<BirthDefectRecord>(o), ctx)).ToBindingList();
+			if (nrvv != null && nrvv.Any()) dest.nrvv = nrvv.Select<nrvvType, nrvvType>((o)=>o.CopyTo(ctx.GetInstance<nrvvType>(o), ctx)).ToBindingList();
 			ctx.AfterCopy(this, dest);
 			return dest;
         }
@@ -501,7 +502,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
         {
             // Empty parts are dropped, e.g. vico "12345678", vodd "ABC", nothing else gives
             // "12345678, ABC".
-            return (new string[] {(nrvv == null ? "" : nrvv.Select<BirthDefectRecord, string>(o => "" + o).Join(", ")), (vico ?? ""), (vpcz ?? ""), (vpcpd ?? ""), (vodd ?? "")}).Where(o=>o != "").Join(", ");
+            return (new string[] {(nrvv == null ? "" : nrvv.Select<nrvvType, string>(o => "" + o).Join(", ")), (vico ?? ""), (vpcz ?? ""), (vpcpd ?? ""), (vodd ?? "")}).Where(o=>o != "").Join(", ");
         }
 
         public virtual obvaRel.Xsd.Node ToNode(obvaRel.Xsd.Node _n=null, obvaRel.Xsd.INodeMap ctx=null)

@@ -18,6 +18,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Runtime.CompilerServices;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     
     [DataContract(Name = "_ilbType", Namespace = "urn:cz-mzcr:ns:dasta:ds4:ds_ilb")]
     [Field(NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ilb:_ilbType", XsdFile = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ilb-4.01.28.xsd")]

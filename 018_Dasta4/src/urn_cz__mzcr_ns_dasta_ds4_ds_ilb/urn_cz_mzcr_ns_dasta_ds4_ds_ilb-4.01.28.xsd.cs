@@ -7,6 +7,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb {
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.Text.RegularExpressions;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Runtime.CompilerServices;
@@ -14,6 +15,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb {
 
     using obvaRel.Util;
     using obvaRel.Xsd;
+    using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using Util = obvaRel.Util;
 
     using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
@@ -25,9 +27,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             // Lock-free subscribe: the combined delegate is retried with CompareExchange until no
             // other thread has swapped _propertyChanged in between.
-            add { var handler = _propertyChanged; System.ComponentModel.PropertyChangedEventHandler newEvent; do { var eventBefore = handler; var newHandler = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(eventBefore, value); handler = global::System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, eventBefore); newEvent = handler; } while (newEvent != eventBefore); }
+            add { var handler = _propertyChanged; System.ComponentModel.PropertyChangedEventHandler newEvent; System.ComponentModel.PropertyChangedEventHandler eventBefore; do { eventBefore = handler; var newHandler = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(eventBefore, value); handler = global::System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, eventBefore); newEvent = handler; } while (newEvent != eventBefore); }
             // Lock-free unsubscribe, using the same compare-and-retry loop as add.
-            remove { var handler = _propertyChanged; global::System.ComponentModel.PropertyChangedEventHandler newEvent; do { var eventBefore = handler; var newHandler = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(eventBefore, value); handler = global::System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, eventBefore); newEvent = handler; } while (newEvent != eventBefore); }
+            remove { var handler = _propertyChanged; global::System.ComponentModel.PropertyChangedEventHandler newEvent; System.ComponentModel.PropertyChangedEventHandler eventBefore; do { eventBefore = handler; var newHandler = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(eventBefore, value); handler = global::System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, eventBefore); newEvent = handler; } while (newEvent != eventBefore); }
         }
         protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "") {
             try {
@@ -470,8 +472,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb {
         public class _lphsbType : INativeSerializable, IValidatable, IVersioned<lphType._lphsbType>, IProcessActions, ITree, INotifyPropertyChanged, ICloneable {
             private System.ComponentModel.PropertyChangedEventHandler _propertyChanged;
             public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
-                add { var handler = _propertyChanged; System.ComponentModel.PropertyChangedEventHandler newEvent; do { var eventBefore = handler; var newHandler = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(eventBefore, value); handler = global::System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, eventBefore); newEvent = handler; } while (newEvent != eventBefore); }
-                remove { var handler = _propertyChanged; global::System.ComponentModel.PropertyChangedEventHandler newEvent; do { var eventBefore = handler; var newHandler = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(eventBefore, value); handler = global::System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, eventBefore); newEvent = handler; } while (newEvent != eventBefore); }
+                add { var handler = _propertyChanged; System.ComponentModel.PropertyChangedEventHandler newEvent; System.ComponentModel.PropertyChangedEventHandler eventBefore; do { eventBefore = handler; var newHandler = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(eventBefore, value); handler = global::System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, eventBefore); newEvent = handler; } while (newEvent != eventBefore); }
+                remove { var handler = _propertyChanged; global::System.ComponentModel.PropertyChangedEventHandler newEvent; System.ComponentModel.PropertyChangedEventHandler eventBefore; do { eventBefore = handler; var newHandler = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(eventBefore, value); handler = global::System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, eventBefore); newEvent = handler; } while (newEvent != eventBefore); }
             }
             protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "") {
                 try {

@@ -13,7 +13,6 @@ using System.Xml.Serialization;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.https___ezprava_net_xsd;
-using MappingContext = obvaRel.Util.MappingContextBase;
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilc
 {
 [ DataContract(Name="ilc", Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_ilc"), FieldAttribute(Label="*ilc - číselníky", NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ilc:ilc", XsdFile=@"C:\hg\dasta4\ds042604\xsd\ds_ilc-4.01.28.xsd", Description="Číselníky pro IS.") ]

@@ -12,6 +12,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilc
     using System.Runtime.CompilerServices;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using obvaRel.Util;
     using obvaRel.Xsd;
     using obvaRel.Xsd.https___ezprava_net_xsd;

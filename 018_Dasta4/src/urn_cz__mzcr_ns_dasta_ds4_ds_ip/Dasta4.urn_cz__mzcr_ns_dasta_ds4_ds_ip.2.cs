@@ -15,9 +15,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         
         private System.ComponentModel.PropertyChangedEventHandler PropertyChanged1;
         
-        private obvaRel.Xsd.https___belrolix_net_xsd.AccessControl _AccessControl;
+        private obvaRel.Xsd.https___ezprava_net_xsd.AccessControl _AccessControl;
         
-        private obvaRel.Xsd.https___belrolix_net_xsd.AccessControl _AccessControlPrev;
+        private obvaRel.Xsd.https___ezprava_net_xsd.AccessControl _AccessControlPrev;
         
         protected Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType _autor;
         
@@ -27,7 +27,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         
         protected string _hodn_vysl;
         
-        private obvaRel.Xsd.https___belrolix_net_xsd.BlockType Block1;
+        private obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block1;
         
         private object __Parent1;
         
@@ -298,7 +298,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         /// <remarks/>
         [System.ComponentModel.DataAnnotations.Schema.NotMapped()]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public obvaRel.Xsd.https___belrolix_net_xsd.BlockType Block {
+        public obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block {
             get {
                 return this.Block1;
             }
@@ -310,25 +310,25 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         /// <remarks/>
         [System.ComponentModel.DataAnnotations.Schema.NotMapped()]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public obvaRel.Xsd.https___belrolix_net_xsd.AccessControl AccessControl {
+        public obvaRel.Xsd.https___ezprava_net_xsd.AccessControl AccessControl {
             get {
                 // Access-control objects are created lazily on the first get, so these getters
                 // never return null.
-                return this._AccessControl ?? (this._AccessControl = new obvaRel.Xsd.https___belrolix_net_xsd.AccessControl());
+                return this._AccessControl ?? (this._AccessControl = new obvaRel.Xsd.https___ezprava_net_xsd.AccessControl());
             }
         }
         
         /// <remarks/>
         [System.ComponentModel.DataAnnotations.Schema.NotMapped()]
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public obvaRel.Xsd.https___belrolix_net_xsd.AccessControl AccessControlPrev {
+        public obvaRel.Xsd.https___ezprava_net_xsd.AccessControl AccessControlPrev {
             get {
-                return this._AccessControlPrev ?? (this._AccessControlPrev = new obvaRel.Xsd.https___belrolix_net_xsd.AccessControl());
+                return this._AccessControlPrev ?? (this._AccessControlPrev = new obvaRel.Xsd.https___ezprava_net_xsd.AccessControl());
             }
         }
         
         /// <remarks/>
-        public void ProcessDocumentAction(obvaRel.Xsd.https___belrolix_net_xsd.DocumentActionType action) {
+        public void ProcessDocumentAction(obvaRel.Xsd.https___ezprava_net_xsd.DocumentActionType action) {
             var path = (action.Path ?? "");
             // Paths are matched character by character rather than by string comparison; "autor"
             // must match exactly with length 5, while the longer names share the "hodn" prefix and
@@ -425,13 +425,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         }
         
         /// <remarks/>
-        public System.Collections.Generic.List<obvaRel.Xsd.https___belrolix_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, object newVersion) {
+        public System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, object newVersion) {
             return this.GetActions(ctx, ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.hodnoceniType)(newVersion)));
         }
         
         /// <remarks/>
-        public System.Collections.Generic.List<obvaRel.Xsd.https___belrolix_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.hodnoceniType newVersion) {
-            var actions = new System.Collections.Generic.List<obvaRel.Xsd.https___belrolix_net_xsd.DocumentAction>();
+        public System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.hodnoceniType newVersion) {
+            var actions = new System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction>();
             Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.hodnoceniType oldActions = this;
             // With no new version, the result describes creating this object: a create action
             // followed by the field-by-field diff from an empty instance, built without defaults,

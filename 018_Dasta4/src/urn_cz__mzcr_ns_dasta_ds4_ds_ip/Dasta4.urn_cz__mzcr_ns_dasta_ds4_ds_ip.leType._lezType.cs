@@ -303,6 +303,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			[System.Xml.Serialization.XmlElement(ElementName = "forma_text_ValueSet")]
 			[System.Runtime.Serialization.DataMember(Name = "forma_text_ValueSet")]
 			public System.ComponentModel.BindingList<edosformVetaType> forma_text_ValueSet { get { return DataProvider.CiselnikDs.EDOSFORM.VETA; } }
+			private object ljc;
 			[obvaRel.Util.Field(Required = true, Optional = false, NodeUri = @"urn:cz-mzcr:ns:dasta:ds4:ds_ip:leType:_lezType:__Parent")]
 			[System.Xml.Serialization.XmlIgnore]
 			[System.Xml.Serialization.XmlElement(ElementName = "__Parent")]

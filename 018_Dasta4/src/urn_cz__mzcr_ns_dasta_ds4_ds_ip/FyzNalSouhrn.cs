@@ -7,6 +7,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 	using System;
 	using System.ComponentModel;
 	using System.ComponentModel.DataAnnotations;
+	using ValidationContext = obvaRel.Xsd.ValidationContext;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using System.IO;
 	using System.Linq;
@@ -18,7 +19,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 	using System.Runtime.Serialization;
 	using System.Threading;
 	using obvaRel.Xsd.https___ezprava_net_xsd;
-	using ValidationError = obvaRel.Xsd.ValidationError;
 	
 	// urn:cz-mzcr:ns:dasta:ds4:ds_ip:FyzNalSouhrn
 	

@@ -9,7 +9,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations.Schema;
     using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
-    using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_common;
     using obvaRel.Util;
     using obvaRel.Xsd;
     using obvaRel.Xsd.https___ezprava_net_xsd;
@@ -40,7 +39,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         // exist only the last one's release date and results survive.
                         dest.v = new Dasta4.http___tempuri_org_ds032002.v {
                             dat_vb = kuz.dat_vydani.SerializeToString(),
-                            vr = kuz._choice_0.ku_z_lab.Select(i => new Dasta4.http___tempuri_org_ds032002.vr().Fill(i,null)).ToBindingList(),
+                            vr = kuz._choice_0.ku_z_lab.Select(i => i.CopyTo(new Dasta4.http___tempuri_org_ds032002.vr(), ctx)).ToBindingList(),
                         };
                     }
                 } else {

@@ -9,6 +9,7 @@ using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
@@ -479,6 +480,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         }
                     }
                 }
+                private object key;
                 [DataMemberAttribute(Name = "__Parent")]
                 [XmlIgnore]
                 [FieldAttribute(Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:_ipType:_kuType:_choice_0:__Parent")]

@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations.Schema;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip

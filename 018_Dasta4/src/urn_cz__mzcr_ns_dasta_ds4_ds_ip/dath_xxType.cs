@@ -81,7 +81,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             // On a parse failure the object keeps its previous Value (null for a fresh instance)
             // and the error goes to xr. xr is dereferenced without a null check, so a null tracker
             // throws here.
-            xr.AddException(new obvaRel.Xsd.UnionParseException(val, xr: (xr as obvaRel.Xsd.XmlReaderEx), this_: o, src: src) {
+            xr.AddException(new obvaRel.Xsd.UnionParseException(val, xr as obvaRel.Xsd.XmlReaderEx, o, src) {
                         XsdLineNr = 2274, 
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", });
             return o;
@@ -195,7 +195,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     string[] values = new [] {
                             "D"};
                     if ((System.Linq.Enumerable.Contains(values, (this.format ?? "")) == false)) {
-                        ctx.AddViolation(new obvaRel.Xsd.SchemaViolation((path + "[@format]"), "Enumeration", value: @"new []{""D""}", val: this.format, obj: this.format) {
+                        ctx.AddViolation(new obvaRel.Xsd.SchemaViolation((path + "[@format]"), "Enumeration",  @"new []{""D""}",  this.format,  this.format) {
                                     XsdLineNr = 2277, 
                                     XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", });
                     }
@@ -208,7 +208,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 if ((this.Value != null)) {
                 }
                 else {
-                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path: path, type: "Required", value: null, val: null, obj: null) {
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation( path,  "Required",  null,  null,  null) {
                                 XsdLineNr = 2274, 
                                 XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", });
                 }

@@ -9,6 +9,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
     using obvaRel.Xsd;
     using obvaRel.Xsd.https___ezprava_net_xsd;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Runtime.Serialization;
     using obvaRel.Util;
@@ -66,6 +67,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     }
                 }
 
+                private BlockType ljy;
                 [XmlIgnore()]
                 [NotMapped()]
                 public BlockType Block { // *lez_obal_leku - obal léku
@@ -249,6 +251,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     }
                 }
                 
+                private object ljz;
                 [NotMapped()]
                 [XmlElement(ElementName="__Parent")]
                 [XmlIgnore()]

@@ -1,8 +1,6 @@
 using obvaRel.Util;
 using System;
-using Util;
 using obvaRel.Xsd;
-using Layout; 
 using Dasta4.Nclp;
 
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
@@ -604,6 +602,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 		}
 
 		#region __Parent	
+		private object mgd;
 		/// <summary>
 		/// Back-reference to the owning object, set by the parent's setters. It is excluded from
 		/// XML and storage, so it never appears in output and avoids a cycle in the serialized

@@ -109,8 +109,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
     /// </summary>
     public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
     { add { System.ComponentModel.PropertyChangedEventHandler handler = null; 
+            System.ComponentModel.PropertyChangedEventHandler tmp1;
             do {
-							System.ComponentModel.PropertyChangedEventHandler tmp1 = this._propertyChanged;
+							tmp1 = this._propertyChanged;
               System.ComponentModel.PropertyChangedEventHandler newHandler = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Combine(tmp1, value);
               handler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, newHandler, tmp1);
             } while ((System.Object) handler != (System.Object) tmp1);
@@ -119,8 +120,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
       // Same compare-and-retry loop as add, so a concurrent add or remove is never overwritten by
       // a stale snapshot.
       remove { System.ComponentModel.PropertyChangedEventHandler handler = null; 
+            System.ComponentModel.PropertyChangedEventHandler tmp2;
             do {
-							System.ComponentModel.PropertyChangedEventHandler tmp2 = this._propertyChanged;
+							tmp2 = this._propertyChanged;
               System.ComponentModel.PropertyChangedEventHandler newHandler = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Remove(tmp2, value);
               handler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, newHandler, tmp2);
             } while ((System.Object) handler != (System.Object) tmp2);

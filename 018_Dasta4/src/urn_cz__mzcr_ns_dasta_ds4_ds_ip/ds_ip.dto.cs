@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Linq;

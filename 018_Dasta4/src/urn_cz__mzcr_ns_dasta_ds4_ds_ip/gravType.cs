@@ -24,8 +24,6 @@ using global::System.Threading;
 using global::System.Xml.Serialization;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 
-using xs = global::obvaRel.Xsd.XsTypes;
-using ComponentType = global::obvaRel.Xsd.ComponentType;
 using Group = global::System.Xml.Schema.XmlSchemaGroup;
 using ComplexType = global::System.Xml.Schema.XmlSchemaComplexType;
 using SimpleType = global::System.Xml.Schema.XmlSchemaSimpleType;

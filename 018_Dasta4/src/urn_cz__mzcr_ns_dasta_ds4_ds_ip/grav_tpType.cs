@@ -15,7 +15,6 @@ using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
-using Dasta4.https___ezprava_net_ciselnik;
 
 // C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd:378
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip

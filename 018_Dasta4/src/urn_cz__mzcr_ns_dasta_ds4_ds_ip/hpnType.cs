@@ -530,17 +530,17 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             {
                 // Each attribute is parsed inside Try, so a bad value such as a non-numeric cfrm
                 // is recorded against its schema line and the other attributes are still read.
-                if (xr.MoveToAttribute("cfrm", "")) {xr.Try(() => { o.cfrm = obvaRel.Xsd.TypeParser.ParseBigInteger(xr.ReadContentAsString()); }, xsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", xsdLineNr: 2336);}
-                if (xr.MoveToAttribute("tfrm", "")) {xr.Try(() => { o.tfrm = xr.ReadContentAsString(); }, xsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", xsdLineNr: 2337);}
-                if (xr.MoveToAttribute("ind_oprav_sd", "")) {xr.Try(() => { o.ind_oprav_sd = xr.ReadContentAsString(); }, xsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", xsdLineNr: 2346);}
-                if (xr.MoveToAttribute("diag_poc", "")) {xr.Try(() => { o.diag_poc = xr.ReadContentAsString(); }, xsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", xsdLineNr: 2354);}
-                if (xr.MoveToAttribute("uraz_kod", "")) {xr.Try(() => { o.uraz_kod = xr.ReadContentAsString(); }, xsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", xsdLineNr: 2355);}
-                if (xr.MoveToAttribute("alkoml", "")) {xr.Try(() => { o.alkoml = xr.ReadContentAsString(); }, xsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", xsdLineNr: 2365);}
-                if (xr.MoveToAttribute("diag_kon", "")) {xr.Try(() => { o.diag_kon = xr.ReadContentAsString(); }, xsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", xsdLineNr: 2373);}
-                if (xr.MoveToAttribute("diag_zm", "")) {xr.Try(() => { o.diag_zm = xr.ReadContentAsString(); }, xsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", xsdLineNr: 2374);}
-                if (xr.MoveToAttribute("ind_diag_zm", "")) {xr.Try(() => { o.ind_diag_zm = xr.ReadContentAsString(); }, xsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", xsdLineNr: 2375);}
-                if (xr.MoveToAttribute("uk_duvod", "")) {xr.Try(() => { o.uk_duvod = xr.ReadContentAsString(); }, xsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", xsdLineNr: 2383);}
-                if (xr.MoveToAttribute("ind_porus_rzm", "")) {xr.Try(() => { o.ind_porus_rzm = xr.ReadContentAsString(); }, xsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", xsdLineNr: 2384);}
+                if (xr.MoveToAttribute("cfrm", "")) {xr.Try(() => { o.cfrm = obvaRel.Xsd.TypeParser.ParseBigInteger(xr.ReadContentAsString()); }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2336);}
+                if (xr.MoveToAttribute("tfrm", "")) {xr.Try(() => { o.tfrm = xr.ReadContentAsString(); }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2337);}
+                if (xr.MoveToAttribute("ind_oprav_sd", "")) {xr.Try(() => { o.ind_oprav_sd = xr.ReadContentAsString(); }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2346);}
+                if (xr.MoveToAttribute("diag_poc", "")) {xr.Try(() => { o.diag_poc = xr.ReadContentAsString(); }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2354);}
+                if (xr.MoveToAttribute("uraz_kod", "")) {xr.Try(() => { o.uraz_kod = xr.ReadContentAsString(); }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2355);}
+                if (xr.MoveToAttribute("alkoml", "")) {xr.Try(() => { o.alkoml = xr.ReadContentAsString(); }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2365);}
+                if (xr.MoveToAttribute("diag_kon", "")) {xr.Try(() => { o.diag_kon = xr.ReadContentAsString(); }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2373);}
+                if (xr.MoveToAttribute("diag_zm", "")) {xr.Try(() => { o.diag_zm = xr.ReadContentAsString(); }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2374);}
+                if (xr.MoveToAttribute("ind_diag_zm", "")) {xr.Try(() => { o.ind_diag_zm = xr.ReadContentAsString(); }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2375);}
+                if (xr.MoveToAttribute("uk_duvod", "")) {xr.Try(() => { o.uk_duvod = xr.ReadContentAsString(); }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2383);}
+                if (xr.MoveToAttribute("ind_porus_rzm", "")) {xr.Try(() => { o.ind_porus_rzm = xr.ReadContentAsString(); }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2384);}
             }
             
             // The reader is put back on the element from its attributes so that IsEmptyElement and
@@ -567,14 +567,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 // read as an empty string.
                 if (xr.IsElement("astat", @"urn:cz-mzcr:ns:dasta:ds4:ds_ip") && !xr.SkipNill())
                 {
-                    xr.Try(() => o.astat = xr.ReadElementContentAsString(), xsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", xsdLineNr: 2326);
+                    xr.Try(() => o.astat = xr.ReadElementContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2326);
                 }
                 if (dath_xxType.CanDeserialize(xr, "dath_diag_zm", @"urn:cz-mzcr:ns:dasta:ds4:ds_ip")) o.dath_diag_zm = dath_xxType.Deserialize(xr);
                 if (ursszType.CanDeserialize(xr, "urssz", @"urn:cz-mzcr:ns:dasta:ds4:ds_ip")) o.urssz = ursszType.Deserialize(xr);
                 if (pece_zmType.CanDeserialize(xr, "pece_zm", @"urn:cz-mzcr:ns:dasta:ds4:ds_ip")) o.pece_zm = pece_zmType.Deserialize(xr);
                 if (xr.IsElement("porus_rzm_pozn", @"urn:cz-mzcr:ns:dasta:ds4:ds_ip") && !xr.SkipNill())
                 {
-                    xr.Try(() => o.porus_rzm_pozn = xr.ReadElementContentAsString(), xsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", xsdLineNr: 2330);
+                    xr.Try(() => o.porus_rzm_pozn = xr.ReadElementContentAsString(), XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2330);
                 }
                 if (dath_xxType.CanDeserialize(xr, "dath_od", @"urn:cz-mzcr:ns:dasta:ds4:ds_ip")) o.dath_od = dath_xxType.Deserialize(xr);
                 if (dath_xxType.CanDeserialize(xr, "dath_du", @"urn:cz-mzcr:ns:dasta:ds4:ds_ip")) o.dath_du = dath_xxType.Deserialize(xr);

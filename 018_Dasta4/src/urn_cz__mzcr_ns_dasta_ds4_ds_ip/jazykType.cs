@@ -13,7 +13,6 @@ using obvaRel.Xsd;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dict;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using ValidationContext = obvaRel.Xsd.ValidationContext;
 

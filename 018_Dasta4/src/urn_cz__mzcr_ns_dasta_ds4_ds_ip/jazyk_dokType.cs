@@ -12,10 +12,10 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using obvaRel.Util;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using Violation = obvaRel.Xsd.Violation;
 using SchemaViolation = obvaRel.Xsd.SchemaViolation;
-using SchematronViolation = obvaRel.Xsd.SchematronViolation;
 
 
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {

@@ -8,6 +8,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
     using System.Runtime.Serialization;
     using System.Diagnostics;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.Xml.Linq;
     using System.Linq;
     using obvaRel.Util;

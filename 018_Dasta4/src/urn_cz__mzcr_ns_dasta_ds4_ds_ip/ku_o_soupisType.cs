@@ -8,6 +8,7 @@ using System;
 using System.Diagnostics;
 using System.ComponentModel; 
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Numerics;
 using System.Runtime.Serialization;
@@ -16,7 +17,6 @@ using System.Text.RegularExpressions;
 using obvaRel.Xsd; 
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Xsd.https___ezprava_net_xsd;
-using DataProvider;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 
 
@@ -709,7 +709,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         [XmlElement(ElementName = "typ_ku_ValueSet")]
         [Field(Optional = false, MaxOccurs = int.MaxValue, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_o_soupisType:typ_ku_ValueSet")]
         [DataMember(Name = "typ_ku_ValueSet")]
-        public BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.typ_kuVetaType> typ_ku_ValueSet
+        public BindingList<Dasta4.typ_kuVetaType> typ_ku_ValueSet
         {
             get
             {

@@ -6,6 +6,7 @@ namespace  Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Diagnostics;
     using System.Linq;
@@ -17,11 +18,6 @@ namespace  Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
     using obvaRel.Xsd;
     using obvaRel.Util;
     using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
-    using rgzm_eDzm_eZpr_w20120126 = Dasta4.rgzm_eDzm_eZpr_w20120126;
-    using DataProvider.Instance.SharedStructures;
-    using DataProvider;
-    using DataProvider.DataContexts;
-    using DataProvider.Instance;
 
 
     /// <summary>
@@ -979,7 +975,7 @@ namespace  Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         [DataMember(Name=@"typ_ku_RefResolver")]
         [XmlIgnore()]
         [NotMapped()]
-        public BindingList<obvaRel.Util.eciselnikyAIDC.typ_kuVetaType> typ_ku_RefResolver
+        public BindingList<Dasta4.typ_kuVetaType> typ_ku_RefResolver
         {
             get
             {
@@ -995,7 +991,7 @@ namespace  Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         [XmlIgnore()]
         [NotMapped()]
         [DataMember(Name=@"typ_ku_ValueSet")]
-        public BindingList<obvaRel.Util.eciselnikyAIDC.typ_kuVetaType> typ_ku_ValueSet
+        public BindingList<Dasta4.typ_kuVetaType> typ_ku_ValueSet
         {
             get
             {

@@ -508,6 +508,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             }
         }
         
+        private global::obvaRel.Xsd.https___ezprava_net_xsd.BlockType koj;
         /// <summary>
         /// Block is excluded from Entity Framework mapping and XML serialization, so it is not
         /// persisted with the record. The setter only stores koj and raises no PropertyChanged

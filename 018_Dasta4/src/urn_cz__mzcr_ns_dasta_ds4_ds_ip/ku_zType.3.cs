@@ -4,7 +4,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 	using obvaRel.Util;
 	using obvaRel.Xsd.https___ezprava_net_xsd;
 	using System.ComponentModel;
-	using obvaRel.Xsd.Identifiers;
 	using System.Collections.Generic;
 	using System.IO;
 	using System;

@@ -33,7 +33,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         value.__Parent = this;
                     }
-                    this.NotifyPropertyChanged(PropertyName: "iid");
+                    this.NotifyPropertyChanged(propertyName: "iid");
                 }
             }
         }
@@ -57,7 +57,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 if ((this._nazev != value))
                 {
                     this._nazev = value;
-                    this.NotifyPropertyChanged(PropertyName: "nazev");
+                    this.NotifyPropertyChanged(propertyName: "nazev");
                 }
             }
         }
@@ -81,7 +81,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         value.__Parent = this;
                     }
-                    this.NotifyPropertyChanged(PropertyName: "jazyk_dok");
+                    this.NotifyPropertyChanged(propertyName: "jazyk_dok");
                 }
             }
         }
@@ -105,7 +105,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         value.__Parent = this;
                     }
-                    this.NotifyPropertyChanged(PropertyName: "dat_prov");
+                    this.NotifyPropertyChanged(propertyName: "dat_prov");
                 }
             }
         }
@@ -129,7 +129,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         value.__Parent = this;
                     }
-                    this.NotifyPropertyChanged(PropertyName: "dat_real_od");
+                    this.NotifyPropertyChanged(propertyName: "dat_real_od");
                 }
             }
         }
@@ -153,7 +153,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         value.__Parent = this;
                     }
-                    this.NotifyPropertyChanged(PropertyName: "dat_real_do");
+                    this.NotifyPropertyChanged(propertyName: "dat_real_do");
                 }
             }
         }
@@ -177,7 +177,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         value.__Parent = this;
                     }
-                    this.NotifyPropertyChanged(PropertyName: "dat_vydani");
+                    this.NotifyPropertyChanged(propertyName: "dat_vydani");
                 }
             }
         }
@@ -201,7 +201,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         value.__Parent = this;
                     }
-                    this.NotifyPropertyChanged(PropertyName: "dat_poz");
+                    this.NotifyPropertyChanged(propertyName: "dat_poz");
                 }
             }
         }
@@ -225,7 +225,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         value.__Parent = this;
                     }
-                    this.NotifyPropertyChanged(PropertyName: "z_pracoviste");
+                    this.NotifyPropertyChanged(propertyName: "z_pracoviste");
                 }
             }
         }
@@ -249,7 +249,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         value.__Parent = this;
                     }
-                    this.NotifyPropertyChanged(PropertyName: "z_pracovnik");
+                    this.NotifyPropertyChanged(propertyName: "z_pracovnik");
                 }
             }
         }
@@ -273,7 +273,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         value.__Parent = this;
                     }
-                    this.NotifyPropertyChanged(PropertyName: "p_pracoviste");
+                    this.NotifyPropertyChanged(propertyName: "p_pracoviste");
                 }
             }
         }
@@ -297,7 +297,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         value.__Parent = this;
                     }
-                    this.NotifyPropertyChanged(PropertyName: "p_pracovnik");
+                    this.NotifyPropertyChanged(propertyName: "p_pracovnik");
                 }
             }
         }
@@ -348,7 +348,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     }
                     // The property-level notification is raised once per new list, even when the
                     // list is null.
-                    this.NotifyPropertyChanged(PropertyName: "sdilejici");
+                    this.NotifyPropertyChanged(propertyName: "sdilejici");
                 }
             }
         }
@@ -372,7 +372,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         value.__Parent = this;
                     }
-                    this.NotifyPropertyChanged(PropertyName: "zpo");
+                    this.NotifyPropertyChanged(propertyName: "zpo");
                 }
             }
         }
@@ -396,7 +396,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         value.__Parent = this;
                     }
-                    this.NotifyPropertyChanged(PropertyName: "pv_ku");
+                    this.NotifyPropertyChanged(propertyName: "pv_ku");
                 }
             }
         }
@@ -420,7 +420,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         value.__Parent = this;
                     }
-                    this.NotifyPropertyChanged(PropertyName: "studie");
+                    this.NotifyPropertyChanged(propertyName: "studie");
                 }
             }
         }
@@ -444,7 +444,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         value.__Parent = this;
                     }
-                    this.NotifyPropertyChanged(PropertyName: "garant_dat");
+                    this.NotifyPropertyChanged(propertyName: "garant_dat");
                 }
             }
         }
@@ -485,7 +485,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                               TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("dg_poz"));
                           });
                     }
-                    this.NotifyPropertyChanged(PropertyName: "dg_poz");
+                    this.NotifyPropertyChanged(propertyName: "dg_poz");
                 }
             }
         }
@@ -506,7 +506,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 // dat_prov, dat_vydani, p_pracoviste or text is cleared, so every value this
                 // instance holds shows up as an update rather than being hidden by a matching
                 // default.
-                oldVersion = new ku_zType(createDefault: false);
+                oldVersion = new ku_zType(false);
                 oldVersion.dat_prov = null;
                 oldVersion.dat_vydani = null;
                 oldVersion.p_pracoviste = null;

@@ -15,6 +15,7 @@
              }
          }
 
+         private object kok;
          /// <summary>
          /// Marked XmlIgnore, so the parent link is not written to or read from XML. It exists only
          /// in memory.

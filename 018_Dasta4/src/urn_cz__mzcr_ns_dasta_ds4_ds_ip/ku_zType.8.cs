@@ -69,6 +69,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 }
             }
 
+            private obvaRel.Xsd.https___ezprava_net_xsd.BlockType kqd;
             /// <summary>
             /// Kept out of XML and out of the mapped model. It only exposes the backing field as it
             /// stands.
@@ -584,6 +585,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 }
             }
 
+            private object kqe;
             /// <summary>
             /// The parent is a back-reference excluded from XML, so serialising does not loop back
             /// up the tree.

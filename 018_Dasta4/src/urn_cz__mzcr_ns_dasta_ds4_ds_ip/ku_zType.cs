@@ -11,8 +11,6 @@ using obvaRel.Xsd.https___ezprava_net_xsd;
 
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 	using urn_cz__mzcr_ns_dasta_ds4_ds_type;
-	[FieldAttribute(Label = "*ku_z - klinické události: zpracování zakázky (pro DS4)", Description = "Sdělování výsledků vyšetření pacienta a zpráv o pacientovi - případně oprava, či storno zprávy.", NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_zType", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd")]
-	[DataContract(Name = "ku_zType", Namespace = "urn:cz-mzcr:ns:dasta:ds4:ds_ip")]
 	public partial class ku_zType :
 			INativeSerializable, IValidatable, IVersioned<ku_zType>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged, ICloneable {
 		private const string LokalniPolozky = "Lokální položky";

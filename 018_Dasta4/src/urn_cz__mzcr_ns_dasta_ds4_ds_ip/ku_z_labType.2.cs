@@ -150,6 +150,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             }
         }
 
+		private obvaRel.Xsd.https___ezprava_net_xsd.BlockType kqr;
 		/// <summary>
 		/// Excluded from both XML serialization and database mapping; it only exposes the kqr
 		/// field.

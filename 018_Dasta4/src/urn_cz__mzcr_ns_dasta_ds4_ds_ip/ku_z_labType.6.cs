@@ -40,6 +40,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         [Field(MaxOccurs = Int32.MaxValue, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_z_labType:typ_obalu_ValueSet")]
         public BindingList<Dasta4.Nclp.nclponpVetaType> typ_obalu_ValueSet { get { return Dasta4.DataProvider.CiselnikNclp.NCLPONP.VETA; } }
 
+        private object kqs;
         [Field(Required = true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_z_labType:__Parent")]
         [DataMember(Name = "__Parent")]
         [XmlElement(ElementName = "__Parent")]

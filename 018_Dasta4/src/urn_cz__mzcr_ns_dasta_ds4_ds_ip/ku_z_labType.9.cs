@@ -232,6 +232,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 }
             }
             
+            private object ksi;
             /// <summary>
             /// Odkaz na zprůchodněný objekt.
             /// &lt;p&gt;Není atribut, ale je to vlastně hodnota atributu uvedeného v XSD schématu.

@@ -814,7 +814,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                             // Changes to a list's contents notify only the listener chain.
                             // PropertyChanged is raised only when the list reference itself is
                             // replaced.
-                            NotifyListener(new PropertyChangedEventArgs("jazyk"));
+                            this.NotifyListener(new PropertyChangedEventArgs("jazyk"));
                         };
                     }
                     // The property name comes from CallerMemberName, which yields "jazyk" here.
@@ -852,7 +852,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                             {
                                 povolani[e.NewIndex].__Parent = this;
                             }
-                            NotifyListener(new PropertyChangedEventArgs("povolani"));
+                            this.NotifyListener(new PropertyChangedEventArgs("povolani"));
                         };
                     }
                     NotifyPropertyChanged();
@@ -889,7 +889,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                             {
                                 h[e.NewIndex].__Parent = this;
                             }
-                            NotifyListener(new PropertyChangedEventArgs("h"));
+                            this.NotifyListener(new PropertyChangedEventArgs("h"));
                         };
                     }
                     NotifyPropertyChanged();
@@ -926,7 +926,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                             {
                                 fyznal[e.NewIndex].__Parent = this;
                             }
-                            NotifyListener(new PropertyChangedEventArgs("fyznal"));
+                            this.NotifyListener(new PropertyChangedEventArgs("fyznal"));
                         };
                     }
                     NotifyPropertyChanged();
@@ -1149,7 +1149,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                             {
                                 chv[e.NewIndex].__Parent = this;
                             }
-                            NotifyListener(new PropertyChangedEventArgs("chv"));
+                            this.NotifyListener(new PropertyChangedEventArgs("chv"));
                         };
                     }
                     NotifyPropertyChanged();

@@ -5,6 +5,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
     using obvaRel.Util;
     using System.Xml.Serialization;
     using obvaRel.Xsd;
+    using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.ComponentModel.DataAnnotations;
     using System.ComponentModel;

@@ -222,7 +222,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         public void ValidateVykd_popis(global::obvaRel.Xsd.ValidationContext ctx, string path = null) {
             // Only null is reported as missing; an empty description passes this check.
             if ((this.vykd_popis == null)) {
-                ctx.AddViolation(new global::obvaRel.Xsd.SchemaViolation(XPath: (path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}vykd_popis"), Type: "Required", Constraint: null, Actual: null, ActualObj: null) {
+                ctx.AddViolation(new global::obvaRel.Xsd.SchemaViolation( (path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}vykd_popis"),  "Required",  null,  null,  null) {
                             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 
                             XsdLineNr = 2895});
             }
@@ -234,12 +234,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             // characters give MaxLength.
             if ((this.vykd_lokal != null)) {
                 if ((this.vykd_lokal.Length < 1)) {
-                    ctx.AddViolation(new global::obvaRel.Xsd.SchemaViolation(XPath: (path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}vykd_lokal"), Type: "MinLength", Constraint: "1", Actual: this.vykd_lokal.Length, ActualObj: this.vykd_lokal) {
+                    ctx.AddViolation(new global::obvaRel.Xsd.SchemaViolation( (path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}vykd_lokal"),  "MinLength",  "1",  this.vykd_lokal.Length,  this.vykd_lokal) {
                                 XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 
                                 XsdLineNr = 2896});
                 }
                 if ((this.vykd_lokal.Length > 30)) {
-                    ctx.AddViolation(new global::obvaRel.Xsd.SchemaViolation(XPath: (path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}vykd_lokal"), Type: "MaxLength", Constraint: "30", Actual: this.vykd_lokal.Length, ActualObj: this.vykd_lokal) {
+                    ctx.AddViolation(new global::obvaRel.Xsd.SchemaViolation( (path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}vykd_lokal"),  "MaxLength",  "30",  this.vykd_lokal.Length,  this.vykd_lokal) {
                                 XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 
                                 XsdLineNr = 2896});
                 }

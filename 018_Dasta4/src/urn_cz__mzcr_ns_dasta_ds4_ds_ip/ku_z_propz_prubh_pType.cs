@@ -2,10 +2,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 {
     using obvaRel.Util;
     using obvaRel.Xsd;
+    using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Diagnostics;
     using System.Linq;
@@ -446,9 +448,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 if ((prob_klinEnums.Contains(this.prob_klin ?? "") == false))
                 {
                     SchemaViolation violation = new SchemaViolation((path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}prob_klin"), "Enumeration");
-                    violation.Expected = "new []{\"A\", \"N\"}";
-                    violation.Encountered = this.prob_klin;
-                    violation.Value = this.prob_klin;
+                    violation.ExpectedValue = "new []{\"A\", \"N\"}";
+                    violation.ActualValue = this.prob_klin;
+                    violation.FieldValue = this.prob_klin;
                     violation.XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd";
                     violation.XsdLineNr = new Nullable<int>(2909);
                     ctx.AddViolation(violation);
@@ -472,9 +474,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 if ((this.prob_kat_kod.Length < 1))
                 {
                     SchemaViolation violation = new SchemaViolation((path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}prob_kat_kod"), "MinLength");
-                    violation.Expected = "1";
-                    violation.Encountered = this.prob_kat_kod.Length;
-                    violation.Value = this.prob_kat_kod;
+                    violation.ExpectedValue = "1";
+                    violation.ActualValue = this.prob_kat_kod.Length;
+                    violation.FieldValue = this.prob_kat_kod;
                     violation.XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd";
                     violation.XsdLineNr = new Nullable<int>(2918);
                     ctx.AddViolation(violation);
@@ -482,9 +484,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 if ((this.prob_kat_kod.Length > 32))
                 {
                     SchemaViolation violation = new SchemaViolation((path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}prob_kat_kod"), "MaxLength");
-                    violation.Expected = "32";
-                    violation.Encountered = this.prob_kat_kod.Length;
-                    violation.Value = this.prob_kat_kod;
+                    violation.ExpectedValue = "32";
+                    violation.ActualValue = this.prob_kat_kod.Length;
+                    violation.FieldValue = this.prob_kat_kod;
                     violation.XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd";
                     violation.XsdLineNr = new Nullable<int>(2918);
                     ctx.AddViolation(violation);
@@ -518,9 +520,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 if ((prob_zav_kodEnums.Contains(this.prob_zav_kod ?? "") == false))
                 {
                     SchemaViolation violation = new SchemaViolation((path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}prob_zav_kod"), "Enumeration");
-                    violation.Expected = "new []{\"T\", \"S\", \"M\"}";
-                    violation.Encountered = this.prob_zav_kod;
-                    violation.Value = this.prob_zav_kod;
+                    violation.ExpectedValue = "new []{\"T\", \"S\", \"M\"}";
+                    violation.ActualValue = this.prob_zav_kod;
+                    violation.FieldValue = this.prob_zav_kod;
                     violation.XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd";
                     violation.XsdLineNr = new Nullable<int>(2921);
                     ctx.AddViolation(violation);

@@ -216,14 +216,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				prev= new ku_z_propz_urgType(false);
 				newVersion= this;
 
-				this.AddCreateAction(r, this);
+				r.AddCreateAction(this);
 				r.AddRange(prev.GetActions(ctx, newVersion));
 				return r;
 			}
 			// The diff order (allergies first, then warnings) fixes the order of the produced
 			// actions.
-			this.AddObjectCollectionUpdate(r, ctx, "alerg_int", prev.alerg_int, newVersion.alerg_int);
-			this.AddObjectCollectionUpdate(r, ctx, "ku_z_propz_urg_v", prev.ku_z_propz_urg_v, newVersion.ku_z_propz_urg_v);
+			r.AddObjectCollectionUpdate(ctx, "alerg_int", prev.alerg_int, newVersion.alerg_int);
+			r.AddObjectCollectionUpdate(ctx, "ku_z_propz_urg_v", prev.ku_z_propz_urg_v, newVersion.ku_z_propz_urg_v);
 			return r;
 		}
 

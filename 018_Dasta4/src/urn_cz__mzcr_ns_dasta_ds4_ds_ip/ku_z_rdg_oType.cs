@@ -12,6 +12,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
     using System.Xml;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     
     
     /// <summary>

@@ -38,6 +38,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 		public partial class _lezType
 			: INativeSerializable, IValidatable, IVersioned<leType._lezType>
 		{
+			private BlockType ljb;
 			/// <summary>
 			/// Block is excluded from both the XML serializer and the persistence mapping, so it is
 			/// never read or written a second time beside the underlying ljb value.

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using obvaRel.Util;
 using System.Net.Security;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

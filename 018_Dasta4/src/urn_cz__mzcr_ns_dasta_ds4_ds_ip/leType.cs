@@ -4,6 +4,7 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Diagnostics;
 using System.Linq;
@@ -375,9 +376,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         }
         public Dasta4.http___tempuri_org_ds032002._leType CopyTo(Dasta4.http___tempuri_org_ds032002._leType dest, MappingContext ctx) {
             try {
-                // Each item is first reduced to a new item with only gpc, kod_lek, nazev_lek and
+                // Each item is first reduced to a new item with only typ_med, kod_lek, nazev_lek and
                 // rozpis_v, so other item fields are not carried into the older format.
-                if (this.lez != null && this.lez.Any()) dest.lez = this.lez.Select(o => new _lezType() {  gpc = o.gpc, kod_lek = o.kod_lek, nazev_lek = o.nazev_lek, rozpis_v = o.rozpis_v }.CopyTo(new global::Dasta4.http___tempuri_org_ds032002.lez(), ctx)).ToBindingList<global::Dasta4.http___tempuri_org_ds032002.lez>();
+                if (this.lez != null && this.lez.Any()) dest.lez = this.lez.Select(o => new _lezType() {  typ_med = o.typ_med, kod_lek = o.kod_lek, nazev_lek = o.nazev_lek, rozpis_v = o.rozpis_v }.CopyTo(new global::Dasta4.http___tempuri_org_ds032002.lez(), ctx)).ToBindingList<global::Dasta4.http___tempuri_org_ds032002.lez>();
                 if (this.dat_ab != null)
                     dest.dat_ab = XmlConvert.ToString(this.dat_ab.Value);
             }
@@ -467,9 +468,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         }
 
         string GetHtmlTable(string typ) {
-            // Throws when lez is null, which ToHtml catches; only items whose gpc exactly matches
+            // Throws when lez is null, which ToHtml catches; only items whose typ_med exactly matches
             // the code are listed, and none gives an empty string.
-            var okobr = lez.Where(o => o.gpc == typ).ToArray();
+            var okobr = lez.Where(o => o.typ_med == typ).ToArray();
             if (okobr.Length == 0) return "";
             var t = new HtmlUtil.HtmlTable(new[] { "Název", "Kód", "Dávkování", "Od", "Do", "Pozn." });
             t.AddRows(okobr.Select(o => new[] { o.nazev_lek, o.kod_lek, o.rozpis_v, "" + o.dat_od, "" + o.dat_do, o.pozn }));

@@ -472,7 +472,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		[System.ComponentModel.DataAnnotations.Schema.NotMapped]
 		[System.Runtime.Serialization.DataMemberAttribute(Name = "priznak_kvant_RefResolver")]
         
-        [obvaRel.Util.FieldAttribute(Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:lodType:priznak_kvant_RefResolver")]public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lvphknVetaType priznak_kvant_RefResolver {
+        [obvaRel.Util.FieldAttribute(Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:lodType:priznak_kvant_RefResolver")]public Dasta4.lvphknVetaType priznak_kvant_RefResolver {
 			// Code-list keys are trimmed before comparison, so padded keys in the list still match
 			// the stored value.
 			get { return priznak_kvant == null ? null : DataProvider.CiselnikDs.LVPHKN.VETA.GetValue(priznak_kvant, x => x.klic.TrimOrNull()); }
@@ -483,7 +483,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		[XmlIgnore]
 		[System.Xml.Serialization.XmlElement(ElementName = "priznak_kvant_ValueSet")]
 		[System.Runtime.Serialization.DataMemberAttribute(Name = "priznak_kvant_ValueSet")]
-		[obvaRel.Util.FieldAttribute(MaxOccurs=2147483647, Optional=false, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:lodType:priznak_kvant_ValueSet")]public System.ComponentModel.BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lvphknVetaType> priznak_kvant_ValueSet {
+		[obvaRel.Util.FieldAttribute(MaxOccurs=2147483647, Optional=false, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:lodType:priznak_kvant_ValueSet")]public System.ComponentModel.BindingList<Dasta4.lvphknVetaType> priznak_kvant_ValueSet {
 			get { return DataProvider.CiselnikDs.LVPHKN.VETA; }
 		}
 

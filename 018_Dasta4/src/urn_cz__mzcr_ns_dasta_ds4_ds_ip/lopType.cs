@@ -11,7 +11,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.IO;
 using System.Diagnostics;
-using obvaRel.Util.Ext;
 using obvaRel.Xsd;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Util;
@@ -775,7 +774,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 		[NotMapped]
 		[DataMember(Name="urg_RefResolver")]
 		[Field(Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:lopType:urg_RefResolver")]
-		public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.loupVetaType urg_RefResolver 
+		public Dasta4.loupVetaType urg_RefResolver 
 		{
 			get {
 				// A null key returns null without a lookup. Code-list keys are trimmed before
@@ -796,7 +795,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 		[NotMapped]
 		[DataMember(Name="urg_ValueSet")]
 		[Field(MaxOccurs=2147483647, Optional=false, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:lopType:urg_ValueSet")]
-		public BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.loupVetaType> urg_ValueSet 
+		public BindingList<Dasta4.loupVetaType> urg_ValueSet 
 		{
 			get {
 				// This returns the shared code list itself, not a copy or a filtered view.

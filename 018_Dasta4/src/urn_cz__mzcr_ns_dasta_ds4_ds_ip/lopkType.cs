@@ -10,20 +10,12 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using obvaRel.Xsd;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 using obvaRel.Util;
-using obvaRel.Xsd.https___ezprava_net_edi_2002_namespaces_edifactOSS;
-using obvaRel.Xsd.https___ezprava_net_edi_2002_12_06_common_schemas_ISOcurrency_codes_xsd;
-using obvaRel.Xsd.https___ezprava_net_edi_2002_12_06_common_schemas_ISOcountry_codes_xsd;
-using obvaRel.Xsd.https___ezprava_net_edi_2002_12_06_common_schemas_ISOlanguage_codes_xsd;
-using obvaRel.Xsd.https___ezprava_net_edi_2002_12_06_common_schemas_ISOspecial_codes_xsd;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
-using Dasta4.Check.check27Veta;
-using Dasta4.Check.check28Veta;
 using Dasta4.Nclp;
-using Dasta4.Nclp.HintExtensions;
-using Dasta4.Nclp.RefException;
 using Dasta4.http___tempuri_org_ds032002;
 
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
@@ -297,13 +289,13 @@ public class lopkType : INativeSerializable, IValidatable, IVersioned<lopkType>,
   [NotMapped]
   [XmlIgnore]
   [FieldAttribute(Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:lopkType:urg_RefResolver")]
-  public global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.loupVetaType urg_RefResolver { get { if (urg == null) return null; return DataProvider.CiselnikDs.LOUP.VETA.GetValue(urg, x => x.klic.TrimOrNull()); } }
+  public global::Dasta4.loupVetaType urg_RefResolver { get { if (urg == null) return null; return DataProvider.CiselnikDs.LOUP.VETA.GetValue(urg, x => x.klic.TrimOrNull()); } }
   [DataMember(Name="urg_ValueSet")]
   [XmlElement(ElementName="urg_ValueSet")]
   [NotMapped]
   [XmlIgnore]
   [FieldAttribute(MaxOccurs=2147483647, Optional=false, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:lopkType:urg_ValueSet")]
-  public BindingList<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.loupVetaType> urg_ValueSet { get { return DataProvider.CiselnikDs.LOUP.VETA; } }
+  public BindingList<global::Dasta4.loupVetaType> urg_ValueSet { get { return DataProvider.CiselnikDs.LOUP.VETA; } }
   [DataMember(Name="systspec_kod_RefResolver")]
   [XmlElement(ElementName="systspec_kod_RefResolver")]
   [NotMapped]

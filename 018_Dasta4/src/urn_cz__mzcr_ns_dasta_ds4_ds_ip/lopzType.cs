@@ -49,7 +49,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			if (((System.Object)(value) != (System.Object)(_text))) {
 				_text = value;
 				if (((System.Object)(value) != (System.Object)(null))) {
-					((IVersioned)(value)).__Parent = this;
+					value.__Parent = this;
 				}
 				this.NotifyPropertyChanged("text");
 			}}
@@ -66,7 +66,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			if (((System.Object)(value) != (System.Object)(_lopzAny))) {
 				_lopzAny = value;
 				if (((System.Object)(value) != (System.Object)(null))) {
-					((IVersioned)(value)).__Parent = this;
+					value.__Parent = this;
 				}
 				this.NotifyPropertyChanged("lopzAny");
 			}}
@@ -311,7 +311,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		/// InitDefaults, any field the copy does not set keeps its default.
 		/// </summary>
 		public object Clone() {
-			return CopyTo(new lopzType(), new obvaRel.Xsd.MappingContext());
+			return CopyTo(new lopzType(), new obvaRel.Util.MappingContext());
 		}
 
 		public new lopzType CopyToAtomic(lopzType dest)

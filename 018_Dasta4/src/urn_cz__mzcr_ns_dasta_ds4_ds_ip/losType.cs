@@ -4,17 +4,16 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
   	using System.Collections.Generic;
   	using System.ComponentModel;
   	using System.ComponentModel.DataAnnotations;
+  	using ValidationContext = obvaRel.Xsd.ValidationContext;
   	using System.ComponentModel.DataAnnotations.Schema;
   	using System.Diagnostics;
   	using System.Linq;
   	using System.Runtime.Serialization;
   	using System.Xml;
   	using obvaRel.Xsd;
-  	using obvaRel.Xsd.Comparer;
   	using obvaRel.Xsd.https___ezprava_net_xsd;
   	using System.Xml.Serialization;
   	using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
-  	using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_list;
 
   	/// <summary>
   	/// Lab-order settings block. Thirteen one-letter coded attributes and an optional vendor block

@@ -1,6 +1,3 @@
-using Dasta4.DataProvider;
-using Dasta4.DataProvider.CiselnikDs;
-using Dasta4.Util;
 using obvaRel;
 using obvaRel.Util;
 using obvaRel.Xsd;
@@ -9,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using System.Runtime.CompilerServices;

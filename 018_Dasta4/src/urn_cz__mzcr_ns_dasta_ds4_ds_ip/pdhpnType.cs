@@ -358,12 +358,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             // Registered before the children are built so that back-references back to this object
             // find the node.
             ctx.AddNode(this, _n);
-            if (this.stav != null) { object value_stav = stav; _n.Add(new Node() { Name = "stav", Label = "indikace bezchybného přijetí souboru", DocUrl = "https://www.dastacr.cz/dasta/hypertext/WWBEB.htm", Value = value_stav ?? "", ValueObj = value_stav ?? "", MinOccurs = 1, MaxOccurs = 1 });
+            if (this.stav != null) { object value_stav = stav; _n.Add(new Node() { Name = "stav", Label = "indikace bezchybného přijetí souboru", DocUrl = "https://www.dastacr.cz/dasta/hypertext/WWBEB.htm", Value = "" + value_stav, ValueObj = value_stav ?? "", MinOccurs = 1, MaxOccurs = 1 });
             }
             // Items that do not implement ITree are skipped and do not use up an index value.
             if (this.chyba_pd != null) { var index_chyba_pd = 0; foreach (var o in this.chyba_pd.OfType<ITree>()) { _n.Add(o.ToNode(new Node() { Name = "chyba_pd", Label = "specifikace chyby", Description = "pokyny: určení a lokalizace chyby v souboru", ValueObj=o, Index = index_chyba_pd++, MinOccurs = 0, MaxOccurs = int.MaxValue }, ctx));
 			    } }
-            { object value_stav_RefResolver = this.stav_RefResolver; _n.Add(new Node() { Name = "stav_RefResolver", Label = "stav_RefResolver", Value = value_stav_RefResolver ?? "", ValueObj=value_stav_RefResolver, MinOccurs = 1, MaxOccurs = 1 });
+            { object value_stav_RefResolver = this.stav_RefResolver; _n.Add(new Node() { Name = "stav_RefResolver", Label = "stav_RefResolver", Value = "" + value_stav_RefResolver, ValueObj=value_stav_RefResolver, MinOccurs = 1, MaxOccurs = 1 });
             }
             _n.ValueObj = this;
 			return _n;

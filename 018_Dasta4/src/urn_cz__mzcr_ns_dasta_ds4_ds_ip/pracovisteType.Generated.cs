@@ -180,23 +180,23 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			// An empty namespace matches only unqualified attributes, which agrees with the keys
 			// checked above.
 			if( xr.MoveToAttribute( "kod_lok", "" ) )
-				xr.Try( () => o.kod_lok = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", lineNr: 2040 );
+				xr.Try( () => o.kod_lok = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2040 );
 			if( xr.MoveToAttribute( "ico", "" ) )
-				xr.Try( () => o.ico = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", lineNr: 2041 );
+				xr.Try( () => o.ico = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2041 );
 			if( xr.MoveToAttribute( "icz", "" ) )
-				xr.Try( () => o.icz = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", lineNr: 2042 );
+				xr.Try( () => o.icz = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2042 );
 			if( xr.MoveToAttribute( "icp", "" ) )
-				xr.Try( () => o.icp = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", lineNr: 2043 );
+				xr.Try( () => o.icp = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2043 );
 			if( xr.MoveToAttribute( "odb", "" ) )
-				xr.Try( () => o.odb = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", lineNr: 2044 );
+				xr.Try( () => o.odb = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2044 );
 			if( xr.MoveToAttribute( "nesmluv_p", "" ) )
-				xr.Try( () => o.nesmluv_p = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", lineNr: 2045 );
+				xr.Try( () => o.nesmluv_p = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2045 );
 			if( xr.MoveToAttribute( "ns", "" ) )
-				xr.Try( () => o.ns = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", lineNr: 2046 );
+				xr.Try( () => o.ns = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2046 );
 			if( xr.MoveToAttribute( "oddel", "" ) )
-				xr.Try( () => o.oddel = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", lineNr: 2047 );
+				xr.Try( () => o.oddel = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2047 );
 			if( xr.MoveToAttribute( "pcz", "" ) )
-				xr.Try( () => o.pcz = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", lineNr: 2048 );
+				xr.Try( () => o.pcz = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2048 );
 
 			// The reader was left on an attribute, so it must return to the element before
 			// IsEmptyElement and Depth mean anything.
@@ -215,10 +215,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 				// node. An element out of order is not read here; it falls through to the
 				// unexpected-node branch below.
 				if( xr.IsElement( "nazev", "urn:cz-mzcr:ns:dasta:ds4:ds_ip" ) && !xr.SkipNill() )
-				  xr.Try( () => o.nazev = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", lineNr: 2035 );
+				  xr.Try( () => o.nazev = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2035 );
 
 				if( xr.IsElement( "pozn", "urn:cz-mzcr:ns:dasta:ds4:ds_ip" ) && !xr.SkipNill() )
-				  xr.Try( () => o.pozn = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", lineNr: 2036 );
+				  xr.Try( () => o.pozn = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr: 2036 );
 
 				if( Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a.CanDeserialize( xr, "a", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta" ) )
 					o.a = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a.Deserialize( xr );
@@ -523,21 +523,21 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			{
 				if( path.Length == 5 && path[1] == 'a' && path[2] == 'z' && path[3] == 'e' && path[4] == 'v' )
 				{
-					// Scalar fields read the value as a DocumentActionValueType string whatever
+					// Scalar fields read the value as a string whatever
 					// the ActionKind is.
-					nazev = ((https___ezprava_net_xsd.DocumentActionValueType)action.Value)._choice_0.StringValue;
+					nazev = action.Value._choice_0.StringValue;
 					return;
 				}
 
 				if( path.Length == 9 && path[1] == 'e' && path[2] == 's' && path[3] == 'm' && path[4] == 'l' && path[5] == 'u' && path[6] == 'v' && path[7] == '_' && path[8] == 'p' )
 				{
-					nesmluv_p = ((https___ezprava_net_xsd.DocumentActionValueType)action.Value)._choice_0.StringValue;
+					nesmluv_p = action.Value._choice_0.StringValue;
 					return;
 				}
 
 				if( path.Length == 2 && path[1] == 's' )
 				{
-					ns = ((https___ezprava_net_xsd.DocumentActionValueType)action.Value)._choice_0.StringValue;
+					ns = action.Value._choice_0.StringValue;
 					return;
 				}
 			}
@@ -546,7 +546,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			{
 				if( path.Length == 4 && path[1] == 'o' && path[2] == 'z' && path[3] == 'n' )
 				{
-					pozn = ((https___ezprava_net_xsd.DocumentActionValueType)action.Value)._choice_0.StringValue;
+					pozn = action.Value._choice_0.StringValue;
 					return;
 				}
 
@@ -567,7 +567,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 
 				if( path.Length == 3 && path[1] == 'c' && path[2] == 'z' )
 				{
-					pcz = ((https___ezprava_net_xsd.DocumentActionValueType)action.Value)._choice_0.StringValue;
+					pcz = action.Value._choice_0.StringValue;
 					return;
 				}
 			}
@@ -588,7 +588,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 
 			if( path.Length == 7 && path[0] == 'k' && path[1] == 'o' && path[2] == 'd' && path[3] == '_' && path[4] == 'l' && path[5] == 'o' && path[6] == 'k' )
 			{
-				kod_lok = ((https___ezprava_net_xsd.DocumentActionValueType)action.Value)._choice_0.StringValue;
+				kod_lok = action.Value._choice_0.StringValue;
 				return;
 			}
 
@@ -596,19 +596,19 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			{
 				if( path.Length == 3 && path[2] == 'o' )
 				{
-					ico = ((https___ezprava_net_xsd.DocumentActionValueType)action.Value)._choice_0.StringValue;
+					ico = action.Value._choice_0.StringValue;
 					return;
 				}
 
 				if( path.Length == 3 && path[2] == 'z' )
 				{
-					icz = ((https___ezprava_net_xsd.DocumentActionValueType)action.Value)._choice_0.StringValue;
+					icz = action.Value._choice_0.StringValue;
 					return;
 				}
 
 				if( path.Length == 3 && path[2] == 'p' )
 				{
-					icp = ((https___ezprava_net_xsd.DocumentActionValueType)action.Value)._choice_0.StringValue;
+					icp = action.Value._choice_0.StringValue;
 					return;
 				}
 			}
@@ -617,13 +617,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			{
 				if( path.Length == 3 && path[2] == 'b' )
 				{
-					odb = ((https___ezprava_net_xsd.DocumentActionValueType)action.Value)._choice_0.StringValue;
+					odb = action.Value._choice_0.StringValue;
 					return;
 				}
 
 				if( path.Length == 5 && path[2] == 'd' && path[3] == 'e' && path[4] == 'l' )
 				{
-					oddel = ((https___ezprava_net_xsd.DocumentActionValueType)action.Value)._choice_0.StringValue;
+					oddel = action.Value._choice_0.StringValue;
 					return;
 				}
 			}

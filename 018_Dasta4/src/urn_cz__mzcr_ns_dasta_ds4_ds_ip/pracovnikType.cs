@@ -868,7 +868,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         [System.Xml.Serialization.XmlElementAttribute(ElementName="role_klic_RefResolver")]
         [System.ComponentModel.DataAnnotations.Schema.NotMapped()]
         [obvaRel.Util.FieldAttribute(Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:pracovnikType:role_klic_RefResolver")]
-        public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ezdrroleVetaType role_klic_RefResolver {
+        public Dasta4.ezdrroleVetaType role_klic_RefResolver {
             // Looks up the code-list row whose trimmed key equals role_klic. It is computed on
             // every read and never stored. A null role_klic gives null without a lookup.
             get {
@@ -882,7 +882,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         [System.Xml.Serialization.XmlElementAttribute(ElementName="role_klic_ValueSet")]
         [obvaRel.Util.FieldAttribute(MaxOccurs=2147483647, Optional=false, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:pracovnikType:role_klic_ValueSet")]
         [System.Runtime.Serialization.DataMemberAttribute(Name="role_klic_ValueSet")]
-        public System.ComponentModel.BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ezdrroleVetaType> role_klic_ValueSet {
+        public System.ComponentModel.BindingList<Dasta4.ezdrroleVetaType> role_klic_ValueSet {
             // Both value sets return the same shared code-list collection, not a copy.
             get {
                 return Dasta4.DataProvider.CiselnikDs.EZDRROLE.VETA;
@@ -894,7 +894,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         [obvaRel.Util.FieldAttribute(MaxOccurs=2147483647, Optional=false, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:pracovnikType:role_text_ValueSet")]
         [System.Xml.Serialization.XmlElementAttribute(ElementName="role_text_ValueSet")]
         [System.Runtime.Serialization.DataMemberAttribute(Name="role_text_ValueSet")]
-        public System.ComponentModel.BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ezdrroleVetaType> role_text_ValueSet {
+        public System.ComponentModel.BindingList<Dasta4.ezdrroleVetaType> role_text_ValueSet {
             get {
                 return Dasta4.DataProvider.CiselnikDs.EZDRROLE.VETA;
             }

@@ -11,6 +11,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
     using System.Diagnostics;
     using System.Linq;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;

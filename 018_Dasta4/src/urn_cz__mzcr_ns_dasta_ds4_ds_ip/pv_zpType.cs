@@ -5,6 +5,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
   using System.Collections.Generic;
   using System.Xml.Schema;
   using System.ComponentModel.DataAnnotations;
+  using ValidationContext = obvaRel.Xsd.ValidationContext;
   using System.Linq;
   using System.Text.RegularExpressions;
   using obvaRel.Xsd;

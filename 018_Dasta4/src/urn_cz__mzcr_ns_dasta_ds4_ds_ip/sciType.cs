@@ -12,14 +12,10 @@ using System.Xml.Serialization;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using DastaValidatorBase;
 using Dasta4.Nclp;
-using Dasta4.Polozky;
-using Dasta4.Seznamy;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using obvaRel.Xsd.https___ezprava_net_xsd;
-using Dasta4.urn_cz__mzcr_ns_dasta_xml_types;
 using ValidationContext = obvaRel.Xsd.ValidationContext;
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
 	///<summary>*sci - sledování v časovém intervalu; Specifikace sledování v časovém intervalu.</summary>

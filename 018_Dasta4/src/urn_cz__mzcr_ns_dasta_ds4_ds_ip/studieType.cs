@@ -11,11 +11,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
     using obvaRel.Util;
     using obvaRel.Xsd;
     using obvaRel.Xsd.https___ezprava_net_xsd;
-    using obvaRel.Xsd.urn_cz_mzcr_ns_case_cr_cases_xml_ns_v1;
-    using obvaRel.Xsd.urn_cz_mzcr_ns_case_cr_message_header_xml_ns_v1;
 
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Runtime.Serialization;
 

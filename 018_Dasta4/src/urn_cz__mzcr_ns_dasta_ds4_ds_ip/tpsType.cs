@@ -15,6 +15,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
   using System.Numerics;
   using System.ComponentModel;
   using System.ComponentModel.DataAnnotations;
+  using ValidationContext = obvaRel.Xsd.ValidationContext;
   using System.ComponentModel.DataAnnotations.Schema;
   using System.Diagnostics;
   

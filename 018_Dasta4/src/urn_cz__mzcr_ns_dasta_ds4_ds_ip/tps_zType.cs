@@ -604,7 +604,7 @@ urgentni ?? ""};
 		obvaRel.Xsd.Node typeNode = null;
 		// An object that already has a node is not expanded again; the new node only refers to the
 		// existing one, which stops endless trees on cycles.
-		if (ctx.TryGetNode(this, ref typeNode)) {
+		if (ctx.TryGetNode(this, out typeNode)) {
 			_n.TypeNode = typeNode;
 			return _n;
 		}

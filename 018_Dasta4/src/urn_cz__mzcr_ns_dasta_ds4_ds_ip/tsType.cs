@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 using System.Runtime.CompilerServices;
 using System.Diagnostics;
 using System.Runtime.Serialization;

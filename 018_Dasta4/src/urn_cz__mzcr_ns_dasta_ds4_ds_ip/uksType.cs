@@ -9,7 +9,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
     using obvaRel.Xsd;
     using obvaRel.Xsd.https___ezprava_net_xsd;
 
-    using M = obvaRel.Util.MiscUtil;
     using X = System.Xml;
     
     #pragma warning disable CS1591, CS1573, CS0419, CS0105, CS1572, CS0234

@@ -1,6 +1,5 @@
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 {
-    using Dasta4.DataProvider;
     using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
     using obvaRel.Util;
     using obvaRel.Xsd;
@@ -9,6 +8,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Diagnostics;
     using System.Linq;

@@ -649,7 +649,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         /// The older format's urf element is handled through its _urfType base, which does the
         /// actual copying.
         /// </summary>
-        public global::Dasta4.http___tempuri_org_ds032002.urf CopyTo(global::Dasta4.http___tempuri_org_ds032002.urf dest, global::obvaRel.Xsd.MappingContext ctx) {
+        public global::Dasta4.http___tempuri_org_ds032002.urf CopyTo(global::Dasta4.http___tempuri_org_ds032002.urf dest, global::obvaRel.Util.MappingContext ctx) {
             this.CopyTo((global::Dasta4.http___tempuri_org_ds032002._urfType) dest, ctx);
             return dest;
         }
@@ -657,7 +657,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         /// Copies into the older message format. Any exception is recorded on the context instead
         /// of being thrown, and the partly filled destination is still returned.
         /// </summary>
-        public global::Dasta4.http___tempuri_org_ds032002._urfType CopyTo(global::Dasta4.http___tempuri_org_ds032002._urfType dest, global::obvaRel.Xsd.MappingContext ctx) {
+        public global::Dasta4.http___tempuri_org_ds032002._urfType CopyTo(global::Dasta4.http___tempuri_org_ds032002._urfType dest, global::obvaRel.Util.MappingContext ctx) {
             try {
                 if (this.autor != null) {
                     dest.autor = this.autor.CopyTo(new global::Dasta4.http___tempuri_org_ds032002.autor(), ctx);
@@ -678,7 +678,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             return dest;
         }
 
-        public global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType CopyTo(global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType dest, global::obvaRel.Xsd.MappingContext ctx) {
+        public global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType CopyTo(global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType dest, global::obvaRel.Util.MappingContext ctx) {
             // DestInstances guards against cycles and shared references. If this destination was
             // already filled during the same copy, it is returned unchanged.
             if (!ctx.DestInstances.Add(dest)) return dest;
@@ -708,7 +708,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         public object Clone() {
             // A fresh MappingContext per Clone, so no instances are shared with any other copy
             // operation.
-            return this.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType(), new global::obvaRel.Xsd.MappingContext());
+            return this.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType(), new global::obvaRel.Util.MappingContext());
         }
         public global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType CopyToAtomic(global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType dest) {
             dest.typ = this.typ;
@@ -1011,7 +1011,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     this.mdv = value;
                 }
             }
-            public global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType.__choiceType_0 CopyTo(global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType.__choiceType_0 dest, global::obvaRel.Xsd.MappingContext ctx) {
+            public global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType.__choiceType_0 CopyTo(global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType.__choiceType_0 dest, global::obvaRel.Util.MappingContext ctx) {
                 if (!ctx.DestInstances.Add(dest)) return dest;
                 // u_rf is a string and is copied as is. Only urff needs a deep copy.
                 this.CopyToAtomic(dest);
@@ -1024,7 +1024,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             /// Clonned instance of this instance.
             /// </summary>
             public object Clone() {
-                return this.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType.__choiceType_0(), new global::obvaRel.Xsd.MappingContext());
+                return this.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType.__choiceType_0(), new global::obvaRel.Util.MappingContext());
             }
             public global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType.__choiceType_0 CopyToAtomic(global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType.__choiceType_0 dest) {
                 dest.u_rf = this.u_rf;

@@ -6,9 +6,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
     using System.Xml;
     using obvaRel.Util;
     using obvaRel.Xsd;
+    using obvaRel.Xsd.https___ezprava_net_xsd;
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.ComponentModel;
     using static obvaRel.Xsd.TreeExtensions;

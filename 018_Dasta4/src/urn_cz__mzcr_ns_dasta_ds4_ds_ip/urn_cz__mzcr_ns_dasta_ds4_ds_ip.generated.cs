@@ -19,9 +19,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 	using System.Xml.Serialization;
 	using obvaRel.Util;
 	using obvaRel.Xsd;
-	using Dasta4.urn_cz__mzcr_ns_dasta_ds4;
 	using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
-	using Dasta4.urn_cz__mzcr_ns_dasta_ds4_rdp_proc;
 	using obvaRel.Xsd.https___ezprava_net_xsd;
 	using Util = obvaRel.Util;
 

@@ -205,7 +205,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             // An object update is produced whenever either side has a dath_uk, so adding, removing
             // and changing the date each reach AddObjectUpdate. It is skipped only when both sides
             // are null.
-            if (curr.dath_uk != null || newVersion.dath_uk != null) o.AddObjectUpdate<dath_xxType>(ctx: ctx, path: "dath_uk", curr.dath_uk, newVersion.dath_uk);
+            if (curr.dath_uk != null || newVersion.dath_uk != null) o.AddObjectUpdate<dath_xxType>(ctx: ctx, fieldName: "dath_uk", curr.dath_uk, newVersion.dath_uk);
 			if (curr.ssz_kod != newVersion.ssz_kod) o.AddUpdate("ssz_kod", curr.ssz_kod, newVersion.ssz_kod);
             return o;
         }

@@ -16,7 +16,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
     using System.Xml.Serialization;
     using obvaRel.Xsd;
     using obvaRel.Xsd.AtomicTypes;
-    using obvaRel.Xsd.AtomicTypes.XmlPrimitiveTypes;
     using obvaRel.Xsd.https___ezprava_net_xsd;
     using obvaRel.Util;
 

@@ -12,7 +12,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
     using obvaRel.Xsd;
     using obvaRel.Xsd.https___ezprava_net_xsd;
     using obvaRel.Util;
-    using obvaRel.Xsd.@base;
     
     
     [obvaRel.Util.FieldAttribute(Label="*vrk - vyšetření laboratorní mikrobiologické strukturované", Description="Sdělování výsledků laboratorního mikrobiologického strukturovaného formalizovaného vyše" +

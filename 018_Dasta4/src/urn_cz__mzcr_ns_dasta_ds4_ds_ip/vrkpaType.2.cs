@@ -224,6 +224,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 }
             }
         }
+        private obvaRel.Xsd.https___ezprava_net_xsd.BlockType mgc;
         /// <summary>
         /// Block is kept out of XML serialization and out of database mapping and reads and writes
         /// the mgc field directly.

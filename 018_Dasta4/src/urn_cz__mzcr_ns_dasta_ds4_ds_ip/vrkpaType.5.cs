@@ -6,33 +6,16 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 	using System.ComponentModel;
 	using obvaRel.Util;
 	using obvaRel.Xsd;
+	using https___ezprava_net_xsd = obvaRel.Xsd.https___ezprava_net_xsd;
 	using System.ComponentModel.DataAnnotations;
 	using System.ComponentModel.DataAnnotations.Schema;
 	using System.Runtime.Serialization;
 	using System.Xml;
 	using System.Xml.Schema;
 	using X = Dasta4.http___tempuri_org_ds032002;
-	using tempurlib = Dasta4.http___tempuri_org_ds032002_urlib;
-	using tempurl = Dasta4.http___tempuri_org_ds032002_url;
-	using Dasta4.DSCiselnik.urn_cz;
 	using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
-	using Dasta4.DatabazovyCiselnik.urn_cz;
-	using Dasta4.urn_cz__mzcr_ns_dasta_ds4_core;
-	using Dasta4.urn_cz__mzcr_ns_dasta_ds4_hl7v3_core;
 	using Dasta4;
 	using Dasta4.Nclp;
-	using Dasta4.Eu;
-	using Dasta4.IsinAis;
-	using Dasta4.IsinCis;
-	using Dasta4.IsinEsf;
-	using Dasta4.IsinIzis;
-	using Dasta4.Valrivia;
-	using Dasta4.Vfn;
-	using Dasta4.Who;
-	using Dasta4.IodineApp;
-	using Dasta4.DatabaseTable;
-	using Dasta4.Dasta3;
-	using Dasta4.Dasta3.Documentation;
 	
 	/// <summary>*vrkpa - přítomný agens</summary>
 	/// <remarks>Sdělování přítomnosti a vlastností agens.</remarks>

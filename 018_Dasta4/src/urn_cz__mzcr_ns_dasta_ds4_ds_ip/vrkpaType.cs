@@ -10,8 +10,6 @@ using obvaRel.Xsd;
 using obvaRel.Xsd.https___ezprava_net_xsd;
 
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
-	[DataContract(Name = "vrkpaType", Namespace = "urn:cz-mzcr:ns:dasta:ds4:ds_ip")]
-	[Field(Label = "*vrkpa - přítomný agens", Description = "Sdělování přítomnosti a vlastností agens.", NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrkpaType", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd")]
 	public partial class vrkpaType : INativeSerializable, IValidatable, IVersioned<vrkpaType>, IVersioned, IProcessActions, obvaRel.Xsd.ITree, INotifyPropertyChanged, ICloneable {
 		protected BindingList<String> _multiplex = new BindingList<String>();
 		protected BindingList<String> _antigen = new BindingList<String>();

@@ -94,13 +94,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 	
 			// pro element nazvy typu nazvyType minOccurs je 0 a maxOccurs je 1
 			XmlUtil.WriteSerializableElement(xw, nazvy,
-				elementName: @"nazvy",
+				n: @"nazvy",
 				ns: @"urn:cz-mzcr:ns:dasta:ds4:ds_ip"
 				);
 	
 			// pro element vrpAny typu AnyType minOccurs je 0 a maxOccurs je 1
 			XmlUtil.WriteSerializableElement(xw, vrpAny,
-				elementName: @"vrpAny",
+				n: @"vrpAny",
 				ns: @"urn:cz-mzcr:ns:dasta:ds4:ds_ip"
 				);
 		}

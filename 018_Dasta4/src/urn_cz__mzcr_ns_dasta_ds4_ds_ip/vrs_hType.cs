@@ -12,13 +12,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
   using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
   using System.ComponentModel;
   using System.ComponentModel.DataAnnotations;
+  using ValidationContext = obvaRel.Xsd.ValidationContext;
   using System.ComponentModel.DataAnnotations.Schema;
   using System.Runtime.CompilerServices;
   using Dasta4.Nclp;
   using obvaRel.Xsd.https___ezprava_net_xsd;
   using Dasta4.http___tempuri_org_ds032002;
   using System.Xml.Serialization;
-  using obvaRel.Util.fEZpravaAppBase.fPermissions;
 
 
 
@@ -242,8 +242,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
       // so it falls through every branch and changes nothing.
       if(Enumerable.SequenceEqual(path, "vrshAny")) {
         if(action.ActionKind == "delete") vrshAny = null;
-        else if(action.ActionKind == "set") vrshAny = this.GetValue<AnyType>(action);
-        else if(action.ActionKind == "update") this.ApplyChanges<AnyType>(action.ChildBlocks);
+        else if(action.ActionKind == "set") vrshAny = action.GetValue<AnyType>();
+        else if(action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>();
         else throw new Exception("Invalid action kind: " + action.ActionKind);
       } else if(Enumerable.SequenceEqual(path.Take(7), "hodnota")) {
         // Both branches share the "hodnota" prefix: characters 7 and 8 ("1_" or "2_") pick the
@@ -258,8 +258,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         } else if(Enumerable.SequenceEqual(path.Skip(7).Take(2), "2_")) {
           if(Enumerable.SequenceEqual(path.Skip(9), "cislo")) {
             if(action.ActionKind == "delete") hodnota2_cislo = null;
-            else if(action.ActionKind == "set") hodnota2_cislo = this.GetValue<number6_6semilog>(action);
-            else if(action.ActionKind == "update") this.ApplyChanges<number6_6semilog>(action.ChildBlocks);
+            else if(action.ActionKind == "set") hodnota2_cislo = action.GetValue<number6_6semilog>();
+            else if(action.ActionKind == "update") action.ChildBlocks.ApplyChanges<number6_6semilog>();
             else throw new Exception("Invalid action kind: " + action.ActionKind);
           }
           else if(Enumerable.SequenceEqual(path.Skip(9), "klic")) { hodnota2_klic = action.Value._choice_0.StringValue; }

@@ -141,7 +141,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 #region Elements
                 // Children are accepted only in schema order: the group first, then zadatelSkAny.
                 // Each one is optional.
-                if(zadatelElemGroup_group.CanDeserialize(xr))
+                if(zadatelElemGroup_group.CanDeserialize(xr, null, null))
                     o.dsip_zadatelElemGroup = zadatelElemGroup_group.Deserialize(xr);
                 if(AnyType.CanDeserialize(xr, "zadatelSkAny", "urn:cz-mzcr:ns:dasta:ds4:ds_ip"))
                     o.zadatelSkAny = AnyType.Deserialize(xr);

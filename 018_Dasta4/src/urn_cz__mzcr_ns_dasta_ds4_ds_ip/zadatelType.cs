@@ -1,7 +1,7 @@
+using AtomicTypes = obvaRel.Xsd.AtomicTypes;
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 {
     using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
-    using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_uda;
     using obvaRel.Util;
     using obvaRel.Xsd;
     using obvaRel.Xsd.https___ezprava_net_xsd;
@@ -9,6 +9,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.Diagnostics;
     using System.Linq;

@@ -9,6 +9,7 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.Linq.Expressions;
 using Dasta4.http___tempuri_org_ds032002;
 
@@ -93,8 +94,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		public virtual void Serialize(XmlWriter xw) {
 			// The attribute must be written before the child element, because XmlWriter cannot add
 			// attributes once element content has started.
-			XmlUtil.WriteAttribute(xw, Code, attributeName: "ssz_kod");
-			XmlUtil.WriteSerializableElement(xw, dath_vy, _name: "dath_vy", ns: "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+			XmlUtil.WriteAttribute(xw, ssz_kod, name: "ssz_kod");
+			XmlUtil.WriteSerializableElement(xw, dath_vy, n: "dath_vy", ns: "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 		}
 
 		public virtual void SerializeAsElement(XmlWriter xw) {
@@ -121,7 +122,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			}
 			
 			zpshlType o = new zpshlType();
-			if(xr.MoveToAttribute("ssz_kod", "")) xr.Try(() => o.Code = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 2480);
+			if(xr.MoveToAttribute("ssz_kod", "")) xr.Try(() => o.ssz_kod = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 2480);
 			// Moves back from the attribute to the element, so IsEmptyElement and Depth describe
 			// the element.
 			xr.MoveToElement();
@@ -181,15 +182,15 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		}
 
 		/// <summary>
-		/// A null Code gives Required. Length 0 gives MinLength. "ABCD" (length 4) gives MaxLength
+		/// A null ssz_kod gives Required. Length 0 gives MinLength. "ABCD" (length 4) gives MaxLength
 		/// with limit 3 and value 4.
 		/// </summary>
 		public void ValidateSsz_kod(ValidationContext ctx, string path = null) {
-			if(Code != null) {
-				if(Code.Length < 1)
-					ctx.AddViolation(new SchemaViolation(path + "[@ssz_kod]", "MinLength", "1", Code.Length, Code) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2480 });
-				if(Code.Length > 3)
-					ctx.AddViolation(new SchemaViolation(path + "[@ssz_kod]", "MaxLength", "3", Code.Length, Code) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2480 });
+			if(ssz_kod != null) {
+				if(ssz_kod.Length < 1)
+					ctx.AddViolation(new SchemaViolation(path + "[@ssz_kod]", "MinLength", "1", ssz_kod.Length, ssz_kod) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2480 });
+				if(ssz_kod.Length > 3)
+					ctx.AddViolation(new SchemaViolation(path + "[@ssz_kod]", "MaxLength", "3", ssz_kod.Length, ssz_kod) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2480 });
 			}
 			else
 				ctx.AddViolation(new SchemaViolation(path + "[@ssz_kod]", "Required", null, null, null) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2480 });
@@ -211,7 +212,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 
 			}
 			else if(path.Length == 7 && path[0]=='s' && path[1]=='s' && path[2]=='z' && path[3]=='_' && path[4]=='k' && path[5]=='o' && path[6]=='d') {
-				Code =action.Value._choice_0.StringValue;
+				ssz_kod =action.Value._choice_0.StringValue;
 			}
 		}
 
@@ -237,7 +238,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			
 			// Compared only when at least one side has a dath_vy.
 			if(curr.dath_vy != null || newVersion.dath_vy != null) UtilIVersioned.AddObjectUpdate<dath_xxType>(actions, ctx, "dath_vy", curr.dath_vy, newVersion.dath_vy);
-			if(curr.Code != newVersion.Code) UtilIVersioned.AddUpdate(actions, "ssz_kod", curr.Code, newVersion.Code);
+			if(curr.ssz_kod != newVersion.ssz_kod) UtilIVersioned.AddUpdate(actions, "ssz_kod", curr.ssz_kod, newVersion.ssz_kod);
 			
 
 			return actions;
@@ -276,19 +277,19 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		[Field(Label = "ssz_kod", MinLength = 1, MaxLength = 3, Required = true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:zpshlType:ssz_kod", XsdFile = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd")]
 		[System.Runtime.Serialization.DataMember(Name = "ssz_kod")]
 		[System.ComponentModel.DataAnnotations.MaxLength(3)]
-		public string Code {
+		public string ssz_kod {
 			get {
-				return code;
+				return _ssz_kod;
 			}
 			set {
-				if(value != code) {
-					code = value;
+				if(value != _ssz_kod) {
+					_ssz_kod = value;
 					NotifyPropertyChanged();
 				}
 			}
 
 		}
-		protected string code;
+		protected string _ssz_kod;
 
 		private obvaRel.Xsd.https___ezprava_net_xsd.BlockType block;
 		[XmlIgnore]
@@ -307,7 +308,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		[NotMapped]
 		public object __Parent { get { return parent; } set { parent = value; } } object parent;
 
-		public Dasta4.http___tempuri_org_ds032002.RecordBase CopyTo(Dasta4.http___tempuri_org_ds032002.RecordBase dest, MappingContext ctx) {
+		public Dasta4.http___tempuri_org_ds032002.zpshl CopyTo(Dasta4.http___tempuri_org_ds032002.zpshl dest, MappingContext ctx) {
 			// Throws InvalidCastException if dest is not a _zpshlType.
 			CopyTo((_zpshlType)dest, ctx);
 			return dest;
@@ -321,7 +322,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				{
 					dest.dath_vy = dath_vy.CopyTo(new Dasta4.http___tempuri_org_ds032002.dath_vy(), ctx);
 				}
-				dest.ssz_kod = Code;
+				dest.ssz_kod = ssz_kod;
 			}
 			catch(System.Exception ex) {
 				ctx.AddException(ex);
@@ -353,13 +354,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		}
 
 		public zpshlType CopyToAtomic(zpshlType dest) {
-			dest.Code = Code;
+			dest.ssz_kod = ssz_kod;
 			return dest;
 		}
 
 		public override string ToString() {
-			// Empty parts are dropped: with dath_vy null and Code "A" the result is "A".
-			return LinqUtil.Join((new string[] { "" + dath_vy, (Code ?? "") }).Where(o => o != ""), ", ");
+			// Empty parts are dropped: with dath_vy null and ssz_kod "A" the result is "A".
+			return LinqUtil.Join((new string[] { "" + dath_vy, (ssz_kod ?? "") }).Where(o => o != ""), ", ");
 		}
 		
 		public virtual Node ToNode(Node _n = null, INodeMap ctx = null) {
@@ -379,7 +380,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			}
 			ctx.AddNode(this, _n);
 			
-			_n.Add(new Node { Name = "ssz_kod", Label = "ssz_kod", Value = (Code ?? ""), ValueObj = Code, MinOccurs = 1, MaxOccurs = 1 });
+			_n.Add(new Node { Name = "ssz_kod", Label = "ssz_kod", Value = (ssz_kod ?? ""), ValueObj = ssz_kod, MinOccurs = 1, MaxOccurs = 1 });
 			if(dath_vy != null) _n.Add(((ITree)dath_vy).ToNode(new Node { Name = "dath_vy", Label = "dath_vy", ValueObj = dath_vy, MinOccurs = 1, MaxOccurs = 1 }, ctx));
 
 			_n.ValueObj = this;

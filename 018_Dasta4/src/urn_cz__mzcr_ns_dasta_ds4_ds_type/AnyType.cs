@@ -11,6 +11,7 @@ using obvaRel.Xsd;
 using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using Dasta4;
 using obvaRel.Xsd.https___ezprava_net_xsd;

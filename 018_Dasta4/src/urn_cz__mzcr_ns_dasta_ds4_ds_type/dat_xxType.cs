@@ -685,7 +685,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type
 				} else if (r.TimePrecision == TimePrecision.None)
 				{
 					o.format = "D";
-					o.xs_date = r.Value;
+					o.xs_date = (obvaRel.Xsd.AtomicTypes.Date)r.Value;
 					return o;
 				}
 			}

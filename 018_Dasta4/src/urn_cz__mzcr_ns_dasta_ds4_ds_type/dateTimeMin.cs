@@ -359,7 +359,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type {
         /// <param name="dest">Destination object to be mapped to.</param>
         /// <param name="ctx">Mapping context</param>
         /// <returns>The destination object.</returns>
-        public dateTimeMin CopyTo(dateTimeMin dest, obvaRel.Xsd.Util.MappingContext ctx) {
+        public dateTimeMin CopyTo(dateTimeMin dest, obvaRel.Util.MappingContext ctx) {
             // A destination already in the context was copied before; returning early stops
             // repeated copying and loops through shared or cyclic references.
             if (!ctx.DestInstances.Add(dest))  {
@@ -374,7 +374,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type {
         /// Clone (implementation of ICloneable). Equals to mapping of the object itself to a new instance.
         /// </summary>
         public object Clone() {
-            return this.CopyTo(new dateTimeMin(), new obvaRel.Xsd.Util.MappingContext());
+            return this.CopyTo(new dateTimeMin(), new obvaRel.Util.MappingContext());
         }
 
         /// <summary>

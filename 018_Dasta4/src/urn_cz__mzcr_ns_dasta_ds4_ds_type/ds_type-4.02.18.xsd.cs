@@ -8,6 +8,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type {
     using System.Runtime.CompilerServices;
     using System.ComponentModel.DataAnnotations.Schema;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.Diagnostics;
     using System.Collections.Generic;
     using obvaRel.Util;

@@ -10,6 +10,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type {
     using System.Runtime.Serialization;
 
     using obvaRel.Xsd;
+    using obvaRel.Xsd.https___ezprava_net_xsd;
     using obvaRel.Util;
 
     [DataContract(Name = "number6.6semilog", Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_type")]

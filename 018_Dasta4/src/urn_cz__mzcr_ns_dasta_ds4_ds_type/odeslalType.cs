@@ -8,6 +8,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type
     using obvaRel.Xsd.https___ezprava_net_xsd;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
     using System.Xml;

@@ -12,6 +12,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type
 {
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

@@ -22,12 +22,12 @@ namespace obroVel.https___obrovel_net_ds4
 
 		public Obrovel CopyTo(Obrovel dest, MappingContext ctx)
 		{
-			if (SegmentsMapping != null) dest.SegmentsMapping = SegmentsMapping.CopyTo(ctx.GetInstance<obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType>(SegmentsMapping), ctx.GetOtherContext<obvaRel.Xsd.MappingContext>());
+			if (SegmentsMapping != null) dest.SegmentsMapping = SegmentsMapping.CopyTo(ctx.GetInstance<obvaRel.Xsd.https___ezprava_net_xsd.SegmentsMappingType>(SegmentsMapping), ctx.GetOtherContext<obvaRel.Util.MappingContext>());
 			else dest.SegmentsMapping = null;
 
 			// An empty source list clears the destination list instead of replacing it, so the
 			// destination keeps its own list instance.
-			if (Reference != null && Reference.Any()) dest.Reference = Reference.Select(o => o.CopyTo(ctx.GetInstance<obvaRel.Xsd.https___ezprava_net_xsd.__ReferenceType>(o), ctx.GetOtherContext<obvaRel.Xsd.MappingContext>())).ToBindingList();
+			if (Reference != null && Reference.Any()) dest.Reference = Reference.Select(o => o.CopyTo(ctx.GetInstance<obvaRel.Xsd.https___ezprava_net_xsd.__ReferenceType>(o), ctx.GetOtherContext<obvaRel.Util.MappingContext>())).ToBindingList();
 			else if (dest.Reference != null) dest.Reference.Clear();
 
 			// Runs after all fields are copied, so the context sees the finished destination.

@@ -12,6 +12,7 @@ using System.Runtime.CompilerServices;
 using System.Diagnostics;
 using System.Diagnostics.Contracts;
 using System.ComponentModel.DataAnnotations;
+using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Xml.Serialization;
 using System.ComponentModel;
@@ -352,10 +353,10 @@ namespace obroVel.https___obrovel_net_ds4
 		public ObrovelType CopyTo(ObrovelType dest, MappingContext ctx)
 		{
 			if (SegmentsMapping != null)
-				dest.SegmentsMapping = SegmentsMapping.CopyTo(ctx.GetInstance<SegmentsMappingType>(SegmentsMapping), ctx.GetOtherContext<MappingContext>());
+				dest.SegmentsMapping = SegmentsMapping.CopyTo(ctx.GetInstance<SegmentsMappingType>(SegmentsMapping), ctx.GetOtherContext<obvaRel.Util.MappingContext>());
 			else dest.SegmentsMapping = null;
 			if ((Reference != null) && Reference.Any())
-				dest.Reference = Reference.Select(o => o.CopyTo(ctx.GetInstance<__ReferenceType>(o), ctx.GetOtherContext<MappingContext>())).ToBindingList();
+				dest.Reference = Reference.Select(o => o.CopyTo(ctx.GetInstance<__ReferenceType>(o), ctx.GetOtherContext<obvaRel.Util.MappingContext>())).ToBindingList();
 			else if (dest.Reference != null) dest.Reference.Clear();
 			ctx.AfterCopy(this, dest);
 			return dest;

@@ -40,9 +40,8 @@ namespace obvaRel.Util
             else
             {
                 var items = cb.DataSource as TextValue[];
-                // Matches by reference; with no match FindIndex gives -1, which clears the
-                // selection.
-                cb.SelectedIndex = Array.FindIndex(items, o => (T)o.Value == value);
+                // With no match FindIndex gives -1, which clears the selection.
+                cb.SelectedIndex = Array.FindIndex(items, o => Equals(o.Value, value));
             }
         }
 

@@ -11,7 +11,7 @@ namespace obvaRel.Xsd
     /// </summary>
     List<DocumentAction> GetActions(ActionsContext ctx, object newVersion);
   }
-  public interface IVersioned<T> where T : class, IVersioned<T>
+  public interface IVersioned<T> : IVersioned where T : class, IVersioned<T>
   {
     List<DocumentAction> GetActions(ActionsContext ctx, T newVersion);
   }

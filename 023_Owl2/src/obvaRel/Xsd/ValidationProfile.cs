@@ -20,6 +20,11 @@ namespace obvaRel.Xsd
             set { m_Name = value; }
         }
 
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
+
         private ValidationContext m_Ctx;
         public virtual ValidationContext Ctx
         {

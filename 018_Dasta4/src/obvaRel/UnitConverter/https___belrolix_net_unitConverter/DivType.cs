@@ -78,7 +78,7 @@ namespace obvaRel.UnitConverter.https___belrolix_net_unitConverter
       public global::System.Object Clone()
       {
          // Clone starts a fresh MappingContext, so nothing from an earlier copy is reused.
-         return CopyTo(new global::obvaRel.UnitConverter.https___belrolix_net_unitConverter.DivType(), new global::obvaRel.UnitConverter.https___belrolix_net_unitConverter.MappingContext());
+         return CopyTo(new global::obvaRel.UnitConverter.https___belrolix_net_unitConverter.DivType(), new global::obvaRel.Util.MappingContext());
       }
 
       public DivType CopyToAtomic(DivType dest)

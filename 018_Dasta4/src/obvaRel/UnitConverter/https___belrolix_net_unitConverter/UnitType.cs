@@ -153,7 +153,7 @@ namespace obvaRel.UnitConverter.https___belrolix_net_unitConverter
 
       public global::System.Object Clone()
       {
-         return CopyTo(new global::obvaRel.UnitConverter.https___belrolix_net_unitConverter.UnitType(), new global::obvaRel.UnitConverter.https___belrolix_net_unitConverter.MappingContext());
+         return CopyTo(new global::obvaRel.UnitConverter.https___belrolix_net_unitConverter.UnitType(), new global::obvaRel.Util.MappingContext());
       }
 
       public UnitType CopyToAtomic(UnitType dest)

@@ -15,7 +15,6 @@ using obvaRel.UnitConverter.https___belrolix_net_unitConverter;
 using __Parent_ = obvaRel.UnitConverter.https___belrolix_net_unitConverter;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using static obvaRel.Util.JsonUtil;
 
 [obvaRel.Util.FieldAttribute(
 NodeUri="https://belrolix.net/unitConverter:TimeUnitType",
