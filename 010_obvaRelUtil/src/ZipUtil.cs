@@ -25,13 +25,14 @@ namespace obvaRel.Util
         }
 
         /// <summary>
-        /// Extracts a zip file into dir and returns the paths of the files written. An existing file
-        /// is kept unless overwrite is set; flatten puts every file straight into dir.
+        /// Extracts a zip file into dir, keeping the zip's folders, and returns the paths of the files
+        /// written. An existing file is kept unless overwrite is set; keepPaths false puts every file
+        /// straight into dir.
         /// </summary>
-        public static string[] Decompress(string zipPath, string dir, bool overwrite = false, bool flatten = false)
+        public static string[] Decompress(string zipPath, string dir, bool overwrite = false, bool keepPaths = true)
         {
             using (var archive = ZipFile.OpenRead(zipPath))
-                return Extract(archive, dir, overwrite, flatten);
+                return Extract(archive, dir, overwrite, keepPaths);
         }
 
         /// <summary>
@@ -40,10 +41,10 @@ namespace obvaRel.Util
         public static string[] Decompress(byte[] data, string dir)
         {
             using (var archive = new ZipArchive(new MemoryStream(data), ZipArchiveMode.Read))
-                return Extract(archive, dir, true, false);
+                return Extract(archive, dir, true, true);
         }
 
-        static string[] Extract(ZipArchive archive, string dir, bool overwrite, bool flatten)
+        static string[] Extract(ZipArchive archive, string dir, bool overwrite, bool keepPaths)
         {
             var root = Path.GetFullPath(dir);
             Directory.CreateDirectory(root);
@@ -52,7 +53,7 @@ namespace obvaRel.Util
             {
                 var name = entry.FullName.Replace('\\', '/');
                 if (name.EndsWith("/")) continue;
-                var path = Path.GetFullPath(Path.Combine(root, flatten ? Path.GetFileName(name) : name));
+                var path = Path.GetFullPath(Path.Combine(root, keepPaths ? name : Path.GetFileName(name)));
                 if (!path.StartsWith(root + Path.DirectorySeparatorChar)) throw new IOException("Zip entry outside the target folder: " + entry.FullName);
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
                 if (overwrite || !File.Exists(path)) entry.ExtractToFile(path, true);

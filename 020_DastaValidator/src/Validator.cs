@@ -267,7 +267,7 @@ namespace DastaValidator
                     }
             }
             else
-                report.AddViolation(new Violation() { Message = "Pro verzi " + report.verze_ds + " nelze zkontrolovat hodnoty atributů schemaLocation.", Severity = ErrorSeverity.INFO });
+                report.AddViolation(new Violation() { Message = "Pro verzi " + report.verze_ds + " nelze zkontrolovat hodnoty atributů schemaLocation.", Severity = ErrorSeverity.Info });
 
             return success;
         }
