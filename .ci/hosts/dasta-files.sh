@@ -17,6 +17,7 @@ need=()
 command -v nginx >/dev/null || need+=(nginx-light)
 command -v openssl >/dev/null || need+=(openssl)
 command -v cert-sync >/dev/null || need+=(ca-certificates-mono)
+command -v zip >/dev/null || need+=(zip)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}"
@@ -48,6 +49,14 @@ www="$dir/www"
 mkdir -p "$www/medarchive.example/ds3" "$www/ciselniky.dasta.mzcr.cz" "$www/data.example/ds4/data"
 ln -sfn "$repo/001_Dasta/data" "$www/medarchive.example/ds3/dtd"
 ln -sfn "$repo/001_Dasta/data" "$www/ciselniky.dasta.mzcr.cz/xmlschema"
+# 018's code lists: each folder 018_Dasta4/data/ciselniky_ds0<version> as <folder>.zip holding that folder
+# (002 AbstractDasta4ValidationProfile.DownloadFiles unpacks it into its data folder)
+for d in "$repo"/018_Dasta4/data/ciselniky_*/; do
+  n=$(basename "$d")
+  rm -f "$www/data.example/ds4/data/$n.zip.tmp"
+  (cd "$repo/018_Dasta4/data" && zip -qr "$www/data.example/ds4/data/$n.zip.tmp" "$n")
+  mv -f "$www/data.example/ds4/data/$n.zip.tmp" "$www/data.example/ds4/data/$n.zip"
+done
 
 cat > "$dir/nginx.conf" <<EOF
 user root;

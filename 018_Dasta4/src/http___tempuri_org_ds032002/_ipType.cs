@@ -129,6 +129,83 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 			xw.WriteEndElement();
 		}
 
+		/// <summary>
+		/// Reads the content of an ip-shaped element into a new _ipType (ip.cs reads the ip element itself).
+		/// </summary>
+		public static _ipType Deserialize(XmlReaderEx xr) {
+			if (xr.MoveToFirstAttribute()) {
+				do {
+					if (xr.NamespaceURI != "http://www.w3.org/2000/xmlns/" && xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance" && xr.NamespaceURI + ":" + xr.LocalName != ":id_pac")
+						xr.AddException(new UnexpectedAttributeException(xr) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 663 });
+				} while (xr.MoveToNextAttribute());
+			}
+			var o = new _ipType();
+			if (xr.MoveToAttribute("id_pac", "")) xr.Try(() => o.id_pac = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 699);
+			xr.MoveToElement();
+			if (!xr.IsEmptyElement) {
+				int depth = xr.Depth;
+				xr.ObjectParsingStart(o);
+				xr.Read();
+				if (xr.IsElement("rodcis", "http://tempuri.org/ds032002") && !xr.SkipNill()) xr.Try(() => o.rodcis = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 2985);
+				if (xr.IsElement("jmeno", "http://tempuri.org/ds032002") && !xr.SkipNill()) xr.Try(() => o.jmeno = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 2969);
+				if (xr.IsElement("prijmeni", "http://tempuri.org/ds032002") && !xr.SkipNill()) xr.Try(() => o.prijmeni = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 2982);
+				if (xr.IsElement("titul_pred", "http://tempuri.org/ds032002") && !xr.SkipNill()) xr.Try(() => o.titul_pred = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 2994);
+				if (xr.IsElement("titul_za", "http://tempuri.org/ds032002") && !xr.SkipNill()) xr.Try(() => o.titul_za = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 2995);
+				if (global::Dasta4.http___tempuri_org_ds032002.dat_dn.CanDeserialize(xr, "dat_dn", "http://tempuri.org/ds032002")) o.dat_dn = global::Dasta4.http___tempuri_org_ds032002.dat_dn.Deserialize(xr);
+				if (global::Dasta4.http___tempuri_org_ds032002.dat_de.CanDeserialize(xr, "dat_de", "http://tempuri.org/ds032002")) o.dat_de = global::Dasta4.http___tempuri_org_ds032002.dat_de.Deserialize(xr);
+				if (xr.IsElement("sex", "http://tempuri.org/ds032002") && !xr.SkipNill()) xr.Try(() => o.sex = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 2988);
+				if (xr.IsElement("rod_prijm", "http://tempuri.org/ds032002") && !xr.SkipNill()) xr.Try(() => o.rod_prijm = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 2984);
+				if (xr.IsElement("jine_idu", "http://tempuri.org/ds032002") && !xr.SkipNill()) xr.Try(() => o.jine_idu = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 2968);
+				if (global::Dasta4.http___tempuri_org_ds032002.ipi_o.CanDeserialize(xr, "ipi_o", "http://tempuri.org/ds032002")) o.ipi_o = global::Dasta4.http___tempuri_org_ds032002.ipi_o.Deserialize(xr);
+				if (global::Dasta4.http___tempuri_org_ds032002.ipi_v.CanDeserialize(xr, "ipi_v", "http://tempuri.org/ds032002")) o.ipi_v = global::Dasta4.http___tempuri_org_ds032002.ipi_v.Deserialize(xr);
+				var list_a = new BindingList<a>();
+				while (global::Dasta4.http___tempuri_org_ds032002.a.CanDeserialize(xr, "a", "http://tempuri.org/ds032002")) list_a.Add(global::Dasta4.http___tempuri_org_ds032002.a.Deserialize(xr));
+				o.a = list_a;
+				var list_h = new BindingList<h>();
+				while (global::Dasta4.http___tempuri_org_ds032002.h.CanDeserialize(xr, "h", "http://tempuri.org/ds032002")) list_h.Add(global::Dasta4.http___tempuri_org_ds032002.h.Deserialize(xr));
+				o.h = list_h;
+				if (global::Dasta4.http___tempuri_org_ds032002.pv.CanDeserialize(xr, "pv", "http://tempuri.org/ds032002")) o.pv = global::Dasta4.http___tempuri_org_ds032002.pv.Deserialize(xr);
+				var list_p = new BindingList<p>();
+				while (global::Dasta4.http___tempuri_org_ds032002.p.CanDeserialize(xr, "p", "http://tempuri.org/ds032002")) list_p.Add(global::Dasta4.http___tempuri_org_ds032002.p.Deserialize(xr));
+				o.p = list_p;
+				if (global::Dasta4.http___tempuri_org_ds032002.n.CanDeserialize(xr, "n", "http://tempuri.org/ds032002")) o.n = global::Dasta4.http___tempuri_org_ds032002.n.Deserialize(xr);
+				if (global::Dasta4.http___tempuri_org_ds032002.u.CanDeserialize(xr, "u", "http://tempuri.org/ds032002")) o.u = global::Dasta4.http___tempuri_org_ds032002.u.Deserialize(xr);
+				var list_an = new BindingList<an>();
+				while (global::Dasta4.http___tempuri_org_ds032002.an.CanDeserialize(xr, "an", "http://tempuri.org/ds032002")) list_an.Add(global::Dasta4.http___tempuri_org_ds032002.an.Deserialize(xr));
+				o.an = list_an;
+				if (global::Dasta4.http___tempuri_org_ds032002.oc.CanDeserialize(xr, "oc", "http://tempuri.org/ds032002")) o.oc = global::Dasta4.http___tempuri_org_ds032002.oc.Deserialize(xr);
+				if (global::Dasta4.http___tempuri_org_ds032002.dg.CanDeserialize(xr, "dg", "http://tempuri.org/ds032002")) o.dg = global::Dasta4.http___tempuri_org_ds032002.dg.Deserialize(xr);
+				if (global::Dasta4.http___tempuri_org_ds032002.le.CanDeserialize(xr, "le", "http://tempuri.org/ds032002")) o.le = global::Dasta4.http___tempuri_org_ds032002.le.Deserialize(xr);
+				if (global::Dasta4.http___tempuri_org_ds032002.lek.CanDeserialize(xr, "lek", "http://tempuri.org/ds032002")) o.lek = global::Dasta4.http___tempuri_org_ds032002.lek.Deserialize(xr);
+				if (global::Dasta4.http___tempuri_org_ds032002.pn.CanDeserialize(xr, "pn", "http://tempuri.org/ds032002")) o.pn = global::Dasta4.http___tempuri_org_ds032002.pn.Deserialize(xr);
+				if (global::Dasta4.http___tempuri_org_ds032002.au.CanDeserialize(xr, "au", "http://tempuri.org/ds032002")) o.au = global::Dasta4.http___tempuri_org_ds032002.au.Deserialize(xr);
+				var list_fa = new BindingList<fa>();
+				while (global::Dasta4.http___tempuri_org_ds032002.fa.CanDeserialize(xr, "fa", "http://tempuri.org/ds032002")) list_fa.Add(global::Dasta4.http___tempuri_org_ds032002.fa.Deserialize(xr));
+				o.fa = list_fa;
+				var list_z = new BindingList<z>();
+				while (global::Dasta4.http___tempuri_org_ds032002.z.CanDeserialize(xr, "z", "http://tempuri.org/ds032002")) list_z.Add(global::Dasta4.http___tempuri_org_ds032002.z.Deserialize(xr));
+				o.z = list_z;
+				if (global::Dasta4.http___tempuri_org_ds032002.v.CanDeserialize(xr, "v", "http://tempuri.org/ds032002")) o.v = global::Dasta4.http___tempuri_org_ds032002.v.Deserialize(xr);
+				var list_lo = new BindingList<lo>();
+				while (global::Dasta4.http___tempuri_org_ds032002.lo.CanDeserialize(xr, "lo", "http://tempuri.org/ds032002")) list_lo.Add(global::Dasta4.http___tempuri_org_ds032002.lo.Deserialize(xr));
+				o.lo = list_lo;
+				var list_zon = new BindingList<zon>();
+				while (global::Dasta4.http___tempuri_org_ds032002.zon.CanDeserialize(xr, "zon", "http://tempuri.org/ds032002")) list_zon.Add(global::Dasta4.http___tempuri_org_ds032002.zon.Deserialize(xr));
+				o.zon = list_zon;
+				var list_loi_p = new BindingList<loi_p>();
+				while (global::Dasta4.http___tempuri_org_ds032002.loi_p.CanDeserialize(xr, "loi_p", "http://tempuri.org/ds032002")) list_loi_p.Add(global::Dasta4.http___tempuri_org_ds032002.loi_p.Deserialize(xr));
+				o.loi_p = list_loi_p;
+				if (global::Dasta4.http___tempuri_org_ds032002.xx.CanDeserialize(xr, "xx", "http://tempuri.org/ds032002")) o.xx = global::Dasta4.http___tempuri_org_ds032002.xx.Deserialize(xr);
+				if (xr.NodeType != XmlNodeType.EndElement) {
+					xr.AddException(new UnexpectedNodeException(xr) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 663 });
+					while (xr.Read() && xr.Depth != depth) ;
+				}
+			} else xr.ObjectParsingStart(o);
+			xr.Read();
+			xr.ObjectParsingEnd(o);
+			return o;
+		}
+
 		public static bool CanDeserialize(XmlReaderEx xr, string localName, string ns) {
 			return xr.NamespaceURI == ns && xr.LocalName == localName && xr.NodeType == XmlNodeType.Element;
 		}

@@ -13,6 +13,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     /// UML class _lopType
     /// XSD type _ns_:lopType
     /// </summary>
+    [global::obvaRel.Util.FieldAttribute(NodeUri="http://tempuri.org/ds032002:_lopType", XsdFile=@"C:\hg\dasta4\ds032002.xsd")]
     public partial class _lopType : global::obvaRel.Xsd.IValidatable, global::obvaRel.Xsd.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::obvaRel.Util.INativeSerializable {
         
         /// <summary>

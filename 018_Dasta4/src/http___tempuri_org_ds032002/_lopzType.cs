@@ -55,6 +55,36 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 			xw.WriteEndElement();
 		}
 
+		/// <summary>
+		/// Reads the content of a lopz-shaped element into a new _lopzType (lopz.cs reads the lopz element itself).
+		/// </summary>
+		public static _lopzType Deserialize(XmlReaderEx xr) {
+			if (xr.MoveToFirstAttribute()) {
+				var known = new HashSet<string> { ":klic_nclp", ":urg" };
+				do {
+					if (xr.NamespaceURI != "http://www.w3.org/2000/xmlns/" && xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance" && !known.Contains(xr.NamespaceURI + ":" + xr.LocalName))
+						xr.AddException(new UnexpectedAttributeException(xr) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1999 });
+				} while (xr.MoveToNextAttribute());
+			}
+			var o = new _lopzType();
+			if (xr.MoveToAttribute("klic_nclp", "")) xr.Try(() => o.klic_nclp = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 2004);
+			if (xr.MoveToAttribute("urg", "")) xr.Try(() => o.urg = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 2005);
+			xr.MoveToElement();
+			if (!xr.IsEmptyElement) {
+				int depth = xr.Depth;
+				xr.ObjectParsingStart(o);
+				xr.Read();
+				if (global::Dasta4.http___tempuri_org_ds032002.text.CanDeserialize(xr, "text", "http://tempuri.org/ds032002")) o.text = global::Dasta4.http___tempuri_org_ds032002.text.Deserialize(xr);
+				if (xr.NodeType != XmlNodeType.EndElement) {
+					xr.AddException(new UnexpectedNodeException(xr) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 1999 });
+					while (xr.Read() && xr.Depth != depth) ;
+				}
+			} else xr.ObjectParsingStart(o);
+			xr.Read();
+			xr.ObjectParsingEnd(o);
+			return o;
+		}
+
 		public static bool CanDeserialize(XmlReaderEx xr, string localName, string ns) {
 			return xr.NamespaceURI == ns && xr.LocalName == localName && xr.NodeType == XmlNodeType.Element;
 		}

@@ -542,11 +542,20 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta
 			}
 		}
 
+		/// <summary>
+		/// The HTML views of the message: for every ip of the first is block its medication (le) and
+		/// the lab tables of each of its ku_z. An error is traced and what was built so far is returned.
+		/// </summary>
 		public string ToHtml()
 		{
 			var bld = new System.Text.StringBuilder();
 			try
 			{
+				foreach (var ip in Ips)
+				{
+					if (ip.le != null) bld.AppendLine(ip.le.ToHtml());
+					foreach (var kuz in ip.Ku_z_all) bld.AppendLine(kuz.ToHtml());
+				}
 			}
 			catch(System.Exception ex)
 			{

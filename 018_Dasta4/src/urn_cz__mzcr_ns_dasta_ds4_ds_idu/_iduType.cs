@@ -15,7 +15,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 	/// <summary>
 	/// Type of the element idu (ds_idu): the block for the national health information system (ÚZIS),
 	/// one child nr holding the registry reports. idu.cs is the element class over it; no piece held it.
-	/// Built like its sibling ds_idu_nrpatv._iduType; nr holds the two report groups of ds_idu, nrh (nrhh) and nrz.
+	/// Built like its sibling ds_idu_nrpatv._iduType; nr holds the report groups of ds_idu: nrh (each with its nrhh), nrz, and any other blocks.
 	/// </summary>
 	[DataContract(Name = "_iduType", Namespace = "urn:cz-mzcr:ns:dasta:ds4:ds_idu")]
 	[Field(Label = "idu", NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu:_iduType", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd")]
@@ -197,8 +197,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 		[Field(Label = "nr", NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu:_nrType", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd")]
 		public class _nrType : INativeSerializable, IValidatable, IVersioned<_nrType>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged, ICloneable {
 			public _nrType() {
-				nrhh = new BindingList<nrhhType>();
+				nrh = new BindingList<_nrhType>();
 				nrz = new BindingList<nrzType>();
+				any = new BindingList<object>();
 				InitDefaults();
 			}
 
@@ -220,12 +221,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 				this.NotifyListener(new PropertyChangedEventArgs(propertyName));
 			}
 
-			protected BindingList<nrhhType> _nrhh;
+			protected BindingList<_nrhType> _nrh;
 			protected BindingList<nrzType> _nrz;
+			protected BindingList<object> _any;
 
 			public virtual void Serialize(XmlWriter xw) {
-				if (this.nrhh != null) foreach (INativeSerializable item in this.nrhh) XmlUtil.WriteSerializableElement(xw, item, "nrhh", "urn:cz-mzcr:ns:dasta:ds4:ds_idu");
+				if (this.nrh != null) foreach (INativeSerializable item in this.nrh) XmlUtil.WriteSerializableElement(xw, item, "nrh", "urn:cz-mzcr:ns:dasta:ds4:ds_idu");
 				if (this.nrz != null) foreach (INativeSerializable item in this.nrz) XmlUtil.WriteSerializableElement(xw, item, "nrz", "urn:cz-mzcr:ns:dasta:ds4:ds_idu");
+				if (this.any != null) foreach (var item in this.any.OfType<INativeSerializable>()) DeserializerMapper.Serialize(item, xw);
 			}
 
 			public virtual void SerializeAsElement(XmlWriter xw) {
@@ -248,12 +251,15 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 					int depth = xr.Depth;
 					xr.ObjectParsingStart(o);
 					xr.Read();
-					var list_nrhh = new BindingList<nrhhType>();
-					while (nrhhType.CanDeserialize(xr, "nrhh", "urn:cz-mzcr:ns:dasta:ds4:ds_idu")) list_nrhh.Add(nrhhType.Deserialize(xr));
-					o.nrhh = list_nrhh;
+					var list_nrh = new BindingList<_nrhType>();
+					while (_nrhType.CanDeserialize(xr, "nrh", "urn:cz-mzcr:ns:dasta:ds4:ds_idu")) list_nrh.Add(_nrhType.Deserialize(xr));
+					o.nrh = list_nrh;
 					var list_nrz = new BindingList<nrzType>();
 					while (nrzType.CanDeserialize(xr, "nrz", "urn:cz-mzcr:ns:dasta:ds4:ds_idu")) list_nrz.Add(nrzType.Deserialize(xr));
 					o.nrz = list_nrz;
+					var list_any = new BindingList<object>();
+					while (DeserializerMapper.CanDeserialize(xr, "##other", "urn:cz-mzcr:ns:dasta:ds4:ds_idu")) list_any.Add(DeserializerMapper.Deserialize(xr));
+					o.any = list_any;
 					if (xr.NodeType != XmlNodeType.EndElement) {
 						xr.AddException(new UnexpectedNodeException(xr) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", XsdLineNr = 2470 });
 						while (xr.Read() && xr.Depth != depth) ;
@@ -270,16 +276,17 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 
 			public virtual void Validate(ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, int? index = 0) {
 				if (!calledFromDerived) ctx.OnBeforeValidate(this, path, anonymous);
-				ValidateNrhh(ctx, path);
+				ValidateNrh(ctx, path);
 				ValidateNrz(ctx, path);
+				ValidateAny(ctx, path);
 				if (!calledFromDerived) ctx.Validate(this, path, anonymous);
 			}
 
-			public void ValidateNrhh(ValidationContext ctx, string path = null) {
-				if (nrhh != null) {
+			public void ValidateNrh(ValidationContext ctx, string path = null) {
+				if (nrh != null) {
 					int i = 0;
-					foreach (IValidatable item in nrhh) {
-						item.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu}nrhh[" + (i + 1) + "]", false, false, i);
+					foreach (IValidatable item in nrh) {
+						item.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu}nrh[" + (i + 1) + "]", false, false, i);
 						i++;
 					}
 				}
@@ -292,6 +299,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 						item.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu}nrz[" + (i + 1) + "]", false, false, i);
 						i++;
 					}
+				}
+			}
+
+			public void ValidateAny(ValidationContext ctx, string path = null) {
+				if (any != null && any.Count > 0) {
+					ctx.PushCountPerAnyElement();
+					foreach (var item in any.OfType<IValidatable>()) item.Validate(ctx, path, true, false, 0);
+					ctx.PopCountPerAnyElement();
 				}
 			}
 
@@ -315,15 +330,18 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 
 			public void ProcessDocumentAction(DocumentActionType action) {
 				switch (action.Path ?? "") {
-					case "nrhh":
-						if (action.ActionKind == "insert") nrhh.AddRange(action.GetValues<nrhhType>());
-						else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<nrhhType>();
-						else if (action.ActionKind == "delete") nrhh.Remove(nrhh.GetValue<nrhhType, string>(action.Key, x => x + ""));
+					case "nrh":
+						if (action.ActionKind == "insert") nrh.AddRange(action.GetValues<_nrhType>());
+						else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<_nrhType>();
+						else if (action.ActionKind == "delete") nrh.Remove(nrh.GetValue<_nrhType, string>(action.Key, x => x + ""));
 						break;
 					case "nrz":
 						if (action.ActionKind == "insert") nrz.AddRange(action.GetValues<nrzType>());
 						else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<nrzType>();
 						else if (action.ActionKind == "delete") nrz.Remove(nrz.GetValue<nrzType, string>(action.Key, x => x + ""));
+						break;
+					case "any":
+						if (action.ActionKind == "insert" && action.Value != null && action.Value._choice_0 != null && action.Value._choice_0.AnyValue != null) foreach (var v in action.Value._choice_0.AnyValue) any.Add(v);
 						break;
 				}
 			}
@@ -342,27 +360,28 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 					actions.AddRange(oldVersion.GetActions(ctx, newVersion));
 					return actions;
 				}
-				actions.AddObjectCollectionUpdate(ctx, "nrhh", oldVersion.nrhh, newVersion.nrhh, x => x + "");
+				actions.AddObjectCollectionUpdate(ctx, "nrh", oldVersion.nrh, newVersion.nrh, x => x + "");
 				actions.AddObjectCollectionUpdate(ctx, "nrz", oldVersion.nrz, newVersion.nrz, x => x + "");
+				actions.AddObjectCollectionUpdate(ctx, "any", oldVersion.any, newVersion.any);
 				return actions;
 			}
 
-			[Field(Label = "národní registr hospitalizovaných - hlavička", MinOccurs = 0, MaxOccurs = Int32.MaxValue, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu:_nrType:nrhh", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd")]
-			[DataMember(Name = "nrhh")]
-			[XmlElement(ElementName = "nrhh")]
-			public BindingList<nrhhType> nrhh {
-				get { return _nrhh; }
+			[Field(Label = "národní registr hospitalizovaných", MinOccurs = 0, MaxOccurs = Int32.MaxValue, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu:_nrType:nrh", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd")]
+			[DataMember(Name = "nrh")]
+			[XmlElement(ElementName = "nrh")]
+			public BindingList<_nrhType> nrh {
+				get { return _nrh; }
 				set {
-					if (!ReferenceEquals(value, _nrhh)) {
-						_nrhh = value;
+					if (!ReferenceEquals(value, _nrh)) {
+						_nrh = value;
 						if (value != null) {
 							foreach (var item in value) item.__Parent = this;
 							value.ListChanged += (sender, e) => {
-								if (e.ListChangedType == ListChangedType.ItemAdded && nrhh[e.NewIndex] != null) nrhh[e.NewIndex].__Parent = this;
-								this.NotifyListener(new PropertyChangedEventArgs("nrhh"));
+								if (e.ListChangedType == ListChangedType.ItemAdded && nrh[e.NewIndex] != null) nrh[e.NewIndex].__Parent = this;
+								this.NotifyListener(new PropertyChangedEventArgs("nrh"));
 							};
 						}
-						NotifyPropertyChanged("nrhh");
+						NotifyPropertyChanged("nrh");
 					}
 				}
 			}
@@ -387,6 +406,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 				}
 			}
 
+			[Field(Label = "any", MinOccurs = 0, MaxOccurs = Int32.MaxValue, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu:_nrType:any", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd")]
+			[DataMember(Name = "any")]
+			[XmlElement(ElementName = "any")]
+			public BindingList<object> any {
+				get { return _any; }
+				set { if (!ReferenceEquals(value, _any)) { _any = value; NotifyPropertyChanged("any"); } }
+			}
+
 			[Field(Required = true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu:_nrType:__Parent")]
 			[XmlIgnore]
 			[NotMapped]
@@ -395,8 +422,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 			public _nrType CopyTo(_nrType dest, MappingContext ctx) {
 				if (!ctx.DestInstances.Add(dest)) return dest;
 				CopyToAtomic(dest);
-				if (nrhh != null && nrhh.Any()) dest.nrhh = nrhh.Select(o => o.CopyTo(ctx.GetInstance<nrhhType>(o), ctx)).ToBindingList();
+				if (nrh != null && nrh.Any()) dest.nrh = nrh.Select(o => o.CopyTo(ctx.GetInstance<_nrhType>(o), ctx)).ToBindingList();
 				if (nrz != null && nrz.Any()) dest.nrz = nrz.Select(o => o.CopyTo(ctx.GetInstance<nrzType>(o), ctx)).ToBindingList();
+				if (any != null && any.Any()) dest.any = any.Select(o => o).ToBindingList();
 				ctx.AfterCopy(this, dest);
 				return dest;
 			}
@@ -410,7 +438,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 			}
 
 			public override string ToString() {
-				return new string[] { nrhh == null ? "" : nrhh.Select(o => o + "").Join(", "), nrz == null ? "" : nrz.Select(o => o + "").Join(", ") }.Where(o => o != "").Join(", ");
+				return new string[] { nrh == null ? "" : nrh.Select(o => o + "").Join(", "), nrz == null ? "" : nrz.Select(o => o + "").Join(", "), any == null ? "" : any.Select(o => o + "").Join(", ") }.Where(o => o != "").Join(", ");
 			}
 
 			public virtual Node ToNode(Node _n = null, INodeMap ctx = null) {
@@ -422,10 +450,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 					return _n;
 				}
 				ctx.AddNode(this, _n);
-				if (nrhh != null) {
+				if (nrh != null) {
 					int i = 0;
-					foreach (var item in nrhh.OfType<ITree>()) {
-						_n.Add(item.ToNode(new Node { Name = "nrhh", Label = "národní registr hospitalizovaných - hlavička", ValueObj = item, MinOccurs = 0, MaxOccurs = int.MaxValue, Index = i }, ctx));
+					foreach (var item in nrh.OfType<ITree>()) {
+						_n.Add(item.ToNode(new Node { Name = "nrh", Label = "národní registr hospitalizovaných", ValueObj = item, MinOccurs = 0, MaxOccurs = int.MaxValue, Index = i }, ctx));
 						i++;
 					}
 				}
@@ -436,8 +464,187 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 						i++;
 					}
 				}
+				if (any != null) foreach (var item in any.OfType<ITree>()) _n.Add(item.ToNode(null, ctx));
 				_n.ValueObj = this;
 				return _n;
+			}
+
+			[DataContract(Name = "_nrhType", Namespace = "urn:cz-mzcr:ns:dasta:ds4:ds_idu")]
+			[Field(Label = "nrh", NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu:_nrhType", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd")]
+			public class _nrhType : INativeSerializable, IValidatable, IVersioned<_nrhType>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged, ICloneable {
+				public _nrhType() {
+					InitDefaults();
+				}
+
+				public _nrhType(bool initDefaults) {
+					if (initDefaults) InitDefaults();
+				}
+
+				public virtual void InitDefaults() {
+				}
+
+				public event PropertyChangedEventHandler PropertyChanged;
+
+				protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = "") {
+					try {
+						if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+					} catch (Exception exc) {
+						Trace.WriteLine(exc.ToString());
+					}
+					this.NotifyListener(new PropertyChangedEventArgs(propertyName));
+				}
+
+				protected nrhhType _nrhh;
+
+				public virtual void Serialize(XmlWriter xw) {
+					XmlUtil.WriteSerializableElement(xw, this.nrhh, "nrhh", "urn:cz-mzcr:ns:dasta:ds4:ds_idu");
+				}
+
+				public virtual void SerializeAsElement(XmlWriter xw) {
+					xw.WriteStartElement("_nrhType", "urn:cz-mzcr:ns:dasta:ds4:ds_idu");
+					Serialize(xw);
+					xw.WriteEndElement();
+				}
+
+				public static _nrhType Deserialize(XmlReaderEx xr) {
+					if (xr.MoveToFirstAttribute()) {
+						var expected = new HashSet<string> {  };
+						do {
+							if (xr.NamespaceURI != "http://www.w3.org/2000/xmlns/" && xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance" && !expected.Contains(xr.NamespaceURI + ":" + xr.LocalName))
+								xr.AddException(new UnexpectedAttributeException(xr) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", XsdLineNr = 2472 });
+						} while (xr.MoveToNextAttribute());
+					}
+					_nrhType o = new _nrhType();
+					xr.MoveToElement();
+					if (!xr.IsEmptyElement) {
+						int depth = xr.Depth;
+						xr.ObjectParsingStart(o);
+						xr.Read();
+						if (nrhhType.CanDeserialize(xr, "nrhh", "urn:cz-mzcr:ns:dasta:ds4:ds_idu")) o.nrhh = nrhhType.Deserialize(xr);
+						if (xr.NodeType != XmlNodeType.EndElement) {
+							xr.AddException(new UnexpectedNodeException(xr) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", XsdLineNr = 2472 });
+							while (xr.Read() && xr.Depth != depth) ;
+						}
+					} else xr.ObjectParsingStart(o);
+					xr.Read();
+					xr.ObjectParsingEnd(o);
+					return o;
+				}
+
+				public static bool CanDeserialize(XmlReaderEx xr, string localName, string ns) {
+					return xr.NamespaceURI == ns && xr.LocalName == localName && xr.NodeType == XmlNodeType.Element;
+				}
+
+				public virtual void Validate(ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, int? index = 0) {
+					if (!calledFromDerived) ctx.OnBeforeValidate(this, path, anonymous);
+					ValidateNrhh(ctx, path);
+					if (!calledFromDerived) ctx.Validate(this, path, anonymous);
+				}
+
+				public void ValidateNrhh(ValidationContext ctx, string path = null) {
+					if (nrhh != null) nrhh.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu}nrhh", false, false, 0);
+					else ctx.AddViolation(new SchemaViolation((path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu}nrhh", "Required", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", XsdLineNr = 2472 });
+				}
+
+				[XmlIgnore]
+				[NotMapped]
+				public BlockType Block { get; set; }
+
+				AccessControl _AccessControl;
+				[XmlIgnore]
+				[NotMapped]
+				public AccessControl AccessControl {
+					get { return _AccessControl ?? (_AccessControl = new AccessControl()); }
+				}
+
+				AccessControl _AccessControlPrev;
+				[XmlIgnore]
+				[NotMapped]
+				public AccessControl AccessControlPrev {
+					get { return _AccessControlPrev ?? (_AccessControlPrev = new AccessControl()); }
+				}
+
+				public void ProcessDocumentAction(DocumentActionType action) {
+					switch (action.Path ?? "") {
+						case "nrhh":
+							if (action.ActionKind == "delete") nrhh = null;
+							else if (action.ActionKind == "set") nrhh = action.GetValue<nrhhType>();
+							else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<nrhhType>();
+							break;
+					}
+				}
+
+				public List<DocumentAction> GetActions(ActionsContext ctx, object newVersion) {
+					return GetActions(ctx, (_nrhType)newVersion);
+				}
+
+				public List<DocumentAction> GetActions(ActionsContext ctx, _nrhType newVersion) {
+					var actions = new List<DocumentAction>();
+					var oldVersion = this;
+					if (newVersion == null) {
+						oldVersion = new _nrhType(false);
+						newVersion = this;
+						actions.AddCreateAction(this);
+						actions.AddRange(oldVersion.GetActions(ctx, newVersion));
+						return actions;
+					}
+					if (oldVersion.nrhh != null || newVersion.nrhh != null) actions.AddObjectUpdate(ctx, "nrhh", oldVersion.nrhh, newVersion.nrhh);
+					return actions;
+				}
+
+				[Field(Label = "hlášení hospitalizace - hlavička", Required = true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu:_nrhType:nrhh", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd")]
+				[DataMember(Name = "nrhh")]
+				[XmlElement(ElementName = "nrhh")]
+				public nrhhType nrhh {
+					get { return _nrhh; }
+					set {
+						if (!ReferenceEquals(value, _nrhh)) {
+							_nrhh = value;
+							if (value != null) value.__Parent = this;
+							NotifyPropertyChanged("nrhh");
+						}
+					}
+				}
+
+				[Field(Required = true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu:_nrhType:__Parent")]
+				[XmlIgnore]
+				[NotMapped]
+				public object __Parent { get; set; }
+
+				public _nrhType CopyTo(_nrhType dest, MappingContext ctx) {
+					if (!ctx.DestInstances.Add(dest)) return dest;
+					CopyToAtomic(dest);
+					if (nrhh != null) dest.nrhh = nrhh.CopyTo(ctx.GetInstance<nrhhType>(nrhh), ctx);
+					else dest.nrhh = null;
+					ctx.AfterCopy(this, dest);
+					return dest;
+				}
+
+				public object Clone() {
+					return CopyTo(new _nrhType(), new MappingContext());
+				}
+
+				public _nrhType CopyToAtomic(_nrhType dest) {
+					return dest;
+				}
+
+				public override string ToString() {
+					return new string[] { nrhh + "" }.Where(o => o != "").Join(", ");
+				}
+
+				public virtual Node ToNode(Node _n = null, INodeMap ctx = null) {
+					if (ctx == null) ctx = new MappingContextBase();
+					if (_n == null) _n = new Node { Name = "_nrhType" };
+					Node existing;
+					if (ctx.TryGetNode(this, out existing)) {
+						_n.AddChildrenFromTypeNode(existing);
+						return _n;
+					}
+					ctx.AddNode(this, _n);
+					if (nrhh != null) _n.Add(((ITree)nrhh).ToNode(new Node { Name = "nrhh", Label = "hlášení hospitalizace - hlavička", ValueObj = nrhh, MinOccurs = 1, MaxOccurs = 1 }, ctx));
+					_n.ValueObj = this;
+					return _n;
+				}
 			}
 		}
 	}

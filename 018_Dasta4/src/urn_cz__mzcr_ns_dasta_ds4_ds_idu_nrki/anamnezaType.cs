@@ -43,10 +43,18 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 
 		protected string _druh_lecby;
 		protected string _dialyza;
+		protected string _diab_mellitus;
+		protected string _renalni_selh;
+		protected string _predch_kardio;
+		protected string _predch_pci;
 
 		public virtual void Serialize(XmlWriter xw) {
 			XmlUtil.WriteAttribute(xw, this.druh_lecby, "druh_lecby", "");
 			XmlUtil.WriteAttribute(xw, this.dialyza, "dialyza", "");
+			XmlUtil.WriteAttribute(xw, this.diab_mellitus, "diab_mellitus", "");
+			XmlUtil.WriteAttribute(xw, this.renalni_selh, "renalni_selh", "");
+			XmlUtil.WriteAttribute(xw, this.predch_kardio, "predch_kardio", "");
+			XmlUtil.WriteAttribute(xw, this.predch_pci, "predch_pci", "");
 		}
 
 		public virtual void SerializeAsElement(XmlWriter xw) {
@@ -57,7 +65,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 
 		public static anamnezaType Deserialize(XmlReaderEx xr) {
 			if (xr.MoveToFirstAttribute()) {
-				var expected = new HashSet<string> { ":druh_lecby", ":dialyza" };
+				var expected = new HashSet<string> { ":druh_lecby", ":dialyza", ":diab_mellitus", ":renalni_selh", ":predch_kardio", ":predch_pci" };
 				do {
 					if (xr.NamespaceURI != "http://www.w3.org/2000/xmlns/" && xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance" && !expected.Contains(xr.NamespaceURI + ":" + xr.LocalName))
 						xr.AddException(new UnexpectedAttributeException(xr) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 60 });
@@ -66,6 +74,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 			anamnezaType o = new anamnezaType();
 			if (xr.MoveToAttribute("druh_lecby", "")) xr.Try(() => o.druh_lecby = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", 60);
 			if (xr.MoveToAttribute("dialyza", "")) xr.Try(() => o.dialyza = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", 60);
+			if (xr.MoveToAttribute("diab_mellitus", "")) xr.Try(() => o.diab_mellitus = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", 60);
+			if (xr.MoveToAttribute("renalni_selh", "")) xr.Try(() => o.renalni_selh = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", 60);
+			if (xr.MoveToAttribute("predch_kardio", "")) xr.Try(() => o.predch_kardio = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", 60);
+			if (xr.MoveToAttribute("predch_pci", "")) xr.Try(() => o.predch_pci = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", 60);
 			xr.MoveToElement();
 			if (!xr.IsEmptyElement) {
 				int depth = xr.Depth;
@@ -89,6 +101,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 			if (!calledFromDerived) ctx.OnBeforeValidate(this, path, anonymous);
 			ValidateDruh_lecby(ctx, path);
 			ValidateDialyza(ctx, path);
+			ValidateDiab_mellitus(ctx, path);
+			ValidateRenalni_selh(ctx, path);
+			ValidatePredch_kardio(ctx, path);
+			ValidatePredch_pci(ctx, path);
 			if (!calledFromDerived) ctx.Validate(this, path, anonymous);
 		}
 
@@ -100,6 +116,18 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 				var allowed = new[] { "0", "1" };
 				if (!allowed.Contains(dialyza)) ctx.AddViolation(new SchemaViolation(path + "[@dialyza]", "Enumeration", "new []{\"0\", \"1\"}", dialyza, dialyza) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 60 });
 			}
+		}
+
+		public void ValidateDiab_mellitus(ValidationContext ctx, string path = null) {
+		}
+
+		public void ValidateRenalni_selh(ValidationContext ctx, string path = null) {
+		}
+
+		public void ValidatePredch_kardio(ValidationContext ctx, string path = null) {
+		}
+
+		public void ValidatePredch_pci(ValidationContext ctx, string path = null) {
 		}
 
 		[XmlIgnore]
@@ -128,6 +156,18 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 				case "dialyza":
 					dialyza = action.Value._choice_0.StringValue;
 					break;
+				case "diab_mellitus":
+					diab_mellitus = action.Value._choice_0.StringValue;
+					break;
+				case "renalni_selh":
+					renalni_selh = action.Value._choice_0.StringValue;
+					break;
+				case "predch_kardio":
+					predch_kardio = action.Value._choice_0.StringValue;
+					break;
+				case "predch_pci":
+					predch_pci = action.Value._choice_0.StringValue;
+					break;
 			}
 		}
 
@@ -147,6 +187,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 			}
 			if (oldVersion.druh_lecby != newVersion.druh_lecby) actions.AddUpdate("druh_lecby", oldVersion.druh_lecby, newVersion.druh_lecby);
 			if (oldVersion.dialyza != newVersion.dialyza) actions.AddUpdate("dialyza", oldVersion.dialyza, newVersion.dialyza);
+			if (oldVersion.diab_mellitus != newVersion.diab_mellitus) actions.AddUpdate("diab_mellitus", oldVersion.diab_mellitus, newVersion.diab_mellitus);
+			if (oldVersion.renalni_selh != newVersion.renalni_selh) actions.AddUpdate("renalni_selh", oldVersion.renalni_selh, newVersion.renalni_selh);
+			if (oldVersion.predch_kardio != newVersion.predch_kardio) actions.AddUpdate("predch_kardio", oldVersion.predch_kardio, newVersion.predch_kardio);
+			if (oldVersion.predch_pci != newVersion.predch_pci) actions.AddUpdate("predch_pci", oldVersion.predch_pci, newVersion.predch_pci);
 			return actions;
 		}
 
@@ -212,6 +256,58 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 			get { return DataProvider.CiselnikUzis.SUBTYPANAMNEZY.VETA; }
 		}
 
+		[Field(Label = "diabetes mellitus", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:anamnezaType:diab_mellitus", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd")]
+		[DataMember(Name = "diab_mellitus")]
+		[XmlAttribute(AttributeName = "diab_mellitus")]
+		public string diab_mellitus {
+			get { return _diab_mellitus; }
+			set {
+				if (value != _diab_mellitus) {
+					_diab_mellitus = value;
+					NotifyPropertyChanged("diab_mellitus");
+				}
+			}
+		}
+
+		[Field(Label = "renální selhání", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:anamnezaType:renalni_selh", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd")]
+		[DataMember(Name = "renalni_selh")]
+		[XmlAttribute(AttributeName = "renalni_selh")]
+		public string renalni_selh {
+			get { return _renalni_selh; }
+			set {
+				if (value != _renalni_selh) {
+					_renalni_selh = value;
+					NotifyPropertyChanged("renalni_selh");
+				}
+			}
+		}
+
+		[Field(Label = "předchozí kardiochirurgická operace", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:anamnezaType:predch_kardio", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd")]
+		[DataMember(Name = "predch_kardio")]
+		[XmlAttribute(AttributeName = "predch_kardio")]
+		public string predch_kardio {
+			get { return _predch_kardio; }
+			set {
+				if (value != _predch_kardio) {
+					_predch_kardio = value;
+					NotifyPropertyChanged("predch_kardio");
+				}
+			}
+		}
+
+		[Field(Label = "předchozí PCI", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:anamnezaType:predch_pci", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd")]
+		[DataMember(Name = "predch_pci")]
+		[XmlAttribute(AttributeName = "predch_pci")]
+		public string predch_pci {
+			get { return _predch_pci; }
+			set {
+				if (value != _predch_pci) {
+					_predch_pci = value;
+					NotifyPropertyChanged("predch_pci");
+				}
+			}
+		}
+
 		[Field(Required = true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:anamnezaType:__Parent")]
 		[XmlIgnore]
 		[NotMapped]
@@ -231,11 +327,15 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		public anamnezaType CopyToAtomic(anamnezaType dest) {
 			dest.druh_lecby = druh_lecby;
 			dest.dialyza = dialyza;
+			dest.diab_mellitus = diab_mellitus;
+			dest.renalni_selh = renalni_selh;
+			dest.predch_kardio = predch_kardio;
+			dest.predch_pci = predch_pci;
 			return dest;
 		}
 
 		public override string ToString() {
-			return new string[] { druh_lecby + "", dialyza + "" }.Where(o => o != "").Join(", ");
+			return new string[] { druh_lecby + "", dialyza + "", diab_mellitus + "", renalni_selh + "", predch_kardio + "", predch_pci + "" }.Where(o => o != "").Join(", ");
 		}
 
 		public virtual Node ToNode(Node _n = null, INodeMap ctx = null) {
@@ -251,6 +351,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 			if (druh_lecby_RefResolver != null) _n.Add(((ITree)druh_lecby_RefResolver).ToNode(new Node { Name = "druh_lecby_RefResolver", Label = "druh_lecby_RefResolver", ValueObj = druh_lecby_RefResolver, MinOccurs = 0, MaxOccurs = 1 }, ctx));
 			if (dialyza != null) _n.Add(new Node { Name = "dialyza", Label = "dialýza", Value = dialyza + "", ValueObj = dialyza, MinOccurs = 0, MaxOccurs = 1 });
 			if (dialyza_RefResolver != null) _n.Add(((ITree)dialyza_RefResolver).ToNode(new Node { Name = "dialyza_RefResolver", Label = "dialyza_RefResolver", ValueObj = dialyza_RefResolver, MinOccurs = 0, MaxOccurs = 1 }, ctx));
+			if (diab_mellitus != null) _n.Add(new Node { Name = "diab_mellitus", Label = "diabetes mellitus", Value = diab_mellitus + "", ValueObj = diab_mellitus, MinOccurs = 0, MaxOccurs = 1 });
+			if (renalni_selh != null) _n.Add(new Node { Name = "renalni_selh", Label = "renální selhání", Value = renalni_selh + "", ValueObj = renalni_selh, MinOccurs = 0, MaxOccurs = 1 });
+			if (predch_kardio != null) _n.Add(new Node { Name = "predch_kardio", Label = "předchozí kardiochirurgická operace", Value = predch_kardio + "", ValueObj = predch_kardio, MinOccurs = 0, MaxOccurs = 1 });
+			if (predch_pci != null) _n.Add(new Node { Name = "predch_pci", Label = "předchozí PCI", Value = predch_pci + "", ValueObj = predch_pci, MinOccurs = 0, MaxOccurs = 1 });
 			_n.ValueObj = this;
 			return _n;
 		}

@@ -42,9 +42,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		}
 
 		protected string _idku;
+		protected string _id_pac_puv;
 
 		public virtual void Serialize(XmlWriter xw) {
 			XmlUtil.WriteAttribute(xw, this.idku, "idku", "");
+			XmlUtil.WriteAttribute(xw, this.id_pac_puv, "id_pac_puv", "");
 		}
 
 		public virtual void SerializeAsElement(XmlWriter xw) {
@@ -55,7 +57,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 
 		public static ku_pType Deserialize(XmlReaderEx xr) {
 			if (xr.MoveToFirstAttribute()) {
-				var expected = new HashSet<string> { ":idku" };
+				var expected = new HashSet<string> { ":idku", ":id_pac_puv" };
 				do {
 					if (xr.NamespaceURI != "http://www.w3.org/2000/xmlns/" && xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance" && !expected.Contains(xr.NamespaceURI + ":" + xr.LocalName))
 						xr.AddException(new UnexpectedAttributeException(xr) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1640 });
@@ -63,6 +65,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			}
 			ku_pType o = new ku_pType();
 			if (xr.MoveToAttribute("idku", "")) xr.Try(() => o.idku = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1640);
+			if (xr.MoveToAttribute("id_pac_puv", "")) xr.Try(() => o.id_pac_puv = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1640);
 			xr.MoveToElement();
 			if (!xr.IsEmptyElement) {
 				int depth = xr.Depth;
@@ -85,6 +88,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		public virtual void Validate(ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, int? index = 0) {
 			if (!calledFromDerived) ctx.OnBeforeValidate(this, path, anonymous);
 			ValidateIdku(ctx, path);
+			ValidateId_pac_puv(ctx, path);
 			if (!calledFromDerived) ctx.Validate(this, path, anonymous);
 		}
 
@@ -93,6 +97,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				if (idku.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@idku]", "MinLength", "1", idku.Length, idku) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1640 });
 				if (idku.Length > 40) ctx.AddViolation(new SchemaViolation(path + "[@idku]", "MaxLength", "40", idku.Length, idku) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1640 });
 			} else ctx.AddViolation(new SchemaViolation(path + "[@idku]", "Required", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1640 });
+		}
+
+		public void ValidateId_pac_puv(ValidationContext ctx, string path = null) {
+			if (id_pac_puv != null) {
+				if (id_pac_puv.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@id_pac_puv]", "MinLength", "1", id_pac_puv.Length, id_pac_puv) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1640 });
+				if (id_pac_puv.Length > 40) ctx.AddViolation(new SchemaViolation(path + "[@id_pac_puv]", "MaxLength", "40", id_pac_puv.Length, id_pac_puv) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1640 });
+			}
 		}
 
 		[XmlIgnore]
@@ -118,6 +129,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				case "idku":
 					idku = action.Value._choice_0.StringValue;
 					break;
+				case "id_pac_puv":
+					id_pac_puv = action.Value._choice_0.StringValue;
+					break;
 			}
 		}
 
@@ -136,6 +150,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				return actions;
 			}
 			if (oldVersion.idku != newVersion.idku) actions.AddUpdate("idku", oldVersion.idku, newVersion.idku);
+			if (oldVersion.id_pac_puv != newVersion.id_pac_puv) actions.AddUpdate("id_pac_puv", oldVersion.id_pac_puv, newVersion.id_pac_puv);
 			return actions;
 		}
 
@@ -148,6 +163,19 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				if (value != _idku) {
 					_idku = value;
 					NotifyPropertyChanged("idku");
+				}
+			}
+		}
+
+		[Field(Label = "původní identifikace pacienta", MinLength = 1, MaxLength = 40, Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_pType:id_pac_puv", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd")]
+		[DataMember(Name = "id_pac_puv")]
+		[XmlAttribute(AttributeName = "id_pac_puv")]
+		public string id_pac_puv {
+			get { return _id_pac_puv; }
+			set {
+				if (value != _id_pac_puv) {
+					_id_pac_puv = value;
+					NotifyPropertyChanged("id_pac_puv");
 				}
 			}
 		}
@@ -170,11 +198,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 
 		public ku_pType CopyToAtomic(ku_pType dest) {
 			dest.idku = idku;
+			dest.id_pac_puv = id_pac_puv;
 			return dest;
 		}
 
 		public override string ToString() {
-			return new string[] { idku + "" }.Where(o => o != "").Join(", ");
+			return new string[] { idku + "", id_pac_puv + "" }.Where(o => o != "").Join(", ");
 		}
 
 		public virtual Node ToNode(Node _n = null, INodeMap ctx = null) {
@@ -187,6 +216,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			}
 			ctx.AddNode(this, _n);
 			if (idku != null) _n.Add(new Node { Name = "idku", Label = "identifikace KU", Value = idku + "", ValueObj = idku, MinOccurs = 1, MaxOccurs = 1 });
+			if (id_pac_puv != null) _n.Add(new Node { Name = "id_pac_puv", Label = "původní identifikace pacienta", Value = id_pac_puv + "", ValueObj = id_pac_puv, MinOccurs = 0, MaxOccurs = 1 });
 			_n.ValueObj = this;
 			return _n;
 		}

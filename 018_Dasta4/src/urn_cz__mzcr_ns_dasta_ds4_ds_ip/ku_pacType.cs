@@ -45,25 +45,31 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		}
 
 		protected string _id_pac;
-		protected string _rodcis;
 		protected string _jmeno;
 		protected string _prijmeni;
 		protected string _titul_pred;
 		protected string _titul_za;
 		protected Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType _dat_dn;
+		protected string _stat_pris;
 		protected string _sex;
+		protected string _sex_klin;
+		protected string _rod_prijm;
+		protected string _jine_idu;
 		protected BindingList<ident_pacType> _ident_pac;
 		protected BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a> _a;
 
 		public virtual void Serialize(XmlWriter xw) {
 			XmlUtil.WriteAttribute(xw, this.id_pac, "id_pac", "");
-			if (this.rodcis != null) xw.WriteElementString("rodcis", "urn:cz-mzcr:ns:dasta:ds4:ds_ip", this.rodcis);
 			if (this.jmeno != null) xw.WriteElementString("jmeno", "urn:cz-mzcr:ns:dasta:ds4:ds_ip", this.jmeno);
 			if (this.prijmeni != null) xw.WriteElementString("prijmeni", "urn:cz-mzcr:ns:dasta:ds4:ds_ip", this.prijmeni);
 			if (this.titul_pred != null) xw.WriteElementString("titul_pred", "urn:cz-mzcr:ns:dasta:ds4:ds_ip", this.titul_pred);
 			if (this.titul_za != null) xw.WriteElementString("titul_za", "urn:cz-mzcr:ns:dasta:ds4:ds_ip", this.titul_za);
 			XmlUtil.WriteSerializableElement(xw, this.dat_dn, "dat_dn", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+			if (this.stat_pris != null) xw.WriteElementString("stat_pris", "urn:cz-mzcr:ns:dasta:ds4:ds_ip", this.stat_pris);
 			if (this.sex != null) xw.WriteElementString("sex", "urn:cz-mzcr:ns:dasta:ds4:ds_ip", this.sex);
+			if (this.sex_klin != null) xw.WriteElementString("sex_klin", "urn:cz-mzcr:ns:dasta:ds4:ds_ip", this.sex_klin);
+			if (this.rod_prijm != null) xw.WriteElementString("rod_prijm", "urn:cz-mzcr:ns:dasta:ds4:ds_ip", this.rod_prijm);
+			if (this.jine_idu != null) xw.WriteElementString("jine_idu", "urn:cz-mzcr:ns:dasta:ds4:ds_ip", this.jine_idu);
 			if (this.ident_pac != null) foreach (INativeSerializable item in this.ident_pac) XmlUtil.WriteSerializableElement(xw, item, "ident_pac", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 			if (this.a != null) foreach (INativeSerializable item in this.a) XmlUtil.WriteSerializableElement(xw, item, "a", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta");
 		}
@@ -89,13 +95,16 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				int depth = xr.Depth;
 				xr.ObjectParsingStart(o);
 				xr.Read();
-				if (xr.IsElement("rodcis", "urn:cz-mzcr:ns:dasta:ds4:ds_ip") && !xr.SkipNill()) xr.Try(() => o.rodcis = xr.ReadElementString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 20);
 				if (xr.IsElement("jmeno", "urn:cz-mzcr:ns:dasta:ds4:ds_ip") && !xr.SkipNill()) xr.Try(() => o.jmeno = xr.ReadElementString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 24);
 				if (xr.IsElement("prijmeni", "urn:cz-mzcr:ns:dasta:ds4:ds_ip") && !xr.SkipNill()) xr.Try(() => o.prijmeni = xr.ReadElementString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 25);
 				if (xr.IsElement("titul_pred", "urn:cz-mzcr:ns:dasta:ds4:ds_ip") && !xr.SkipNill()) xr.Try(() => o.titul_pred = xr.ReadElementString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 26);
 				if (xr.IsElement("titul_za", "urn:cz-mzcr:ns:dasta:ds4:ds_ip") && !xr.SkipNill()) xr.Try(() => o.titul_za = xr.ReadElementString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 27);
 				if (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType.CanDeserialize(xr, "dat_dn", "urn:cz-mzcr:ns:dasta:ds4:ds_ip")) o.dat_dn = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType.Deserialize(xr);
+				if (xr.IsElement("stat_pris", "urn:cz-mzcr:ns:dasta:ds4:ds_ip") && !xr.SkipNill()) xr.Try(() => o.stat_pris = xr.ReadElementString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 30);
 				if (xr.IsElement("sex", "urn:cz-mzcr:ns:dasta:ds4:ds_ip") && !xr.SkipNill()) xr.Try(() => o.sex = xr.ReadElementString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 32);
+				if (xr.IsElement("sex_klin", "urn:cz-mzcr:ns:dasta:ds4:ds_ip") && !xr.SkipNill()) xr.Try(() => o.sex_klin = xr.ReadElementString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 33);
+				if (xr.IsElement("rod_prijm", "urn:cz-mzcr:ns:dasta:ds4:ds_ip") && !xr.SkipNill()) xr.Try(() => o.rod_prijm = xr.ReadElementString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 34);
+				if (xr.IsElement("jine_idu", "urn:cz-mzcr:ns:dasta:ds4:ds_ip") && !xr.SkipNill()) xr.Try(() => o.jine_idu = xr.ReadElementString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 35);
 				var list_ident_pac = new BindingList<ident_pacType>();
 				while (ident_pacType.CanDeserialize(xr, "ident_pac", "urn:cz-mzcr:ns:dasta:ds4:ds_ip")) list_ident_pac.Add(ident_pacType.Deserialize(xr));
 				o.ident_pac = list_ident_pac;
@@ -119,13 +128,16 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		public virtual void Validate(ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, int? index = 0) {
 			if (!calledFromDerived) ctx.OnBeforeValidate(this, path, anonymous);
 			ValidateId_pac(ctx, path);
-			ValidateRodcis(ctx, path);
 			ValidateJmeno(ctx, path);
 			ValidatePrijmeni(ctx, path);
 			ValidateTitul_pred(ctx, path);
 			ValidateTitul_za(ctx, path);
 			ValidateDat_dn(ctx, path);
+			ValidateStat_pris(ctx, path);
 			ValidateSex(ctx, path);
+			ValidateSex_klin(ctx, path);
+			ValidateRod_prijm(ctx, path);
+			ValidateJine_idu(ctx, path);
 			ValidateIdent_pac(ctx, path);
 			ValidateA(ctx, path);
 			if (!calledFromDerived) ctx.Validate(this, path, anonymous);
@@ -135,11 +147,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			if (id_pac != null) {
 				if (id_pac.Length < 1) ctx.AddViolation(new SchemaViolation(path + "[@id_pac]", "MinLength", "1", id_pac.Length, id_pac) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 190 });
 				if (id_pac.Length > 40) ctx.AddViolation(new SchemaViolation(path + "[@id_pac]", "MaxLength", "40", id_pac.Length, id_pac) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 190 });
-			}
-		}
-
-		public void ValidateRodcis(ValidationContext ctx, string path = null) {
-			if (rodcis != null) {
 			}
 		}
 
@@ -171,8 +178,28 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			if (dat_dn != null) dat_dn.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}dat_dn", false, false, 0);
 		}
 
+		public void ValidateStat_pris(ValidationContext ctx, string path = null) {
+			if (stat_pris != null) {
+			}
+		}
+
 		public void ValidateSex(ValidationContext ctx, string path = null) {
 			if (sex != null) {
+			}
+		}
+
+		public void ValidateSex_klin(ValidationContext ctx, string path = null) {
+			if (sex_klin != null) {
+			}
+		}
+
+		public void ValidateRod_prijm(ValidationContext ctx, string path = null) {
+			if (rod_prijm != null) {
+			}
+		}
+
+		public void ValidateJine_idu(ValidationContext ctx, string path = null) {
+			if (jine_idu != null) {
 			}
 		}
 
@@ -219,9 +246,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				case "id_pac":
 					id_pac = action.Value._choice_0.StringValue;
 					break;
-				case "rodcis":
-					rodcis = action.Value._choice_0.StringValue;
-					break;
 				case "jmeno":
 					jmeno = action.Value._choice_0.StringValue;
 					break;
@@ -239,8 +263,20 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set") dat_dn = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
 					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
 					break;
+				case "stat_pris":
+					stat_pris = action.Value._choice_0.StringValue;
+					break;
 				case "sex":
 					sex = action.Value._choice_0.StringValue;
+					break;
+				case "sex_klin":
+					sex_klin = action.Value._choice_0.StringValue;
+					break;
+				case "rod_prijm":
+					rod_prijm = action.Value._choice_0.StringValue;
+					break;
+				case "jine_idu":
+					jine_idu = action.Value._choice_0.StringValue;
 					break;
 				case "ident_pac":
 					if (action.ActionKind == "insert") ident_pac.AddRange(action.GetValues<ident_pacType>());
@@ -270,13 +306,16 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				return actions;
 			}
 			if (oldVersion.id_pac != newVersion.id_pac) actions.AddUpdate("id_pac", oldVersion.id_pac, newVersion.id_pac);
-			if (oldVersion.rodcis != newVersion.rodcis) actions.AddUpdate("rodcis", oldVersion.rodcis, newVersion.rodcis);
 			if (oldVersion.jmeno != newVersion.jmeno) actions.AddUpdate("jmeno", oldVersion.jmeno, newVersion.jmeno);
 			if (oldVersion.prijmeni != newVersion.prijmeni) actions.AddUpdate("prijmeni", oldVersion.prijmeni, newVersion.prijmeni);
 			if (oldVersion.titul_pred != newVersion.titul_pred) actions.AddUpdate("titul_pred", oldVersion.titul_pred, newVersion.titul_pred);
 			if (oldVersion.titul_za != newVersion.titul_za) actions.AddUpdate("titul_za", oldVersion.titul_za, newVersion.titul_za);
 			if (oldVersion.dat_dn != null || newVersion.dat_dn != null) actions.AddObjectUpdate(ctx, "dat_dn", oldVersion.dat_dn, newVersion.dat_dn);
+			if (oldVersion.stat_pris != newVersion.stat_pris) actions.AddUpdate("stat_pris", oldVersion.stat_pris, newVersion.stat_pris);
 			if (oldVersion.sex != newVersion.sex) actions.AddUpdate("sex", oldVersion.sex, newVersion.sex);
+			if (oldVersion.sex_klin != newVersion.sex_klin) actions.AddUpdate("sex_klin", oldVersion.sex_klin, newVersion.sex_klin);
+			if (oldVersion.rod_prijm != newVersion.rod_prijm) actions.AddUpdate("rod_prijm", oldVersion.rod_prijm, newVersion.rod_prijm);
+			if (oldVersion.jine_idu != newVersion.jine_idu) actions.AddUpdate("jine_idu", oldVersion.jine_idu, newVersion.jine_idu);
 			actions.AddObjectCollectionUpdate(ctx, "ident_pac", oldVersion.ident_pac, newVersion.ident_pac, x => x + "");
 			actions.AddObjectCollectionUpdate(ctx, "a", oldVersion.a, newVersion.a, x => x + "");
 			return actions;
@@ -293,14 +332,6 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					NotifyPropertyChanged("id_pac");
 				}
 			}
-		}
-
-		[Field(Label = "rodné číslo", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_pacType:rodcis", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd")]
-		[DataMember(Name = "rodcis")]
-		[XmlElement(ElementName = "rodcis")]
-		public string rodcis {
-			get { return _rodcis; }
-			set { if (value != _rodcis) { _rodcis = value; NotifyPropertyChanged("rodcis"); } }
 		}
 
 		[Field(Label = "jméno", MinLength = 1, MaxLength = 24, Required = true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_pacType:jmeno", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd")]
@@ -349,12 +380,44 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			}
 		}
 
+		[Field(Label = "státní příslušnost", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_pacType:stat_pris", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd")]
+		[DataMember(Name = "stat_pris")]
+		[XmlElement(ElementName = "stat_pris")]
+		public string stat_pris {
+			get { return _stat_pris; }
+			set { if (value != _stat_pris) { _stat_pris = value; NotifyPropertyChanged("stat_pris"); } }
+		}
+
 		[Field(Label = "pohlaví", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_pacType:sex", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd")]
 		[DataMember(Name = "sex")]
 		[XmlElement(ElementName = "sex")]
 		public string sex {
 			get { return _sex; }
 			set { if (value != _sex) { _sex = value; NotifyPropertyChanged("sex"); } }
+		}
+
+		[Field(Label = "klinické pohlaví", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_pacType:sex_klin", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd")]
+		[DataMember(Name = "sex_klin")]
+		[XmlElement(ElementName = "sex_klin")]
+		public string sex_klin {
+			get { return _sex_klin; }
+			set { if (value != _sex_klin) { _sex_klin = value; NotifyPropertyChanged("sex_klin"); } }
+		}
+
+		[Field(Label = "rodné příjmení", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_pacType:rod_prijm", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd")]
+		[DataMember(Name = "rod_prijm")]
+		[XmlElement(ElementName = "rod_prijm")]
+		public string rod_prijm {
+			get { return _rod_prijm; }
+			set { if (value != _rod_prijm) { _rod_prijm = value; NotifyPropertyChanged("rod_prijm"); } }
+		}
+
+		[Field(Label = "jiná identifikace", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_pacType:jine_idu", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd")]
+		[DataMember(Name = "jine_idu")]
+		[XmlElement(ElementName = "jine_idu")]
+		public string jine_idu {
+			get { return _jine_idu; }
+			set { if (value != _jine_idu) { _jine_idu = value; NotifyPropertyChanged("jine_idu"); } }
 		}
 
 		[Field(Label = "jiná identifikace pacienta", MinOccurs = 0, MaxOccurs = Int32.MaxValue, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_pacType:ident_pac", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd")]
@@ -419,17 +482,20 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 
 		public ku_pacType CopyToAtomic(ku_pacType dest) {
 			dest.id_pac = id_pac;
-			dest.rodcis = rodcis;
 			dest.jmeno = jmeno;
 			dest.prijmeni = prijmeni;
 			dest.titul_pred = titul_pred;
 			dest.titul_za = titul_za;
+			dest.stat_pris = stat_pris;
 			dest.sex = sex;
+			dest.sex_klin = sex_klin;
+			dest.rod_prijm = rod_prijm;
+			dest.jine_idu = jine_idu;
 			return dest;
 		}
 
 		public override string ToString() {
-			return new string[] { id_pac + "", rodcis + "", jmeno + "", prijmeni + "", titul_pred + "", titul_za + "", dat_dn + "", sex + "", ident_pac == null ? "" : ident_pac.Select(o => o + "").Join(", "), a == null ? "" : a.Select(o => o + "").Join(", ") }.Where(o => o != "").Join(", ");
+			return new string[] { id_pac + "", jmeno + "", prijmeni + "", titul_pred + "", titul_za + "", dat_dn + "", stat_pris + "", sex + "", sex_klin + "", rod_prijm + "", jine_idu + "", ident_pac == null ? "" : ident_pac.Select(o => o + "").Join(", "), a == null ? "" : a.Select(o => o + "").Join(", ") }.Where(o => o != "").Join(", ");
 		}
 
 		public virtual Node ToNode(Node _n = null, INodeMap ctx = null) {
@@ -442,13 +508,16 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			}
 			ctx.AddNode(this, _n);
 			if (id_pac != null) _n.Add(new Node { Name = "id_pac", Label = "identifikace pacienta", Value = id_pac + "", ValueObj = id_pac, MinOccurs = 0, MaxOccurs = 1 });
-			if (rodcis != null) _n.Add(new Node { Name = "rodcis", Label = "rodné číslo", Value = rodcis, ValueObj = rodcis, MinOccurs = 0, MaxOccurs = 1 });
 			if (jmeno != null) _n.Add(new Node { Name = "jmeno", Label = "jméno", Value = jmeno, ValueObj = jmeno, MinOccurs = 1, MaxOccurs = 1 });
 			if (prijmeni != null) _n.Add(new Node { Name = "prijmeni", Label = "příjmení", Value = prijmeni, ValueObj = prijmeni, MinOccurs = 1, MaxOccurs = 1 });
 			if (titul_pred != null) _n.Add(new Node { Name = "titul_pred", Label = "titul před jménem", Value = titul_pred, ValueObj = titul_pred, MinOccurs = 0, MaxOccurs = 1 });
 			if (titul_za != null) _n.Add(new Node { Name = "titul_za", Label = "titul za jménem", Value = titul_za, ValueObj = titul_za, MinOccurs = 0, MaxOccurs = 1 });
 			if (dat_dn != null) _n.Add(((ITree)dat_dn).ToNode(new Node { Name = "dat_dn", Label = "datum narození", ValueObj = dat_dn, MinOccurs = 0, MaxOccurs = 1 }, ctx));
+			if (stat_pris != null) _n.Add(new Node { Name = "stat_pris", Label = "státní příslušnost", Value = stat_pris, ValueObj = stat_pris, MinOccurs = 0, MaxOccurs = 1 });
 			if (sex != null) _n.Add(new Node { Name = "sex", Label = "pohlaví", Value = sex, ValueObj = sex, MinOccurs = 0, MaxOccurs = 1 });
+			if (sex_klin != null) _n.Add(new Node { Name = "sex_klin", Label = "klinické pohlaví", Value = sex_klin, ValueObj = sex_klin, MinOccurs = 0, MaxOccurs = 1 });
+			if (rod_prijm != null) _n.Add(new Node { Name = "rod_prijm", Label = "rodné příjmení", Value = rod_prijm, ValueObj = rod_prijm, MinOccurs = 0, MaxOccurs = 1 });
+			if (jine_idu != null) _n.Add(new Node { Name = "jine_idu", Label = "jiná identifikace", Value = jine_idu, ValueObj = jine_idu, MinOccurs = 0, MaxOccurs = 1 });
 			if (ident_pac != null) {
 				int i = 0;
 				foreach (var item in ident_pac.OfType<ITree>()) {

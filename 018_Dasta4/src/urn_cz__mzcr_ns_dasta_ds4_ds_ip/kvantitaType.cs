@@ -14,7 +14,7 @@ using obvaRel.Xsd.https___ezprava_net_xsd;
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 	/// <summary>
 	/// Quantity with a flag (element kvantita, e.g. the minimal inhibitory concentration in vrkpa/vrac):
-	/// the value is the element text, priznak comes from the code list LMPHKN.
+	/// the value is the element text (a number, Value0, or one of two text forms, Value1/Value2), priznak comes from the code list LMPHKN.
 	/// Written from its callers (vrkpaType, tempuri _kvantitaType.CopyTo, _lmphknType.ValidateKeys); no piece held it.
 	/// </summary>
 	[DataContract(Name = "kvantitaType", Namespace = "urn:cz-mzcr:ns:dasta:ds4:ds_ip")]
@@ -43,7 +43,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		}
 
 		protected string _priznak;
-		protected string _Value;
+		protected decimal? _Value0;
+		protected string _Value1;
+		protected string _Value2;
 
 		public virtual void Serialize(XmlWriter xw) {
 			XmlUtil.WriteAttribute(xw, this.priznak, "priznak", "");
@@ -61,14 +63,21 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		/// The element content: the first member of the union that is set.
 		/// </summary>
 		public virtual string SerializeToString() {
-			if (Value != null) return Value;
+			if (Value0 != null) return (Value0 == null ? null : XmlConvert.ToString(Value0.Value));
+			if (Value1 != null) return Value1;
+			if (Value2 != null) return Value2;
 			return null;
 		}
 
 		public static kvantitaType DeserializeFromString(string val, kvantitaType o = null, IExceptionTracker xr = null, object src = null) {
 			if (o == null) o = new kvantitaType();
+			decimal tmp_Value0;
+			if (decimal.TryParse(val, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out tmp_Value0)) {
+				o.Value0 = tmp_Value0;
+				return o;
+			}
 			if (val != null) {
-				o.Value = val;
+				o.Value1 = val;
 				return o;
 			}
 			xr.AddException(new UnionParseException(val, xr as XmlReaderEx, o, src) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 2440 });
@@ -99,8 +108,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		public virtual void Validate(ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, int? index = 0) {
 			if (!calledFromDerived) ctx.OnBeforeValidate(this, path, anonymous);
 			ValidatePriznak(ctx, path);
-			ValidateValue(ctx, path);
-			if (Value == null) ctx.AddViolation(new SchemaViolation(path, "NonEmptyChoiceRequired", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 2440 });
+			ValidateValue0(ctx, path);
+			ValidateValue1(ctx, path);
+			ValidateValue2(ctx, path);
+			if (Value0 == null && Value1 == null && Value2 == null) ctx.AddViolation(new SchemaViolation(path, "NonEmptyChoiceRequired", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 2440 });
 			if (!calledFromDerived) ctx.Validate(this, path, anonymous);
 		}
 
@@ -111,7 +122,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			} else ctx.AddViolation(new SchemaViolation(path + "[@priznak]", "Required", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 2440 });
 		}
 
-		public void ValidateValue(ValidationContext ctx, string path = null) {
+		public void ValidateValue0(ValidationContext ctx, string path = null) {
+		}
+
+		public void ValidateValue1(ValidationContext ctx, string path = null) {
+		}
+
+		public void ValidateValue2(ValidationContext ctx, string path = null) {
 		}
 
 		[XmlIgnore]
@@ -137,8 +154,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				case "priznak":
 					priznak = action.Value._choice_0.StringValue;
 					break;
-				case "Value":
-					Value = action.Value._choice_0.StringValue;
+				case "Value0":
+					Value0 = action.Value._choice_0.DecimalValue;
+					break;
+				case "Value1":
+					Value1 = action.Value._choice_0.StringValue;
+					break;
+				case "Value2":
+					Value2 = action.Value._choice_0.StringValue;
 					break;
 			}
 		}
@@ -158,7 +181,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				return actions;
 			}
 			if (oldVersion.priznak != newVersion.priznak) actions.AddUpdate("priznak", oldVersion.priznak, newVersion.priznak);
-			if (oldVersion.Value != newVersion.Value) actions.AddUpdate("Value", oldVersion.Value, newVersion.Value);
+			if (oldVersion.Value0 != newVersion.Value0) actions.AddUpdate("Value0", oldVersion.Value0, newVersion.Value0);
+			if (oldVersion.Value1 != newVersion.Value1) actions.AddUpdate("Value1", oldVersion.Value1, newVersion.Value1);
+			if (oldVersion.Value2 != newVersion.Value2) actions.AddUpdate("Value2", oldVersion.Value2, newVersion.Value2);
 			return actions;
 		}
 
@@ -193,11 +218,25 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			get { return DataProvider.CiselnikDs.LMPHKN.VETA; }
 		}
 
-		[Field(Label = "Value", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:kvantitaType:Value")]
-		[DataMember(Name = "Value")]
-		public string Value {
-			get { return _Value; }
-			set { if (value != _Value) { _Value = value; NotifyPropertyChanged("Value"); } }
+		[Field(Label = "Value0", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:kvantitaType:Value0")]
+		[DataMember(Name = "Value0")]
+		public decimal? Value0 {
+			get { return _Value0; }
+			set { if (value != _Value0) { _Value0 = value; NotifyPropertyChanged("Value0"); } }
+		}
+
+		[Field(Label = "Value1", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:kvantitaType:Value1")]
+		[DataMember(Name = "Value1")]
+		public string Value1 {
+			get { return _Value1; }
+			set { if (value != _Value1) { _Value1 = value; NotifyPropertyChanged("Value1"); } }
+		}
+
+		[Field(Label = "Value2", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:kvantitaType:Value2")]
+		[DataMember(Name = "Value2")]
+		public string Value2 {
+			get { return _Value2; }
+			set { if (value != _Value2) { _Value2 = value; NotifyPropertyChanged("Value2"); } }
 		}
 
 		[Field(Required = true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:kvantitaType:__Parent")]
@@ -211,7 +250,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		public Dasta4.http___tempuri_org_ds032002.kvantita CopyTo(Dasta4.http___tempuri_org_ds032002.kvantita dest, MappingContext ctx) {
 			try {
 				dest.priznak = priznak;
-				dest.Value = Value;
+				dest.Value = SerializeToString();
 			} catch (Exception ex) {
 				ctx.AddException(ex);
 			}
@@ -231,12 +270,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 
 		public kvantitaType CopyToAtomic(kvantitaType dest) {
 			dest.priznak = priznak;
-			dest.Value = Value;
+			dest.Value0 = Value0;
+			dest.Value1 = Value1;
+			dest.Value2 = Value2;
 			return dest;
 		}
 
 		public override string ToString() {
-			return new string[] { priznak + "", Value + "" }.Where(o => o != "").Join(", ");
+			return new string[] { priznak + "", Value0 + "", Value1 + "", Value2 + "" }.Where(o => o != "").Join(", ");
 		}
 
 		public virtual Node ToNode(Node _n = null, INodeMap ctx = null) {

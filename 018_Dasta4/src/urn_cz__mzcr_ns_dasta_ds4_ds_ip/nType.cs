@@ -14,7 +14,7 @@ using obvaRel.Xsd.https___ezprava_net_xsd;
 namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 	/// <summary>
 	/// Social data of the patient (element ip/n): occupation, marital status, nationality, education.
-	/// Written from its callers (ds_ip ip, tempuri _nType.CopyTo, the validation profile and the UZIS key checks); no piece held it.
+	/// Written from its callers (ds_ip ip, tempuri _nType.CopyTo, the validation profile, the UZIS key checks, 019 UserControlNType); no piece held it.
 	/// </summary>
 	[DataContract(Name = "nType", Namespace = "urn:cz-mzcr:ns:dasta:ds4:ds_ip")]
 	[Field(Label = "n - sociální údaje", NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:nType", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd")]
@@ -47,6 +47,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		protected string _narodnost;
 		protected string _vzdelani;
 		protected DateTime? _dat_ab;
+		protected Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType _nAny;
 
 		public virtual void Serialize(XmlWriter xw) {
 			XmlUtil.WriteAttribute(xw, this.zam_text, "zam_text", "");
@@ -55,6 +56,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			XmlUtil.WriteAttribute(xw, this.narodnost, "narodnost", "");
 			XmlUtil.WriteAttribute(xw, this.vzdelani, "vzdelani", "");
 			XmlUtil.WriteAttribute(xw, (this.dat_ab == null ? null : XmlConvert.ToString(this.dat_ab.Value, XmlDateTimeSerializationMode.RoundtripKind)), "dat_ab", "");
+			XmlUtil.WriteSerializableElement(xw, this.nAny, "nAny", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 		}
 
 		public virtual void SerializeAsElement(XmlWriter xw) {
@@ -83,6 +85,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				int depth = xr.Depth;
 				xr.ObjectParsingStart(o);
 				xr.Read();
+				if (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType.CanDeserialize(xr, "nAny", "urn:cz-mzcr:ns:dasta:ds4:ds_ip")) o.nAny = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType.Deserialize(xr);
 				if (xr.NodeType != XmlNodeType.EndElement) {
 					xr.AddException(new UnexpectedNodeException(xr) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 560 });
 					while (xr.Read() && xr.Depth != depth) ;
@@ -105,6 +108,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			ValidateNarodnost(ctx, path);
 			ValidateVzdelani(ctx, path);
 			ValidateDat_ab(ctx, path);
+			ValidateNAny(ctx, path);
 			if (!calledFromDerived) ctx.Validate(this, path, anonymous);
 		}
 
@@ -128,6 +132,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		}
 
 		public void ValidateDat_ab(ValidationContext ctx, string path = null) {
+		}
+
+		public void ValidateNAny(ValidationContext ctx, string path = null) {
+			if (nAny != null) nAny.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}nAny", false, false, 0);
 		}
 
 		[XmlIgnore]
@@ -168,6 +176,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				case "dat_ab":
 					dat_ab = action.Value._choice_0.DateTimeValue;
 					break;
+				case "nAny":
+					if (action.ActionKind == "delete") nAny = null;
+					else if (action.ActionKind == "set") nAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+					break;
 			}
 		}
 
@@ -191,6 +204,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			if (oldVersion.narodnost != newVersion.narodnost) actions.AddUpdate("narodnost", oldVersion.narodnost, newVersion.narodnost);
 			if (oldVersion.vzdelani != newVersion.vzdelani) actions.AddUpdate("vzdelani", oldVersion.vzdelani, newVersion.vzdelani);
 			if (oldVersion.dat_ab != newVersion.dat_ab) actions.AddUpdate("dat_ab", oldVersion.dat_ab, newVersion.dat_ab);
+			if (oldVersion.nAny != null || newVersion.nAny != null) actions.AddObjectUpdate(ctx, "nAny", oldVersion.nAny, newVersion.nAny);
 			return actions;
 		}
 
@@ -344,6 +358,20 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			}
 		}
 
+		[Field(Label = "firemní blok", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:nType:nAny", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd")]
+		[DataMember(Name = "nAny")]
+		[XmlElement(ElementName = "nAny")]
+		public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType nAny {
+			get { return _nAny; }
+			set {
+				if (!ReferenceEquals(value, _nAny)) {
+					_nAny = value;
+					if (value != null) value.__Parent = this;
+					NotifyPropertyChanged("nAny");
+				}
+			}
+		}
+
 		[Field(Required = true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:nType:__Parent")]
 		[XmlIgnore]
 		[NotMapped]
@@ -369,6 +397,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		public nType CopyTo(nType dest, MappingContext ctx) {
 			if (!ctx.DestInstances.Add(dest)) return dest;
 			CopyToAtomic(dest);
+			if (nAny != null) dest.nAny = nAny.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(nAny), ctx);
+			else dest.nAny = null;
 			ctx.AfterCopy(this, dest);
 			return dest;
 		}
@@ -388,7 +418,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		}
 
 		public override string ToString() {
-			return new string[] { zam_text + "", klas_zam + "", rod_stav + "", narodnost + "", vzdelani + "", dat_ab + "" }.Where(o => o != "").Join(", ");
+			return new string[] { zam_text + "", klas_zam + "", rod_stav + "", narodnost + "", vzdelani + "", dat_ab + "", nAny + "" }.Where(o => o != "").Join(", ");
 		}
 
 		public virtual Node ToNode(Node _n = null, INodeMap ctx = null) {
@@ -410,6 +440,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			if (vzdelani != null) _n.Add(new Node { Name = "vzdelani", Label = "vzdělání", Value = vzdelani + "", ValueObj = vzdelani, MinOccurs = 0, MaxOccurs = 1 });
 			if (vzdelani_RefResolver != null) _n.Add(((ITree)vzdelani_RefResolver).ToNode(new Node { Name = "vzdelani_RefResolver", Label = "vzdelani_RefResolver", ValueObj = vzdelani_RefResolver, MinOccurs = 0, MaxOccurs = 1 }, ctx));
 			if (dat_ab != null) _n.Add(new Node { Name = "dat_ab", Label = "datum aktualizace", Value = dat_ab + "", ValueObj = dat_ab, MinOccurs = 0, MaxOccurs = 1 });
+			if (nAny != null) _n.Add(((ITree)nAny).ToNode(new Node { Name = "nAny", Label = "firemní blok", ValueObj = nAny, MinOccurs = 0, MaxOccurs = 1 }, ctx));
 			_n.ValueObj = this;
 			return _n;
 		}

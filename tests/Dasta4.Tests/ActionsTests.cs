@@ -1,0 +1,44 @@
+using System.ComponentModel;
+using System.Linq;
+using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
+using obvaRel.Xsd;
+using Xunit;
+
+namespace Dasta4.Tests
+{
+    public class ActionsTests
+    {
+        [Fact]
+        public void ChangesBetweenTwoVersionsAreReplayedOnTheOldOne()
+        {
+            var oldVersion = TestData.Message();
+            var newVersion = TestData.Message();
+            newVersion.Ip.n.rod_stav = "3";
+
+            // the whole message: something changed below ip
+            Assert.NotEmpty(oldVersion.GetActions(new ActionsContext(), newVersion));
+
+            // an attribute: one update action, replayed by ProcessDocumentAction
+            var n = (nType)oldVersion.Ip.n.Clone();
+            Assert.Empty(n.GetActions(new ActionsContext(), (nType)n.Clone()));
+            var nActions = n.GetActions(new ActionsContext(), newVersion.Ip.n);
+            var update = Assert.Single(nActions);
+            Assert.Equal("rod_stav", update.Path);
+            Assert.Equal("update", update.ActionKind);
+            foreach (var a in nActions) n.ProcessDocumentAction(a);
+            Assert.Equal("3", n.rod_stav);
+            Assert.Empty(n.GetActions(new ActionsContext(), newVersion.Ip.n));
+
+            // a list (its items are matched by identity): the added medicine is one insert action
+            var le = oldVersion.Ip.le;
+            var newLe = new leType { typ = le.typ, lez = new BindingList<leType._lezType>(le.lez.ToList()) };
+            newLe.lez.Add(new leType._lezType { typ_med = "T", ind_oprav_sd = "N", nazev_lek = "ASPIRIN 100", kod_lek = "0099999" });
+            var leActions = le.GetActions(new ActionsContext(), newLe);
+            var insert = Assert.Single(leActions);
+            Assert.Equal("lez", insert.Path);
+            Assert.Equal("insert", insert.ActionKind);
+            le.ProcessDocumentAction(insert);
+            Assert.Equal(new[] { "GLUCOPHAGE 500 MG", "PARALEN 500", "ASPIRIN 100" }, le.lez.Select(o => o.nazev_lek));
+        }
+    }
+}
