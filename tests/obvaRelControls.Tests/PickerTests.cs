@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using obvaRel.Util;
 using obvaRel.Xsd.AtomicTypes;
 using Xunit;
 
@@ -63,6 +64,16 @@ namespace obvaRel.Controls.Tests
             integer.AppendText("-");
             integer.AppendText("7");
             Assert.Equal(-7, integer.Value);
+        }
+
+        [Fact]
+        public void CodeComboSelectsTheEqualCodeNotOnlyTheSameInstance()
+        {
+            var combo = new ComboBoxTyped<string> { BindingContext = new BindingContext(), DisplayMember = "Text", ValueMember = "Value" };
+            combo.DataSource = new[] { new TextValue("A", "alfa"), new TextValue("B", "beta") };
+            // A code read from a document is another string instance than the value set's key.
+            combo.SetValue(new string("B".ToCharArray()));
+            Assert.Equal("B", combo.Value);
         }
 
         [Fact]

@@ -24,7 +24,7 @@ namespace obvaRelCrypto.Tests
         public static readonly AsymmetricCipherKeyPair CaKey = NewKey();
         public static readonly Org.BouncyCastle.X509.X509Certificate Ca = MakeCert("CN=obvaRel Test Root", CaKey, null, null, true, 1);
         public static readonly X509Certificate2 Alice = MakeUser("Alice", 0x1001);
-        public static readonly X509Certificate2 Bob = MakeUser("Bob", 0x1002);
+        public static readonly X509Certificate2 Bob = MakeUser("Bob", 0x9002);
 
         public static X509Certificate2 CaCert => new X509Certificate2(Ca.GetEncoded());
 
