@@ -123,7 +123,7 @@ namespace fenbeLix {
 		public static X509Certificate2 GetCertificateFromStore(string certName)
 		{
 			// Get the certificate store for the current user.
-			var store = new X509Store(StoreLocation.CurrentUser);
+			var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
 			try {
 				store.Open(OpenFlags.ReadOnly);
 				X509Certificate2Collection certCollection = store.Certificates.Find(
@@ -143,7 +143,7 @@ namespace fenbeLix {
 		public static List<X509Certificate2> GetCertificatesFromStore()
 		{
 			// Get the certificate store for the current user.
-			var store = new X509Store(StoreLocation.CurrentUser);
+			var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
 			var certList = new List<X509Certificate2>();
 			try {
 				store.Open(OpenFlags.ReadOnly);
@@ -168,7 +168,7 @@ namespace fenbeLix {
         {
             X509Store store = null;
             try {
-                store = new X509Store(StoreLocation.CurrentUser);
+                store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
                 store.Open(OpenFlags.ReadOnly);
                 X509Certificate2Collection currentCerts = store.Certificates.Find(X509FindType.FindByTimeValid, DateTime.Now, false).Find(X509FindType.FindByIssuerName, IssuerName, false);
 
