@@ -260,6 +260,18 @@ namespace urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         pn.Validate(ctx, (path == null ? "" : path + "/")+"Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}pn", false, false, 0);
       }
     }
+    public void ValidateTs(ValidationContext ctx, string path=null)
+    {
+      if (ts != null) {
+        ts.Validate(ctx, (path == null ? "" : path + "/")+"Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}ts", false, false, 0);
+      }
+    }
+    public void ValidateTps(ValidationContext ctx, string path=null)
+    {
+      if (tps != null) {
+        tps.Validate(ctx, (path == null ? "" : path + "/")+"Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}tps", false, false, 0);
+      }
+    }
     public void ValidateKu(ValidationContext ctx, string path=null)
     {
       if (ku != null) {

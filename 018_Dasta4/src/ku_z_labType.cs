@@ -32,6 +32,10 @@ namespace urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			if(this.odeslal != null) 
 			this.odeslal.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}odeslal");
 		}
+		public void ValidateO_pracovnik(obvaRel.Xsd.ValidationContext ctx, string path = null) {
+			if(this.o_pracovnik != null) 
+			this.o_pracovnik.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}o_pracovnik");
+		}
 		public void ValidateSci(obvaRel.Xsd.ValidationContext ctx, string path = null) {
 			// Child paths are numbered from 1, as XPath is, while node_index counts from 0. For
 			// example, the third sci entry gets the path ".../sci[3]" and node_index 2.

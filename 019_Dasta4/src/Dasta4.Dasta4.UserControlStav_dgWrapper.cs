@@ -2,7 +2,6 @@ using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 using obvaRel.Xsd;
-using obvaRel.Mkn10;
 using obvaRel.Controls;
 using obvaRel.Util;
 

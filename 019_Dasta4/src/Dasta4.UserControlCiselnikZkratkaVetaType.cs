@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.Mkn10;
 using obvaRel.Controls;
 namespace Dasta4
 {

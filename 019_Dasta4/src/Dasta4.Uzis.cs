@@ -8,7 +8,6 @@ namespace Dasta4
     using System.Windows.Forms;
     using Dasta4.Uzis;
     using obvaRel.Controls;
-    using obvaRel.Mkn10.Ics;
     using obvaRel.Util;
     using obvaRel.Xsd;
     using obvaRel.Xsd.AtomicTypes;

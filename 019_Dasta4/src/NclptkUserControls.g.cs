@@ -1,9 +1,6 @@
 namespace Dasta4 {
 using System.Linq;
 using System.Windows.Forms;
-using Dasta4.Xsd;
-using Dasta4.Xsd.AtomicTypes;
-using Dasta4.Plugins;
 using obvaRel.Xsd;
 using obvaRel.Controls;
 using obvaRel.Util;

@@ -5,8 +5,6 @@ using System.ComponentModel;
 using obvaRel.Controls;
 using obvaRel.Util;
 using System.Collections.Generic;
-using obvaRel.Mkn10;
-using obvaRel.Controls.Misc;
 using System.Linq.Expressions;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;

@@ -14,7 +14,7 @@ namespace Dasta4
 {
    using urn_cz__mzcr_ns_dasta_ds4_ds_type;
    using urn_cz__mzcr_ns_dasta_ds4_ds_ilc;
-   using urn_cz__mzcr_ns_dasta_ds4_ds_ilc._ilcType;
+   using static urn_cz__mzcr_ns_dasta_ds4_ds_ilc._ilcType;
 
    public class UserControl_lcType : UserControlBaseWithCtx<Ctx>
    {

@@ -652,7 +652,7 @@ namespace Dasta4
                 Model.vztah = null;
         }
 
-        static obvaRel.Controls.TextValue comboBoxTypedK_osoba_klicLookupExtractor(urn_cz__mzcr_ns_dasta_ds4_ds_type.evztahVetaType o)
+        static obvaRel.Controls.TextValue comboBoxTypedK_osoba_klicLookupExtractor(evztahVetaType o)
         {
             // Maps a relation record to a list entry: klic is the stored value and nazev the shown
             // text. The model keeps only the key.

@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.Xsd.cz.mzcr.ns.dasta.ds4.@base;
-using obvaRel.Mkn10;
-using obvaRel.Mkn10.cz.mzcr.ciselniky;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta;
 
 namespace Dasta4

@@ -5,9 +5,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using obvaRel.Controls;
-using Dasta4.Code;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki;
-using obvaRel.Mkn10;
 using System.Numerics;
 using System.Xml.Serialization;
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using obvaRel.Util;
-using obvaRel.Mkn10;
 using obvaRel.Xsd;
 using obvaRel.Controls;
 namespace Dasta4 {

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.Mkn10;
 
 namespace Dasta4
 {

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 using System.Linq;
+using obvaRel.Controls;
 
 namespace Dasta4
 {

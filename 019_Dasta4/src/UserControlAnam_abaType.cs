@@ -2,7 +2,6 @@
 
 namespace Dasta4
 {
-	using global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_codelist_ip;
 	using global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 	using global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 	using global::obvaRel.Controls;

@@ -1,7 +1,6 @@
 using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_errcodes;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using System;
@@ -10,7 +9,6 @@ using System.Drawing;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using obvaRel.Mkn10;
 
 
 namespace Dasta4

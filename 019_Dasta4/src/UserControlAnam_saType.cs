@@ -1067,7 +1067,7 @@ public void InitializeComponent() {
 	this.linkLabelSab_zpbydl_kod_RefResolver2.Size = new System.Drawing.Size(45, 21);
 	this.linkLabelSab_zpbydl_kod_RefResolver2.Text = "Vybrat";
 	this.linkLabelSab_zpbydl_kod_RefResolver2.Click += delegate { 
-		urn_cz__mzcr_ns_dasta_ds4_ds_ip.z_zpbydlVetaType[] sel = obvaRel.Controls.FormItemSelector.SelectItems<urn_cz__mzcr_ns_dasta_ds4_ds_ip.z_zpbydlVetaType>(Model.sab_zpbydl_kod_ValueSet, "sab_zpbydl_kod");
+		z_zpbydlVetaType[] sel = obvaRel.Controls.FormItemSelector.SelectItems<z_zpbydlVetaType>(Model.sab_zpbydl_kod_ValueSet, "sab_zpbydl_kod");
 		if(sel != null && sel.Any()) Model.sab_zpbydl_kod = sel.Select(x => x.klic).First();
 	};
 	this.linkLabelSab_zpbydl_kod_RefResolver2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);

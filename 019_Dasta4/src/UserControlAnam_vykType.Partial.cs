@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using obvaRel.Util;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using System.Windows.Forms;
 
 namespace Dasta4 {

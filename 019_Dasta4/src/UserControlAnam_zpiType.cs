@@ -7,7 +7,6 @@ using obvaRel.Xsd;
 using obvaRel.Controls;
 using obvaRel.Util;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
-using Ctx = Dasta4.DastaCtx;
 
 namespace Dasta4
 {

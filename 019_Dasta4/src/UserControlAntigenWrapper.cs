@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using obvaRel.Controls;
 using obvaRel.Xsd;
 using obvaRel.Util;
-using Dasta4.MyLib;
 using System.Drawing;
 
 

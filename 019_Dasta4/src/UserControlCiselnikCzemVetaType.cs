@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using obvaRel.Util;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Xsd;
 
 namespace Dasta4 {

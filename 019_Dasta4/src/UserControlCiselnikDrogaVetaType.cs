@@ -6,7 +6,6 @@ using System.Linq;
 using Dasta4;
 using Dasta4.Uzis;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 namespace Dasta4 {
   /// <summary>
   /// An editor for one ciselnikDrogaVetaType record. Each field has a label or check box, an input

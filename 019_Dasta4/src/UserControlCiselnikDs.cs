@@ -1,6 +1,5 @@
 using obvaRel.Controls;
 using obvaRel.Util;
-using obvaRel.Mkn10;
 using System.Drawing;
 using System.Windows.Forms;
 

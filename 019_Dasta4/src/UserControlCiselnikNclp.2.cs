@@ -438,7 +438,9 @@ namespace Dasta4
             this.linkLabelEx_NCMPZZM.BindExact(Model._NCMPZZM);
             // The double-underscore member is bound last, matching its place among the handlers.
             this.linkLabelEx__NCLPVER.BindExact(Model.__NCLPVER);
-            (model as INotifyPropertyChanged).PropertyChanged += delegate(object o, PropertyChangedEventArgs e) {
+            // The code list raises no change events (no INotifyPropertyChanged), so nothing is
+            // subscribed for it.
+            if (model is INotifyPropertyChanged) (model as INotifyPropertyChanged).PropertyChanged += delegate(object o, PropertyChangedEventArgs e) {
             };
             // The layout runs only after every link has been bound, so it works with each link in
             // its bound state. Moving it earlier would lay out the links before their content is

@@ -1,7 +1,5 @@
 using Dasta4.Nclp;
-using Dasta4.Properties;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using System;
@@ -211,9 +209,8 @@ namespace Dasta4
         {
             get
             {
-                // Returns the same object that Model holds, so validation always runs against the
-                // model currently bound; it is null until a model is set.
-                return Model;
+                // The code list is no IValidatable, so there is nothing to validate: null.
+                return Model as IValidatable;
             }
         }
 

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using Dasta4.Uzis;
 using obvaRel.Util;
 using obvaRel.Xsd;

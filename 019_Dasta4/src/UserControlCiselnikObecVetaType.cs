@@ -7,7 +7,6 @@ using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Util;
 using obvaRel.Controls;
-using Dasta4.DastaGUI;
 using Dasta4.Uzis;
 
 namespace Dasta4 {

@@ -7,7 +7,6 @@ using obvaRel.Util;
 using obvaRel.Controls;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Mkn10;
 
 using Dasta4;
 using Dasta4.Uzis;

@@ -10,7 +10,6 @@ using obvaRel.Util;
 using obvaRel.Xsd;
 
 using dc = System.Diagnostics.Debug;
-using L = obvaRel.Mkn10.Localization;
 
 namespace Dasta4
 {

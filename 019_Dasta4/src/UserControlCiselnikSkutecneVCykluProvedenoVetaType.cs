@@ -7,7 +7,7 @@ using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 
-using Dasta4.Braronia;
+using Dasta4.Uzis;
 
 namespace Dasta4
 {

@@ -10,7 +10,6 @@ namespace Dasta4
  using obvaRel.Xsd.AtomicTypes; 
  using obvaRel.Controls; 
  using obvaRel.Util; 
- using obvaRel.Util.GUI; 
 public class UserControlCiselnikTNMVetaType : obvaRel.Controls.UserControlBaseWithCtx<Ctx>
  {
    public System.ComponentModel.IContainer components;  

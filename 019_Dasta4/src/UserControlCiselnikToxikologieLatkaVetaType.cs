@@ -12,7 +12,7 @@ namespace Dasta4 {
 	/// checkbox, an input and a red error label. Optional fields use a checkbox that decides
 	/// whether the value exists at all.
 	/// </summary>
-	public class UserControlCiselnikToxikologieLatkaVetaType : obvaRel.Controls.UserControlBaseWithCtx<global::Ctx> {
+	public class UserControlCiselnikToxikologieLatkaVetaType : obvaRel.Controls.UserControlBaseWithCtx<global::Dasta4.Ctx> {
 		public System.ComponentModel.IContainer components;
 		
 		public System.Windows.Forms.Label label_textBoxKod;

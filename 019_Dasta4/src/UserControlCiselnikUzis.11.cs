@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using obvaRel.Controls;
 using obvaRel.Xsd;
 using obvaRel.Util;
-using obvaRel.Mkn10;
 
 namespace Dasta4
 {

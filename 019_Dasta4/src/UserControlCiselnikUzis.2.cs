@@ -16,9 +16,8 @@ namespace Dasta4
         {
             get
             {
-                // The cast throws InvalidCastException if the assigned CiselnikUzis does not
-                // implement IValidatable; a null Model yields null.
-                return (IValidatable)this.Model;
+                // The code lists are no IValidatable, so there is nothing to validate: null.
+                return this.Model as IValidatable;
             }
         }
 

@@ -1,6 +1,4 @@
-using Dasta4.eZprava;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using obvaRel.Controls;
 using obvaRel.Xsd;
-using obvaRel.Xsd.AnyTypes;
 using obvaRel.Xsd.AtomicTypes;
 using Dasta4;
 using Dasta4.Uzis;

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using obvaRel.Xsd;
 using obvaRel.Controls;
 using obvaRel.Util;
-using obvaRel.Mkn10;
 
 namespace Dasta4
 {
@@ -36,7 +35,7 @@ namespace Dasta4
             set => boundModel = value;
         }
 
-        public override obvaRel.Xsd.IValidatable Validatable => Model;
+        public override obvaRel.Xsd.IValidatable Validatable => (obvaRel.Xsd.IValidatable)Model;
 
         private ValidationProfile validationProfile;
         public override obvaRel.Xsd.ValidationProfile Profile

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using obvaRel.Util;
-using obvaRel.Mkn10;
 using obvaRel.Controls;
 using obvaRel.Xsd;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;

@@ -1,7 +1,6 @@
 using Dasta4.Uzis;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;

@@ -8,12 +8,8 @@ namespace Dasta4
     using System.Numerics;
     using System.Windows.Forms;
     using obvaRel.Xsd.AtomicTypes;
-    using obvaRel.Xsd.AtomicTypes.Extensions;
     using obvaRel.Util;
     using obvaRel.Controls;
-    using obvaRel.Controls.Extensions;
-    using Diag;
-    using Util;
 
     /// <summary>
     /// UserControlDgType2.

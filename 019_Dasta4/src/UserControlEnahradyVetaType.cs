@@ -7,7 +7,6 @@ namespace Dasta4
     using obvaRel.Xsd;
     using obvaRel.Xsd.AtomicTypes;
     using obvaRel.Util;
-    using obvaRel.Xsd.Stdlib;
     using obvaRel.Controls;
 
     public class UserControlEnahradyVetaType : UserControlBaseWithCtx<Ctx>

@@ -3,18 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using obvaRel.Util;
 using obvaRel.Controls;
-using obvaRel.Xsd.BinaryTypes;
 using obvaRel.Xsd;
-using obvaRel.Xsd.Primitives;
-using obvaRel.Xsd.AbstractFactories;
-using obvaRel.Xsd.Abstract;
-using Dasta4.DAL;
-using Dasta4.SystemNs;
-using Dasta4.PublicNs;
-using Dasta4.CommonNs;
-using Dasta4.ClassNs;
-using Dasta4.Mkn;
-using Dasta4.DocumentsNs;
 
 namespace Dasta4 {
   public partial class UserControlEstavVetaType : UserControlBaseWithCtx<Ctx> {

@@ -9,7 +9,6 @@ using System.Threading.Tasks;
 using obvaRel.Xsd;
 using obvaRel.Util;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using System.Numerics;
 using obvaRel.Xsd.AtomicTypes;
 

@@ -1,3 +1,4 @@
+using obvaRel.Controls;
 namespace Dasta4
 {
 public partial class UserControlGenexplantaceType

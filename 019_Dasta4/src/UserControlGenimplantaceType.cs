@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using System.Data;
 using Dasta4;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki;
-using mkn;
 
 namespace Dasta4 
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Numerics;
-using obvaRel.Mkn10;
 using Dasta4;
 
 namespace Dasta4

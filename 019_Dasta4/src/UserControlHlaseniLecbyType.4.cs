@@ -837,7 +837,7 @@ namespace Dasta4
             {
                 this.linkLabelExSmazano.Visible = true;
                 if (this.Model.smazano == null)
-                    this.Model.smazano = (obvaRel.Xsd.AtomicTypes.DateTimeMin)this.linkLabelExSmazano.Model ?? new obvaRel.Xsd.AtomicTypes.DateTimeMin();
+                    this.Model.smazano = (urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin)this.linkLabelExSmazano.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin();
 
                 this.linkLabelExSmazano.BindExact(this.Model.smazano);
             }

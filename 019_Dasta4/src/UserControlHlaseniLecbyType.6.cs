@@ -2,7 +2,6 @@ using obvaRel.Controls;
 using System.Windows.Forms;
 using obvaRel.Xsd;
 using System.ComponentModel;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 
 namespace Dasta4

@@ -4,7 +4,6 @@ using System.ComponentModel;
 
 using obvaRel.Util;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Xsd;
 
 namespace Dasta4

@@ -8,14 +8,6 @@ using System.Xml.Schema;
 using System.Numerics;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.Dasta4;
-using obvaRel.Covekv014;
-using obvaRel.CiselnikOborKod;
-using obvaRel.CiselnikHodnotaKod;
-using obvaRel.CiselnikHodnotaSlovnikDruhPojmu;
-using obvaRel.Mkn10;
-using obvaRel.Dastaddp;
-using obvaRel.Ciselnikpsc;
 using obvaRel.Controls;
 using Dasta4.Uzis;
 

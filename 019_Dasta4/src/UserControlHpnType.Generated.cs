@@ -1,5 +1,4 @@
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 
 namespace Dasta4
 {

@@ -1,5 +1,4 @@
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using System;
@@ -152,32 +151,32 @@ namespace Dasta4
         /// Turns a diagnosis code-list entry into display text paired with the end of its validity
         /// period, so the lookup can tell current codes from expired ones.
         /// </summary>
-        static Func<ciselnikMkn10_5VetaType, TextValue> enmkn = en => new TextValue(en.Platnost.end, en.Nazev);
+        static Func<ciselnikMkn10_5VetaType, TextValue> enmkn = en => new TextValue(en.plati_do, en.naz);
         /// <summary>
         /// Same projection as enmkn, kept as its own delegate so this lookup can change
         /// independently of the others.
         /// </summary>
-        static Func<ciselnikMkn10_5VetaType, TextValue> enmkn5 = en => new TextValue(en.Platnost.end, en.Nazev);
-        static Func<ciselnikMkn10_5VetaType, TextValue> enmkn6 = en => new TextValue(en.Platnost.end, en.Nazev);
+        static Func<ciselnikMkn10_5VetaType, TextValue> enmkn5 = en => new TextValue(en.plati_do, en.naz);
+        static Func<ciselnikMkn10_5VetaType, TextValue> enmkn6 = en => new TextValue(en.plati_do, en.naz);
 
         /// <summary>
         /// Same name-and-validity projection as the diagnosis lookups, applied to injury code-list
         /// entries.
         /// </summary>
-        static Func<duprpVetaType, TextValue> enuprp = en => new TextValue(en.Platnost.end, en.Nazev);
+        static Func<duprpVetaType, TextValue> enuprp = en => new TextValue(en.plati_do, en.n55);
 
         /// <summary>
         /// Key selector for diagnosis lookups: the Trida field of an entry is the value stored in
         /// the record.
         /// </summary>
-        static Func<ciselnikMkn10_5VetaType, string> enmknc = en => en.Trida;
-        static Func<ciselnikMkn10_5VetaType, string> enmknc5 = en => en.Trida;
-        static Func<ciselnikMkn10_5VetaType, string> enmknc6 = en => en.Trida;
+        static Func<ciselnikMkn10_5VetaType, string> enmknc = en => en.kod;
+        static Func<ciselnikMkn10_5VetaType, string> enmknc5 = en => en.kod;
+        static Func<ciselnikMkn10_5VetaType, string> enmknc6 = en => en.kod;
         /// <summary>
         /// Injury entries are keyed by Diag instead of Trida, so a code chosen from this list is
         /// matched on its Diag value.
         /// </summary>
-        static Func<duprpVetaType, string> enuprpc = en => en.Diag;
+        static Func<duprpVetaType, string> enuprpc = en => en.klic;
 
         /// <summary>
         /// Declared without an initializer, so the field is null until something assigns it; any

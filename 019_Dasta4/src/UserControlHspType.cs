@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using obvaRel.Util;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Xsd;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using System.Drawing;

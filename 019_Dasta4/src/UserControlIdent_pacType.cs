@@ -6,6 +6,7 @@ using obvaRel.Xsd;
 using obvaRel.Controls;
 
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
+using obvaRel.Util;
 
 namespace Dasta4
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.Mkn10;
 using Dasta4;
 using System.ComponentModel;
 using System.Linq;

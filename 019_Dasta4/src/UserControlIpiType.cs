@@ -8,23 +8,6 @@ using obvaRel.Xsd;
 using obvaRel.Util;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cs;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_pd;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_rt;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cp;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_pr;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_nr;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_rp;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_fc;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_on;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_la;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_mn;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_mc;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_at;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_om;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_bc;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ed;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ri;
 
 namespace Dasta4 {
  /// <summary>

@@ -10,13 +10,11 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using obvaRel.Controls;
-using Tx = obvaRel.Controls.TextBoxWithNotification;
 using obvaRel.Xsd;
 using static obvaRel.Util.ControlUtil;
 using static obvaRel.Util.LinqUtil;
 
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
-using static Dasta4.ReflectionUtil;
 
 #endregion
 

@@ -4,7 +4,6 @@ using obvaRel.Controls;
 using Dasta4;
 using System.ComponentModel;
 using obvaRel.Xsd;
-using obvaRel.Mkn10;
 
 namespace Dasta4 {
     public class UserControlKu_modalVetaType : UserControlBaseWithCtx<Ctx> {

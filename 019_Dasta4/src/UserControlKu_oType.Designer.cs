@@ -1,5 +1,4 @@
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
-using Dasta4.urn_cz__mzcr_ns_dasta_pivo_all;
 using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;

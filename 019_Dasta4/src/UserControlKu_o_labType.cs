@@ -7,7 +7,6 @@ using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;
 
-using static Dasta4.Util;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 
 namespace Dasta4

@@ -3,7 +3,6 @@ namespace Dasta4
     using System.Windows.Forms;
     using System.Numerics;
     using obvaRel.Controls;
-    using obvaRel.Mkn10;
     using Dasta4;
     using obvaRel.Util;
     using obvaRel.Xsd;

@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Dasta4.views;
 using obvaRel.Util;
-using Dasta4.urn_cz__iszp_standards_dasta_enums_cisel;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using obvaRel.Controls;
 using obvaRel.Xsd;

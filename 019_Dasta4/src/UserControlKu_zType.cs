@@ -314,25 +314,25 @@ namespace Dasta4
     /// Zobrazí text položky typku.
     /// </summary>
     private static Func<typ_kuVetaType, obvaRel.Controls.TextValue> renderTypku_Renderer =
-      model => new obvaRel.Controls.TextValue(model.Oznaceni);
+      model => new obvaRel.Controls.TextValue(model.klic, model.n55);
 
     /// <summary>
     /// Zobrazí text položky urg_info.
     /// </summary>
     private static Func<lvuinVetaType, obvaRel.Controls.TextValue> renderUrg_info_Renderer =
-      model => new obvaRel.Controls.TextValue(model.Oznaceni);
+      model => new obvaRel.Controls.TextValue(model.klic, model.n55);
 
     /// <summary>
     /// Zobrazí tooltip kontroly položky typku.
     /// </summary>
     private static Func<typ_kuVetaType, string> renderTypkuTooltip_Renderer =
-      model => model.Nazev;
+      model => model.n55;
 
     /// <summary>
     /// Zobrazí tooltip kontroly položky urg_info.
     /// </summary>
     private static Func<lvuinVetaType, string> renderUrg_info_tooltip_Renderer =
-      model => model.Nazev;
+      model => model.n55;
 
     /// <summary>
     /// Left null unless assigned elsewhere in the class; callers must handle a missing filter.

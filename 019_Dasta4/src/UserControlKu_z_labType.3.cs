@@ -5,7 +5,6 @@ namespace Dasta4
     using System.Linq;
     using System.Windows.Forms;
     using obvaRel.Controls;
-    using obvaRel.Mkn10;
     using obvaRel.Xsd;
     using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using obvaRel.Controls;
 using obvaRel.Util;
 namespace Dasta4 {
-	public partial class UserControlKu_z_labType : obvaRel.Controls.UserControlBaseWithCtx<obvaRel.Controls.Ctx> {
+	public partial class UserControlKu_z_labType : obvaRel.Controls.UserControlBaseWithCtx<Ctx> {
 		/// <summary> 
 		/// Required designer variable.
 		/// </summary>

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using System.Numerics;
 using obvaRel.Util;
 using obvaRel.Xsd;

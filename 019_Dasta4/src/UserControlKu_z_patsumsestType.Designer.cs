@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using obvaRel.Controls;
 using obvaRel.Util;
-using obvaRel.Controls.DataBinding;
 using obvaRel.Xsd;
 
 namespace Dasta4

@@ -1,9 +1,7 @@
 using System.Windows.Forms;
 using obvaRel.Controls;
 using obvaRel.Util;
-using obvaRel.Controls.DataBinding;
 using obvaRel.Xsd;
-using obvaRel.Mkn10;
 using System.ComponentModel;
 
 namespace Dasta4

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
 using System.Windows.Forms;
 using obvaRel.Util;
-using obvaRel.Mkn10;
 using obvaRel.Xsd;
 using obvaRel.Controls;
 using MD = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;

@@ -12,7 +12,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using obvaRel.Controls;
-using obvaRel.Dal;
 using obvaRel.Xsd;
 using obvaRel.Util;
 

@@ -1,7 +1,6 @@
 using System.Linq;
 using obvaRel.Controls;
 using obvaRel.Util;
-using obvaRel.Mkn10;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using System.ComponentModel;
@@ -11,7 +10,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 public partial class UserControlKu_z_propz_prubh_dType: obvaRel.Controls.UserControlBaseWithCtx<Ctx>{
 /// <summary>

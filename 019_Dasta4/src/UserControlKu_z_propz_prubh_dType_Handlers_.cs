@@ -1,6 +1,5 @@
 using obvaRel.Controls;
 using obvaRel.Util;
-using obvaRel.Mkn10;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using System.ComponentModel;

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using obvaRel.Xsd;
 public partial class UserControlKu_z_propz_prubh_sType: UserControlBaseWithCtx<Ctx> {

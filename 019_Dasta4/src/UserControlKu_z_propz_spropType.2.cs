@@ -6,7 +6,6 @@ namespace Dasta4 {
     using obvaRel.Util;
     using obvaRel.Xsd;
     using obvaRel.Controls;
-    using obvaRel.Mkn10;
     using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 
     /// <summary>

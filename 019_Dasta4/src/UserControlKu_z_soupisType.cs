@@ -7,8 +7,8 @@ using System.Drawing;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
+using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
+using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 
 namespace Dasta4
 {

@@ -11,11 +11,8 @@ namespace Dasta4
 	using obvaRel.Controls;
 	using obvaRel.Util;
 	using obvaRel.Xsd;
-	using obvaRel.Mkn10;
 	using urn_cz__mzcr_ns_dasta_ds4_ds_type;
 	using urn_cz__mzcr_ns_dasta_ds4_ds_ip;
-	using urn_cz__mzcr_ns_dasta_ds4_ds_uz;
-	using urn_cz__mzcr_ns_dasta_ds4_ip;
 
 	public class UserControlKu_z_soupis_uType : UserControlBaseWithCtx<Ctx>
 	{

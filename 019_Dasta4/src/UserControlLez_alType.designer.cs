@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using obvaRel.Xsd;
 using obvaRel.Util;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4;
 
 namespace Dasta4
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using obvaRel.Xsd;
-using obvaRel.Xsd.Type;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Controls;
 using obvaRel.Util;

@@ -4,7 +4,6 @@ using obvaRel.Xsd;
 using System.Drawing;
 using System.Windows.Forms;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using obvaRel.Xsd.AtomicTypes;
 

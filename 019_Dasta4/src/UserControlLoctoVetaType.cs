@@ -11,7 +11,6 @@ namespace Dasta4 {
   using global::obvaRel.Util;
   using global::obvaRel.Xsd;
   using global::obvaRel.Xsd.AtomicTypes;
-  using global::obvaRel.Mkn10;
   
   /// <summary>
   /// This is an editor for one loctoVetaType. Each field has a row of label or checkbox, input

@@ -2,11 +2,10 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Dasta4.Nclp;
-using Dasta4.Sme;
 using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
+using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 
 namespace Dasta4 {
   /// <summary>

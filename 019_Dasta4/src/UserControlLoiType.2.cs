@@ -5,14 +5,12 @@ using System.Linq;
 using System.Numerics;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using Dasta4.Nclp;
 using obvaRel.Controls;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_party;
 
 namespace Dasta4
 {

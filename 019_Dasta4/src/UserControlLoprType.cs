@@ -3,7 +3,7 @@ using obvaRel.Util;
 using obvaRel.Xsd;
 using System.ComponentModel;
 using System.Linq;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
+using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 
 namespace Dasta4
 {

@@ -2,7 +2,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using obvaRel.Controls;
 using obvaRel.Xsd;

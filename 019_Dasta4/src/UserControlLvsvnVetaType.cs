@@ -1,14 +1,7 @@
 using obvaRel.Controls;
 using obvaRel.Xsd;
-using Dasta4.Ctxs;
 using System.Linq;
 using System.Windows.Forms;
-using obvaRel.Xsd.Lib;
-using obvaRel.Controls.PropertyGrid;
-using DastaCommon.AdrBook;
-using DastaCommon.Eagend;
-using obvaRel.Mkn10;
-using DastaGUI;
 
 namespace Dasta4
 {

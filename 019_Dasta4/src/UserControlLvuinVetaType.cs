@@ -5,9 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using obvaRel.Controls;
 using obvaRel.Xsd;
-using obvaRel.Xsd.Attributes;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.Enums;
 using Std = System.String;
 using obvaRel.Util;
 namespace Dasta4 {

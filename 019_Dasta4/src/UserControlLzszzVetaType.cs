@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Numerics;
 using obvaRel.Controls;
 using obvaRel.Util;
-using obvaRel.Mkn10;
 using obvaRel.Xsd;
 namespace Dasta4 {
 /// <summary>

@@ -4,7 +4,6 @@ namespace Dasta4 {
     
     
     
-    using obvaRel.Mkn10;
     using Dasta4;
     using obvaRel.Xsd;
     using obvaRel.Controls;

@@ -16,7 +16,7 @@ namespace Dasta4 {
       public IContainer components; // Required designer variable.
       MappingContext model;
       public MappingContext Model { get => model; set => model = value; }
-      public override IValidatable Validatable { get => Model; }
+      public override IValidatable Validatable { get => Model as IValidatable; }
       ValidationProfile profile;
       public override ValidationProfile Profile { get => profile; set => profile = value; }
       public UserControlMappingContext() {

@@ -1,7 +1,6 @@
 namespace Dasta4
 {
     using obvaRel.Controls;
-    using obvaRel.Mkn10;
     using obvaRel.Util;
     using obvaRel.Xsd;
     using System;

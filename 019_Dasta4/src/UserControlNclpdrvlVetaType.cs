@@ -5,12 +5,7 @@ using System.ComponentModel;
 using System.Numerics;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.CompoundTypes;
-using DatasetBase = obvaRel.Xsd.Dataset;
-using ReflectionDataset = Dasta4.Nclp.nclpdrvlDataset;
-using obvaRel.Xsd.NetframeworkProperties.Wincontrols;
 using obvaRel.Util;
-using obvaRel.Xsd.AtomicTypes.Validators;
 using obvaRel.Controls;
 
 using Dasta4.Nclp;

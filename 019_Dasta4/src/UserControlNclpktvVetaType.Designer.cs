@@ -1,4 +1,3 @@
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using System.Drawing;
 using System.Linq;

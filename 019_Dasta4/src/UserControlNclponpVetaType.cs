@@ -12,7 +12,6 @@ using obvaRel.Util;
 using System.IO.Compression;
 using System.ComponentModel;
 using System.Drawing;
-using obvaRel.Mkn10;
 
 namespace Dasta4
 {

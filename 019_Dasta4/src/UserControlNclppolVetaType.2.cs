@@ -29,41 +29,41 @@ namespace Dasta4
 
             // A link does nothing when the record has no resolved entry for that key. The dialog
             // is created and bound only when the link is clicked.
-            this.linkLabelKlicsyst_RefResolver.Click += (o, e) => { if (this.Model.klicsyst_RefResolver == null) return; new FormDialog(new UserControlNclpsystVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.klicsyst_RefResolver))) { Text = "klicsyst" }.ShowDialog(); };
+            this.linkLabelKlicsyst_RefResolver.Click += (o, e) => { if (this.Model.klicsyst_RefResolver == null) return; new FormDialog(new UserControlNclpsystVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klicsyst_RefResolver))) { Text = "klicsyst" }.ShowDialog(); };
             // Same guard as above: with no resolved entry, clicking the link opens nothing.
-            this.linkLabelKlickomp_RefResolver.Click += (o, e) => { if (this.Model.klickomp_RefResolver == null) return; new FormDialog(new UserControlNclpkompVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.klickomp_RefResolver))) { Text = "klickomp" }.ShowDialog(); };
+            this.linkLabelKlickomp_RefResolver.Click += (o, e) => { if (this.Model.klickomp_RefResolver == null) return; new FormDialog(new UserControlNclpkompVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klickomp_RefResolver))) { Text = "klickomp" }.ShowDialog(); };
             // Each resolver is read at click time, so a key changed after binding opens the entry
             // it points to at that moment.
-            this.linkLabelKlicdrvl_RefResolver.Click += (o, e) => { if (this.Model.klicdrvl_RefResolver == null) return; new FormDialog(new UserControlNclpdrvlVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.klicdrvl_RefResolver))) { Text = "klicdrvl" }.ShowDialog(); };
+            this.linkLabelKlicdrvl_RefResolver.Click += (o, e) => { if (this.Model.klicdrvl_RefResolver == null) return; new FormDialog(new UserControlNclpdrvlVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klicdrvl_RefResolver))) { Text = "klicdrvl" }.ShowDialog(); };
             // Opens the linked entry in its own editor, passing on this editor's Profile and Ctx.
-            this.linkLabelKlicproc_RefResolver.Click += (o, e) => { if (this.Model.klicproc_RefResolver == null) return; new FormDialog(new UserControlNclpprocVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.klicproc_RefResolver))) { Text = "klicproc" }.ShowDialog(); };
+            this.linkLabelKlicproc_RefResolver.Click += (o, e) => { if (this.Model.klicproc_RefResolver == null) return; new FormDialog(new UserControlNclpprocVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klicproc_RefResolver))) { Text = "klicproc" }.ShowDialog(); };
             // Same pattern; the dialog title is the field name shown as is.
-            this.linkLabelKlicjedn_RefResolver.Click += (o, e) => { if (this.Model.klicjedn_RefResolver == null) return; new FormDialog(new UserControlNclpjednVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.klicjedn_RefResolver))) { Text = "klicjedn" }.ShowDialog(); };
+            this.linkLabelKlicjedn_RefResolver.Click += (o, e) => { if (this.Model.klicjedn_RefResolver == null) return; new FormDialog(new UserControlNclpjednVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klicjedn_RefResolver))) { Text = "klicjedn" }.ShowDialog(); };
             // The typ link opens a code-list editor of its own type, separate from the combo that
             // edits typ below.
-            this.linkLabelTyp_RefResolver.Click += (o, e) => { if (this.Model.typ_RefResolver == null) return; new FormDialog(new UserControlNclpazVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.typ_RefResolver))) { Text = "typ" }.ShowDialog(); };
-            this.linkLabelGesce_RefResolver.Click += (o, e) => { if (this.Model.gesce_RefResolver == null) return; new FormDialog(new UserControlNclptngVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.gesce_RefResolver))) { Text = "gesce" }.ShowDialog(); };
-            this.linkLabelVznik_RefResolver.Click += (o, e) => { if (this.Model.vznik_RefResolver == null) return; new FormDialog(new UserControlNclpvznkVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.vznik_RefResolver))) { Text = "vznik" }.ShowDialog(); };
-            this.linkLabelTypdial_RefResolver.Click += (o, e) => { if (this.Model.typdial_RefResolver == null) return; new FormDialog(new UserControlNclptypdVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.typdial_RefResolver))) { Text = "typdial" }.ShowDialog(); };
-            this.linkLabelFormrm_RefResolver.Click += (o, e) => { if (this.Model.formrm_RefResolver == null) return; new FormDialog(new UserControlNclpfrmVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.formrm_RefResolver))) { Text = "formrm" }.ShowDialog(); };
-            this.linkLabelFormh_RefResolver.Click += (o, e) => { if (this.Model.formh_RefResolver == null) return; new FormDialog(new UserControlNclpfhVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.formh_RefResolver))) { Text = "formh" }.ShowDialog(); };
+            this.linkLabelTyp_RefResolver.Click += (o, e) => { if (this.Model.typ_RefResolver == null) return; new FormDialog(new UserControlNclpazVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.typ_RefResolver))) { Text = "typ" }.ShowDialog(); };
+            this.linkLabelGesce_RefResolver.Click += (o, e) => { if (this.Model.gesce_RefResolver == null) return; new FormDialog(new UserControlNclptngVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.gesce_RefResolver))) { Text = "gesce" }.ShowDialog(); };
+            this.linkLabelVznik_RefResolver.Click += (o, e) => { if (this.Model.vznik_RefResolver == null) return; new FormDialog(new UserControlNclpvznkVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.vznik_RefResolver))) { Text = "vznik" }.ShowDialog(); };
+            this.linkLabelTypdial_RefResolver.Click += (o, e) => { if (this.Model.typdial_RefResolver == null) return; new FormDialog(new UserControlNclptypdVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.typdial_RefResolver))) { Text = "typdial" }.ShowDialog(); };
+            this.linkLabelFormrm_RefResolver.Click += (o, e) => { if (this.Model.formrm_RefResolver == null) return; new FormDialog(new UserControlNclpfrmVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.formrm_RefResolver))) { Text = "formrm" }.ShowDialog(); };
+            this.linkLabelFormh_RefResolver.Click += (o, e) => { if (this.Model.formh_RefResolver == null) return; new FormDialog(new UserControlNclpfhVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.formh_RefResolver))) { Text = "formh" }.ShowDialog(); };
             // dseobj opens the same editor type as the klicveov link in the other file, so both
             // resolve to the same kind of entry.
-            this.linkLabelDseobj_RefResolver.Click += (o, e) => { if (this.Model.dseobj_RefResolver == null) return; new FormDialog(new UserControlNclpveovVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.dseobj_RefResolver))) { Text = "dseobj" }.ShowDialog(); };
-            this.linkLabelSkalast_RefResolver.Click += (o, e) => { if (this.Model.skalast_RefResolver == null) return; new FormDialog(new UserControlNclpsvsVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.skalast_RefResolver))) { Text = "skalast" }.ShowDialog(); };
-            this.linkLabelAlgzpr_RefResolver.Click += (o, e) => { if (this.Model.algzpr_RefResolver == null) return; new FormDialog(new UserControlNclpazpVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.algzpr_RefResolver))) { Text = "algzpr" }.ShowDialog(); };
-            this.linkLabelKatnal_RefResolver.Click += (o, e) => { if (this.Model.katnal_RefResolver == null) return; new FormDialog(new UserControlNclptkVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.katnal_RefResolver))) { Text = "katnal" }.ShowDialog(); };
-            this.linkLabelKlicmat_RefResolver.Click += (o, e) => { if (this.Model.klicmat_RefResolver == null) return; new FormDialog(new UserControlNclpmatVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.klicmat_RefResolver))) { Text = "klicmat" }.ShowDialog(); };
-            this.linkLabelKliconp_RefResolver.Click += (o, e) => { if (this.Model.kliconp_RefResolver == null) return; new FormDialog(new UserControlNclponpVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.kliconp_RefResolver))) { Text = "kliconp" }.ShowDialog(); };
+            this.linkLabelDseobj_RefResolver.Click += (o, e) => { if (this.Model.dseobj_RefResolver == null) return; new FormDialog(new UserControlNclpveovVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.dseobj_RefResolver))) { Text = "dseobj" }.ShowDialog(); };
+            this.linkLabelSkalast_RefResolver.Click += (o, e) => { if (this.Model.skalast_RefResolver == null) return; new FormDialog(new UserControlNclpsvsVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.skalast_RefResolver))) { Text = "skalast" }.ShowDialog(); };
+            this.linkLabelAlgzpr_RefResolver.Click += (o, e) => { if (this.Model.algzpr_RefResolver == null) return; new FormDialog(new UserControlNclpazpVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.algzpr_RefResolver))) { Text = "algzpr" }.ShowDialog(); };
+            this.linkLabelKatnal_RefResolver.Click += (o, e) => { if (this.Model.katnal_RefResolver == null) return; new FormDialog(new UserControlNclptkVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.katnal_RefResolver))) { Text = "katnal" }.ShowDialog(); };
+            this.linkLabelKlicmat_RefResolver.Click += (o, e) => { if (this.Model.klicmat_RefResolver == null) return; new FormDialog(new UserControlNclpmatVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klicmat_RefResolver))) { Text = "klicmat" }.ShowDialog(); };
+            this.linkLabelKliconp_RefResolver.Click += (o, e) => { if (this.Model.kliconp_RefResolver == null) return; new FormDialog(new UserControlNclponpVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.kliconp_RefResolver))) { Text = "kliconp" }.ShowDialog(); };
             // The four skup links share one editor type. They differ only in which resolver they
             // read and in the dialog title.
-            this.linkLabelSkup1_RefResolver.Click += (o, e) => { if (this.Model.skup1_RefResolver == null) return; new FormDialog(new UserControlNclpskupVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.skup1_RefResolver))) { Text = "skup1" }.ShowDialog(); };
+            this.linkLabelSkup1_RefResolver.Click += (o, e) => { if (this.Model.skup1_RefResolver == null) return; new FormDialog(new UserControlNclpskupVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.skup1_RefResolver))) { Text = "skup1" }.ShowDialog(); };
             // Same editor type as skup1, bound to the skup2 resolver.
-            this.linkLabelSkup2_RefResolver.Click += (o, e) => { if (this.Model.skup2_RefResolver == null) return; new FormDialog(new UserControlNclpskupVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.skup2_RefResolver))) { Text = "skup2" }.ShowDialog(); };
+            this.linkLabelSkup2_RefResolver.Click += (o, e) => { if (this.Model.skup2_RefResolver == null) return; new FormDialog(new UserControlNclpskupVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.skup2_RefResolver))) { Text = "skup2" }.ShowDialog(); };
             // Same editor type as skup1, bound to the skup3 resolver.
-            this.linkLabelSkup3_RefResolver.Click += (o, e) => { if (this.Model.skup3_RefResolver == null) return; new FormDialog(new UserControlNclpskupVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.skup3_RefResolver))) { Text = "skup3" }.ShowDialog(); };
+            this.linkLabelSkup3_RefResolver.Click += (o, e) => { if (this.Model.skup3_RefResolver == null) return; new FormDialog(new UserControlNclpskupVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.skup3_RefResolver))) { Text = "skup3" }.ShowDialog(); };
             // Same editor type as skup1, bound to the skup4 resolver.
-            this.linkLabelSkup4_RefResolver.Click += (o, e) => { if (this.Model.skup4_RefResolver == null) return; new FormDialog(new UserControlNclpskupVetaType() { Profile = Profile, Ctx = this.Ctx }.SideEffect(c => c.BindExact(this.Model.skup4_RefResolver))) { Text = "skup4" }.ShowDialog(); };
+            this.linkLabelSkup4_RefResolver.Click += (o, e) => { if (this.Model.skup4_RefResolver == null) return; new FormDialog(new UserControlNclpskupVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.skup4_RefResolver))) { Text = "skup4" }.ShowDialog(); };
 
             // Validation result for one value with its corresponding Label
             SetValidationResult(Model.ValidateKlic, labelKlicError);
@@ -129,7 +129,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedKlicsyst.DataSource = Model.klicsyst_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedKlicsyst.DataSource = Model.klicsyst_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // The optional combos without a checkbox are only loaded here. Their state is not tied
             // to whether the value is null.
             comboBoxTypedKlicsyst.SetValue(Model.klicsyst);
@@ -270,7 +270,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedKlickomp.DataSource = Model.klickomp_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedKlickomp.DataSource = Model.klickomp_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // The DataSource must be set before SetValue, otherwise there are no entries to match
             // the value against.
             comboBoxTypedKlickomp.SetValue(Model.klickomp);
@@ -365,7 +365,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedKlicdrvl.DataSource = Model.klicdrvl_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedKlicdrvl.DataSource = Model.klicdrvl_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // The list is rebuilt from klicdrvl_ValueSet on every bind with a new record.
             comboBoxTypedKlicdrvl.SetValue(Model.klicdrvl);
 
@@ -457,7 +457,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedKlicproc.DataSource = Model.klicproc_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedKlicproc.DataSource = Model.klicproc_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // The value is matched against the klicproc_ValueSet entries loaded just above.
             comboBoxTypedKlicproc.SetValue(Model.klicproc);
 
@@ -589,7 +589,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedKlicjedn.DataSource = Model.klicjedn_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedKlicjedn.DataSource = Model.klicjedn_ValueSet.Select(m => new TextValue(m.klic, m.n20, m)).ToArray();
             // For optional combos with a checkbox, absence hides the combo (Visible) rather than
             // disabling it as the text fields do.
             comboBoxTypedKlicjedn.SetValue(Model.klicjedn);
@@ -710,7 +710,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Required value from Model to corresponding Control
-            comboBoxTypedTyp.DataSource = Model.typ_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedTyp.DataSource = Model.typ_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // typ is required, so this combo has no checkbox and is always visible.
             comboBoxTypedTyp.SetValue(Model.typ);
 
@@ -726,7 +726,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedGesce.DataSource = Model.gesce_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedGesce.DataSource = Model.gesce_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // gesce is optional; its visibility is set from the model just below.
             comboBoxTypedGesce.SetValue(Model.gesce);
 
@@ -769,7 +769,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedVznik.DataSource = Model.vznik_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedVznik.DataSource = Model.vznik_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // The DataSource comes before SetValue, as for every combo.
             comboBoxTypedVznik.SetValue(Model.vznik);
 
@@ -812,7 +812,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedTypdial.DataSource = Model.typdial_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedTypdial.DataSource = Model.typdial_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // typdial is loaded from its own value set.
             comboBoxTypedTypdial.SetValue(Model.typdial);
 
@@ -855,7 +855,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedFormrm.DataSource = Model.formrm_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedFormrm.DataSource = Model.formrm_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // formrm is loaded from its own value set.
             comboBoxTypedFormrm.SetValue(Model.formrm);
 
@@ -898,7 +898,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedFormh.DataSource = Model.formh_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedFormh.DataSource = Model.formh_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // formh is loaded from its own value set.
             comboBoxTypedFormh.SetValue(Model.formh);
 
@@ -941,7 +941,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedDseobj.DataSource = Model.dseobj_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedDseobj.DataSource = Model.dseobj_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // dseobj is loaded from its own value set.
             comboBoxTypedDseobj.SetValue(Model.dseobj);
 
@@ -1336,7 +1336,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedSkalast.DataSource = Model.skalast_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedSkalast.DataSource = Model.skalast_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // skalast is loaded from its own value set.
             comboBoxTypedSkalast.SetValue(Model.skalast);
 
@@ -1379,7 +1379,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedAlgzpr.DataSource = Model.algzpr_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedAlgzpr.DataSource = Model.algzpr_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // algzpr is loaded from its own value set.
             comboBoxTypedAlgzpr.SetValue(Model.algzpr);
 
@@ -1422,7 +1422,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedKatnal.DataSource = Model.katnal_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedKatnal.DataSource = Model.katnal_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // katnal is loaded from its own value set.
             comboBoxTypedKatnal.SetValue(Model.katnal);
 
@@ -1504,7 +1504,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedKlicmat.DataSource = Model.klicmat_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedKlicmat.DataSource = Model.klicmat_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // klicmat is loaded from its own value set.
             comboBoxTypedKlicmat.SetValue(Model.klicmat);
 
@@ -1547,7 +1547,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedKliconp.DataSource = Model.kliconp_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedKliconp.DataSource = Model.kliconp_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // kliconp is loaded from its own value set.
             comboBoxTypedKliconp.SetValue(Model.kliconp);
 
@@ -1975,7 +1975,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedSkup1.DataSource = Model.skup1_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedSkup1.DataSource = Model.skup1_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // The four skup combos are independent fields, each filled from its own value set.
             comboBoxTypedSkup1.SetValue(Model.skup1);
 
@@ -2018,7 +2018,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedSkup2.DataSource = Model.skup2_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedSkup2.DataSource = Model.skup2_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // skup2 is loaded from its own value set.
             comboBoxTypedSkup2.SetValue(Model.skup2);
 
@@ -2061,7 +2061,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedSkup3.DataSource = Model.skup3_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedSkup3.DataSource = Model.skup3_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // skup3 is loaded from its own value set.
             comboBoxTypedSkup3.SetValue(Model.skup3);
 
@@ -2104,7 +2104,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Optional value from Model to corresponding Control
-            comboBoxTypedSkup4.DataSource = Model.skup4_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
+            comboBoxTypedSkup4.DataSource = Model.skup4_ValueSet.Select(m => new TextValue(m.klic, m.n55, m)).ToArray();
             // skup4 is loaded from its own value set.
             comboBoxTypedSkup4.SetValue(Model.skup4);
 

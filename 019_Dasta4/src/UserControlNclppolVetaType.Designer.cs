@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using obvaRel;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Xsd;
 
 namespace Dasta4

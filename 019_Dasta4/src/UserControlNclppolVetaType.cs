@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using obvaRel;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Xsd;
 using Dasta4.Nclp;
 
@@ -29,56 +28,56 @@ namespace Dasta4
 		/// Each lookup table type is paired with the accessor for its display text; the static
 		/// delegates are shared by every instance, so they must not capture instance state.
 		/// </summary>
-		static Func<nclpsystVetaType, TextValue> klicsystText = (obj) => obj.Klicsyst;
-		static Func<nclpkompVetaType, TextValue> klickompText = (obj) => obj.Klickomp;
-		static Func<nclpdrvlVetaType, TextValue> klicdrvlText = (obj) => obj.Klicdrvl;
-		static Func<nclpprocVetaType, TextValue> klicprocText = (obj) => obj.Klicproc;
-		static Func<nclpjednVetaType, TextValue> klicjednText = (obj) => obj.Klicjedn;
-		static Func<nclpazVetaType, TextValue> typText = (obj) => obj.Typ;
-		static Func<nclptngVetaType, TextValue> gesceText = (obj) => obj.Gesce;
-		static Func<nclpvznkVetaType, TextValue> vznikText = (obj) => obj.Vznik;
-		static Func<nclptypdVetaType, TextValue> typdialText = (obj) => obj.Typdial;
-		static Func<nclpfrmVetaType, TextValue> formrmText = (obj) => obj.Formrm;
-		static Func<nclpfhVetaType, TextValue> formhText = (obj) => obj.Formh;
-		static Func<nclpveovVetaType, TextValue> dseobjText = (obj) => obj.Dseobj;
-		static Func<nclpsvsVetaType, TextValue> skalastText = (obj) => obj.Skalast;
-		static Func<nclpazpVetaType, TextValue> algzprText = (obj) => obj.Algzpr;
-		static Func<nclptkVetaType, TextValue> katnalText = (obj) => obj.Katnal;
-		static Func<nclpmatVetaType, TextValue> klicmatText = (obj) => obj.Klicmat;
-		static Func<nclponpVetaType, TextValue> kliconpText = (obj) => obj.Kliconp;
+		static Func<nclpsystVetaType, TextValue> klicsystText = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclpkompVetaType, TextValue> klickompText = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclpdrvlVetaType, TextValue> klicdrvlText = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclpprocVetaType, TextValue> klicprocText = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclpjednVetaType, TextValue> klicjednText = (obj) => new TextValue(obj.klic, obj.n20, obj);
+		static Func<nclpazVetaType, TextValue> typText = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclptngVetaType, TextValue> gesceText = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclpvznkVetaType, TextValue> vznikText = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclptypdVetaType, TextValue> typdialText = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclpfrmVetaType, TextValue> formrmText = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclpfhVetaType, TextValue> formhText = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclpveovVetaType, TextValue> dseobjText = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclpsvsVetaType, TextValue> skalastText = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclpazpVetaType, TextValue> algzprText = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclptkVetaType, TextValue> katnalText = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclpmatVetaType, TextValue> klicmatText = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclponpVetaType, TextValue> kliconpText = (obj) => new TextValue(obj.klic, obj.n55, obj);
 		/// <summary>
 		/// The four grouping fields all draw from the same table type and differ only in which
 		/// property they read.
 		/// </summary>
-		static Func<nclpskupVetaType, TextValue> skup1Text = (obj) => obj.Skup1;
-		static Func<nclpskupVetaType, TextValue> skup2Text = (obj) => obj.Skup2;
-		static Func<nclpskupVetaType, TextValue> skup3Text = (obj) => obj.Skup3;
-		static Func<nclpskupVetaType, TextValue> skup4Text = (obj) => obj.Skup4;
+		static Func<nclpskupVetaType, TextValue> skup1Text = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclpskupVetaType, TextValue> skup2Text = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclpskupVetaType, TextValue> skup3Text = (obj) => new TextValue(obj.klic, obj.n55, obj);
+		static Func<nclpskupVetaType, TextValue> skup4Text = (obj) => new TextValue(obj.klic, obj.n55, obj);
 		/// <summary>
 		/// These accessors return the raw key string, which is what the typed combo boxes store as
 		/// their value, while the TextValue accessors above supply the displayed text.
 		/// </summary>
-		static Func<nclpsystVetaType, string> klicsystValue = (obj) => obj.KlicsystValue;
-		static Func<nclpkompVetaType, string> klickompValue = (obj) => obj.KlickompValue;
-		static Func<nclpdrvlVetaType, string> klicdrvlValue = (obj) => obj.KlicdrvlValue;
-		static Func<nclpprocVetaType, string> klicprocValue = (obj) => obj.KlicprocValue;
-		static Func<nclpjednVetaType, string> klicjednValue = (obj) => obj.KlicjednValue;
-		static Func<nclpazVetaType, string> typValue = (obj) => obj.TypValue;
-		static Func<nclptngVetaType, string> gesceValue = (obj) => obj.GesceValue;
-		static Func<nclpvznkVetaType, string> vznikValue = (obj) => obj.VznikValue;
-		static Func<nclptypdVetaType, string> typdialValue = (obj) => obj.TypdialValue;
-		static Func<nclpfrmVetaType, string> formrmValue = (obj) => obj.FormrmValue;
-		static Func<nclpfhVetaType, string> formhValue = (obj) => obj.FormhValue;
-		static Func<nclpveovVetaType, string> dseobjValue = (obj) => obj.DseobjValue;
-		static Func<nclpsvsVetaType, string> skalastValue = (obj) => obj.SkalastValue;
-		static Func<nclpazpVetaType, string> algzprValue = (obj) => obj.AlgzprValue;
-		static Func<nclptkVetaType, string> katnalValue = (obj) => obj.KatnalValue;
-		static Func<nclpmatVetaType, string> klicmatValue = (obj) => obj.KlicmatValue;
-		static Func<nclponpVetaType, string> kliconpValue = (obj) => obj.KliconpValue;
-		static Func<nclpskupVetaType, string> skup1Value = (obj) => obj.Skup1Value;
-		static Func<nclpskupVetaType, string> skup2Value = (obj) => obj.Skup2Value;
-		static Func<nclpskupVetaType, string> skup3Value = (obj) => obj.Skup3Value;
-		static Func<nclpskupVetaType, string> skup4Value = (obj) => obj.Skup4Value;
+		static Func<nclpsystVetaType, string> klicsystValue = (obj) => obj.klic;
+		static Func<nclpkompVetaType, string> klickompValue = (obj) => obj.klic;
+		static Func<nclpdrvlVetaType, string> klicdrvlValue = (obj) => obj.klic;
+		static Func<nclpprocVetaType, string> klicprocValue = (obj) => obj.klic;
+		static Func<nclpjednVetaType, string> klicjednValue = (obj) => obj.klic;
+		static Func<nclpazVetaType, string> typValue = (obj) => obj.klic;
+		static Func<nclptngVetaType, string> gesceValue = (obj) => obj.klic;
+		static Func<nclpvznkVetaType, string> vznikValue = (obj) => obj.klic;
+		static Func<nclptypdVetaType, string> typdialValue = (obj) => obj.klic;
+		static Func<nclpfrmVetaType, string> formrmValue = (obj) => obj.klic;
+		static Func<nclpfhVetaType, string> formhValue = (obj) => obj.klic;
+		static Func<nclpveovVetaType, string> dseobjValue = (obj) => obj.klic;
+		static Func<nclpsvsVetaType, string> skalastValue = (obj) => obj.klic;
+		static Func<nclpazpVetaType, string> algzprValue = (obj) => obj.klic;
+		static Func<nclptkVetaType, string> katnalValue = (obj) => obj.klic;
+		static Func<nclpmatVetaType, string> klicmatValue = (obj) => obj.klic;
+		static Func<nclponpVetaType, string> kliconpValue = (obj) => obj.klic;
+		static Func<nclpskupVetaType, string> skup1Value = (obj) => obj.klic;
+		static Func<nclpskupVetaType, string> skup2Value = (obj) => obj.klic;
+		static Func<nclpskupVetaType, string> skup3Value = (obj) => obj.klic;
+		static Func<nclpskupVetaType, string> skup4Value = (obj) => obj.klic;
 		/// <summary>
 		/// Throws on a null string, so it must only be given values already known to be non-null.
 		/// </summary>

@@ -8,8 +8,6 @@ namespace Dasta4 {
     using Dasta4.Nclp;
     using obvaRel.Xsd;
     using obvaRel.Xsd.AtomicTypes;
-    using obvaRel.Xsd.Gui;
-    using obvaRel.Xsd.Util;
     
     public class UserControlNclpspVetaType : UserControlBaseWithCtx<Ctx> {
         

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.Types;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using obvaRel.Controls;
 

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using obvaRel.Controls;
-using Dasta.Util;
 using obvaRel.Util;
-using Dasta4.Ctx;
 using obvaRel.Xsd;
 using Dasta4.Nclp;
 using obvaRel.Xsd.AtomicTypes;
@@ -18,7 +16,7 @@ namespace Dasta4
     /// and plati_do each sit behind a checkbox, and an unchecked box means the model holds null for
     /// that field.
     /// </summary>
-    public class UserControlNclptngVetaType : UserControlBaseWithCtx<Ctx.Ctx>
+    public class UserControlNclptngVetaType : UserControlBaseWithCtx<Ctx>
     {
         // ----------------------------------------- MODEL --------------------------------------------
         public nclptngVetaType Model { get; set; }

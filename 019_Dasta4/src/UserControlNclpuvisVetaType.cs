@@ -5,15 +5,8 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using obvaRel.Xsd;
-using obvaRel.Dbc;
 using obvaRel.Controls;
 using obvaRel.Util;
-using obvaRel.Mkn10;
-using obvaRel.Mkn10.Controls;
-using obvaRel.Mkn10.Binding;
-using obvaRel.Mkn10.Infix;
-using obvaRel.Mkn10.TruthTable;
-using obvaRel.Mkn10.Expression;
 using Dasta4.Nclp;
 
 public class UserControlNclpuvisVetaType : UserControlBaseWithCtx<Ctx>

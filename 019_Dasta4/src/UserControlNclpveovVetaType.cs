@@ -1,6 +1,4 @@
 using obvaRel.Controls;
-using obvaRel.Mkn10.Sql;
-using obvaRel.Mkn10.Sql.BaseTypes;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;

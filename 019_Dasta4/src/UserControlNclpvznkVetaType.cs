@@ -10,8 +10,6 @@ namespace Dasta4 {
     using System.Linq;
     using System.Windows.Forms;
 
-    using MKN10 = Mkn10.Data;
-    using Nclp = Dasta4.Nclp;
 
     public class UserControlNclpvznkVetaType : UserControlBaseWithCtx<Ctx> {
 

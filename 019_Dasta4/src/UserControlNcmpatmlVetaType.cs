@@ -1,7 +1,6 @@
 using obvaRel.Controls;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.Exceptions;
 using obvaRel.Util;
 using System.Collections;           //dovednosti pracovat s kolekcema
 using System.Collections.Generic;   //IE<typ>

@@ -7,7 +7,6 @@ using obvaRel.Util;
 using obvaRel.Controls;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Mkn10;
 
 namespace Dasta4 {
 	public class UserControlNcmpstmVetaType: UserControlBaseWithCtx<Ctx> {

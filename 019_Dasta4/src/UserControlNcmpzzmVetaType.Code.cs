@@ -1,10 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Util;
-using obvaRel.Vami;
-using obvaRel.Vami.Mkn10Types;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using Dasta4.Nclp;

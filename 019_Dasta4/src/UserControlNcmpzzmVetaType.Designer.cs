@@ -1,12 +1,7 @@
 using System.Windows.Forms;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Util;
-using obvaRel.Xml;
-using obvaRel.Vami;
-using obvaRel.Vami.Mkn10Types;
 using obvaRel.Xsd;
-using Mkn10 = obvaRel.Vami.Mkn10Types;
 using Dasta4.Nclp;
 
 namespace Dasta4 {

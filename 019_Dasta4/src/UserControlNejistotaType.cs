@@ -4,7 +4,6 @@ using obvaRel.Controls;
 using System.Data;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using obvaRel.Mkn10;
 using System.CodeDom;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using obvaRel.Xsd;

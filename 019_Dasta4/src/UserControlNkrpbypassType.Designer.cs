@@ -5,7 +5,6 @@ using System.Linq;
 using System.Numerics;
 using System.Windows.Forms;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using obvaRel.Xsd;
 

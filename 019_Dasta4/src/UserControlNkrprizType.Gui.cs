@@ -6,11 +6,8 @@ namespace Dasta4 {
 	using System.Windows.Forms;
 	using obvaRel.Controls;
 	using obvaRel.Xsd;
-	using obvaRel.Xsd.ValidationExtensions;
 	using obvaRel.Xsd.AtomicTypes;
 	using System.Numerics;
-	using static obvaRel.Util.Format;
-	using static obvaRel.Xsd.ValidationExtensions.Validation;
 	using sx = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr;
 	using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr;
 	

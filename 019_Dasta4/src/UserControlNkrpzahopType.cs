@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.Mkn10;
 using obvaRel.Controls;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;

@@ -6,7 +6,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Xsd;
 
 

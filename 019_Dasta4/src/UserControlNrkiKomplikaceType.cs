@@ -5,9 +5,6 @@ using System.Windows.Forms;
 using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using Dasta4.Properties;
-using Dasta4.Util;
-using obvaRel.Mkn10;
 namespace Dasta4 {
     public class UserControlNrkiKomplikaceType : UserControlBaseWithCtx<Ctx> {
         public System.ComponentModel.IContainer components;

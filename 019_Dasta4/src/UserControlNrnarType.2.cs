@@ -6,7 +6,6 @@ using System.Xml.XPath;
 using System.Numerics;
 using obvaRel.Util;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Xsd;
 
 namespace Dasta4

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.Mkn10;
 
 namespace Dasta4
 {

@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows.Forms;
 using obvaRel.Controls;
 using obvaRel.Xsd;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod.Validation;
 using obvaRel;
 using System.Numerics;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod;

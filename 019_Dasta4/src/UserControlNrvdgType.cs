@@ -1,6 +1,5 @@
 #region using
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using System.ComponentModel;

@@ -5,6 +5,7 @@ using Util = obvaRel.Util;
 using Controls = obvaRel.Controls;
 using Dasta4;
 using obvaRel.Xsd;
+using obvaRel.Controls;
 using CX = Dasta4.Ctx;
 
 namespace Dasta4

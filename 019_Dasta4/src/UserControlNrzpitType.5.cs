@@ -2,14 +2,10 @@ namespace Dasta4
 {
 	#region using
 
-	using Idl = obvaRel.Idl;
 	using System.Windows.Forms;
 	using obvaRel.Controls;
-	using wcf = obvaRel.Util.Wcf;
 	using System.Xml.Serialization;
-	using tdd = Dasta4.General.TemporaryDumpDirectory;
 	using System.Drawing;
-	using cc = obvaRel.Controls.ControlConstants;
 
 	#endregion
 

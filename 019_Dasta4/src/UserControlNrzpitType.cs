@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.Mkn10;
 using Dasta4.Uzis;
 using obvaRel.Controls;
 

@@ -14,15 +14,15 @@ namespace Dasta4
 		/// </summary>
 		public new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType Model
 		{
-			get { return this.ucp;}
-			set { ucp = value;}
+			get { return this.nrzz;}
+			set { nrzz = value;}
 		}
 
 		public override IValidatable Validatable { get { return Model; } }
 
 		public override ValidationProfile Profile { 
-			get { return this.ucq; }
-			set { this.ucq = value; }
+			get { return this.validationProfile; }
+			set { this.validationProfile = value; }
 		}
 		public UserControlNrzzType()
 		{

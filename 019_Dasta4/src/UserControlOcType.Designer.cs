@@ -3,6 +3,7 @@
 namespace Dasta4
 {
     using System.Linq;
+    using obvaRel.Controls;
 
     partial class UserControlOcType
     {

@@ -6,7 +6,6 @@ using System.Linq;
 
 using obvaRel.Controls;
 using obvaRel.Xsd;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;

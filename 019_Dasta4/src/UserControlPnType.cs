@@ -2,29 +2,10 @@ using System.Linq;
 using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.Xsd.Schema;
 using System.Windows.Forms;
-using obvaRel.Mkn10;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_xrt;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_redu;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_pku;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_xkw;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_xks;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_xf;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ca;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_nrnz;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_top;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_iz;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_n;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_zp;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_o;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dh;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dl;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_adresa;
+using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
+using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
+using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar;
 
 
 namespace Dasta4 {

@@ -1,11 +1,8 @@
 using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.Xsd.Schema;
 using System.Windows.Forms;
-using obvaRel.Mkn10;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds;
+using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar;
 
 
 namespace Dasta4 {

@@ -3,7 +3,6 @@ namespace Dasta4
 	using obvaRel.Controls;
 	using obvaRel.Util;
 	using obvaRel.Xsd;
-	using obvaRel.Mkn10;
 
 	using System;
 	using System.ComponentModel;

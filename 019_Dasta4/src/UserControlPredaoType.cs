@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 
 namespace Dasta4
 {

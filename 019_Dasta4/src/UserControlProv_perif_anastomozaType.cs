@@ -99,7 +99,7 @@ namespace Dasta4 {
 			// change writes into the box, whose TextChanged writes the same value back to the
 			// record.
 			model.PropertyChanged += OnModelPropertyChanged;
-			DoLayout(this);
+			VerticalFlowLayout.DoLayout(this);
 			OnBound();
 		}
 

@@ -2,13 +2,11 @@ using System.Linq;
 using obvaRel.Controls;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta;
 using obvaRel.Util;
-using obvaRel.Mkn10;
 using System.Windows.Forms;
 using System.ComponentModel;
 using obvaRel.Xsd;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ep;
 
 namespace Dasta4
 {

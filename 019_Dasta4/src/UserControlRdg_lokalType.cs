@@ -6,7 +6,6 @@ using Dasta4;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 using obvaRel.Util;
-using obvaRel.Mkn10;
 using obvaRel.Xsd;
 using System.ComponentModel;
 

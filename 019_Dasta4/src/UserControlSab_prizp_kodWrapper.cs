@@ -1,17 +1,11 @@
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using Dasta4.Properties;
-using Dasta4.IG.SOC;
-using Dasta4.Z1;
-using Dasta4.Forms;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Design;
 using System.Linq;
 using System.Windows.Forms;
-using XmlValidation = obvaRel.Xsd.XmlValidation<Dasta4.Ctx>;
 namespace Dasta4
 {
     /// <summary>

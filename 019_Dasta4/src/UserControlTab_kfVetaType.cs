@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Dasta4.Ctx;
 
 using obvaRel.Util;
 using obvaRel.Controls;
@@ -13,7 +12,7 @@ namespace Dasta4 {
 	/// switched on by its own checkbox. Every edit is copied to the record and validated on the
 	/// spot.
 	/// </summary>
-	public class UserControlTab_kfVetaType : UserControlBaseWithCtx<Dasta4.Ctx.Ctx> {
+	public class UserControlTab_kfVetaType : UserControlBaseWithCtx<Dasta4.Ctx> {
 
 		#region fields
 		public IContainer         components;

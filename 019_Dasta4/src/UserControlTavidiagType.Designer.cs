@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Dasta4.Properties;
 using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;

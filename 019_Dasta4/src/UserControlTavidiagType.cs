@@ -3,7 +3,6 @@ using System.Numerics;
 using System.Windows.Forms;
 using obvaRel.Controls;
 using obvaRel.Xsd;
-using Dasta4.Properties;
 
 namespace Dasta4
 {

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 using Console = System.Console;
 using obvaRel.Xsd;
 using obvaRel.Util;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
+using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 #endregion
 
 

@@ -3,8 +3,7 @@ using System.Numerics;
 using System.Windows.Forms;
 using obvaRel.Xsd;
 using obvaRel.Util;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
-using obvaRel.Mkn10;
+using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using System.Xml.Serialization;
 
 namespace Dasta4

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.ComponentModel.Design;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using obvaRel.Controls;
 using obvaRel.Xsd;

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using obvaRel.Util;

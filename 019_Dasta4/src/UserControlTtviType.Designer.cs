@@ -2,6 +2,7 @@
 
 using System.Linq;
 using obvaRel.Util;
+using obvaRel.Controls;
 
 namespace Dasta4
 {

@@ -11,7 +11,6 @@ namespace Dasta4 {
 	using obvaRel.Util;
 	using obvaRel.Xsd;
 	using obvaRel.Xsd.AtomicTypes;
-	using obvaRel.Mkn10;
 
 	/// <summary>
 	/// Editing panel for one typ_anamVetaType. The key is always present. n32, n55, poradi,

@@ -9,7 +9,6 @@ using System.ComponentModel;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.AtomicTypes.AtomicConverter;
 using obvaRel.Controls;
 
 namespace Dasta4

@@ -3,7 +3,6 @@ namespace Dasta4
 using System;
 using System.Linq;
 using System.Xml.Serialization;
-using obvaRel.Mkn10;
 using obvaRel.Xsd;
 using obvaRel.Util;
 using System.Windows.Forms;

@@ -1,4 +1,5 @@
 using System.Linq;
+using obvaRel.Controls;
 
 namespace Dasta4
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using obvaRel.Xsd;
 using obvaRel.Controls;
 using obvaRel.Util;
-using obvaRel.Mkn10;
 
 namespace Dasta4 {
 public class UserControlV_dsVetaType : UserControlBaseWithCtx<Dasta4.Ctx> {

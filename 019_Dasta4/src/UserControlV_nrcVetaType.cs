@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using obvaRel.Xsd;
 using obvaRel.Controls;
 using obvaRel.Util;
-using obvaRel.Xsd.Preparers;
 using obvaRel.Xsd.AtomicTypes;
 
 namespace Dasta4

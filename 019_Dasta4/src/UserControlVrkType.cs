@@ -2,12 +2,10 @@
 namespace Dasta4
 {
     using Controls = obvaRel.Controls;
-    using obvaRel.Mkn10;
     using obvaRel.Util;
     using System.Threading.Tasks;
     using System;
     using System.Windows.Forms;
-    using Ez = obvaRel.Controls.EzLib;
     using mp_ncmp = Dasta4.Nclp;
 
     ///<summary>Úplný výsledek VRK</summary>

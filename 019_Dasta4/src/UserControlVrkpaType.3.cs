@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Numerics;
 using obvaRel.Controls;
 using obvaRel.Util;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkpaType;
+using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkpaType;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 
@@ -594,7 +594,7 @@ namespace Dasta4
                 // Deletion happens only when the selection is a MultiplexWrapper. An empty
                 // selection is ignored.
                 if (lb.ListBox.SelectedValue is MultiplexWrapper)
-                    Model.multiplex.Remove((MultiplexWrapper)lb.ListBox.SelectedValue);
+                    Model.multiplex.Remove(((MultiplexWrapper)lb.ListBox.SelectedValue).multiplex);
             };
 
             new FormDialog(lb) {Text = "multiplex"}.ShowDialog();
@@ -640,7 +640,7 @@ namespace Dasta4
                 // Deletion happens only when the selection is an AntigenWrapper. An empty
                 // selection is ignored.
                 if (lb.ListBox.SelectedValue is AntigenWrapper)
-                    Model.antigen.Remove((AntigenWrapper)lb.ListBox.SelectedValue);
+                    Model.antigen.Remove(((AntigenWrapper)lb.ListBox.SelectedValue).antigen);
             };
 
             new FormDialog(lb) {Text = "antigen"}.ShowDialog();

@@ -7,13 +7,10 @@ using System.Windows.Forms;
 using obvaRel.Xsd;
 
 using Dasta4;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 
 using Nclp = Dasta4.Nclp;
-using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds.DastaModelData;
-using obvaRel.Mkn10;
 
 using obvaRel.Controls;
 

@@ -3,6 +3,7 @@ namespace Dasta4
     using System;
     using System.Linq;
     using System.Windows.Forms;
+    using obvaRel.Controls;
     
     public class UserControlVrnType : obvaRel.Controls.UserControlBaseWithCtx<Ctx>
     {

@@ -1,6 +1,7 @@
 #pragma warning disable 1591, 0067, 1574, 1587, 0219, 0168, 0164, 0169
 
 using System.Linq;
+using obvaRel.Controls;
 
 namespace Dasta4 {
     

@@ -2,7 +2,6 @@ using obvaRel.Controls;
 using Dasta4;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Mkn10;
 
 namespace Dasta4
 {

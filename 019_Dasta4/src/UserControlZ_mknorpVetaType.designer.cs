@@ -150,32 +150,32 @@ namespace Dasta4
 
             model.PropertyChanged += (o, e) =>
             {
-                if (e.PropertyName == z_mknorpVetaType.klicPropertyName) {
+                if (e.PropertyName == nameof(z_mknorpVetaType.klic)) {
                     textBoxKlic.Text = Model.klic;
                     SetValidationResult(Model.ValidateKlic, labelKlicError);
                 }
                 else
-                if (e.PropertyName == z_mknorpVetaType.n32PropertyName) {
+                if (e.PropertyName == nameof(z_mknorpVetaType.n32)) {
                     textBoxN32.Text = Model.n32;
                     SetValidationResult(Model.ValidateN32, labelN32Error);
                 }
                 else
-                if (e.PropertyName == z_mknorpVetaType.n55PropertyName) {
+                if (e.PropertyName == nameof(z_mknorpVetaType.n55)) {
                     textBoxN55.Text = Model.n55;
                     SetValidationResult(Model.ValidateN55, labelN55Error);
                 }
                 else
-                if (e.PropertyName == z_mknorpVetaType.poradiPropertyName) {
+                if (e.PropertyName == nameof(z_mknorpVetaType.poradi)) {
                     textBoxPoradi.Text = Model.poradi;
                     SetValidationResult(Model.ValidatePoradi, labelPoradiError);
                 }
                 else
-                if (e.PropertyName == z_mknorpVetaType.plati_odPropertyName) {
+                if (e.PropertyName == nameof(z_mknorpVetaType.plati_od)) {
                     nullableDatePickerPlati_od.Value = Model.plati_od;
                     SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
                 }
                 else
-                if (e.PropertyName == z_mknorpVetaType.plati_doPropertyName) {
+                if (e.PropertyName == nameof(z_mknorpVetaType.plati_do)) {
                     nullableDatePickerPlati_do.Value = Model.plati_do;
                     SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
                 }

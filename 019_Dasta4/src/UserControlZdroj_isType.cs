@@ -1,6 +1,5 @@
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using System.ComponentModel;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using obvaRel.Controls;
 using obvaRel.Xsd;
-using Mkn10;
 using obvaRel;
 using obvaRel.Util;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;

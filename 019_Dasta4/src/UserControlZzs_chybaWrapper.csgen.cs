@@ -1,5 +1,5 @@
 using System;using System.Collections;using System.Collections.Generic;using System.ComponentModel;using System.Data;using System.Drawing;using System.IO;using System.Linq;using System.Reflection;using System.Runtime.Serialization;using System.Runtime.Serialization.Json;using System.Text;using System.Threading.Tasks;using System.Windows.Forms;
-using obvaRel.Controls;using obvaRel.Util;using obvaRel.Xsd;using obvaRel.Mkn10;using Dasta4;
+using obvaRel.Controls;using obvaRel.Util;using obvaRel.Xsd;using Dasta4;
 namespace Dasta4 {public class UserControlZzs_chybaWrapper : UserControlBaseWithCtx<Ctx>{
 /// <summary>
 /// Required designer variable.

@@ -50,9 +50,9 @@ namespace Dasta4
 			InitializeComponent();
 		}
 
-		public static Action<global::Dasta4.Nclp.__n0c1c1ca86f8d66ad9a0e7de5> VETAAdd { get; set; }
-		public static Func<global::Dasta4.Nclp.__n0c1c1ca86f8d66ad9a0e7de5, global::Dasta4.Nclp._nclpverVetaType, Task<bool>> VETARemove { get; set; }
-		public global::Dasta4.Nclp.__n0c1c1ca86f8d66ad9a0e7de5 Model { get; set; }
+		public static Action<global::Dasta4.Nclp.__nclpverType> VETAAdd { get; set; }
+		public static Func<global::Dasta4.Nclp.__nclpverType, global::Dasta4.Nclp._nclpverVetaType, Task<bool>> VETARemove { get; set; }
+		public global::Dasta4.Nclp.__nclpverType Model { get; set; }
 
 		public override IValidatable Validatable
 		{
@@ -71,10 +71,10 @@ namespace Dasta4
 
 		public override void Bind(IValidatable model)
 		{
-			BindExact((global::Dasta4.Nclp.__n0c1c1ca86f8d66ad9a0e7de5)model);
+			BindExact((global::Dasta4.Nclp.__nclpverType)model);
 		}
 
-		public void BindExact(global::Dasta4.Nclp.__n0c1c1ca86f8d66ad9a0e7de5 model)
+		public void BindExact(global::Dasta4.Nclp.__nclpverType model)
 		{
 			// Binding the same instance again returns early, so its handlers are not attached a
 			// second time; binding a different model attaches a new set of handlers on top of the
@@ -97,7 +97,7 @@ namespace Dasta4
 					// The new entry gets its parent set to this model before it is bound, so its
 					// editor sees that link while the dialog is open.
 					uc.BindExact(new global::Dasta4.Nclp._nclpverVetaType { __Parent = Model });
-					var form = new obvaRel.Controls.FormDialog(uc) { Text = nameof(global::Dasta4.Nclp._nclpverType.VETA) };
+					var form = new obvaRel.Controls.FormDialog(uc) { Text = nameof(global::Dasta4.Nclp.__nclpverType.VETA) };
 					// The new entry is added to the list only when the dialog is confirmed with
 					// OK; a cancelled dialog leaves the list unchanged.
 					if (form.ShowDialog() == DialogResult.OK) Model.VETA.Add(uc.Model);
@@ -109,7 +109,7 @@ namespace Dasta4
 				// The grid is moved out of this panel into the dialog's panel and is not moved
 				// back after the dialog closes.
 				dgv.PanelDgv.Controls.Add(dataGridViewExVETA);
-				new obvaRel.Controls.FormDialog(dgv) { Text = nameof(global::Dasta4.Nclp._nclpverType.VETA) }.ShowDialog();
+				new obvaRel.Controls.FormDialog(dgv) { Text = nameof(global::Dasta4.Nclp.__nclpverType.VETA) }.ShowDialog();
 				// The double-click handler is detached once the dialog closes, so each opening of
 				// the dialog adds exactly one; the edit button belongs to a dialog built fresh for
 				// that opening.
@@ -261,7 +261,7 @@ namespace Dasta4
 					var item = (global::Dasta4.Nclp._nclpverVetaType)this.dataGridViewExVETA.SelectedRows[0].DataBoundItem;
 					var uc = new UserControl_nclpverVetaType { Profile = Profile, Ctx = this.Ctx };
 					uc.BindExact(item);
-					var form = new obvaRel.Controls.FormDialog(uc) { Text = nameof(global::Dasta4.Nclp._nclpverType.VETA) };
+					var form = new obvaRel.Controls.FormDialog(uc) { Text = nameof(global::Dasta4.Nclp.__nclpverType.VETA) };
 					form.ShowDialog();
 				}
 			}

@@ -9,7 +9,6 @@ using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using Dasta4;
-using obvaRel.Mkn10;
 using Task = System.Threading.Tasks.Task;
 
 namespace Dasta4

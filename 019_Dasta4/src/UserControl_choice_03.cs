@@ -1,8 +1,5 @@
 namespace Dasta4 { 
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
-using Dasta4.cz.mzcr.ns.dasta.ds4.ss.v1;
-using Dasta4.cz.mzcr.ns.DASTA.DS4.SS.PS.v1;
-using obvaRel.Controls.Binding;
 using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;

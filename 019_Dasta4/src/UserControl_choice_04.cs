@@ -8,8 +8,7 @@ using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using obvaRel.Xsd;
 using obvaRel.Util;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType;
+using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType;
 
 namespace Dasta4
 {

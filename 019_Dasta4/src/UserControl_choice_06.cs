@@ -2,9 +2,8 @@ using obvaRel.Util;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Linq;
-using obvaRel.Mkn10;
 using obvaRel.Xsd;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.uksType;
+using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.uksType;
 using obvaRel.Controls;
 
 namespace Dasta4

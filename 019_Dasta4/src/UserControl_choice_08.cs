@@ -1,7 +1,4 @@
-using Dasta4.ExtensionMethods;
 using obvaRel.Controls;
-using obvaRel.DataGridViewExtensionMethods;
-using obvaRel.Windows.Forms;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

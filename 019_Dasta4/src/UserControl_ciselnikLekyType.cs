@@ -6,7 +6,6 @@ using System.ComponentModel;
 using obvaRel.Controls;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Mkn10;
 namespace Dasta4 {
 	/**
 	<summary>GUI</summary>

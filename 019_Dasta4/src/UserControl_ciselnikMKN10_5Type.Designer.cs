@@ -9,7 +9,6 @@ namespace Dasta4
 	using obvaRel.Xsd;
 	using obvaRel.Util;
 	using obvaRel.Xsd.AtomicTypes;
-	using obvaRel.Mkn10;
 	using obvaRel.Controls;
 	using Dasta4.Uzis;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using mkn = obvaRel.Mkn10;
 using System.Windows.Forms;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;

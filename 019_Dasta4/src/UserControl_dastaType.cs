@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using obvaRel.Controls;
 using obvaRel.Util;
-using obvaRel.Mkn10;
 using obvaRel.Xsd;
 using System.Linq.Expressions;
 using System.Drawing;

@@ -6,7 +6,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using System.Numerics;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dgzType;
+using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dgzType;
 
 namespace Dasta4
 {
@@ -394,7 +394,7 @@ namespace Dasta4
       {
         // Picking a code fills the full name from the MKN10 entry; the nazev handler then updates
         // the box and its checkbox.
-        Model.nazev = dg.Nazev;
+        Model.nazev = dg.naz;
         return true;
       }, false, true, true);
 

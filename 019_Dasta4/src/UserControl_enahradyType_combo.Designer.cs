@@ -29,17 +29,6 @@ namespace Dasta4	 {
             AllowUserToAddRows=false,
             Anchor=AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
             ColumnHeadersHeightSizeMode=DataGridViewColumnHeadersHeightSizeMode.AutoSize,SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-            Columns={dataGridViewTextBoxColumnKlic,
-                   dataGridViewTextBoxColumnNazev,
-                   dataGridViewTextBoxColumnE_ccode,
-                   dataGridViewTextBoxColumnE_desc,
-                   dataGridViewTextBoxColumnE_csid,
-                   dataGridViewTextBoxColumnE_csver,
-                   dataGridViewTextBoxColumnPlati_od,
-                   dataGridViewTextBoxColumnPlati_do,
-                   dataGridViewTextBoxColumnPoradi,
-                   dataGridViewTextBoxColumnNe_epscis,
-                   dataGridViewTextBoxColumnNe_dasta},
             Padding=new Padding(0,0,0,0),
             Margin=new Padding(0,0,0,0)
         };
@@ -277,6 +266,7 @@ namespace Dasta4	 {
         };
         public void InitializeComponent() {
                     SuspendLayout();
+            dataGridViewExVETA.Columns.AddRange(new DataGridViewColumn[] { dataGridViewTextBoxColumnKlic, dataGridViewTextBoxColumnNazev, dataGridViewTextBoxColumnE_ccode, dataGridViewTextBoxColumnE_desc, dataGridViewTextBoxColumnE_csid, dataGridViewTextBoxColumnE_csver, dataGridViewTextBoxColumnPlati_od, dataGridViewTextBoxColumnPlati_do, dataGridViewTextBoxColumnPoradi, dataGridViewTextBoxColumnNe_epscis, dataGridViewTextBoxColumnNe_dasta });
             dataGridViewExVETA.InitDragDropSupport();
             Controls.Add(linkLabelEx);
             Controls.Add(checkBox_nullableDatePickerDat_gen);

@@ -5,7 +5,6 @@ using System.Linq;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 
 namespace Dasta4
 {

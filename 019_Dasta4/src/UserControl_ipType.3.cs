@@ -1,4 +1,3 @@
-using obvaRel.Mkn10;
 using obvaRel.Xsd;
 using System.Windows.Forms;
 

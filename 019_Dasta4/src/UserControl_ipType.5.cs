@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using obvaRel.Mkn10;
 using obvaRel.Util;
-using obvaRel.Util.XmlSerializer;
 using obvaRel.Xsd;
 using obvaRel.Controls;
-using obvaRel.Dasta4Util;
 using System.Diagnostics.CodeAnalysis;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_aux;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 
 namespace Dasta4 {

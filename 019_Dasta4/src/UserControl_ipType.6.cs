@@ -1,13 +1,11 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using obvaRel.Log;
 using obvaRel.Xsd;
 using obvaRel.Util;
 using obvaRel.Controls;
 
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
-using DirectX = obvaRel.Xsd.DirectX;
 
 
 namespace Dasta4

@@ -6,7 +6,6 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Threading.Tasks;
-using obvaRel.Mkn10;
 
 namespace Dasta4
 {

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 
-using Milouk;
 using obvaRel.Controls;
 
 

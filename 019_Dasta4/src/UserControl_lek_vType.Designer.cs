@@ -1,4 +1,4 @@
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lekType;
+using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lekType;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 using obvaRel.Controls;
 using obvaRel.Util;

@@ -7,23 +7,7 @@ using obvaRel.Controls;
 using obvaRel.Xsd;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_dsxad_ip_1;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_aas_ip_1;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_dsxdd_ip_1;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_dsxpc_ip_1;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_dsxpk_ip_1;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_dsxprp_ip_1;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_dsxprpa_ip_1;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_dsxprpd_ip_1;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_dsxprpr_ip_1;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_dsxprpz_ip_1;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_dsxs_ip_1;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_dsxss_ip_1;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_dsxz_ip_1;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_dsy_ip_1;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_dsyz_ip_1;
 using Dasta4.Nclp;
-using Dasta4.Npfrmc;
 
 namespace Dasta4
 {

@@ -4,10 +4,6 @@ using System.Resources;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using obvaRel.Controls;
-using Token = obvaRel.Xsd.Token;
-using Maybe = obvaRel.Xsd.Maybe;
-using Base64Binary = obvaRel.Xsd.Base64Binary;
-using Lang = obvaRel.Xsd.Lang;
 
 namespace Dasta4
 {

@@ -1,11 +1,10 @@
 using obvaRel.Util;
 using obvaRel.Xsd;
-using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.leType;
+using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.leType;
 using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using System.ComponentModel;
 
 namespace Dasta4

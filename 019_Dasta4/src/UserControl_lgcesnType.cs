@@ -10,7 +10,6 @@ using obvaRel.Util;
 using obvaRel.Xsd;
 using System.Windows.Forms;
 using System.CodeDom.Compiler;
-using obvaRel.Mkn10;
 using Dasta4;
 using System.Xml.Serialization;
 

@@ -3,13 +3,11 @@ using System.Linq;
 using System.Windows.Forms;
 using obvaRel.Util;
 using obvaRel.Controls;
-using obvaRel.Controls.NativeApi;
 using Dasta4;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Xsd;
 using System.Xml.Linq;
 using System.Data;
-using obvaRel.Util.EntityFramework;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 

@@ -1,8 +1,6 @@
 using Dasta4;
 using obvaRel.Controls;
-using obvaRel.Controls.NativeApi;
 using obvaRel.Util;
-using obvaRel.Util.EntityFramework;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using System;

@@ -9,7 +9,6 @@ using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Mkn10;
 
 
 namespace Dasta4

@@ -1,6 +1,5 @@
 namespace Dasta4 {
   using obvaRel.Controls;
-  using obvaRel.Mkn10;
   using obvaRel.Util;
   using obvaRel.Xsd.AtomicTypes;
   using System;

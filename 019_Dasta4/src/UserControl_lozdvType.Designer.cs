@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Data;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using obvaRel.Xsd.TypeSupport;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Controls;
 

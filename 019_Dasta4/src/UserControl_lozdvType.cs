@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using obvaRel.Controls;
 using obvaRel.Xsd;
-using obvaRel.Xsd.TypeSupport;
 using obvaRel.Xsd.AtomicTypes;
 using System.ComponentModel;
 using System.Data;

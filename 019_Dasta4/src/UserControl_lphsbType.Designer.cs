@@ -4,7 +4,7 @@ namespace Dasta4
     using System.Linq;
 
     using obvaRel.Xsd;
-    using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb.lphType;
+    using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb.lphType;
     using obvaRel.Controls;
     using obvaRel.Util;
 

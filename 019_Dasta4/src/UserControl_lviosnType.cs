@@ -10,7 +10,6 @@ using obvaRel.Controls;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Util;
-using obvaRel.Mkn10;
 
 namespace Dasta4
 {

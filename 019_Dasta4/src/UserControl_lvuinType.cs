@@ -7,7 +7,6 @@ using obvaRel.Xsd;
 using obvaRel.Controls;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Util;
-using obvaRel.Mkn10;
 
 namespace Dasta4
 {

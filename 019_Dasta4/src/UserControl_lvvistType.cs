@@ -9,7 +9,6 @@ namespace Dasta4 {
     using obvaRel.Xsd.AtomicTypes;
     using obvaRel.Util;
     using global::Dasta4;
-    using obvaRel.Mkn10;
 
     public class UserControl_lvvistType : UserControlBaseWithCtx<Ctx> {
         #region Controls

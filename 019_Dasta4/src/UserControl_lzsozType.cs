@@ -7,12 +7,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using obvaRel.Xsd;
-using obvaRel.Xsd.CoreTypes.Collections;
 using obvaRel.Util;
-using obvaRel.Xsd.CoreTypes.Base;
 using obvaRel.Controls;
 using obvaRel.Xsd.AtomicTypes;
-using obvaRel.Xsd.CoreTypes;
 using Date = obvaRel.Xsd.AtomicTypes.Date;
 using Time = obvaRel.Xsd.AtomicTypes.Time;
 namespace Dasta4

@@ -2,7 +2,6 @@ using obvaRel.Xsd;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using Dasta4.Nclp;
 

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using obvaRel.Xsd;
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using Dasta4;
 using Dasta4.Nclp;
 using obvaRel.Util;

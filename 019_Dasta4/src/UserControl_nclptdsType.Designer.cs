@@ -6,7 +6,6 @@ namespace Dasta4
 	using System.Drawing;
     using Dasta4.Nclp;
 	using obvaRel.Util;
-    using obvaRel.Mkn10;
     using obvaRel.Xsd;
     using obvaRel.Xsd.AtomicTypes;
     using obvaRel.Controls;

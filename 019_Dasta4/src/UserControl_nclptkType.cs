@@ -10,7 +10,6 @@ namespace Dasta4
 	using System.Linq;
 	using System.Drawing;
 	using System.Threading.Tasks;
-	using obvaRel.Mkn10;
 	using Dasta4.Nclp;
 	
 	/// <summary>Implementuje UI pro node /nclptkType</summary>

@@ -4,7 +4,7 @@ namespace Dasta4 {
     using System.Windows.Forms;
     using System.Linq;
     using obvaRel.Util;
-    using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nejistotaType;
+    using static Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nejistotaType;
     using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
     using obvaRel.Xsd;
     using obvaRel.Controls;

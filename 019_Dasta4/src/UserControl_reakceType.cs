@@ -5,7 +5,7 @@ namespace Dasta4
     using System.Linq;
     using System.Windows.Forms;
     using urn_cz__mzcr_ns_dasta_ds4_ds_type;
-    using urn_cz__mzcr_ns_dasta_ds4_ds_ip.davkaType;
+    using static urn_cz__mzcr_ns_dasta_ds4_ds_ip.davkaType;
     using obvaRel.Util;
     using obvaRel.Xsd;
     using System.Drawing;

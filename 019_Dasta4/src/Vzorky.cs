@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using obvaRel.Xsd;
 using obvaRel.Controls;

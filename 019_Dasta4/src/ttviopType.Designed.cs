@@ -3,8 +3,6 @@ namespace Dasta4
 	using System.Windows.Forms;
 
 	using obvaRel.Controls;
-	using obvaRel.Controls.UnionExtensions;
-	using obvaRel.Controls.CustomType;
 	using obvaRel.Util;
 	using obvaRel.Xsd;
 	using urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki;

@@ -28,8 +28,8 @@ namespace Dasta4
     public obvaRel.Controls.NullableDatePicker nullableDatePickerPlati_do;
     public System.Windows.Forms.Label labelPlati_doError;
 
-        Braronia.ciselnikZdrpojVetaType dtb;
-        public Braronia.ciselnikZdrpojVetaType Model { get => dtb; set => dtb = value; }
+        Uzis.ciselnikZdrpojVetaType dtb;
+        public Uzis.ciselnikZdrpojVetaType Model { get => dtb; set => dtb = value; }
 
         ValidationProfile dtc;
         public override IValidatable Validatable { get { return Model; } }
@@ -46,10 +46,10 @@ namespace Dasta4
         /// </summary>
         public override void Bind(IValidatable model)
         {
-            BindExact((Braronia.ciselnikZdrpojVetaType)model);
+            BindExact((Uzis.ciselnikZdrpojVetaType)model);
         }
 
-        public void BindExact(Braronia.ciselnikZdrpojVetaType model)
+        public void BindExact(Uzis.ciselnikZdrpojVetaType model)
         {
             // Rebinding the same instance returns at once, so handlers are attached only on the
             // first bind of that instance; binding a different model adds a second set of handlers

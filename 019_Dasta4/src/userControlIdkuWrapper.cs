@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 using obvaRel.Xsd;
 using obvaRel.Controls;
+using obvaRel.Util;
 
 namespace Dasta4
 {

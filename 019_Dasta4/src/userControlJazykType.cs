@@ -10,7 +10,6 @@ namespace Dasta4
 	using obvaRel.Util;
 	using obvaRel.Xsd;
 	using obvaRel.Controls;
-	using obvaRel.Mkn10;
 	/// <summary>
 	/// Editor panel for one jazykType record. Each optional field has a checkbox that adds or
 	/// removes it in the model, and a red label beside it shows that field's validation result.

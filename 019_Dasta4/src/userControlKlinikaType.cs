@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 using obvaRel.Controls;
-using obvaRel.Mkn10;
 using obvaRel.Util;
 using DastaIduNrki = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki;
 

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using obvaRel.Util;
 using Dasta4.Nclp;
-using obvaRel.Mkn10;
 using obvaRel.Xsd;
 using obvaRel.Controls;
 using Dasta4;

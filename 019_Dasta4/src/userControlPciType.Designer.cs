@@ -6,7 +6,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Numerics;
 using obvaRel.Util;
-using obvaRel.Mkn10;
 using obvaRel.Controls;
 using obvaRel.Xsd;
 

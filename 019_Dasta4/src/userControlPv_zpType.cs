@@ -7,7 +7,6 @@ namespace Dasta4
   using global::System.Numerics;
   using global::System.Windows.Forms;
   using global::obvaRel.Controls;
-  using global::obvaRel.Mkn10;
   using global::obvaRel.Util;
   using global::obvaRel.Xsd;
   

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using obvaRel.Xsd;
 using obvaRel.Xsd.AtomicTypes;
 using obvaRel.Util;
-using obvaRel.Mkn10;
 using obvaRel.Controls;
 using Dasta4.Uzis;
 

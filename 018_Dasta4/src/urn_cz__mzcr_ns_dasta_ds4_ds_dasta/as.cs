@@ -60,6 +60,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
                     if (xr.IsElement("obsah", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta")) if (!xr.SkipNill()) { xr.Try(() => xo.obsah = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", 144); }
                     if (xr.IsElement("vnitrni", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta")) if (!xr.SkipNill()) { xr.Try(() => xo.vnitrni = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", 145); }
                     if (xr.IsElement("sdeleni", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta")) if (!xr.SkipNill()) { xr.Try(() => xo.sdeleni = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", 146); }
+                    if (xr.IsElement("heslo", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta")) if (!xr.SkipNill()) { xr.Try(() => xo.heslo = xr.ReadElementContentAsString()); }
                     if (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType.CanDeserialize(xr, "asAny", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta")) { xo.asAny = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType.Deserialize(xr); } 
                     // Anything other than the closing tag here is content the schema does not
                     // allow; it is recorded, then skipped by reading until the reader returns to
@@ -181,6 +182,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
             dest.obsah = obsah;
             dest.vnitrni = vnitrni;
             dest.sdeleni = sdeleni;
+            dest.heslo = heslo;
             dest.poradi = poradi;
             dest.typ = typ;
             return dest;

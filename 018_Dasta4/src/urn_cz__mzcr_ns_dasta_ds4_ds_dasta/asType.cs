@@ -27,6 +27,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta
         /// <summary>Maximal length is: 255</summary>
         protected string _sdeleni;
         
+        protected string _heslo;
+        
         /// <summary>Firemní blok</summary>
         protected Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType _asAny;
         
@@ -113,6 +115,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta
             global::obvaRel.Util.XmlUtil.WriteElement(xw, this.obsah, "obsah", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta");
             global::obvaRel.Util.XmlUtil.WriteElement(xw, this.vnitrni, "vnitrni", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta");
             global::obvaRel.Util.XmlUtil.WriteElement(xw, this.sdeleni, "sdeleni", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta");
+            global::obvaRel.Util.XmlUtil.WriteElement(xw, this.heslo, "heslo", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta");
             global::obvaRel.Util.XmlUtil.WriteSerializableElement(xw, this.asAny, "asAny", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta");
         }
         
@@ -197,6 +200,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta
                 };
                 if ((xr.IsElement("sdeleni", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") && (xr.SkipNill() == false))) {
                     xr.Try(act2, "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 146);
+                }
+                if ((xr.IsElement("heslo", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") && (xr.SkipNill() == false))) {
+                    xr.Try(delegate() {
+                        retVal.heslo = xr.ReadElementContentAsString();
+                    });
                 }
                 // asAny is parsed only when the reader is on an element with exactly that name and
                 // namespace. Its own Deserialize leaves the reader past it.
@@ -302,6 +310,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta
             this.ValidateObsah(ctx, path);
             this.ValidateVnitrni(ctx, path);
             this.ValidateSdeleni(ctx, path);
+            this.ValidateHeslo(ctx, path);
             this.ValidateAsAny(ctx, path);
             this.ValidatePoradi(ctx, path);
             this.ValidateTyp(ctx, path);
@@ -343,6 +352,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta
                     ctx.AddViolation(new obvaRel.Xsd.SchemaViolation((path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_dasta}sdeleni"), "MaxLength", "255", this.sdeleni.Length, this.sdeleni) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", XsdLineNr=146});
                 }
             }
+        }
+
+        public void ValidateHeslo(obvaRel.Xsd.ValidationContext ctx, string path = null) {
+            // The schema version that has heslo is not shipped: no facet of it is known here.
         }
 
         /// <summary>
@@ -597,6 +610,22 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta
             }
         }
         
+        /// <summary>heslo pro sdělení informací</summary>
+		[obvaRel.Util.Field(Label="heslo pro sdělení informací", Description="pokyny: přidělené či domluvené heslo pro sdělení informací např. telefonem", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_dasta:asType:heslo")]
+		[global::System.Xml.Serialization.XmlElementAttribute("heslo")]
+        [DataMemberAttribute(Name="heslo")]
+        public string heslo {
+            get {
+                return this._heslo;
+            }
+            set {
+                if ((value != this._heslo)) {
+                    this._heslo = value;
+                    this.NotifyPropertyChanged("heslo");
+                }
+            }
+        }
+        
         /// <summary>firemní blok - firemní blok</summary>
 		[obvaRel.Util.Field(Label="firemní blok", Description="pokyny: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSBFQ.htm\">firemní bloky</a>", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_dasta:asType:asAny", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd")]
 		[global::System.Xml.Serialization.XmlElementAttribute("asAny")]
@@ -761,6 +790,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta
             dest.obsah = this.obsah;
             dest.vnitrni = this.vnitrni;
             dest.sdeleni = this.sdeleni;
+            dest.heslo = this.heslo;
             dest.poradi = this.poradi;
             dest.typ = this.typ;
             return dest;
@@ -827,6 +857,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta
                 _n.Add(new obvaRel.Xsd.Node() {
                                 Name="sdeleni", Label="textová informace k adrese", DocUrl="https://www.dastacr.cz/dasta/hypertext/DSAAL.htm", Description="pokyny: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSAAL.htm#sdeleni_pok\">sdeleni - pokyny</a>", Value=(sdeleni ?? ""),
                                         ValueObj=sdeleni, MinOccurs=0, MaxOccurs=1});
+            }
+            if ((heslo != null)) {
+                _n.Add(new obvaRel.Xsd.Node() {
+                                Name="heslo", Label="heslo pro sdělení informací", Description="pokyny: přidělené či domluvené heslo pro sdělení informací např. telefonem", Value=(heslo ?? ""),
+                                        ValueObj=heslo, MinOccurs=0, MaxOccurs=1});
             }
             if ((asAny != null)) {
                 _n.Add(((obvaRel.Xsd.ITree)(this.asAny)).ToNode(new obvaRel.Xsd.Node() {

@@ -176,6 +176,10 @@ public partial class _ipType : INativeSerializable, global::obvaRel.Xsd.IValidat
                     o.fs = fsType.Deserialize(xr);
                 if (pnType.CanDeserialize (xr, "pn", @"urn:cz-mzcr:ns:dasta:ds4:ds_ip"))
                     o.pn = pnType.Deserialize(xr);
+                if (tsType.CanDeserialize (xr, "ts", @"urn:cz-mzcr:ns:dasta:ds4:ds_ip"))
+                    o.ts = tsType.Deserialize(xr);
+                if (tpsType.CanDeserialize (xr, "tps", @"urn:cz-mzcr:ns:dasta:ds4:ds_ip"))
+                    o.tps = tpsType.Deserialize(xr);
                 if (_kuType.CanDeserialize (xr, "ku", @"urn:cz-mzcr:ns:dasta:ds4:ds_ip"))
                     o.ku = _kuType.Deserialize(xr);
                 if (AnyType.CanDeserialize (xr, "ipAny", @"urn:cz-mzcr:ns:dasta:ds4:ds_ip"))
@@ -351,6 +355,8 @@ public partial class _ipType : INativeSerializable, global::obvaRel.Xsd.IValidat
             ValidateLd(ctx, path);
             ValidateFs(ctx, path);
             ValidatePn(ctx, path);
+            ValidateTs(ctx, path);
+            ValidateTps(ctx, path);
             ValidateKu(ctx, path);
             ValidateIpAny(ctx, path);
             ValidateId_pac(ctx, path);

@@ -549,6 +549,46 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         /// \endcond
         
         /// \cond PRIVATE
+        [obvaRel.Util.Field(Label="transfúzní služba - obálka pro transfúzní službu", Description="poznámka: speciální datový blok pro řešení problematiky transfúzní služby", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:_ipType:ts", XsdFile="C:\\hg\\dasta4\\ds042702\\xsd\\ds_ip-4.15.05.xsd")]
+        [System.Xml.Serialization.XmlElement(ElementName="ts")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name="ts")]
+        public tsType ts {
+            get {
+                return _ts;
+            }
+            set {
+                if ((ReferenceEquals(value, _ts) != true)) {
+                    _ts = value;
+                    if ((value != null)) {
+                        value.__Parent = this;
+                    }
+                    this.NotifyPropertyChanged("ts");
+                }
+            }
+        }
+        /// \endcond
+        
+        /// \cond PRIVATE
+        [obvaRel.Util.Field(Label="transfúzní služba - obálka pro testy kompatibility", Description="poznámka: speciální datový blok pro řešení problematiky transfúzní služby", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:_ipType:tps", XsdFile="C:\\hg\\dasta4\\ds042702\\xsd\\ds_ip-4.15.05.xsd")]
+        [System.Xml.Serialization.XmlElement(ElementName="tps")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name="tps")]
+        public tpsType tps {
+            get {
+                return _tps;
+            }
+            set {
+                if ((ReferenceEquals(value, _tps) != true)) {
+                    _tps = value;
+                    if ((value != null)) {
+                        value.__Parent = this;
+                    }
+                    this.NotifyPropertyChanged("tps");
+                }
+            }
+        }
+        /// \endcond
+        
+        /// \cond PRIVATE
         [obvaRel.Util.Field(Label="klinické události", Description="poznámky: obsahuje soubor klinických událostí různých typů a fází", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:_ipType:ku", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd")]
         [System.Xml.Serialization.XmlElement(ElementName="ku")]
         [System.Runtime.Serialization.DataMemberAttribute(Name="ku")]

@@ -267,6 +267,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 dest.pn = this.pn.CopyTo(ctx.GetInstance<pnType>(this.pn), ctx);
             else
                 dest.pn = null;
+            if (this.ts != null)
+                dest.ts = this.ts.CopyTo(ctx.GetInstance<tsType>(this.ts), ctx);
+            else
+                dest.ts = null;
+            if (this.tps != null)
+                dest.tps = this.tps.CopyTo(ctx.GetInstance<tpsType>(this.tps), ctx);
+            else
+                dest.tps = null;
             if (this.ku != null)
                 dest.ku = this.ku.CopyTo(ctx.GetInstance<_ipType._kuType>(this.ku), ctx);
             else

@@ -634,6 +634,26 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     MaxOccurs = 1,
                 }, ctx));
             }
+            if ((this.ts != null)) {
+                _n.Add(((ITree)(this.ts)).ToNode(new Node() {
+                    Name = "ts",
+                    Label = "transfúzní služba - obálka pro transfúzní službu",
+                    Description = "poznámka: speciální datový blok pro řešení problematiky transfúzní služby",
+                    ValueObj = this.ts,
+                    MinOccurs = 0,
+                    MaxOccurs = 1,
+                }, ctx));
+            }
+            if ((this.tps != null)) {
+                _n.Add(((ITree)(this.tps)).ToNode(new Node() {
+                    Name = "tps",
+                    Label = "transfúzní služba - obálka pro testy kompatibility",
+                    Description = "poznámka: speciální datový blok pro řešení problematiky transfúzní služby",
+                    ValueObj = this.tps,
+                    MinOccurs = 0,
+                    MaxOccurs = 1,
+                }, ctx));
+            }
             if ((this.ku != null)) {
                 _n.Add(((ITree)(this.ku)).ToNode(new Node() {
                     Name = "ku",

@@ -91,6 +91,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         
         protected pnType _pn;
         
+        protected tsType _ts;
+        
+        protected tpsType _tps;
+        
         protected _kuType _ku;
         
         protected Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType _ipAny;
@@ -259,6 +263,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             obvaRel.Util.XmlUtil.WriteSerializableElement(xw, ld, "ld", ipNs);
             obvaRel.Util.XmlUtil.WriteSerializableElement(xw, fs, "fs", ipNs);
             obvaRel.Util.XmlUtil.WriteSerializableElement(xw, pn, "pn", ipNs);
+            obvaRel.Util.XmlUtil.WriteSerializableElement(xw, ts, "ts", ipNs);
+            obvaRel.Util.XmlUtil.WriteSerializableElement(xw, tps, "tps", ipNs);
             obvaRel.Util.XmlUtil.WriteSerializableElement(xw, ku, "ku", ipNs);
             obvaRel.Util.XmlUtil.WriteSerializableElement(xw, ipAny, "ipAny", ipNs);
         }

@@ -542,6 +542,24 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			}
 		}
 
+		[Field(Label = "vyšetření provedeno sekvenačně", Pattern = "^(A|N)$", Description = "pokyny: pokud bylo vyšetření provedeno pouze nebo také sekvenačně, uvede se „A“; implicitně je „N“", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrkpaType:v_seq")]
+		[DataMember(Name = "v_seq")]
+		[XmlAttribute(AttributeName = "v_seq")]
+		public System.String v_seq
+		{
+			get
+			{
+				return _v_seq;
+			}
+			set
+			{
+				if( value == _v_seq )
+					return;
+				_v_seq = value;
+				NotifyPropertyChanged("v_seq");
+			}
+		}
+
 		/// <summary>
 		/// Per the label, "A" here also expects the antigen value to be filled in.
 		/// </summary>
@@ -579,6 +597,24 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					return;
 				_druh_veliciny = value;
 				NotifyPropertyChanged("druh_veliciny");
+			}
+		}
+
+		[Field(Label = "stupeň epidemiologické závažnosti (vztaženo k tomuto agens)", Description = "pokyny: stupeň epidemiologické závažnosti: 0=nevýznamný, 1=suspektní, 2=významný Celkové zhodnocení i jednotlivých sez z vrkpa. viz též: <a href=\"https://www.dastacr.cz/dasta/hypertext/MZAYA.htm\">Stupeň epidemiologické závažnosti</a>; údaj pro NZIS Doporučené.", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrkpaType:sez")]
+		[DataMember(Name = "sez")]
+		[XmlAttribute(AttributeName = "sez")]
+		public System.String sez
+		{
+			get
+			{
+				return _sez;
+			}
+			set
+			{
+				if( value == _sez )
+					return;
+				_sez = value;
+				NotifyPropertyChanged("sez");
 			}
 		}
 

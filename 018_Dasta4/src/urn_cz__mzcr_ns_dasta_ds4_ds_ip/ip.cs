@@ -135,6 +135,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 				if (ldType.CanDeserialize(xr, "ld", "urn:cz-mzcr:ns:dasta:ds4:ds_ip")) o.ld = ldType.Deserialize(xr);
 				if (fsType.CanDeserialize(xr, "fs", "urn:cz-mzcr:ns:dasta:ds4:ds_ip")) o.fs = fsType.Deserialize(xr);
 				if (pnType.CanDeserialize(xr, "pn", "urn:cz-mzcr:ns:dasta:ds4:ds_ip")) o.pn = pnType.Deserialize(xr);
+				if (tsType.CanDeserialize(xr, "ts", "urn:cz-mzcr:ns:dasta:ds4:ds_ip")) o.ts = tsType.Deserialize(xr);
+				if (tpsType.CanDeserialize(xr, "tps", "urn:cz-mzcr:ns:dasta:ds4:ds_ip")) o.tps = tpsType.Deserialize(xr);
 				if (_kuType.CanDeserialize(xr, "ku", "urn:cz-mzcr:ns:dasta:ds4:ds_ip")) o.ku = _kuType.Deserialize(xr);
 				if (urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType.CanDeserialize(xr, "ipAny", "urn:cz-mzcr:ns:dasta:ds4:ds_ip")) o.ipAny = urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType.Deserialize(xr);
 				// Leftover content not matched by any expected child is reported once, then
@@ -267,6 +269,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			if (ld != null) dest.ld = ld.CopyTo(ctx.GetInstance<ldType>(ld), ctx); else dest.ld = null;
 			if (fs != null) dest.fs = fs.CopyTo(ctx.GetInstance<fsType>(fs), ctx); else dest.fs = null;
 			if (pn != null) dest.pn = pn.CopyTo(ctx.GetInstance<pnType>(pn), ctx); else dest.pn = null;
+			if (ts != null) dest.ts = ts.CopyTo(ctx.GetInstance<tsType>(ts), ctx); else dest.ts = null;
+			if (tps != null) dest.tps = tps.CopyTo(ctx.GetInstance<tpsType>(tps), ctx); else dest.tps = null;
 			if (ku != null) dest.ku = ku.CopyTo(ctx.GetInstance<_kuType>(ku), ctx); else dest.ku = null;
 			if (ipAny != null) dest.ipAny = ipAny.CopyTo(ctx.GetInstance<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(ipAny), ctx); else dest.ipAny = null;
 			// Runs only after every field is filled, so any hook sees the finished destination.

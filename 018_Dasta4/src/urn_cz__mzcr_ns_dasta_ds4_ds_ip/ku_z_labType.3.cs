@@ -234,6 +234,22 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			}
 		}
 		
+		[obvaRel.Util.FieldAttribute(Label="odběrový pracovník", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_z_labType:o_pracovnik")]
+		[System.Runtime.Serialization.DataMemberAttribute(Name="o_pracovnik")]
+		[System.Xml.Serialization.XmlElementAttribute(ElementName="o_pracovnik")]
+		public pracovnikType o_pracovnik {
+			get {
+				return this._o_pracovnik;
+			}
+			set {
+				if (!object.ReferenceEquals(value, this._o_pracovnik)) {
+					this._o_pracovnik = value;
+					if (value != null) value.__Parent = this;
+					this.NotifyPropertyChanged("o_pracovnik");
+				}
+			}
+		}
+		
 		[obvaRel.Util.FieldAttribute(Label="specifikace příslušného sledování v časovém intervalu", Description="pokyny: 1. teoreticky jich může být více (položka je součástí více skupin) 2. viz <a href=\"https://www.dastacr.cz/dasta/hypertext/MZAVE.htm#ind_vazb_fv_pok\">sci - pokyny</a> Požadované.", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_z_labType:sci", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd")]
 		[System.Xml.Serialization.XmlElementAttribute(ElementName="sci")]
 		[System.Runtime.Serialization.DataMemberAttribute(Name="sci")]

@@ -168,6 +168,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             if (dat_vv != null) dest.dat_vv = dat_vv.CopyTo(ctx.GetInstance(dat_vv), ctx); else dest.dat_vv = null;
             if (autor != null) dest.autor = autor.CopyTo(ctx.GetInstance(autor), ctx); else dest.autor = null;
             if (odeslal != null) dest.odeslal = odeslal.CopyTo(ctx.GetInstance(odeslal), ctx); else dest.odeslal = null;
+            if (o_pracovnik != null) dest.o_pracovnik = o_pracovnik.CopyTo(ctx.GetInstance(o_pracovnik), ctx); else dest.o_pracovnik = null;
             // Unlike the other members, an empty or null sci list leaves dest.sci untouched, so a
             // reused destination keeps whatever list it already had.
             if (sci != null && sci.Any()) dest.sci = LinqUtil.ToBindingList(sci.Select(o => o.CopyTo(ctx.GetInstance(o), ctx)));

@@ -10,6 +10,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
     protected Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType _dat_vv;
     protected Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType _autor;
     protected Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.odeslalType _odeslal;
+    protected pracovnikType _o_pracovnik;
     /// <summary>
     /// The sci list holds between 0 and 300 entries, per the field's Min and Max. Only validation
     /// enforces that range.
@@ -151,6 +152,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
       XmlUtil.WriteSerializableElement(xw, this.dat_vv, "dat_vv", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
       XmlUtil.WriteSerializableElement(xw, this.autor, "autor", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
       XmlUtil.WriteSerializableElement(xw, this.odeslal, "odeslal", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+      XmlUtil.WriteSerializableElement(xw, this.o_pracovnik, "o_pracovnik", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
       // A null sci list writes nothing, the same as an empty list.
       if (this.sci != null) {
         foreach(obvaRel.Util.INativeSerializable x in this.sci) {
@@ -315,6 +317,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         if (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType.CanDeserialize(xr, "dat_vv", "urn:cz-mzcr:ns:dasta:ds4:ds_ip"))  o.dat_vv = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType.Deserialize(xr);
         if (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType.CanDeserialize(xr, "autor", "urn:cz-mzcr:ns:dasta:ds4:ds_ip"))  o.autor = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType.Deserialize(xr);
         if (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.odeslalType.CanDeserialize(xr, "odeslal", "urn:cz-mzcr:ns:dasta:ds4:ds_ip"))  o.odeslal = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.odeslalType.Deserialize(xr);
+        if (pracovnikType.CanDeserialize(xr, "o_pracovnik", "urn:cz-mzcr:ns:dasta:ds4:ds_ip"))  o.o_pracovnik = pracovnikType.Deserialize(xr);
         System.ComponentModel.BindingList<sciType> sciAll = new System.ComponentModel.BindingList<sciType>();
         // Every consecutive sci element is gathered. The count is not checked against the Max of
         // 300 here.
@@ -385,6 +388,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
       this.ValidateAutor(ctx, path);
       
       this.ValidateOdeslal(ctx, path);
+      this.ValidateO_pracovnik(ctx, path);
       
       this.ValidateSci(ctx, path);
       

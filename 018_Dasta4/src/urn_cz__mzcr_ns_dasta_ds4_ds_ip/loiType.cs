@@ -56,6 +56,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		protected string
 			_id_loi_is;
 		protected string
+			_odber_mist;
+		protected string
 			_typ_obalu;
 		protected BigInteger?
 			_poc_obalu;
@@ -161,6 +163,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			,	"id_loi_is"
 			,	"");
 			xw.WriteAttribute(
+				odber_mist
+			,	"odber_mist"
+			,	"");
+			xw.WriteAttribute(
 				typ_obalu
 			,	"typ_obalu"
 			,	"");
@@ -254,7 +260,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			if (xr.MoveToFirstAttribute()) { //if has attribute
 				// The keys are namespace plus ":" plus local name. These attributes have no
 				// namespace, so each key starts with ":". For example, typ_znac gives ":typ_znac".
-				allowedAttributes=new HashSet<string>(){":typ_znac",":id_loi_is",":typ_obalu",":poc_obalu",":material",":anal_vzorek",":indikace",":urg",":pozn_loi"};
+				allowedAttributes=new HashSet<string>(){":typ_znac",":id_loi_is",":odber_mist",":typ_obalu",":poc_obalu",":material",":anal_vzorek",":indikace",":urg",":pozn_loi"};
 				do {
 					// Namespace declarations and schema-instance attributes are always allowed on
 					// the element, even though they are not in the list.
@@ -273,6 +279,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				xr.Try(()=>result.typ_znac=xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 1571);
 			if (xr.MoveToAttribute("id_loi_is", ""))
 				xr.Try(()=>result.id_loi_is=xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 1572);
+			if (xr.MoveToAttribute("odber_mist", ""))
+				xr.Try(()=>result.odber_mist=xr.ReadContentAsString());
 			if (xr.MoveToAttribute("typ_obalu", ""))
 				xr.Try(()=>result.typ_obalu=xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 1573);
 			if (xr.MoveToAttribute("poc_obalu", ""))
@@ -370,6 +378,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			ValidateLoiAny(ctx, path);
 			ValidateTyp_znac(ctx, path);
 			ValidateId_loi_is(ctx, path);
+			ValidateOdber_mist(ctx, path);
 			ValidateTyp_obalu(ctx, path);
 			ValidatePoc_obalu(ctx, path);
 			ValidateMaterial(ctx, path);
@@ -454,6 +463,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				if (id_loi_is.Length<1) ctx.AddViolation(new SchemaViolation(path+"[@id_loi_is]", "MinLength", "1", id_loi_is.Length, id_loi_is) { XsdPath=@"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr=1572 });
 				if (id_loi_is.Length>15) ctx.AddViolation(new SchemaViolation(path+"[@id_loi_is]", "MaxLength", "15", id_loi_is.Length, id_loi_is) { XsdPath=@"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr=1572 });
 			} else ctx.AddViolation(new SchemaViolation(path+"[@id_loi_is]", "Required", null, null, null) { XsdPath=@"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr=1572 });
+		}
+    public void ValidateOdber_mist(ValidationContext ctx, string path=null) {
+    	// no facet of the later schema version is known here: an optional free text
 		}
     public void ValidateTyp_obalu(ValidationContext ctx, string path=null) {
     	// length
@@ -908,6 +920,18 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				}
 			}
 		} //id_loi_is
+		[DataMember(Name="odber_mist")]
+		[XmlAttribute(AttributeName="odber_mist")]
+		[Field(Label="odběrové místo (místo - prostor, kde byl realizován odběr materiálu; týká se prostředí, ne pacienta)", Description="poznámky: Důležitá informace pro rozlišení případné kolonizace či kontaminace aj. Významné pro laboratoř. Nyní jen volným textem, později bude k dispozici externí číselník (SNOMED - „ENVIRONMENT“). Pro mikrobiologická vyšetření doporučené, jinak nepovinné.", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:loiType:odber_mist")]
+		public string odber_mist {
+			get { return _odber_mist; }
+			set {
+				if (value!=_odber_mist) {
+					_odber_mist = value;
+					NotifyPropertyChanged("odber_mist");
+				}
+			}
+		} //odber_mist
 		[DataMember(Name="typ_obalu")]
 		[XmlAttribute(AttributeName="typ_obalu")]
 		[MaxLength(8)]
@@ -1219,6 +1243,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		public loiType CopyToAtomic(loiType dest) {
 			dest.typ_znac=typ_znac;
 			dest.id_loi_is=id_loi_is;
+			dest.odber_mist=odber_mist;
 			dest.typ_obalu=typ_obalu;
 			dest.poc_obalu=poc_obalu;
 			dest.material=material;
@@ -1278,6 +1303,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			// are added only when they are set.
 			_n.Add(new Node() { Name="typ_znac", Label="typ značení transportního obalu zasílaného do laboratoře", DocUrl="https://www.dastacr.cz/dasta/hypertext/DSACK.htm", Description="pokyny: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSACK.htm#spok01\">01</a>", Value=(typ_znac ?? ""), ValueObj=typ_znac, MinOccurs=1, MaxOccurs=1 });
 			_n.Add(new Node() { Name="id_loi_is", Label="označení transportního obalu zasílaného do laboratoře (identifikace)", DocUrl="https://www.dastacr.cz/dasta/hypertext/DSACK.htm", Description="pokyny: 1. ve vazbě na ”typ_znac” 2. viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSACK.htm#spok01\">01</a>", Value=(id_loi_is ?? ""), ValueObj=id_loi_is, MinOccurs=1, MaxOccurs=1 });
+			if (odber_mist!=null) _n.Add(new Node() { Name="odber_mist", Label="odběrové místo (místo - prostor, kde byl realizován odběr materiálu; týká se prostředí, ne pacienta)", Description="poznámky: Důležitá informace pro rozlišení případné kolonizace či kontaminace aj. Významné pro laboratoř. Nyní jen volným textem, později bude k dispozici externí číselník (SNOMED - „ENVIRONMENT“). Pro mikrobiologická vyšetření doporučené, jinak nepovinné.", Value=(odber_mist ?? ""), ValueObj=odber_mist, MinOccurs=0, MaxOccurs=1 });
 			_n.Add(new Node() { Name="typ_obalu", Label="typ transportního obalu a přídavku", DocUrl="https://www.dastacr.cz/dasta/hypertext/DSACK.htm", Description="pokyny: 1. vychází se z národního číselníku obalů a přídavků 2. viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSACK.htm#spok02\">02</a> poznámky: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSACK.htm#typ_obalu_pozn\">typ_obalu - poznámky</a>", Value=(typ_obalu ?? ""), ValueObj=typ_obalu, MinOccurs=1, MaxOccurs=1 });
 			if (poc_obalu!=null) _n.Add(new Node() { Name="poc_obalu", Label="počet obalů s jedním vzorkem", DocUrl="https://www.dastacr.cz/dasta/hypertext/DSACK.htm", Description="pokyny: 1. implicitně = 1 2. viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSACK.htm#spok02\">02</a>", Value=("" + poc_obalu), ValueObj=poc_obalu, MinOccurs=0, MaxOccurs=1 });
 			_n.Add(new Node() { Name="material", Label="zasílaný materiál", DocUrl="https://www.dastacr.cz/dasta/hypertext/DSACK.htm", Description="poznámky: 1. vychází se z národního číselníku materiálů 2. viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSACK.htm#material_pozn\">material - poznámky</a>", Value=(material ?? ""), ValueObj=material, MinOccurs=1, MaxOccurs=1 });

@@ -398,6 +398,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             protected pv_zpeuType _pv_zpeu;
             protected pv_jpType _pv_jp;
             protected studieType _pv_st;
+            protected samoplatceType _pv_sm;
 
             public virtual void Serialize(XmlWriter xw)
             {
@@ -405,6 +406,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 XmlUtil.WriteSerializableElement(xw, this.pv_zpeu, "pv_zpeu", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
                 XmlUtil.WriteSerializableElement(xw, this.pv_jp, "pv_jp", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
                 XmlUtil.WriteSerializableElement(xw, this.pv_st, "pv_st", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+                XmlUtil.WriteSerializableElement(xw, this.pv_sm, "pv_sm", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
             }
 
             public virtual void SerializeAsElement(XmlWriter xw)
@@ -434,6 +436,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         if (o.pv_jp == null)
                         {
                             if (studieType.CanDeserialize(xr, "pv_st", "urn:cz-mzcr:ns:dasta:ds4:ds_ip")) o.pv_st = studieType.Deserialize(xr);
+                            if (o.pv_st == null)
+                            {
+                                if (samoplatceType.CanDeserialize(xr, "pv_sm", "urn:cz-mzcr:ns:dasta:ds4:ds_ip")) o.pv_sm = samoplatceType.Deserialize(xr);
+                            }
                         }
                     }
                 }
@@ -450,7 +456,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 return (pv_zpType.CanDeserialize(xr, "pv_zp", "urn:cz-mzcr:ns:dasta:ds4:ds_ip") ||
                     pv_zpeuType.CanDeserialize(xr, "pv_zpeu", "urn:cz-mzcr:ns:dasta:ds4:ds_ip") ||
                     pv_jpType.CanDeserialize(xr, "pv_jp", "urn:cz-mzcr:ns:dasta:ds4:ds_ip") ||
-                    studieType.CanDeserialize(xr, "pv_st", "urn:cz-mzcr:ns:dasta:ds4:ds_ip"));
+                    studieType.CanDeserialize(xr, "pv_st", "urn:cz-mzcr:ns:dasta:ds4:ds_ip") ||
+                    samoplatceType.CanDeserialize(xr, "pv_sm", "urn:cz-mzcr:ns:dasta:ds4:ds_ip"));
             }
             
 
@@ -479,6 +486,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 else if (this.pv_st != null)
                 {
                     this.pv_st.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}pv_st" + (index.HasValue?"[" + (index+1) + "]":""), false);
+                }
+                else if (this.pv_sm != null)
+                {
+                    this.pv_sm.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}pv_sm" + (index.HasValue?"[" + (index+1) + "]":""), false);
                 }
                 else ctx.AddViolation(new SchemaViolation(path, "NonEmptyChoiceRequired", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 443 });
                 if (!calledFromDerived) ctx.Validate(this, path, anonymous);
@@ -513,6 +524,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 if (this.pv_st != null)
                 {
                     this.pv_st.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}pv_st", false);
+                }
+            }
+
+            public void ValidatePv_sm(ValidationContext ctx, string path = null)
+            {
+                if (this.pv_sm != null)
+                {
+                    this.pv_sm.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}pv_sm", false);
                 }
             }
                         
@@ -605,6 +624,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             [Field(Label = "studie", Description = "pokyny: 1. viz <a href=\"https://www.dastacr.cz/dasta/hypertext/WWBIQ.htm#pv_st_pok\">pv_st - pokyny</a> 2. viz <a href=\"https://www.dastacr.cz/dasta/hypertext/WWBIQ.htm#spok01\">01</a>", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:pv_kuType:_choice_0:pv_st", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd")]
             [DataMember(Name = "pv_st")]
             public studieType pv_st { get { return this._pv_st; } set { if (value != this._pv_st) { this._pv_st = value; if (value != null) value.__Parent = this; this.NotifyPropertyChanged(); } } }
+
+            [XmlElement(ElementName = "pv_sm")]
+            [Field(Label = "samoplátce", Description = "pokyny: 1. není nutné uvádět, dle potřeby 2. viz <a href=\"https://www.dastacr.cz/dasta/hypertext/WWBIQ.htm#spok01\">01</a>", Optional = true, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:pv_kuType:_choice_0:pv_sm", XsdFile = @"C:\hg\dasta4\ds042702\xsd\ds_ip-4.15.05.xsd")]
+            [DataMember(Name = "pv_sm")]
+            public samoplatceType pv_sm { get { return this._pv_sm; } set { if (value != this._pv_sm) { this._pv_sm = value; if (value != null) value.__Parent = this; this.NotifyPropertyChanged(); } } }
             
             [NotMapped]
             [Field(Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:pv_kuType:_choice_0:__Parent")]
@@ -628,6 +652,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 if (pv_zpeu != null) dest.pv_zpeu = (pv_zpeu.CopyTo(ctx.GetInstance<pv_zpeuType>((object)pv_zpeu), ctx)); else dest.pv_zpeu = null;
                 if (pv_jp != null) dest.pv_jp = (pv_jp.CopyTo(ctx.GetInstance<pv_jpType>((object)pv_jp), ctx)); else dest.pv_jp = null;
                 if (pv_st != null) dest.pv_st = (pv_st.CopyTo(ctx.GetInstance<studieType>((object)pv_st), ctx)); else dest.pv_st = null;                
+                if (pv_sm != null) dest.pv_sm = (pv_sm.CopyTo(ctx.GetInstance<samoplatceType>((object)pv_sm), ctx)); else dest.pv_sm = null;
                 ctx.AfterCopy(this, dest);
                 return dest;
             }
@@ -652,6 +677,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 if (pv_zpeu != null) return pv_zpeu;
                 if (pv_jp != null) return pv_jp;
                 if (pv_st != null) return pv_st;
+                if (pv_sm != null) return pv_sm;
                 return null;
             }
 
@@ -665,6 +691,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 if (pv_zpeu != null) return pv_zpeu.ToString();
                 if (pv_jp != null) return pv_jp.ToString();
                 if (pv_st != null) return pv_st.ToString();
+                if (pv_sm != null) return pv_sm.ToString();
                 return null;
             }
 
@@ -689,6 +716,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 if (pv_zpeu != null) return pv_zpeu.ToNode(new Node{ Name = "pv_zpeu",  Label = "pacientova zahraniční zdravotní pojišťovna v rámci EU",  DocUrl = "https://www.dastacr.cz/dasta/hypertext/WWBIS.htm",  Description = "pokyny: 1. viz <a href=\"https://www.dastacr.cz/dasta/hypertext/WWBIQ.htm#pv_zpeu_pok\">pv_zpeu - pokyny</a> 2. viz <a href=\"https://www.dastacr.cz/dasta/hypertext/WWBIQ.htm#spok01\">01</a>",  ValueObj = pv_zpeu,  MinOccurs = 0, MaxOccurs = 1}, ctx);
                 if (pv_jp != null) return pv_jp.ToNode(new Node{ Name = "pv_jp",  Label = "jiný plátce",  DocUrl = "https://www.dastacr.cz/dasta/hypertext/WWBIT.htm",  Description = "pokyny: 1. viz <a href=\"https://www.dastacr.cz/dasta/hypertext/WWBIQ.htm#pv_jp_pok\">pv_jp - pokyny</a> 2. viz <a href=\"https://www.dastacr.cz/dasta/hypertext/WWBIQ.htm#spok01\">01</a>",  ValueObj = pv_jp,  MinOccurs = 0, MaxOccurs = 1}, ctx);
                 if (pv_st != null) return pv_st.ToNode(new Node{ Name = "pv_st",  Label = "studie",  DocUrl = "https://www.dastacr.cz/dasta/hypertext/WWBIU.htm",  Description = "pokyny: 1. viz <a href=\"https://www.dastacr.cz/dasta/hypertext/WWBIQ.htm#pv_st_pok\">pv_st - pokyny</a> 2. viz <a href=\"https://www.dastacr.cz/dasta/hypertext/WWBIQ.htm#spok01\">01</a>",  ValueObj = pv_st,  MinOccurs = 0, MaxOccurs = 1}, ctx);
+                if (pv_sm != null) return pv_sm.ToNode(new Node{ Name = "pv_sm",  Label = "samoplátce",  Description = "pokyny: 1. není nutné uvádět, dle potřeby 2. viz <a href=\"https://www.dastacr.cz/dasta/hypertext/WWBIQ.htm#spok01\">01</a>",  ValueObj = pv_sm,  MinOccurs = 0, MaxOccurs = 1}, ctx);
                 return _n;
                 }
             }

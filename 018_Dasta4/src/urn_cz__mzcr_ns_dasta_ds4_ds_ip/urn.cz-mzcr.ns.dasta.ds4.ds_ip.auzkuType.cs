@@ -34,6 +34,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         protected string _doklad_kod;
         protected string _typpol_vz;
         protected string _diag;
+        protected string _elabidzad_sk;
 
         public auzkuType()
         {
@@ -80,6 +81,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             xw.WriteAttribute(doklad_kod, "doklad_kod", "");
             xw.WriteAttribute(typpol_vz, "typpol_vz", "");
             xw.WriteAttribute(diag, "diag", "");
+            xw.WriteAttribute(elabidzad_sk, "elabidzad_sk", "");
             xw.WriteSerializableElement(dat_du, "dat_du", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
             // The choice is written without a wrapper element: only the vykon or zum element shows
             // up, matching how Deserialize reads it.
@@ -127,7 +129,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 // empty namespace, so "indikace" becomes ":indikace". Namespace declarations and
                 // xsi attributes are let through; any other attribute is recorded as unexpected,
                 // but parsing continues.
-                var ns = new HashSet<string> { ":indikace", ":doklad_typ", ":doklad_kod", ":typpol_vz", ":diag" };
+                var ns = new HashSet<string> { ":indikace", ":doklad_typ", ":doklad_kod", ":typpol_vz", ":diag", ":elabidzad_sk" };
                 do
                 {
                     if (xr.NamespaceURI != "http://www.w3.org/2000/xmlns/" 
@@ -150,6 +152,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             if (xr.MoveToAttribute("doklad_kod", "")) xr.Try(() => o.doklad_kod = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 1968);
             if (xr.MoveToAttribute("typpol_vz", "")) xr.Try(() => o.typpol_vz = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 1969);
             if (xr.MoveToAttribute("diag", "")) xr.Try(() => o.diag = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 1970);
+            if (xr.MoveToAttribute("elabidzad_sk", "")) xr.Try(() => o.elabidzad_sk = xr.ReadContentAsString());
             // The attribute reads above moved the reader onto attribute nodes. It must be put back
             // on the element before checking IsEmptyElement or reading children.
             xr.MoveToElement();
@@ -219,6 +222,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             ValidateDoklad_kod(ctx, path);
             ValidateTyppol_vz(ctx, path);
             ValidateDiag(ctx, path);
+            ValidateElabidzad_sk(ctx, path);
             if (!calledFromDerived) ctx.Validate(this, path, anonymous);
         }
 
@@ -373,6 +377,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     XsdLineNr = 1970
                 });
             }
+        }
+
+        public void ValidateElabidzad_sk(ValidationContext ctx, string path = null)
+        {
+            // No facet of the later schema version is known here: an optional free text.
         }
 
         public void ProcessDocumentAction(DocumentActionType action)
@@ -736,6 +745,25 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             }
         }
 
+        [Field(Label="ID lab. žádanky NZIS pro SR (určeno pouze pro SR)", Description="poznámka: pouze pro SR (využívají IS používané na Slovensku, v ČR bezpředmětné)", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:auzkuType:elabidzad_sk")]
+        [XmlAttribute(AttributeName="elabidzad_sk")]
+        [DataMember(Name="elabidzad_sk")]
+        public string elabidzad_sk
+        {
+            get
+            {
+                return _elabidzad_sk;
+            }
+            set
+            {
+                if (value != _elabidzad_sk)
+                {
+                    _elabidzad_sk = value;
+                    NotifyPropertyChanged("elabidzad_sk");
+                }
+            }
+        }
+
         [XmlElement(ElementName="indikace_RefResolver")]
         [XmlIgnore]
         [DataMember(Name="indikace_RefResolver")]
@@ -829,6 +857,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             dest.doklad_kod = doklad_kod;
             dest.typpol_vz = typpol_vz;
             dest.diag = diag;
+            dest.elabidzad_sk = elabidzad_sk;
             return dest;
         }
 
@@ -931,6 +960,16 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     MaxOccurs = 1
                 });
             }
+            if (elabidzad_sk != null) _n.Add(new Node
+                {
+                    Name = "elabidzad_sk",
+                    Label = "ID lab. žádanky NZIS pro SR (určeno pouze pro SR)",
+                    Description = "poznámka: pouze pro SR (využívají IS používané na Slovensku, v ČR bezpředmětné)",
+                    Value = elabidzad_sk,
+                    ValueObj = elabidzad_sk,
+                    MinOccurs = 0,
+                    MaxOccurs = 1
+                });
             if (dat_du != null) _n.Add(dat_du.ToNode(new Node
                 {
                     Name = "dat_du",

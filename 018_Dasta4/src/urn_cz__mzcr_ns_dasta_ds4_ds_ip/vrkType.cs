@@ -27,6 +27,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         
         protected BindingList<lopokType> _lopok;
         
+        protected BindingList<string> _vrmp = new BindingList<string>();
+        
+        protected BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType> _ttd;
+        
         protected BindingList<string> _vrmmn = new BindingList<string>();
         
         protected BindingList<vrkpaType> _vrkpa;
@@ -51,9 +55,15 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         
         protected string _ziskmat_text;
         
+        protected string _lokal_mo;
+        
         protected string _stav_mat;
         
         protected string _stav_zprac;
+        
+        protected string _info_s;
+        
+        protected string _sez;
         
         private obvaRel.Xsd.https___ezprava_net_xsd.BlockType _Block;
         
@@ -65,6 +75,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         /// </summary>
         public vrkType() {
             this.lopok = new BindingList<lopokType>();
+            this.ttd = new BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
             this.vrkpa = new BindingList<vrkpaType>();
             this.autor = new BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>();
             this.InitDefaults();
@@ -113,14 +124,29 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             xw.WriteAttribute(this.subspec_text, "subspec_text");
             xw.WriteAttribute(this.ziskmat_kod, "ziskmat_kod");
             xw.WriteAttribute(this.ziskmat_text, "ziskmat_text");
+            xw.WriteAttribute(this.lokal_mo, "lokal_mo");
             xw.WriteAttribute(this.stav_mat, "stav_mat");
             xw.WriteAttribute(this.stav_zprac, "stav_zprac");
+            xw.WriteAttribute(this.info_s, "info_s");
+            xw.WriteAttribute(this.sez, "sez");
             xw.WriteSerializableElement(this.nazvy, "nazvy", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
             if ((this.lopok != null)) {
                 obvaRel.Util.INativeSerializable inativeserializable;
                 foreach (lopokType lopok in this.lopok) {
                     inativeserializable = lopok;
                     xw.WriteSerializableElement(inativeserializable, "lopok", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+                }
+            }
+            if ((this.vrmp != null)) {
+                foreach (string vrmp in this.vrmp) {
+                    xw.WriteElement(vrmp, "vrmp", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+                }
+            }
+            if ((this.ttd != null)) {
+                obvaRel.Util.INativeSerializable inativeserializable;
+                foreach (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType ttd in this.ttd) {
+                    inativeserializable = ttd;
+                    xw.WriteSerializableElement(inativeserializable, "ttd", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
                 }
             }
             if ((this.vrmmn != null)) {
@@ -168,8 +194,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             ":subspec_text",
                             ":ziskmat_kod",
                             ":ziskmat_text",
+                            ":lokal_mo",
                             ":stav_mat",
-                            ":stav_zprac"});
+                            ":stav_zprac",
+                            ":info_s",
+                            ":sez"});
                 do {
                     // Namespace declarations and xsi attributes such as xsi:nil are always
                     // allowed. Any other unknown attribute is recorded as an exception and parsing
@@ -212,6 +241,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         o.ziskmat_text = xr.ReadContentAsString();
                     }, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1458);
             }
+            if (xr.MoveToAttribute("lokal_mo", "")) {
+                xr.Try(() => {
+                        o.lokal_mo = xr.ReadContentAsString();
+                    });
+            }
             if (xr.MoveToAttribute("stav_mat", "")) {
                 xr.Try(() => {
                         o.stav_mat = xr.ReadContentAsString();
@@ -221,6 +255,16 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 xr.Try(() => {
                         o.stav_zprac = xr.ReadContentAsString();
                     }, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1460);
+            }
+            if (xr.MoveToAttribute("info_s", "")) {
+                xr.Try(() => {
+                        o.info_s = xr.ReadContentAsString();
+                    });
+            }
+            if (xr.MoveToAttribute("sez", "")) {
+                xr.Try(() => {
+                        o.sez = xr.ReadContentAsString();
+                    });
             }
             // The reader must return from the attributes to the element before IsEmptyElement and
             // Depth refer to the element itself.
@@ -243,6 +287,17 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 // The lists are replaced even when they are empty, so a parsed object always has
                 // non-null lopok, vrmmn, vrkpa and autor.
                 o.lopok = list_lopok;
+                BindingList<string> list_vrmp = new BindingList<string>();
+                while ((xr.IsElement("vrmp", "urn:cz-mzcr:ns:dasta:ds4:ds_ip") 
+                            && (xr.SkipNill() == false))) {
+                    list_vrmp.Add(xr.ReadElementContentAsString());
+                }
+                o.vrmp = list_vrmp;
+                BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType> list_ttd = new BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+                while (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType.CanDeserialize(xr, "ttd", "urn:cz-mzcr:ns:dasta:ds4:ds_ip")) {
+                    list_ttd.Add(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType.Deserialize(xr));
+                }
+                o.ttd = list_ttd;
                 BindingList<string> list_vrmmn = new BindingList<string>();
                 // A nilled vrmmn element is skipped by SkipNill and ends the loop, so any vrmmn
                 // elements after it are not read as list items.
@@ -326,6 +381,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             }
             this.ValidateNazvy(ctx, path);
             this.ValidateLopok(ctx, path);
+            this.ValidateVrmp(ctx, path);
+            this.ValidateTtd(ctx, path);
             this.ValidateVrmmn(ctx, path);
             this.ValidateVrkpa(ctx, path);
             this.ValidateVrmahn(ctx, path);
@@ -338,8 +395,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             this.ValidateSubspec_text(ctx, path);
             this.ValidateZiskmat_kod(ctx, path);
             this.ValidateZiskmat_text(ctx, path);
+            this.ValidateLokal_mo(ctx, path);
             this.ValidateStav_mat(ctx, path);
             this.ValidateStav_zprac(ctx, path);
+            this.ValidateInfo_s(ctx, path);
+            this.ValidateSez(ctx, path);
             if ((calledFromDerived == false)) {
                 ctx.Validate(this, path, anonymous);
             }
@@ -368,6 +428,43 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                         + ((i + 1) + "]")))), false, false, new Nullable<int>(i));
                     // checked makes an overflow of the counter throw instead of wrapping to a
                     // negative index.
+                    i = checked((i + 1));
+                }
+            }
+        }
+        
+        public void ValidateVrmp(obvaRel.Xsd.ValidationContext ctx, string path = null)
+        {
+            if (((this.vrmp != null) 
+                        && System.Linq.Enumerable.Any(this.vrmp))) {
+                int i = 0;
+                foreach (string vrmp in this.vrmp) {
+                    if ((vrmp.Length < 1)) {
+                        ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(((path + ("/vrmp[" 
+                                                + ((i + 1) + "]")))), "MinLength", "1", vrmp.Length, vrmp) {
+                                    XsdPath = "C:\\hg\\dasta4\\ds042702\\xsd\\ds_ip-4.15.05.xsd",
+                                    XsdLineNr = new Nullable<int>(1676)});
+                    }
+                    if ((vrmp.Length > 255)) {
+                        ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(((path + ("/vrmp[" 
+                                                + ((i + 1) + "]")))), "MaxLength", "255", vrmp.Length, vrmp) {
+                                    XsdPath = "C:\\hg\\dasta4\\ds042702\\xsd\\ds_ip-4.15.05.xsd",
+                                    XsdLineNr = new Nullable<int>(1676)});
+                    }
+                    i = checked((i + 1));
+                }
+            }
+        }
+        
+        public void ValidateTtd(obvaRel.Xsd.ValidationContext ctx, string path = null)
+        {
+            if (((this.ttd != null) 
+                        && System.Linq.Enumerable.Any(this.ttd))) {
+                int i = 0;
+                foreach (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType ttd in this.ttd) {
+                    ttd.Validate(ctx, ((((path == null) 
+                                        ? "" : (path + "/")) + ("Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}ttd[" 
+                                        + ((i + 1) + "]")))), false, false, new Nullable<int>(i));
                     i = checked((i + 1));
                 }
             }
@@ -578,6 +675,22 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 XsdLineNr = new Nullable<int>(1458)});
                 }
             }
+        }
+        
+        /// <summary>
+        /// lokal_mo, info_s and sez come from a later schema version; no facet of theirs is known
+        /// here, so nothing is checked.
+        /// </summary>
+        public void ValidateLokal_mo(obvaRel.Xsd.ValidationContext ctx, string path = null)
+        {
+        }
+        
+        public void ValidateInfo_s(obvaRel.Xsd.ValidationContext ctx, string path = null)
+        {
+        }
+        
+        public void ValidateSez(obvaRel.Xsd.ValidationContext ctx, string path = null)
+        {
         }
         
         public void ValidateStav_mat(obvaRel.Xsd.ValidationContext ctx, string path = null)
@@ -989,6 +1102,56 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             }
         }
         
+        /// <summary>sdělení a významné poznámky</summary>
+        ///<uri>urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrkType:vrmp</uri>
+        [System.ComponentModel.DataAnnotations.MaxLength(255)]
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="vrmp")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name="vrmp")]
+        [FieldAttribute(Label="sdělení a významné poznámky", MinLength=1, MaxLength=255, Description="pokyny: lze zasílat již s předběžnou zprávou", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrkType:vrmp", XsdFile=@"C:\hg\dasta4\ds042702\xsd\ds_ip-4.15.05.xsd")]
+        public System.ComponentModel.BindingList<string> vrmp {
+            get {
+                return this._vrmp;
+            }
+            set {
+                if ((value != this._vrmp)) {
+                    this._vrmp = value;
+                    this.NotifyPropertyChanged();
+                }
+            }
+        }
+        
+        /// <summary>čas detekce při použití automatického systému (time to detection)</summary>
+        ///<uri>urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrkType:ttd</uri>
+        [FieldAttribute(Label="čas detekce při použití automatického systému (time to detection)", Description="poznámky: Viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSACW.htm\">dat_xx</a>. Nepovinné.", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrkType:ttd")]
+        [System.Xml.Serialization.XmlElementAttribute(ElementName="ttd")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name="ttd")]
+        public System.ComponentModel.BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType> ttd {
+            get {
+                return this._ttd;
+            }
+            set {
+                if ((value != this._ttd)) {
+                    this._ttd = value;
+                    if ((value != null)) {
+                        foreach (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType ttd in value) {
+                            ttd.__Parent = this;
+                        }
+                        System.ComponentModel.ListChangedEventHandler ttd_ListChangedHandler;
+                        ttd_ListChangedHandler = new System.ComponentModel.ListChangedEventHandler(ttd_ListChangedHandlerMethod);
+                        value.ListChanged += ttd_ListChangedHandler;
+                        void ttd_ListChangedHandlerMethod(object sender, System.ComponentModel.ListChangedEventArgs e) {
+                            if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
+                                        && (this.ttd[e.NewIndex] != null))) {
+                                this.ttd[e.NewIndex].__Parent = this;
+                            }
+                            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("ttd"));
+                        }
+                    }
+                    this.NotifyPropertyChanged();
+                }
+            }
+        }
+        
         /// <summary>mikroskopický nález</summary>
         ///<uri>urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrkType:vrmmn</uri>
         [System.ComponentModel.DataAnnotations.MaxLength(255)]
@@ -1256,6 +1419,23 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             }
         }
         
+        /// <summary>lokalizace místa odběru mikrobiologického materiálu (místo na těle pacienta, kde byl realizován odběr materiálu)</summary>
+        ///<uri>urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrkType:lokal_mo</uri>
+        [XmlAttributeAttribute(AttributeName="lokal_mo")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name="lokal_mo")]
+        [FieldAttribute(Label="lokalizace místa odběru mikrobiologického materiálu (místo na těle pacienta, kde byl realizován odběr materiálu)", Description=@"pokyny: Laboratoř vrací údaj sdělený objednavatelem v bloku loi. Poznámka: V dalších verzích bude provázáno s připravovaným elementem bodypart. Doporučené.", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrkType:lokal_mo")]
+        public string lokal_mo {
+            get {
+                return this._lokal_mo;
+            }
+            set {
+                if ((value != this._lokal_mo)) {
+                    this._lokal_mo = value;
+                    this.NotifyPropertyChanged();
+                }
+            }
+        }
+        
         /// <summary>stav mikrobiologického materiálu (vzorku)</summary>
         ///<uri>urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrkType:stav_mat</uri>
         [XmlAttributeAttribute(AttributeName="stav_mat")]
@@ -1296,6 +1476,40 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     this._stav_zprac = value;
                     this.NotifyPropertyChanged();
                     this.NotifyPropertyChanged("stav_zprac_RefResolver");
+                }
+            }
+        }
+        
+        /// <summary>informace souhrnná (formalizovaně)</summary>
+        ///<uri>urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrkType:info_s</uri>
+        [XmlAttributeAttribute(AttributeName="info_s")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name="info_s")]
+        [FieldAttribute(Label="informace souhrnná (formalizovaně)", Description=@"pokyny: souhrnná formalizovaná informace k celému bloku vrk: S = sterilní, N = negativní, B = běžná flóra, A = sdělení agens (vrkpa) Pro B může být upřesněno ve vrkpa, pro A se sděluje vrkpa. Požadované.", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrkType:info_s")]
+        public string info_s {
+            get {
+                return this._info_s;
+            }
+            set {
+                if ((value != this._info_s)) {
+                    this._info_s = value;
+                    this.NotifyPropertyChanged();
+                }
+            }
+        }
+        
+        /// <summary>stupeň epidemiologické závažnosti</summary>
+        ///<uri>urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrkType:sez</uri>
+        [XmlAttributeAttribute(AttributeName="sez")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name="sez")]
+        [FieldAttribute(Label="stupeň epidemiologické závažnosti", Description=@"pokyny: stupeň epidemiologické závažnosti: 0=nevýznamný, 1=suspektní, 2=významný Celkové zhodnocení i jednotlivých sez z vrkpa. viz též: <a href=""https://www.dastacr.cz/dasta/hypertext/MZAYA.htm"">Stupeň epidemiologické závažnosti</a>; údaj pro NZIS", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrkType:sez")]
+        public string sez {
+            get {
+                return this._sez;
+            }
+            set {
+                if ((value != this._sez)) {
+                    this._sez = value;
+                    this.NotifyPropertyChanged();
                 }
             }
         }
@@ -1502,6 +1716,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         && System.Linq.Enumerable.Any(this.lopok))) {
                 dest.lopok = this.lopok.Select(o => o.CopyTo(ctx.GetInstance<lopokType>(o), ctx)).ToBindingList();
             }
+            if (((this.ttd != null) 
+                        && System.Linq.Enumerable.Any(this.ttd))) {
+                dest.ttd = this.ttd.Select(o => o.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(o), ctx)).ToBindingList();
+            }
             if (((this.vrkpa != null) 
                         && System.Linq.Enumerable.Any(this.vrkpa))) {
                 dest.vrkpa = this.vrkpa.Select(o => o.CopyTo(ctx.GetInstance<vrkpaType>(o), ctx)).ToBindingList();
@@ -1532,6 +1750,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             // A new list is built, so the clone and the source never share the vrmmn list. The
             // strings themselves are immutable and can be shared. A null vrmmn makes this line
             // throw.
+            dest.vrmp = this.vrmp.Select(o => o).ToBindingList();
             dest.vrmmn = this.vrmmn.Select(o => o).ToBindingList();
             dest.vrmahn = this.vrmahn;
             dest.vrmlpn = this.vrmlpn;
@@ -1541,8 +1760,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             dest.subspec_text = this.subspec_text;
             dest.ziskmat_kod = this.ziskmat_kod;
             dest.ziskmat_text = this.ziskmat_text;
+            dest.lokal_mo = this.lokal_mo;
             dest.stav_mat = this.stav_mat;
             dest.stav_zprac = this.stav_zprac;
+            dest.info_s = this.info_s;
+            dest.sez = this.sez;
             return dest;
         }
         
@@ -1613,6 +1835,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 _n.Add(new Node {
                             Name="ziskmat_text", Label=@"způsob získání materiálu (vzorku) - text", DocUrl="https://www.dastacr.cz/dasta/hypertext/DSABY.htm", Description=@"pokyny: 1. text je svázaný s kódem ”ziskmat_kod” 2. viz <a href=""https://www.dastacr.cz/dasta/hypertext/DSABY.htm#spok01"">01</a> poznámky: Nepovinné.", Value=(this.ziskmat_text ?? ""), ValueObj=this.ziskmat_text, MinOccurs=0, MaxOccurs=1});
             }
+            if ((this.lokal_mo != null)) {
+                _n.Add(new Node {
+                            Name="lokal_mo", Label=@"lokalizace místa odběru mikrobiologického materiálu (místo na těle pacienta, kde byl realizován odběr materiálu)", Description=@"pokyny: Laboratoř vrací údaj sdělený objednavatelem v bloku loi. Poznámka: V dalších verzích bude provázáno s připravovaným elementem bodypart. Doporučené.", Value=(this.lokal_mo ?? ""), ValueObj=this.lokal_mo, MinOccurs=0, MaxOccurs=1});
+            }
             if ((this.stav_mat != null)) {
                 _n.Add(new Node {
                             Name="stav_mat", Label=@"stav mikrobiologického materiálu (vzorku)", DocUrl="https://www.dastacr.cz/dasta/hypertext/DSABY.htm", Description=@"pokyny: viz <a href=""https://www.dastacr.cz/dasta/hypertext/DSABY.htm#stav_mat_pok"">stav_mat - pokyny</a> Doporučené - dle situace.", Value=(this.stav_mat ?? ""), ValueObj=this.stav_mat, MinOccurs=0, MaxOccurs=1});
@@ -1621,6 +1847,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             // MinOccurs is 1.
             _n.Add(new Node {
                         Name="stav_zprac", Label=@"stav zpracování mikrobiologického vzorku", DocUrl="https://www.dastacr.cz/dasta/hypertext/DSABY.htm", Description=@"poznámky: viz <a href=""https://www.dastacr.cz/dasta/hypertext/DSABY.htm#stav_zprac_pozn"">stav_zprac - poznámky</a> Povinné.", Value=(this.stav_zprac ?? ""), ValueObj=this.stav_zprac, MinOccurs=1, MaxOccurs=1});
+            if ((this.info_s != null)) {
+                _n.Add(new Node {
+                            Name="info_s", Label=@"informace souhrnná (formalizovaně)", Description=@"pokyny: souhrnná formalizovaná informace k celému bloku vrk: S = sterilní, N = negativní, B = běžná flóra, A = sdělení agens (vrkpa) Pro B může být upřesněno ve vrkpa, pro A se sděluje vrkpa. Požadované.", Value=(this.info_s ?? ""), ValueObj=this.info_s, MinOccurs=0, MaxOccurs=1});
+            }
+            if ((this.sez != null)) {
+                _n.Add(new Node {
+                            Name="sez", Label=@"stupeň epidemiologické závažnosti", Description=@"pokyny: stupeň epidemiologické závažnosti: 0=nevýznamný, 1=suspektní, 2=významný Celkové zhodnocení i jednotlivých sez z vrkpa. viz též: <a href=""https://www.dastacr.cz/dasta/hypertext/MZAYA.htm"">Stupeň epidemiologické závažnosti</a>; údaj pro NZIS", Value=(this.sez ?? ""), ValueObj=this.sez, MinOccurs=0, MaxOccurs=1});
+            }
             if ((this.nazvy != null)) {
                 _n.Add(((obvaRel.Xsd.ITree)(this.nazvy)).ToNode(new Node {
                                 Name="nazvy", Label=@"nadpisy pro tvorbu nálezů", DocUrl="https://www.dastacr.cz/dasta/hypertext/DSABT.htm", Description=@"poznámky: 1. použití jen výjimečné, neboť lze přebírat přímo z NČLP nebo LČLP (upřednostněno) 2. viz <a href=""https://www.dastacr.cz/dasta/hypertext/DSABY.htm#nazvy_pozn"">nazvy - poznámky</a> Doporučené.", ValueObj=this.nazvy, MinOccurs=0, MaxOccurs=1}, ctx));
@@ -1632,6 +1866,19 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 foreach (obvaRel.Xsd.ITree item in this.lopok.OfType<obvaRel.Xsd.ITree>()) {
                     _n.Add(item.ToNode(new Node {
                                     Name="lopok", Label=@"specifikace objednávky vyšetření", DocUrl="https://www.dastacr.cz/dasta/hypertext/DSACO.htm", Description=@"pokyny: 1. přepis z objednávek lopk 2. viz <a href=""https://www.dastacr.cz/dasta/hypertext/DSABY.htm#spok01"">01</a> poznámky: Nepovinné.", ValueObj=item, Index=new Nullable<int>(index), MinOccurs=0, MaxOccurs=int.MaxValue}, ctx));
+                    index = checked((index + 1));
+                }
+            }
+            if (((this.vrmp != null) 
+                        && System.Linq.Enumerable.Any(this.vrmp))) {
+                _n.Add(new Node {
+                            Name="vrmp", Label=@"sdělení a významné poznámky", Description=@"pokyny: lze zasílat již s předběžnou zprávou", Value=(this.vrmp.Select(o => (o ?? "")).Join(", ") ?? ""), ValueObj=this.vrmp.Select(o => (o ?? "")).Join(", "), MinOccurs=0, MaxOccurs=int.MaxValue});
+            }
+            if ((this.ttd != null)) {
+                int index = 0;
+                foreach (obvaRel.Xsd.ITree item in this.ttd.OfType<obvaRel.Xsd.ITree>()) {
+                    _n.Add(item.ToNode(new Node {
+                                    Name="ttd", Label=@"čas detekce při použití automatického systému (time to detection)", Description=@"poznámky: Viz <a href=""https://www.dastacr.cz/dasta/hypertext/DSACW.htm"">dat_xx</a>. Nepovinné.", ValueObj=item, Index=new Nullable<int>(index), MinOccurs=0, MaxOccurs=int.MaxValue}, ctx));
                     index = checked((index + 1));
                 }
             }

@@ -186,6 +186,16 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         /// <summary>
         /// Same rule as v_mikro: optional, and exactly "A" or "N" when set.
         /// </summary>
+        public void ValidateV_seq(obvaRel.Xsd.ValidationContext ctx, string path = null) {
+            if ((v_seq != null)) {
+                if ((System.Text.RegularExpressions.Regex.IsMatch((v_seq ?? ""), "^(A|N)$", System.Text.RegularExpressions.RegexOptions.Singleline) == false)) {
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation((path + "[@v_seq]"), "Pattern", "@\"^(A|N)$\"", v_seq, v_seq));
+                }
+            }
+        }
+        /// <summary>
+        /// Same rule as v_mikro: optional, and exactly "A" or "N" when set.
+        /// </summary>
         public void ValidateV_antig(obvaRel.Xsd.ValidationContext ctx, string path = null) {
             if ((v_antig != null)) {
                 if ((System.Text.RegularExpressions.Regex.IsMatch((v_antig ?? ""), "^(A|N)$", System.Text.RegularExpressions.RegexOptions.Singleline) == false)) {
@@ -223,6 +233,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 1439});
                 }
             }
+        }
+        /// <summary>
+        /// sez is optional; no facet of the later schema version that has it is known here.
+        /// </summary>
+        public void ValidateSez(obvaRel.Xsd.ValidationContext ctx, string path = null) {
         }
         private obvaRel.Xsd.https___ezprava_net_xsd.BlockType mgc;
         /// <summary>

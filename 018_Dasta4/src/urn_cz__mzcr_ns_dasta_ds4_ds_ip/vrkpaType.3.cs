@@ -136,11 +136,15 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             // copy attribute
             dest.v_pcr = this.v_pcr;
             // copy attribute
+            dest.v_seq = this.v_seq;
+            // copy attribute
             dest.v_antig = this.v_antig;
             // copy attribute
             dest.druh_veliciny = this.druh_veliciny;
             // copy attribute
             dest.jednotka = this.jednotka;
+            // copy attribute
+            dest.sez = this.sez;
             return dest;
         }
         
@@ -214,6 +218,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             if ((this.v_pcr != null)) _n.Add(new obvaRel.Xsd.Node(){Name="v_pcr", Label="vyšetření provedeno PCR stanovením (multiplex apod.)", DocUrl="https://www.dastacr.cz/dasta/hypertext/DSABZ.htm", Description="pokyny: pokud bylo vyšetření provedeno pouze nebo také PCR vyšetřením, uvede se „A“ " +
                         "a vyplní se atribut „multiplex“; implicitně je „N“", Value=v_pcr??"", ValueObj=v_pcr, MinOccurs=0, MaxOccurs=1});
             // add elements
+            if ((this.v_seq != null)) _n.Add(new obvaRel.Xsd.Node(){Name="v_seq", Label="vyšetření provedeno sekvenačně", Description="pokyny: pokud bylo vyšetření provedeno pouze nebo také sekvenačně, uvede se „A“; implicitně je „N“", Value=v_seq??"", ValueObj=v_seq, MinOccurs=0, MaxOccurs=1});
+            // add elements
             if ((this.v_antig != null)) _n.Add(new obvaRel.Xsd.Node(){Name="v_antig", Label="vyšetření provedeno stanovením antigenu", DocUrl="https://www.dastacr.cz/dasta/hypertext/DSABZ.htm", Description="pokyny: pokud bylo vyšetření provedeno pouze nebo také stanovením konkrétního antigen" +
                         "u, uvede se „A“ a vyplní se atribut „antigen“; implicitně je „N“", Value=v_antig??"", ValueObj=v_antig, MinOccurs=0, MaxOccurs=1});
             // add elements
@@ -223,6 +229,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         "=\"https://www.dastacr.cz/dasta/hypertext/DSABZ.htm#kvantita_pozn\">kvantita - pozn" +
                         "ámky</a> 3. viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSABZ.htm#druh_vel" +
                         "iciny_pozn\">jednotka - poznámky</a>", Value=jednotka??"", ValueObj=jednotka, MinOccurs=0, MaxOccurs=1});
+            // add elements
+            if ((this.sez != null)) _n.Add(new obvaRel.Xsd.Node(){Name="sez", Label="stupeň epidemiologické závažnosti (vztaženo k tomuto agens)", Description="pokyny: stupeň epidemiologické závažnosti: 0=nevýznamný, 1=suspektní, 2=významný Celkové zhodnocení i jednotlivých sez z vrkpa. viz též: <a href=\"https://www.dastacr.cz/dasta/hypertext/MZAYA.htm\">Stupeň epidemiologické závažnosti</a>; údaj pro NZIS Doporučené.", Value=sez??"", ValueObj=sez, MinOccurs=0, MaxOccurs=1});
             // add elements
             if (((this.multiplex != null) 
                         && Enumerable.Any(this.multiplex))) _n.Add(new obvaRel.Xsd.Node(){Name="multiplex", Label="multiplex použitý k vyšetření", DocUrl="https://www.dastacr.cz/dasta/hypertext/DSABZ.htm", Value=obvaRel.Util.LinqUtil.Join(Enumerable.Select(this.multiplex, new Func<string, string>(o => o ?? "")), ", ")??"", ValueObj=obvaRel.Util.LinqUtil.Join(Enumerable.Select(this.multiplex, new Func<string, string>(o => o ?? "")), ", "), MinOccurs=0, MaxOccurs=int.MaxValue});

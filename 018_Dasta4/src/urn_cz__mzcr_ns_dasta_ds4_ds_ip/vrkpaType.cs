@@ -31,9 +31,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		protected String _v_mikro;
 		protected String _v_kultiv;
 		protected String _v_pcr;
+		protected String _v_seq;
 		protected String _v_antig;
 		protected String _druh_veliciny;
 		protected String _jednotka;
+		protected String _sez;
 		
 		public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 		protected void NotifyPropertyChanged([global::System.Runtime.CompilerServices.CallerMemberName] string propertyName = "")
@@ -97,9 +99,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			XmlUtil.WriteAttribute(xw, this.v_mikro, @"v_mikro", "");
 			XmlUtil.WriteAttribute(xw, this.v_kultiv, @"v_kultiv", "");
 			XmlUtil.WriteAttribute(xw, this.v_pcr, @"v_pcr", "");
+			XmlUtil.WriteAttribute(xw, this.v_seq, @"v_seq", "");
 			XmlUtil.WriteAttribute(xw, this.v_antig, @"v_antig", "");
 			XmlUtil.WriteAttribute(xw, this.druh_veliciny, @"druh_veliciny", "");
 			XmlUtil.WriteAttribute(xw, this.jednotka, @"jednotka", "");
+			XmlUtil.WriteAttribute(xw, this.sez, @"sez", "");
 			// Elements are written in the schema sequence order that Deserialize expects.
 			// Reordering these blocks would give XML that this class reads back with
 			// unexpected-node errors.
@@ -158,7 +162,7 @@ XmlUtil.WriteSerializableElement(xw, this.vrkpaAny, @"vrkpaAny", @"urn:cz-mzcr:n
 		/// <returns>New instance of vrkpaType</returns>
 		public static vrkpaType Deserialize(XmlReaderEx xr) {
 			if(xr.MoveToFirstAttribute()) {
-				HashSet<String> expectedAttributes = new HashSet<String>() { ":agens_kod", ":agens_text", ":agens_snmd_k", ":dalsi_vys", ":pritomnost", ":v_mikro", ":v_kultiv", ":v_pcr", ":v_antig", ":druh_veliciny", ":jednotka" };
+				HashSet<String> expectedAttributes = new HashSet<String>() { ":agens_kod", ":agens_text", ":agens_snmd_k", ":dalsi_vys", ":pritomnost", ":v_mikro", ":v_kultiv", ":v_pcr", ":v_seq", ":v_antig", ":druh_veliciny", ":jednotka", ":sez" };
 				do {
 					// Namespace declarations and xsi attributes such as xsi:nil or xsi:type are
 					// allowed on any element. Other attributes are keyed as "namespace:localName",
@@ -186,12 +190,16 @@ XmlUtil.WriteSerializableElement(xw, this.vrkpaAny, @"vrkpaAny", @"urn:cz-mzcr:n
 				xr.Try(() => __oo_o.v_kultiv = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1435);
 			if(xr.MoveToAttribute("v_pcr", ""))
 				xr.Try(() => __oo_o.v_pcr = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1436);
+			if(xr.MoveToAttribute("v_seq", ""))
+				xr.Try(() => __oo_o.v_seq = xr.ReadContentAsString());
 			if(xr.MoveToAttribute("v_antig", ""))
 				xr.Try(() => __oo_o.v_antig = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1437);
 			if(xr.MoveToAttribute("druh_veliciny", ""))
 				xr.Try(() => __oo_o.druh_veliciny = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1438);
 			if(xr.MoveToAttribute("jednotka", ""))
 				xr.Try(() => __oo_o.jednotka = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1439);
+			if(xr.MoveToAttribute("sez", ""))
+				xr.Try(() => __oo_o.sez = xr.ReadContentAsString());
 			xr.MoveToElement();
 			if(!xr.IsEmptyElement) {
 				// Depth of the opening element; after an unexpected node, reading skips forward
@@ -298,9 +306,11 @@ if(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType.CanDeserialize(xr, "vrkpaAny
 			this.ValidateV_mikro(ctx, path);
 			this.ValidateV_kultiv(ctx, path);
 			this.ValidateV_pcr(ctx, path);
+			this.ValidateV_seq(ctx, path);
 			this.ValidateV_antig(ctx, path);
 			this.ValidateDruh_veliciny(ctx, path);
 			this.ValidateJednotka(ctx, path);
+			this.ValidateSez(ctx, path);
 			if(!calledFromDerived)
 				ctx.Validate(this, path, anonymous);
 		}

@@ -87,6 +87,62 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             }
         }
         
+        [FieldAttribute(Label="počet bodů za výkon dle aktuálního sazebníku VZP", Description="pokyny: dle metodiky VZP", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:vykonType:boduzavykon")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name="boduzavykon")]
+        public Nullable<decimal> boduzavykon {
+            get {
+                return _boduzavykon;
+            }
+            set {
+                if ((value != _boduzavykon)) {
+                    _boduzavykon = value;
+                    this.NotifyPropertyChanged("boduzavykon");
+                }
+            }
+        }
+        
+        [FieldAttribute(Label="cena za bod dle platné smlouvy zpracovatele s aktuální pojišťovnou", Description="pokyny: dle metodiky VZP", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:vykonType:cenazabod")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name="cenazabod")]
+        public Nullable<decimal> cenazabod {
+            get {
+                return _cenazabod;
+            }
+            set {
+                if ((value != _cenazabod)) {
+                    _cenazabod = value;
+                    this.NotifyPropertyChanged("cenazabod");
+                }
+            }
+        }
+        
+        [FieldAttribute(Label="fixní cena výkonu (SK)", Description="pokyny: určeno především pro SR", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:vykonType:cenafixni")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name="cenafixni")]
+        public Nullable<decimal> cenafixni {
+            get {
+                return _cenafixni;
+            }
+            set {
+                if ((value != _cenafixni)) {
+                    _cenafixni = value;
+                    this.NotifyPropertyChanged("cenafixni");
+                }
+            }
+        }
+        
+        [FieldAttribute(Label="celkové ohodnocení daného výkonu", Description="pokyny: dle metodiky VZP", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:vykonType:cenacelkem")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name="cenacelkem")]
+        public Nullable<decimal> cenacelkem {
+            get {
+                return _cenacelkem;
+            }
+            set {
+                if ((value != _cenacelkem)) {
+                    _cenacelkem = value;
+                    this.NotifyPropertyChanged("cenacelkem");
+                }
+            }
+        }
+        
         [FieldAttribute(Label="kdo účtuje", Enumeration=new string[] {
                 "P",
                 "O"}, Length=1, Description="", Required=true, Optional=false, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:vykonType:uctujici", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd")]
@@ -302,6 +358,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             XmlUtil.WriteAttribute(xw, this.uctujici, "uctujici");
             XmlUtil.WriteAttribute(xw, this.uctovatelnost, "uctovatelnost");
             XmlUtil.WriteAttribute(xw, this.typ_omezeni, "typ_omezeni");
+            XmlUtil.WriteAttribute(xw, XmlConvertAtomic.ToString(this.boduzavykon), "boduzavykon");
+            XmlUtil.WriteAttribute(xw, XmlConvertAtomic.ToString(this.cenazabod), "cenazabod");
+            XmlUtil.WriteAttribute(xw, XmlConvertAtomic.ToString(this.cenafixni), "cenafixni");
+            XmlUtil.WriteAttribute(xw, XmlConvertAtomic.ToString(this.cenacelkem), "cenacelkem");
             XmlUtil.WriteSerializableElement(xw, this.vykonAny, "vykonAny", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
         }
         
@@ -331,7 +391,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     ":pocet",
                     ":uctujici",
                     ":uctovatelnost",
-                    ":typ_omezeni"
+                    ":typ_omezeni",
+                    ":boduzavykon",
+                    ":cenazabod",
+                    ":cenafixni",
+                    ":cenacelkem"
                 };
                 do {
                     // Namespace declarations and xsi attributes are always allowed. Any other
@@ -381,6 +445,22 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             // Atributy
             if (xr.MoveToAttribute("typ_omezeni", "")) {
                 xr.Try(() => o.typ_omezeni = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 2001);
+            }
+
+            if (xr.MoveToAttribute("boduzavykon", "")) {
+                xr.Try(() => o.boduzavykon = System.Xml.XmlConvert.ToDecimal(xr.ReadContentAsString()));
+            }
+
+            if (xr.MoveToAttribute("cenazabod", "")) {
+                xr.Try(() => o.cenazabod = System.Xml.XmlConvert.ToDecimal(xr.ReadContentAsString()));
+            }
+
+            if (xr.MoveToAttribute("cenafixni", "")) {
+                xr.Try(() => o.cenafixni = System.Xml.XmlConvert.ToDecimal(xr.ReadContentAsString()));
+            }
+
+            if (xr.MoveToAttribute("cenacelkem", "")) {
+                xr.Try(() => o.cenacelkem = System.Xml.XmlConvert.ToDecimal(xr.ReadContentAsString()));
             }
 
             // Element
@@ -452,6 +532,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             this.ValidateUctujici(ctx, path);
             this.ValidateUctovatelnost(ctx, path);
             this.ValidateTyp_omezeni(ctx, path);
+            this.ValidateBoduzavykon(ctx, path);
+            this.ValidateCenazabod(ctx, path);
+            this.ValidateCenafixni(ctx, path);
+            this.ValidateCenacelkem(ctx, path);
             if ((calledFromDerived == false)) {
                 ctx.Validate(this, path, anonymous);
             }
@@ -595,7 +679,31 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             }
         }
         
+        /// <summary>
+        /// The four valuation attributes of a later schema version: their facets are not known here, so
+        /// nothing beyond the decimal type (checked when read) is validated.
+        /// </summary>
+        public void ValidateBoduzavykon(ValidationContext ctx, string path= null) {
+        }
+        
+        public void ValidateCenazabod(ValidationContext ctx, string path= null) {
+        }
+        
+        public void ValidateCenafixni(ValidationContext ctx, string path= null) {
+        }
+        
+        public void ValidateCenacelkem(ValidationContext ctx, string path= null) {
+        }
+        
         protected Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType _vykonAny;
+
+        protected System.Nullable<decimal> _boduzavykon;
+
+        protected System.Nullable<decimal> _cenazabod;
+
+        protected System.Nullable<decimal> _cenafixni;
+
+        protected System.Nullable<decimal> _cenacelkem;
 
         protected string _kod_vykonu;
 
@@ -846,6 +954,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             dest.uctujici = this.uctujici;
             dest.uctovatelnost = this.uctovatelnost;
             dest.typ_omezeni = this.typ_omezeni;
+            dest.boduzavykon = this.boduzavykon;
+            dest.cenazabod = this.cenazabod;
+            dest.cenafixni = this.cenafixni;
+            dest.cenacelkem = this.cenacelkem;
             return dest;
         }
         
@@ -956,6 +1068,54 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         Description = "pokyny: dle metodiky VZP",
                         Value = tmpStr ?? "", 
                         ValueObj = tmpStr ?? "",
+                        MinOccurs = 0,
+                        MaxOccurs = 1
+                                        });
+                        }
+
+                        if ((this.boduzavykon != null)) {
+                        _n.Add(new Node {
+                        Name = "boduzavykon",
+                        Label = "počet bodů za výkon dle aktuálního sazebníku VZP",
+                        Description = "pokyny: dle metodiky VZP",
+                        Value = string.Concat((object)this.boduzavykon), 
+                        ValueObj = this.boduzavykon,
+                        MinOccurs = 0,
+                        MaxOccurs = 1
+                                        });
+                        }
+
+                        if ((this.cenazabod != null)) {
+                        _n.Add(new Node {
+                        Name = "cenazabod",
+                        Label = "cena za bod dle platné smlouvy zpracovatele s aktuální pojišťovnou",
+                        Description = "pokyny: dle metodiky VZP",
+                        Value = string.Concat((object)this.cenazabod), 
+                        ValueObj = this.cenazabod,
+                        MinOccurs = 0,
+                        MaxOccurs = 1
+                                        });
+                        }
+
+                        if ((this.cenafixni != null)) {
+                        _n.Add(new Node {
+                        Name = "cenafixni",
+                        Label = "fixní cena výkonu (SK)",
+                        Description = "pokyny: určeno především pro SR",
+                        Value = string.Concat((object)this.cenafixni), 
+                        ValueObj = this.cenafixni,
+                        MinOccurs = 0,
+                        MaxOccurs = 1
+                                        });
+                        }
+
+                        if ((this.cenacelkem != null)) {
+                        _n.Add(new Node {
+                        Name = "cenacelkem",
+                        Label = "celkové ohodnocení daného výkonu",
+                        Description = "pokyny: dle metodiky VZP",
+                        Value = string.Concat((object)this.cenacelkem), 
+                        ValueObj = this.cenacelkem,
                         MinOccurs = 0,
                         MaxOccurs = 1
                                         });

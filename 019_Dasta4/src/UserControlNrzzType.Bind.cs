@@ -1,0 +1,27 @@
+namespace Dasta4
+{
+	public partial class UserControlNrzzType
+	{
+		/// <summary>
+		/// Binds the designed controls to the model by their names (EditorBinder). vhj keeps them
+		/// in step with changes made elsewhere. Binding the same instance again does nothing.
+		/// </summary>
+		public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType model)
+		{
+			if (Model == model) return;
+			Model = model;
+			EditorBinder.Bind(this, model);
+			((System.ComponentModel.INotifyPropertyChanged)model).PropertyChanged += vhj;
+			OnBound();
+		}
+
+		/// <summary>
+		/// Creates the controls declared for the death record and lays them out in rows
+		/// (EditorBinder.CreateControls).
+		/// </summary>
+		public void InitializeComponent()
+		{
+			EditorBinder.CreateControls(this);
+		}
+	}
+}

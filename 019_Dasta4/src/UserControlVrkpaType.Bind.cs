@@ -1,0 +1,13 @@
+namespace Dasta4
+{
+	public partial class UserControlVrkpaType
+	{
+		/// <summary>
+		/// A value changed elsewhere in the model gets its field's validation message refreshed.
+		/// </summary>
+		void zpi(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+		{
+			EditorBinder.Revalidate(this, Model, e.PropertyName);
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace Dasta4
+{
+    /// <summary>
+    /// Editor of _ncmpagType, opened by UserControlCiselnikNclp.2: the fields of the type, as UserControlGeneric lays them out.
+    /// </summary>
+    public class UserControl_ncmpagType : UserControlGeneric<Nclp._ncmpagType>
+    {
+    }
+}

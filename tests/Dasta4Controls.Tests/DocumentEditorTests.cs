@@ -1,0 +1,71 @@
+using System.Linq;
+using obvaRel.Controls;
+using obvaRel.Xsd;
+using Xunit;
+
+namespace Dasta4.Controls.Tests
+{
+    public class DocumentEditorTests
+    {
+        public DocumentEditorTests()
+        {
+            TestData.Init();
+            // The host registers the editors' assembly, as for any generated model's editors.
+            DeserializerMapper.Register(typeof(Ctx).Assembly);
+        }
+
+        [Fact]
+        public void DocumentEditorEditsTheDocumentAndOpensItsChildBlocks()
+        {
+            var doc = TestData.Document();
+            var uc = Assert.IsType<UserControl_dastaType>(UserControlUtil.GetBoundUserControl(doc, new Ctx()));
+            Assert.Equal("SOUBOR-1", uc.textBoxId_soubor.Text);
+
+            // a value edited reaches the model
+            uc.textBoxId_soubor.Text = "SOUBOR-2";
+            Assert.Equal("SOUBOR-2", doc.id_soubor);
+            Assert.Equal("", uc.labelId_souborError.Text);
+
+            // a wrong value shows its violation: the required file id left empty
+            uc.textBoxId_soubor.Text = "";
+            Assert.Null(doc.id_soubor);
+            Assert.NotEqual("", uc.labelId_souborError.Text);
+
+            // an optional field unchecked clears it
+            Assert.True(uc.checkBox_textBoxOzn_soub.Checked);
+            uc.checkBox_textBoxOzn_soub.Checked = false;
+            Assert.Null(doc.ozn_soub);
+
+            // the receiving place opens in its own editor, on the same block
+            Ui.Dialogs(() => Ui.Click(uc.linkLabelExPm), dlg =>
+            {
+                var pm = Ui.Editor<UserControlPmType>(dlg);
+                Assert.Same(doc.pm, pm.Model);
+                Assert.Equal("12345678", pm.textBoxIcz.Text);
+                pm.textBoxIcz.Text = "87654321";
+            });
+            Assert.Equal("87654321", doc.pm.icz);
+        }
+
+        [Fact]
+        public void CodedFieldCombosOfferTheModelsValueSets()
+        {
+            var doc = TestData.Document();
+            var uc = (UserControl_dastaType)UserControlUtil.GetBoundUserControl(doc, new Ctx());
+
+            var versions = (TextValue[])uc.comboBoxTypedVerze_ds.DataSource;
+            Assert.Equal(DataProvider.CiselnikDs.V_DS.VETA.Select(o => o.klic), versions.Select(o => (string)o.Value));
+            Assert.Equal("Datový standard MZ ČR 04.26.04", uc.comboBoxTypedVerze_ds.Text);
+            var senders = (TextValue[])uc.comboBoxTypedTyp_odesm.DataSource;
+            Assert.Equal(new[] { "jiný typ odesílatele", "laboratoř", "nemocnice" }, senders.Select(o => o.Text));
+            Assert.Equal("laboratoř", uc.comboBoxTypedTyp_odesm.Text);
+
+            // picking another entry stores its key
+            uc.comboBoxTypedVerze_ds.SelectedIndex = 1;
+            Assert.Equal("04.25.01", doc.verze_ds);
+            uc.comboBoxTypedTyp_odesm.SelectedIndex = 2;
+            Assert.Equal("NE", doc.typ_odesm);
+            Assert.Equal("nemocnice", doc.typ_odesm_RefResolver.n55);
+        }
+    }
+}
