@@ -418,22 +418,22 @@ namespace Dasta4
             #endregion
             
             #region Vykon_ablace : BigInteger?
-            SetValidationResult( Model.ValidateVykon_indikace, labelVykon_ablaceError );
-            if( Model.vykon_indikace != null )
-                nullableBigIntegerTextBoxVykon_ablace.Value = System.Numerics.BigInteger.Parse( Model.vykon_indikace );
-            checkBox_nullableBigIntegerTextBoxVykon_ablace.Checked = nullableBigIntegerTextBoxVykon_ablace.Enabled = ( Model.vykon_indikace != null );
+            SetValidationResult( Model.ValidateVykon_ablace, labelVykon_ablaceError );
+            if( Model.vykon_ablace != null )
+                nullableBigIntegerTextBoxVykon_ablace.Value = Model.vykon_ablace.Value;
+            checkBox_nullableBigIntegerTextBoxVykon_ablace.Checked = nullableBigIntegerTextBoxVykon_ablace.Enabled = ( Model.vykon_ablace != null );
             nullableBigIntegerTextBoxVykon_ablace.TextChanged += (o, e) => NullableBigIntegerTextBoxVykon_ablaceChanged();
             nullableBigIntegerTextBoxVykon_ablace.KeyUp += (o, e) => NullableBigIntegerTextBoxVykon_ablaceChanged();
             checkBox_nullableBigIntegerTextBoxVykon_ablace.CheckedChanged += (e, o) => {
                 labelVykon_ablaceError.Visible = nullableBigIntegerTextBoxVykon_ablace.Enabled = checkBox_nullableBigIntegerTextBoxVykon_ablace.Checked;
                 if( checkBox_nullableBigIntegerTextBoxVykon_ablace.Checked ) {
-                    Model.vykon_indikace = nullableBigIntegerTextBoxVykon_ablace.Value?.ToString();
+                    Model.vykon_ablace = nullableBigIntegerTextBoxVykon_ablace.Value;
                     nullableBigIntegerTextBoxVykon_ablace.Select();
                 }
                 else
-                    Model.vykon_indikace = null;
+                    Model.vykon_ablace = null;
             };
-            nullableBigIntegerTextBoxVykon_ablace.Enabled = checkBox_nullableBigIntegerTextBoxVykon_ablace.Checked = ( Model.vykon_indikace != null );
+            nullableBigIntegerTextBoxVykon_ablace.Enabled = checkBox_nullableBigIntegerTextBoxVykon_ablace.Checked = ( Model.vykon_ablace != null );
             #endregion
             
             #region Datum_indikace : Date?
@@ -514,9 +514,9 @@ namespace Dasta4
                     comboBoxTypedTtvi_indikace.Value = Model.ttvi_indikace;
                     SetValidationResult( Model.ValidateTtvi_indikace, labelTtvi_indikaceError );
                 }
-                if( e.PropertyName == "vykon_indikace" ) {
-                    nullableBigIntegerTextBoxVykon_ablace.Value = Model.vykon_indikace == null ? (System.Numerics.BigInteger?)null : System.Numerics.BigInteger.Parse( Model.vykon_indikace );
-                    SetValidationResult( Model.ValidateVykon_indikace, labelVykon_ablaceError );
+                if( e.PropertyName == "vykon_ablace" ) {
+                    nullableBigIntegerTextBoxVykon_ablace.Value = Model.vykon_ablace;
+                    SetValidationResult( Model.ValidateVykon_ablace, labelVykon_ablaceError );
                 }
                 if( e.PropertyName == "datum_indikace" ) {
                     nullableDatePickerDatum_indikace.Value = Model.datum_indikace;
@@ -631,9 +631,9 @@ namespace Dasta4
         
         public void NullableBigIntegerTextBoxVykon_ablaceChanged()
         {
-            Model.vykon_indikace = nullableBigIntegerTextBoxVykon_ablace.Value?.ToString();
-            checkBox_nullableBigIntegerTextBoxVykon_ablace.Checked = ( Model.vykon_indikace != null );
-            SetValidationResult( Model.ValidateVykon_indikace, labelVykon_ablaceError );
+            Model.vykon_ablace = nullableBigIntegerTextBoxVykon_ablace.Value;
+            checkBox_nullableBigIntegerTextBoxVykon_ablace.Checked = ( Model.vykon_ablace != null );
+            SetValidationResult( Model.ValidateVykon_ablace, labelVykon_ablaceError );
         }
         
         public void NullableDatePickerDatum_indikaceChanged()

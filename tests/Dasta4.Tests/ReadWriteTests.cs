@@ -26,6 +26,24 @@ namespace Dasta4.Tests
             Assert.Equal(File.ReadAllText(first), File.ReadAllText(second));
         }
 
+        /// <summary>
+        /// Members of a later schema version that the editors write (as/heslo, ku_z_lab/o_pracovnik)
+        /// are written at their place in the sequence and read back.
+        /// </summary>
+        [Fact]
+        public void LaterVersionMembersAreWrittenAndReadBack()
+        {
+            var d = TestData.Message();
+            d.Ip.a[0].@as = new System.ComponentModel.BindingList<asType> { new asType { typ = "T", obsah = "+420 123 456 789", heslo = "modrá" } };
+            d.Ku_z._choice_0.ku_z_lab[0].o_pracovnik = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType { prijmeni = "Dvořák" };
+            var first = TestData.Save(d, "later.xml");
+
+            var read = dasta.DeserializeFromFile(first);
+            Assert.Equal("modrá", read.Ip.a[0].@as.Single().heslo);
+            Assert.Equal("Dvořák", read.Ku_z._choice_0.ku_z_lab[0].o_pracovnik.prijmeni);
+            Assert.Equal(File.ReadAllText(first), File.ReadAllText(TestData.Save(read, "later2.xml")));
+        }
+
         [Fact]
         public void EnsureIdKuKeepsAnExistingIdku()
         {

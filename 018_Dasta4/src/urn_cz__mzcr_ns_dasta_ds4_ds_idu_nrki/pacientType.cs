@@ -68,6 +68,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 			XmlUtil.WriteAttribute(xw, tmvr_indikace,"tmvr_indikace","");
 			XmlUtil.WriteAttribute(xw, ttvi_indikace,"ttvi_indikace","");
 			XmlUtil.WriteAttribute(xw, vykon_indikace,"vykon_indikace","");
+			XmlUtil.WriteAttribute(xw, XmlConvertAtomic.ToString(vykon_ablace),"vykon_ablace","");
 			XmlUtil.WriteAttribute(xw, XmlConvertAtomic.ToString(datum_indikace),"datum_indikace","");
 		}
 
@@ -87,7 +88,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				// Keys are namespace plus ":" plus local name, so unqualified attributes appear
 				// here with a leading colon, such as ":rc"; a prefixed attribute never matches and
 				// is reported as unexpected.
-				HashSet<string> knownAttrs = new HashSet<string>(){":jmeno",":prijmeni",":rc",":obec",":obcanstvi",":stat_bydliste",":pojistovna",":vyska",":vaha",":tavi_indikace",":tmvr_indikace",":ttvi_indikace",":vykon_indikace",":datum_indikace"};
+				HashSet<string> knownAttrs = new HashSet<string>(){":jmeno",":prijmeni",":rc",":obec",":obcanstvi",":stat_bydliste",":pojistovna",":vyska",":vaha",":tavi_indikace",":tmvr_indikace",":ttvi_indikace",":vykon_indikace",":vykon_ablace",":datum_indikace"};
 				do
 				{
 					// Namespace declarations and schema-instance attributes are allowed on any
@@ -128,6 +129,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				,"C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd",210);
 			if (xr.MoveToAttribute("vykon_indikace","")) xr.Try(() => o.vykon_indikace=xr.ReadContentAsString()
 				,"C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd",215);
+			if (xr.MoveToAttribute("vykon_ablace","")) xr.Try(() => o.vykon_ablace=TypeParser.ParseBigInteger(xr.ReadContentAsString()));
 			if (xr.MoveToAttribute("datum_indikace","")) xr.Try(() => o.datum_indikace=AtomicTypes.Date.Parse(xr.ReadContentAsString())
 				,"C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd",220);
 			// Returns the reader from the last attribute to the element itself, so that
@@ -190,6 +192,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 			ValidateTmvr_indikace(ctx, path);
 			ValidateTtvi_indikace(ctx, path);
 			ValidateVykon_indikace(ctx, path);
+			ValidateVykon_ablace(ctx, path);
 			ValidateDatum_indikace(ctx, path);
 			if (!calledFromDerived) ctx.Validate(this, path, anonymous);
 		}
@@ -326,6 +329,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				if (vykon_indikace.Length > 2)
 					ctx.AddViolation(new SchemaViolation(path+"[@vykon_indikace]","MaxLength","2",vykon_indikace.Length,vykon_indikace){XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd",XsdLineNr=215});
 			}
+		}
+
+		/// <summary>
+		/// vykon_ablace comes from a later schema version; no facet of it is known here.
+		/// </summary>
+		public void ValidateVykon_ablace(ValidationContext ctx, string path = null){
 		}
 
 		public void ValidateDatum_indikace(ValidationContext ctx, string path = null){
@@ -568,6 +577,15 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 			set { if (value != _vykon_indikace) { _vykon_indikace = value; NotifyPropertyChanged("vykon_indikace"); NotifyPropertyChanged("vykon_indikace_RefResolver"); } }
 		} protected string _vykon_indikace;
 
+		/// <summary>Typ výkonu ablace, dle číselníku</summary>
+		[FieldAttribute(Label="vykon_ablace",Description="Typ výkonu ablace, dle číselníku",Optional=true,NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:pacientType:vykon_ablace")]
+		[DataMember(Name="vykon_ablace")]
+		public BigInteger? vykon_ablace
+		{
+			get { return _vykon_ablace; }
+			set { if (value != _vykon_ablace) { _vykon_ablace = value; NotifyPropertyChanged("vykon_ablace");  } }
+		} protected BigInteger? _vykon_ablace;
+
 		/// <summary>Datum indikace</summary>
 		[FieldAttribute(Label="Datum indikace",Description="pouze pro typ výkonu 4, 5, 6 a 8",Optional=true,NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:pacientType:datum_indikace",XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd")]
 		[DataMember(Name="datum_indikace")]
@@ -729,6 +747,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 			dest.tmvr_indikace = this.tmvr_indikace;
 			dest.ttvi_indikace = this.ttvi_indikace;
 			dest.vykon_indikace = this.vykon_indikace;
+			dest.vykon_ablace = this.vykon_ablace;
 			dest.datum_indikace = this.datum_indikace;
 			return dest;
 		}
@@ -775,6 +794,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 			if (tmvr_indikace != null) _n.Add(new Node(){Name="tmvr_indikace",Label="Indikace k výkonu TMVR dle číselníku TmvrIndikaceKVykonu",DocUrl="https://www.dastacr.cz/dasta/hypertext/WWBYS.htm",Description="pouze pro typ výkonu 5",Value=tmvr_indikace ?? "", ValueObj=tmvr_indikace, MinOccurs=0, MaxOccurs=1});
 			if (ttvi_indikace != null) _n.Add(new Node(){Name="ttvi_indikace",Label="Indikace k výkonu TTVI dle číselníku TtviIndikaceKVykonu",DocUrl="https://www.dastacr.cz/dasta/hypertext/WWBYS.htm",Description="pouze pro typ výkonu 6",Value=ttvi_indikace ?? "", ValueObj=ttvi_indikace, MinOccurs=0, MaxOccurs=1});
 			if (vykon_indikace != null) _n.Add(new Node(){Name="vykon_indikace",Label="Typ výkonu ablace, dle číselníku TypVykonuAblace",DocUrl="https://www.dastacr.cz/dasta/hypertext/WWBYS.htm",Description="pouze pro typ výkonu 8",Value=vykon_indikace ?? "", ValueObj=vykon_indikace, MinOccurs=0, MaxOccurs=1});
+			if (vykon_ablace != null) _n.Add(new Node(){Name="vykon_ablace",Label="vykon_ablace",Description="Typ výkonu ablace, dle číselníku",Value=vykon_ablace + "", ValueObj=vykon_ablace, MinOccurs=0, MaxOccurs=1});
 			if (datum_indikace != null) _n.Add(new Node(){Name="datum_indikace",Label="Datum indikace",DocUrl="https://www.dastacr.cz/dasta/hypertext/WWBYS.htm",Description="pouze pro typ výkonu 4, 5, 6 a 8",Value=datum_indikace + "", ValueObj=datum_indikace, MinOccurs=0, MaxOccurs=1});
 			// Resolver lookups are shown as nested nodes built with the same context, so a shared
 			// code-list row is expanded only once.
