@@ -126,7 +126,7 @@ namespace rensaVik {
 		public string GetPrijatePage(int start, string[] filtrIcp = null) {
 			var parameters = new Dictionary<string, object>();
 			string filtr = GetDsPrijemceOdesilatelFiltr(filtrIcp, parameters);
-			string tbl = GetHtmlTable("select id, odesilatel, predmet, rc, jmeno, prijmeni, datum_odeslani, datum_doruceni, prilohy from zprava where typ=" + (int)ZpravaTypEnum.Doručená + " and prijemce='" + _icp + "' and " + NotWatchDog + filtr + " order by datum_odeslani desc", start, parameters);
+			string tbl = GetHtmlTable("select id, odesilatel, predmet, rc, jmeno, prijmeni, datum_odeslani, datum_doruceni, prilohy from zprava where typ=" + (int)TypZpravy.Datova + " and prijemce='" + _icp + "' and " + NotWatchDog + filtr + " order by datum_odeslani desc", start, parameters);
 			string html = GetHtml("Doručené zprávy", "dorucene", tbl);
 			return html;
 		}
@@ -134,7 +134,7 @@ namespace rensaVik {
 		public string GetOdeslanePage(int start, string[] filtrIcp = null) {
 			var parameters = new Dictionary<string, object>();
 			string filtr = GetDsPrijemceOdesilatelFiltr(filtrIcp, parameters);
-			string tbl = GetHtmlTable("select id, prijemce, predmet, rc, jmeno, prijmeni, datum_odeslani, datum_doruceni, prilohy from zprava where typ=" + (int)ZpravaTypEnum.Doručená + " and odesilatel='" + _icp + "' and " + NotWatchDog + filtr + " order by datum_odeslani desc", start, parameters);
+			string tbl = GetHtmlTable("select id, prijemce, predmet, rc, jmeno, prijmeni, datum_odeslani, datum_doruceni, prilohy from zprava where typ=" + (int)TypZpravy.Datova + " and odesilatel='" + _icp + "' and " + NotWatchDog + filtr + " order by datum_odeslani desc", start, parameters);
 			string html = GetHtml("Odeslané zprávy", "odeslane", tbl);
 			return html;
 		}
@@ -142,13 +142,13 @@ namespace rensaVik {
 		public string GetOdeslaneBezDorucenkyPage(int start, string[] filtrIcp = null) {
 			var parameters = new Dictionary<string, object>();
 			string filtr = GetDsPrijemceOdesilatelFiltr(filtrIcp, parameters);
-			string tbl = GetHtmlTable("select id, prijemce, predmet, rc, jmeno, prijmeni, datum_odeslani, datum_doruceni, prilohy from zprava where typ=" + (int)ZpravaTypEnum.Doručená + " and datum_doruceni is null and odesilatel='" + _icp + "' " + filtr + " order by datum_odeslani desc", start, parameters);
+			string tbl = GetHtmlTable("select id, prijemce, predmet, rc, jmeno, prijmeni, datum_odeslani, datum_doruceni, prilohy from zprava where typ=" + (int)TypZpravy.Datova + " and datum_doruceni is null and odesilatel='" + _icp + "' " + filtr + " order by datum_odeslani desc", start, parameters);
 			string html = GetHtml("Odeslané zprávy bez doručenky", "odeslane_bez_dorucenky", tbl);
 			return html;
 		}
 
 		public string GetWatchDogPage(int start) {
-			string tbl = GetHtmlTable("select id, odesilatel, prijemce, predmet, rc, jmeno, prijmeni, datum_odeslani, datum_doruceni, prilohy from zprava where typ=" + (int)ZpravaTypEnum.Doručená + " and (odesilatel='" + _icp + "' or prijemce='" + _icp + "') and " + WatchDog + " order by datum_odeslani desc", start);
+			string tbl = GetHtmlTable("select id, odesilatel, prijemce, predmet, rc, jmeno, prijmeni, datum_odeslani, datum_doruceni, prilohy from zprava where typ=" + (int)TypZpravy.Datova + " and (odesilatel='" + _icp + "' or prijemce='" + _icp + "') and " + WatchDog + " order by datum_odeslani desc", start);
 			string html = GetHtml("Watchdog", "watchdog", tbl);
 			return html;
 		}
@@ -334,12 +334,12 @@ namespace rensaVik {
 		}
 
 		public byte[] GetPriloha(Guid _id, string priloha) {
-			Zprava z = _ar.FileMessageStore.LoadMessage(_id, zipovaneSouboryBudouMitNazevKategorie: true);
+			Zprava z = _ar.FileMessageStore.LoadMessage(_id, true);
 			return z.Prilohy.Single(o => o.Nazev == priloha).Data;
 		}
 
 		public string GetZpravaPage(Guid _id) {
-			Zprava z = _ar.FileMessageStore.LoadMessage(_id, zipovaneSouboryBudouMitNazevKategorie: true);
+			Zprava z = _ar.FileMessageStore.LoadMessage(_id, true);
 			string prilohyAsHtml = string.Join(" ", z.Prilohy.Select(p => "<a href=" + z.Id + "?priloha=" + Uri.EscapeDataString(p.Nazev) + ">" + p.Nazev + "</a>").ToArray());
 			string messageHtml = "<meta content=\"text/html; charset=utf-8\" http-equiv=\"Content-Type\" />" + (string.IsNullOrEmpty(prilohyAsHtml) ? "" : "Přílohy: " + prilohyAsHtml) + "<h3>" + z.Kategorie + "</h3>" + z.Html;
 			return messageHtml;

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Thinktecture.Relay.OfflineSigner;
 using fenbeLix;
 using Dasta;
-using Dasta4.Reader;
 
 namespace rensaVik {
 	public class EmailParsingException : Exception {

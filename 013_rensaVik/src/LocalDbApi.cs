@@ -176,14 +176,14 @@ CREATE TABLE [chyba](
 		}
 
 		/// <summary>
-		/// Sets the state to new_sent and stamps the current local time. An unknown id updates
+		/// Sets the state to Odeslano and stamps the current local time. An unknown id updates
 		/// nothing and raises no error.
 		/// </summary>
 		public void MarkMessageAsSent(Guid id)
 		{
 			ExecuteCommand("update zprava set datum_odeslani=@datum_odeslani, stav=@stav where id=@id",
 				new SqlParameter("datum_odeslani", DateTime.Now),
-				new SqlParameter("stav", (int)Zprava.StavZpravy.new_sent),
+				new SqlParameter("stav", (int)StavZpravy.Odeslano),
 				new SqlParameter("id", id)
 			);
 		}

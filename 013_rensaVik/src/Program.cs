@@ -74,7 +74,8 @@ namespace rensaVik
 
         static void Main(string[] args)
         {
-            if (Environment.UserInteractive)
+            // Mono reports UserInteractive false for every process: there the service is what mono-service starts.
+            if (Type.GetType("Mono.Runtime") == null ? Environment.UserInteractive : !Environment.GetCommandLineArgs()[0].EndsWith("mono-service.exe"))
             {
                 try
                 {

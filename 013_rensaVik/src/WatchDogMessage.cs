@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using Dasta4;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta;
+using urn_cz__mzcr_ns_dasta_ds4_ds_ip = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
 using fenbeLix;
 using obvaRel.Util;
 
@@ -181,7 +182,7 @@ namespace rensaVik
                 Receiver = AccountDirectory.Instance.GetUcetByIcp(ds.pm.icp, true),
                 Sender = AccountDirectory.Instance.GetUcetByIcpOrNull(ds.Is.icp),
                 SenderIcp = ds.Is.icp,
-                CreatedAt = ds.Ku_o.dat_poz.Value,
+                CreatedAt = (DateTime)ds.Ku_o.dat_poz.Value,
                 ExpectNextMessageAt = ds.Ku_o.dat_prov_od,
                 AlarmIfMessageNotReceivedBy = ds.Ku_o.dat_prov_do,
 

@@ -4,15 +4,10 @@ using System.Net.Mail;
 using System.ServiceProcess;
 using eZpravaLocalDb;
 using obvaRel.Util;
-using DastaLib;
 using System.Xml.Serialization;
 using System.Reflection;
-using com.microsoft.tsp;
 using System.ComponentModel;
 using rensaVik.models;
-using eZpravaWindowsService.files;
-using eZpravaWindowsService.utils;
-using eZpravaWindowsService.BackgroundTasks.imap;
 
 namespace rensaVik
 {

@@ -6,9 +6,7 @@ using System.Linq;
 using System.Net;
 using System.ServiceProcess;
 using System.Threading;
-using DastaData;
 using fenbeLix;
-using Thinktecture.Relay.OfflineSigner;
 
 namespace rensaVik {
 	public class eZpravaService {

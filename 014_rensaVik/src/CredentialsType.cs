@@ -7,13 +7,12 @@ using System.ComponentModel;
 using System.Xml;
 using FieldAttribute = obvaRel.Util.FieldAttribute;
 using System.Xml.Serialization;
-using Code = obvaRel.Xsd.ValidationRuleCode;
 using obvaRel.Xsd;
 using obvaRel.Util;
 
 namespace rensaVik
 {
-namespace https___belrolix_net_dorsaRel
+namespace https___ezprava_net_eZpravaWindowsServiceGui
 {
 // <xsd:complexType name="CredentialsType">
 [FieldAttribute(XsdFile="C:\\git\\belrolix\\dorsaRel\\generated\\rensaVik.xsd", NodeUri="https://belrolix.net/dorsaRel:CredentialsType")]
@@ -150,19 +149,19 @@ public class CredentialsType: obvaRel.Util.INativeSerializable, obvaRel.Xsd.IVal
 
   // Copy To / From
 
-  public CredentialsType CopyFrom(rensaVik.https___belrolix_net_dorsaRel.Credentials src)
+  public CredentialsType CopyFrom(rensaVik.Credentials src)
   {
     this.Username = src.Username;
     this.Password = src.Password;
     return this;
   }
-  public rensaVik.https___belrolix_net_dorsaRel.Credentials CopyTo(rensaVik.https___belrolix_net_dorsaRel.Credentials dest, MappingContext ctx)
+  public rensaVik.Credentials CopyTo(rensaVik.Credentials dest, MappingContext ctx)
   {
     CopyToAtomic(dest);
     ctx.AfterCopy(this, dest);
     return dest;
   }
-  public rensaVik.https___belrolix_net_dorsaRel.Credentials CopyToAtomic(rensaVik.https___belrolix_net_dorsaRel.Credentials dest)
+  public rensaVik.Credentials CopyToAtomic(rensaVik.Credentials dest)
   {
     dest.Username = this.Username;
     dest.Password = this.Password;

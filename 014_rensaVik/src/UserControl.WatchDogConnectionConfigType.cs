@@ -20,8 +20,8 @@ namespace rensaVik
 		public Int32TextBox int32TextBoxWaitBeforeAlarm_minutes;
 		public System.Windows.Forms.Label labelWaitBeforeAlarm_minutesError;
 
-		private https___belrolix_net_dorsaRel.WatchDogConnectionConfigType vn = null;
-		public https___belrolix_net_dorsaRel.WatchDogConnectionConfigType Model { get { return vn; } set { vn = value; } }
+		private https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConnectionConfigType vn = null;
+		public https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConnectionConfigType Model { get { return vn; } set { vn = value; } }
 		public override obvaRel.Xsd.IValidatable Validatable
 		{
 			get { return Model; }
@@ -37,10 +37,10 @@ namespace rensaVik
 
 		public override void Bind(obvaRel.Xsd.IValidatable model)
 		{
-			BindExact((https___belrolix_net_dorsaRel.WatchDogConnectionConfigType)(object)model);
+			BindExact((https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConnectionConfigType)(object)model);
 		}
 		#pragma warning disable 1591
-		public void BindExact(https___belrolix_net_dorsaRel.WatchDogConnectionConfigType model)
+		public void BindExact(https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConnectionConfigType model)
 		{
 			// Returning early for the same instance keeps the handlers below from being attached a
 			// second time to the same boxes and model.

@@ -20,8 +20,8 @@ namespace rensaVik
 		public System.Windows.Forms.TextBox textBoxPassword;
 		public System.Windows.Forms.Label labelPasswordError;
 
-		private https___belrolix_net_dorsaRel.WindowsLoginTypeType vy = null;
-		public https___belrolix_net_dorsaRel.WindowsLoginTypeType Model { get { return vy; } set { vy = value; } }
+		private https___ezprava_net_eZpravaWindowsServiceGui.WindowsLoginTypeType vy = null;
+		public https___ezprava_net_eZpravaWindowsServiceGui.WindowsLoginTypeType Model { get { return vy; } set { vy = value; } }
 		public override obvaRel.Xsd.IValidatable Validatable
 		{
 			get { return Model; }
@@ -37,10 +37,10 @@ namespace rensaVik
 
 		public override void Bind(obvaRel.Xsd.IValidatable model)
 		{
-			BindExact((https___belrolix_net_dorsaRel.WindowsLoginTypeType)(object)model);
+			BindExact((https___ezprava_net_eZpravaWindowsServiceGui.WindowsLoginTypeType)(object)model);
 		}
 		#pragma warning disable 1591
-		public void BindExact(https___belrolix_net_dorsaRel.WindowsLoginTypeType model)
+		public void BindExact(https___ezprava_net_eZpravaWindowsServiceGui.WindowsLoginTypeType model)
 		{
 			if (this.Model == model) return;
 			this.Model = model;

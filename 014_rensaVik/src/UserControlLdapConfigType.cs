@@ -84,7 +84,7 @@ namespace rensaVik {
 						var result = await FailoverPathsRemove(Model, (https___ezprava_net_eZpravaWindowsServiceGui.LdapPathType)row.DataBoundItem);
 						if (!result) break;
 					}
-					this.dataGridViewExFailoverPaths.Rows.Remove(row);
+					Model.FailoverPaths.Remove((https___ezprava_net_eZpravaWindowsServiceGui.LdapPathType)row.DataBoundItem);
 				}
 			};
 
@@ -125,7 +125,7 @@ namespace rensaVik {
 						var result = await AuthorizationRemove(Model, (https___ezprava_net_eZpravaWindowsServiceGui.LdapAuthorizationType)row.DataBoundItem);
 						if (!result) break;
 					}
-					this.dataGridViewExAuthorization.Rows.Remove(row);
+					Model.Authorization.Remove((https___ezprava_net_eZpravaWindowsServiceGui.LdapAuthorizationType)row.DataBoundItem);
 				}
 			};
 

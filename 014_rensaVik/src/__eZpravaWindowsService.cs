@@ -34,6 +34,7 @@ namespace rensaVik {
 
 
 namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
+	using ValidationContext = global::obvaRel.Xsd.ValidationContext;
 	using global::System;
 	using global::System.Collections;
 	using global::System.ComponentModel;
@@ -52,6 +53,7 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
 	using global::System.Xml.XPath;
 
 	using global::obvaRel.Util;
+	using MappingContext = global::rensaVik.MappingContext;
 	using global::obvaRel.Xsd;
 
 	[obvaRel.Util.FieldAttribute(NodeUri="https://ezprava.net/eZpravaWindowsServiceGui:TimestampingUnitType", XsdFile="C:\\git\\ezprava\\eZpravaWindowsServiceGui\\generated\\eZpravaWindowsService.xsd")]

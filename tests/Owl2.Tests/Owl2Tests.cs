@@ -6,6 +6,9 @@ using Owl2.http___www_w3_org_2002_07_owl_;
 using XsdTool;
 using Xunit;
 
+// Mono crashed once loading this assembly's many types from parallel test classes under CI load.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Owl2.Tests
 {
     public class Owl2Tests

@@ -10,6 +10,7 @@ using obvaRel.Util;
 using obvaRel.Xsd;
 using rensaVik;
 using rensaVik.https___ezprava_net_eZpravaWindowsServiceGui;
+using MappingContext = rensaVik.MappingContext;
 using System.Threading;
 
 namespace eZpravaWindowsServiceGui

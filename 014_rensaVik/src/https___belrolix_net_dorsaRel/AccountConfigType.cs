@@ -26,13 +26,12 @@ using Graphics = System.Drawing.Graphics;
 using Pen = System.Drawing.Pen;
 using Point = System.Drawing.Point;
 using Rectangle = System.Drawing.Rectangle;
-using ValidationContext = obvaRel.Xsd.ValidationContext;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Diagnostics;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
-namespace rensaVik.https___belrolix_net_dorsaRel {
+namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
   /// <summary>
   /// 
   /// Implements type AccountConfigType.
@@ -83,7 +82,7 @@ namespace rensaVik.https___belrolix_net_dorsaRel {
       B2bVzpPockatPredOpakovanim_ms = 10000;
       // WatchDog is required by validation, so a fresh object gets an empty one; Deserialize
       // replaces it only if the element is present.
-      WatchDog = new global::rensaVik.https___belrolix_net_dorsaRel.WatchDogConfigType();
+      WatchDog = new global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConfigType();
     }
 
     #region XML
@@ -171,7 +170,7 @@ namespace rensaVik.https___belrolix_net_dorsaRel {
     /// 
     /// </summary>
     public static AccountConfigType Deserialize( XmlReaderEx xr ) {			
-      AccountConfigType o = new global::rensaVik.https___belrolix_net_dorsaRel.AccountConfigType();
+      AccountConfigType o = new global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.AccountConfigType();
       // Contents follow?
       if ( !xr.IsEmptyElement ) {
         // The depth of the start element is remembered so the skip loop below can stop exactly at
@@ -1135,9 +1134,9 @@ namespace rensaVik.https___belrolix_net_dorsaRel {
 			PodepsatOdchoziDastaSouborSVlozenymPdf = src.PodepsatOdchoziDastaSouborSVlozenymPdf;
 			// Nested objects are built fresh from the source instead of shared; when the source
 			// value is null the current value here is kept, not cleared.
-			if (src.TimestampingSettings != null) this.TimestampingSettings = new rensaVik.https___belrolix_net_dorsaRel.TimestampingSettingsType().CopyFrom(src.TimestampingSettings);
-			if (src.ForwardingRules != null) ForwardingRules = new BindingList<ForwardingRuleType>(src.ForwardingRules.Select(o => new rensaVik.https___belrolix_net_dorsaRel.ForwardingRuleType().CopyFrom(o)).ToList());
-			if (src.WatchDog != null) WatchDog = new rensaVik.https___belrolix_net_dorsaRel.WatchDogConfigType().CopyFrom(src.WatchDog);
+			if (src.TimestampingSettings != null) this.TimestampingSettings = new rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.TimestampingSettingsType().CopyFrom(src.TimestampingSettings);
+			if (src.ForwardingRules != null) ForwardingRules = new BindingList<ForwardingRuleType>(src.ForwardingRules.Select(o => new rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.ForwardingRuleType().CopyFrom(o)).ToList());
+			if (src.WatchDog != null) WatchDog = new rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConfigType().CopyFrom(src.WatchDog);
 			return this;
     }
 
@@ -1222,7 +1221,7 @@ namespace rensaVik.https___belrolix_net_dorsaRel {
 			// Unlike the AccountConfig copy, an empty or null list leaves the destination's rules
 			// as they were; Clone starts from a new object, so there it stays the empty list from
 			// the constructor.
-			if (ForwardingRules != null && ForwardingRules.Any()) dest.ForwardingRules = new global::System.ComponentModel.BindingList<global::rensaVik.https___belrolix_net_dorsaRel.ForwardingRuleType>(ForwardingRules.Select(o => o.CopyTo(ctx.GetInstance<global::rensaVik.https___belrolix_net_dorsaRel.ForwardingRuleType>(o), ctx)).ToList());
+			if (ForwardingRules != null && ForwardingRules.Any()) dest.ForwardingRules = new global::System.ComponentModel.BindingList<global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.ForwardingRuleType>(ForwardingRules.Select(o => o.CopyTo(ctx.GetInstance<global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.ForwardingRuleType>(o), ctx)).ToList());
 			if (WatchDog != null) dest.WatchDog = WatchDog.CopyTo( ctx.GetInstance<WatchDogConfigType>(WatchDog), ctx); else dest.WatchDog = null;
 			ctx.AfterCopy(this, dest);
 			return dest;
@@ -1629,7 +1628,7 @@ namespace rensaVik.https___belrolix_net_dorsaRel {
         // with its own message.
         if (String.IsNullOrEmpty(SigningCertThumbprint)) throw new Exception("Podpisový certifikát není nastaven.");
         var val = new byte[] { 1 };
-        var cert = CertUtil.LoadCert(SigningCertThumbprint, StoreLocation.CurrentUser, true);
+        var cert = obvaRel.Crypto.CertUtil.LoadCert(SigningCertThumbprint, StoreLocation.CurrentUser, true);
         if(cert == null) throw new Exception("Certifikát s otiskem " + SigningCertThumbprint + " nebyl nalezen.");
         var signed = Cms.GetSignedCms(val, new[] { cert });
         Cms.VerifySignedCms(signed, out _, new[] { cert });

@@ -1,6 +1,6 @@
 #define TRACE
 
-namespace rensaVik.https___belrolix_net_dorsaRel {
+namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
     [obvaRel.Util.FieldAttribute(NodeUri = "https://belrolix.net/dorsaRel:IcpAuthorizationType", XsdFile = "C:\\git\\belrolix\\dorsaRel\\generated\\rensaVik.xsd")]
     public class IcpAuthorizationType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable {
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
@@ -299,8 +299,8 @@ namespace rensaVik.https___belrolix_net_dorsaRel {
                 Description = "IČP účtu, ke kterému bude mít uživatel přístup přes webové rozhraní.",
                 Value = this.Icp ?? "",
                 ValueObj = (object)this.Icp,
-                MinOccurs = new int?(1),
-                MaxOccurs = new int?(1)
+                MinOccurs = 1,
+                MaxOccurs = 1
             });
             if (this.IcpDsMustContain != null) {
                 int index = 0;
@@ -313,8 +313,8 @@ namespace rensaVik.https___belrolix_net_dorsaRel {
                         Label = "Volitelný filtr - pm/icp nebo is/icp MUSÍ být jedno z:",
                         ValueObj = (object)node,
                         Index = new int?(index),
-                        MinOccurs = new int?(1),
-                        MaxOccurs = new int?(int.MaxValue)
+                        MinOccurs = 1,
+                        MaxOccurs = int.MaxValue
                     }, ctx));
                     index = checked(index + 1);
                 }

@@ -10,7 +10,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 
-namespace rensaVik.https___belrolix_net_dorsaRel
+namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui
 {
 #region LdapAuthorizationType
 

@@ -13,7 +13,7 @@ using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;
 
-namespace rensaVik.https___belrolix_net_dorsaRel
+namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui
 {
 	[FieldAttribute(NodeUri = "https://belrolix.net/dorsaRel:WindowsLoginTypeType", XsdFile = @"C:\git\belrolix\dorsaRel\generated\rensaVik.xsd")]
 public class WindowsLoginTypeType : INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable  /*TypeAnnotation.{*/ /*}*/

@@ -2,7 +2,7 @@
 #pragma warning disable 169
 #pragma warning disable 219
 
-namespace rensaVik.https___belrolix_net_dorsaRel {
+namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
 
 	
 	[obvaRel.Util.FieldAttribute(NodeUri="https://belrolix.net/dorsaRel:EmailAddressType", XsdFile="C:\\git\\belrolix\\dorsaRel\\generated\\rensaVik.xsd")]
@@ -40,9 +40,9 @@ namespace rensaVik.https___belrolix_net_dorsaRel {
 			Serialize(xw);
 			xw.WriteEndElement();
 		}
-		public static global::rensaVik.https___belrolix_net_dorsaRel.EmailAddressType Deserialize(global::obvaRel.Xsd.XmlReaderEx xr) {
+		public static global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.EmailAddressType Deserialize(global::obvaRel.Xsd.XmlReaderEx xr) {
 			int elementDepth;
-			var o = new global::rensaVik.https___belrolix_net_dorsaRel.EmailAddressType();
+			var o = new global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.EmailAddressType();
 			if(!xr.IsEmptyElement) {
 				// Remembers the depth of the opening tag so the skip loop knows when it has come
 				// back out of this element.
@@ -129,25 +129,25 @@ namespace rensaVik.https___belrolix_net_dorsaRel {
 
 		#region copy/clone
 
-		public global::rensaVik.https___belrolix_net_dorsaRel.EmailAddressType CopyFrom(global::rensaVik.https___belrolix_net_dorsaRel.EmailAddress src) {
+		public global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.EmailAddressType CopyFrom(global::rensaVik.EmailAddress src) {
 			this.Name = src.Name;
 			this.Address = src.Address;
 			return this;
 		}
 
-		public global::rensaVik.https___belrolix_net_dorsaRel.EmailAddress CopyTo(global::rensaVik.https___belrolix_net_dorsaRel.EmailAddress dest, MappingContext ctx) {
+		public global::rensaVik.EmailAddress CopyTo(global::rensaVik.EmailAddress dest, MappingContext ctx) {
 			CopyToAtomic(dest);
 			ctx.AfterCopy(this, dest);
 			return dest;
 		}
 
-		public global::rensaVik.https___belrolix_net_dorsaRel.EmailAddress CopyToAtomic(global::rensaVik.https___belrolix_net_dorsaRel.EmailAddress dest) {
+		public global::rensaVik.EmailAddress CopyToAtomic(global::rensaVik.EmailAddress dest) {
 			dest.Name = Name;
 			dest.Address = Address;
 			return dest;
 		}
 
-		public global::rensaVik.https___belrolix_net_dorsaRel.EmailAddressType CopyTo(global::rensaVik.https___belrolix_net_dorsaRel.EmailAddressType dest, MappingContext ctx) {
+		public global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.EmailAddressType CopyTo(global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.EmailAddressType dest, MappingContext ctx) {
 			// DestInstances makes each destination filled once per mapping context, so repeated or
 			// cyclic copies into the same object return straight away.
 			if(!ctx.DestInstances.Add(dest)) return dest;
@@ -163,7 +163,7 @@ namespace rensaVik.https___belrolix_net_dorsaRel {
 			return CopyTo(new EmailAddressType(), new MappingContext());
 		}
 
-		public global::rensaVik.https___belrolix_net_dorsaRel.EmailAddressType CopyToAtomic(global::rensaVik.https___belrolix_net_dorsaRel.EmailAddressType dest) {
+		public global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.EmailAddressType CopyToAtomic(global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.EmailAddressType dest) {
 			dest.Name = Name;
 			dest.Address = Address;
 			return dest;
@@ -234,9 +234,9 @@ namespace rensaVik.https___belrolix_net_dorsaRel {
 			Serialize(xw);
 			xw.WriteEndElement();
 		}
-		public static global::rensaVik.https___belrolix_net_dorsaRel.WatchDogConnectionConfigType Deserialize(global::obvaRel.Xsd.XmlReaderEx xr) {
+		public static global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConnectionConfigType Deserialize(global::obvaRel.Xsd.XmlReaderEx xr) {
 			int elementDepth;
-			var o = new global::rensaVik.https___belrolix_net_dorsaRel.WatchDogConnectionConfigType();
+			var o = new global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConnectionConfigType();
 			if(!xr.IsEmptyElement) {
 				elementDepth = xr.Depth;
 				xr.ObjectParsingStart(o);
@@ -333,27 +333,27 @@ namespace rensaVik.https___belrolix_net_dorsaRel {
 
 		#region copy/clone
 
-		public global::rensaVik.https___belrolix_net_dorsaRel.WatchDogConnectionConfigType CopyFrom(global::rensaVik.https___belrolix_net_dorsaRel.WatchDogConnectionConfig src) {
+		public global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConnectionConfigType CopyFrom(global::rensaVik.WatchDogConnectionConfig src) {
 			this.Icp = src.Icp;
 			this.Interval_minutes = src.Interval_minutes;
 			this.WaitBeforeAlarm_minutes = src.WaitBeforeAlarm_minutes;
 			return this;
 		}
 
-		public global::rensaVik.https___belrolix_net_dorsaRel.WatchDogConnectionConfig CopyTo(global::rensaVik.https___belrolix_net_dorsaRel.WatchDogConnectionConfig dest, MappingContext ctx) {
+		public global::rensaVik.WatchDogConnectionConfig CopyTo(global::rensaVik.WatchDogConnectionConfig dest, MappingContext ctx) {
 			CopyToAtomic(dest);
 			ctx.AfterCopy(this, dest);
 			return dest;
 		}
 
-		public global::rensaVik.https___belrolix_net_dorsaRel.WatchDogConnectionConfig CopyToAtomic(global::rensaVik.https___belrolix_net_dorsaRel.WatchDogConnectionConfig dest) {
+		public global::rensaVik.WatchDogConnectionConfig CopyToAtomic(global::rensaVik.WatchDogConnectionConfig dest) {
 			dest.Icp = Icp;
 			dest.Interval_minutes = Interval_minutes;
 			dest.WaitBeforeAlarm_minutes = WaitBeforeAlarm_minutes;
 			return dest;
 		}
 
-		public global::rensaVik.https___belrolix_net_dorsaRel.WatchDogConnectionConfigType CopyTo(global::rensaVik.https___belrolix_net_dorsaRel.WatchDogConnectionConfigType dest, MappingContext ctx) {
+		public global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConnectionConfigType CopyTo(global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConnectionConfigType dest, MappingContext ctx) {
 			if(!ctx.DestInstances.Add(dest)) return dest;
 			CopyToAtomic(dest);
 			ctx.AfterCopy(this, dest);
@@ -365,7 +365,7 @@ namespace rensaVik.https___belrolix_net_dorsaRel {
 			return CopyTo(new WatchDogConnectionConfigType(), new MappingContext());
 		}
 
-		public global::rensaVik.https___belrolix_net_dorsaRel.WatchDogConnectionConfigType CopyToAtomic(global::rensaVik.https___belrolix_net_dorsaRel.WatchDogConnectionConfigType dest) {
+		public global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConnectionConfigType CopyToAtomic(global::rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConnectionConfigType dest) {
 			dest.Icp = Icp;
 			dest.Interval_minutes = Interval_minutes;
 			dest.WaitBeforeAlarm_minutes = WaitBeforeAlarm_minutes;

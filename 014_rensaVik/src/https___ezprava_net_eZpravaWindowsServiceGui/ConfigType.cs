@@ -6,6 +6,7 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
     using System.Runtime.CompilerServices;
     using System.Linq;
     using obvaRel.Util;
+    using MappingContext = rensaVik.MappingContext;
     using obvaRel.Xsd;
     using Display = System.ComponentModel.DataAnnotations.DisplayAttribute;
     
@@ -507,7 +508,7 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
         public object Clone() {
             // The new ConfigType already carries defaults and empty lists. The copy then
             // overwrites all scalars, and replaces lists only where the source has items.
-            return CopyTo(new ConfigType(), new obvaRel.Util.MappingContext());
+            return CopyTo(new ConfigType(), new MappingContext());
         }
 
         public ConfigType CopyToAtomic(ConfigType dest) {

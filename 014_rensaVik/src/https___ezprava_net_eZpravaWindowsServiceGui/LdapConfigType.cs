@@ -10,7 +10,9 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
   using System.ComponentModel.DataAnnotations;
   using System.ComponentModel.DataAnnotations.Schema;
   using obvaRel.Util;
+  using MappingContext = rensaVik.MappingContext;
   using obvaRel.Xsd;
+  using ValidationContext = obvaRel.Xsd.ValidationContext;
   
   /// <summary>
   /// LDAP konfigurace

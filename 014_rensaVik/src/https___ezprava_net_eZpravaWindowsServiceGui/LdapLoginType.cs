@@ -9,6 +9,7 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
     using System.Xml.Serialization;
     using System.ComponentModel.DataAnnotations.Schema;
     using obvaRel.Util;
+    using MappingContext = rensaVik.MappingContext;
     
     
     /// <summary>

@@ -11,9 +11,6 @@ using System.Diagnostics;
 using static obvaRel.Util.LinqUtil;
 using obvaRel.Util;
 using obvaRel.Xsd;
-using static obvaRel.Xsd.XsdUtil;
-using static obvaRel.Util.LogUtil;
-using static obvaRel.Util.App;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 

@@ -7,6 +7,7 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
     using System.Linq;
     using obvaRel.Xsd;
     using obvaRel.Util;
+    using MappingContext = rensaVik.MappingContext;
     using obvaRel.Crypto;
     using Schema = System.ComponentModel.DataAnnotations.Schema;
     using FieldAttribute = obvaRel.Util.FieldAttribute;

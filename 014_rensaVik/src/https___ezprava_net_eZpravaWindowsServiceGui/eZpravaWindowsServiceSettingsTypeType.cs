@@ -6,6 +6,7 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui
     using System.Text;
     using System.Xml;
     using obvaRel.Util;
+    using MappingContext = rensaVik.MappingContext;
     using obvaRel.Xsd;
     using System.Windows.Forms;
     using System.IO;
