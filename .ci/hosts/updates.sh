@@ -13,6 +13,8 @@ host=updates.example
 need=()
 command -v nginx >/dev/null || need+=(nginx-light)
 command -v openssl >/dev/null || need+=(openssl)
+# the tests sign the update package (Authenticode) with it
+command -v osslsigncode >/dev/null || need+=(osslsigncode)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}"
