@@ -234,7 +234,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta
 			// References are resolved only after the whole tree is built, because either end of a
 			// reference may be parsed later than the other.
 			if(o.obroVelData != null && o.obroVelData.Reference != null)
-				Dasta4.ReferenceResolver.ResolveReferences(o, o.obroVelData.Reference.Select(x => new obvaRel.Xsd.Reference {Src = x.Src, Dest = x.Dest}));
+				obvaRel.Xsd.XmlReaderEx.ResolveReferences(o, o.obroVelData.Reference.Select(x => new obvaRel.Xsd.Reference {Src = x.Src, Dest = x.Dest}));
 		}
 		/// <summary>
 		/// Attachments are gathered from every ip in the first is block, and only from ku_z text

@@ -13,7 +13,7 @@ namespace obvaRel.Xsd
     /// the file and line instead of stopping at the first one, and maps each parsed object to the
     /// part of the file it came from.
     /// </summary>
-    public class XmlReaderEx : XmlReader, IXmlLineInfo, IXmlNamespaceResolver, IExceptionTracker
+    public partial class XmlReaderEx : XmlReader, IXmlLineInfo, IXmlNamespaceResolver, IExceptionTracker
     {
         public const string XsiNamespace = "http://www.w3.org/2001/XMLSchema-instance";
         public const string XmlnsNamespace = "http://www.w3.org/2000/xmlns/";

@@ -4,9 +4,8 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
-using obvaRel.Xsd;
 
-namespace Dasta4
+namespace obvaRel.Xsd
 {
     /// <summary>
     /// The reading side of the references that XmlWriterEx.ResolveReferences writes (obroVel's Reference
@@ -14,7 +13,7 @@ namespace Dasta4
     /// and the place it is to be reachable from as well (Dest, "parent path/element[index]"). Paths are
     /// the ones Node.GetPathTillRoot gives, so choice and sequence wrappers add no segment.
     /// </summary>
-    public static class ReferenceResolver
+    public partial class XmlReaderEx
     {
         /// <summary>
         /// Puts every Src object at its Dest place: into the list property named by the last Dest
