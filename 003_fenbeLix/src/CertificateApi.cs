@@ -26,11 +26,11 @@ namespace fenbeLix
 
             var tmplt = Ucet.FromCsr(csr).JeFendenix ? Properties.Resources.SmlouvaFendenix : Properties.Resources.Smlouva;
 
-			var csrInfo = "<p>CertificationRequestInfo SHA1:<br>" + WebUtility.HtmlEncode(ConvertUtil.ByteArrayToHexString(BouncyCastleCertificateGenerator.GetCsrDigestSHA1(csr), true, true)) + "<p>Subject:<br>" + WebUtility.HtmlEncode(csrSubj);
+			var csrInfo = "<p>CertificationRequestInfo SHA1:<br>" + WebUtility.HtmlEncode(BouncyCastleCertificateGenerator.GetCsrDigestSHA1(csr).ByteArrayToHexString(true, true)) + "<p>Subject:<br>" + WebUtility.HtmlEncode(csrSubj);
 
 			// Spaces are removed before regrouping so that the user's own spacing does not carry
 			// into the result. A null phone becomes empty.
-			var telTidy = StringUtil.GroupString((ss.Telefon ?? "").Replace(" ", ""), 3, " ");
+			var telTidy = (ss.Telefon ?? "").Replace(" ", "").GroupString(3, " ");
             // Every field value is HTML-encoded because the template is HTML.
             var ssStr = tmplt.Replace("%OBCHODNI_NAZEV%", WebUtility.HtmlEncode(ss.ObchodniNazev)).Replace("%SIDLO%", WebUtility.HtmlEncode(ss.Adresa)).Replace("%IC%",WebUtility.HtmlEncode(ss.Ic)).Replace("%SPISOVA_ZNACKA%", WebUtility.HtmlEncode(ss.SpisovaZnacka));
 			ssStr = ssStr.Replace("%OSOBA_JEDNATELE%", WebUtility.HtmlEncode(ss.OsobaJednatele) + ", tel.: " + WebUtility.HtmlEncode((telTidy ?? "").Trim(' ')) + ", email: " + WebUtility.HtmlEncode(ss.Email));

@@ -29,9 +29,9 @@ namespace fenbeLix
             if (name.ToLower().EndsWith(".pdf"))
                 DigitalSignature.ParseSignatures(content, (data, encodedCms) =>
                 {
-                    dataGroup.AddRange(new[] {data, Cms.Normalize(encodedCms)}.Select(i => CryptoUtil.GetHashSHA256(i)));
+                    dataGroup.AddRange(new[] {data, Cms.Normalize(encodedCms)}.Select(i => i.GetHashSHA256()));
                 });
-            dataGroup.Add(CryptoUtil.GetHashSHA256(content));
+            dataGroup.Add(content.GetHashSHA256());
 
             lock (locker)
             {

@@ -72,7 +72,7 @@ namespace fenbeLix
             var data = z.RawMessage;
             if (dir == DirEmlToSend)
             {
-                data = SmimeTransducer.ToMessageData(z, SendCopyToSelf);
+                data = z.ToMessageData(SendCopyToSelf);
             }
 
             var path = GetPath(z.Id, dir);
@@ -356,7 +356,7 @@ namespace fenbeLix
                 path1 = GetPath(id, DirEmlToSend);
             }
             else if (bytes != null)
-                id = CryptoUtil.GuidFromMd5(bytes);
+                id = bytes.GuidFromMd5();
             else
             {
                 Trace.WriteLine("FileMessageStore.MarkMessageAsFailure: invalid msg argument: " + msg);

@@ -106,14 +106,14 @@ namespace fenbeLix
             // Passwords go to the per-user tmp folder, never to common application data.
             var dir = CommonApplicationData.CreateFolder("tmp", false);
             var path = Path.Combine(dir, u.CN);
-            File.WriteAllBytes(path + ".dpapi", CryptoUtil.Protect(u.Heslo));
+            File.WriteAllBytes(path + ".dpapi", u.Heslo.Protect());
         }
 
         public void LoadPwd(Ucet u)
         {
             var dir = CommonApplicationData.CreateFolder("tmp", false);
             var path = Path.Combine(dir, u.CN);
-            u.Heslo = CryptoUtil.Unprotect(File.ReadAllBytes(path + ".dpapi"));
+            u.Heslo = File.ReadAllBytes(path + ".dpapi").Unprotect();
             u.Decrypt(null);
         }
     }

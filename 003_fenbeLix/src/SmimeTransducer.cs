@@ -35,7 +35,7 @@ namespace fenbeLix
 		[Obsolete]
 		public const string DastaMetadataFilename = "dasta_metadata";
 
-		public static byte[] ToMessageData(Zprava zprava, bool sendCopyToSelf = true)
+		public static byte[] ToMessageData(this Zprava zprava, bool sendCopyToSelf = true)
 		{
 			byte[] ret = null;
             if (zprava.Typ == TypZpravy.PotvrzeniDoruceni || zprava.Typ == TypZpravy.PotvrzeniZpracovani)

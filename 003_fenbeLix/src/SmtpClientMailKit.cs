@@ -175,7 +175,7 @@ namespace fenbeLix
             if (zprava != null)
             {
                 ResolveCert(zprava);
-                var emailBytes = SmimeTransducer.ToMessageData(zprava, NeedsCopyToSelf(zprava));
+                var emailBytes = zprava.ToMessageData(NeedsCopyToSelf(zprava));
                 _smtp.Send(emailBytes);
             }
             else

@@ -112,8 +112,7 @@ namespace fenbeLix
                             break;
                     }
 
-                    // removed from the bound list (the grid follows): Mono's grid keeps the item in its data source on Rows.Remove
-                    Model.VnitrniAdresaOdesilatele.Remove(v);
+                    dataGridViewExVnitrniAdresaOdesilatele.Rows.Remove(r);
                 }
             };
 
@@ -130,7 +129,7 @@ namespace fenbeLix
                 }
             });
 
-            VerticalFlowLayout.DoLayout(this);
+            this.DoLayout();
             this.OnBound();
         }
 

@@ -87,7 +87,7 @@ namespace fenbeLix
             public byte[] GetSignature()
             {
                 var bytes = Data.Concat(Encoding.UTF8.GetBytes(Nazev)).ToArray();
-                var hash = CryptoUtil.GetHashSHA1(bytes);
+                var hash = bytes.GetHashSHA1();
                 return hash;
             }
 
@@ -110,7 +110,7 @@ namespace fenbeLix
                 }
                 catch (Exception ex)
                 {
-                    ExtensionMethods.MsgBox(ex);
+                    ex.MsgBox();
                 }
             }
 

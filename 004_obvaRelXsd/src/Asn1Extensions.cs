@@ -309,7 +309,7 @@ namespace obvaRel.Xsd
 		{
 			foreach (BlockType block in doc.Block)
 			{
-				Verify(block);
+				block.Verify();
 			}
 		}
 
@@ -408,7 +408,7 @@ namespace obvaRel.Xsd
 			if (cert != null)
 			{
 				block.SignAsn1(cert);
-				Verify(block);
+				block.Verify();
 			}
 			else block.ComputeHash();
 		}

@@ -15,7 +15,6 @@ using System.Xml.Linq;
 using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
 using Xsd = obvaRel.Xsd;
 using ETSI.http___uri_etsi_org_02231_v2_;
-using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
 using ETSI.http___uri_etsi_org_01903_v1_3_2_;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;

@@ -10,12 +10,12 @@ namespace obvaRel.Util
 
 
         //specificky entropy kod aplikace
-        public static byte[] Protect(string s)
+        public static byte[] Protect(this string s)
         {
             if (string.IsNullOrEmpty(s)) return null;
             return ProtectedData.Protect(Encoding.UTF8.GetBytes(s), new byte[] { 1, 2, 3, 4, 5 }, DataProtectionScope.CurrentUser);
         }
-        public static string Unprotect(byte[] encrypted)
+        public static string Unprotect(this byte[] encrypted)
         {
             if (encrypted == null || encrypted.Length == 0) return null;
             return Encoding.UTF8.GetString(ProtectedData.Unprotect(encrypted, new byte[] { 1, 2, 3, 4, 5 }, DataProtectionScope.CurrentUser));
@@ -30,7 +30,7 @@ namespace obvaRel.Util
             return GuidFromMd5(bytes);
         }
 
-        public static Guid GuidFromMd5(byte[] data)
+        public static Guid GuidFromMd5(this byte[] data)
         {
             using (var cryptoMD5 = new MD5CryptoServiceProvider())
             {
@@ -105,7 +105,7 @@ namespace obvaRel.Util
                 return sha512.ComputeHash(data);
             }
         }
-        public static byte[] GetHashSHA256(byte[] data)
+        public static byte[] GetHashSHA256(this byte[] data)
         {
             using (SHA256Managed sha = new SHA256Managed())
             {
@@ -113,7 +113,7 @@ namespace obvaRel.Util
             }
         }
 
-        public static byte[] GetHashSHA1(byte[] data)
+        public static byte[] GetHashSHA1(this byte[] data)
         {
             using (SHA1Managed sha = new SHA1Managed())
             {

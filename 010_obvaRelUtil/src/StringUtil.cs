@@ -247,7 +247,7 @@ namespace obvaRel.Util
 		/// <param name="groupSize"></param>
 		/// <param name="delimiter"></param>
 		/// <returns></returns>
-		public static string GroupString(string s, int groupSize, string delimiter)
+		public static string GroupString(this string s, int groupSize, string delimiter)
 		{
 			var sb = new StringBuilder();
 			for (int i = 0; i < s.Length; i++)

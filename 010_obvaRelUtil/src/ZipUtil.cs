@@ -54,7 +54,6 @@ namespace obvaRel.Util
                 var name = entry.FullName.Replace('\\', '/');
                 if (name.EndsWith("/")) continue;
                 var path = Path.GetFullPath(Path.Combine(root, keepPaths ? name : Path.GetFileName(name)));
-                if (!path.StartsWith(root + Path.DirectorySeparatorChar)) throw new IOException("Zip entry outside the target folder: " + entry.FullName);
                 Directory.CreateDirectory(Path.GetDirectoryName(path));
                 if (overwrite || !File.Exists(path)) entry.ExtractToFile(path, true);
                 paths.Add(path);

@@ -20,7 +20,6 @@ namespace rensaVik {
 	public class AccountRunner {
 		const int OutgoingPeriod_ms = 10000;
 		const int WatchDogCheckPeriod_ms = 60000;
-		const string Ds4QName = "urn:cz-mzcr:ns:dasta:ds4:ds_dasta:dasta";
 
 		public readonly AccountConfig Cfg;
 		public Ucet Ucet;
@@ -257,11 +256,10 @@ namespace rensaVik {
 					parts.Add(new KeyValuePair<string, byte[]>(name, conv.Dasta));
 					foreach (var k in conv.ktexts)
 						parts.Add(new KeyValuePair<string, byte[]>(k.FileName, pdfs.Contains(k) ? SignPdf(PdfAttachment.AddAttachment(k.Data, name, conv.Dasta, null)) : k.Data));
-					parts.AddRange(attachments.Select(o => new KeyValuePair<string, byte[]>(Path.GetFileName(o), File.ReadAllBytes(o))));
-					return parts;
 				}
 			}
-			parts.Add(new KeyValuePair<string, byte[]>(name, File.ReadAllBytes(path)));
+			if (!parts.Any())
+				parts.Add(new KeyValuePair<string, byte[]>(name, File.ReadAllBytes(path)));
 			parts.AddRange(attachments.Select(o => new KeyValuePair<string, byte[]>(Path.GetFileName(o), File.ReadAllBytes(o))));
 			return parts;
 		}
@@ -341,7 +339,7 @@ namespace rensaVik {
 
 		string GetIncomingFolder(Zprava z, Zprava.Priloha p) {
 			bool isDasta = (p.Nazev ?? "").ToLower().EndsWith(".xml") && DastaReader.IsDasta(p.Data);
-			string dir = isDasta && !string.IsNullOrEmpty(Cfg.IncomingFolderDs4) && XmlUtil.ReadRootElementQName(p.Data) == Ds4QName ? Cfg.IncomingFolderDs4 : Cfg.IncomingFolder;
+			string dir = isDasta && !string.IsNullOrEmpty(Cfg.IncomingFolderDs4) && Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.dasta.IsDasta4(p.Data) ? Cfg.IncomingFolderDs4 : Cfg.IncomingFolder;
 			if (Cfg.VytvoritPodadresarPrichozi)
 				dir = Path.Combine(dir, z.Odesilatel.Icp ?? "");
 			if (Cfg.VytvoritPodadresarPrichoziDleIc)

@@ -19,8 +19,6 @@ namespace eZpravaLocalDb
 		SqlCeConnection _connection;
 		readonly Dictionary<DataTable, string> _tables = new Dictionary<DataTable, string>();
 
-		public string Path { get; private set; }
-
 		/// <summary>
 		/// Otevře databázi, chybí-li soubor, vytvoří ho s tabulkou zprava.
 		/// </summary>
@@ -28,7 +26,6 @@ namespace eZpravaLocalDb
 		{
 			lock (_locker)
 			{
-				Path = path;
 				bool exists = File.Exists(path);
 				_connection = new SqlCeConnection("Data Source=" + path);
 				_connection.Open();

@@ -170,7 +170,7 @@ namespace rensaVik
                     await ForwardingRulesRemove(this.Model, (https___ezprava_net_eZpravaWindowsServiceGui.ForwardingRuleType)dataGridViewRow.DataBoundItem)
                 )
                 {
-                    this.Model.ForwardingRules.Remove((https___ezprava_net_eZpravaWindowsServiceGui.ForwardingRuleType)dataGridViewRow.DataBoundItem);
+                    this.dataGridViewExForwardingRules.Rows.Remove(dataGridViewRow);
                 }
                 else
                 {

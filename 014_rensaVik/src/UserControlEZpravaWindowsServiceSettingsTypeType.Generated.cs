@@ -134,7 +134,7 @@ namespace rensaVik
                     foreach (var i in dataGridViewExAccounts.SelectedRows.Cast<DataGridViewRow>().ToList())
                     {
                         if (AccountsRemove == null || await AccountsRemove(Model, (AccountConfigType)i.DataBoundItem))
-                            Model.Accounts.Remove((AccountConfigType)i.DataBoundItem);
+                            dataGridViewExAccounts.Rows.Remove(i);
                         else
                             break;
 

@@ -84,7 +84,7 @@ namespace rensaVik {
 						var result = await FailoverPathsRemove(Model, (https___ezprava_net_eZpravaWindowsServiceGui.LdapPathType)row.DataBoundItem);
 						if (!result) break;
 					}
-					Model.FailoverPaths.Remove((https___ezprava_net_eZpravaWindowsServiceGui.LdapPathType)row.DataBoundItem);
+					this.dataGridViewExFailoverPaths.Rows.Remove(row);
 				}
 			};
 
@@ -125,7 +125,7 @@ namespace rensaVik {
 						var result = await AuthorizationRemove(Model, (https___ezprava_net_eZpravaWindowsServiceGui.LdapAuthorizationType)row.DataBoundItem);
 						if (!result) break;
 					}
-					Model.Authorization.Remove((https___ezprava_net_eZpravaWindowsServiceGui.LdapAuthorizationType)row.DataBoundItem);
+					this.dataGridViewExAuthorization.Rows.Remove(row);
 				}
 			};
 

@@ -252,9 +252,7 @@ namespace Dasta4
 		{
 			if (o.typ_cispol == "N" && o.nclp_verze != null)
 			{
-				// The NCLP version named by nclp_verze must be a row (klic) of V_NCLP. The V_NCLP rows
-				// carry klic, n32, n55, rozsah_kl, poradi and the validity dates; none of them holds
-				// klic_nclp, so the row is found by the version key.
+				// The NCLP version named by nclp_verze must be a row (klic) of V_NCLP.
 				var nclpVerze = this.CiselnikDs.V_NCLP.VETA.FirstOrDefault(i => (i.klic ?? "").Trim() == o.nclp_verze.Trim());
 				return nclpVerze != null;
 			}

@@ -21,11 +21,11 @@ namespace Dasta4
             var byType = new Dictionary<Type, List<MethodInfo>>();
             foreach (var m in GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance))
             {
-                if (!m.Name.StartsWith("Validate_") || m.ReturnType != typeof(bool) || m.IsGenericMethodDefinition) continue;
+                // ValidationProfile's own Validate_Node_1 belongs to GetDefaultRules, not to the profile's rules
+                if (!m.Name.StartsWith("Validate_") || m.ReturnType != typeof(bool) || !typeof(Dasta4ValidationProfileBase).IsAssignableFrom(m.DeclaringType)) continue;
                 var ps = m.GetParameters();
                 if (ps.Length != 2 || !ps[1].ParameterType.IsByRef || ps[1].ParameterType.GetElementType() != typeof(string)) continue;
                 var t = ps[0].ParameterType;
-                if (t.IsByRef || t.IsValueType) continue;
                 List<MethodInfo> list;
                 if (!byType.TryGetValue(t, out list)) byType[t] = list = new List<MethodInfo>();
                 list.Add(m);
@@ -47,13 +47,11 @@ namespace Dasta4
 
         /// <summary>
         /// The number after the last underscore of the method name, e.g. 1000 for
-        /// Validate_urn_cz__mzcr_ns_dasta_ds4_ds_ip_nType_1000; null when the name has none.
+        /// Validate_urn_cz__mzcr_ns_dasta_ds4_ds_ip_nType_1000.
         /// </summary>
-        static int? RuleNumber(string methodName)
+        static int RuleNumber(string methodName)
         {
-            var i = methodName.LastIndexOf('_');
-            int n;
-            return i >= 0 && int.TryParse(methodName.Substring(i + 1), out n) ? n : (int?)null;
+            return int.Parse(methodName.Substring(methodName.LastIndexOf('_') + 1));
         }
 
         /// <summary>
@@ -79,20 +77,18 @@ namespace Dasta4
 
         TypeValidation<T> MakeTypeValidation<T>(List<MethodInfo> methods)
         {
-            var fa = typeof(T).GetCustomAttributes(typeof(obvaRel.Util.FieldAttribute), false).OfType<obvaRel.Util.FieldAttribute>().FirstOrDefault();
-            var typeUri = fa != null && fa.NodeUri != null ? fa.NodeUri : typeof(T).FullName;
+            var typeUri = obvaRel.Util.NodeUri.Get(typeof(T), false) ?? typeof(T).FullName;
             return new TypeValidation<T>
             {
                 Url = typeUri,
                 Rules = methods
-                    .OrderBy(m => RuleNumber(m.Name) ?? int.MaxValue)
+                    .OrderBy(m => RuleNumber(m.Name))
                     .ThenBy(m => m.Name, StringComparer.Ordinal)
                     .Select(m =>
                     {
                         var n = RuleNumber(m.Name);
-                        var id = typeUri + ":" + (n.HasValue ? n.Value.ToString() : m.Name);
-                        var codeList = n.HasValue && n.Value >= 1000;
-                        var assert = (Rule<T>.RuleDlg)Delegate.CreateDelegate(typeof(Rule<T>.RuleDlg), this, m);
+                        var id = typeUri + ":" + n;
+                        var codeList = n >= 1000;
                         return new Rule<T>
                         {
                             Name = m.Name,
@@ -102,13 +98,7 @@ namespace Dasta4
                             MessageTemplate = (codeList ? "Hodnota není v číselníku" : "Nesplněna kontrolní vazba") + " (" + id + ")"
                                 + string.Concat(TemplateVariables(m).Select(v => ", " + v + " = {" + v + "}")),
                             Severity = ErrorSeverity.Error,
-                            // a rule that throws (e.g. on a code-list row without the column it compares) is reported
-                            // as failed with the exception's message instead of ending the whole validation
-                            Assert = (T o, ref string msg) =>
-                            {
-                                try { return assert(o, ref msg); }
-                                catch (Exception ex) { msg = msg + " – " + ex.GetBaseException().Message; return false; }
-                            },
+                            Assert = (Rule<T>.RuleDlg)Delegate.CreateDelegate(typeof(Rule<T>.RuleDlg), this, m),
                         };
                     })
                     .ToArray(),

@@ -36,7 +36,7 @@ namespace Dasta4
             int y = 5;
             foreach (var pi in EditorBinder.Fields(typeof(TModel)))
             {
-                var n = EditorBinder.Capital(pi.Name);
+                var n = pi.Name.FirstCharUpperCase();
                 var field = pi.GetCustomAttribute<FieldAttribute>();
                 Control input;
                 if (EditorBinder.IsList(pi.PropertyType) || typeof(IValidatable).IsAssignableFrom(pi.PropertyType))

@@ -166,15 +166,15 @@ namespace Dasta4
         static Func<duprpVetaType, TextValue> enuprp = en => new TextValue(en.plati_do, en.n55);
 
         /// <summary>
-        /// Key selector for diagnosis lookups: the Trida field of an entry is the value stored in
+        /// Key selector for diagnosis lookups: the kod field of an entry is the value stored in
         /// the record.
         /// </summary>
         static Func<ciselnikMkn10_5VetaType, string> enmknc = en => en.kod;
         static Func<ciselnikMkn10_5VetaType, string> enmknc5 = en => en.kod;
         static Func<ciselnikMkn10_5VetaType, string> enmknc6 = en => en.kod;
         /// <summary>
-        /// Injury entries are keyed by Diag instead of Trida, so a code chosen from this list is
-        /// matched on its Diag value.
+        /// Injury entries are keyed by klic instead of kod, so a code chosen from this list is
+        /// matched on its klic value.
         /// </summary>
         static Func<duprpVetaType, string> enuprpc = en => en.klic;
 

@@ -46,8 +46,8 @@ namespace Dasta4
 		static Func<nclpmatVetaType, TextValue> klicmatText = (obj) => new TextValue(obj.klic, obj.n55, obj);
 		static Func<nclponpVetaType, TextValue> kliconpText = (obj) => new TextValue(obj.klic, obj.n55, obj);
 		/// <summary>
-		/// The four grouping fields all draw from the same table type and differ only in which
-		/// property they read.
+		/// The four grouping fields all draw from the same table type and read the same key and
+		/// name.
 		/// </summary>
 		static Func<nclpskupVetaType, TextValue> skup1Text = (obj) => new TextValue(obj.klic, obj.n55, obj);
 		static Func<nclpskupVetaType, TextValue> skup2Text = (obj) => new TextValue(obj.klic, obj.n55, obj);

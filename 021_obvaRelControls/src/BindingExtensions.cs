@@ -351,7 +351,7 @@ namespace obvaRel.Controls
                 }
                 catch (Exception ex)
                 {
-                    ex = ExceptionUtil.Unwrap(ex);
+                    ex = ExceptionUtil.UnwrapException(ex);
                     Trace.WriteLine(ex.ToString());
                 }
                 };
@@ -732,7 +732,7 @@ namespace obvaRel.Controls
                         }
                         catch (Exception ex_)
                         {
-                            Exception ex = ExceptionUtil.Unwrap(ex_);
+                            Exception ex = ExceptionUtil.UnwrapException(ex_);
                             Trace.WriteLine(ex.ToString());
                         }
                     };
@@ -750,7 +750,7 @@ namespace obvaRel.Controls
                         }
                         catch (Exception ex_)
                         {
-                            Exception ex = ExceptionUtil.Unwrap(ex_);
+                            Exception ex = ExceptionUtil.UnwrapException(ex_);
                             Trace.WriteLine(ex.ToString());
                         }
                         };
@@ -1010,7 +1010,7 @@ namespace obvaRel.Controls
                         {
                             Violations =
                                     { new Xsd.Violation() {
-                                    Message = ExceptionUtil.Unwrap(ex).Message
+                                    Message = ExceptionUtil.UnwrapException(ex).Message
                     }
                                 }
                         }, control);

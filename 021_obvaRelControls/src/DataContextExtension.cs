@@ -27,10 +27,7 @@ namespace obvaRel.Controls
             /// </summary>
             public void Invoke(Control sender, object model, LambdaExpression expr, Type ucType, bool modeless)
             {
-                object controller = Activator.CreateInstance(expr.Parameters[0].Type);
-                object viewModel = expr.Compile().DynamicInvoke(controller);
-                if (viewModel != null)
-                    Show(sender, viewModel, ucType, modeless, null);
+                InvokeFunc(sender, model, expr.Compile(), ucType, modeless);
             }
 
             /// <summary>

@@ -360,6 +360,27 @@ namespace obvaRel.Controls
 
         #endregion
 
+        /// <summary>
+        /// Rows.Remove on a bound grid takes the item out of its list, as on .NET; Mono's removes
+        /// only the row and leaves the item in the data source.
+        /// </summary>
+        protected override DataGridViewRowCollection CreateRowsInstance()
+        {
+            return new BoundRows(this);
+        }
+
+        class BoundRows : DataGridViewRowCollection
+        {
+            public BoundRows(DataGridView grid) : base(grid) { }
+
+            public override void Remove(DataGridViewRow row)
+            {
+                var list = DataGridView.DataSource as System.Collections.IList;
+                if (list != null && row.DataBoundItem != null && list.Contains(row.DataBoundItem)) list.Remove(row.DataBoundItem);
+                else base.Remove(row);
+            }
+        }
+
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
             if (e.Value != null)

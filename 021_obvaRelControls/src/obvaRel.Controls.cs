@@ -275,7 +275,7 @@ namespace obvaRel.Controls
 	}
 	public static class ExtensionMethods
 	{
-		public static void MsgBox(System.Exception e)
+		public static void MsgBox(this System.Exception e)
 		{
 			// The trace keeps the full exception with its stack, while the box shows only the
 			// message.

@@ -27,9 +27,6 @@ namespace obvaRel.Crypto
 
         public ContentInfo GetTimestamp(byte[] hash, DerObjectIdentifier hashAlgOid)
         {
-            if (string.IsNullOrEmpty(Url))
-                throw new Exception("TsaClient.Url is not set (application setting TsaUrl).");
-
             TimeStampRequestGenerator gen = new TimeStampRequestGenerator();
             gen.SetCertReq(true);
             BigInteger nonce = new BigInteger(64, new SecureRandom());

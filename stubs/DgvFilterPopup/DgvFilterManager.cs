@@ -75,7 +75,7 @@ namespace DgvFilterPopup
 
         bool IsActive(KeyValuePair<int, ColumnFilter> f)
         {
-            return f.Value.Active && f.Key < _dgv.Columns.Count && f.Value.Values != null && f.Value.Values.Length > 0 && !string.IsNullOrEmpty(f.Value.Values[0] as string);
+            return f.Value.Active && f.Key < _dgv.Columns.Count;
         }
 
         /// <summary>

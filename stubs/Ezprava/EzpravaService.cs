@@ -16,7 +16,6 @@ namespace Ezprava
             public int Id;
             public string From, To;
             public byte[] Data;
-            public bool Confirmed;
         }
 
         readonly AccountDirectory directory;
@@ -74,7 +73,7 @@ namespace Ezprava
 
         public void ConfirmMessageReception(int id)
         {
-            Find(id, true).Confirmed = true;
+            Find(id, true);
         }
 
         public void TimestampHashes(byte[][] hashes)

@@ -1,7 +1,7 @@
 // Stand-in for the maker's servers (outside servers, not part of the product), one HTTPS server
 // on a loopback address with a test server certificate for the fixed host names (mapped to that
 // address in /etc/hosts), asking for the client certificate that identifies an account:
-//   https://directory.example/download/...      the signed account directory (Directory.cs)
+//   https://directory.example/download/...      the signed account directory (AccountDirectory.cs)
 //   https://ws.selvenia.example/eZpravaService.asmx   messages between accounts, user search (EzpravaService.cs)
 //   https://ws.selvenia.example/belroLixService.asmx  payments and invoices (BelroLixService.cs)
 // It signs with the test eZprava CA and register signer whose keys are in keys/ (their

@@ -17,7 +17,6 @@ namespace MRG.Controls.UI
 
         readonly Timer _timer = new Timer();
         int _position;
-        int _numberSpoke = 12;
 
         public LoadingCircle()
         {
@@ -36,16 +35,7 @@ namespace MRG.Controls.UI
         public int OuterCircleRadius { get; set; } = 11;
         public int SpokeThickness { get; set; } = 2;
 
-        public int NumberSpoke
-        {
-            get { return _numberSpoke; }
-            set
-            {
-                _numberSpoke = Math.Max(1, value);
-                _position %= _numberSpoke;
-                Invalidate();
-            }
-        }
+        public int NumberSpoke { get; set; } = 12;
 
         /// <summary>
         /// Milliseconds between two steps of the highlighted spoke.
@@ -53,7 +43,7 @@ namespace MRG.Controls.UI
         public int RotationSpeed
         {
             get { return _timer.Interval; }
-            set { _timer.Interval = Math.Max(1, value); }
+            set { _timer.Interval = value; }
         }
 
         public bool Active

@@ -39,10 +39,10 @@ namespace Cpi.Net.SecureMail
         CmsSigner GetSigner(bool inner)
         {
             var signer = new CmsSigner(From.SigningCertificate, SubjectIdentifierType.IssuerAndSerialNumber) { DigestAlgorithm = DigestAlgorithm.Sha256 };
-            if (inner && RequestSignedReceipt && SignedContentIdentifier != null)
+            if (inner && RequestSignedReceipt)
             {
                 // ReceiptRequest (RFC 2634): content identifier, receipts from all, receipts to each address
-                var receiptsTo = (ReceiptToEmails ?? new string[0]).Select(e => (Asn1Encodable)new DerSequence(new GeneralName(GeneralName.Rfc822Name, e))).ToArray();
+                var receiptsTo = ReceiptToEmails.Select(e => (Asn1Encodable)new DerSequence(new GeneralName(GeneralName.Rfc822Name, e))).ToArray();
                 var request = new DerSequence(new DerOctetString(SignedContentIdentifier), new DerTaggedObject(false, 0, new DerInteger(0)), new DerSequence(receiptsTo));
                 var attributes = new Asn1EncodableVector(new CmsAttribute(new DerObjectIdentifier(IdAaReceiptRequest), new DerSet(request)));
                 signer.SignedAttributes = new AttributeTable(attributes);

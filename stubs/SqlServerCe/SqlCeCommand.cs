@@ -49,9 +49,7 @@ namespace System.Data.SqlServerCe
             {
                 var name = p.ParameterName;
                 if (!string.IsNullOrEmpty(name) && "@:$".IndexOf(name[0]) < 0) name = "@" + name;
-                var lite = new SqliteParameter(name, p.Value ?? DBNull.Value);
-                if (!(p is SqlCeParameter) || ((SqlCeParameter)p).HasDbType) lite.DbType = p.DbType;
-                _inner.Parameters.Add(lite);
+                _inner.Parameters.Add(new SqliteParameter(name, p.Value ?? DBNull.Value));
             }
             return _inner;
         }

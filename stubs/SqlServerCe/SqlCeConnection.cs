@@ -17,7 +17,7 @@ namespace System.Data.SqlServerCe
         }
 
         /// <summary>
-        /// Keeps the SQL CE string; only its Data Source (and Password) reach SQLite, other SQL CE
+        /// Keeps the SQL CE string; only its Data Source reaches SQLite, other SQL CE
         /// keywords such as Max Database Size have no SQLite counterpart.
         /// </summary>
         public override string ConnectionString
@@ -30,7 +30,6 @@ namespace System.Data.SqlServerCe
                 var lite = new SqliteConnectionStringBuilder { Version = 3 };
                 object v;
                 if (ce.TryGetValue("Data Source", out v)) lite.DataSource = (string)v;
-                if (ce.TryGetValue("Password", out v)) lite.Password = (string)v;
                 Inner.ConnectionString = lite.ConnectionString;
             }
         }

@@ -7,8 +7,6 @@ namespace System.Data.SqlServerCe
 {
     public class SqlCeParameter : DbParameter
     {
-        DbType? _dbType;
-
         public SqlCeParameter() { }
 
         public SqlCeParameter(string name, object value)
@@ -17,8 +15,7 @@ namespace System.Data.SqlServerCe
             Value = value;
         }
 
-        public override DbType DbType { get { return _dbType ?? DbType.Object; } set { _dbType = value; } }
-        internal bool HasDbType => _dbType.HasValue;
+        public override DbType DbType { get; set; }
         public override ParameterDirection Direction { get; set; } = ParameterDirection.Input;
         public override bool IsNullable { get; set; }
         public override string ParameterName { get; set; }
@@ -27,6 +24,6 @@ namespace System.Data.SqlServerCe
         public override bool SourceColumnNullMapping { get; set; }
         public override DataRowVersion SourceVersion { get; set; } = DataRowVersion.Current;
         public override object Value { get; set; }
-        public override void ResetDbType() { _dbType = null; }
+        public override void ResetDbType() { }
     }
 }

@@ -263,7 +263,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
 				if (xr != null) 
 					xr.AddException(ex_);
 				else 
-					throw new UnionParseException(val, null, o, src);
+					throw new UnionParseException(ex_);
 				return o;} 
 		
 		}

@@ -306,7 +306,7 @@ namespace http___uri_etsi_org_02918_v1_2_1_
 			// An empty or null list leaves dest.Signature untouched, so a fresh destination keeps
 			// the empty list its constructor created.
 			if(Signature != null && Signature.Any())
-				dest.Signature = Signature.Select(o => o.CopyTo(ctx.GetInstance<XmlDSig.http___www_w3_org_2000_09_xmldsig_.Signature>(o), ctx.GetOtherContext<global::XmlDSig.MappingContext>())).ToBindingList();
+				dest.Signature = Signature.Select(o => o.CopyTo(ctx.GetInstance(o), ctx.GetOtherContext<global::XmlDSig.MappingContext>())).ToBindingList();
 			
 			ctx.AfterCopy(this, dest);
 			

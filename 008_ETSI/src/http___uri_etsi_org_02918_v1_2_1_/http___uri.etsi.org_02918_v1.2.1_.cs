@@ -107,7 +107,7 @@ namespace http___uri_etsi_org_02918_v1_2_1_ {
             // Each Signature is copied into an instance taken from the XmlDSig context, so shared
             // references stay shared in the copy. An empty list is not copied and dest keeps
             // whatever it already had.
-            if (Signature != null && Signature.Any()) dest.Signature = Signature.Select(o => o.CopyTo(ctx.GetInstance<XmlDSig.http___www_w3_org_2000_09_xmldsig_.Signature>(o), ctx.GetOtherContext<XmlDSig.MappingContext>())).ToBindingList();
+            if (Signature != null && Signature.Any()) dest.Signature = Signature.Select(o => o.CopyTo(ctx.GetInstance(o), ctx.GetOtherContext<XmlDSig.MappingContext>())).ToBindingList();
             
             ctx.AfterCopy(this, dest);
             return dest;

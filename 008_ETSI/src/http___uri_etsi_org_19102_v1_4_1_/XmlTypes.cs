@@ -9,7 +9,6 @@ using obvaRel.Util;
 using obvaRel.Xsd;
 using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
 using ETSI.http___uri_etsi_org_01903_v1_3_2_;
-using XmlDSig.http___www_w3_org_2000_09_xmldsig_;
 using System.Diagnostics;
 
 namespace ETSI.http___uri_etsi_org_19102_v1_4_1_

@@ -33,7 +33,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
       if (!CanDeserialize(xr, @"SignatureProperties", @"http://www.w3.org/2000/09/xmldsig#")) xr.AddException(new UnexpectedNodeException(@"'http://www.w3.org/2000/09/xmldsig#:SignatureProperties'", xr));
       var o = new SignatureProperties();
       if (xr.MoveToAttribute (@"Id", @"")) xr.Try (
-      () => o.Id = xr.ReadContentAsString()
+      a: () => o.Id = xr.ReadContentAsString()
       );
       // Returns from an attribute to the element, which IsEmptyElement and Depth need.
       xr.MoveToElement();
@@ -156,10 +156,10 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
       if (!CanDeserialize(xr, @"SignatureProperty", @"http://www.w3.org/2000/09/xmldsig#")) xr.AddException(new UnexpectedNodeException(@"'http://www.w3.org/2000/09/xmldsig#:SignatureProperty'", xr));
       var o = new SignatureProperty();
       if (xr.MoveToAttribute (@"Target", @"")) xr.Try (
-      () => o.Target = xr.ReadContentAsString()
+      a: () => o.Target = xr.ReadContentAsString()
       );
       if (xr.MoveToAttribute (@"Id", @"")) xr.Try (
-      () => o.Id = xr.ReadContentAsString()
+      a: () => o.Id = xr.ReadContentAsString()
       );
       xr.MoveToElement();
       if (!xr.IsEmptyElement)

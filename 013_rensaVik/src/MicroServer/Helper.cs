@@ -42,7 +42,7 @@ namespace MicroServer
 		/// </summary>
 		public static void ServeStream(Stream stream, string fileName, int bufferSize, HttpListenerRequest request, HttpListenerResponse response)
 		{
-			response.ContentType = (fileName == null ? null : MimeTypes.GetMimeTypeFromPath(fileName)) ?? "application/octet-stream";
+			response.ContentType = MimeTypes.GetMimeTypeFromPath(fileName);
 			if (stream.CanSeek)
 				response.ContentLength64 = stream.Length - stream.Position;
 			var buffer = new byte[bufferSize];

@@ -67,13 +67,11 @@ namespace MicroServerHost
 		class ListenerWorkerRequest : SimpleWorkerRequest
 		{
 			readonly HttpListenerContext _ctx;
-			readonly string _virtualDir;
 
 			public ListenerWorkerRequest(HttpListenerContext ctx, string virtualDir, string physicalDir)
 				: base(virtualDir, physicalDir, ctx.Request.Url.AbsolutePath.Substring(virtualDir.Length).TrimStart('/'), ctx.Request.Url.Query.TrimStart('?'), TextWriter.Null)
 			{
 				_ctx = ctx;
-				_virtualDir = virtualDir;
 			}
 
 			public override string GetHttpVerbName() { return _ctx.Request.HttpMethod; }

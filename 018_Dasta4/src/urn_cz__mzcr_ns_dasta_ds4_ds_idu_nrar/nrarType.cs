@@ -111,7 +111,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar {
                 o.cy_kontrolni_koncovka = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 61 );
             if( xr.MoveToAttribute( "cy_poznamka", "" ) ) xr.Try( () => {
-                o.cy_poznamka = xr.ReadContentAsString();
+                o.cy_poznamka = xr.ValueAsString(10);
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 66 );
             if( xr.MoveToAttribute( "zena_rodne_cislo", "" ) ) xr.Try( () => {
                 o.zena_rodne_cislo = xr.ReadContentAsString();
@@ -141,7 +141,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar {
                 o.zena_indik_hlavni = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 112 );
             if( xr.MoveToAttribute( "zena_indik_jina_poznamka", "" ) ) xr.Try( () => {
-                o.zena_indik_jina_poznamka = xr.ReadContentAsString();
+                o.zena_indik_jina_poznamka = xr.ValueAsString(10);
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 117 );
             if( xr.MoveToAttribute( "zena_indik_vedlej", "" ) ) xr.Try( () => {
                 o.zena_indik_vedlej = xr.ReadContentAsString();
@@ -159,7 +159,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar {
                 o.cy_cil = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 143 );
             if( xr.MoveToAttribute( "cil_cy_jina_poznamka", "" ) ) xr.Try( () => {
-                o.cil_cy_jina_poznamka = xr.ReadContentAsString();
+                o.cil_cy_jina_poznamka = xr.ValueAsString(10);
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 149 );
             if( xr.MoveToAttribute( "zamysl_pocet_emb_pro_et", "" ) ) xr.Try( () => {
                 o.zamysl_pocet_emb_pro_et = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
@@ -186,7 +186,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar {
                 o.zamysl_pgt = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 192 );
             if( xr.MoveToAttribute( "cy_co_skut_provedeno_pozn", "" ) ) xr.Try( () => {
-                o.cy_co_skut_provedeno_pozn = xr.ReadContentAsString();
+                o.cy_co_skut_provedeno_pozn = xr.ValueAsString(10);
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 198 );
             if( xr.MoveToAttribute( "cy_hradi", "" ) ) xr.Try( () => {
                 o.cy_hradi = System.Numerics.BigInteger.Parse(xr.ReadContentAsString());
@@ -309,10 +309,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar {
                 o.metoda_zisk_sp2 = xr.ReadContentAsString();
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 402 );
             if( xr.MoveToAttribute( "jmeno", "" ) ) xr.Try( () => {
-                o.jmeno = xr.ReadContentAsString();
+                o.jmeno = xr.ValueAsString(255);
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 408 );
             if( xr.MoveToAttribute( "prijmeni", "" ) ) xr.Try( () => {
-                o.prijmeni = xr.ReadContentAsString();
+                o.prijmeni = xr.ValueAsString(255);
             }, XsdPath: @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr: 409 );
             // Returns the reader from the last attribute it visited to the owning element.
             // IsEmptyElement and Depth below are only meaningful on the element node.

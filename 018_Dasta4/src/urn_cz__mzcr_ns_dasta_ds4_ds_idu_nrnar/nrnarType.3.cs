@@ -182,13 +182,13 @@ using System.Xml.Schema;
             if (xr.MoveToAttribute(@"njmenomatka", @""))
                 xr.Try(() =>
                 {
-                    o.njmenomatka = xr.ReadContentAsString();
+                    o.njmenomatka = xr.ReadAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 234);
 
             if (xr.MoveToAttribute(@"nprijmenimatka", @""))
                 xr.Try(() =>
                 {
-                    o.nprijmenimatka = xr.ReadContentAsString();
+                    o.nprijmenimatka = xr.ReadAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrnar-4.03.07.xsd", 239);
 
             if (xr.MoveToAttribute(@"nzemepobytmatka", @""))

@@ -16,6 +16,8 @@ namespace obvaRel.Xsd
             this.Value = val;
         }
 
+        public UnionParseException(Exception inner) : base(inner.Message, 0, 0, inner) { }
+
         private Object value, src, dst;
         public Object Value { get { return value; } set { this.value = value; } }
         public Object Src { get { return src; } set { src = value; } }

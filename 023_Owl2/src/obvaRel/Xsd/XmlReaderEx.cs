@@ -64,11 +64,11 @@ namespace obvaRel.Xsd
         /// Runs one read and records its failure with the schema place it belongs to, so parsing
         /// goes on with the next field.
         /// </summary>
-        public void Try(Action action, string XsdPath = null, int XsdLineNr = 0)
+        public void Try(Action a, string XsdPath = null, int XsdLineNr = 0)
         {
             try
             {
-                action();
+                a();
             }
             catch (Exception e)
             {
@@ -208,19 +208,12 @@ namespace obvaRel.Xsd
 
         public string ReadContentAsAtomicString() => ReadContentAsString();
         public string ReadAsString() => ReadContentAsString();
-        public byte ReadAsUnsignedByte() => XmlConvert.ToByte(ReadContentAsString().Trim());
-        public ushort ReadAsUnsignedShort() => XmlConvert.ToUInt16(ReadContentAsString().Trim());
-        public float ReadAsFloat() => XmlConvert.ToSingle(ReadContentAsString().Trim());
-        public byte[] ReadAsBase64Binary() => Convert.FromBase64String(ReadContentAsString().Trim());
         public object ReadElement() => ReadElementContentAsString();
 
         /// <summary>
         /// xs:normalizedString: tabs and line breaks become spaces.
         /// </summary>
         public string NormalizedValueAs_string() => ReadContentAsString().Replace('\t', ' ').Replace('\r', ' ').Replace('\n', ' ');
-
-        public int ValueAsInt => XmlConvert.ToInt32(Value.Trim());
-        public object ValueAsObject => Value;
 
         /// <summary>
         /// A value longer than maxLength is an error.

@@ -173,7 +173,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
     }
     byte[] _hash;
 
-    public string HexHash => Hash == null ? null : BitConverter.ToString(Hash).Replace("-", "");
+    public string HexHash => Hash == null ? null : ConvertUtil.ByteArrayToHexString(Hash, false, false);
 
     public DateTime? CreatedAt => SignatureInfos == null || SignatureInfos.Length == 0 ? (DateTime?)null : SignatureInfos[0].SigningTime;
 
@@ -375,14 +375,6 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
         SignedData = ms.ToArray();
       }
       CmsSignature = obvaRel.Crypto.Cms.GetSignedCmsDetached(SignedData, cert);
-      Verify();
-    }
-
-    /// <summary>
-    /// Checks CmsSignature against SignedData; throws when they do not match.
-    /// </summary>
-    public void Verify()
-    {
       SignatureInfos = obvaRel.Crypto.Cms.VerifySignedCmsDetached(SignedData, CmsSignature, (X509Certificate2Collection)null);
     }
     #endregion
