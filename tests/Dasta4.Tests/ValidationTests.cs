@@ -86,5 +86,15 @@ namespace Dasta4.Tests
             none.SetCustomValidationProfile(r => false);
             Assert.Empty(Validate(d, none).Violations.OfType<RuleViolation>());
         }
+
+        [Fact]
+        public void ProfileRulesLeaveForeignBlocksToTheDefaultInfoRule()
+        {
+            var vp = Profile(TestData.CodeLists());
+            vp.SetBasicValidationProfile();
+            // the validator takes the first rule set of a type: one for Node here would hide "default:1"
+            Assert.DoesNotContain(vp.GetRules(), r => r is TypeValidation<Node>);
+            Assert.Contains(vp.GetDefaultRules().OfType<TypeValidation<Node>>().Single().Rules, r => r.Id == "default:1" && r.Severity == ErrorSeverity.Info);
+        }
     }
 }
