@@ -595,7 +595,7 @@ namespace fenbeLix
         /// <returns></returns>
         public static byte[] SerializeToPkcs12Der(X509Certificate cert, AsymmetricKeyParameter privateKey, string certAlias, string password)
         {
-            var store = new Pkcs12Store();
+            var store = new Pkcs12StoreBuilder().SetUseDerEncoding(true).Build();
             var entry = new X509CertificateEntry(cert);
             store.SetCertificateEntry(certAlias, entry);
             store.SetKeyEntry(certAlias, new AsymmetricKeyEntry(privateKey), new[] { entry });

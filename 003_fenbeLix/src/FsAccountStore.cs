@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using obvaRel.Util;
+using Org.BouncyCastle.Security;
 
 namespace fenbeLix
 {
@@ -46,8 +47,9 @@ namespace fenbeLix
             var path = Path.Combine(DirectoryStore, ucet.Subject.CN);
             // A certificate replaces a pending request, but the old .csr and .pvk stay. Load
             // ignores them once the .p12 exists.
+            // (through BouncyCastle: Mono's Export(Pfx) writes some keys that its own import drops)
             if (ucet.Cert != null)
-                File.WriteAllBytes(path + ".p12", ucet.Cert.Export(X509ContentType.Pfx, ucet.Heslo));
+                File.WriteAllBytes(path + ".p12", BouncyCastleCertificateGenerator.SerializeToPkcs12Der(ucet.Cert, DotNetUtilities.GetKeyPair(ucet.Cert.PrivateKey).Private, ucet.Subject.CN, ucet.Heslo));
             else
             {
                 File.WriteAllBytes(path + ".pvk", ucet.Key);

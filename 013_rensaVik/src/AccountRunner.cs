@@ -53,7 +53,8 @@ namespace rensaVik {
 		public static bool CheckForRenewedCert(string certPath, string certPassword, Ucet ucet) {
 			return ucet.CheckForRenewedCert(
 				u => File.Copy(certPath, certPath + ".bak_" + DateTime.Now.ToString("yyyyMMddHHmmss")),
-				u => File.WriteAllBytes(certPath, u.Cert.Export(X509ContentType.Pkcs12, certPassword)));
+				// (through BouncyCastle: Mono's Export(Pkcs12) writes some keys that its own import drops)
+				u => File.WriteAllBytes(certPath, BouncyCastleCertificateGenerator.SerializeToPkcs12Der(u.Cert, Org.BouncyCastle.Security.DotNetUtilities.GetKeyPair(u.Cert.PrivateKey).Private, u.Subject.CN, certPassword)));
 		}
 
 		public void CheckForRenewedCert() {
