@@ -45,7 +45,7 @@ namespace rensaVikGui.Tests
 
 		public void Dispose()
 		{
-			Sh("certmgr -del -c Trust " + _caThumbprint + "; rm -f ~/.config/.mono/certs/CA/*.crl", _dir);
+			Sh("certmgr -del -c Trust " + _caThumbprint + "; for f in ~/.config/.mono/certs/CA/*.crl; do cmp -s \"$f\" ca.crl && rm -f \"$f\" || true; done", _dir);
 		}
 
 		/// <summary>A package with one folder holding a copy of this program, signed or not.</summary>
