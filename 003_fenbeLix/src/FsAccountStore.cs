@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using obvaRel.Util;
-using Org.BouncyCastle.Security;
 
 namespace fenbeLix
 {
@@ -49,7 +48,7 @@ namespace fenbeLix
             // ignores them once the .p12 exists.
             // (through BouncyCastle: Mono's Export(Pfx) writes some keys that its own import drops)
             if (ucet.Cert != null)
-                File.WriteAllBytes(path + ".p12", BouncyCastleCertificateGenerator.SerializeToPkcs12Der(ucet.Cert, DotNetUtilities.GetKeyPair(ucet.Cert.PrivateKey).Private, ucet.Subject.CN, ucet.Heslo));
+                File.WriteAllBytes(path + ".p12", BouncyCastleCertificateGenerator.SerializeToPkcs12Der(ucet.Cert, obvaRel.Crypto.Util.GetPrivateKey(ucet.Cert), ucet.Subject.CN, ucet.Heslo));
             else
             {
                 File.WriteAllBytes(path + ".pvk", ucet.Key);

@@ -54,7 +54,7 @@ namespace rensaVik {
 			return ucet.CheckForRenewedCert(
 				u => File.Copy(certPath, certPath + ".bak_" + DateTime.Now.ToString("yyyyMMddHHmmss")),
 				// (through BouncyCastle: Mono's Export(Pkcs12) writes some keys that its own import drops)
-				u => File.WriteAllBytes(certPath, BouncyCastleCertificateGenerator.SerializeToPkcs12Der(u.Cert, Org.BouncyCastle.Security.DotNetUtilities.GetKeyPair(u.Cert.PrivateKey).Private, u.Subject.CN, certPassword)));
+				u => File.WriteAllBytes(certPath, BouncyCastleCertificateGenerator.SerializeToPkcs12Der(u.Cert, obvaRel.Crypto.Util.GetPrivateKey(u.Cert), u.Subject.CN, certPassword)));
 		}
 
 		public void CheckForRenewedCert() {

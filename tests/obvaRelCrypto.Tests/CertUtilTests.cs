@@ -37,7 +37,7 @@ namespace obvaRelCrypto.Tests
         {
             var tmp = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             var p12 = Path.Combine(tmp, "alice.p12");
-            File.WriteAllBytes(p12, TestCerts.ToPkcs12(Org.BouncyCastle.Security.DotNetUtilities.FromX509Certificate(TestCerts.Alice), Org.BouncyCastle.Security.DotNetUtilities.GetKeyPair(TestCerts.Alice.PrivateKey).Private));
+            File.WriteAllBytes(p12, TestCerts.ToPkcs12(Org.BouncyCastle.Security.DotNetUtilities.FromX509Certificate(TestCerts.Alice), obvaRel.Crypto.Util.GetPrivateKey(TestCerts.Alice)));
             File.WriteAllText(Path.Combine(tmp, "ca.crt"), "-----BEGIN CERTIFICATE-----\n" + Convert.ToBase64String(TestCerts.CaCert.RawData, Base64FormattingOptions.InsertLineBreaks) + "\n-----END CERTIFICATE-----\n");
             var crl = TestCerts.CaCrl();
             File.WriteAllBytes(Path.Combine(tmp, "ca.crl"), crl);

@@ -65,7 +65,7 @@ namespace rensaVik.Tests
 			csr = req.CsrPkcs10PEM;
 			var u = new Ucet(req.CsrPkcs10PEM, req.PrivateKeyPkcs8PEM, Issue(csr, DateTime.Now.AddYears(2)).RawData);
 			u.Decrypt(Password);
-			File.WriteAllBytes(p12Path, BouncyCastleCertificateGenerator.SerializeToPkcs12Der(u.Cert, Org.BouncyCastle.Security.DotNetUtilities.GetKeyPair(u.Cert.PrivateKey).Private, icp, Password));
+			File.WriteAllBytes(p12Path, BouncyCastleCertificateGenerator.SerializeToPkcs12Der(u.Cert, obvaRel.Crypto.Util.GetPrivateKey(u.Cert), icp, Password));
 			Publish(u.Cert);
 			return u;
 		}
