@@ -20,5 +20,5 @@ root=../../stubs/Ezprava/keys/root.pem
 trust=~/.config/.mono/new-certs/Trust
 mkdir -p "$trust"
 openssl x509 -in "$root" -out "$trust/$(openssl x509 -noout -subject_hash -in "$root").0"
-certmgr -list -c Trust | grep -q "eZprava CA" || certmgr -add -c Trust "$root" >/dev/null
+certmgr -list -c Trust | grep "eZprava CA" >/dev/null || certmgr -add -c Trust "$root" >/dev/null
 echo "rensavik mail users ready: rensavik1, rensavik2, rensavikdog @localhost"

@@ -37,7 +37,7 @@ namespace obvaRelCrypto.Tests
         {
             var tmp = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
             var p12 = Path.Combine(tmp, "alice.p12");
-            File.WriteAllBytes(p12, TestCerts.ToPkcs12(Org.BouncyCastle.Security.DotNetUtilities.FromX509Certificate(TestCerts.Alice), obvaRel.Crypto.Util.GetPrivateKey(TestCerts.Alice)));
+            File.WriteAllBytes(p12, TestCerts.ToPkcs12(DotNetUtilities.FromX509Certificate(TestCerts.Alice), obvaRel.Crypto.Util.GetPrivateKey(TestCerts.Alice)));
             File.WriteAllText(Path.Combine(tmp, "ca.crt"), "-----BEGIN CERTIFICATE-----\n" + Convert.ToBase64String(TestCerts.CaCert.RawData, Base64FormattingOptions.InsertLineBreaks) + "\n-----END CERTIFICATE-----\n");
             var crl = TestCerts.CaCrl();
             File.WriteAllBytes(Path.Combine(tmp, "ca.crl"), crl);
@@ -46,6 +46,9 @@ namespace obvaRelCrypto.Tests
             Assert.True(fromFile.HasPrivateKey);
             try
             {
+                // Mono keeps no key from some PKCS#12 files that BouncyCastle writes, and Mono's own
+                // export drops others when read back (003 FsAccountStore): certmgr takes Mono's export
+                File.WriteAllBytes(p12, TestCerts.Alice.Export(X509ContentType.Pkcs12, TestCerts.Password));
                 Run("certmgr", $"-add -c -p {TestCerts.Password} My {p12}");
                 Run("cert-sync", $"--quiet --user {tmp}/ca.crt");
                 Run("certmgr", $"-add -crl CA {tmp}/ca.crl");

@@ -61,7 +61,7 @@ namespace obvaRelCrypto.Tests
 
         public static byte[] ToPkcs12(Org.BouncyCastle.X509.X509Certificate cert, AsymmetricKeyParameter key)
         {
-            var store = new Pkcs12StoreBuilder().SetUseDerEncoding(true).Build();
+            var store = new Pkcs12StoreBuilder().Build();
             store.SetKeyEntry("key", new AsymmetricKeyEntry(key), new[] { new X509CertificateEntry(cert), new X509CertificateEntry(Ca) });
             var ms = new MemoryStream();
             store.Save(ms, Password.ToCharArray(), Random);

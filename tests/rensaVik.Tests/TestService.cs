@@ -61,11 +61,18 @@ namespace rensaVik.Tests
 			string icp;
 			lock (Rnd) icp = "6" + Rnd.Next(0, 10000000).ToString("0000000");
 			var z = new ZaznamCiselnikIcp { icp = icp, jmeno = jmeno, nazev1 = "Ordinace " + jmeno, nazev2 = "Interna", odb = "101", ulice = "Dlouhá 1", mesto = "Praha", valrivia = "11000" };
-			var req = new CertificateApi().MakeCsr(z, Password, email, "777 123 456", "12345678");
-			csr = req.CsrPkcs10PEM;
-			var u = new Ucet(req.CsrPkcs10PEM, req.PrivateKeyPkcs8PEM, Issue(csr, DateTime.Now.AddYears(2)).RawData);
-			u.Decrypt(Password);
-			File.WriteAllBytes(p12Path, BouncyCastleCertificateGenerator.SerializeToPkcs12Der(u.Cert, obvaRel.Crypto.Util.GetPrivateKey(u.Cert), icp, Password));
+			Ucet u;
+			// Mono's export, which certmgr (RunTests) takes, is read back without its key for a few keys
+			// in a hundred (an RSA number with a leading zero byte; 003 FsAccountStore): such a key is made again
+			do
+			{
+				var req = new CertificateApi().MakeCsr(z, Password, email, "777 123 456", "12345678");
+				csr = req.CsrPkcs10PEM;
+				u = new Ucet(req.CsrPkcs10PEM, req.PrivateKeyPkcs8PEM, Issue(csr, DateTime.Now.AddYears(2)).RawData);
+				u.Decrypt(Password);
+				File.WriteAllBytes(p12Path, u.Cert.Export(X509ContentType.Pkcs12, Password));
+			}
+			while (!new X509Certificate2(p12Path, Password).HasPrivateKey);
 			Publish(u.Cert);
 			return u;
 		}
