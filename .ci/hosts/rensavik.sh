@@ -10,6 +10,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dpkg -s dovecot-imapd >/dev/null 2>&1 && dpkg -s postfix >/dev/null 2>&1 || bash ./mail.sh
+command -v openssl >/dev/null || { apt-get update -qq; DEBIAN_FRONTEND=noninteractive apt-get install -y -qq openssl; }
 for n in 1 2 dog; do
   u=rensavik$n
   id -u "$u" >/dev/null 2>&1 || useradd -m -s /usr/sbin/nologin "$u"
@@ -20,5 +21,10 @@ root=../../stubs/Ezprava/keys/root.pem
 trust=~/.config/.mono/new-certs/Trust
 mkdir -p "$trust"
 openssl x509 -in "$root" -out "$trust/$(openssl x509 -noout -subject_hash -in "$root").0"
-certmgr -list -c Trust | grep "eZprava CA" >/dev/null || certmgr -add -c Trust "$root" >/dev/null
+# certmgr reads DER certificates (.cer/.crt), not PEM.
+dir=/tmp/obvaRel/rensavik
+mkdir -p "$dir"
+openssl x509 -in "$root" -outform der -out "$dir/root.crt"
+certmgr -list -c Trust | grep "eZprava CA" >/dev/null || certmgr -add -c Trust "$dir/root.crt" >/dev/null
+certmgr -list -c Trust | grep "eZprava CA" >/dev/null
 echo "rensavik mail users ready: rensavik1, rensavik2, rensavikdog @localhost"

@@ -21,7 +21,8 @@ namespace Dasta
 
         public override Uri ResolveUri(Uri baseUri, string relativeUri)
         {
-            relativeUri = (relativeUri ?? "").ToLower();
+            string originalUri = relativeUri ?? "";
+            relativeUri = originalUri.ToLower();
 
             if (relativeUri.StartsWith("http://ciselniky.dasta.mzcr.cz/xmlschema/"))
                 relativeUri = relativeUri.Replace("http://", "https://");
@@ -79,7 +80,7 @@ namespace Dasta
             }
             else
             {
-                return base.ResolveUri(baseUri, relativeUri);
+                return base.ResolveUri(baseUri, originalUri);
             }
         }
     }

@@ -38,7 +38,6 @@ namespace Tsa
 
             var tokenGen = new TimeStampTokenGenerator(key, cert, TspAlgorithms.Sha256, PolicyOid);
             tokenGen.SetCertificates(X509StoreFactory.Create("Certificate/Collection", new X509CollectionStoreParameters(certs)));
-            var respGen = new TimeStampResponseGenerator(tokenGen, TspAlgorithms.Allowed);
             long serial = DateTime.UtcNow.Ticks;
 
             var listener = new HttpListener();
@@ -49,6 +48,8 @@ namespace Tsa
             {
                 var ctx = listener.GetContext();
                 byte[] reply;
+                // One generator per request: a generator keeps the status texts of every reply it made.
+                var respGen = new TimeStampResponseGenerator(tokenGen, TspAlgorithms.Allowed);
                 try
                 {
                     var body = new MemoryStream();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -25,6 +26,7 @@ namespace AST.Tests
                 Assert.Equal(0, p.ExitCode);
                 Assert.Contains("Input[3]: )", output);
                 Assert.Contains("(()) activated", output);
+                Assert.True(output.IndexOf("(()) activated") > output.IndexOf("Input[3]"), output);
             }
         }
     }
@@ -45,6 +47,23 @@ namespace AST.Tests
             Assert.True(p.Recognize(g, "acd"));
             var tree = p.GetParseTree(g, "acd");
             Assert.Equal(new[] { "a", "c", "d" }, tree.Nodes.Single().Nodes.Select(o => o.Value));
+        }
+
+        [Fact]
+        public void ParseTreeKeepsEveryMatchOfAQuantifier()
+        {
+            // list = pair (";" pair){0,20}, pair = [a-z]+ "=" ([0-9]+ | "\"" [^"]* "\"")
+            const string s = "a=1;bb=\"x y\";c=42";
+            var pair = new And(new Literal("[a-z]+"), new Literal("="), new Or(new Literal("[0-9]+"), new And(new Literal("\""), new Literal("[^\"]*"), new Literal("\""))));
+            var g = new And(pair, new Quantifier(new And(new Literal(";"), pair), 0, 20));
+            var p = new PackratParser();
+            Assert.True(p.Recognize(g, s));
+            Assert.Equal(new[] { "a", "=", "1", ";", "bb", "=", "\"", "x y", "\"", ";", "c", "=", "42" }, Leaves(p.GetParseTree(g, s)));
+        }
+
+        static IEnumerable<string> Leaves(Node n)
+        {
+            return n.Nodes.Count == 0 ? new[] { n.Value } : n.Nodes.SelectMany(Leaves);
         }
 
         [Fact]
@@ -104,6 +123,23 @@ namespace AST.Tests
             r.Eval("10+20+30");
             var ex = Assert.Throws<Exception>(() => r.Eval("1+x"));
             Assert.Equal("x", ex.Message);
+        }
+
+        [Fact]
+        public void StandardSyntaxTakesADecimalNumber()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            try
+            {
+                CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+                Assert.Equal(3.0, Expr.EvalStandardSyntax("1.5*2"));
+                CultureInfo.CurrentCulture = new CultureInfo("cs-CZ");
+                Assert.Equal(3.0, Expr.EvalStandardSyntax("1,5*2"));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]

@@ -19,10 +19,10 @@ namespace CYDEVEX.Tests
 
         public static X509Certificate2 Cert { get { return Program.GetCertificateFromStore("Testovací Uživatel"); } }
 
-        public static string CaptureConsole(Action a)
+        public static string CaptureConsole(Action a, StringWriter sw = null)
         {
             var was = Console.Out;
-            var sw = new StringWriter();
+            sw = sw ?? new StringWriter();
             Console.SetOut(sw);
             try { a(); }
             finally { Console.SetOut(was); }

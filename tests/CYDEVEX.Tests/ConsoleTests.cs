@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using CYDEVEX.modpoj.fenririo.cz;
 using Xunit;
@@ -60,10 +61,16 @@ namespace CYDEVEX.Tests
             try
             {
                 CydeVexCfg.Configure(B2B.Cert.Thumbprint, null);
-                // The new number is unknown on the first try and registered before the retry.
-                var register = Task.Delay(2000).ContinueWith(t => File.AppendAllText(B2B.Register,
-                    "pojisteni;6501010001;V - veřejné zdravotní pojištění;111;VZP;Všeobecná zdravotní pojišťovna ČR;2000-01-01;\n"));
-                var output = B2B.CaptureConsole(() => Program.ZkontrolujVse(new[] { "8001010009", "6501010001" }, DateTime.Today));
+                // The new number is unknown on the first try and registered once that refusal is
+                // written (nothing is written before it), within the 5 s before the retry.
+                var sw = new StringWriter();
+                var register = Task.Run(() =>
+                {
+                    SpinWait.SpinUntil(() => sw.GetStringBuilder().Length > 0, 60000);
+                    File.AppendAllText(B2B.Register,
+                        "pojisteni;6501010001;V - veřejné zdravotní pojištění;111;VZP;Všeobecná zdravotní pojišťovna ČR;2000-01-01;\n");
+                });
+                var output = B2B.CaptureConsole(() => Program.ZkontrolujVse(new[] { "8001010009", "6501010001" }, DateTime.Today), sw);
                 register.Wait();
                 Assert.Single(output.Split(new[] { "6501010001 není v registru" }, StringSplitOptions.None).Skip(1));
             }

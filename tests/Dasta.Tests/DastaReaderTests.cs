@@ -102,6 +102,17 @@ namespace Dasta.Tests
         }
 
         [Fact]
+        public void ValidateAFileInAFolderWithCapitals()
+        {
+            var dir = Directory.CreateDirectory(Path.Combine(NewDir(), "Prijem")).FullName;
+            var bad = Write(dir, "DS3", Sender("<ip><jmeno>Jan</jmeno><prijmeni>Nováček</prijmeni></ip>\n"));
+            var errors = new List<string>();
+
+            DastaReader.Validate(bad, ValidationType.DTD, (s, e) => errors.Add(e.Exception.LineNumber + " " + e.Message));
+            Assert.Contains(errors, m => m.StartsWith("6 ") && m.Contains("id_pac"));
+        }
+
+        [Fact]
         public void DtdOfAnUnknownVersionIsADownloadError()
         {
             var path = Path.Combine(NewDir(), "stara.xml");

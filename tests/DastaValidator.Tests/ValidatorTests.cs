@@ -85,6 +85,21 @@ namespace DastaValidator.Tests
         }
 
         [Fact]
+        public void GetValidationReport_ViolationsOfLaterPatientsCarryTheirOwnPathAndLine()
+        {
+            const string next = "\n</ip>\n<ip xmlns=\"urn:cz-mzcr:ns:dasta:ds4:ds_ip\" id_pac=\"8001011234\">\n";
+            var bad = Patient.Replace("typ_pv=\"ZP\"", "typ_pv=\"XX\"");
+            var r = Report(Write("ip3", Ds4(ip: Patient + next + bad + next + bad)));
+
+            var v = Errors(r);
+            Assert.True(v.Length == 2, Messages(r));
+            Assert.Contains("}ip[2]/", v[0].FieldName);
+            Assert.Equal(20, v[0].LineNumber);
+            Assert.Contains("}ip[3]/", v[1].FieldName);
+            Assert.Equal(26, v[1].LineNumber);
+        }
+
+        [Fact]
         public void GetValidationReport_OfObject_WritesAndValidatesIt()
         {
             var d = dasta.GetDastaEmpty();

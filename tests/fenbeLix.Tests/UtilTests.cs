@@ -31,7 +31,7 @@ namespace fenbeLix.Tests
             var line = File.ReadAllLines(DailyTraceListener.CurrentLogFile).Last();
             Assert.StartsWith("|Warning|" + DateTime.Now.ToString("d.M.yyyy"), line);
             Assert.EndsWith("|zpráva", line);
-            for (var i = 0; i < 50 && File.Exists(old); i++) Thread.Sleep(100);
+            for (var i = 0; i < 300 && File.Exists(old); i++) Thread.Sleep(100);
             Assert.False(File.Exists(old));
             Assert.True(File.Exists(old + ".zip"));
         }

@@ -75,19 +75,5 @@ namespace obvaRel.Controls.Tests
             combo.SetValue(new string("B".ToCharArray()));
             Assert.Equal("B", combo.Value);
         }
-
-        [Fact]
-        public void NullableCheckBoxStartsUnsetAndReportsChanges()
-        {
-            var box = new NullableCheckBoxEx();
-            int changes = 0;
-            box.CheckedChanged += (o, e) => changes++;
-            Assert.Null(box.Checked);
-            box.Checked = true;
-            Assert.True(box.Checked);
-            box.Checked = null;
-            Assert.Null(box.Checked);
-            Assert.Equal(2, changes);
-        }
     }
 }

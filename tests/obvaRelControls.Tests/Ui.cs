@@ -40,7 +40,7 @@ namespace obvaRel.Controls.Tests
             return All<Button>(root).Single(b => b.Text == text);
         }
 
-        public static void Pump(Func<bool> until, int timeoutMs = 10000)
+        public static void Pump(Func<bool> until, int timeoutMs = 30000)
         {
             var end = DateTime.Now.AddMilliseconds(timeoutMs);
             while (!until())

@@ -33,14 +33,16 @@ namespace obvaRelUtil.Tests
         public void RateLimiterRunsFirstAtOnceAndCoalescesTheRest()
         {
             int runs = 0;
-            var limiter = new RateLimiter(() => Interlocked.Increment(ref runs), 300);
+            // A window long against the calls, so that they fall into it also on a busy machine.
+            var limiter = new RateLimiter(() => Interlocked.Increment(ref runs), 5000);
 
             limiter.RequestExecution();
             Assert.Equal(1, runs);
             limiter.RequestExecution();
             limiter.RequestExecution();
             Assert.Equal(1, runs);
-            Thread.Sleep(800);
+            Assert.True(SpinWait.SpinUntil(() => runs > 1, 60000));
+            Thread.Sleep(1000);
             Assert.Equal(2, runs);
         }
 
@@ -51,9 +53,9 @@ namespace obvaRelUtil.Tests
             var fired = new AutoResetEvent(false);
             var timer = new BgTimer { Period_ms = 60000, TickEvent = () => { Interlocked.Increment(ref ticks); fired.Set(); } };
             timer.Start("test");
-            Assert.True(fired.WaitOne(5000));
+            Assert.True(fired.WaitOne(30000));
             timer.FireNow();
-            Assert.True(fired.WaitOne(5000));
+            Assert.True(fired.WaitOne(30000));
             Assert.Equal(2, ticks);
             timer.Kill();
         }

@@ -129,7 +129,7 @@ namespace rensaVikGui.Tests
 				Ui.Click(Ui.Button(ruleDialog, "OK"));
 				await Ui.Wait(() => a.Model.ForwardingRules.Count == 1 ? a : null, "the rule in the list");
 				Ui.Click(Ui.Button(dialog, "OK"));
-				await Task.Delay(200);
+				await Ui.Wait(() => dialog.Visible ? null : dialog, "the dialog to close");
 				Ui.Click(Ui.Button(editor, "OK"));
 				question = await Ui.Answer("Potvrďte uložení nastavení", DialogResult.Cancel);
 				f.Close();
@@ -177,19 +177,24 @@ namespace rensaVikGui.Tests
 		}
 
 		/// <summary>
-		/// Služba → Instalovat loads and tests the settings as the service account, then installs:
-		/// the URL reservation batch is written, and starting it (cmd.exe, netsh) is where Mono stops.
-		/// Odinstalovat stops at the installer, which Mono does not implement; the status strip's
-		/// Spustit/Zastavit at the service controller; Webové rozhraní at the shell.
+		/// A click on Služba asks the service manager, which Mono lacks: the error is shown and the
+		/// window stays (the drop-down does not open). Služba → Instalovat loads and tests the settings
+		/// as the service account, then installs: the URL reservation batch is written, and starting it
+		/// (cmd.exe, netsh) is where Mono stops. Odinstalovat stops at the installer, which Mono does
+		/// not implement; the status strip's Spustit/Zastavit at the service controller; Webové
+		/// rozhraní at the shell. The window is still there afterwards.
 		/// </summary>
 		[Fact]
 		public void Sluzba_InstallAndUninstall_AndTheStatusStrip_AreFollowedToWhereMonoStops()
 		{
 			var home = new Home();
 			home.Save(new eZpravaWindowsServiceSettings { WebServer = new Config { Port = 8124, Domain = "127.0.0.1" } });
-			string install = null, uninstall = null, start = null, stop = null, web = null;
+			string opening = null, install = null, uninstall = null, start = null, stop = null, web = null;
 			Ui.RunMain(async f =>
 			{
+				var sluzba = f.MainMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Služba");
+				Ui.MouseClick(f.MainMenuStrip, sluzba.Bounds.Location + new System.Drawing.Size(5, 5));
+				opening = await Ui.Answer("Chyba");
 				Ui.Click(Ui.Menu(f, "Služba", "Instalovat..."));
 				await Ui.Login();
 				install = await Ui.Answer("Chyba");
@@ -202,8 +207,10 @@ namespace rensaVikGui.Tests
 				stop = await Ui.Answer("Chyba");
 				Ui.Click(strip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Webové rozhraní"));
 				web = await Ui.Answer("Chyba");
+				Assert.True(f.Visible);
 				f.Close();
 			});
+			Assert.Contains("NotImplementedException", opening);
 			Assert.Contains("ProjectInstaller.AllowPublicServer", install);
 			Assert.Contains("netsh http add urlacl url=http://127.0.0.1:8124/ user=Everyone", File.ReadAllText(Path.Combine(home.Dir, "allow_server.bat")));
 			Assert.Contains("NotImplementedException", uninstall);

@@ -18,7 +18,12 @@ namespace rensaVikGui.Tests
 		/// <summary>The settings window started by the program's own Main.</summary>
 		public static void RunMain(Func<MainForm, Task> script, int timeoutSeconds = 180)
 		{
-			Run(() => typeof(MainForm).Assembly.EntryPoint.Invoke(null, null), async () => await script(await Wait(() => Application.OpenForms.OfType<MainForm>().FirstOrDefault(f => f.Visible), "the main window")), timeoutSeconds);
+			Run(() =>
+			{
+				// Main adds its handler of unhandled exceptions at each run: Mono keeps them all (.NET the last)
+				typeof(Application).GetField("ThreadException", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+				typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
+			}, async () => await script(await Wait(() => Application.OpenForms.OfType<MainForm>().FirstOrDefault(f => f.Visible), "the main window")), timeoutSeconds);
 		}
 
 		/// <summary>A control shown in a window of its own.</summary>
@@ -194,6 +199,19 @@ namespace rensaVikGui.Tests
 		public static void Click(ToolStripItem i)
 		{
 			SynchronizationContext.Current.Post(_ => i.PerformClick(), null);
+		}
+
+		/// <summary>
+		/// A click of the mouse at a point of the control, as the user's passes the message loop (which
+		/// deals with what a handler leaves unhandled; PerformClick passes only the handlers).
+		/// </summary>
+		public static void MouseClick(Control c, System.Drawing.Point p)
+		{
+			var msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+			var post = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+			// WM_MOUSEMOVE, WM_LBUTTONDOWN, WM_LBUTTONUP
+			foreach (var m in new[] { 0x200, 0x201, 0x202 })
+				post.Invoke(null, new object[] { c.Handle, Enum.ToObject(msg, m), (IntPtr)(m == 0x201 ? 1 : 0), (IntPtr)(p.Y << 16 | p.X) });
 		}
 
 		/// <summary>Replaces the text as typing does (a number box checks typed text only).</summary>

@@ -123,7 +123,10 @@ namespace AST
 			var list = grammarNode.GetTreeNode();
 			parentTreeNode.Add(list);
 			var treeNodePos = pos;
-			foreach (var nChild in grammarNode.Nodes)
+			// a quantifier walks its single child once per match, up to Max
+			var children = grammarNode.Token == Token.Quantifier ?
+				Enumerable.Repeat(grammarNode.Nodes[0], grammarNode.Max) : grammarNode.Nodes;
+			foreach (var nChild in children)
 			{
 				var firstPos = this.Cache[nChild.PackratId][treeNodePos];
 				// if child branch succeeded, parse it
@@ -134,6 +137,8 @@ namespace AST
 					if (treeNodePos >= s.Length)
 						break;
 				}
+				else if (grammarNode.Token == Token.Quantifier)
+					break;
 			}
 		}
 
@@ -181,8 +186,19 @@ namespace AST
 		public Node GetParseTree(Node root, string s)
 		{
 			var parseTreeRoot = root.GetTreeNode();
+			var pos = 0;
 			foreach (var nChild in root.Nodes)
-				AddNodesToParseTree(parseTreeRoot, nChild, 0, s);
+			{
+				// each child starts where the previous one ended
+				var length = Cache[nChild.PackratId][pos];
+				if (length > 0)
+				{
+					AddNodesToParseTree(parseTreeRoot, nChild, pos, s);
+					pos += length;
+					if (pos >= s.Length)
+						break;
+				}
+			}
 			return parseTreeRoot;
 		}
 

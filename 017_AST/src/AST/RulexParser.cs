@@ -142,7 +142,7 @@ namespace AST
             accept.Children.AddRange(new[] { openToAccept, closeToAccept1 });
 
             open.Parents.Add(openToAccept2);
-            open.Parents.Add(closeToAccept2);
+            close.Parents.Add(closeToAccept2);
             close.Parents.Add(hiddenToAccept2);
             accept2.Parents.Add(closeToAccept3);
             accept2.Children.AddRange(new[] {openToAccept2, closeToAccept2, closeToAccept1 });
@@ -295,7 +295,7 @@ add=<lhs>\+<rhs>
 
             // double.Parse uses the current culture, so the decimal separator accepted in the text
             // depends on it.
-            var v = new Literal(@"\d+|(\d*(\.,)\d+)")
+            var v = new Literal(@"(\d*[.,])?\d+")
             {
                 Name = "@double",
                 EvalHandlerWithCtx = (Node n, dynamic expr) => expr.Number = double.Parse(n.Value)

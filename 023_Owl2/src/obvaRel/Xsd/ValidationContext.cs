@@ -55,13 +55,13 @@ namespace obvaRel.Xsd
       var res = 0;
       if (dict.ContainsKey(name))
       {
-        // Returns the count before incrementing: the first call for a name gives 0, the second 0,
-        // the third 1, since the first call stores 0 without incrementing.
+        // Returns the count before incrementing: the first call for a name gives 0, the second 1,
+        // the third 2.
         res = dict[name];
         dict[name]++;
       }
       else
-        dict[name] = 0;
+        dict[name] = 1;
       return res;
     }
 
