@@ -11,9 +11,6 @@ port=8318
 
 command -v openssl >/dev/null || { apt-get update -qq; DEBIAN_FRONTEND=noninteractive apt-get install -y -qq openssl; }
 
-up() { (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; }
-if up; then echo "TSA already up: http://127.0.0.1:$port/"; exit 0; fi
-
 mkdir -p "$dir"
 if [ ! -e "$dir/tsa.pem" ]; then
   openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=obvaRel Test TSA CA" \
@@ -26,6 +23,9 @@ if [ ! -e "$dir/tsa.pem" ]; then
 fi
 
 dotnet build stubs/Tsa/Tsa.csproj -v q -nologo >/dev/null
+# (built also when the TSA already answers: tsa-kstamp.sh starts this build)
+up() { (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; }
+if up; then echo "TSA already up: http://127.0.0.1:$port/"; exit 0; fi
 nohup mono stubs/Tsa/bin/Debug/net48/Tsa.exe "http://127.0.0.1:$port/" "$dir/tsa.pem" "$dir/tsa.key" "$dir/ca.pem" \
   >"$dir/tsa.log" 2>&1 &
 echo $! > "$dir/tsa.pid"
