@@ -185,20 +185,11 @@ namespace AST
 
 		public Node GetParseTree(Node root, string s)
 		{
-			var parseTreeRoot = root.GetTreeNode();
-			var pos = 0;
-			foreach (var nChild in root.Nodes)
-			{
-				// each child starts where the previous one ended
-				var length = Cache[nChild.PackratId][pos];
-				if (length > 0)
-				{
-					AddNodesToParseTree(parseTreeRoot, nChild, pos, s);
-					pos += length;
-					if (pos >= s.Length)
-						break;
-				}
-			}
+			// the root's children follow each other as in AddChildNodes, which adds the root's tree node
+			var holder = new Node();
+			AddChildNodes(holder, root, 0, s);
+			var parseTreeRoot = holder.Nodes[0];
+			parseTreeRoot.Parent = null;
 			return parseTreeRoot;
 		}
 
