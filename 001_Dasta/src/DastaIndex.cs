@@ -45,6 +45,7 @@ namespace Dasta
         private Dictionary<string, DastaPatient> PatientByRc = new Dictionary<string, DastaPatient>();
         private Dictionary<string, string> FileList = new Dictionary<string, string>();
         private Dictionary<string, List<DastaFile>> FilesByRc = new Dictionary<string, List<DastaFile>>(); //RC => DastaFile
+        private readonly object IndexLock = new object();
 
         private string FileListName = "index_v2.txt";
         private string FileListPath { get { return Path.Combine(RootDir, FileListName); } }
@@ -105,7 +106,7 @@ namespace Dasta
         {
             try
             {
-                lock (FileList)
+                lock (IndexLock)
                 {
                     if (!FileList.ContainsKey(path))
                     {
@@ -169,6 +170,7 @@ namespace Dasta
 
             List<DastaFile> ret = new List<DastaFile>();
 
+            lock (IndexLock)
             foreach (KeyValuePair<string, List<DastaFile>> pair in FilesByRc)
             {
                 List<DastaFile> files = pair.Value;
@@ -315,6 +317,8 @@ namespace Dasta
                 foreach (string l in FileUtil.ReadAllLinesShared(PatientListPath, 10))
                 {
                     string[] s = l.Split('\t');
+                    if (s.Length < 3)
+                        continue;
                     string rc = s[0];
                     string jmeno = s[1];
                     string prijmeni = s[2];
@@ -334,9 +338,12 @@ namespace Dasta
             Dictionary<string, string> fileList = LoadFileList(filesByRc);
             Dictionary<string, DastaPatient> patientByRc = LoadPatientList();
 
-            FilesByRc = filesByRc;
-            FileList = fileList;
-            PatientByRc = patientByRc;
+            lock (IndexLock)
+            {
+                FilesByRc = filesByRc;
+                FileList = fileList;
+                PatientByRc = patientByRc;
+            }
         }
 
         public void Reload()
