@@ -537,7 +537,7 @@ namespace Dasta
 
                 LaboratorniVysetreni = xmlDasta.SelectSingleNode("//ds:vrn|//ds:vrf|//ds:vrs|//ds:vrx|//ds:vrk|//ds:vrb|//ds:vrr|//ds:vrd|//ds:vrp|//ds:vro|//ds:vrz", nsmgr) != null ||
                                        xmlDasta.SelectNodes("//dsip:ku_z_lab", nsmgr).Count > 0,
-                Pozn = ReadAttribute(xmlDasta, "//lop[@klic_nclp='20031']", "pozn_lop", nsmgr),
+                Pozn = ReadAttribute(xmlDasta, "//dsip:lop[@klic_nclp='20031']", "pozn_lop", nsmgr),
                 PocetPacientu = xmlDasta.SelectNodes("/ds:dasta/ds:is/dsip:ip", nsmgr).Count,
                 OdesilatelIcp = ReadAttribute(xmlDasta, "//ds:is", "icp", nsmgr),
                 OdesilatelIcz = ReadAttribute(xmlDasta, "//ds:is", "icz", nsmgr),
@@ -763,7 +763,7 @@ namespace Dasta
             if (doc.SelectNodes("/dasta/is/ip").Count <= 1) //can't split
                 return false;
 
-            var nodesIs = doc.SelectNodes("/dasta/is");
+            var nodesIs = doc.SelectNodes("/dasta/is").Cast<XmlNode>().ToList();
 
             //remove all "is" from the original dasta
             foreach (XmlNode nodeIs in nodesIs)
