@@ -263,8 +263,9 @@ namespace Dasta
                 get { return hodnota; }
                 set
                 {
-                    if (SetField(hodnota, value, "Hodnota"))
-                        hodnota = value;
+                    var old = hodnota;
+                    hodnota = value;
+                    SetField(old, value, "Hodnota");
                 }
             }
 
