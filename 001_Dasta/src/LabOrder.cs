@@ -251,8 +251,12 @@ namespace Dasta {
                 else
                     lop = NoteItem.lop.FirstOrDefault(o => o.klic_nclp == "20031");
                 lop.pozn_lop = value;
-                if (string.IsNullOrEmpty(value))
-                    OrderItems = OrderItems.Where(o => o != NoteItem).ToArray();
+                if (string.IsNullOrEmpty(value)) {
+                    if (NoteItem.lop.Length > 1)
+                        NoteItem.lop = NoteItem.lop.Where(o => o != lop).ToArray();
+                    else
+                        OrderItems = OrderItems.Where(o => o != NoteItem).ToArray();
+                }
             }
         }
 
@@ -293,10 +297,14 @@ namespace Dasta {
         public SampleNoteItem[] AllProcedures {
             get {
                 var lopItems = (Items ?? (Items = new object[0])).OfType<SampleNoteItem>();
-                var loiLops = OrderItems == null ? new SampleNoteItem[0] : OrderItems.SelectMany(o => o.lop).ToArray();
+                var loiLops = OrderItems == null ? new SampleNoteItem[0] : OrderItems.SelectMany(o => o.lop ?? new SampleNoteItem[0]).ToArray();
                 return lopItems.Union(loiLops).ToArray();
             }
-            set { Items = value; }
+            set {
+                var loiLops = OrderItems == null ? new SampleNoteItem[0] : OrderItems.SelectMany(o => o.lop ?? new SampleNoteItem[0]).ToArray();
+                Items = (Items ?? new object[0]).Where(o => !(o is SampleNoteItem))
+                    .Concat((value ?? new SampleNoteItem[0]).Where(p => !loiLops.Contains(p)).Cast<object>()).ToArray();
+            }
         }
 
         [XmlIgnore]
