@@ -68,7 +68,7 @@ namespace DastaValidator
                     foreach (var kvp in SchemaVersions)
                         _SchemaLocations.Add
                         (kvp.Key
-                        , kvp.Value.Split(' ')
+                        , kvp.Value.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries)
                             .Select(o => new SchemaLocation
                                         {
                                             Namespace = "urn:cz-mzcr:ns:dasta:ds4:" + o.Split('-')[0]
