@@ -25,7 +25,7 @@ namespace fenbeLix {
 			VerifyCert(cert);
 			bool isCaCert = false;
 			foreach (var extension in cert.Extensions) {
-				if (extension.Oid.FriendlyName == "Basic Constraints") {
+				if (extension.Oid.Value == "2.5.29.19") {
 					var bc = (X509BasicConstraintsExtension)extension;
 					isCaCert = bc.CertificateAuthority;
 				}
