@@ -294,6 +294,13 @@ namespace fenbeLix {
             signer = envelope.SignerInfos[0].Certificate;
             if (signer == null)
                 signer = rootCertificates[0];
+            var chain = new X509Chain();
+            chain.ChainPolicy.ExtraStore.AddRange(rootCertificates);
+            chain.ChainPolicy.ExtraStore.AddRange(envelope.Certificates);
+            chain.ChainPolicy.RevocationMode = X509RevocationMode.NoCheck;
+            chain.ChainPolicy.VerificationFlags = X509VerificationFlags.AllowUnknownCertificateAuthority;
+            if (!chain.Build(signer) || rootCertificates.Find(X509FindType.FindByThumbprint, chain.ChainElements[chain.ChainElements.Count - 1].Certificate.Thumbprint, false).Count == 0)
+                throw new CryptographicException("Signer certificate does not chain to an embedded root certificate.");
             signingTime = GetSigningTime(envelope);
             return envelope.ContentInfo.Content;
         }
