@@ -103,8 +103,9 @@ namespace fenbeLix {
         }
 
         private void CheckRollover() {
-            if (_CurrentDate.CompareTo(System.DateTime.Today) != 0) {
-                _TraceWriter.Close();
+            if (_TraceWriter == null || _CurrentDate.CompareTo(System.DateTime.Today) != 0) {
+                if (_TraceWriter != null)
+                    _TraceWriter.Close();
                 _CurrentLogFile = GenerateFileName();
                 _TraceWriter = new StreamWriter(_CurrentLogFile, true);
                 CompressOldLogs();
@@ -173,7 +174,12 @@ namespace fenbeLix {
         }
         protected override void Dispose(bool disposing) {
             if (disposing) {
-                _TraceWriter.Close();
+                lock (_locker) {
+                    if (_TraceWriter != null) {
+                        _TraceWriter.Close();
+                        _TraceWriter = null;
+                    }
+                }
             }
         }
     }
