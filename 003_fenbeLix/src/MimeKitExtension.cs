@@ -13,7 +13,7 @@ namespace fenbeLix
         public static bool IsSignature(this MimeEntity part)
         {
             // Matches either media type spelling, or the file name smime.p7s whatever the type is.
-            return part.ContentType.MediaType == "application/x-pkcs7-signature" || part.ContentType.MediaType == "application/pkcs7-signature" || part.ContentType.Name == "smime.p7s";
+            return part.ContentType.MimeType == "application/x-pkcs7-signature" || part.ContentType.MimeType == "application/pkcs7-signature" || part.ContentType.Name == "smime.p7s";
         }
 
         public static bool IsReceipt(this MimeEntity part)
@@ -25,7 +25,7 @@ namespace fenbeLix
         {
             // pkcs7-mime with smime-type signed-data is opaque signed data, so it is excluded here
             // and matched by IsSigned.
-            return (part.ContentType.MediaType == "application/x-pkcs7-mime" || part.ContentType.MediaType == "application/pkcs7-mime" || part.ContentType.Name == "smime.p7m") && !part.IsSigned();
+            return (part.ContentType.MimeType == "application/x-pkcs7-mime" || part.ContentType.MimeType == "application/pkcs7-mime" || part.ContentType.Name == "smime.p7m") && !part.IsSigned();
         }
 
         public static bool IsSigned(this MimeEntity part)
