@@ -202,9 +202,9 @@ namespace fenbeLix
 
         static Pacient TryParsobroVelWinMed(String text)
         {
-            // The name part is optional, so a match on the insurance number alone yields empty
-            // names.
-            return TryParsobroVel(text, @"(Pacient:(?<jmeno>\w+)\s+(?<prijmeni>\w+))?.*Číslo pojištěnce:(?<rc>\d{6}/?\d{3,4})");
+            // The name part is required, so text with the insurance number alone is left to the
+            // later parsers.
+            return TryParsobroVel(text, @"(Pacient:(?<jmeno>\w+)\s+(?<prijmeni>\w+)).*Číslo pojištěnce:(?<rc>\d{6}/?\d{3,4})");
         }
 
         static Pacient TryParsobroVelEuclid(String text)
