@@ -9,7 +9,7 @@ using obvaRel.Email;
 
 namespace fenbeLix
 {
-	public class PresetValues
+	public class PresetValues : INotifyPropertyChanged
 	{
 		public string Osoba;
 
