@@ -166,6 +166,7 @@ namespace fenbeLix {
     /// </summary>
     [XmlIgnore]
     public Dictionary<string, string> Map8 = new Dictionary<string, string>();
+    [XmlIgnore]
     public Dictionary<string, string> Map5 = new Dictionary<string, string>();
 
     /// <summary>
@@ -211,8 +212,8 @@ namespace fenbeLix {
     }
 
     static RoutingTable FromTsv(string tsv) {
-      // Split on '\n' only, one entry per line, with no trimming.
-      Entry[] entries = tsv.Split(new[] { '\n' })
+      // Split on '\n' only, one entry per non-empty line, with no trimming.
+      Entry[] entries = tsv.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries)
         .Select(s => s.Split(new[] { '\t' }))
         .Select(Entry.FromArr).ToArray();
 
