@@ -53,7 +53,7 @@ namespace fenbeLix
             // Any certificate policy error, such as a name mismatch or an untrusted chain, rejects
             // the server.
             _smtp.ServerCertificateValidationCallback += (s, c, h, e) => e == SslPolicyErrors.None;
-            _smtp.Connect(Host, Port, Port == 25 ? SecureSocketOptions.None : SecureSocketOptions.Auto);
+            _smtp.Connect(Host, Port, Port == 25 && string.IsNullOrEmpty(UserName) ? SecureSocketOptions.None : SecureSocketOptions.Auto);
             // Authentication happens only when a user name is given and the server advertises
             // AUTH. Otherwise the session continues unauthenticated.
             if (!string.IsNullOrEmpty(UserName))
@@ -223,8 +223,8 @@ namespace fenbeLix
                         {
                             if (errCount > 1)
                             {
-                                Trace.WriteLine("SmtpMessageSender.SendMessage: ignoring exception - " + e);
-                                return;
+                                Trace.WriteLine("SmtpMessageSender.SendMessage: giving up - " + e);
+                                throw new SendingException(e.Message, e);
                             }
                             errCount++;
                         }
