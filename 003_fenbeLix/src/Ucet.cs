@@ -1558,15 +1558,17 @@ namespace fenbeLix
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
                     // Pfx output is protected with the account password Heslo. The key must have
-                    // been loaded as exportable. Extension checks are case-sensitive.
-                    if (sfd.FileName.EndsWith(".p12"))
+                    // been loaded as exportable. Extension checks ignore case.
+                    if (sfd.FileName.EndsWith(".p12", StringComparison.OrdinalIgnoreCase))
                         File.WriteAllBytes(sfd.FileName, Cert.Export(X509ContentType.Pfx, Heslo));
-                    else if (sfd.FileName.EndsWith(".pfx"))
+                    else if (sfd.FileName.EndsWith(".pfx", StringComparison.OrdinalIgnoreCase))
                         File.WriteAllBytes(sfd.FileName, Cert.Export(X509ContentType.Pfx, Heslo));
-                    else if (sfd.FileName.EndsWith(".crt"))
+                    else if (sfd.FileName.EndsWith(".crt", StringComparison.OrdinalIgnoreCase))
                         File.WriteAllBytes(sfd.FileName, Cert.Export(X509ContentType.Cert));
-                    else if (sfd.FileName.EndsWith(".p7c"))
+                    else if (sfd.FileName.EndsWith(".p7c", StringComparison.OrdinalIgnoreCase))
                         File.WriteAllBytes(sfd.FileName, Cert.Export(X509ContentType.Pkcs7));
+                    else
+                        throw new Exception("Nepodporovaná přípona souboru: " + sfd.FileName);
                     MessageBox.Show("Úspěšně exportováno do souboru: " + sfd.FileName, "Úspěch", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
