@@ -37,6 +37,8 @@ namespace fenbeLix
 
         public IdentifikaceOdesilatele Model { get; set; }
 
+        private bool buttonsWired;
+
         public override IValidatable Validatable { get { return Model; } }
 
         public override ValidationProfile Profile { get; set; }
@@ -58,9 +60,11 @@ namespace fenbeLix
             // wire the buttons a second time.
             if (Model == model) return;
             this.Model = model;
+            var wire = !buttonsWired;
+            buttonsWired = true;
 
             // event hadling
-            this.button.Click += (o, e) =>
+            if (wire) this.button.Click += (o, e) =>
             {
                 if (VnitrniAdresaOdesilateleAdd != null)
                     VnitrniAdresaOdesilateleAdd(Model);
@@ -80,7 +84,7 @@ namespace fenbeLix
             };
 
 
-            this.button2.Click += (o, e) =>
+            if (wire) this.button2.Click += (o, e) =>
             {
                 // Only the first selected row is edited.
                 if (dataGridViewExVnitrniAdresaOdesilatele.SelectedRows.Count > 0)
@@ -99,7 +103,7 @@ namespace fenbeLix
             };
 
 
-            this.button3.Click += async (o, e) =>
+            if (wire) this.button3.Click += async (o, e) =>
             {
                 foreach (DataGridViewRow r in dataGridViewExVnitrniAdresaOdesilatele.SelectedRows.Cast<DataGridViewRow>())
                 {
