@@ -182,7 +182,7 @@ namespace obvaRel.Xsd
 			var doc = ParseDocument(File.ReadAllBytes(path));
 			if (doc.Block.Any())
 			{
-				if (doc.Block.Any(o => o.CmsSignature != null))
+				if (signingCert != null || doc.Block.Any(o => o.CmsSignature != null))
 					doc.Verify();
 
 				doc.Block.FindChildBlocks();
@@ -545,7 +545,7 @@ namespace obvaRel.Xsd
 				else if (o.Value._choice_0.IntValue != null)
 					seq.Add(new DerInteger(o.Value._choice_0.IntValue.Value));
 				else if (o.Value._choice_0.IntegerValue != null)
-					seq.Add(new DerInteger(o.Value._choice_0.IntegerValue.Value.ToByteArray()));
+					seq.Add(new DerInteger(Enumerable.Reverse(o.Value._choice_0.IntegerValue.Value.ToByteArray()).ToArray()));
 				else if (o.Value._choice_0.DecimalValue != null)
 					seq.Add(new DerUtf8String(o.Value._choice_0.DecimalValue.Value + ""));
 			}
