@@ -134,15 +134,31 @@ namespace obvaRel.Email
         public void Send(byte[] msg, string from, string[] to)
         {
             Assert(States.Ready, "Send");
-            Cmd("mail from: <" + SingleLine(from, "sender") + ">", StatusCode.Ok);
-            foreach(string s in to)
-                Cmd("rcpt to: <" + SingleLine(s, "recipient") + ">", StatusCode.Ok);
-            Cmd("data", StatusCode.StartMailInput);
-            string data = Encoding.ASCII.GetString(msg);
-            if(data.Length > 0 && data[0] == '.')
-                data = "." + data;
-            data = data.Replace("\n.", "\n..");
-            Cmd(data + "\r\n.", StatusCode.Ok);
+            try
+            {
+                Cmd("mail from: <" + SingleLine(from, "sender") + ">", StatusCode.Ok);
+                foreach(string s in to)
+                    Cmd("rcpt to: <" + SingleLine(s, "recipient") + ">", StatusCode.Ok);
+                Cmd("data", StatusCode.StartMailInput);
+                string data = Encoding.ASCII.GetString(msg);
+                if(data.Length > 0 && data[0] == '.')
+                    data = "." + data;
+                data = data.Replace("\n.", "\n..");
+                Cmd(data + "\r\n.", StatusCode.Ok);
+            }
+            catch
+            {
+                State = States.Ready;
+                try
+                {
+                    Cmd("rset", StatusCode.Ok);
+                }
+                catch(Exception ex)
+                {
+                    Trace.WriteLine("SmtpClientEx.Send: " + ex.ToString());
+                }
+                throw;
+            }
 
             State = States.Ready;
         }

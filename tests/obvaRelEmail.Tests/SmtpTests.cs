@@ -20,6 +20,8 @@ namespace obvaRel.Email.Tests
             var email = InternetMessageFormat.CreateEmail(mime, subject, DateTime.Now, "mailuser1@localhost", new[] { "mailuser2@localhost" });
             var smtp = new SmtpClientEx(MailHost.Host, MailHost.SmtpPort, "mailuser1", "mailpass1");
             smtp.Connect();
+            // A recipient the server refuses fails that message only; the client stays usable.
+            Assert.ThrowsAny<Exception>(() => smtp.Send(email, "mailuser1@localhost", new[] { "nosuchuser@localhost" }));
             smtp.Send(email, "mailuser1@localhost", new[] { "mailuser2@localhost" });
             smtp.Disconnect();
 
