@@ -149,11 +149,11 @@ namespace obvaRel.Ers
                                                          .ToArray();
             } catch(Exception e)
             {
-                // On a parse failure, parsing restarts at index 0. [2] is then read through
-                // GetObject instead of as implicit content.
+                // On a parse failure, parsing resumes after the fields already read. [2] is then
+                // read through GetObject instead of as implicit content.
                 Trace.WriteLine(e.ToString());
-                i = 0;
-                if (outer[i] is DerTaggedObject && ((DerTaggedObject)outer[i]).TagNo == 2)
+                i = (result.DigestAlgorithm != null ? 1 : 0) + (result.Attributes != null ? 1 : 0);
+                if (i < outer.Count && outer[i] is DerTaggedObject && ((DerTaggedObject)outer[i]).TagNo == 2)
                     result.ReducedHashtree = Asn1Sequence.GetInstance(((DerTaggedObject)outer[i++]).GetObject())
                                                          .OfType<Asn1Encodable>()
                                                          .Select(x => PartialHashtree.GetInstance(x))
