@@ -109,9 +109,9 @@ namespace obvaRel.Ers
 			this.Parts.Add(new Part { Data = ersBytes, Name = ersFileName });
 			this.Parts.AddRange(dataObjects);
 
-			// A manifest is written only for more than one data object; a single object is stored
-			// without one, like a simple container.
-			if (dataObjects.Length > 1)
+			// A manifest is written unless the container was inited as simple, so that every
+			// record, including one with a single data object, can be found again on parsing.
+			if (dataObjects.Length > 1 || !this.IsAsicSimple)
 			{
 				this.IsAsicSimple = false;
 
