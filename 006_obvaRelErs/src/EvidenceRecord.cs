@@ -605,7 +605,7 @@ namespace obvaRel.Ers {
         /// chain. ReducedHashtree stays null because the imprint is that hash directly.
         /// </summary>
         public void RenewTimestamp(Crypto.TsaClient tsa, DerObjectIdentifier hashAlgOid = null) {
-            if(hashAlgOid == null) hashAlgOid = EvidenceRecord.DefaultHashAlgOid;
+            if(hashAlgOid == null) hashAlgOid = this.HashAlgOid;
             ArchiveTimeStamp oldLastAts = GetLastArchiveTimeStamp(); 
             var lastHash             = EvidenceRecord.GetArchiveTimeStampHash(oldLastAts, hashAlgOid);
             var ts                   = tsa.GetTimestamp(lastHash, hashAlgOid);
@@ -831,9 +831,9 @@ namespace obvaRel.Ers {
                         atTime = ats.TimeStampAsToken.TimeStampInfo.GenTime.ToLocalTime(); //For the next iteration
                     }
 
-                    // Compares by reference, so equal OIDs from separate instances can still fail
-                    // this check.
-                    if(atsIx > 0 && ats.DigestAlgorithmOrTstAlgorithmOid != hashOid) throw new Exception(
+                    // Compares the OID values, so equal OIDs from separate instances pass this
+                    // check.
+                    if(atsIx > 0 && ats.DigestAlgorithmOrTstAlgorithmOid.Id != hashOid.Id) throw new Exception(
                         "Hash algorithms used within a single ArchiveTimeStampChain must be the same. https://datatracker.ietf.org/doc/html/rfc4998#section-5.2\r\n" +
                         string.Join("\r\n", atsChain.Values.Select((o , k) => $"[{k}] " + AlgoToString(o.DigestAlgorithmOrTstAlgorithmOid))));
 
