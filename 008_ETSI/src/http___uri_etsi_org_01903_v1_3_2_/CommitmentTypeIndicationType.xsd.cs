@@ -286,10 +286,9 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
                 {
                     items.Add(xr.ReadElementContentAsString());
                 }
-                // ObjectReference is always assigned, even when no elements were read, so after
-                // Deserialize it is an empty list rather than null; GetValue and ToString then
-                // pick ObjectReference ahead of AllSignedDataObjects.
-                result.ObjectReference = items.ToBindingList();
+                // ObjectReference is assigned only when elements were read, so otherwise it stays
+                // null and GetValue and ToString can pick AllSignedDataObjects.
+                if (items.Count > 0) result.ObjectReference = items.ToBindingList();
                 // AllSignedDataObjects is only tried after the ObjectReference run, so with input
                 // holding both, both members end up set on the same choice object.
                 if (DeserializerMapper.CanDeserialize(xr, "AllSignedDataObjects")) result.AllSignedDataObjects = DeserializerMapper.Deserialize(xr);
