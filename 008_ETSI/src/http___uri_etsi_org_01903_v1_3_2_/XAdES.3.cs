@@ -208,9 +208,9 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
 			public virtual void Serialize(XmlWriter xw) 
 			{
 				XmlUtil.WriteElement(xw, ByName, "ByName", @"http://uri.etsi.org/01903/v1.3.2#");
-				// A null ByKey is written as an empty string. A set key is written as Base64, so a
+				// A null ByKey is passed on as null, like ByName. A set key is written as Base64, so a
 				// 3-byte key becomes 4 characters.
-				XmlUtil.WriteElement(xw, ByKey == null? "" : Convert.ToBase64String(ByKey), "ByKey", @"http://uri.etsi.org/01903/v1.3.2#");
+				XmlUtil.WriteElement(xw, ByKey == null? null : Convert.ToBase64String(ByKey), "ByKey", @"http://uri.etsi.org/01903/v1.3.2#");
 			}
 			public virtual void SerializeAsElement(XmlWriter xw) 
 			{
