@@ -267,9 +267,9 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
                         // detached and later reused still reports to this object.
                         this.URI.ListChanged += (sender, e) => {
                             if (e.ListChangedType == ListChangedType.ItemAdded &&
-                                this.URI[e.NewIndex] != null)
+                                value[e.NewIndex] != null)
                             {
-                                this.URI[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("URI"));
                         };
