@@ -108,9 +108,9 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
         }
         
         public static TSPType Deserialize(XmlReaderEx xr) {
-            // The parameterless constructor fills both parts with defaults, so an element that is
-            // absent from the XML leaves a default object, not null.
-            TSPType instance = new TSPType();
+            // Both parts start as null, so an element that is absent from the XML stays null and
+            // validation reports it as required.
+            TSPType instance = new TSPType(false);
             // DeserializationImpl
             if ((xr.IsEmptyElement == false)) {
                 int index = xr.Depth;
@@ -126,8 +126,8 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
                 if (ETSI.http___uri_etsi_org_02231_v2_.TSPServices.CanDeserialize(xr, "TSPServices", "http://uri.etsi.org/02231/v2#")) {
                     instance.TSPServices = ETSI.http___uri_etsi_org_02231_v2_.TSPServices.Deserialize(xr);
                 }
-                // Neither element is required to be present here; a missing one keeps the default
-                // from the constructor. Any other node still pending is skipped until the reader
+                // Neither element is required to be present here; a missing one stays null and is
+                // reported by validation. Any other node still pending is skipped until the reader
                 // climbs back to this object's own depth, which is its end tag.
                 if ((xr.NodeType != XmlNodeType.EndElement)) {
                     // Unknown element. Skip it.
