@@ -73,10 +73,9 @@ namespace ETSI.http___uri_etsi_org_02231_v2_
         }
 
         public static TrustStatusListType Deserialize(XmlReaderEx xr) {
-            // The parameterless constructor runs InitDefaults, so SchemeInformation is never null
-            // here even when the XML has no such child; its absence is then invisible to
-            // ValidateSchemeInformation.
-            TrustStatusListType o = new TrustStatusListType();
+            // Defaults are not filled in here, so SchemeInformation stays null when the XML has no
+            // such child, and ValidateSchemeInformation reports its absence.
+            TrustStatusListType o = new TrustStatusListType(false);
             
             if (xr.MoveToAttribute("TSLTag","")) xr.Try(() => o.TSLTag = xr.ReadContentAsString(), @"C:\git\ezprava\Test_XsdTool\bin\Debug\tmp\ts_119612v020201_201601xsd.xsd", 173);
             if (xr.MoveToAttribute("Id","")) xr.Try(() => o.Id = xr.ReadContentAsString(), @"C:\git\ezprava\Test_XsdTool\bin\Debug\tmp\ts_119612v020201_201601xsd.xsd", 174);
