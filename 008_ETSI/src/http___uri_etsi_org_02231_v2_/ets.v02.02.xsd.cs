@@ -146,9 +146,10 @@ namespace ETSI.http___uri_etsi_org_02231_v2_
 
 	    public static InternationalNamesType Deserialize(string s)
         {
-            // The text is always encoded as UTF-8 bytes, so the reader sees UTF-8 content whatever
-            // encoding the text's own XML declaration names.
-            return Deserialize(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)));
+            // The text is always encoded as UTF-8 bytes, so any encoding named by the text's own
+            // XML declaration is dropped and the reader takes its UTF-8 default.
+            var text = System.Text.RegularExpressions.Regex.Replace(s, @"^(\uFEFF?<\?xml[^>]*?)\s+encoding\s*=\s*(""[^""]*""|'[^']*')", "$1");
+            return Deserialize(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(text)));
         }
 
 	    public static InternationalNamesType DeserializeFromFile(string path)
