@@ -77,9 +77,9 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
         }
 
         public static TSPInformationType Deserialize(XmlReaderEx xr) {
-            // The parameterless constructor runs InitDefaults, so a missing required child stays a
-            // default instance rather than null and Validate will not report it as Required.
-            var o = new TSPInformationType();
+            // Defaults are not filled in, so a missing required child stays null and Validate
+            // reports it as Required.
+            var o = new TSPInformationType(false);
             if (!xr.IsEmptyElement)
             {
                 int curDepth = xr.Depth;
