@@ -431,7 +431,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
 
     public virtual void Serialize(XmlWriter xw) {
             XmlUtil.WriteElement(xw, ResponderIDByName, "ResponderIDByName", "http://uri.etsi.org/19102/v1.4.1#");
-            XmlUtil.WriteElement(xw, ResponderIDByKey == null ? "" : System.Convert.ToBase64String(ResponderIDByKey), "ResponderIDByKey", "http://uri.etsi.org/19102/v1.4.1#");
+            if (ResponderIDByKey != null) XmlUtil.WriteElement(xw, System.Convert.ToBase64String(ResponderIDByKey), "ResponderIDByKey", "http://uri.etsi.org/19102/v1.4.1#");
         }
 
         public virtual void SerializeAsElement(XmlWriter xw) {
