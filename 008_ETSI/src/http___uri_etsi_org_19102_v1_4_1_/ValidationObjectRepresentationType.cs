@@ -301,9 +301,10 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
         if ((this.direct != null)) {
           DeserializerMapper.WriteElementAny(xw, this.direct, "direct", "http://uri.etsi.org/19102/v1.4.1#");
         }
-        // A null base64 is written as an empty string rather than omitted.
-        XmlUtil.WriteElement(xw, ((this.base64 == null) 
-                        ? "" : Convert.ToBase64String(this.base64)), "base64", "http://uri.etsi.org/19102/v1.4.1#");
+        // A null base64 is omitted.
+        if ((this.base64 != null)) {
+          XmlUtil.WriteElement(xw, Convert.ToBase64String(this.base64), "base64", "http://uri.etsi.org/19102/v1.4.1#");
+        }
         XmlUtil.WriteSerializableElement(xw, this.DigestAlgAndValue, "DigestAlgAndValue", "http://uri.etsi.org/19102/v1.4.1#");
         XmlUtil.WriteElement(xw, this.URI, "URI", "http://uri.etsi.org/19102/v1.4.1#");
       }
