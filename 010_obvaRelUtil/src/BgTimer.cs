@@ -74,9 +74,15 @@ namespace obvaRel.Util
             _running = false;
             // Taking the mutex waits for a running tick to finish before the thread is aborted.
             this.mutex.WaitOne();
-
-            if (null != checkingThread && abort)
-                checkingThread.Abort();
+            try
+            {
+                if (null != checkingThread && abort)
+                    checkingThread.Abort();
+            }
+            finally
+            {
+                this.mutex.ReleaseMutex();
+            }
             return;
         }
 
