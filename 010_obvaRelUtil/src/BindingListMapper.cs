@@ -46,7 +46,12 @@ namespace obvaRel.Util
                     this.Target[e.NewIndex] = Mapper(Source[e.NewIndex]);
                     break;
                 case ListChangedType.ItemAdded:
-                    this.Target.Add(Mapper(Source[e.NewIndex]));
+                    this.Target.Insert(e.NewIndex, Mapper(Source[e.NewIndex]));
+                    break;
+                case ListChangedType.Reset:
+                    this.Target.Clear();
+                    foreach (var item in Source)
+                        this.Target.Add(Mapper(item));
                     break;
                 case ListChangedType.ItemDeleted:
                     // For deletions NewIndex is the position the item had before removal, which
