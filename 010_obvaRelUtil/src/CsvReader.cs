@@ -48,6 +48,8 @@ namespace obvaRel.Util
                 l.Add(s);
                 i = d + 1;
             }
+            if (line.Length > 0 && i == line.Length)
+                l.Add(string.Empty);
            
             return l.ToArray();
         }

@@ -12,11 +12,11 @@ namespace obvaRelUtil.Tests
         public void CsvReadsQuotedFieldsAfterSkippedHeader()
         {
             var path = Path.GetTempFileName();
-            File.WriteAllText(path, "jmeno;mesto\r\nJan;\"Praha; Smíchov\"\r\nEva;Brno\r\n", Encoding.GetEncoding(1250));
+            File.WriteAllText(path, "jmeno;mesto\r\nJan;\"Praha; Smíchov\"\r\nEva;Brno\r\nPetr;\r\n", Encoding.GetEncoding(1250));
 
             var rows = CsvReader.ReadFromFile(path, ';', "windows-1250", 1);
 
-            Assert.Equal(new[] { new[] { "Jan", "Praha; Smíchov" }, new[] { "Eva", "Brno" } }, rows);
+            Assert.Equal(new[] { new[] { "Jan", "Praha; Smíchov" }, new[] { "Eva", "Brno" }, new[] { "Petr", "" } }, rows);
         }
 
         [Fact]
