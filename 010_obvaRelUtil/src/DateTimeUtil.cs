@@ -124,7 +124,7 @@ namespace obvaRel.Util
 
             // Alternatives are tried in order: d.m.[yyyy], yyyy-m-d, yyyy-mm, then a bare
             // four-digit year.
-            Regex regex = new Regex(@"\b((?<day>\d{1,2})\.(?<month>\d{1,2})\.(?<year>\d{4})?)|((?<year>\d{4})-(?<month>\d{1,2})-(?<day>\d{1,2}))|((?<year>\d{4})-(?<month>\d{2}))|(?<year>\d{4})\b");
+            Regex regex = new Regex(@"\b((?<day>\d{1,2})\.(?<month>\d{1,2})\.(?<year>\d{4})?)|\b((?<year>\d{4})-(?<month>\d{1,2})-(?<day>\d{1,2}))|\b((?<year>\d{4})-(?<month>\d{2}))|\b(?<year>\d{4})\b");
 
             Match match = regex.Match(s, start, length);
             if (match.Success)
@@ -148,11 +148,15 @@ namespace obvaRel.Util
                     res.DatePrecision = DatePrecision.MD;
 
                 // A missing year becomes 1900, so "1.5." gives 1.5.1900 with MD precision. Invalid
-                // values such as 31.2.2018 throw here.
-                res.Value = new DateTime(y ?? 1900, m ?? 1, d ?? 1);
-                res.Success = true;
-                res.Start = match.Index;
-                res.Length = match.Length;
+                // values such as 31.2.2018 leave Success false.
+                int yy = y ?? 1900, mm = m ?? 1, dd = d ?? 1;
+                if (yy >= 1 && mm >= 1 && mm <= 12 && dd >= 1 && dd <= DateTime.DaysInMonth(yy, mm))
+                {
+                    res.Value = new DateTime(yy, mm, dd);
+                    res.Success = true;
+                    res.Start = match.Index;
+                    res.Length = match.Length;
+                }
             }
 
             return res;

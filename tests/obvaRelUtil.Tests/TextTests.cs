@@ -40,6 +40,8 @@ namespace obvaRelUtil.Tests
             Assert.Equal(DatePrecision.MD, md.DatePrecision);
             Assert.Equal(new DateTime(1900, 12, 24), md.Value);
             Assert.False(DateTimeUtil.TryParseDateTime("bez data").Success);
+            Assert.False(DateTimeUtil.TryParseDate("objednávka 123456").Success);
+            Assert.False(DateTimeUtil.TryParseDate("31.2.2018").Success);
         }
 
         [Fact]
