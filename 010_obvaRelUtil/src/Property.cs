@@ -181,9 +181,9 @@ namespace obvaRel.Util
 
         public static Property FromType(System.Type t)
         {
-            // Type stays null here, so TypeInfo comes from Value's runtime type and type-level
-            // read-only markup is not read.
-            var prop = new Property { Attrs = t.GetCustomAttributes().ToArray(), Name = t.Name.TrimEnd("Type") };
+            // Type stays null here, so type-level read-only markup is not read. TypeInfo is
+            // taken from t.
+            var prop = new Property { Attrs = t.GetCustomAttributes().ToArray(), Name = t.Name.TrimEnd("Type"), _typeInfo = TypeUtil.GetTypeInfo(t) };
             prop.ReadAttrs();
             return prop;
         }
