@@ -44,18 +44,18 @@ namespace obvaRel.Util
             // handlovani jednoduchych linqpadovskych dotazu typu: 
             // var q1 = from t in t11s where t.Name == "xxx" select t;
             var mce = expression as MethodCallExpression;
-            // A call with only the source argument, e.g. Single(), reads all rows and throws
-            // unless exactly one exists.
+            // A call with only the source argument, e.g. Count() or Single(), reads all rows and
+            // applies the operator to them.
             if (mce.Arguments.Count == 1)
             {
                 var list = Mapper.Read();
-                var single = list.Single();
+                var single = mce.Method.Invoke(null, new object[] { list.AsQueryable() });
                 return (TResult)(object)single;
             }
             else
             {
-                // Otherwise the predicate must have the shape x.Member == captured.Property, where
-                // the right side reads a property of a closure-captured variable. The operator's
+                // Otherwise the predicate must have the shape x.Member == value, where the right
+                // side is evaluated as an expression. The operator's
                 // method name is not checked.
                 var arg1 = (UnaryExpression)mce.Arguments[1];
                 var lambdaExpression = (LambdaExpression)arg1.Operand;
@@ -65,13 +65,13 @@ namespace obvaRel.Util
 
                 var l = (MemberExpression)be.Left;
                 var lmember = l.Member.Name;
-                var r = (MemberExpression)be.Right;
-                var me = (MemberExpression)r.Expression;
-                var lprop = (PropertyInfo)r.Member;
-                var ce = (ConstantExpression)me.Expression;
-                var field = (FieldInfo)me.Member;
-                var cevalue = field.GetValue(ce.Value);
-                var value = System.Linq.Expressions.Expression.Lambda(r, new ParameterExpression[0]).Compile().DynamicInvoke();
+                var r = be.Right as MemberExpression;
+                var me = r?.Expression as MemberExpression;
+                var lprop = r?.Member as PropertyInfo;
+                var ce = me?.Expression as ConstantExpression;
+                var field = me?.Member as FieldInfo;
+                var cevalue = field != null && ce != null ? field.GetValue(ce.Value) : null;
+                var value = System.Linq.Expressions.Expression.Lambda(be.Right, new ParameterExpression[0]).Compile().DynamicInvoke();
 
                 System.Diagnostics.Trace.WriteLine("Execute: " + expression);
 
