@@ -76,7 +76,7 @@ namespace obvaRel.Util
                 // giving the full delay.
                 if (_lastExecuted == DateTime.MinValue) _lastExecuted = _lastUpdateRequest;
                 // E.g. with a 1000 ms delay and the last run 300 ms ago, it waits 700 ms.
-                var sleepTime = MinimalDelayBetweenExecutions_ms - (int)(dateTimeNow - _lastExecuted).TotalMilliseconds;
+                var sleepTime = Math.Max(0, MinimalDelayBetweenExecutions_ms - (int)(dateTimeNow - _lastExecuted).TotalMilliseconds);
                 Log("sleep time: " + sleepTime, deltams);
                 // Only one delayed run is pending at a time. Requests arriving meanwhile are
                 // dropped, not queued.
