@@ -20,7 +20,7 @@ namespace obvaRel.Util
                 string[] chain = path.Split('.');
 
                 for (int i = 0; (i < chain.Length) && success; i++)
-                    success = TryGetProperty(tmpObj, chain[i], out tmpObj);
+                    success = (tmpObj != null) && TryGetProperty(tmpObj, chain[i], out tmpObj);
             }           
 
             if (success) propertyValue = tmpObj;
