@@ -111,6 +111,8 @@ namespace obvaRel.Util
 			// finishes; a caller-supplied connection is left open for the caller.
 			bool closeConnection = ( connection == null );
 			if ( closeConnection ) connection = Ctx.GetOpenedConnection();
+			try
+			{
 
 			string sql = GetSelectStatement();
 			// The filter is appended as raw SQL text, so the select statement must not already
@@ -122,7 +124,8 @@ namespace obvaRel.Util
 				command.Transaction = transaction;
 				// Read is an iterator, so the query runs only when enumeration starts, and the
 				// reader stays open while the caller consumes items.
-				var dataReader = command.ExecuteReader();
+				using ( var dataReader = command.ExecuteReader() )
+				{
 				while ( dataReader.Read() )
 				{
 					bool cachedItem = false;
@@ -157,10 +160,14 @@ namespace obvaRel.Util
 					}
 				}
 				dataReader.Close();
+				}
 			}
-
-			// If enumeration is abandoned early, this line is never reached.
-			if ( closeConnection ) connection.Dispose();
+			}
+			finally
+			{
+				// This also runs when enumeration is abandoned early.
+				if ( closeConnection ) connection.Dispose();
+			}
 		}
 	}
 }
