@@ -35,11 +35,13 @@ namespace obvaRel.Util
 			// Only the destination table and column mappings are copied from the given instance;
 			// it opens its own connection from ConnectionString, so it does not join any caller
 			// transaction.
-			var sqlBulkCopy = new SqlBulkCopy(ConnectionString);
-			sqlBulkCopy.DestinationTableName = placeholder.DestinationTableName;
-			foreach (SqlBulkCopyColumnMapping col in placeholder.ColumnMappings)
-				sqlBulkCopy.ColumnMappings.Add(col.SourceColumn, col.DestinationColumn);
-			sqlBulkCopy.WriteToServer(dt);
+			using (var sqlBulkCopy = new SqlBulkCopy(ConnectionString))
+			{
+				sqlBulkCopy.DestinationTableName = placeholder.DestinationTableName;
+				foreach (SqlBulkCopyColumnMapping col in placeholder.ColumnMappings)
+					sqlBulkCopy.ColumnMappings.Add(col.SourceColumn, col.DestinationColumn);
+				sqlBulkCopy.WriteToServer(dt);
+			}
 		}
 	}
 }
