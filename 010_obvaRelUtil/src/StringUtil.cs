@@ -58,7 +58,7 @@ namespace obvaRel.Util
 			// Leading underscores are kept in front; the rest is inserted only between a lowercase
 			// letter or digit and a capital, so "_MyID" becomes "_my_id".
 			var startUnderscores = Regex.Match(input, @"^_+");
-			return startUnderscores + Regex.Replace(input, @"([a-z0-9])([A-Z])", "$1_$2").ToLower();
+			return startUnderscores + Regex.Replace(input.Substring(startUnderscores.Length), @"([a-z0-9])([A-Z])", "$1_$2").ToLower();
 		}
 
 		/// <summary>
@@ -140,7 +140,7 @@ namespace obvaRel.Util
 			// pattern. Throws when nothing was replaced, which also happens when the value equals
 			// the placeholder text.
 			string escapedVarName = varName.Replace(".", @"\.");
-			string result = Regex.Replace(template, (dollar ? @"\$" : "") + @"{\s*" + escapedVarName + @"\s*}", val);
+			string result = Regex.Replace(template, (dollar ? @"\$" : "") + @"{\s*" + escapedVarName + @"\s*}", m => val);
 			if (result == template) // no replacement was made by regex
 				throw new Exception("MapTemplate failed (template='" + template + "', varName='" + varName + "', val='" + val + "')");
 			return result;
@@ -277,7 +277,7 @@ namespace obvaRel.Util
 			if (string.IsNullOrEmpty(s)) return s;
 			// Backslashes must be doubled before quotes are escaped, or the backslash added for
 			// each quote would itself be doubled.
-			return s.Replace(@"\", @"\\").Replace("\"", "\\\"");
+			return s.Replace(@"\", @"\\").Replace("\"", "\\\"").Replace("\r", "\\r").Replace("\n", "\\n");
 		}
 
 		/// <summary>
