@@ -254,6 +254,8 @@ namespace obvaRel.Xsd
             
             byte[] input = this.GetInputBytes(args);
             var request = this.GetRequest();
+            if (ServerCertificateValidationCallback != null)
+                request.ServerCertificateValidationCallback = ServerCertificateValidationCallback;
             OnBeforeRequest(request);
 
             // compose and execute call
