@@ -195,8 +195,8 @@ namespace obvaRel.Xsd
 
                     Trace.WriteLine($"OUTPUT ({statusCode}): {(s ?? "").TrimLength(2000)}");
                     // Every reply body is probed against both error shapes before the real type; a
-                    // successful reply that happens to carry an errors array or a status member is
-                    // reported as a fault.
+                    // successful reply that happens to carry an errors array is reported as a
+                    // fault, while the status shape is only taken as a fault on error replies.
                     var errorResponse = DeserializeJsonSafe<ErrorResponse>(s);
                     var errorResponse2 = DeserializeJsonSafe<ErrorResponse2>(s);
                     // The errors array shape is checked first, so a body that matches both shapes
@@ -205,7 +205,7 @@ namespace obvaRel.Xsd
                         throw new SoapException(
                             errorResponse.errors.Select(msg ??= o => o.fieldName + " " + o.message).Join("\r\n"),
                             null);
-                    if (errorResponse2 != null && errorResponse2.status != null) // .NET msg-err
+                    if (e != null && errorResponse2 != null && errorResponse2.status != null) // .NET msg-err
                     {
                         var detail = new http___schemas_xmlsoap_org_soap_envelope_.detail();
                         detail.any.Add(errorResponse2);
@@ -223,10 +223,11 @@ namespace obvaRel.Xsd
                         throw new SoapException(fault);
                     }
 
-                    // A NotFound body that matched neither error shape rethrows the original
-                    // WebException, which the outer catch wraps in a SoapException; if e is null,
-                    // throwing it raises a NullReferenceException that is wrapped the same way.
-                    if (statusCode == HttpStatusCode.NotFound)
+                    // A NotFound body, or an empty error body, that matched neither error shape
+                    // rethrows the original WebException, which the outer catch wraps in a
+                    // SoapException; if e is null, throwing it raises a NullReferenceException
+                    // that is wrapped the same way.
+                    if (statusCode == HttpStatusCode.NotFound || (e != null && string.IsNullOrEmpty(s)))
                         throw e;
 
                     return DeserializeJson<T>(s); // standardní odpověď
