@@ -31,6 +31,7 @@ namespace XmlDSig {
 		public Button button3;
 		private http___www_w3_org_2000_09_xmldsig_.ObjectType model;
 		private ValidationProfile profile;
+		private bool handlersAttached;
 		/// <summary>
 		/// Akce při přidání elementu _sequence_0 do seznamu
 		/// <see cref="http___www_w3_org_2000_09_xmldsig_.ObjectType._sequence_0">_sequence_0</see>.
@@ -119,6 +120,8 @@ namespace XmlDSig {
 			Model = model;
 			// When _sequence_0Add is set, it replaces the default dialog completely. By default a
 			// new item with __Parent set to Model is added only when the dialog returns OK.
+			// Handlers read Model when they run, so they are subscribed on the first bind only.
+			if (!handlersAttached) {
 			button.Click += (o, e) => {
 				if (_sequence_0Add != null) _sequence_0Add(Model);
 				else {
@@ -148,17 +151,19 @@ namespace XmlDSig {
 					dataGridViewEx_sequence_0.Rows.Remove(item);
 				}
 			};
+			}
 			// The grid is bound directly to Model._sequence_0, so the buttons and the model work
 			// on the same list.
 			dataGridViewEx_sequence_0.DataSource = Model._sequence_0;
 			SetValidationResult(Model.ValidateId, labelIdError);
 			textBoxId.Text = Model.Id;
-			// Checked is set before CheckedChanged is subscribed, so the initial state is not
-			// written back into the model.
+			// On the first bind Checked is set before CheckedChanged is subscribed, so the initial
+			// state is not written back into the model.
 			checkBox_textBoxId.Checked = textBoxId.Enabled = (Model.Id != null);
-			// These handlers are subscribed after Text is assigned, so loading the value does not
-			// re-run TextBoxIdChanged. TextChanged and KeyUp both run it, so it may run twice per
-			// keystroke.
+			// On the first bind these handlers are subscribed after Text is assigned, so loading the
+			// value does not re-run TextBoxIdChanged. TextChanged and KeyUp both run it, so it may
+			// run twice per keystroke.
+			if (!handlersAttached) {
 			textBoxId.TextChanged += (o, e) => TextBoxIdChanged();
 			textBoxId.KeyUp += (o, e) => TextBoxIdChanged();
 			checkBox_textBoxId.CheckedChanged += (e, o) => {
@@ -167,27 +172,33 @@ namespace XmlDSig {
 				if (checkBox_textBoxId.Checked) Model.Id = textBoxId.Text; else Model.Id = null;
 				labelIdError.Visible = textBoxId.Enabled = checkBox_textBoxId.Checked;
 			};
+			}
 			// This assigns the same value as above, so CheckedChanged does not fire here.
 			textBoxId.Enabled = checkBox_textBoxId.Checked = (Model.Id != null);
 			SetValidationResult(Model.ValidateMimeType, labelMimeTypeError);
 			textBoxMimeType.Text = Model.MimeType;
 			checkBox_textBoxMimeType.Checked = textBoxMimeType.Enabled = (Model.MimeType != null);
+			if (!handlersAttached) {
 			textBoxMimeType.TextChanged += (o, e) => TextBoxMimeTypeChanged();
 			textBoxMimeType.KeyUp += (o, e) => TextBoxMimeTypeChanged();
 			checkBox_textBoxMimeType.CheckedChanged += (e, o) => {
 				if (checkBox_textBoxMimeType.Checked) Model.MimeType = textBoxMimeType.Text; else Model.MimeType = null;
 				labelMimeTypeError.Visible = textBoxMimeType.Enabled = checkBox_textBoxMimeType.Checked;
 			};
+			}
 			textBoxMimeType.Enabled = checkBox_textBoxMimeType.Checked = (Model.MimeType != null);
 			SetValidationResult(Model.ValidateEncoding, labelEncodingError);
 			textBoxEncoding.Text = Model.Encoding;
 			checkBox_textBoxEncoding.Checked = textBoxEncoding.Enabled = (Model.Encoding != null);
+			if (!handlersAttached) {
 			textBoxEncoding.TextChanged += (o, e) => TextBoxEncodingChanged();
 			textBoxEncoding.KeyUp += (o, e) => TextBoxEncodingChanged();
 			checkBox_textBoxEncoding.CheckedChanged += (e, o) => {
 				if (checkBox_textBoxEncoding.Checked) Model.Encoding = textBoxEncoding.Text; else Model.Encoding = null;
 				labelEncodingError.Visible = textBoxEncoding.Enabled = checkBox_textBoxEncoding.Checked;
 			};
+			}
+			handlersAttached = true;
 			textBoxEncoding.Enabled = checkBox_textBoxEncoding.Checked = (Model.Encoding != null);
 			// Layout runs only after all values and checkbox states are set.
 			VerticalFlowLayout.DoLayout(this);
