@@ -31,7 +31,7 @@ namespace XmlDSig
 		public void BindExact(PGPDataType model)
 		{
 			// On a first bind with null, Model is still null, so nothing is bound.
-			if(Model == model) return;
+			if(Model == model || model == null) return;
 			Model = model;
 			if(Model._choice_0 != null) {
 				if (userControl_choice_0 == null) Init_userControl_choice_0();
