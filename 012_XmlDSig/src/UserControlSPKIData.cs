@@ -31,6 +31,7 @@ public class UserControlSPKIData : UserControlBaseWithCtx<Ctx>
 public static Action<XmlDSig.http___www_w3_org_2000_09_xmldsig_.SPKIDataType> _sequence_0Add { get; set; }
 public static Func<XmlDSig.http___www_w3_org_2000_09_xmldsig_.SPKIDataType, XmlDSig.http___www_w3_org_2000_09_xmldsig_.SPKIDataType.__sequenceType_0, System.Threading.Tasks.Task<Boolean>> _sequence_0Remove { get; set; }
    XmlDSig.http___www_w3_org_2000_09_xmldsig_.SPKIData _Model;
+    bool _handlersAttached;
     public XmlDSig.http___www_w3_org_2000_09_xmldsig_.SPKIData Model { get => _Model; set => _Model = value; }
     public override IValidatable Validatable
     {
@@ -52,6 +53,9 @@ public static Func<XmlDSig.http___www_w3_org_2000_09_xmldsig_.SPKIDataType, XmlD
             // attached a second time for it.
             if (Model == model) return;
             Model = model;
+            if (!_handlersAttached)
+            {
+            _handlersAttached = true;
             button.Click += (o, e) =>
             {
                 if (_sequence_0Add != null) _sequence_0Add(Model);
@@ -89,6 +93,7 @@ public static Func<XmlDSig.http___www_w3_org_2000_09_xmldsig_.SPKIDataType, XmlD
                     dataGridViewEx_sequence_0.Rows.Remove(o1);
                 }
             };
+            }
             dataGridViewEx_sequence_0.DataSource = Model._sequence_0;
     
             VerticalFlowLayout.DoLayout(this);
