@@ -35,6 +35,7 @@ namespace XmlDSig {
         #endregion
         
         public SPKIDataType Model { get; set; }
+        private bool _sequence_0Wired;
         public override IValidatable Validatable {
             get {
                 return this.Model;
@@ -51,12 +52,13 @@ namespace XmlDSig {
         }
         
         public void BindExact(SPKIDataType model) {
-            // Handlers are attached on every bind, so rebinding the same model returns early
-            // rather than wiring the buttons a second time.
+            // Handlers are attached on the first bind only, and rebinding the same model returns early.
             if (this.Model == model) { return; }
             this.Model = model;
             
             #region _sequence_0
+            if (!this._sequence_0Wired) {
+            this._sequence_0Wired = true;
             this.button.Click += (o, e) => {
                 if (_sequence_0Add != null) { _sequence_0Add(this.Model); }
                 else {
@@ -93,6 +95,7 @@ namespace XmlDSig {
                     }
                 }
             };
+            }
             this.dataGridViewEx_sequence_0.DataSource = this.Model._sequence_0;
             #endregion
             
