@@ -23,6 +23,7 @@ namespace XmlDSig {
 		public System.Windows.Forms.Button button;
 		public System.Windows.Forms.Button button2;
 		public System.Windows.Forms.Button button3;
+		private bool handlersBound;
 		
 		public void InitializeComponent() {
 			this.dataGridViewTextBoxColumnAny = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -160,6 +161,7 @@ namespace XmlDSig {
 				return;
 			Model = model;
 			
+			if (!this.handlersBound) {
 			this.button.Click += (o, e) => {
 				if (SignaturePropertyAdd != null) SignaturePropertyAdd(Model);
 				else {
@@ -197,12 +199,14 @@ namespace XmlDSig {
 						break;
 				}
 			};
+			}
 			
 			this.dataGridViewExSignatureProperty.DataSource           = Model.SignatureProperty;
 			
 			this.SetValidationResult(Model.ValidateId, this.labelIdError);
 			this.textBoxId.Text    = Model.Id;
 			this.textBoxId.Enabled = this.checkBox_textBoxId.Checked = Model.Id != null;
+			if (!this.handlersBound) {
 			this.textBoxId.TextChanged        += (o, e) => TextBoxIdChanged();
 			this.textBoxId.KeyUp              += (o,e) => TextBoxIdChanged();
 			this.checkBox_textBoxId.CheckedChanged += (e, o) => {
@@ -210,6 +214,8 @@ namespace XmlDSig {
 				else                                            Model.Id = null;
 				this.labelIdError.Visible = this.textBoxId.Enabled = this.checkBox_textBoxId.Checked;
 			};
+			this.handlersBound = true;
+			}
 			this.textBoxId.Enabled = this.checkBox_textBoxId.Checked = Model.Id != null;
 			
 			VerticalFlowLayout.DoLayout(this);
