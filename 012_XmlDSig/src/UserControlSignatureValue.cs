@@ -19,6 +19,8 @@ namespace XmlDSig {
     public Label labelValueError;
 
     private SignatureValue model;
+    private bool handlersAttached;
+    private bool loading;
     public SignatureValue Model {
       get => model;
     set => model = value;
@@ -48,16 +50,18 @@ namespace XmlDSig {
       // Rebinding the same model returns early, so no second set of handlers is attached.
       if (Model == model) return;
       Model = model;
+      loading = true;
 
       SetValidationResult(this.Model.ValidateId, labelIdError);
       textBoxId.Text = Model.Id;
       checkBox_textBoxId.Checked = !(Model.Id == null);
       textBoxId.Enabled = !(Model.Id == null);
-      // Handlers are attached only after the fields are filled, so loading the model's values
-      // never writes back into the model.
-      textBoxId.TextChanged += (o, e) => TextBoxIdChanged();
-      textBoxId.KeyUp += (o, e) => TextBoxIdChanged();
-      checkBox_textBoxId.CheckedChanged += (e, o) => {
+      // Handlers are attached once and ignore changes made while loading, so loading the model's
+      // values never writes back into the model.
+      if (!handlersAttached) textBoxId.TextChanged += (o, e) => TextBoxIdChanged();
+      if (!handlersAttached) textBoxId.KeyUp += (o, e) => TextBoxIdChanged();
+      if (!handlersAttached) checkBox_textBoxId.CheckedChanged += (e, o) => {
+        if (loading) return;
         // Checking the box copies the current text, so an empty box gives an Id of "" rather than
         // null.
         if (checkBox_textBoxId.Checked) Model.Id = textBoxId.Text;
@@ -71,13 +75,16 @@ namespace XmlDSig {
       // Value
       SetValidationResult(Model.Validate_Value, labelValueError);
       filePickerValue.Value = Model.Value;
-      filePickerValue.ValueChanged += (o, e) => FilePickerValueChanged();
+      if (!handlersAttached) filePickerValue.ValueChanged += (o, e) => FilePickerValueChanged();
+      handlersAttached = true;
+      loading = false;
 
       VerticalFlowLayout.DoLayout(this);
       OnBound();
     }
 
     public void TextBoxIdChanged() {
+      if (loading) return;
       // An empty box stores null, which unchecks the checkbox and so disables the text box.
       Model.Id = textBoxId.Text == "" ? null : textBoxId.Text;
       checkBox_textBoxId.Checked = !(Model.Id == null);
@@ -85,6 +92,7 @@ namespace XmlDSig {
     }
 
     public void FilePickerValueChanged() {
+      if (loading) return;
       Model.Value = filePickerValue.Value;
       SetValidationResult(Model.Validate_Value, labelValueError);
     }
