@@ -42,6 +42,7 @@ namespace XmlDSig {
 
     public SignedInfo Model { get; set; }
     ValidationProfile profile;
+    bool handlersAdded;
 
     public override IValidatable Validatable => Model;
     public override ValidationProfile Profile { get => profile; set => profile = value; }
@@ -58,6 +59,7 @@ namespace XmlDSig {
       if (Model == model) return;
       Model = model;
 
+      if (!handlersAdded) {
       button.Click += (o, e) => {
         if (ReferenceAdd != null)
           ReferenceAdd (Model);
@@ -93,6 +95,7 @@ namespace XmlDSig {
           dataGridViewExReference.Rows.Remove (i);
         }
       };
+      }
 
       userControlCanonicalizationMethod.BindExact (Model.CanonicalizationMethod);
       userControlSignatureMethod.BindExact (Model.SignatureMethod);
@@ -101,6 +104,7 @@ namespace XmlDSig {
 
       textBoxId.Text = Model.Id;
       checkBox_textBoxId.Checked = textBoxId.Enabled = Model.Id != null;
+      if (!handlersAdded) {
       textBoxId.TextChanged += (o, e) => TextBoxIdChanged ();
       textBoxId.KeyUp += (o, e) => TextBoxIdChanged ();
       checkBox_textBoxId.CheckedChanged += (e, o) => {
@@ -111,6 +115,8 @@ namespace XmlDSig {
         labelIdError.Visible =
         textBoxId.Enabled = checkBox_textBoxId.Checked;
       };
+      handlersAdded = true;
+      }
       textBoxId.Enabled = checkBox_textBoxId.Checked = Model.Id != null;
 
       VerticalFlowLayout.DoLayout (this);
