@@ -22,6 +22,7 @@ namespace XmlDSig {
     static public Func<TransformType, TransformType.__choiceType_0, Task<bool>> _choice_0Remove {get;set;}
 
     TransformType _Model;
+    bool _HandlersAttached;
     public TransformType Model {get{return _Model;}set{_Model = value;}}
     public override obvaRel.Xsd.IValidatable Validatable {get{return Model;}}
 
@@ -43,6 +44,7 @@ namespace XmlDSig {
       if (Model == model) return;
       Model = model;
 
+      if (!_HandlersAttached) {
       // TransformType_choice_0
       button.Click += delegate {
         if (_choice_0Add != null)  _choice_0Add (Model);
@@ -74,6 +76,7 @@ namespace XmlDSig {
           dataGridViewEx_choice_0.Rows.Remove (_);
         }
       };
+      }
 
       // The column DataPropertyName values "any" and "XPath" must match property names on the
       // entry type, or those columns stay empty.
@@ -81,13 +84,16 @@ namespace XmlDSig {
       // The error label is filled at bind time, so an invalid loaded value shows before any edit.
       SetValidationResult (Model.ValidateAlgorithm, labelAlgorithmError);
 
-      // The text is assigned before the handlers are attached, so this initial value is not
-      // written back to the model.
+      // On the first bind the text is assigned before the handlers are attached, so this initial
+      // value is not written back to the model.
       textBoxAlgorithm.Text = Model.Algorithm;
+      if (!_HandlersAttached) {
       textBoxAlgorithm.TextChanged += delegate {TextBoxAlgorithmChanged ();};
       // Both events run the same update, so one keystroke validates twice; the update repeats
       // harmlessly.
       textBoxAlgorithm.KeyUp += delegate {TextBoxAlgorithmChanged ();};
+      _HandlersAttached = true;
+      }
 
       VerticalFlowLayout.DoLayout (this);
       OnBound ();
