@@ -36,6 +36,7 @@ namespace XmlDSig
         public override obvaRel.Xsd.IValidatable Validatable { get => Model; }
 
         obvaRel.Xsd.ValidationProfile profile = null;
+        bool handlersSubscribed = false;
         public override obvaRel.Xsd.ValidationProfile Profile { get => profile; set => profile = value; }
 
         public override void Bind(obvaRel.Xsd.IValidatable model)
@@ -49,6 +50,9 @@ namespace XmlDSig
             // for it.
             if (Model == model) return;
             Model = model;
+            // The handlers read Model when clicked, so they are subscribed only on the first bind.
+            if (!handlersSubscribed) {
+            handlersSubscribed = true;
 
             button.Click += (o, e) => {
                 if (TransformAdd != null)
@@ -79,6 +83,7 @@ namespace XmlDSig
                     if (TransformRemove == null || await TransformRemove(Model, (XmlDSig.http___www_w3_org_2000_09_xmldsig_.Transform)row.DataBoundItem))
                         dataGridViewExTransform.Rows.Remove(row);
             };
+            }
 
             // The grid shows the model's own list.
             dataGridViewExTransform.DataSource = Model.Transform;
