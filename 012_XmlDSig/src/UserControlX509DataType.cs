@@ -36,6 +36,7 @@ namespace XmlDSig
         public static Func<http___www_w3_org_2000_09_xmldsig_.X509DataType, http___www_w3_org_2000_09_xmldsig_.X509DataType.__sequenceType_0, Task<bool>> _sequence_0Remove { get; set; }
 
         private http___www_w3_org_2000_09_xmldsig_.X509DataType _model;
+        private bool _handlersAttached;
         public http___www_w3_org_2000_09_xmldsig_.X509DataType Model { get => _model; set => _model = value; }
 
         public override IValidatable Validatable { get { return Model; } }
@@ -52,12 +53,16 @@ namespace XmlDSig
             // Binding the same model again is a no-op.
             if (Model == model) return;
             Model = model;
+            if (!_handlersAttached)
+            {
+            _handlersAttached = true;
             // The new entry gets __Parent before it is edited. It joins the list only when the
             // dialog returns OK, so a cancelled entry is dropped.
             button.Click += (o, e) => { if (_sequence_0Add != null) _sequence_0Add(Model); else { var s = new UserControl_sequence_02 { Profile = Profile, Ctx = Ctx }; s.BindExact(new http___www_w3_org_2000_09_xmldsig_.X509DataType.__sequenceType_0 { __Parent = Model }); var fd = new FormDialog(s) { Text = "_sequence_0" }; if (fd.ShowDialog() == DialogResult.OK) Model._sequence_0.Add(s.Model); } };
             // The dialog edits the live row object, not a copy, and its result is ignored.
             button2.Click += (o, e) => { if (dataGridViewEx_sequence_0.SelectedRows.Count > 0) { var v = (http___www_w3_org_2000_09_xmldsig_.X509DataType.__sequenceType_0)dataGridViewEx_sequence_0.SelectedRows[0].DataBoundItem; var s = new UserControl_sequence_02 { Profile = Profile, Ctx = Ctx }; s.BindExact(v); var fd = new FormDialog(s) { Text = "_sequence_0" }; fd.ShowDialog(); } };
             button3.Click += async (o, e) => { foreach (DataGridViewRow v in dataGridViewEx_sequence_0.SelectedRows) { if (_sequence_0Remove != null) { var b = await _sequence_0Remove(Model, (http___www_w3_org_2000_09_xmldsig_.X509DataType.__sequenceType_0)v.DataBoundItem); if (!b) break; } dataGridViewEx_sequence_0.Rows.Remove(v); } };
+            }
             // The grid binds to the model's own list, so list changes show up as rows.
             dataGridViewEx_sequence_0.DataSource = Model._sequence_0;
 
