@@ -46,6 +46,10 @@ namespace XmlDSig {
 			if (Model.any != null) {
 				if (userControlAny == null) Init_userControlAny();
 				userControlAny.BindExact(Model.any);
+			} else if (userControlAny != null) {
+				groupBoxAny.Controls.Remove(userControlAny);
+				userControlAny.Dispose();
+				userControlAny = null;
 			}
 			// Set before CheckedChanged is hooked, so this first sync neither creates nor clears
 			// Model.any.
