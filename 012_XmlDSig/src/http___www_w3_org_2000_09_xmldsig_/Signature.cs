@@ -52,18 +52,23 @@ public class Signature: SignatureType, INativeSerializable, IValidatable, ITree,
       
             xr.ObjectParsingStart(n);
             xr.Read(); // read into element
+      SkipWhitespace(xr);
       // Children are matched in schema order; one out of order is not read here and is skipped by
       // the depth loop below.
       if (XmlDSig.http___www_w3_org_2000_09_xmldsig_.SignedInfo.CanDeserialize(xr, "SignedInfo", "http://www.w3.org/2000/09/xmldsig#"))
         n.SignedInfo = XmlDSig.http___www_w3_org_2000_09_xmldsig_.SignedInfo.Deserialize(xr);
+      SkipWhitespace(xr);
       if (XmlDSig.http___www_w3_org_2000_09_xmldsig_.SignatureValue.CanDeserialize(xr, "SignatureValue", "http://www.w3.org/2000/09/xmldsig#"))
         n.SignatureValue = XmlDSig.http___www_w3_org_2000_09_xmldsig_.SignatureValue.Deserialize(xr);
+      SkipWhitespace(xr);
       if (XmlDSig.http___www_w3_org_2000_09_xmldsig_.KeyInfo.CanDeserialize(xr, "KeyInfo", "http://www.w3.org/2000/09/xmldsig#"))
         n.KeyInfo = XmlDSig.http___www_w3_org_2000_09_xmldsig_.KeyInfo.Deserialize(xr);
+      SkipWhitespace(xr);
       // A list is always assigned, even an empty one, so Object is never null after reading.
       var ___Object = new BindingList<XmlDSig.http___www_w3_org_2000_09_xmldsig_.Object>();
       while (XmlDSig.http___www_w3_org_2000_09_xmldsig_.Object.CanDeserialize(xr, "Object", "http://www.w3.org/2000/09/xmldsig#")) {
         ___Object.Add(XmlDSig.http___www_w3_org_2000_09_xmldsig_.Object.Deserialize(xr));
+        SkipWhitespace(xr);
       }
       n.Object = ___Object;
       if (xr.NodeType != XmlNodeType.EndElement)
@@ -122,6 +127,12 @@ public class Signature: SignatureType, INativeSerializable, IValidatable, ITree,
   public static new bool CanDeserialize(XmlReaderEx xr, string localName, string ns)
   {
     return xr.NamespaceURI == ns && xr.LocalName == localName && xr.NodeType == XmlNodeType.Element;
+  }
+
+  private static void SkipWhitespace(XmlReaderEx xr)
+  {
+    while (xr.NodeType == XmlNodeType.Whitespace || xr.NodeType == XmlNodeType.SignificantWhitespace)
+      xr.Read();
   }
 
   public Signature CopyTo(Signature dest, MappingContext ctx)
