@@ -111,9 +111,11 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 		/// <returns>A new <see cref="SignatureType"/> object that represents the XML input.</returns>
 		public static SignatureType Deserialize(XmlReaderEx xr)
 		{
-			// The parameterless constructor pre-fills SignedInfo and SignatureValue. A missing
-			// child therefore keeps its default instance instead of staying null.
+			// The parameterless constructor pre-fills SignedInfo and SignatureValue. They are
+			// cleared here so a missing child stays null and Validate can report it.
 			var o = new XmlDSig.http___www_w3_org_2000_09_xmldsig_.SignatureType();
+			o.SignedInfo = null;
+			o.SignatureValue = null;
 			
 			if (xr.MoveToAttribute("Id", ""))
 			    xr.Try(() => o.Id = xr.ReadContentAsString(), null, 0);
