@@ -9,6 +9,7 @@ using obvaRel.Util;
 using fenbeLix;
 using System.IO;
 using System.Text.RegularExpressions;
+using System.Net;
 
 namespace rensaVik {
 	public class AccountWebServer {
@@ -58,13 +59,13 @@ namespace rensaVik {
 					s = s.TrimEnd(':');
 					s += "...";
 				}
-				return s.Replace(":", ", ");
+				return WebUtility.HtmlEncode(s.Replace(":", ", "));
 			} else if(columnName == "path") {
 				string path = "" + obj;
 				string fileName = Path.GetFileName(path);
 				return "<a title=\"" + path + "\" class=\"table-action\" href=chybny_soubor/" + Uri.EscapeDataString(path) + " target=blank onclick=\"window.open(this.href, 'mywin', 'left=20,top=20,width=800,height=500,toolbar=0,resizable=1,scrollbars=1'); return false;\">" + fileName + "</a>";
 			} else {
-				return "" + obj;
+				return WebUtility.HtmlEncode("" + obj);
 			}
 		}
 
@@ -202,12 +203,12 @@ namespace rensaVik {
 			var search = "<p>"
 				+ "<form action=hledat method=get>"
 				+ "<table class=\"table-search\">"
-				+ "<tr><td class=\"td-search-label\">RČ:<td class=\"td-search-input\"><input name=rc value=\"" + rc + "\"> "
-				+ "<tr><td class=\"td-search-label\">IČP odesílatel:<td class=\"td-search-input\"><input name=odesilatel value=\"" + odesilatel + "\"> "
-				+ "<tr><td class=\"td-search-label\">IČP příjemce:<td class=\"td-search-input\"><input name=prijemce value=\"" + prijemce + "\"> "
-				+ "<tr><td class=\"td-search-label\">Od (den.mes.rok):<td class=\"td-search-input\"><input name=datumOd value=\"" + datumOd + "\"> "
-				+ "<tr><td class=\"td-search-label\">Do (den.mes.rok):<td class=\"td-search-input\"><input name=datumDo value=\"" + datumDo + "\"> "
-				+ "<tr><td class=\"td-search-label\">Příloha:<td class=\"td-search-input\"><input name=priloha value=\"" + priloha + "\"> "
+				+ "<tr><td class=\"td-search-label\">RČ:<td class=\"td-search-input\"><input name=rc value=\"" + WebUtility.HtmlEncode(rc) + "\"> "
+				+ "<tr><td class=\"td-search-label\">IČP odesílatel:<td class=\"td-search-input\"><input name=odesilatel value=\"" + WebUtility.HtmlEncode(odesilatel) + "\"> "
+				+ "<tr><td class=\"td-search-label\">IČP příjemce:<td class=\"td-search-input\"><input name=prijemce value=\"" + WebUtility.HtmlEncode(prijemce) + "\"> "
+				+ "<tr><td class=\"td-search-label\">Od (den.mes.rok):<td class=\"td-search-input\"><input name=datumOd value=\"" + WebUtility.HtmlEncode(datumOd) + "\"> "
+				+ "<tr><td class=\"td-search-label\">Do (den.mes.rok):<td class=\"td-search-input\"><input name=datumDo value=\"" + WebUtility.HtmlEncode(datumDo) + "\"> "
+				+ "<tr><td class=\"td-search-label\">Příloha:<td class=\"td-search-input\"><input name=priloha value=\"" + WebUtility.HtmlEncode(priloha) + "\"> "
 				+ "</table>"
 				+ "<div class=\"navbar\"><input class=\"navitem search-button\" type=submit value=Hledat></div>"
 				+ "</form>";
@@ -340,7 +341,7 @@ namespace rensaVik {
 
 		public string GetZpravaPage(Guid _id) {
 			Zprava z = _ar.FileMessageStore.LoadMessage(_id, true);
-			string prilohyAsHtml = string.Join(" ", z.Prilohy.Select(p => "<a href=" + z.Id + "?priloha=" + Uri.EscapeDataString(p.Nazev) + ">" + p.Nazev + "</a>").ToArray());
+			string prilohyAsHtml = string.Join(" ", z.Prilohy.Select(p => "<a href=" + z.Id + "?priloha=" + Uri.EscapeDataString(p.Nazev) + ">" + WebUtility.HtmlEncode(p.Nazev) + "</a>").ToArray());
 			string messageHtml = "<meta content=\"text/html; charset=utf-8\" http-equiv=\"Content-Type\" />" + (string.IsNullOrEmpty(prilohyAsHtml) ? "" : "Přílohy: " + prilohyAsHtml) + "<h3>" + z.Kategorie + "</h3>" + z.Html;
 			return messageHtml;
 		}

@@ -154,11 +154,11 @@ namespace rensaVik.Tests
 			TestPki.WaitFor(() => File.Exists(Path.Combine(f.CfgA.OutgoingFolder, "chyba", f.BadName)), 60, "bad file in the error folder");
 			var page = f.Web.Get(f.A.Icp + "/chybne_soubory");
 			Assert.Contains(f.BadName, page);
-			Assert.Contains("chybi element 'dasta'", page);
+			Assert.Contains(WebUtility.HtmlEncode("chybi element 'dasta'"), page);
 			Assert.Equal("<zprava>neni DASTA</zprava>", f.Web.Get(f.A.Icp + "/chybny_soubor/" + Uri.EscapeDataString(f.BadName)));
 			// a recipient that is not registered: the file is not sent
 			Assert.True(File.Exists(Path.Combine(f.CfgA.OutgoingFolder, "chyba", "neregistrovany.xml")));
-			Assert.Contains("Příjemce 59999999 není registrován.", page);
+			Assert.Contains(WebUtility.HtmlEncode("Příjemce 59999999 není registrován."), page);
 		}
 
 		[Fact]
