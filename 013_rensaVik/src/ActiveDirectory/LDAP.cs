@@ -87,6 +87,8 @@ namespace ActiveDirectory {
 		public bool AuthenticateUser(string username, string password) {
 			try {
 				bool ok;
+				if(string.IsNullOrEmpty(password))
+					return false;
 				ok = Search(username, password, MemberOf) != null;
 				return ok;
 			}
