@@ -140,9 +140,9 @@ CREATE TABLE [chyba](
 				if (e.Info != null)
 				{
 					if (e.Info.RC != null) dr["rc"] = e.Info.RC.TrimLength(10);
-					dr["predmet"] = _(e.Info.Nazev);
-					dr["jmeno"] = _(e.Info.Jmeno);
-					dr["prijmeni"] = _(e.Info.Prijmeni);
+					dr["predmet"] = _(e.Info.Nazev?.TrimLength(50));
+					dr["jmeno"] = _(e.Info.Jmeno?.TrimLength(50));
+					dr["prijmeni"] = _(e.Info.Prijmeni?.TrimLength(50));
 				}
 				dt.Rows.Add(dr);
 				SubmitChanges(dt, true);
