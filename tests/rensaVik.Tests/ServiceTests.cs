@@ -33,7 +33,7 @@ namespace rensaVik.Tests
 			install = ServiceProcess.Run(home, "--install sluzba heslo dontstart", new eZpravaWindowsServiceSettings { WebServer = new Config { Port = 8123 } });
 			Assert.Contains("Settings loaded from: " + home, install);
 			Assert.Contains("Win32Exception", install);
-			Assert.Contains("netsh http add urlacl url=http://localhost:8123/ user=Everyone", File.ReadAllText(Path.Combine(home, "allow_server.bat")));
+			Assert.Contains("netsh http add urlacl url=http://localhost:8123/ sddl=D:(A;;GX;;;WD)", File.ReadAllText(Path.Combine(home, "allow_server.bat")));
 			Assert.Contains("netsh http delete urlacl url=http://localhost:8123/", File.ReadAllText(Path.Combine(home, "allow_server_undo.bat")));
 			var uninstall = ServiceProcess.Run(home, "--uninstall");
 			Assert.Contains("Stopping service...", uninstall);

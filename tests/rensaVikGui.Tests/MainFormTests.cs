@@ -212,7 +212,7 @@ namespace rensaVikGui.Tests
 			});
 			Assert.Contains("NotImplementedException", opening);
 			Assert.Contains("ProjectInstaller.AllowPublicServer", install);
-			Assert.Contains("netsh http add urlacl url=http://127.0.0.1:8124/ user=Everyone", File.ReadAllText(Path.Combine(home.Dir, "allow_server.bat")));
+			Assert.Contains("netsh http add urlacl url=http://127.0.0.1:8124/ sddl=D:(A;;GX;;;WD)", File.ReadAllText(Path.Combine(home.Dir, "allow_server.bat")));
 			Assert.Contains("NotImplementedException", uninstall);
 			Assert.Contains("NotImplementedException", start);
 			Assert.Contains("NotImplementedException", stop);
