@@ -1121,7 +1121,7 @@ namespace rensaVik
             dataGridViewTextBoxColumnIcp.Width = 300;
             // groupBoxForwardingRules
             groupBoxForwardingRules.Name = "groupBoxForwardingRules";
-            groupBoxForwardingRules.Location = new System.Drawing.Point(5, 803);
+            groupBoxForwardingRules.Location = new System.Drawing.Point(5, 928);
             groupBoxForwardingRules.Size = new System.Drawing.Size(634, 106);
             groupBoxForwardingRules.Text = "Pravidla přeposílání";
             groupBoxForwardingRules.Padding = new System.Windows.Forms.Padding(2, 2, 2, 2);
@@ -1132,7 +1132,7 @@ namespace rensaVik
             groupBoxForwardingRules.Controls.Add(button3);
             // groupBoxWatchDog
             groupBoxWatchDog.Name = "groupBoxWatchDog";
-            groupBoxWatchDog.Location = new System.Drawing.Point(5, 909);
+            groupBoxWatchDog.Location = new System.Drawing.Point(5, 1034);
             groupBoxWatchDog.Size = new System.Drawing.Size(648, 239);
             groupBoxWatchDog.Text = "WatchDog";
             groupBoxWatchDog.Padding = new System.Windows.Forms.Padding(2, 2, 2, 2);
@@ -1140,49 +1140,49 @@ namespace rensaVik
             groupBoxWatchDog.Controls.Add(userControlWatchDog);
             // buttonTestCert
             buttonTestCert.Name = "buttonTestCert";
-            buttonTestCert.Location = new System.Drawing.Point(5, 1148);
+            buttonTestCert.Location = new System.Drawing.Point(5, 1273);
             buttonTestCert.Size = new System.Drawing.Size(250, 25);
             buttonTestCert.Text = "TestCert";
             buttonTestCert.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
             buttonTestCert.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
             // buttonTestIMAP
             buttonTestIMAP.Name = "buttonTestIMAP";
-            buttonTestIMAP.Location = new System.Drawing.Point(5, 1173);
+            buttonTestIMAP.Location = new System.Drawing.Point(5, 1298);
             buttonTestIMAP.Size = new System.Drawing.Size(250, 25);
             buttonTestIMAP.Text = "TestIMAP";
             buttonTestIMAP.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
             buttonTestIMAP.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
             // buttonTestSMTP
             buttonTestSMTP.Name = "buttonTestSMTP";
-            buttonTestSMTP.Location = new System.Drawing.Point(5, 1198);
+            buttonTestSMTP.Location = new System.Drawing.Point(5, 1323);
             buttonTestSMTP.Size = new System.Drawing.Size(250, 25);
             buttonTestSMTP.Text = "TestSMTP";
             buttonTestSMTP.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
             buttonTestSMTP.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
             // buttonTestB2BVZP
             buttonTestB2BVZP.Name = "buttonTestB2BVZP";
-            buttonTestB2BVZP.Location = new System.Drawing.Point(5, 1223);
+            buttonTestB2BVZP.Location = new System.Drawing.Point(5, 1348);
             buttonTestB2BVZP.Size = new System.Drawing.Size(250, 25);
             buttonTestB2BVZP.Text = "TestB2BVZP";
             buttonTestB2BVZP.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
             buttonTestB2BVZP.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
             // buttonTestDir
             buttonTestDir.Name = "buttonTestDir";
-            buttonTestDir.Location = new System.Drawing.Point(5, 1248);
+            buttonTestDir.Location = new System.Drawing.Point(5, 1373);
             buttonTestDir.Size = new System.Drawing.Size(250, 25);
             buttonTestDir.Text = "TestDir";
             buttonTestDir.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
             buttonTestDir.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
             // buttonGenerovatTestovacíZprávu
             buttonGenerovatTestovacíZprávu.Name = "buttonGenerovatTestovacíZprávu";
-            buttonGenerovatTestovacíZprávu.Location = new System.Drawing.Point(5, 1273);
+            buttonGenerovatTestovacíZprávu.Location = new System.Drawing.Point(5, 1398);
             buttonGenerovatTestovacíZprávu.Size = new System.Drawing.Size(250, 25);
             buttonGenerovatTestovacíZprávu.Text = "GenerovatTestovacíZprávu";
             buttonGenerovatTestovacíZprávu.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
             buttonGenerovatTestovacíZprávu.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
             // buttonTestSigningCert
             buttonTestSigningCert.Name = "buttonTestSigningCert";
-            buttonTestSigningCert.Location = new System.Drawing.Point(5, 1298);
+            buttonTestSigningCert.Location = new System.Drawing.Point(5, 1423);
             buttonTestSigningCert.Size = new System.Drawing.Size(250, 25);
             buttonTestSigningCert.Text = "TestSigningCert";
             buttonTestSigningCert.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
@@ -1231,7 +1231,7 @@ namespace rensaVik
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             Padding = new System.Windows.Forms.Padding(5, 5, 5, 5);
             Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            ClientSize = new System.Drawing.Size(660, 1328);
+            ClientSize = new System.Drawing.Size(660, 1453);
             Name = "userControlAccountConfigType";
             Text = "userControlAccountConfigType";
             ResumeLayout(false);
