@@ -59,6 +59,8 @@ namespace rensaVik
 
         public override IValidatable Validatable { get { return Model; } }
 
+        private bool _HandlersAttached;
+
         private ValidationProfile _Profile;
         public override ValidationProfile Profile { get { return _Profile; } set { _Profile = value; } }
 
@@ -82,7 +84,11 @@ namespace rensaVik
 
             Model = model;
 
+            bool attach = !_HandlersAttached;
+            _HandlersAttached = true;
 
+            if (attach)
+            {
                 button.Click += (o, e) =>
                 {
                     if (AccountsAdd != null)
@@ -140,6 +146,7 @@ namespace rensaVik
 
                     }
                 };
+            }
 
             dataGridViewExAccounts.DataSource = Model.Accounts;
             userControlWebServer.BindExact(Model.WebServer);
@@ -149,9 +156,13 @@ namespace rensaVik
             // folder. The checkbox shows whether a value is set.
             checkBox_textBoxDataDirectory.Checked = textBoxDataDirectory.Enabled = Model.DataDirectory != null;
 
+            if (attach)
+            {
             textBoxDataDirectory.TextChanged += (o, e) => this.TextBoxDataDirectoryChanged();
             textBoxDataDirectory.KeyUp       += (o, e) => this.TextBoxDataDirectoryChanged();
+            }
 
+            if (attach)
             checkBox_textBoxDataDirectory.CheckedChanged += (e, o) =>
             {
                 // The error label is visible only while a custom directory is in use.
@@ -170,6 +181,7 @@ namespace rensaVik
 
             textBoxDataDirectory.Enabled = checkBox_textBoxDataDirectory.Checked = Model.DataDirectory != null;
 
+            if (attach)
             buttonDataDirectory.Click += (o, e) =>
             {
                 var dd = GetFolderBrowserDialog(Model.DataDirectory);
