@@ -40,9 +40,10 @@ namespace rensaVik {
 			// Rebinding the same model returns here, so that model's handlers are never attached
 			// twice.
 			if (Model == model) return;
+			var wasBound = Model != null;
 			Model = model;
 
-			this.button.Click += (o, e) => {
+			if (!wasBound) this.button.Click += (o, e) => {
 				// A set hook takes over completely and the default dialog is not shown.
 				if (FailoverPathsAdd != null) {
 					FailoverPathsAdd(Model);
@@ -60,7 +61,7 @@ namespace rensaVik {
 				if (formDialog.ShowDialog() == DialogResult.OK) Model.FailoverPaths.Add(userControlLdapPathType.Model);
 			};
 
-			this.button2.Click += (o, e) => {
+			if (!wasBound) this.button2.Click += (o, e) => {
 				// Only the first selected row is opened. The item itself is bound rather than a
 				// copy, and the dialog result is not checked.
 				if (this.dataGridViewExFailoverPaths.SelectedRows.Count > 0) {
@@ -76,7 +77,7 @@ namespace rensaVik {
 				}
 			};
 
-			this.button3.Click += async (o, e) => {
+			if (!wasBound) this.button3.Click += async (o, e) => {
 				// A remove hook returning false stops the loop; rows already handled stay removed
 				// and the rest stay. With no hook, every selected row is removed.
 				foreach (var row in this.dataGridViewExFailoverPaths.SelectedRows.Cast<DataGridViewRow>()) {
@@ -88,7 +89,7 @@ namespace rensaVik {
 				}
 			};
 
-			this.button4.Click += (o, e) => {
+			if (!wasBound) this.button4.Click += (o, e) => {
 				if (AuthorizationAdd != null) {
 					AuthorizationAdd(Model);
 					return;
@@ -105,7 +106,7 @@ namespace rensaVik {
 				if (formDialog.ShowDialog() == DialogResult.OK) Model.Authorization.Add(userControlLdapAuthorizationType.Model);
 			};
 
-			this.button5.Click += (o, e) => {
+			if (!wasBound) this.button5.Click += (o, e) => {
 				if (this.dataGridViewExAuthorization.SelectedRows.Count > 0) {
 					var item = (https___ezprava_net_eZpravaWindowsServiceGui.LdapAuthorizationType)this.dataGridViewExAuthorization.SelectedRows[0].DataBoundItem;
 					var userControlLdapAuthorizationType = new UserControlLdapAuthorizationType {
@@ -119,7 +120,7 @@ namespace rensaVik {
 				}
 			};
 
-			this.button6.Click += async (o, e) => {
+			if (!wasBound) this.button6.Click += async (o, e) => {
 				foreach (var row in this.dataGridViewExAuthorization.SelectedRows.Cast<DataGridViewRow>()) {
 					if (AuthorizationRemove != null) {
 						var result = await AuthorizationRemove(Model, (https___ezprava_net_eZpravaWindowsServiceGui.LdapAuthorizationType)row.DataBoundItem);
@@ -131,15 +132,15 @@ namespace rensaVik {
 
 			this.textBoxPath.Text = Model.Path;
 			// KeyUp also pushes the text, in addition to TextChanged.
-			this.textBoxPath.TextChanged += (o, e) => TextBoxPathChanged();
-			this.textBoxPath.KeyUp += (o, e) => TextBoxPathChanged();
+			if (!wasBound) this.textBoxPath.TextChanged += (o, e) => TextBoxPathChanged();
+			if (!wasBound) this.textBoxPath.KeyUp += (o, e) => TextBoxPathChanged();
 
 			this.textBoxMemberOf.Text = Model.MemberOf;
 			// A checked box means MemberOf is non-null. Null disables the text box.
 			this.checkBox_textBoxMemberOf.Checked = this.textBoxMemberOf.Enabled = (Model.MemberOf != null);
-			this.textBoxMemberOf.TextChanged += (o, e) => TextBoxMemberOfChanged();
-			this.textBoxMemberOf.KeyUp += (o, e) => TextBoxMemberOfChanged();
-			this.checkBox_textBoxMemberOf.CheckedChanged += (e, o) => {
+			if (!wasBound) this.textBoxMemberOf.TextChanged += (o, e) => TextBoxMemberOfChanged();
+			if (!wasBound) this.textBoxMemberOf.KeyUp += (o, e) => TextBoxMemberOfChanged();
+			if (!wasBound) this.checkBox_textBoxMemberOf.CheckedChanged += (e, o) => {
 				// Unchecking stores null but keeps the typed text, so re-checking restores it.
 				// Re-checking with an empty box stores "" rather than null.
 				this.labelMemberOfError.Visible = this.textBoxMemberOf.Enabled = this.checkBox_textBoxMemberOf.Checked;
@@ -154,7 +155,7 @@ namespace rensaVik {
 			this.dataGridViewExFailoverPaths.DataSource = Model.FailoverPaths;
 			this.dataGridViewExAuthorization.DataSource = Model.Authorization;
 
-			this.buttonTestAuthenticate.Click += (o, e) => {
+			if (!wasBound) this.buttonTestAuthenticate.Click += (o, e) => {
 				// With no hook set, the model's own stub runs.
 				if (buttonTestAuthenticateClicked != null) buttonTestAuthenticateClicked(this);
 				else Model.TestAuthenticate_stub();
