@@ -51,8 +51,14 @@ namespace eZpravaWindowsServiceGui
                 {
                     // OK - kontext uzavírán hned
                     WrapperImpersonationContext winContext = WrapperImpersonationContext.Impersonate(_login.Domain, _login.Username, _login.Password);
-                    a();
-                    winContext.Leave();
+                    try
+                    {
+                        a();
+                    }
+                    finally
+                    {
+                        winContext.Leave();
+                    }
                 }
                 catch (Exception e)
                 {
@@ -95,10 +101,10 @@ namespace eZpravaWindowsServiceGui
             bool success = false;
             RunAsUser(() =>
             {
-                success = true;
                 // CopyFrom fills the existing model, so the rest of the form keeps working with
                 // the same _model instance.
                 _model = _model.CopyFrom (eZpravaWindowsServiceSettings.Load(path));
+                success = true;
                 if (validateAll)
                 {
                     foreach (var acc in _model.Accounts)
@@ -151,6 +157,7 @@ namespace eZpravaWindowsServiceGui
 
                     Close();
                     Thread.Sleep(1000);
+                    return;
                 }
 
                 try
