@@ -468,7 +468,7 @@ public string Domain {
 	{
 	var values = new[]
 	             {
-	             Domain ?? "", Username ?? "", Password ?? "", 
+	             Domain ?? "", Username ?? "", string.IsNullOrEmpty(Password) ? "" : "******", 
                 /*ValuesForToString.WindowsLoginTypeType{*/
                 /*}ValuesForToString.WindowsLoginTypeType*/
 	             };
