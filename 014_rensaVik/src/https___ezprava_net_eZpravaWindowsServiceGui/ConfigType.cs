@@ -331,8 +331,12 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
                 // is not matched here and ends up skipped by the loop below.
                 if (xr.IsElement("Port", "https://ezprava.net/eZpravaWindowsServiceGui") && !xr.SkipNill())
                     xr.Try(() => o.Port = XmlConvert.ToUInt16(xr.ReadElementContentAsString()), "C:\\git\\ezprava\\eZpravaWindowsServiceGui\\generated\\eZpravaWindowsService.xsd", 906);
-                if (xr.IsElement("PortTls", "https://ezprava.net/eZpravaWindowsServiceGui") && !xr.SkipNill())
-                    xr.Try(() => o.PortTls = XmlConvert.ToUInt16(xr.ReadElementContentAsString()), "C:\\git\\ezprava\\eZpravaWindowsServiceGui\\generated\\eZpravaWindowsService.xsd", 913);
+                if (xr.IsElement("PortTls", "https://ezprava.net/eZpravaWindowsServiceGui")) {
+                    if (xr.SkipNill())
+                        o.PortTls = null;
+                    else
+                        xr.Try(() => o.PortTls = XmlConvert.ToUInt16(xr.ReadElementContentAsString()), "C:\\git\\ezprava\\eZpravaWindowsServiceGui\\generated\\eZpravaWindowsService.xsd", 913);
+                }
                 if (xr.IsElement("TlsCertThumbprint", "https://ezprava.net/eZpravaWindowsServiceGui") && !xr.SkipNill())
                     xr.Try(() => o.TlsCertThumbprint = xr.ReadElementContentAsString(), "C:\\git\\ezprava\\eZpravaWindowsServiceGui\\generated\\eZpravaWindowsService.xsd", 922);
                 if (xr.IsElement("Domain", "https://ezprava.net/eZpravaWindowsServiceGui") && !xr.SkipNill())
