@@ -437,9 +437,10 @@ namespace FastGraphDB
                     Index = map.Count,
                     IsSrc = _node.IsSrc,
                     Edges = new List<Edge>(),
-                    Mask = _node.Mask
+                    Mask = _node.Mask,
+                    Weight = _node.Weight
                 };
-                map.Add(index, n.Index); db.Nodes.Add(n); db.IdToIndex.Add(n.Id, n.Index);
+                map.Add(index, n.Index); db.Nodes.Add(n); db.IdToIndex.Add(n.Id, n.Index); db.Graph.Add(n.Edges);
             }
             // The node is read back from db.Nodes because Node is a struct. The returned copy
             // shares its Edges list, so edges added to it do appear in the subgraph.
@@ -488,9 +489,9 @@ namespace FastGraphDB
         public DB GetSubgraph(IEnumerable<Node> nodes, int maxPathLength, EdgeSelector edgeSelector = null)
         {
             // The subgraph shares the Labels list and LabelToMask dictionary with this database,
-            // so defining a label on either adds it to both. LabelsCount and ElementaryLabels are
-            // not carried over, so a label defined on the subgraph starts again at bit 0.
-            var db = new DB { IdToIndex = new Dictionary<string, int>(), Labels = this.Labels, LabelToMask = this.LabelToMask };
+            // so defining a label on either adds it to both. LabelsCount is copied and
+            // ElementaryLabels is shared, so a label defined on the subgraph takes the next free bit.
+            var db = new DB { IdToIndex = new Dictionary<string, int>(), Labels = this.Labels, LabelToMask = this.LabelToMask, LabelsCount = this.LabelsCount, ElementaryLabels = this.ElementaryLabels };
             var map = new Dictionary<int, int>();
             // With a path length of zero and no selector, only edges between the given nodes are
             // kept. The depth-0 rule in AddNodeRecursively lets this selector run although the
@@ -766,10 +767,9 @@ namespace FastGraphDB
         public NodeResults<T> GetNodeResults<T>(IEnumerable<Node> nodes, NodeResult<T>.InitFcn fcn = null)
         {
             var initNodes = new NodeResults<T>(nodes);
-            // Assumes the results are in input order. Duplicate nodes shorten initNodes, so the
-            // index can go past its end.
+            // Each distinct node is initialised once, in order of first appearance.
             if (fcn != null)
-                for (int i = 0; i < nodes.Count(); i++)
+                for (int i = 0; i < initNodes.Count; i++)
                 {
                     fcn(initNodes[i]);
                 }
@@ -893,6 +893,7 @@ namespace FastGraphDB
                     for (int j = 0; j < Graph[i].Count; j++)
                     {
                         var e = Graph[i][j];
+                        if (e.IsReverse) continue;
                         s.WriteLine("\"{0}\" -> \"{1}\" [label={2}]", Nodes[i].Id, Nodes[e.NodeDest].Id, GetLabels(e.Labels).FirstOrDefault());
                     }
                 }
@@ -904,17 +905,17 @@ namespace FastGraphDB
             var str = new StringBuilder();
             str.AppendLine("<gexf xmlns:viz=\"http://www.gephi.org/gexf/viz\" xmlns=\"http://www.gephi.org/gexf\"><graph defaultedgetype=\"directed\" idtype=\"string\" type=\"static\"><nodes>");
             str.AppendLine(Nodes.Select(n => new { n, viz = getNodeVisualInfo == null ? new NodeVisualInfo { Color = Color.Silver, Name = n.Id, Label = n.Labels.FirstOrDefault(), Size = 1 } : getNodeVisualInfo(n) }).
-                Select(a => "<node id=\"" + a.n.Id + "\" label=\"" + a.viz.Name + " [label=" + a.viz.Label + "] Index=" + a.n.Index + " OutDegree=" + a.n.OutDegree + "\"><viz:size value=\"" + 10 + "\"/>" + "<viz:color b=\"" + a.viz.Color.B + "\" r=\"" + a.viz.Color.R + "\" g=\"" + a.viz.Color.G + "\"/></node>").
+                Select(a => "<node id=\"" + System.Security.SecurityElement.Escape(a.n.Id) + "\" label=\"" + System.Security.SecurityElement.Escape(a.viz.Name) + " [label=" + System.Security.SecurityElement.Escape(a.viz.Label) + "] Index=" + a.n.Index + " OutDegree=" + a.n.OutDegree + "\"><viz:size value=\"" + 10 + "\"/>" + "<viz:color b=\"" + a.viz.Color.B + "\" r=\"" + a.viz.Color.R + "\" g=\"" + a.viz.Color.G + "\"/></node>").
                 Join(Environment.NewLine));
             str.AppendLine("</nodes><edges>");
             foreach (var node in Nodes)
             {
                 Func<Edge, string> selector = null;
                 {
-                    // Only reverse edges are written, and source/target follow the stored
+                    // Only forward edges are written, and source/target follow the stored
                     // direction.
-                    var outputEdges = node.Edges.Where(e => e.IsReverse);
-                    if (selector == null) selector = e => "<edge id=\"e" + node.Index + "_" + e.NodeDest + "_" + GetLabels(e.Labels).FirstOrDefault() + "\" source=\"" + node.Id + "\" target=\"" + Nodes[e.NodeDest].Id + "\" weight=\"" + 1 + "\"/>";
+                    var outputEdges = node.Edges.Where(e => !e.IsReverse);
+                    if (selector == null) selector = e => "<edge id=\"e" + node.Index + "_" + e.NodeDest + "_" + System.Security.SecurityElement.Escape(GetLabels(e.Labels).FirstOrDefault()) + "\" source=\"" + System.Security.SecurityElement.Escape(node.Id) + "\" target=\"" + System.Security.SecurityElement.Escape(Nodes[e.NodeDest].Id) + "\" weight=\"" + 1 + "\"/>";
                     // Distinct removes edges that differ only in labels after the first.
                     var a = outputEdges.Select(selector).Distinct().Join("");
                     if (!String.IsNullOrEmpty(a)) str.AppendLine(a);
