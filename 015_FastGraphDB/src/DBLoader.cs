@@ -50,9 +50,8 @@ namespace FastGraphDB
                     }
                 }
                 paths.Add(label, valueToIndex);
-                // Labels are matched to mappings by lowercased column name, so a mapping name with
-                // capitals only matches a lowercase label.
-                var col = columnMappings.SingleOrDefault(pred ?? (pred = (o => o.ColName.ToLower() == label)));
+                // Labels are matched to mappings by column name, ignoring case.
+                var col = columnMappings.SingleOrDefault(pred ?? (pred = (o => o.ColName.ToLower() == label.ToLower())));
                 if (col == null) throw new Exception("ColumnMapping not found for label '" + label + "'.");
 
                 col.ValueToIndex = valueToIndex;
@@ -274,6 +273,7 @@ namespace FastGraphDB
             // Row i becomes node i - 1, since the header is skipped.
             var tsvLineStart = 1; // there is a header line
             var nLines = tsv.Length - tsvLineStart;
+            var nextNodeIndex = nLines;
 
             using (var bwEdgeSrc = Util.GetBinaryWriter(destDir, "edge_src.bin"))
             using (var bwEdgeDst = Util.GetBinaryWriter(destDir, "edge_dst.bin"))
@@ -326,7 +326,7 @@ namespace FastGraphDB
                                         // Foreign values unseen as ids get new node indexes after
                                         // all rows, so ids.txt lists rows first and then
                                         // referenced nodes.
-                                        valueToIndex.Add(value, valueToIndex.Count);
+                                        valueToIndex.Add(value, nextNodeIndex++);
 
                                         if (colMapping.TypeString != null)
                                         {
