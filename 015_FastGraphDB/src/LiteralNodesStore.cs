@@ -87,7 +87,11 @@ namespace FastGraphDB
             // default values first, e.g. Count 3 and nodeIndex 5 adds two defaults and then the
             // value.
             if (valueCollection.Count == nodeIndex) valueCollection.Add(value);
-            else if (valueCollection.Count > nodeIndex) valueCollection[nodeIndex] = value;
+            else if (valueCollection.Count > nodeIndex)
+            {
+                RemoveFromIndex(labelIndex, nodeIndex, valueCollection[nodeIndex]);
+                valueCollection[nodeIndex] = value;
+            }
             else
             {
                 var insertArray = new T[nodeIndex - valueCollection.Count + 1];
@@ -119,6 +123,21 @@ namespace FastGraphDB
             }
         }
 
+        private void RemoveFromIndex(int labelIndex, int nodeIndex, T oldValue)
+        {
+            Tokenizer tokenizer;
+            if (oldValue == null || !Tokenizers.TryGetValue(labelIndex, out tokenizer)) return;
+            var index = Indexes[labelIndex];
+            var tokens = tokenizer != null ? tokenizer(oldValue) : new[] { oldValue };
+            foreach (var token in tokens)
+            {
+                List<int> indexes;
+                if (token == null || !index.TryGetValue(token, out indexes)) continue;
+                indexes.RemoveAll(n => n == nodeIndex);
+                if (indexes.Count == 0) index.Remove(token);
+            }
+        }
+
         public T Get(int nodeIndex, string label) { return Values[GetLabelIndex(label)][nodeIndex]; }
         public T Get(int nodeIndex, int labelIndex) { return Values[labelIndex][nodeIndex]; }
 
@@ -136,7 +155,7 @@ namespace FastGraphDB
                 {
                     // Unlike "=", this returns false for nodes past MaxNodeIndex or with a null
                     // value instead of throwing.
-                    if (MaxNodeIndex < index) return false;
+                    if (MaxNodeIndex < index || Values[labelIndex].Count <= index) return false;
                     var val = Get(index, labelIndex);
                     if (val == null) return false;
                     return val.CompareTo(x) == 0;
@@ -197,7 +216,8 @@ namespace FastGraphDB
             var values = Values[labelIndex];
             // With a tokenizer, each value adds one entry per token, so one node can appear under
             // many keys.
-            var nonDistinct = (tokenizer == null ? values.Select((o, i) => new { Key = o, Value = i }) : values.SelectMany((o, i) => tokenizer(o).Select(tok => new { Key = tok, Value = i })));
+            var present = values.Select((o, i) => new { Key = o, Value = i }).Where(o => o.Key != null);
+            var nonDistinct = (tokenizer == null ? present : present.SelectMany(o => tokenizer(o.Key).Select(tok => new { Key = tok, Value = o.Value })));
             var grouping = from p in nonDistinct
                            group p by p.Key into g
                            select new { Key = g.Key, Values = g.Select(o => o.Value).Distinct().ToList() };
