@@ -11,6 +11,13 @@ namespace FastGraphDB
         /// count is never seen by searches on it.
         /// </summary>
         static Dictionary<object, LiteralNodesStores> Cache = new Dictionary<object, LiteralNodesStores>();
+        static Dictionary<object, string[]> CacheLabels = new Dictionary<object, string[]>();
+
+        static bool SameCols(object data, SearchCol[] cols)
+        {
+            string[] labels;
+            return CacheLabels.TryGetValue(data, out labels) && labels.SequenceEqual(cols.Select(c => c.Label));
+        }
 
         static string[] SplitTokens(string s)
         {
@@ -38,16 +45,16 @@ namespace FastGraphDB
         static LiteralNodesStores GetDb<T>(IList<T> data, SearchCol[] cols)
         {
             LiteralNodesStores _db;
-            if (Cache.TryGetValue(data, out _db))
+            if (Cache.TryGetValue(data, out _db) && SameCols(data, cols))
             {
                 return _db;
             }
             _db = new LiteralNodesStores(data.Count);
             var ls = new List<string>[cols.Length];
             var ps = new System.Reflection.PropertyInfo[cols.Length];
-            // The first element's runtime type decides which properties are read, so an empty list
-            // throws here and every item must share those properties.
-            var t = data[0].GetType();
+            // The first element's runtime type (or T for an empty list) decides which properties
+            // are read, so every item must share those properties.
+            var t = data.Count > 0 ? data[0].GetType() : typeof(T);
             for (int i = 0; i < cols.Length; i++)
             {
                 var label = cols[i].Label;
@@ -66,13 +73,14 @@ namespace FastGraphDB
             }
             _db.CreateIndexes();
             Cache[data] = _db;
+            CacheLabels[data] = cols.Select(c => c.Label).ToArray();
             return _db;
         }
 
         static LiteralNodesStores GetDb(System.Collections.IList data, SearchCol[] cols)
         {
             LiteralNodesStores _db;
-            if (Cache.TryGetValue(data, out _db))
+            if (Cache.TryGetValue(data, out _db) && SameCols(data, cols))
             {
                 return _db;
             }
@@ -97,6 +105,7 @@ namespace FastGraphDB
             }
             _db.CreateIndexes();
             Cache[data] = _db;
+            CacheLabels[data] = cols.Select(c => c.Label).ToArray();
             return _db;
         }
 
