@@ -51,7 +51,9 @@ namespace FastGraphDB
                         // Tokens must appear in order, each search starting after the previous
                         // match. Every token but the last must match a whole word, so the last one
                         // may match as a prefix.
-                        if ((k = strstr(&where[k], what, Value.Length - k, tokens[j].Length, j < (tokens.Length - 1), k == 0)) == 0) break;
+                        int m = strstr(&where[k], what, Value.Length - k, tokens[j].Length, j < (tokens.Length - 1), k == 0);
+                        if (m == 0) break;
+                        k += m;
                     }
                     j++;
                 }
@@ -77,7 +79,7 @@ namespace FastGraphDB
                         k++;
                         if (exact)
                         {
-                            if (r == 0) return k;
+                            if (whereLength == 1) return k;
                             // After a non-final token the next character must be a space, so "car"
                             // does not match inside "cart".
                             if (where[k] != ' ') return 0;
