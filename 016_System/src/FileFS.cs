@@ -13,7 +13,7 @@ public class FileFS
     public FileFS() { }
 
     /// <summary>
-    /// Collects lines up to the next "///http:" marker once a URL has been taken. That marker is
+    /// Collects lines up to the next "///http:" or "///https:" marker once a URL has been taken. That marker is
     /// only peeked, not consumed, so the following call starts with it. Lines before any marker
     /// count as content.
     /// </summary>
@@ -23,7 +23,7 @@ public class FileFS
         string line;
         while ((line = sr.PeekLine()) != null)
         {
-            if (line.StartsWith("///http:"))
+            if (line.StartsWith("///http:") || line.StartsWith("///https:"))
             {
                 if (!string.IsNullOrEmpty(url))
                     break;
