@@ -77,10 +77,12 @@ public class ParallelEx
                                 partitions[thread2Reschedule].To = partitions[thread2Reschedule].Current + remain1 / 2;
                                 rescheduled = true;
                                 p.RescheduleCount++;
+                                threads[thread2Reschedule].Resume();
                                 Console.WriteLine("ParallelEx.For: Reschedule " + thread2Reschedule + ":<" + partitions[thread2Reschedule].From + ", " + partitions[thread2Reschedule].Current + ", " + oldTo + ") -> " + thread2Reschedule + ":<" + partitions[thread2Reschedule].From + ", " + partitions[thread2Reschedule].To + ") " + p.ThreadId + ":<" + p.From + ", " + p.To + ")");
                                 Console.WriteLine("threadsAliveCount: " + threadsAliveCount);
-                                threads[thread2Reschedule].Resume();
                             }
+                            else
+                                threads[thread2Reschedule].Resume();
                         }
                     }
                     finally
