@@ -116,12 +116,12 @@ public class TextFileSerializer
             for (int k = 0; k < Fields.Length; k++, j++)
             {
                 // A row with fewer columns than members throws here.
-                if (!string.IsNullOrEmpty(cols[j]))
+                if (!string.IsNullOrEmpty(cols[j]) && !Fields[k].IsLiteral)
                     Fields[k].SetValue(o, ParseValue(Fields[k].FieldType, cols[j]));
             }
             for (int k = 0; k < Properties.Length; k++, j++)
             {
-                if (!string.IsNullOrEmpty(cols[j]))
+                if (!string.IsNullOrEmpty(cols[j]) && Properties[k].CanWrite)
                     Properties[k].SetValue(o, ParseValue(Properties[k].PropertyType, cols[j]), null);
             }
             res.Add(o);
