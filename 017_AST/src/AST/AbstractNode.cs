@@ -60,7 +60,7 @@ namespace AST
 				return input;
 			
 			return input
-				.Select(i => R.Match(s, i))
+				.Select(i => { var m = R.Match(s, i); return m.Success && m.Index == i ? m : Match.Empty; })
 				.Where(m => m.Success)
 				.Select(m => m.Index + m.Length)
 				.Distinct()
