@@ -89,6 +89,9 @@ namespace AST
                         if (state.N is SyntaxToken)
                             throw new Exception("SyntaxTokens not allowed");
 
+                        if (state.CurrentIndex + 1 >= StatesByCurrentIndex.Length)
+                            continue;
+
                         // A regex leaf is matched against the structured document instead of text.
                         // Its parent's path, minus the first segment, names the child node whose
                         // value becomes the matched value. The parent must be unique, because
@@ -186,7 +189,7 @@ namespace AST
                 path2 = path2.Replace(key.Key, key.Value);
 
             object value;
-            if (tryGetValueByPath(path2, out value))
+            if (state.CurrentIndex + 1 < StatesByCurrentIndex.Length && tryGetValueByPath(path2, out value))
             {
                 var stateAfterMatch = AddState(state.N, childIndex: 0,
                     currentIndex: state.CurrentIndex + 1, startIndex: state.StartIndex, prevStateIndex: j,
@@ -1310,8 +1313,12 @@ namespace AST
                         node = ambiguous;
                     }
 
+                    var parentState = state;
+                    var parentDirection = direction;
                     foreach (var prevState in finishChildStates)
                     {
+                        state = parentState;
+                        direction = parentDirection;
                         var prev = prevState;
                         var p = prev;
                         if (prev.IsTransitive)
