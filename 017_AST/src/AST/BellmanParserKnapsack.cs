@@ -122,8 +122,10 @@ namespace AST
         if (N.Token==Token.Quantifier)
         { 
           // Once the minimum count is reached the quantifier hands control back to its parents
-          // instead of matching its child again.
-          if (ChildIndex>=N.Min)
+          // and, below its maximum count, also tries to match its child again.
+          if (ChildIndex>=N.Min && ChildIndex<N.Max)
+            return GetParentStatesNextChild().Concat(new IState[]{new GrammarState{ N=N.Nodes[0], Input=Input, Offset=Offset, ParentStates = new List<IState>{this}}}).ToArray();
+          else if (ChildIndex>=N.Min)
             return GetParentStatesNextChild();
           else
             return new IState[]{new GrammarState{ N=N.Nodes[0], Input=Input, Offset=Offset, ParentStates = new List<IState>{this}}};
