@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace AST {
 	public class EarleyParser {
-		public List<State> States;
+		public List<State> States = new List<State>();
 
 		public void Parse( Node root, string text ) {
 			States.Add( new State() { Node = root } );
