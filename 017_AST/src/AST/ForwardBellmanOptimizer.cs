@@ -26,6 +26,7 @@ namespace AST
 				
 				for(int i = 0; i < actions.Length; i++)
 				{
+					optimizable.SetState(state);
 					// GetCost is expected to apply the action to the optimizable's current state,
 					// so GetState afterwards gives the resulting state.
 					double f = optimizable.GetCost(actions[i]);
