@@ -92,7 +92,7 @@ namespace AST
         public int Test (string s, int pos)
         {
             if (_r == null)
-                _r = new Regex ("^" + Value);
+                _r = new Regex ("^(?:" + Value + ")");
             var m = _r.Match (s, pos, s.Length - pos);
             if (m.Success)
                 return m.Value.Length;
