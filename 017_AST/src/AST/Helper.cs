@@ -139,7 +139,7 @@ namespace AST {
 			var f = GetFlowchart(formula, null, true);
 			// The file is named after the hash, so formulas with equal reductions write to the
 			// same png. The formula is added as a top label.
-			File.WriteAllBytes(f.Hash + ".png", GetGoogleApiGraphImg(f.DotGraph.Replace("digraph {", "digraph {labelloc=\"t\";label=\"" + formula + "\";")));
+			File.WriteAllBytes(f.Hash + ".png", GetGoogleApiGraphImg(f.DotGraph.Replace("digraph {", "digraph {labelloc=\"t\";label=\"" + formula.Replace("\"", "\\\"") + "\";")));
         }
         
 		public static Flowchart GetFlowchartWithImage(string formula, Dictionary<string, string> map, Dictionary<int, bool> ifEvaluations) {
