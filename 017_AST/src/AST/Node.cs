@@ -1029,9 +1029,9 @@ namespace AST
                 }
                 if (Nodes.Count > 0)
                 {
-                    // The conditional binds everything after "? \"\" :", so a Parentheses node
-                    // yields an empty string, not its children.
-                    var v = Token == Token.Parentheses ? "" : Value +
+                    // A Parentheses node has no call name, so only its parenthesized children are
+                    // emitted.
+                    var v = (Token == Token.Parentheses ? "" : Value) +
                         "(" +
                         string.Join(", ", (from n in Nodes select Wrap(n, n.ToCSharp())).ToArray())
                         + ")";
@@ -2107,7 +2107,7 @@ namespace AST
                 var tabs2 = new string('\t', level + 1);
                 if (Token == Token.Regex)
                 {
-                    var v = "new Literal(@\"" + Value + "\")" + GetInitializer(nd, customInit);
+                    var v = "new Literal(@\"" + Value.Replace("\"", "\"\"") + "\")" + GetInitializer(nd, customInit);
                     if (nd.RefCount >= 1) nd.Decl = v;
                     else nd.Def = v;
                 }
@@ -2122,7 +2122,7 @@ namespace AST
                 }
             }
             // Shared or named nodes are used through their variable.
-            if (nd.RefCount > 1 || Name != null) return nd.VarName;
+            if (nd.RefCount >= 1 || Name != null) return nd.VarName;
             return nd.Def;
         }
 
