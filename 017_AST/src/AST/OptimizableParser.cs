@@ -41,7 +41,7 @@ namespace AST
 
 		public object[] GetAdmissibleActions()
 		{
-			if (Offset >= Input.Length)
+			if (Offset >= Input.Length || n == null)
 				return new object[] { };
 			// At an Or node every child index is admissible; elsewhere the single action 0 just
 			// continues the walk.
@@ -64,7 +64,7 @@ namespace AST
 					if (ChildNodeIndex < n.Nodes.Count - 1)
 						StackAnd.Push(new AndCtxEx() { ChildNodeIndex = ChildNodeIndex + 1, Node = n });
 					n = n.Nodes[ChildNodeIndex];
-					ChildNodeIndex++;
+					ChildNodeIndex = 0;
 				}
 				else
 				{
