@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 using static AST.Node;
 
@@ -71,7 +72,7 @@ namespace AST
                                 // An And is finished once all children matched or one failed; the
                                 // outcome and end offset are stored under the start offset so a
                                 // later visit at that offset can skip the work.
-                                curNode.Cache[cacheIndex] = new Hit() { Success = match, Offset = index };
+                                curNode.Cache[i == 0 ? index : cacheIndex] = new Hit() { Success = match, Offset = index };
                             }
                             else
                             {
@@ -264,8 +265,8 @@ namespace AST
 
                         // The copy of andStack is saved so that a failed repetition can restore
                         // the continuations. A Stack built from another Stack enumerates top
-                        // first, so the copy has the order reversed.
-                        andStacks.Push(new Stack<AndCtx>(andStack));
+                        // first, so the source is reversed first to keep the order.
+                        andStacks.Push(new Stack<AndCtx>(andStack.Reverse()));
 
                         if (i < curNode.Max - 1)
                             andStack.Push(new AndCtx() { ChildNodeIndex = i + 1, Node = curNode, IsQuantifier = true });
@@ -286,7 +287,7 @@ namespace AST
                             // If a further repetition was still allowed, the restored stack may
                             // end in this quantifier's own continuation, which is removed because
                             // the loop has stopped here.
-                            if (i < curNode.Max && andStack.Peek().IsQuantifier)
+                            if (i < curNode.Max && andStack.Count > 0 && andStack.Peek().IsQuantifier && andStack.Peek().Node == curNode)
                                 andStack.Pop();
 
                             // This requires strictly more than Min completed repetitions.
@@ -306,12 +307,12 @@ namespace AST
                             andStacks.Push(andStack);
                         }
 
-                        if (i < curNode.Nodes.Count && !match)
+                        if (i < curNode.Nodes.Count && (i == 0 || !match))
                         {
                             // Each alternative works on copies of the saved state so that one
                             // branch's consumption does not leak into the next.
                             ctx = new Ctx(ctxStack.Peek());
-                            andStack = new Stack<AndCtx>(andStacks.Peek());
+                            andStack = new Stack<AndCtx>(andStacks.Peek().Reverse());
 
                             if (i < curNode.Nodes.Count - 1)
                                 orStack.Push(new OrCtx() { ChildNodeIndex = i + 1, Node = curNode });
@@ -404,7 +405,7 @@ namespace AST
                     if (i == 0)
                         ctxStack.Push(ctx);
 
-                    if (i < curNode.Nodes.Count && !match)
+                    if (i < curNode.Nodes.Count && (i == 0 || !match))
                     {
                         nodeStack.Push(curNode);
                         iStack.Push(i + 1);
