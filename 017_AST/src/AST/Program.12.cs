@@ -213,7 +213,7 @@ done:
 
                     });
                 else {
-                    var m = Regex.Match(ctx.S, "^(" + Pattern + ")");
+                    var m = Regex.Match(ctx.S, ctx.Start, ctx.S.Length - ctx.Start);
                     ctx.Start += m.Length;
                     return m.Success;
                 }
