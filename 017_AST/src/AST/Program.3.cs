@@ -100,7 +100,16 @@ namespace AST
             string line;
             // Console.ReadLine returns null at end of input, which ends the loop.
             while (null != (line = Console.ReadLine()))
-                Console.Write(conv.Eval(line) + "\n> ");
+            {
+                try
+                {
+                    Console.Write(conv.Eval(line) + "\n> ");
+                }
+                catch (Exception e)
+                {
+                    Console.Write(e.Message + "\n> ");
+                }
+            }
         }
     }
 }
