@@ -71,6 +71,7 @@ namespace AST
             // Every sym lookup reads the environment on top of this stack with Peek, and Peek
             // throws on an empty stack.
             var stack = new Stack<Env>();
+            stack.Push(ctx);
             var _RL2 = new Rulex()
                 .Add("list", @"\(<r>( <r>)*\)", n =>
                 {
@@ -189,6 +190,7 @@ namespace AST
             )};
 
             var stack = new Stack<Env>();
+            stack.Push(ctx);
             var _RL2 = new Rulex()
                 .Add("list", @"\(<r>( <r>)*\)", n =>
                 {
@@ -273,6 +275,7 @@ namespace AST
             );
 
             var stack = new Stack<Env>();
+            stack.Push(ctx);
             var λCtx = new Dictionary<Node, Env>();
             // All built-ins are registered with the global context as their defining environment.
             foreach (var λ in ctx.Values)
@@ -285,14 +288,20 @@ namespace AST
                     var λ = fp.Node[0][0];
                     // A null entry is put in for the duration of the call. The lookup below then
                     // falls through to fp.Node.Ctx unless the sym rule stores an environment for λ
-                    // while arguments are evaluated. Dictionary.Add throws if λ is already
-                    // present.
-                    λCtx.Add(λ, null);
-                    var λCtxReturned = fp.Node.EvalHandler(fp.Node, fp.Ctx ?? λCtx[λ] ?? fp.Node.Ctx);
-                    // The entry is removed afterwards, so a later call through the same node
-                    // starts without a stale environment.
-                    λCtx.Remove(λ);
-                    return λCtxReturned;
+                    // while arguments are evaluated. Any entry already present for λ is kept aside.
+                    var λHad = λCtx.TryGetValue(λ, out var λPrev);
+                    λCtx[λ] = null;
+                    try
+                    {
+                        var λCtxReturned = fp.Node.EvalHandler(fp.Node, fp.Ctx ?? λCtx[λ] ?? fp.Node.Ctx);
+                        return λCtxReturned;
+                    }
+                    finally
+                    {
+                        // The earlier entry is restored afterwards, or the entry removed, so a later
+                        // call through the same node starts without a stale environment.
+                        if (λHad) λCtx[λ] = λPrev; else λCtx.Remove(λ);
+                    }
                 })
                 .Add("r", @"<list>|<number>|<sym>", null)
                 .Add("number", @"-?(0|[1-9]\d*)(\.\d+)?([eE][+-]?\d+)?", n => double.Parse(n.Value, CultureInfo.InvariantCulture))
