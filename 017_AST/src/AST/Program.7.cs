@@ -50,7 +50,7 @@ namespace AST
                           var x = n[0] ?? (n.Nodes.Count>1 ? n.Nodes[1] : null);
                           if (x == null)
                               return null;
-                          return x.Eval();
+                          return x is Node ? x.Eval() : x;
                       })
              .Add("assignment", @"<var_name>:=<exp>;",
                       n =>
@@ -83,13 +83,13 @@ namespace AST
              .Add("mul", @"\*", n => n[0] * n[1])
              .Add("ground", "<int>|<var_value>")
              .Add("int", @"-?\d+", n => int.Parse(n.Value))
-             .Add("var_value", @"[a-z]+", n => env[(string)n.UserData])
+             .Add("var_value", @"[a-z]+", n => env[n.Value])
              .Add("var_name", @"[a-z]+", n => n.Value)
              .Add("label_reference", "[a-z]+", n =>
              {
                  // Looks up the node whose value is the label name followed by ":". First throws
                  // if no such label definition exists.
-                 var ns = n.FindByValue((string)n.UserData + ":", Types.Find);
+                 var ns = n.FindByValue(n.Value + ":", Types.Find);
                  var found = ns.First();
                  return found;
              })
@@ -258,9 +258,9 @@ namespace AST
             .Add("exp", "<add_exp>(<eq>^<add_exp>)^*")
             .Add("eq", "=", n => "0+")
             .Add("add_exp", "<mul_exp>(<add>^<mul_exp>)^*")
-            .Add("add", "\\+", n => eval(n[0], n[1]))
+            .Add("add", "\\+", n => evalExp(n[0], n[1], addMap))
             .Add("mul_exp", "<ground>(<mul>^<ground>)^*")
-            .Add("mul", @"\*", n => eval(n[0], n[1]))
+            .Add("mul", @"\*", n => evalExp(n[0], n[1], mulMap))
             .Add("ground", "<int>|<var_value>")
             .Add("int", @"-?\d+", n => { 
                 // A literal contributes only its sign: "+", "-" or "0".
