@@ -20,7 +20,7 @@ namespace AST {
             Rulex g = new Rulex().
                 Add("r", "<if>|<literal>").
                 Add("if", @"if\(<cond>,<r>,<r>\)", (Node n, object s) => 
-                        (bool)n.Nodes[0].Eval(s) ? n.Nodes[1].Eval(s) : n.Nodes[2].Eval(s)).
+                        ((IEnumerable<string>)n.Nodes[0].Eval(s)).Any() ? n.Nodes[1].Eval(s) : n.Nodes[2].Eval(s)).
                 Add("cond", "<and>|<or>|<eq>").
                 Add("and", @"and\(<cond>,<cond>\)").
                 Add("or", @"or\(<cond>,<cond>\)", (n, s) => 
