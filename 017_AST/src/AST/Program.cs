@@ -79,7 +79,7 @@ namespace AST
             rule.Add(readChar,
                 new QRule(rule) { Min = 0, Max = 1 }, 
                 readChar,
-                new QRule(ctx => (object)ctx.Matches[0] == (object)ctx.Matches[1]));
+                new QRule(ctx => ctx.Matches[0].ToString() == ctx.Matches[1].ToString()));
             rule.Add(readChar);
             var result = new QRule(
                 new QRule(rule),
