@@ -47,9 +47,9 @@ namespace AST
                     case Token.Regex:
                         {
                             // Regex.Match(s, i) searches forward from i rather than anchoring at
-                            // i, so a leaf can end past text it skipped. For example, " " matched
-                            // against "Jamie Q" from 0 ends at 6.
-                            result = input.Select(i => n.R.Match(s, i)).Where(m => m.Success).Select(m => m.Index + m.Length).Distinct().ToArray();
+                            // i, so only a match that starts at i is kept. For example, " " matched
+                            // against "Jamie Q" from 0 fails.
+                            result = input.Select(i => new { i, m = n.R.Match(s, i) }).Where(x => x.m.Success && x.m.Index == x.i).Select(x => x.m.Index + x.m.Length).Distinct().ToArray();
                         }
                         break;
                     // Quantifier nodes are not handled by any overload and reach this throw if
@@ -98,7 +98,7 @@ namespace AST
                     case Token.Regex:
                         {
                             var rs = input.Select(i => new { Parent = i, Match = n.R.Match(s, i.Position) });
-                            var ms = rs.Where(m => m.Match.Success);
+                            var ms = rs.Where(m => m.Match.Success && m.Match.Index == m.Parent.Position);
                             var oms = ms.Select(m => new Node()
                             {
                                 Parent = m.Parent,
@@ -148,7 +148,7 @@ namespace AST
                         break;
 
                     case Token.Regex:
-                        result = input.Select(i => n.R.Match(s, i)).Where(m => m.Success).Select(m => m.Index + m.Length).Distinct().ToArray();
+                        result = input.Select(i => new { i, m = n.R.Match(s, i) }).Where(x => x.m.Success && x.m.Index == x.i).Select(x => x.m.Index + x.m.Length).Distinct().ToArray();
                         break;
                     default:
                         throw new Exception("Invalid value " + n.Token + " for Token");
