@@ -101,9 +101,8 @@ namespace AST
 
         public bool TryPopFromLatestState(out T item)
         {
-            // The extra CurrentRW > 0 test means slot 0 is never popped here, so a one-item stack
-            // reports empty.
-            if (Current.CurrentRW >= Current.StartRW && Current.CurrentRW > 0)
+            // Pops only items the newest state wrote itself.
+            if (Current.CurrentRW >= Current.StartRW)
             {
                 item = Items[Current.CurrentRW--];
                 return true;
@@ -145,7 +144,6 @@ namespace AST
 
                 // Moving CurrentRO down pops the item from this snapshot only; the older state
                 // still holds it after Restore.
-                Current.CurrentRO = limitRO - 1;
                 if (limitRO < 0)
                 {
                     item = default(T);
@@ -153,6 +151,7 @@ namespace AST
                 }
                 else
                 {
+                    Current.CurrentRO = limitRO - 1;
                     item = Items[limitRO];
                     return true;
                 }
