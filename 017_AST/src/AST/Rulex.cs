@@ -639,7 +639,7 @@ namespace AST
                                         hierarchy.Push(outlist);
 
                                     var newlist = new List<dynamic>();
-                                    if (outdic != null)
+                                    if (outdic != null && key != null)
                                         outdic.Add(key, newlist);
                                     else
                                         outlist.Add(newlist);
