@@ -227,7 +227,7 @@ namespace AST
 							// The referenced node must have matched earlier in this And, otherwise
 							// the dictionary lookup throws.
 							string s1 = matches[n.Reference];
-							accepted = s.IndexOf(s1, parseNodePos, 1) != -1;
+							accepted = parseNodePos + s1.Length <= s.Length && string.CompareOrdinal(s, parseNodePos, s1, 0, s1.Length) == 0;
 							if (accepted)
 							{
 								parseNodePos += s1.Length;
@@ -237,9 +237,8 @@ namespace AST
 					case Token.Switch:
 						descend = true;
 						// The JSON value is chosen by its first character alone, and any other
-						// character fails the value. This reads s[parseNodePos] with no bounds
-						// check, so it throws at end of input.
-						switch (s[parseNodePos])
+						// character, or the end of input, fails the value.
+						switch (parseNodePos < s.Length ? s[parseNodePos] : '\0')
 						{
 							case '{': chi = 0; break;
 							case '[': chi = 1; break;
@@ -309,17 +308,17 @@ namespace AST
 							n = n.Nodes[chi];
 						break;
 					case Token.JsonNull:
-						// The comparisons short-circuit, but a lone 'n' near the end can still
-						// read past the input and throw.
-						accepted = s[parseNodePos] == 'n' && s[parseNodePos + 1] == 'u' && s[parseNodePos + 2] == 'l' && s[parseNodePos + 3] == 'l';
+						// The length is checked first, so a literal cut off by the end of input
+						// fails.
+						accepted = parseNodePos + 4 <= s.Length && s[parseNodePos] == 'n' && s[parseNodePos + 1] == 'u' && s[parseNodePos + 2] == 'l' && s[parseNodePos + 3] == 'l';
 						if (accepted) parseNodePos += 4;
 						break;
 					case Token.JsonTrue:
-						accepted = s[parseNodePos] == 't' && s[parseNodePos + 1] == 'r' && s[parseNodePos + 2] == 'u' && s[parseNodePos + 3] == 'e';
+						accepted = parseNodePos + 4 <= s.Length && s[parseNodePos] == 't' && s[parseNodePos + 1] == 'r' && s[parseNodePos + 2] == 'u' && s[parseNodePos + 3] == 'e';
 						if (accepted) parseNodePos += 4;
 						break;
 					case Token.JsonFalse:
-						accepted = s[parseNodePos] == 'f' && s[parseNodePos + 1] == 'a' && s[parseNodePos + 2] == 'l' && s[parseNodePos + 3] == 's' && s[parseNodePos + 4] == 'e';
+						accepted = parseNodePos + 5 <= s.Length && s[parseNodePos] == 'f' && s[parseNodePos + 1] == 'a' && s[parseNodePos + 2] == 'l' && s[parseNodePos + 3] == 's' && s[parseNodePos + 4] == 'e';
 						if (accepted) parseNodePos += 5;
 						break;
 					case Token.JsonNumber:
@@ -343,13 +342,14 @@ namespace AST
 							accepted = s[parseNodePos] == '"';
 							if (!accepted) break;
 							int i1 = parseNodePos + 1;
-							do
+							while (i1 < s.Length)
 							{
-								// A quote counts as escaped only when the single character before
-								// it is a backslash.
-								if (s[i1] == '"' && s[i1 - 1] != '\\') break;
+								// A backslash escapes the character after it, so that character
+								// is skipped.
+								if (s[i1] == '"') break;
+								if (s[i1] == '\\') i1++;
 								i1++;
-							} while (i1 < s.Length);
+							}
 							if (i1 < s.Length && s[i1] == '"')
 							{
 								parseNodePos = i1 + 1;
@@ -362,10 +362,10 @@ namespace AST
 						{
 							string val = n.Value;
 							int chunkLength;
-							for (chunkLength = 0; chunkLength < val.Length; chunkLength++)
+							for (chunkLength = 0; chunkLength < val.Length && chunkLength + parseNodePos < s.Length; chunkLength++)
 							{
-								// A literal that runs past the end of the input throws here
-								// instead of failing.
+								// A literal that runs past the end of the input stops there
+								// and fails.
 								if (s[chunkLength + parseNodePos] != val[chunkLength]) break;
 							}
 							accepted = chunkLength == val.Length;
@@ -403,7 +403,7 @@ namespace AST
 					for (int i = 0; i < orStack.Count; i++)
 					{
 						var ctx = orStack.Peek();
-						if (ctx.ChildNodeIndex == ctx.Node.Nodes.Count)
+						if (ctx.Node.Token != Token.Quantifier && ctx.ChildNodeIndex == ctx.Node.Nodes.Count)
 							orStack.Pop();
 						else
 							break;
@@ -411,6 +411,7 @@ namespace AST
 					if (orStack.Count > 0)
 					{
 						var ctx = orStack.Peek();
+						if (ctx.Node.Token == Token.Quantifier) orStack.Pop();
 						n = ctx.Node;
 						chi = ctx.ChildNodeIndex;
 						parseNodePos = ctx.Offset;
@@ -435,9 +436,9 @@ namespace AST
 			{
 				bool done = false;
 				var orIndex = 0;
-				// Stack.ToArray returns the items from the top of the stack down, so orIndex walks
-				// the Or choices in that order.
-				var orCtxs = orStack.ToArray();
+				// The stack is reversed so that orIndex walks the Or choices in the order they
+				// were made.
+				var orCtxs = orStack.Reverse().ToArray();
 				parseNodePos = 0;
 				n = rules;
 				var treeRoot = new Node();
@@ -447,7 +448,7 @@ namespace AST
 					switch (n.Token)
 					{
 						case Token.And:
-							if (cr.ChildNodeIndex == 0)
+							if (cr.Node != n || cr.ChildNodeIndex == 0)
 							{
 								Node node = new Node { Value = "AND" };
 								currentTreeNode.Nodes.Add(node);
@@ -497,6 +498,7 @@ namespace AST
 					{
 						cr = stack.Peek();
 						n = cr.Node;
+						currentTreeNode = cr.CreatedNode;
 					}
 					else done = true;
 				}
