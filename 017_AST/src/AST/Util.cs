@@ -178,7 +178,7 @@ namespace AST
             var kvpSwitch = new Node { Token = Token.Switch3, Name = "switch3" };
             @object.Nodes.Add(kvpSwitch);
 
-            kvpSwitch.Nodes.Add(new Node { Value = "}", Token = Token.Exact });
+            kvpSwitch.Nodes.Add(new Node { Value = "}", Token = Token.Exact, Subtoken = Token.CloseJsonObject });
 
             var kvpAnd = new Node() { Token = Token.And, Subtoken = Token.KeyValuePair, Name = "kvp" };
             kvpAnd.Nodes.Add(new Node { Token = Token.JsonString, Name = "string", Subtoken = Token.JsonKey });
