@@ -46,8 +46,8 @@ class Lmbd
 			var hash = 13;
 			foreach (var key in keys) {
 				hash = (hash * 7) + key.GetHashCode();
-				// A null value in the dictionary throws here.
-				hash = (hash * 7) + dict[key].GetHashCode();
+				// A null value in the dictionary hashes as zero.
+				hash = (hash * 7) + (dict[key] == null ? 0 : dict[key].GetHashCode());
 			}
 			return hash;
 	}
