@@ -217,7 +217,7 @@ namespace Calculator.http___test_org
             };
             // double.Parse uses the current culture, so a matched decimal separator may be read
             // differently depending on locale.
-            Literal doubleLiteral = new Literal("\\d+|(\\d*(\\.,)\\d+)", null)
+            Literal doubleLiteral = new Literal("(\\d*[\\.,]\\d+)|\\d+", null)
             {
                 Name = "@double",
                 EvalHandler = n => double.Parse(n.Value)
