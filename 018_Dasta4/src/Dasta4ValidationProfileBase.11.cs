@@ -456,9 +456,10 @@ namespace Dasta4
       #endregion trace/log stuff
       if (!string.IsNullOrEmpty(o.ztypumr))
       {
-        // int.Parse throws on any non-numeric ztypumr, such as "A" or " 3", so this rule surfaces
-        // as an exception rather than returning false. Rules 33 to 36 and 32 read the same field.
-        int typUmrtiI = int.Parse(o.ztypumr);
+        // A non-numeric ztypumr, such as "A", makes this rule return false. Rules 33 to 36 and 32
+        // read the same field.
+        if (!int.TryParse(o.ztypumr, out int typUmrtiI))
+          return false;
         return (typUmrtiI >= 1 && typUmrtiI <= 6);
       }
 
