@@ -164,10 +164,9 @@ namespace Dasta4
 					}
 					while (xr.MoveToNextAttribute());
 				}
-				// The parameterless constructor runs InitDefaults, so "as" is non-null even when
-				// the XML lacks that element; the missing required child then does not show up as
-				// a Required violation.
-				var __o = new Dasta4.http___tempuri_org_ds032002._pmType();
+				// Created without defaults, so "as" stays null when the XML lacks that element and
+				// the missing required child shows up as a Required violation.
+				var __o = new Dasta4.http___tempuri_org_ds032002._pmType(false);
 				if (xr.MoveToAttribute("ico", ""))
 					xr.Try(() => { __o.ico = xr.ReadContentAsString(); }, @"C:\hg\dasta4\ds032002.xsd", 82);
 				if (xr.MoveToAttribute("icz", ""))
