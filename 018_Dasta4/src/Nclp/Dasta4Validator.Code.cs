@@ -143,10 +143,22 @@ namespace Dasta4.Nclp {
             [DebuggerStepThrough()]
             public static new global::Dasta4.Nclp.nclponp Deserialize(string s) {
                 global::System.IO.MemoryStream stream;
-                // The text is encoded as UTF-8 before parsing. An encoding declared inside the
-                // string does not change how these bytes were produced.
-                stream = new System.IO.MemoryStream(Encoding.UTF8.GetBytes(s));
+                // The text is encoded with the encoding its XML declaration names, or UTF-8 when
+                // none is named, so the bytes match what the reader decodes them with.
+                stream = new System.IO.MemoryStream(GetDeclaredEncoding(s).GetBytes(s));
                 return global::Dasta4.Nclp.nclponp.Deserialize(stream, null);
+            }
+
+            private static Encoding GetDeclaredEncoding(string s) {
+                var m = Regex.Match(s, "^\\s*<\\?xml[^>]*?encoding\\s*=\\s*[\"']([^\"']+)[\"']");
+                if (m.Success) {
+                    try {
+                        return Encoding.GetEncoding(m.Groups[1].Value);
+                    }
+                    catch (ArgumentException) {
+                    }
+                }
+                return Encoding.UTF8;
             }
         
             [DebuggerStepThrough()]
@@ -309,8 +321,20 @@ namespace Dasta4.Nclp {
             [DebuggerStepThrough()]
             public static new global::Dasta4.Nclp.nclppol Deserialize(string s) {
                 global::System.IO.MemoryStream stream;
-                stream = new System.IO.MemoryStream(Encoding.UTF8.GetBytes(s));
+                stream = new System.IO.MemoryStream(GetDeclaredEncoding(s).GetBytes(s));
                 return global::Dasta4.Nclp.nclppol.Deserialize(stream, null);
+            }
+
+            private static Encoding GetDeclaredEncoding(string s) {
+                var m = Regex.Match(s, "^\\s*<\\?xml[^>]*?encoding\\s*=\\s*[\"']([^\"']+)[\"']");
+                if (m.Success) {
+                    try {
+                        return Encoding.GetEncoding(m.Groups[1].Value);
+                    }
+                    catch (ArgumentException) {
+                    }
+                }
+                return Encoding.UTF8;
             }
         
             [DebuggerStepThrough()]
@@ -385,9 +409,11 @@ namespace Dasta4.Nclp {
                 try
                 {
                     var xr = XmlReaderEx.Create(ms, null, path);
-                    // This calls the reader overload directly, so collected errors are not raised
-                    // here and no end-of-file check is made.
-                    res = Deserialize(xr);
+                    // This calls the reader overload directly, so no end-of-file check is made.
+                    // Errors collected by the reader are raised here and handled below.
+                    var parsed = Deserialize(xr);
+                    xr.ThrowExceptionsIfAny();
+                    res = parsed;
                 }
                 catch (Exception ex)
                 {
