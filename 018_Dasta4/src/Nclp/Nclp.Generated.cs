@@ -331,10 +331,9 @@ namespace Dasta4.Nclp
 					}
 				}
 				else if ((path.Length == 4) && (path[1] == 't') && (path[2] == 'a') && (path[3] == 'v')) {
-					// Unlike indsps and indspp, stav and aktual unwrap IntegerValue with .Value.
-					// If the action carries no integer, this throws InvalidOperationException and
-					// stav keeps its old value instead of being cleared.
-					this.stav = (new global::System.Numerics.BigInteger?(action.Value._choice_0.IntegerValue.Value));
+					// Like indsps and indspp, stav and aktual take IntegerValue as it stands.
+					// If the action carries no integer, stav is cleared.
+					this.stav = action.Value._choice_0.IntegerValue;
 				}
 			}
 			else if ((path.Length >= 1) && (path[0] == 'a')) {
@@ -342,9 +341,8 @@ namespace Dasta4.Nclp
 					this.algzpr = action.Value._choice_0.StringValue;
 				}
 				else if ((path.Length == 6) && (path[1] == 'k') && (path[2] == 't') && (path[3] == 'u') && (path[4] == 'a') && (path[5] == 'l')) {
-					// The same unwrap as stav: a missing IntegerValue throws here rather than
-					// clearing aktual.
-					this.aktual = (new global::System.Numerics.BigInteger?(action.Value._choice_0.IntegerValue.Value));
+					// The same as stav: a missing IntegerValue clears aktual.
+					this.aktual = action.Value._choice_0.IntegerValue;
 				}
 				else if ((path.Length == 3) && (path[1] == 't') && (path[2] == 'c')) {
 					this.atc = action.Value._choice_0.StringValue;
