@@ -136,10 +136,9 @@ namespace Dasta4.Nclp
 			}
 
 			// When nothing matches, the exception goes to the tracker and the returned object has
-			// no branch set. Validate will later report it as NonEmptyChoiceRequired. The tracker
-			// is dereferenced without a null check, so a caller passing no tracker must only pass
-			// values that match one of the branches.
-			xr.AddException(new UnionParseException(val, xr as XmlReaderEx, o, src) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", XsdLineNr = 1307 });
+			// no branch set. Validate will later report it as NonEmptyChoiceRequired. When no
+			// tracker is passed, the failure is not recorded.
+			xr?.AddException(new UnionParseException(val, xr as XmlReaderEx, o, src) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", XsdLineNr = 1307 });
 			return o;
 		} // DeserializeFromString
 
@@ -258,9 +257,8 @@ namespace Dasta4.Nclp
 			// The path is compared character by character from the end of "Value" backwards, then
 			// the sixth character picks the branch. Any other path is ignored without an error.
 			if (path.Length >= 5 && path[4] == 'e' && path[3] == 'u' && path[2] == 'l' && path[1] == 'a' && path[0] == 'V') {
-				// This throws if the action carries no decimal, because the nullable is unwrapped
-				// without a check. An action cannot set Value0 back to null.
-				if (path.Length == 6 && path[5] == '0') Value0 = action.Value._choice_0.DecimalValue.Value;
+				// An action that carries no decimal sets Value0 back to null.
+				if (path.Length == 6 && path[5] == '0') Value0 = action.Value._choice_0.DecimalValue;
 				else if (path.Length == 6 && path[5] == '1') Value1 = action.Value._choice_0.StringValue;
 				else if (path.Length == 6 && path[5] == '2') Value2 = action.Value._choice_0.StringValue;
 			}
