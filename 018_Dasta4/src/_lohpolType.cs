@@ -465,8 +465,8 @@ namespace Dasta4 {
                             if (e.ListChangedType == ListChangedType.ItemAdded) {
                                 // Only additions set the parent; rows removed from the list keep
                                 // pointing at this object.
-                                if (this.VETA[e.NewIndex] != null) {
-                                    this.VETA[e.NewIndex].__Parent = this;
+                                if (value[e.NewIndex] != null) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                             }
                             TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("VETA"));
