@@ -24,8 +24,8 @@ namespace Dasta4
         }
         
         /// <summary>
-        /// This constructor leaves VETA null. Every reader here checks VETA for null first, except
-        /// ProcessDocumentAction, which calls VETA.AddRange and VETA.Remove directly.
+        /// This constructor leaves VETA null. Every reader here checks VETA for null first, and
+        /// ProcessDocumentAction creates the list on insert when it is missing.
         /// </summary>
         public _tab_kfType(bool initDefaults) {
 	if (initDefaults)
@@ -632,6 +632,8 @@ namespace Dasta4
             // with no error.
             if((path.Length==4 && path[0]=='V' && path[1]=='E' && path[2]=='T' && path[3]=='A')){
                 if((action.ActionKind=="insert")){
+                     if (VETA == null)
+                         VETA = new BindingList<tab_kfVetaType>();
                      VETA.AddRange(action.GetValues<tab_kfVetaType>());
                 }
                 else if((action.ActionKind=="update")){
@@ -641,8 +643,10 @@ namespace Dasta4
         	        // A delete finds its row by the same klic key (null treated as an empty
         	        // string) that GetActions uses, so both sides must keep that key rule the
         	        // same.
+        	        if (VETA != null) {
         	        var nodeToRemove=VETA.GetValue(action.Key, x=>x.klic??"");
                     VETA.Remove(nodeToRemove);
+        	        }
                 }
 		return;
             }
