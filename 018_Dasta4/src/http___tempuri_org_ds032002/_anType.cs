@@ -86,9 +86,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 					}
 				} while (xr.MoveToNextAttribute());
 			}
-			// The parameterless constructor runs InitDefaults, so o.text holds a default instance
-			// even when the XML has no text element. Validation then finds text present.
-			o = new _anType();
+			// Defaults are not initialized, so o.text stays null when the XML has no text
+			// element. Validation then reports text as missing.
+			o = new _anType(false);
 			if (xr.MoveToAttribute("typ", "")) xr.Try(() => {
 				o.typ = xr.ReadContentAsString();
 			}, @"C:\hg\dasta4\ds032002.xsd", 850);
