@@ -85,9 +85,9 @@ namespace Dasta4.http___tempuri_org_ds032002
                   xr.AddException(new UnexpectedAttributeException(xr) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 3469 });
             } while (xr.MoveToNextAttribute());
          }
-         // The parameterless constructor creates a default dath_od, so a record without that
-         // element still has one after parsing and the Required violation does not fire.
-         var o = new _hspType();
+         // Defaults are skipped, so a record without dath_od keeps it null after parsing and
+         // validation reports the Required violation.
+         var o = new _hspType(false);
          if (xr.MoveToAttribute("ind_hsp_zm", "")) xr.Try(() => o.ind_hsp_zm = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3475);
          xr.MoveToElement();
          if (!xr.IsEmptyElement)
