@@ -32,7 +32,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// A value indicating whether to set the properties to their defaults: Collections will be instantiated, etc..
         /// </param>
         public _leType(bool initDefaults) {
-            if (initDefaults) InitDefaults();
+            if (initDefaults) {
+                this.lez = new System.ComponentModel.BindingList<lez>();
+                InitDefaults();
+            }
         }
         
         
