@@ -60,10 +60,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
               !expectedAttributes.Contains(xr.NamespaceURI+":"+xr.LocalName)) xr.AddException(new UnexpectedAttributeException(xr){ XsdPath = "C:\\hg\\dasta4\\ds032002.xsd", XsdLineNr=3501});
         } while (xr.MoveToNextAttribute());
       }
-      // The constructor runs InitDefaults, so o already holds an empty dath_zm. If the input has
-      // no dath_zm element, that default is kept and validation does not report dath_zm as
+      // InitDefaults is skipped, so o holds no dath_zm until one is read. If the input has
+      // no dath_zm element, dath_zm stays null and validation reports dath_zm as
       // missing.
-      var o = new _pece_zmType();
+      var o = new _pece_zmType(false);
       if (xr.MoveToAttribute("ind_p_pzt", "")) xr.Try(()=>o.ind_p_pzt = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd", 3507);
       if (xr.MoveToAttribute("ind_p_pdn", "")) xr.Try(()=>o.ind_p_pdn = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd", 3515);
       xr.MoveToElement();
