@@ -72,10 +72,12 @@ namespace Dasta4.http___tempuri_org_ds032002
 		public static _vrgType Deserialize(XmlReaderEx xr)
 		{
 			if(xr.MoveToFirstAttribute()) {
+				do {
 				// Namespace declarations and xsi attributes are allowed; any other attribute is
 				// recorded as an error but parsing continues.
 				if(xr.NamespaceURI != "http://www.w3.org/2000/xmlns/" && xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance")
 					xr.AddException(new UnexpectedAttributeException(xr){XsdPath=@"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 2508});
+				} while(xr.MoveToNextAttribute());
 			}
 			// The object is created before the body is read so that a partial result can still be
 			// returned when errors are only collected.
