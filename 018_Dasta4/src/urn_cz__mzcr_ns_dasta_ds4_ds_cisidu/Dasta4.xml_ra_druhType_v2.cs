@@ -139,7 +139,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cisidu
             // When neither branch matches, the instance is returned with Value0 and Value1
             // unchanged, which for a new instance means both stay null. The failure is reported
             // through the tracker rather than thrown.
-            xr.AddException(new global::obvaRel.Xsd.UnionParseException(val, xr as global::obvaRel.Xsd.XmlReaderEx, o, src) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_cisidu-4.03.05.xsd", XsdLineNr = 314 });
+            if (xr != null)
+                xr.AddException(new global::obvaRel.Xsd.UnionParseException(val, xr as global::obvaRel.Xsd.XmlReaderEx, o, src) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_cisidu-4.03.05.xsd", XsdLineNr = 314 });
             return o;
         }
 
