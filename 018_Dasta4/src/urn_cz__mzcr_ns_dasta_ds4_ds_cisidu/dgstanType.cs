@@ -107,9 +107,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cisidu
         return o;
       }
       // On a value matching neither alternative, o is returned with both alternatives unchanged,
-      // so a fresh object stays empty. The call needs xr to be non-null here, so the string-only
-      // path must pass a tracker whenever input can be invalid.
-      xr.AddException(new global::obvaRel.Xsd.UnionParseException(val, xr as global::obvaRel.Xsd.XmlReaderEx, o, src) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_cisidu-4.03.05.xsd", XsdLineNr = 189 });
+      // so a fresh object stays empty. The parse error is recorded only when a tracker xr is
+      // given.
+      xr?.AddException(new global::obvaRel.Xsd.UnionParseException(val, xr as global::obvaRel.Xsd.XmlReaderEx, o, src) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_cisidu-4.03.05.xsd", XsdLineNr = 189 });
       return o;
     }
 
