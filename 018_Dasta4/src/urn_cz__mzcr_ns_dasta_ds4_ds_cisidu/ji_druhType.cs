@@ -99,10 +99,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cisidu {
                 var _values = new[]{"120", "121", "122", "123", "124", "125", "126", "127"};
                 if (global::System.Linq.Enumerable.Contains(_values, (val??""))) { o.Value2 = val; return o; } else {
                     // If no branch matches, the error is recorded on the tracker and the object is
-                    // still returned, with no member set by this call. The tracker is dereferenced
-                    // without a null check, so a caller that passes an unmatched value must also
-                    // supply xr.
-                    var _e = new obvaRel.Xsd.UnionParseException(val, xr as obvaRel.Xsd.XmlReaderEx, o, src); _e.XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_cisidu-4.03.05.xsd"; _e.XsdLineNr = 357; xr.AddException(_e); return o;
+                    // still returned, with no member set by this call. When no tracker is
+                    // supplied, the error is not recorded.
+                    var _e = new obvaRel.Xsd.UnionParseException(val, xr as obvaRel.Xsd.XmlReaderEx, o, src); _e.XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_cisidu-4.03.05.xsd"; _e.XsdLineNr = 357; if (xr != null) xr.AddException(_e); return o;
                 }
             }
         }
