@@ -87,9 +87,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cisidu
             } else {
                 var x = xr;
                 // On a value that matches neither branch the exception is recorded through xr
-                // rather than thrown, and o is returned with neither value set. This branch
-                // dereferences xr, so callers passing no tracker must only pass valid values.
-                x.AddException(new UnionParseException(val, xr as XmlReaderEx, o, src){XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_cisidu-4.03.05.xsd", XsdLineNr = 394});
+                // rather than thrown, and o is returned with neither value set. With no tracker
+                // the failure is not recorded and o is returned the same way.
+                if (x != null) x.AddException(new UnionParseException(val, xr as XmlReaderEx, o, src){XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_cisidu-4.03.05.xsd", XsdLineNr = 394});
                 return o;
             }
         }
