@@ -240,14 +240,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta
 		/// Attachments are gathered from every ip in the first is block, and only from ku_z text
 		/// that carries ktext.
 		/// </summary>
-		public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ktextType[] Prilohy {get { return this.Ips.SelectMany(ip => ip.Ku_z_all).Where(ku_z => (ku_z.text._choice_0 != null) && (ku_z.text._choice_0.ktext != null)).SelectMany(ku_z => ku_z.text._choice_0.ktext).ToArray(); }}
+		public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ktextType[] Prilohy {get { return this.Ips.SelectMany(ip => ip.Ku_z_all).Where(ku_z => (ku_z.text != null) && (ku_z.text._choice_0 != null) && (ku_z.text._choice_0.ktext != null)).SelectMany(ku_z => ku_z.text._choice_0.ktext).ToArray(); }}
 		/// <summary>
 		/// This counts characters of the stored values, not decoded bytes. A null value counts as
 		/// 0.
 		/// </summary>
 		public int CelkovaVelikostPriloh {get { return this.Prilohy.Sum(p => (p.Value ?? "").Length); }}
 		public bool JeLaboratorniZadanka {get { bool __retval = (this.Ip.ku._choice_0._sequence_0 != null) && this.Ip.ku._choice_0._sequence_0.ku_o.Any(o => o._choice_0.ku_o_lab != null); return __retval; }}
-		public bool JeLaboratorniVysledky {get { bool __retval = (this.Ip.ku._choice_0._sequence_0 != null) && this.Ip.ku._choice_0._sequence_0.ku_z.Any(o => o._choice_0.ku_z_lab != null); return __retval; }}
+		public bool JeLaboratorniVysledky {get { bool __retval = (this.Ip.ku._choice_0._sequence_0 != null) && this.Ip.ku._choice_0._sequence_0.ku_z.Any(o => o._choice_0 != null && o._choice_0.ku_z_lab != null); return __retval; }}
 		/// <summary>
 		/// A ku_z whose choice is empty counts as a free-text medical report.
 		/// </summary>
