@@ -169,10 +169,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 				} while (xr.MoveToNextAttribute());
 			}
 
-			// The default constructor runs InitDefaults. A missing zdroj_is, pm or choice in the
-			// XML therefore leaves an empty default child rather than null, and the Required
-			// checks in Validate do not fire for it.
-			o = new _dastaType();
+			// InitDefaults is skipped. A missing zdroj_is, pm or choice in the XML therefore
+			// stays null, and the Required checks in Validate report it.
+			o = new _dastaType(false);
 
 			// Each attribute read is wrapped in Try, so a bad value is recorded against its schema
 			// line and reading goes on with the next attribute.
