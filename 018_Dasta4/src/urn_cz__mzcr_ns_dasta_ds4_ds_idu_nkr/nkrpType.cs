@@ -128,10 +128,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
         /// one bad value does not abort the rest of the document.
         /// </summary>
         public static nkrpType Deserialize(XmlReaderEx xr) {
-            // The default constructor has already filled every section with an empty instance. A
-            // section missing from the XML therefore stays empty but not null, and validation will
-            // not report it as "Required".
-            nkrpType o = new nkrpType();
+            // The record starts with every section null. A section missing from the XML therefore
+            // stays null, and validation reports it as "Required".
+            nkrpType o = new nkrpType(false);
             if (xr.MoveToFirstAttribute()) {
                 // Keys are "namespace:localName". The attribute has no namespace, so the only
                 // accepted key is ":uzavren".
