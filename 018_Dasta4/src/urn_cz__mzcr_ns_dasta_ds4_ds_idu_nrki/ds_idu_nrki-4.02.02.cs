@@ -661,6 +661,8 @@ public ttvipoopType CopyTo(ttvipoopType dest, MappingContext ctx)
     // DestInstances tracks objects already filled during this copy. If dest was already added, the
     // method returns it unchanged, which stops shared or cyclic references from being copied
     // twice.
+    if(dest == null)
+        dest = new ttvipoopType();
     if(!ctx.DestInstances.Add(dest))
         return dest;
     // Every field of this type is a scalar. Copying them by assignment is enough because nullable
