@@ -83,9 +83,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
         } while(xr.MoveToNextAttribute());
       }
       
-      // The default constructor fills zacatek_op, so when the attribute is absent the property
-      // holds a default instance, not null.
-      var o = new operaceType();
+      // The object is created without defaults, so when the attribute is absent zacatek_op
+      // stays null, not a default instance.
+      var o = new operaceType(false);
       // prichod_op atomic type dateTime
       if(xr.MoveToAttribute("prichod_op", "")) xr.Try(() => o.prichod_op = dateTime.DeserializeFromString(xr.ReadContentAsString(), null, xr), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", 1244); // atomic type
       // zacatek_op atomic type dateTime
