@@ -34,7 +34,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
             // The handler is attached to the list just assigned, so items added to it later also
             // get this record as their parent. Every change to the list is then reported under the
             // property's own name.
-            this.rindmet.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => {
+            System.ComponentModel.ListChangedEventHandler rindmetHandler = null;
+            rindmetHandler = (object sender, System.ComponentModel.ListChangedEventArgs e) => {
+              // Once this list has been replaced on the property, the handler detaches itself
+              // and does nothing more.
+              if (value != this._rindmet) {
+                value.ListChanged -= rindmetHandler;
+                return;
+              }
               // A BindingList may hold null entries. The null check skips re-parenting for a null
               // item added at NewIndex, but the listener is still notified.
               if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.rindmet[e.NewIndex] != null) {
@@ -45,6 +52,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
               // contents.
               obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("rindmet"));
             };
+            this.rindmet.ListChanged += rindmetHandler;
           }
 
 
