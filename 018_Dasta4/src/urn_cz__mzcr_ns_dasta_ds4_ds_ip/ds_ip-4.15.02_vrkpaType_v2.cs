@@ -124,9 +124,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 						// Only additions get a parent link. For removals, resets or moves, the
 						// handler just forwards the change notice. Null items are allowed and are
 						// skipped.
-						if (e.ListChangedType == ListChangedType.ItemAdded && vrav[e.NewIndex] != null) 
+						if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) 
 						{
-							vrav[e.NewIndex].__Parent = this;
+							value[e.NewIndex].__Parent = this;
 						}
 						// Any change inside the list is passed up as a change of this property, so
 						// listeners higher in the tree hear about edits made in place.
