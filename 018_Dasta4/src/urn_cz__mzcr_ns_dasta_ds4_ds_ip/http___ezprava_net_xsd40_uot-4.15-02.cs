@@ -65,7 +65,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         }
         
         public static uotType Deserialize(obvaRel.Xsd.XmlReaderEx xr) {
-            uotType o = new uotType();
+            uotType o = new uotType(false);
             // Every attribute is checked against the known set, keyed as "namespace:localName".
             // The two known attributes have no namespace, so their keys start with a bare ':'.
             if (xr.MoveToFirstAttribute()) {
