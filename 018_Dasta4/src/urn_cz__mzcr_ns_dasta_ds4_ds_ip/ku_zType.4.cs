@@ -339,9 +339,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                               // is still forwarded as a "sdilejici" change through
                               // TreeExtensions.NotifyListener.
                               if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                          && (this.sdilejici[e.NewIndex] != null)))
+                                          && (list[e.NewIndex] != null)))
                               {
-                                  this.sdilejici[e.NewIndex].__Parent = this;
+                                  list[e.NewIndex].__Parent = this;
                               }
                               TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("sdilejici"));
                           });
@@ -478,9 +478,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                               // An ItemAdded with a null item only forwards the notification.
                               // Items that are removed keep __Parent.
                               if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                          && (this.dg_poz[e.NewIndex] != null)))
+                                          && (list[e.NewIndex] != null)))
                               {
-                                  this.dg_poz[e.NewIndex].__Parent = this;
+                                  list[e.NewIndex].__Parent = this;
                               }
                               TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("dg_poz"));
                           });
