@@ -1133,9 +1133,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         // value, not as an index, so the match has to be made by content.
                         var val = (_lek_vType)action.PrevValue._choice_0.AnyValue[0];
                         // Finds the list item that shows no differences from the previous value.
-                        // Single requires exactly one such item, so the delete throws when none
-                        // matches or when two identical entries are present.
-                        var o = lek_v.Single(o2 => o2.GetActions(new ActionsContext(), val).Count==0);
+                        // The first such item is removed, and the delete throws when none
+                        // matches.
+                        var o = lek_v.First(o2 => o2.GetActions(new ActionsContext(), val).Count==0);
                         lek_v.Remove(o);
                     }
                     break;
