@@ -136,10 +136,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
               && !SerializedAttributes.Contains(xr.NamespaceURI+":"+xr.LocalName)) xr.AddException(new UnexpectedAttributeException(xr) {           XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1215  });
           } while (xr.MoveToNextAttribute());
         }
-        // The object is created with defaults, so s4 and s5 stay as empty instances when the input
-        // lacks those elements. The required check in ValidateS4 and ValidateS5 then does not fire
-        // for a read document.
-        var o = new skalaType();
+        // The object is created without defaults, so s4 and s5 stay null when the input lacks
+        // those elements. The required check in ValidateS4 and ValidateS5 then reports them for a
+        // read document.
+        var o = new skalaType(false);
         if (xr.MoveToAttribute("typ", "")) xr.Try(() => {o.typ = xr.ReadContentAsString();}, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1229);
         if (xr.MoveToAttribute("atribut", "")) xr.Try(() => {o.atribut = _atributType.DeserializeFromString(xr.ReadContentAsString(), null, xr);}, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1230);
         if (xr.MoveToAttribute("algoritmus", "")) xr.Try(() => {o.algoritmus = xr.ReadContentAsString();}, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1231);
