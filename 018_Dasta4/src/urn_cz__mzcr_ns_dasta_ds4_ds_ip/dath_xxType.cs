@@ -79,9 +79,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 return o;
             }
             // On a parse failure the object keeps its previous Value (null for a fresh instance)
-            // and the error goes to xr. xr is dereferenced without a null check, so a null tracker
-            // throws here.
-            xr.AddException(new obvaRel.Xsd.UnionParseException(val, xr as obvaRel.Xsd.XmlReaderEx, o, src) {
+            // and the error goes to xr, when one is given.
+            xr?.AddException(new obvaRel.Xsd.UnionParseException(val, xr as obvaRel.Xsd.XmlReaderEx, o, src) {
                         XsdLineNr = 2274, 
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", });
             return o;

@@ -80,7 +80,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				o.Value1 = val;
 				return o;
 			}
-			xr.AddException(new UnionParseException(val, xr as XmlReaderEx, o, src) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 2440 });
+			xr?.AddException(new UnionParseException(val, xr as XmlReaderEx, o, src) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 2440 });
 			return o;
 		}
 

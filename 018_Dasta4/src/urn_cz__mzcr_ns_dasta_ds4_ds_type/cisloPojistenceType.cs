@@ -110,9 +110,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type {
                 }
                 else {
                     // Reached for null or non-matching input. The value is reported rather than
-                    // thrown, and the object comes back with neither choice set. This line needs a
-                    // non-null tracker, and the default of xr is null.
-                    xr.AddException(new obvaRel.Xsd.UnionParseException(val, (xr as obvaRel.Xsd.XmlReaderEx), o, src) {
+                    // thrown, and the object comes back with neither choice set. Without a tracker (the default) nothing is recorded.
+                    xr?.AddException(new obvaRel.Xsd.UnionParseException(val, (xr as obvaRel.Xsd.XmlReaderEx), o, src) {
                             XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_type-4.02.18.xsd",
                             XsdLineNr = 1221
                         });

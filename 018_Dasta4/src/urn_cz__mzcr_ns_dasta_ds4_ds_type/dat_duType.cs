@@ -387,12 +387,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type
                 return o;
             }
             // No parser accepted the value. The failure is reported through xr, and o is returned
-            // with no value slot set. Calling this with the default null xr on bad input
-            // dereferences null here.
+            // with no value slot set. With the default null xr nothing is recorded.
             UnionParseException ex = new UnionParseException(val, xr as XmlReaderEx, o, src);
             ex.XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_type-4.02.18.xsd";
             ex.XsdLineNr = 41;
-            xr.AddException(ex);
+            xr?.AddException(ex);
             return o;
         }
 

@@ -137,9 +137,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type {
                 return o;
             }
             // On no match the object is still returned with neither member set, so callers see an
-            // empty choice rather than an exception. xr has no default besides null, so a caller
-            // passing no tracker must only pass strings that parse.
-            xr.AddException(new obvaRel.Xsd.UnionParseException(val, xr as obvaRel.Xsd.XmlReaderEx, o, src) {
+            // empty choice rather than an exception. Without a tracker nothing is recorded.
+            xr?.AddException(new obvaRel.Xsd.UnionParseException(val, xr as obvaRel.Xsd.XmlReaderEx, o, src) {
                     XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_type-4.02.18.xsd", XsdLineNr = (System.Nullable<int>)1114});
             return o;
         }

@@ -76,9 +76,8 @@ public class number0a2__43 : INativeSerializable, IValidatable, IVersioned<numbe
       }
 
       // On an unparsable or out-of-range value the exception is recorded rather than thrown, and
-      // the object is returned with neither branch set. xr is dereferenced here without a null
-      // check.
-      xr.AddException(new UnionParseException(val,xr as XmlReaderEx,o,src) {XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_type-4.02.18.xsd",XsdLineNr = 546});
+      // the object is returned with neither branch set. Without a tracker nothing is recorded.
+      xr?.AddException(new UnionParseException(val,xr as XmlReaderEx,o,src) {XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_type-4.02.18.xsd",XsdLineNr = 546});
       return o;
    }
    public static number0a2__43 Deserialize(XmlReaderEx xr) {

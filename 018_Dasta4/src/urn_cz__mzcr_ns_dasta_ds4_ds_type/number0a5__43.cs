@@ -111,9 +111,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type {
                 return o;
             }
             // Reached for non-numeric text and for numbers 1 to 4 or above 43. The object is still
-            // returned with neither branch set by this call, and xr must be non-null here or the
-            // call throws.
-            xr.AddException(new obvaRel.Xsd.UnionParseException(val, (xr as obvaRel.Xsd.XmlReaderEx), o, src) {
+            // returned with neither branch set by this call, and the failure is recorded only when xr is given.
+            xr?.AddException(new obvaRel.Xsd.UnionParseException(val, (xr as obvaRel.Xsd.XmlReaderEx), o, src) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_type-4.02.18.xsd",
                         XsdLineNr = 561});
             return o;

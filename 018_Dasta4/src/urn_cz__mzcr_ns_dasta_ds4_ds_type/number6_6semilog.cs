@@ -110,10 +110,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type {
                 return o;
             }
             else {
-                // xr is dereferenced without a null check, so a caller that omits the tracker gets
-                // a NullReferenceException on unparseable input instead of a recorded error. The
+                // Without a tracker the failure is not recorded. The
                 // object is still returned with every alternative left null.
-                xr.AddException(new UnionParseException(val, xr as XmlReaderEx, o, src){XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\ds_type-4.02.18.xsd", XsdLineNr=1061});
+                xr?.AddException(new UnionParseException(val, xr as XmlReaderEx, o, src){XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\ds_type-4.02.18.xsd", XsdLineNr=1061});
                 return o;
             }
         }

@@ -619,7 +619,7 @@ get;set;
                     // Only the literal "unbounded" goes to Value0; a null val is turned into ""
                     // for the check and so falls through to the integer parse.
                     if(new string[]{"unbounded"}.Contains(val??"")) {o.Value0 = val; return o; }
-                    { if(BigInteger.TryParse(val,out var _a)) { o.xs_nonNegativeInteger = (BigInteger?)_a; return o; }; xr.AddException(new UnionParseException(val, xr as XmlReaderEx, o, src)); }
+                    { if(BigInteger.TryParse(val,out var _a)) { o.xs_nonNegativeInteger = (BigInteger?)_a; return o; }; xr?.AddException(new UnionParseException(val, xr as XmlReaderEx, o, src)); }
                     return o;
                 }
                 

@@ -132,9 +132,8 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
                 // already had.
                 return o;
             }
-            // The tracker argument defaults to null, yet it is used here without a check, so a
-            // caller parsing text that is neither word nor number must pass one.
-            xr.AddException(new UnionParseException(val, (xr as XmlReaderEx), o, src));
+            // The tracker argument defaults to null; without one the failure is not recorded.
+            xr?.AddException(new UnionParseException(val, (xr as XmlReaderEx), o, src));
             return o;
         }
         

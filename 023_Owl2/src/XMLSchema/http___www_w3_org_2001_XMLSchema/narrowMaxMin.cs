@@ -557,7 +557,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
         if (BigInteger.TryParse(val, out v)) { o.xs_nonNegativeInteger = v; return o;}
         // Unparseable text is recorded on the tracker, and the object is returned with neither
         // branch set.
-        xr.AddException(new UnionParseException(val, xr as XmlReaderEx, o, src));
+        xr?.AddException(new UnionParseException(val, xr as XmlReaderEx, o, src));
         return o;
       }
       public static _maxOccursType Deserialize(XmlReaderEx xr) {
