@@ -45,6 +45,19 @@ namespace rensaVik.Tests
 		/// Settings whose account lacks required values are refused at the start: the error goes to
 		/// the event log and no web UI starts.
 		/// </summary>
+		/// <summary>
+		/// The web UI's LDAP login against slapd (ldap.sh): the user's password lets it in, an empty one does not
+		/// (an LDAP bind with a name and no password is anonymous, and the directory answers it).
+		/// </summary>
+		[Fact]
+		public void LdapLogin_TakesThePassword_AndRefusesAnEmptyOne()
+		{
+			var ldap = new[] { new LdapConfig { Path = "LDAP://127.0.0.1:389/dc=example,dc=test", MemberOf = "cn=ADMIN,ou=groups,dc=example,dc=test", FailoverPaths = new BindingList<LdapPath>() } };
+			const string user = "cn=Test Uzivatel,ou=people,dc=example,dc=test";
+			Assert.True(WebServer.AuthenticateLdapUser(ldap, user, "ldaptest"));
+			Assert.False(WebServer.AuthenticateLdapUser(ldap, user, ""));
+		}
+
 		[Fact]
 		public void Run_RefusesSettingsWithMissingValues()
 		{
