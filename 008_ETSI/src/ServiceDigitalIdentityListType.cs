@@ -227,8 +227,8 @@ using System.Xml.Serialization;namespace ETSI.http___uri_etsi_org_02231_v2_
 						this.ServiceDigitalIdentity.ListChanged += (sender, e) => {
 							// Only ItemAdded re-parents an item. ItemChanged, or an item swapped
 							// in by the indexer, keeps its old parent link.
-							if(e.ListChangedType == ListChangedType.ItemAdded && this.ServiceDigitalIdentity[e.NewIndex] != null) {
-								this.ServiceDigitalIdentity[e.NewIndex].__Parent = this;
+							if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+								value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("ServiceDigitalIdentity"));
 						};

@@ -385,8 +385,8 @@ namespace Dasta4
 							// Only ItemAdded sets a parent. Removed or replaced entries keep their
 							// previous __Parent.
 							if(e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded) {
-								if(this.VETA[e.NewIndex] != null) {
-									this.VETA[e.NewIndex].__Parent = this;
+								if(value[e.NewIndex] != null) {
+									value[e.NewIndex].__Parent = this;
 								}
 							}
 							this.NotifyListener(new global::System.ComponentModel.PropertyChangedEventArgs("VETA"));

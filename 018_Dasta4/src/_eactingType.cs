@@ -458,8 +458,8 @@ namespace Dasta4 {
     				value.ListChanged += (sender, e) => {
     					// Items added after assignment get their parent set here; items already in
     					// the list were set by the loop above.
-    					if ((e.ListChangedType == ListChangedType.ItemAdded) && (this.VETA[e.NewIndex] != null)) {
-    						this.VETA[e.NewIndex].__Parent = this;
+    					if ((e.ListChangedType == ListChangedType.ItemAdded) && (value[e.NewIndex] != null)) {
+    						value[e.NewIndex].__Parent = this;
     					}
     					this.NotifyListener(new PropertyChangedEventArgs("VETA"));
     				};

@@ -679,8 +679,8 @@ namespace Dasta4 {
                             // Only added rows get their parent set. Every kind of list change
                             // still notifies the listener under the name "VETA".
                             if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)) {
-                                if ((this.VETA[e.NewIndex] != null)) {
-                                    this.VETA[e.NewIndex].__Parent = this;
+                                if ((value[e.NewIndex] != null)) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("VETA"));

@@ -777,8 +777,8 @@ namespace Dasta4 {
             }
             value.ListChanged += ((object sender, ListChangedEventArgs e) => {
                       if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                  && (this.VETA[e.NewIndex] != null))) {
-                        this.VETA[e.NewIndex].__Parent = this;
+                                  && (value[e.NewIndex] != null))) {
+                        value[e.NewIndex].__Parent = this;
                       }
                       this.NotifyListener(new PropertyChangedEventArgs("VETA"));
             });

@@ -661,9 +661,9 @@ namespace Dasta4
                         }
                         this.VETA.ListChanged += (sender, e) =>
                         {
-                            if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) && (this.VETA[e.NewIndex] != null))
+                            if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) && (value[e.NewIndex] != null))
                             {
-                                this.VETA[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("VETA"));
                         };

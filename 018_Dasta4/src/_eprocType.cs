@@ -920,9 +920,9 @@ namespace Dasta4
                                 // change, not only additions, is forwarded to the tree listener as
                                 // a VETA change.
                                 if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                            && (this.VETA[e.NewIndex] != null)))
+                                            && (value[e.NewIndex] != null)))
                                 {
-                                    this.VETA[e.NewIndex].__Parent = this;
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 ((ITree)(this)).NotifyListener(new PropertyChangedEventArgs("VETA"));
                             });

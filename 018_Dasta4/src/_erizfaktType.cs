@@ -699,9 +699,9 @@ namespace Dasta4 {
                         {
                             // Only ItemAdded sets the parent. For removals and resets, NewIndex
                             // does not point at a new entry.
-                            if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) && (this._VETA[e.NewIndex] != null))
+                            if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) && (value[e.NewIndex] != null))
                             {
-                                this._VETA[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
                             // Any change to the list content is reported as a change of the VETA
                             // property.

@@ -696,9 +696,9 @@ namespace Dasta4
 							item.__Parent = this;
 						}
 						this.VETA.ListChanged += ((sender, e) => {
-						    if ((e.ListChangedType == ListChangedType.ItemAdded) && (this.VETA[e.NewIndex] != null))
+						    if ((e.ListChangedType == ListChangedType.ItemAdded) && (value[e.NewIndex] != null))
 						    {
-						        this.VETA[e.NewIndex].__Parent = this;
+						        value[e.NewIndex].__Parent = this;
 						    }
 						    this.NotifyListener(new PropertyChangedEventArgs("VETA"));
 						});

@@ -698,9 +698,9 @@ namespace Dasta4
 						VETA.ListChanged += (sender, e) =>
 						{
 							// Only ItemAdded sets the parent; a null item added is skipped.
-							if (e.ListChangedType == ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null)
+							if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
 							{
-								this.VETA[e.NewIndex].__Parent = this;
+								value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("VETA"));
 						};

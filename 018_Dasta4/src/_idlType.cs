@@ -265,9 +265,9 @@ namespace Dasta4
                         BindingList<global::Dasta4.http___tempuri_org_ds032002.idlp> list = this.idlp;
                         list.ListChanged += (sender, e) =>
                         {
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.idlp[e.NewIndex] != null)
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
                             {
-                                this.idlp[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
                             TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("idlp"));
                         };

@@ -721,8 +721,8 @@ namespace Dasta4 {
                                 // Only additions are re-parented. Removals, moves and item changes
                                 // just forward a "VETA" notification to the tree listener.
                                 if (e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded
-                                        && this.VETA[e.NewIndex] != null) {
-                                    this.VETA[e.NewIndex].__Parent = this;
+                                        && value[e.NewIndex] != null) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 global::obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("VETA"));
                             });

@@ -666,9 +666,9 @@ namespace Dasta4
 
                         if (a == null)
                             a = (sender, e) => {
-                                if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null)
+                                if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)
                                 {
-                                    this.VETA[e.NewIndex].__Parent = this;
+                                    value[e.NewIndex].__Parent = this;
                                 }
 
                                 this.NotifyListener(new PropertyChangedEventArgs("VETA"));

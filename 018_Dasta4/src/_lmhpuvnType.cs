@@ -488,9 +488,9 @@ namespace Dasta4
 						// its own handler.
 						this.VETA.ListChanged += (sender, e) => 
 						{
-							if (e.ListChangedType == ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null)
+							if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
 							{
-								this.VETA[e.NewIndex].__Parent = this;
+								value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs(nameof(VETA)));
 						};

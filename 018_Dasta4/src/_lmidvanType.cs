@@ -535,7 +535,7 @@ namespace Dasta4{
 						foreach (lmidvanVetaType o in value) {{ o.__Parent = this; }}
 					// Every list change, not only additions, is reported to the listener under the
 					// name "VETA". The handler is attached to each new list assigned here.
-					if (value != null) VETA.ListChanged += (object sender, ListChangedEventArgs e) => { if (e.ListChangedType == ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null) { this.VETA[e.NewIndex].__Parent = this; } this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("VETA")); };
+					if (value != null) VETA.ListChanged += (object sender, ListChangedEventArgs e) => { if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) { value[e.NewIndex].__Parent = this; } this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("VETA")); };
 					NotifyPropertyChanged();
 				}
 			}

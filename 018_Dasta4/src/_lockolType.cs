@@ -659,8 +659,8 @@ namespace Dasta4 {
                             if ((e.ListChangedType == ListChangedType.ItemAdded)) {
                                 // Only additions set the parent; removed rows keep their old
                                 // parent reference.
-                                if ((this.VETA[e.NewIndex] != null)) {
-                                    this.VETA[e.NewIndex].__Parent = this;
+                                if ((value[e.NewIndex] != null)) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                             }
                             // Every list change, not only additions, is forwarded to tree

@@ -566,7 +566,7 @@ namespace Dasta4
 						{
 							// Only additions set the parent. Removed records keep their old parent
 							// reference.
-							if (e.ListChangedType == ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null) this.VETA[e.NewIndex].__Parent = this;
+							if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) value[e.NewIndex].__Parent = this;
 							this.NotifyListener(new PropertyChangedEventArgs("VETA"));
 						};
 					}

@@ -491,8 +491,8 @@ namespace Dasta4
                         // assignment also point back to this object. Every list change is also
                         // forwarded to the tree listener as a "VETA" change.
                         this.VETA.ListChanged += (sender, e) => {
-                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null)
-                                this.VETA[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)
+                                value[e.NewIndex].__Parent = this;
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("VETA"));
                         };
                     }

@@ -461,8 +461,8 @@ namespace Dasta4 {
                         this.VETA.ListChanged += (sender, e) => {
                             // Only ItemAdded gets a parent fix-up. Rows put in by replacing an
                             // item or by a reset keep whatever parent they had before.
-                            if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) && (this.VETA[e.NewIndex] != null)) {
-                                this.VETA[e.NewIndex].__Parent = this;
+                            if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) && (value[e.NewIndex] != null)) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             // Any list change, including removal and reordering, is reported to
                             // tree listeners under the VETA name. Only the setter raises

@@ -679,8 +679,8 @@ namespace Dasta4 {
                             if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)) {
                                 // A null row can be added to a BindingList, so it is skipped
                                 // instead of dereferenced.
-                                if ((this.VETA[e.NewIndex] != null)) {
-                                    this.VETA[e.NewIndex].__Parent = this;
+                                if ((value[e.NewIndex] != null)) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                             }
                             // Every list change is reported to the tree listener, not only

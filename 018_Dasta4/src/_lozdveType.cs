@@ -723,9 +723,9 @@ namespace Dasta4
                             // reference.
                             if (e.ListChangedType == ListChangedType.ItemAdded)
                             {
-                                if (this.VETA[e.NewIndex] != null)
+                                if (value[e.NewIndex] != null)
                                 {
-                                    this.VETA[e.NewIndex].__Parent = this;
+                                    value[e.NewIndex].__Parent = this;
                                 }
                             }
 

@@ -468,8 +468,8 @@ namespace Dasta4 {
                         value.ListChanged += (sender, e) => {
                             // Only additions set the parent. Removed items keep their old __Parent
                             // value.
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null) {
-                                this.VETA[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             // Every list change, including reorders and deletes, is reported as a
                             // change of VETA.

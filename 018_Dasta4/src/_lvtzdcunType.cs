@@ -408,8 +408,8 @@ namespace Dasta4 {
                         // Only added items get their parent set. Items that are removed keep their
                         // __Parent.
                         if(e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)
-                            if(this.VETA[e.NewIndex] != null)
-                                this.VETA[e.NewIndex].__Parent = this;
+                            if(value[e.NewIndex] != null)
+                                value[e.NewIndex].__Parent = this;
                         // Every list change notifies the listener, but PropertyChanged is raised
                         // only when the list itself is replaced.
                         this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("VETA"));

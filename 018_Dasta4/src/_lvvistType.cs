@@ -625,8 +625,8 @@ namespace Dasta4 {
                         this.VETA.ListChanged += (sender, e) => {
                             // Items added later also get this object as __Parent; ItemChanged and
                             // removal events only notify listeners.
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null) {
-                                this.VETA[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("VETA"));
                         };

@@ -486,8 +486,8 @@ namespace Dasta4
 								if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) {
 									// Null entries are allowed in the list and are skipped when
 									// setting the parent.
-									if (this.VETA[e.NewIndex] != null) {
-										this.VETA[e.NewIndex].__Parent = this;
+									if (value[e.NewIndex] != null) {
+										value[e.NewIndex].__Parent = this;
 									}
 								}
 								this.NotifyListener(new PropertyChangedEventArgs("VETA"));

@@ -638,8 +638,8 @@ namespace Dasta4 {
                         // if it is still changed.
                         this.VETA.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.VETA[e.NewIndex] != null))) {
-                                this.VETA[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("VETA"));
                         }

@@ -595,8 +595,8 @@ namespace Dasta4 {
                         // every list change is reported to the tree listener under "VETA".
                         this.VETA.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e) {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.VETA[e.NewIndex] != null))) {
-                                this.VETA[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             ((obvaRel.Xsd.ITree)(this)).NotifyListener(new PropertyChangedEventArgs("VETA"));
                         };

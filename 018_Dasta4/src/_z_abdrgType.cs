@@ -155,9 +155,9 @@ namespace Dasta4
                             // points at the new row; its parent link is set here so rows added
                             // later point back to this codebook just like the rows present at
                             // assignment time.
-                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null)
+                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)
                             {
-                                this.VETA[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
                             // Every list change (add, remove, reset, item edit) is passed on under
                             // the name "VETA" through NotifyListener only, not through

@@ -434,10 +434,10 @@ namespace Dasta4
                         // Only additions reparent; removed items keep their old __Parent
                         // reference.
                         if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded 
-                            && this.VETA[e.NewIndex] != null
+                            && value[e.NewIndex] != null
                         )
                         {
-                            this.VETA[e.NewIndex].__Parent = this;
+                            value[e.NewIndex].__Parent = this;
                         }
                         // Every list change, not only additions, is reported to the listener under
                         // the name VETA, but the PropertyChanged event is raised only when the

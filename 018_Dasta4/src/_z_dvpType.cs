@@ -363,9 +363,9 @@ namespace Dasta4
                         this.VETA.ListChanged += (sender, e) =>
                         {
                             if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded
-                                && this.VETA[e.NewIndex] != null)
+                                && value[e.NewIndex] != null)
                             {
-                                this.VETA[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("VETA"));
                         };

@@ -386,8 +386,8 @@ namespace Dasta4 {
 						// the name VETA; the property setter notification below fires only when
 						// the list instance is replaced.
 						VETA.ListChanged += (sender,e)=>{
-							if(e.ListChangedType == ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null) {
-								this.VETA[e.NewIndex].__Parent = this;
+							if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+								value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("VETA"));
 						};

@@ -535,9 +535,9 @@ public class _z_mknorpType : global::obvaRel.Util.INativeSerializable, global::o
 				this.VETA.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => {
 								// Only additions set __Parent, and a null added row is skipped.
 								// Any list change still notifies the listener.
-								if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null)
+								if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)
 				{
-					this.VETA[e.NewIndex].__Parent = this;
+					value[e.NewIndex].__Parent = this;
 				}
 				this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("VETA"));
 				};

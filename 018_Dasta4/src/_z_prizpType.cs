@@ -447,8 +447,8 @@ namespace Dasta4 {
 						this._VETA.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => {
 							// Only added items are reparented. Every list change, removals
 							// included, still notifies the listener.
-							if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null) {
-								this.VETA[e.NewIndex].__Parent = this;
+							if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+								value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("VETA"));
 						};

@@ -638,9 +638,9 @@ public partial class _z_varzavType : INativeSerializable, IValidatable, IVersion
 				{
 					// Only ItemAdded sets the parent. Replacing an item through the indexer raises
 					// ItemChanged, so the new item's __Parent is not set.
-					if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null)
+					if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)
 					{
-						this.VETA[e.NewIndex].__Parent = this;
+						value[e.NewIndex].__Parent = this;
 					}
 					// List edits go straight to NotifyListener. They do not raise PropertyChanged
 					// for VETA, which is raised only when the whole list is replaced.

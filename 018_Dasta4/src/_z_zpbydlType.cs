@@ -538,8 +538,8 @@ namespace Dasta4 {
 						// Items added to the list later also get their parent set, and list
 						// changes are reported to the listener but do not raise PropertyChanged.
 						VETA.ListChanged += delegate(object sender, ListChangedEventArgs e) {
-							if(e.ListChangedType == ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null)
-								this.VETA[e.NewIndex].__Parent = this;
+							if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
+								value[e.NewIndex].__Parent = this;
 							this.NotifyListener(new PropertyChangedEventArgs("VETA"));
 						};
 					}

@@ -438,8 +438,8 @@ namespace fenbeLix.https___belrolix_net_belroLixSettings {
                         // Every list change is reported to the tree listener under this property's
                         // name.
                         this.VnitrniAdresaOdesilatele.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e) {
-                            if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.VnitrniAdresaOdesilatele[e.NewIndex] != null)) {
-                                this.VnitrniAdresaOdesilatele[e.NewIndex].__Parent = this;
+                            if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("VnitrniAdresaOdesilatele"));
                         };

@@ -188,8 +188,8 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
                         }
                         this._choice_1.ListChanged += (sender, e) => {
                             if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded
-                                  && this._choice_1[e.NewIndex] != null) {
-                                this._choice_1[e.NewIndex].__Parent = this;
+                                  && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("_choice_1"));
                         };
@@ -417,8 +417,8 @@ _choice_1 == null ? "" : obvaRel.Util.LinqUtil.Join((System.Collections.IEnumera
                             }
                             this.Include.ListChanged += (sender, e) => {
                                 if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded
-                                      && this.Include[e.NewIndex] != null) {
-                                    this.Include[e.NewIndex].__Parent = this;
+                                      && value[e.NewIndex] != null) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("Include"));
                             };
@@ -442,8 +442,8 @@ _choice_1 == null ? "" : obvaRel.Util.LinqUtil.Join((System.Collections.IEnumera
                             }
                             this.ReferenceInfo.ListChanged += (sender, e) => {
                                 if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded
-                                      && this.ReferenceInfo[e.NewIndex] != null) {
-                                    this.ReferenceInfo[e.NewIndex].__Parent = this;
+                                      && value[e.NewIndex] != null) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("ReferenceInfo"));
                             };

@@ -165,8 +165,8 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
                         // this parent here. Other change types only notify the tree listener.
                         this.OCSPRef.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)) {
-                                if ((this.OCSPRef[e.NewIndex] != null)) {
-                                    this.OCSPRef[e.NewIndex].__Parent = this;
+                                if ((value[e.NewIndex] != null)) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                             }
                             TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("OCSPRef"));

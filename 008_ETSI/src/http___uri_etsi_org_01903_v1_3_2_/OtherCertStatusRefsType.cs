@@ -72,7 +72,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
 						i.__Parent = this;
 					// Items added later get this object as their parent too, and any list change
 					// is forwarded to the listener under the name "OtherRef".
-					this._OtherRef.ListChanged += delegate(object sender, ListChangedEventArgs e) { if (e.ListChangedType == ListChangedType.ItemAdded && this.OtherRef[e.NewIndex] != null) { this.OtherRef[e.NewIndex].__Parent = this; } this.NotifyListener(new PropertyChangedEventArgs("OtherRef")); };
+					this._OtherRef.ListChanged += delegate(object sender, ListChangedEventArgs e) { if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) { value[e.NewIndex].__Parent = this; } this.NotifyListener(new PropertyChangedEventArgs("OtherRef")); };
 				}
 				NotifyPropertyChanged("OtherRef");
 			}

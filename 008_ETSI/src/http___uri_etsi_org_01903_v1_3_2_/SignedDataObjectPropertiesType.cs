@@ -127,9 +127,9 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
                         {
                             // For ItemAdded, NewIndex points at the inserted item. A null item is
                             // allowed in the list and is skipped rather than dereferenced.
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.DataObjectFormat[e.NewIndex] != null)
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
                             {
-                                this.DataObjectFormat[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("DataObjectFormat"));
                         };
@@ -161,9 +161,9 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
                             item_CommitmentTypeIndication.__Parent = this;
                         this.CommitmentTypeIndication.ListChanged += (object sender, ListChangedEventArgs e) =>
                         {
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.CommitmentTypeIndication[e.NewIndex] != null)
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
                             {
-                                this.CommitmentTypeIndication[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("CommitmentTypeIndication"));
                         };
@@ -193,9 +193,9 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
                             item_AllDataObjectsTimeStamp.__Parent = this;
                         this.AllDataObjectsTimeStamp.ListChanged += (object sender, ListChangedEventArgs e) =>
                         {
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.AllDataObjectsTimeStamp[e.NewIndex] != null)
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
                             {
-                                this.AllDataObjectsTimeStamp[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("AllDataObjectsTimeStamp"));
                         };
@@ -225,9 +225,9 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
                             item_IndividualDataObjectsTimeStamp.__Parent = this;
                         this.IndividualDataObjectsTimeStamp.ListChanged += (object sender, ListChangedEventArgs e) =>
                         {
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.IndividualDataObjectsTimeStamp[e.NewIndex] != null)
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
                             {
-                                this.IndividualDataObjectsTimeStamp[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("IndividualDataObjectsTimeStamp"));
                         };

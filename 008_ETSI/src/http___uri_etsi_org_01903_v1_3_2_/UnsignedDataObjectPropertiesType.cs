@@ -225,8 +225,8 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
                             // change still notifies tree listeners.
                             if (((e.ListChangedType 
                                         == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.UnsignedDataObjectProperty[e.NewIndex] != null))) {
-                                this.UnsignedDataObjectProperty[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("UnsignedDataObjectProperty"));
                         }

@@ -120,8 +120,8 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
                         foreach (var item in value) item.__Parent = this;
                         this._choice_0.ListChanged += (sender, e) =>
                         {
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this._choice_0[e.NewIndex] != null)
-                                this._choice_0[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
+                                value[e.NewIndex].__Parent = this;
                             this.NotifyListener(new PropertyChangedEventArgs("_choice_0"));
                         };
                     }

@@ -514,9 +514,9 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
                             // ItemAdded gives the new item's position in NewIndex. A null item is
                             // skipped so that setting its parent cannot throw, but listeners are
                             // still notified.
-                            if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) && (this.ClaimedRole[e.NewIndex] != null))
+                            if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) && (value[e.NewIndex] != null))
                             {
-                                this.ClaimedRole[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
                             // This goes only to the tree listener, not to PropertyChanged, because
                             // the list object itself has not been replaced.

@@ -144,9 +144,9 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
 						// parents for the items it already holds.
 						this.CommitmentTypeQualifier.ListChanged+= (sender,e)=>
 						{
-							if(e.ListChangedType == ListChangedType.ItemAdded && this.CommitmentTypeQualifier[e.NewIndex]!=null)
+							if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex]!=null)
 							{
-								this.CommitmentTypeQualifier[e.NewIndex].__Parent=this;
+								value[e.NewIndex].__Parent=this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("CommitmentTypeQualifier"));
 						};

@@ -424,8 +424,8 @@ namespace ETSI.http___uri_etsi_org_02231_v2_
 						// list is reported to the listener, but it does not raise PropertyChanged.
 						this.Extension.ListChanged += (sender, e)=>
 						{
-							if (e.ListChangedType==System.ComponentModel.ListChangedType.ItemAdded && this.Extension[e.NewIndex]!=null)
-								this.Extension[e.NewIndex].__Parent=this;
+							if (e.ListChangedType==System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex]!=null)
+								value[e.NewIndex].__Parent=this;
 							this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("Extension"));
 						};
 					}

@@ -517,8 +517,8 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
                             // to the tree listener.
                             System.ComponentModel.ListChangedEventHandler handler = delegate(object sender, System.ComponentModel.ListChangedEventArgs e) {
                                 if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                            && (this.TSLPolicy[e.NewIndex] != null))) {
-                                    this.TSLPolicy[e.NewIndex].__Parent = this;
+                                            && (value[e.NewIndex] != null))) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("TSLPolicy"));
                             };
@@ -546,8 +546,8 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
                         if ((value != null)) {
                             System.ComponentModel.ListChangedEventHandler handler = delegate(object sender, System.ComponentModel.ListChangedEventArgs e) {
                                 if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                            && (this.TSLLegalNotice[e.NewIndex] != null))) {
-                                    this.TSLLegalNotice[e.NewIndex].__Parent = this;
+                                            && (value[e.NewIndex] != null))) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("TSLLegalNotice"));
                             };

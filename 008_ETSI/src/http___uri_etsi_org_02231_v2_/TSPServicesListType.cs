@@ -194,8 +194,8 @@ namespace ETSI.http___uri_etsi_org_02231_v2_
                     	// The handler stays attached to a list even after it is replaced, so a
                     	// list that was once assigned keeps notifying this object.
                     	this.TSPService.ListChanged += (System.ComponentModel.ListChangedEventHandler)((sender, e) => {
-                    		if(e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.TSPService[e.NewIndex] != null) {
-								this.TSPService[e.NewIndex].__Parent = this; 
+                    		if(e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+								value[e.NewIndex].__Parent = this; 
                     		}
 							((Xsd.ITree)this).NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("TSPService")); 
                     	});

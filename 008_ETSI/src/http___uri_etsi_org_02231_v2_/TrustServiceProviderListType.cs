@@ -168,8 +168,8 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
                         this.TrustServiceProvider.ListChanged += (sender, e) => {
                             // Only additions reassign the parent, and a null entry is skipped so
                             // indexing it cannot throw.
-                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.TrustServiceProvider[e.NewIndex] != null) {
-                              this.TrustServiceProvider[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                              value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("TrustServiceProvider"));
                           };

@@ -162,8 +162,8 @@ namespace http___uri_etsi_org_02918_v1_2_1_ {
                             // The null check is needed because a null entry can be added to the
                             // list.
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.Extension[e.NewIndex] != null))) {
-                                this.Extension[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             // List edits notify the listener only; PropertyChanged fires only when
                             // the whole list is replaced.

@@ -218,8 +218,8 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
                         // listener under the DigitalId name.
                         this.DigitalId.ListChanged += (sender, e)=> {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.DigitalId[e.NewIndex] != null))) {
-                                this.DigitalId[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(nameof(DigitalId)));
                         };
@@ -594,8 +594,8 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
                         // reported under the AssociatedValidationReportData name.
                         this.AssociatedValidationReportData.ListChanged += (sender, e)=> {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.AssociatedValidationReportData[e.NewIndex] != null))) {
-                                this.AssociatedValidationReportData[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(nameof(AssociatedValidationReportData)));
                         };

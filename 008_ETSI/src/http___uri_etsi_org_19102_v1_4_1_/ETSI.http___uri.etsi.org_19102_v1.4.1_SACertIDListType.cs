@@ -56,8 +56,8 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
                             // Only ItemAdded re-parents; a replaced item (ItemChanged) keeps
                             // whatever __Parent it had, and a null entry is skipped.
                             if ((e.ListChangedType == ListChangedType.ItemAdded)) {
-                                if ((this.CertID[e.NewIndex] != null)) {
-                                    this.CertID[e.NewIndex].__Parent = this;
+                                if ((value[e.NewIndex] != null)) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                             }
                             TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("CertID"));

@@ -302,7 +302,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_
 						// parent set and tree listeners hear of the change. A list that is
 						// replaced keeps its old handler, which still refers to this object's
 						// current list rather than the one it was attached to.
-						this.RelatedValidationObject.ListChanged += (sender, e) => { if (e.ListChangedType == ListChangedType.ItemAdded && this.RelatedValidationObject[e.NewIndex] != null) { this.RelatedValidationObject[e.NewIndex].__Parent = this; } this.NotifyListener(new PropertyChangedEventArgs("RelatedValidationObject")); };
+						this.RelatedValidationObject.ListChanged += (sender, e) => { if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) { value[e.NewIndex].__Parent = this; } this.NotifyListener(new PropertyChangedEventArgs("RelatedValidationObject")); };
 					}
 					NotifyPropertyChanged("RelatedValidationObject");
 				}

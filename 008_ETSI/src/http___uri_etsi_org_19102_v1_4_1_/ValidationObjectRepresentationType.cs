@@ -181,8 +181,8 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
             // tree listener.
             value.ListChanged += ((sender, e) => {
               if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                          && (this._choice_0[e.NewIndex] != null))) {
-                this._choice_0[e.NewIndex].__Parent = this;
+                          && (value[e.NewIndex] != null))) {
+                value[e.NewIndex].__Parent = this;
               }
               TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("_choice_0"));
             });

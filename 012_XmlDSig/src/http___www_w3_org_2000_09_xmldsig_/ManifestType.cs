@@ -217,8 +217,8 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 							// Only additions get their parent fixed; items placed by replacement
 							// keep whatever __Parent they had.
 							if(e.ListChangedType == ListChangedType.ItemAdded)
-								if(this.Reference[e.NewIndex]!=null)
-									this.Reference[e.NewIndex].__Parent = this;
+								if(value[e.NewIndex]!=null)
+									value[e.NewIndex].__Parent = this;
 									
 							this.NotifyListener(new PropertyChangedEventArgs("Reference"));
 						};

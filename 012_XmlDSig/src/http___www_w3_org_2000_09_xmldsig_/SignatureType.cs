@@ -393,7 +393,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 					this.Object.ListChanged += (sender, e) =>
 					{
 						if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)
-						  if(this.Object[e.NewIndex] != null) this.Object[e.NewIndex].__Parent = this;
+						  if(value[e.NewIndex] != null) value[e.NewIndex].__Parent = this;
 						this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("Object"));
 					};
 				}

@@ -253,9 +253,9 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
                         // attached to a previous list stays attached to it.
                         this.Transform.ListChanged += (sender, e) =>
                         {
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.Transform[e.NewIndex] != null)
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
                             {
-                                this.Transform[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                                 
                             }
                             TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("Transform"));

@@ -285,9 +285,9 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 						{
 							// Items added to the list later are adopted the same way as the
 							// initial ones, so every item's parent points back here.
-							if (e.ListChangedType == ListChangedType.ItemAdded && this._choice_0[e.NewIndex] != null) 
+							if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) 
 							{
-								this._choice_0[e.NewIndex].__Parent = this; 
+								value[e.NewIndex].__Parent = this; 
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("_choice_0"));
 						});

@@ -191,8 +191,8 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
                         icpFilterType.__Parent = (object)this;
                     if (g == null)
                         g = (sender, e) => {
-                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.IcpDsMustContain[e.NewIndex] != null)
-                                this.IcpDsMustContain[e.NewIndex].__Parent = (object)this;
+                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)
+                                value[e.NewIndex].__Parent = (object)this;
                             obvaRel.Xsd.TreeExtensions.NotifyListener((obvaRel.Xsd.ITree)this, new System.ComponentModel.PropertyChangedEventArgs("IcpDsMustContain"));
                         };
                     this.IcpDsMustContain.ListChanged += g;

@@ -212,8 +212,8 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
                             // Items added to the list later get their parent set here. Every kind
                             // of list change is still reported to the listener as a change of
                             // Emails.
-                            if(e.ListChangedType == ListChangedType.ItemAdded && this.Emails[e.NewIndex] != null) {
-                                this.Emails[e.NewIndex].__Parent = this;
+                            if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("Emails"));
                         };
@@ -240,8 +240,8 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
                             // Same parent rule as for Emails: items added to Servers later get
                             // their parent set, and every change is reported under the name
                             // Servers.
-                            if(e.ListChangedType == ListChangedType.ItemAdded && this.Servers[e.NewIndex] != null) {
-                                this.Servers[e.NewIndex].__Parent = this;
+                            if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("Servers"));
                         };

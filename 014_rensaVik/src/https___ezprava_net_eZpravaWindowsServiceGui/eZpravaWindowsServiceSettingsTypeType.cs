@@ -325,9 +325,9 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui
                         this.Accounts.ListChanged += delegate (object sender, System.ComponentModel.ListChangedEventArgs e)
                         {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.Accounts[e.NewIndex] != null)))
+                                        && (value[e.NewIndex] != null)))
                             {
-                                this.Accounts[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("Accounts"));
                         }

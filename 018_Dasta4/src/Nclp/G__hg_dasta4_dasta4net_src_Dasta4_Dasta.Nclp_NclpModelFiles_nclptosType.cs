@@ -623,8 +623,8 @@ namespace Dasta4.Nclp {
                         }
                         value.ListChanged += (sender, e) => {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.VETA[e.NewIndex] != null))) {
-                                this.VETA[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("VETA"));
                         };

@@ -547,8 +547,8 @@ namespace Dasta4.Nclp {
                             item.__Parent = this;
                         }
                         this.VETA.ListChanged += (sender, e) => {
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null) {
-                                this.VETA[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("VETA"));
                         };

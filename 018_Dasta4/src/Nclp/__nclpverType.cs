@@ -489,9 +489,9 @@ namespace Dasta4.Nclp
 						{
 							// Only ItemAdded sets __Parent. Every list change still raises a VETA
 							// notification to the listener.
-							if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null)
+							if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)
 							{
-								this.VETA[e.NewIndex].__Parent = this;
+								value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("VETA"));
 						};

@@ -320,7 +320,7 @@ namespace Dasta4.Nclp
                         // The handler is attached once per list assignment and re-parents each
                         // newly added entry, so entries added later through the list point back to
                         // this header just like those present at assignment.
-                        this.VETA.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null) { this.VETA[e.NewIndex].__Parent = this; } (this as obvaRel.Xsd.ITree).NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("VETA")); };
+                        this.VETA.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) { value[e.NewIndex].__Parent = this; } (this as obvaRel.Xsd.ITree).NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("VETA")); };
                     } 
                     
                     

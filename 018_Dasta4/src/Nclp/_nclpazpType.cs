@@ -395,7 +395,7 @@ namespace Dasta4.Nclp {
                     foreach (nclpazpVetaType _tmp in value) _tmp.__Parent = this;
                     // The handler is attached to the new list only; a list replaced earlier keeps
                     // its old handler and still notifies this object if it changes.
-                    this.VETA.ListChanged += (s, e) => {if ((e.ListChangedType == ListChangedType.ItemAdded) && (this.VETA[e.NewIndex] != null)) {this.VETA[e.NewIndex].__Parent = this;}
+                    this.VETA.ListChanged += (s, e) => {if ((e.ListChangedType == ListChangedType.ItemAdded) && (value[e.NewIndex] != null)) {value[e.NewIndex].__Parent = this;}
                     this.NotifyListener(new PropertyChangedEventArgs("VETA"));
                     };
                     }

@@ -470,9 +470,9 @@ namespace Dasta4.Nclp
                             {
                                 // Only ItemAdded reparents. Replacing an item in place does not
                                 // set the new item's parent, and a null item is skipped.
-                                if(e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null)
+                                if(e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)
                                 {
-                                    this.VETA[e.NewIndex].__Parent = this;
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("VETA"));
                             };

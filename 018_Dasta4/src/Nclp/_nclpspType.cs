@@ -604,9 +604,9 @@ namespace Dasta4.Nclp {
                         {
                             // Null entries are allowed in the list and are skipped when setting
                             // the parent.
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null)
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
                             {
-                                this.VETA[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("VETA"));
                         };

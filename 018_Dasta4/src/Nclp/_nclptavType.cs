@@ -485,9 +485,9 @@ namespace Dasta4.Nclp
                         {
                             // On ItemAdded the new row is reparented; removals only raise the
                             // notification and leave the removed item's __Parent unchanged.
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.VETA[e.NewIndex] != null)
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
                             {
-                                this.VETA[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("VETA"));
                         };

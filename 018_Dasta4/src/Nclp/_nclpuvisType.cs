@@ -126,8 +126,8 @@ namespace Dasta4.Nclp {
                             // Only ItemAdded sets the parent; ItemChanged and removals just
                             // forward a change notification for VETA.
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.VETA[e.NewIndex] != null))) {
-                                this.VETA[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("VETA"));
                         };

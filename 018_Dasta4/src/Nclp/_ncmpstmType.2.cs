@@ -215,9 +215,9 @@ namespace Dasta4.Nclp
                         {
                             if (e.ListChangedType == ListChangedType.ItemAdded)
                             {
-                                if (this.VETA[e.NewIndex] != null)
+                                if (value[e.NewIndex] != null)
                                 {
-                                    this.VETA[e.NewIndex].__Parent = this;
+                                    value[e.NewIndex].__Parent = this;
                                 }
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("VETA"));

@@ -126,8 +126,8 @@ namespace Dasta4.Nclp {
                                 // Only records added later need their parent set here. Every other
                                 // kind of list change still raises a VETA notification.
                                 if ((e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded)) {
-                                    if ((this.VETA[e.NewIndex] != null)) {
-                                        this.VETA[e.NewIndex].__Parent = this;
+                                    if ((value[e.NewIndex] != null)) {
+                                        value[e.NewIndex].__Parent = this;
                                     }
                                 }
                                 this.NotifyListener(new global::System.ComponentModel.PropertyChangedEventArgs("VETA"));

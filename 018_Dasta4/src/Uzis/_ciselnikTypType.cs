@@ -932,9 +932,9 @@ namespace Dasta4.Uzis
                             {
                                 // A null item may be added to the list, so it is skipped when
                                 // setting the parent.
-                                if ((this.VETA[e.NewIndex] != null))
+                                if ((value[e.NewIndex] != null))
                                 {
-                                    this.VETA[e.NewIndex].__Parent = this;
+                                    value[e.NewIndex].__Parent = this;
                                 }
                             }
                             // Every kind of list change, not only additions, is reported to the

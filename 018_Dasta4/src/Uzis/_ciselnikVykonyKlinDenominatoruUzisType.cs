@@ -620,8 +620,8 @@ namespace Dasta4.Uzis {
                         this.VETA.ListChanged += (sender, e) => {
                             if (e.ListChangedType == ListChangedType.ItemAdded) {
                                 // If item added
-                                if (this.VETA[e.NewIndex] != null) {
-                                    this.VETA[e.NewIndex].__Parent = this;
+                                if (value[e.NewIndex] != null) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("VETA"));

@@ -924,8 +924,8 @@ namespace Dasta4.Uzis {
                         // keeps its __Parent pointing here.
                         this.VETA.ListChanged += new System.ComponentModel.ListChangedEventHandler((object sender, System.ComponentModel.ListChangedEventArgs e) => {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.VETA[e.NewIndex] != null))) {
-                                this.VETA[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new global::System.ComponentModel.PropertyChangedEventArgs("VETA"));
                         });

@@ -436,8 +436,8 @@ public class _ciselnikZkratkaType : INativeSerializable, IValidatable, IVersione
 					VETA.ListChanged += new ListChangedEventHandler((sender, e) => {
 						// Only ItemAdded sets the parent. Entries that are removed keep their
 						// __Parent reference.
-						if (e.ListChangedType==ListChangedType.ItemAdded && this.VETA[e.NewIndex]!=null)
-							{this.VETA[e.NewIndex].__Parent = this;}
+						if (e.ListChangedType==ListChangedType.ItemAdded && value[e.NewIndex]!=null)
+							{value[e.NewIndex].__Parent = this;}
 						this.NotifyListener(new PropertyChangedEventArgs("VETA"));
 					});
 				}

@@ -226,8 +226,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                         this.int_pril.ListChanged+=(sender, e) => {
                             // Items added later get their parent set here; the foreach above only
                             // covers items present at assignment.
-                            if (e.ListChangedType==System.ComponentModel.ListChangedType.ItemAdded && this.int_pril[e.NewIndex]!=null) {
-                                ((ITree)this.int_pril[e.NewIndex]).__Parent=this;
+                            if (e.ListChangedType==System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex]!=null) {
+                                ((ITree)value[e.NewIndex]).__Parent=this;
                             }
                             TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("int_pril"));
                         };

@@ -308,8 +308,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                         // change, such as a removal, reset or item edit, is forwarded to the tree
                         // listener as a change to "auz".
                         this.auz.ListChanged += (sender, e) => {
-                            if (e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded && this.auz[e.NewIndex] != null) {
-                                this.auz[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             global::obvaRel.Xsd.TreeExtensions.NotifyListener(this, new global::System.ComponentModel.PropertyChangedEventArgs("auz"));
                         };

@@ -419,8 +419,8 @@ namespace Dasta4.http___tempuri_org_ds032002
                         this.reakce.ListChanged += (sender, e)=>{
                             // Only ItemAdded re-parents. An ItemChanged replacement through the
                             // indexer keeps the new item's old __Parent.
-                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.reakce[e.NewIndex] != null)
-                                this.reakce[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)
+                                value[e.NewIndex].__Parent = this;
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("reakce"));
                         };
                     }

@@ -319,7 +319,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                         {
                             // Only ItemAdded sets the parent. Items that are replaced or removed
                             // keep whatever __Parent they had.
-                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.dgz[e.NewIndex] != null)  this.dgz[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)  value[e.NewIndex].__Parent = this;
                             ((obvaRel.Xsd.ITree)this).NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("dgz"));
                         };
                     }

@@ -360,9 +360,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                             // here, so a list built in place stays linked into the tree. Every
                             // list change, not only an add, is reported under the name "int_pril".
                             if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded &&
-                                this.int_pril[e.NewIndex] != null)
+                                value[e.NewIndex] != null)
                             {
-                                this.int_pril[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("int_pril"));
                         });

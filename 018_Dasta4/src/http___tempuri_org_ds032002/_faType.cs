@@ -467,8 +467,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                         // list elsewhere therefore keeps notifying this object.
                         this.faz.ListChanged += ((object sender, System.ComponentModel.ListChangedEventArgs e) => {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.faz[e.NewIndex] != null))) {
-                                this.faz[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("faz"));
                         });

@@ -221,9 +221,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 					{
 						// Only added items get their parent set. Removed or replaced items keep
 						// whatever __Parent they had. A null added item is skipped.
-						if (e.ListChangedType == ListChangedType.ItemAdded && this.lc[e.NewIndex] != null)
+						if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
 						{
-							this.lc[e.NewIndex].__Parent = this;
+							value[e.NewIndex].__Parent = this;
 						}
 						this.NotifyListener(new PropertyChangedEventArgs("lc"));
 					};

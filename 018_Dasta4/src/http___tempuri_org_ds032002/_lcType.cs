@@ -401,9 +401,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 					foreach (var o in value) o.__Parent = this;
 					this.int_pril.ListChanged += delegate (object sender, ListChangedEventArgs e) {
 						// Only additions set a parent. Removed items keep their old __Parent.
-						if (e.ListChangedType == ListChangedType.ItemAdded && this.int_pril[e.NewIndex] != null)
+						if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
                         {
-                            this.int_pril[e.NewIndex].__Parent = this;
+                            value[e.NewIndex].__Parent = this;
                         }
                         // Every list change, not only additions, is forwarded as a change of
                         // int_pril.

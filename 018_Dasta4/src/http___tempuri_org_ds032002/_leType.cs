@@ -323,8 +323,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                         this.lez.ListChanged += (sender, e) => {
                             // Only additions set the parent; removed items keep their __Parent
                             // reference.
-                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.lez[e.NewIndex] != null) {
-                                this.lez[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             // Any list change, including reorder or item edits, reports "lez" to
                             // the listener but does not raise PropertyChanged.

@@ -301,7 +301,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 							if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) {
      								// Items added later also get their parent set; other list
      								// changes only notify the tree listener.
-     								if (this.lek_v[e.NewIndex] != null) this.lek_v[e.NewIndex].__Parent = this;
+     								if (value[e.NewIndex] != null) value[e.NewIndex].__Parent = this;
 							}
 							obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("lek_v"));
 						};

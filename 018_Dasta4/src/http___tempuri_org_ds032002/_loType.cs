@@ -536,9 +536,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 					{
 						// On ItemAdded the new item is at NewIndex. Null entries are allowed and
 						// left alone. Every kind of list change is still reported to the listener.
-						if(e.ListChangedType == ListChangedType.ItemAdded && this.lip[e.NewIndex] != null)
+						if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
 						{
-							this.lip[e.NewIndex].__Parent = this;
+							value[e.NewIndex].__Parent = this;
 						}
 						this.NotifyListener(new PropertyChangedEventArgs("lip"));
  					};
@@ -580,9 +580,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 		   			}
 					this.dgz.ListChanged += (sender, e) =>
 					{
-						if(e.ListChangedType == ListChangedType.ItemAdded && this.dgz[e.NewIndex] != null)
+						if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
 						{
-							this.dgz[e.NewIndex].__Parent = this;
+							value[e.NewIndex].__Parent = this;
 						}
 						this.NotifyListener(new PropertyChangedEventArgs("dgz"));
  					};
@@ -624,9 +624,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 		   			}
 					this.loi.ListChanged += (sender, e) =>
 					{
-						if(e.ListChangedType == ListChangedType.ItemAdded && this.loi[e.NewIndex] != null)
+						if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
 						{
-							this.loi[e.NewIndex].__Parent = this;
+							value[e.NewIndex].__Parent = this;
 						}
 						this.NotifyListener(new PropertyChangedEventArgs("loi"));
  					};
@@ -722,9 +722,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 			   			}
 						this.lop.ListChanged += (sender, e) =>
 						{
-							if(e.ListChangedType == ListChangedType.ItemAdded && this.lop[e.NewIndex] != null)
+							if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
 							{
-								this.lop[e.NewIndex].__Parent = this;
+								value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("lop"));
       					};
@@ -766,9 +766,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 			   			}
 						this.lopk.ListChanged += (sender, e) =>
 						{
-							if(e.ListChangedType == ListChangedType.ItemAdded && this.lopk[e.NewIndex] != null)
+							if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
 							{
-								this.lopk[e.NewIndex].__Parent = this;
+								value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("lopk"));
       					};
@@ -810,9 +810,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 			   			}
 						this.lopz.ListChanged += (sender, e) =>
 						{
-							if(e.ListChangedType == ListChangedType.ItemAdded && this.lopz[e.NewIndex] != null)
+							if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
 							{
-								this.lopz[e.NewIndex].__Parent = this;
+								value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("lopz"));
       					};
@@ -854,9 +854,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 			   			}
 						this.lopr.ListChanged += (sender, e) =>
 						{
-							if(e.ListChangedType == ListChangedType.ItemAdded && this.lopr[e.NewIndex] != null)
+							if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
 							{
-								this.lopr[e.NewIndex].__Parent = this;
+								value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("lopr"));
       					};

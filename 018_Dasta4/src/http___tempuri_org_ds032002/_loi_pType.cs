@@ -256,9 +256,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 								case global::System.ComponentModel.ListChangedType.ItemAdded:
 									// Only additions re-parent items; items replaced through
 									// ItemChanged keep whatever __Parent they had.
-									if (((this.kolize_v[e.NewIndex] != null)))
+									if (((value[e.NewIndex] != null)))
 									{
-										this.kolize_v[e.NewIndex].__Parent = this;
+										value[e.NewIndex].__Parent = this;
 									}
 									break;
 								}

@@ -350,8 +350,8 @@ namespace Dasta4.http___tempuri_org_ds032002
 						this.lopok.ListChanged += (sender, e) => {
 							// Items added later also get their parent set; null items are left
 							// alone.
-							if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.lopok[e.NewIndex] != null) {
-								this.lopok[e.NewIndex].__Parent = this;
+							if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+								value[e.NewIndex].__Parent = this;
 							}
 							// Any change inside the list is forwarded to the listener under the
 							// property name "lopok".

@@ -180,10 +180,10 @@ namespace Dasta4.http___tempuri_org_ds032002
                 this.lp_zp.ListChanged += (sender, e) => {
                     // Only ItemAdded needs reparenting. Other change types just raise the listener
                     // notification.
-                    if (e.ListChangedType == ListChangedType.ItemAdded && this.lp_zp[e.NewIndex] !=
+                    if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] !=
                         null)
                     {
-                        this.lp_zp[e.NewIndex].__Parent = this;
+                        value[e.NewIndex].__Parent = this;
                     }
                     this.NotifyListener(new PropertyChangedEventArgs("lp_zp"));
                 };

@@ -76,9 +76,9 @@ namespace Dasta4.http___tempuri_org_ds032002
                                 {
                                     // A null item can be added to the list, so the parent is set
                                     // only on real items.
-                                    if (this.nrhi[e.NewIndex] != null)
+                                    if (value[e.NewIndex] != null)
                                     {
-                                        this.nrhi[e.NewIndex].__Parent = this;
+                                        value[e.NewIndex].__Parent = this;
                                     }
                                 }
                                 this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nrhi"));

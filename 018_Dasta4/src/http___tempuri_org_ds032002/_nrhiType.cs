@@ -831,8 +831,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                             // Items added later are reparented too. A null item is skipped,
                             // because ItemAdded can report one.
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.nrhv[e.NewIndex] != null))) {
-                                this.nrhv[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             // Every list change, not only additions, reaches the tree listener.
                             // PropertyChanged is raised only when the whole list is replaced.

@@ -232,8 +232,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                         }
                         ((BindingList<ocz>)this.ocz).ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             // Null items may be added; only non-null ones get a parent.
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.ocz[e.NewIndex] != null) {
-                                this.ocz[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             ((ITree)this).NotifyListener(new PropertyChangedEventArgs("ocz"));
                         };

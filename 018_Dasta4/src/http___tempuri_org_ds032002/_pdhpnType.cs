@@ -208,7 +208,7 @@ public class _pdhpnType : obvaRel.Util.INativeSerializable,obvaRel.Xsd.IValidata
 					// this object as their __Parent and listeners hear of every list change, not
 					// only of a replaced list.
 					this.chyba_pd.ListChanged += (sender, e) => {
-						if (e.ListChangedType == ListChangedType.ItemAdded && this.chyba_pd[e.NewIndex] != null) { this.chyba_pd[e.NewIndex].__Parent = this; }
+						if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) { value[e.NewIndex].__Parent = this; }
 						this.NotifyListener(new PropertyChangedEventArgs("chyba_pd"));
 					};
 				}

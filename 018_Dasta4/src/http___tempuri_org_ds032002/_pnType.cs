@@ -416,8 +416,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 							this.pnz.ListChanged += (sender, e) => {
 								// NewIndex is read only for ItemAdded, where it points at the
 								// inserted item.
-								if (e.ListChangedType == ListChangedType.ItemAdded && this.pnz[e.NewIndex] != null) {
-									this.pnz[e.NewIndex].__Parent = this;
+								if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+									value[e.NewIndex].__Parent = this;
 								}
 								this.NotifyListener(new PropertyChangedEventArgs(nameof(this.pnz)));
 							};

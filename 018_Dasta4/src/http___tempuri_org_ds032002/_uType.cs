@@ -386,8 +386,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                             // Items added later also get their parent set. The null check covers
                             // null entries, which BindingList allows.
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.ua[e.NewIndex] != null))) {
-                                this.ua[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("ua"));
                         };
@@ -412,8 +412,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                         }
                         this.urf.ListChanged += (sender, e) => {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.urf[e.NewIndex] != null))) {
-                                this.urf[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("urf"));
                         };
@@ -438,8 +438,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                         }
                         this.utm.ListChanged += (sender, e) => {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.utm[e.NewIndex] != null))) {
-                                this.utm[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("utm"));
                         };
@@ -484,8 +484,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                         }
                         this.uot.ListChanged += (sender, e) => {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.uot[e.NewIndex] != null))) {
-                                this.uot[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("uot"));
                         };

@@ -376,7 +376,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                         // list therefore raise a "vr" notice to the listener only, not through
                         // PropertyChanged.
                         this.vr.ListChanged += (object sender, ListChangedEventArgs e) => {
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.vr[e.NewIndex] != null) this.vr[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) value[e.NewIndex].__Parent = this;
                             this.NotifyListener(new PropertyChangedEventArgs("vr"));
                         };
                     }

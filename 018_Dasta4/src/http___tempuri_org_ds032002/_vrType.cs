@@ -240,8 +240,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                             if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)) {
                                 // A null item can be added to the list, so it is checked before
                                 // use.
-                                if ((this.sci[e.NewIndex] != null)) {
-                                    this.sci[e.NewIndex].__Parent = this;
+                                if ((value[e.NewIndex] != null)) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("sci"));

@@ -348,8 +348,8 @@ protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemb
 					// Handlers on a list that has been replaced stay attached to it.
 					this.lopok.ListChanged += (sender, e) => {
 					if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded &&
-						this.lopok[e.NewIndex] != null) {
-					this.lopok[e.NewIndex].__Parent = this;
+						value[e.NewIndex] != null) {
+					value[e.NewIndex].__Parent = this;
 					}
 					this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("lopok"));
 					};
@@ -388,8 +388,8 @@ protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemb
 					// this object as their parent.
 					this.vrkpa.ListChanged += (sender, e) => {
 					if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded &&
-						this.vrkpa[e.NewIndex] != null) {
-					this.vrkpa[e.NewIndex].__Parent = this;
+						value[e.NewIndex] != null) {
+					value[e.NewIndex].__Parent = this;
 					}
 					this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("vrkpa"));
 					};

@@ -595,8 +595,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                             // their back-reference to this record. A null item that is added is
                             // skipped.
                             if ((e.ListChangedType == ListChangedType.ItemAdded)) {
-                                if ((this.vrav[e.NewIndex] != null)) {
-                                    this.vrav[e.NewIndex].__Parent = this;
+                                if ((value[e.NewIndex] != null)) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                             }
                             // Every list change, whatever its kind, is passed on to the listener
@@ -623,8 +623,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                         }
                         this.vrac.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if ((e.ListChangedType == ListChangedType.ItemAdded)) {
-                                if ((this.vrac[e.NewIndex] != null)) {
-                                    this.vrac[e.NewIndex].__Parent = this;
+                                if ((value[e.NewIndex] != null)) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("vrac"));

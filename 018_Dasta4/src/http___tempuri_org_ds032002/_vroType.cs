@@ -315,8 +315,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                         }
                         this.priloha.ListChanged += delegate (object sender, System.ComponentModel.ListChangedEventArgs e) {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.priloha[e.NewIndex] != null))) {
-                                this.priloha[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("priloha"));
                         };
@@ -340,8 +340,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                         }
                         this.int_pril.ListChanged += delegate (object sender, System.ComponentModel.ListChangedEventArgs e) {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.int_pril[e.NewIndex] != null))) {
-                                this.int_pril[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("int_pril"));
                         };

@@ -731,9 +731,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 								// Items added later through the list are parented on ItemAdded.
 								// Every list change, including removals and resets, is passed on
 								// to NotifyListener, but it does not raise PropertyChanged.
-								if(e.ListChangedType == ListChangedType.ItemAdded && this.dgz[e.NewIndex] != null)
+								if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
 								{
-									this.dgz[e.NewIndex].__Parent = this;
+									value[e.NewIndex].__Parent = this;
 								}
 								this.NotifyListener(new PropertyChangedEventArgs("dgz"));
 							};
@@ -795,9 +795,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 						}
 						this.priloha.ListChanged += (sender, e) =>
 							{
-								if(e.ListChangedType == ListChangedType.ItemAdded && this.priloha[e.NewIndex] != null)
+								if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
 								{
-									this.priloha[e.NewIndex].__Parent = this;
+									value[e.NewIndex].__Parent = this;
 								}
 								this.NotifyListener(new PropertyChangedEventArgs("priloha"));
 							};
@@ -826,9 +826,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 						}
 						this.int_pril.ListChanged += (sender, e) =>
 							{
-								if(e.ListChangedType == ListChangedType.ItemAdded && this.int_pril[e.NewIndex] != null)
+								if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
 								{
-									this.int_pril[e.NewIndex].__Parent = this;
+									value[e.NewIndex].__Parent = this;
 								}
 								this.NotifyListener(new PropertyChangedEventArgs("int_pril"));
 							};

@@ -896,9 +896,9 @@ namespace Dasta4.http___tempuri_org_ds032002
                         this.dgz.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e)
                                 {
                                     if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                                && (this.dgz[e.NewIndex] != null)))
+                                                && (value[e.NewIndex] != null)))
                                     {
-                                        this.dgz[e.NewIndex].__Parent = this;
+                                        value[e.NewIndex].__Parent = this;
                                     }
                                     this.NotifyListener(new PropertyChangedEventArgs("dgz"));
                                 };

@@ -249,7 +249,7 @@ foreach(var obj in this.lphsb)
 				// and any list change is reported to the listener. Items already in the list are
 				// handled by the loop above.
 				this.lphsb.ListChanged += (sender, e) => {
-					if(e.ListChangedType == ListChangedType.ItemAdded && this.lphsb[e.NewIndex] != null) this.lphsb[e.NewIndex].__Parent = this;
+					if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) value[e.NewIndex].__Parent = this;
 					this.NotifyListener(new PropertyChangedEventArgs("lphsb"));
 				};
 			}

@@ -288,8 +288,8 @@ namespace Dasta4.http___tempuri_org_ds032002
 						// receive this object as their parent. The handler is never removed from a
 						// list that is replaced.
 						this.davka.ListChanged += (object sender, ListChangedEventArgs e) => {
-							if (e.ListChangedType == ListChangedType.ItemAdded && this.davka[e.NewIndex] != null) {
-								this.davka[e.NewIndex].__Parent = this;
+							if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+								value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("davka"));
 						};

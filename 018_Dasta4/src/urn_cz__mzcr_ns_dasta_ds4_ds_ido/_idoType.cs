@@ -984,9 +984,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido
                             {
                                 if ((e.ListChangedType == ListChangedType.ItemAdded))
                                 {
-                                    if ((this.zzs_vl_z[e.NewIndex] != null))
+                                    if ((value[e.NewIndex] != null))
                                     {
-                                        this.zzs_vl_z[e.NewIndex].__Parent = this;
+                                        value[e.NewIndex].__Parent = this;
                                     }
                                 }
                                 this.NotifyListener(new PropertyChangedEventArgs("zzs_vl_z"));

@@ -142,9 +142,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
                     handler = delegate(object sender, System.ComponentModel.ListChangedEventArgs e){
                      // For ItemAdded, NewIndex points at the new item, which gets this record as
                      // its parent. A null entry is skipped, so it is never dereferenced.
-                     if(e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.nrhv[e.NewIndex] != null)
+                     if(e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)
                      {
-                            this.nrhv[e.NewIndex].__Parent = this;
+                            value[e.NewIndex].__Parent = this;
                      }
                     // Item changes go through NotifyListener. Replacing the whole list goes
                     // through NotifyPropertyChanged below.
@@ -185,9 +185,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
                     handler = delegate(object sender, System.ComponentModel.ListChangedEventArgs e){
                      // New diagnosis entries get this record as their parent. Null entries are
                      // left as they are.
-                     if(e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.nrhdgv[e.NewIndex] != null)
+                     if(e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)
                      {
-                            this.nrhdgv[e.NewIndex].__Parent = this;
+                            value[e.NewIndex].__Parent = this;
                      }
                     // Any change to the diagnosis list, whether add, remove or item change, is
                     // reported as a change of "nrhdgv".

@@ -501,8 +501,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                         }
                         this.oper_pristup.ListChanged += (sender, e) => {
                                             if (((e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded) 
-                                                        && (this.oper_pristup[e.NewIndex] != null))) {
-                                                this.oper_pristup[e.NewIndex].__Parent = this;
+                                                        && (value[e.NewIndex] != null))) {
+                                                value[e.NewIndex].__Parent = this;
                                             }
                                             // Every kind of list change is forwarded to the tree
                                             // listener, not only additions.

@@ -610,8 +610,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                         // including removals.
                         this.nkrp.ListChanged += (sender, e) => {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.nkrp[e.NewIndex] != null))) {
-                                this.nkrp[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nkrp"));
                         }

@@ -140,8 +140,8 @@ public class nkrpchlType : INativeSerializable, IValidatable, IVersioned<nkrpchl
 					// The handler is attached to the new list only. The handler on a list that was
 					// replaced is not removed.
 					this.ao_zachovni_op_moz.ListChanged += (sender, e) => {
-						if (e.ListChangedType == ListChangedType.ItemAdded && this.ao_zachovni_op_moz[e.NewIndex] != null)
-							this.ao_zachovni_op_moz[e.NewIndex].__Parent = this;
+						if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
+							value[e.NewIndex].__Parent = this;
 						this.NotifyListener(new PropertyChangedEventArgs("ao_zachovni_op_moz"));
 					};
 				}
@@ -165,8 +165,8 @@ public class nkrpchlType : INativeSerializable, IValidatable, IVersioned<nkrpchl
 					foreach (var el in value)
 						el.__Parent = this;
 					this.mi_typ_plastika.ListChanged += (sender, e) => {
-						if (e.ListChangedType == ListChangedType.ItemAdded && this.mi_typ_plastika[e.NewIndex] != null)
-							this.mi_typ_plastika[e.NewIndex].__Parent = this;
+						if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
+							value[e.NewIndex].__Parent = this;
 						this.NotifyListener(new PropertyChangedEventArgs("mi_typ_plastika"));
 					};
 				}

@@ -394,8 +394,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 						this.jintervence.ListChanged += (sender, e) => {
 							// Only ItemAdded re-parents. Removed items keep their __Parent
 							// pointing here.
-							if (e.ListChangedType == ListChangedType.ItemAdded && this.jintervence[e.NewIndex] != null) {
-								this.jintervence[e.NewIndex].__Parent= this;
+							if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+								value[e.NewIndex].__Parent= this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("jintervence"));
 						};
@@ -422,8 +422,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 							o.__Parent = this;
 						}
 						this.segment.ListChanged += (sender, e) => {
-							if (e.ListChangedType == ListChangedType.ItemAdded && this.segment[e.NewIndex] != null) {
-								this.segment[e.NewIndex].__Parent= this;
+							if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+								value[e.NewIndex].__Parent= this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("segment"));
 						};
@@ -450,8 +450,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 							o.__Parent = this;
 						}
 						this.vykon_aorta.ListChanged += (sender, e) => {
-							if (e.ListChangedType == ListChangedType.ItemAdded && this.vykon_aorta[e.NewIndex] != null) {
-								this.vykon_aorta[e.NewIndex].__Parent= this;
+							if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+								value[e.NewIndex].__Parent= this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("vykon_aorta"));
 						};
@@ -478,8 +478,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 							o.__Parent = this;
 						}
 						this.jine_kardio.ListChanged += (sender, e) => {
-							if (e.ListChangedType == ListChangedType.ItemAdded && this.jine_kardio[e.NewIndex] != null) {
-								this.jine_kardio[e.NewIndex].__Parent= this;
+							if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+								value[e.NewIndex].__Parent= this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("jine_kardio"));
 						};

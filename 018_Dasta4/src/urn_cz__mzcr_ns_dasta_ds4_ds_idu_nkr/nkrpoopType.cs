@@ -401,7 +401,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                         this.revize.ListChanged += (sender, e) => {
                             // Only ItemAdded sets the parent. A removed item keeps this record as
                             // its parent, and a replaced item (ItemChanged) is not re-parented.
-                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.revize[e.NewIndex] != null) this.revize[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) value[e.NewIndex].__Parent = this;
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("revize")); 
                         };
                     }
@@ -435,7 +435,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                         // Forwards list edits under the name "jneurkomp". The name must match the
                         // property name for listeners keyed by name.
                         this.jneurkomp.ListChanged += (sender, e) => {
-                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.jneurkomp[e.NewIndex] != null) this.jneurkomp[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) value[e.NewIndex].__Parent = this;
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("jneurkomp")); 
                         };
                     }
@@ -460,7 +460,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                         foreach (var item in value) item.__Parent = this;
                         // Forwards list edits under the name "rannekomp".
                         this.rannekomp.ListChanged += (sender, e) => {
-                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.rannekomp[e.NewIndex] != null) this.rannekomp[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) value[e.NewIndex].__Parent = this;
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("rannekomp")); 
                         };
                     }
@@ -485,7 +485,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                         foreach (var item in value) item.__Parent = this;
                         // Forwards list edits under the name "jkomp".
                         this.jkomp.ListChanged += (sender, e) => {
-                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.jkomp[e.NewIndex] != null) this.jkomp[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) value[e.NewIndex].__Parent = this;
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("jkomp")); 
                         };
                     }
@@ -510,7 +510,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                         foreach (var item in value) item.__Parent = this;
                         // Forwards list edits under the name "terapie".
                         this.terapie.ListChanged += (sender, e) => {
-                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.terapie[e.NewIndex] != null) this.terapie[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) value[e.NewIndex].__Parent = this;
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("terapie")); 
                         };
                     }

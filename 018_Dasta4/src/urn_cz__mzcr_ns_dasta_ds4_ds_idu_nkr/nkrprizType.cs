@@ -668,8 +668,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
         private void ledvinne_ListChanged(object sender, ListChangedEventArgs e) {
             // Newly added items are re-parented here, so items added after assignment also point
             // back to this object. Null items are tolerated.
-            if ( e.ListChangedType == ListChangedType.ItemAdded && this.ledvinne[e.NewIndex] != null)
-                this.ledvinne[e.NewIndex].__Parent = this;
+            if ( e.ListChangedType == ListChangedType.ItemAdded && ((BindingList<polozkaCiselnikaType>)sender)[e.NewIndex] != null)
+                ((BindingList<polozkaCiselnikaType>)sender)[e.NewIndex].__Parent = this;
             this.NotifyListener(new PropertyChangedEventArgs("ledvinne"));
         }
         [Field(Label="neurologicke", Description="Anamnéza neurologického onemocnění dle číselníku NeurologickeOnemocneni ", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nkr:nkrprizType:neurologicke", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd")]
@@ -693,8 +693,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
         }
         protected BindingList<polozkaCiselnikaType> _neurologicke;
         private void neurologicke_ListChanged(object sender, ListChangedEventArgs e) {
-            if ( e.ListChangedType == ListChangedType.ItemAdded && this.neurologicke[e.NewIndex] != null)
-                this.neurologicke[e.NewIndex].__Parent = this;
+            if ( e.ListChangedType == ListChangedType.ItemAdded && ((BindingList<polozkaCiselnikaType>)sender)[e.NewIndex] != null)
+                ((BindingList<polozkaCiselnikaType>)sender)[e.NewIndex].__Parent = this;
             this.NotifyListener(new PropertyChangedEventArgs("neurologicke"));
         }
         [Field(Label="pridruzena", Description="Jiná přidružená onemocnění či komplikace dle číselníku PridruzenaOnemocneniAKomplikace ", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nkr:nkrprizType:pridruzena", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd")]
@@ -718,8 +718,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
         }
         protected BindingList<polozkaCiselnikaType> _pridruzena;
         private void pridruzena_ListChanged(object sender, ListChangedEventArgs e) {
-            if ( e.ListChangedType == ListChangedType.ItemAdded && this.pridruzena[e.NewIndex] != null)
-                this.pridruzena[e.NewIndex].__Parent = this;
+            if ( e.ListChangedType == ListChangedType.ItemAdded && ((BindingList<polozkaCiselnikaType>)sender)[e.NewIndex] != null)
+                ((BindingList<polozkaCiselnikaType>)sender)[e.NewIndex].__Parent = this;
             this.NotifyListener(new PropertyChangedEventArgs("pridruzena"));
         }
         [Field(Label="lecba_dm_kod", Description="Léčba diabetu mellitu dle číselníku LecbaDiabetuMellitu (povinné pro uzavřený záznam) ", Optional=true, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nkr:nkrprizType:lecba_dm_kod", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd")]
@@ -743,8 +743,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
         }
         protected BindingList<polozkaCiselnikaType> _lecba_dm_kod;
         private void lecba_dm_kod_ListChanged(object sender, ListChangedEventArgs e) {
-            if ( e.ListChangedType == ListChangedType.ItemAdded && this.lecba_dm_kod[e.NewIndex] != null)
-                this.lecba_dm_kod[e.NewIndex].__Parent = this;
+            if ( e.ListChangedType == ListChangedType.ItemAdded && ((BindingList<polozkaCiselnikaType>)sender)[e.NewIndex] != null)
+                ((BindingList<polozkaCiselnikaType>)sender)[e.NewIndex].__Parent = this;
             this.NotifyListener(new PropertyChangedEventArgs("lecba_dm_kod"));
         }
         /// <summary>

@@ -46,7 +46,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar {
         			        // trigger the notification.
         			        if (e.ListChangedType == ListChangedType.ItemAdded && kod_vykonu_zp[e.NewIndex] != null)
                             {
-                                this.kod_vykonu_zp[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
         			        this.NotifyListener(new PropertyChangedEventArgs("kod_vykonu_zp"));
         			    };
@@ -270,7 +270,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar {
         			        // sender. Null entries are skipped for re-parenting but still notify.
         			        if (e.ListChangedType == ListChangedType.ItemAdded && zdroj_cyklu[e.NewIndex] != null)
                             {
-                                this.zdroj_cyklu[e.NewIndex].__Parent = this;
+                                value[e.NewIndex].__Parent = this;
                             }
         			        this.NotifyListener(new PropertyChangedEventArgs("zdroj_cyklu"));
         			    };

@@ -242,8 +242,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                     if (value != null) {
                         foreach (var item in value) item.__Parent = this;
                         this.katetr.ListChanged += (sender, e) => {
-                            if ((e.ListChangedType == ListChangedType.ItemAdded) && (this.katetr[e.NewIndex] != null)) {
-                                this.katetr[e.NewIndex].__Parent = this;
+                            if ((e.ListChangedType == ListChangedType.ItemAdded) && (value[e.NewIndex] != null)) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("katetr"));
                         };

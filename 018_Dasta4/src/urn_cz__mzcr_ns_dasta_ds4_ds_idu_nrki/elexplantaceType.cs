@@ -495,7 +495,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 								// that are removed keep their old parent.
 								if ( e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && ex_elektroda[e.NewIndex] != null) 
 								{
-									this.ex_elektroda[e.NewIndex].__Parent = this;
+									value[e.NewIndex].__Parent = this;
 								}
 								this.NotifyListener( new PropertyChangedEventArgs( "ex_elektroda" ) );
 							}

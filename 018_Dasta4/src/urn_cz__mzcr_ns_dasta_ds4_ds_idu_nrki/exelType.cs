@@ -529,8 +529,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                         
                         // Only additions set the parent. Removed items keep their old __Parent
                         // value.
-                        if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.ex_duvod[e.NewIndex] != null)
-                            this.ex_duvod[e.NewIndex].__Parent = this;
+                        if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)
+                            value[e.NewIndex].__Parent = this;
 
                         this.NotifyListener(new PropertyChangedEventArgs("ex_duvod"));
                     };
@@ -582,8 +582,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                     
                     value.ListChanged += (sender, e) => {
                         
-                        if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.extrakce_zpusob[e.NewIndex] != null)
-                            this.extrakce_zpusob[e.NewIndex].__Parent = this;
+                        if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)
+                            value[e.NewIndex].__Parent = this;
 
                         this.NotifyListener(new PropertyChangedEventArgs("extrakce_zpusob"));
                     };

@@ -612,7 +612,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 						this.predrytmus.ListChanged += (sender, e) => {
 							// Only ItemAdded sets __Parent. Every change to the list, including
 							// removals, is forwarded to the listener as a predrytmus change.
-							if (e.ListChangedType == ListChangedType.ItemAdded && this.predrytmus[e.NewIndex] != null) this.predrytmus[e.NewIndex].__Parent = this;
+							if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) value[e.NewIndex].__Parent = this;
 							this.NotifyListener(new PropertyChangedEventArgs("predrytmus"));
 						};
 					}

@@ -528,8 +528,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                             // Only additions set __Parent, and only for a non-null item; every
                             // kind of list change is still forwarded to the listener as a change
                             // of onem_predvykony.
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.onem_predvykony[e.NewIndex] != null) {
-                                this.onem_predvykony[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("onem_predvykony"));
                         };

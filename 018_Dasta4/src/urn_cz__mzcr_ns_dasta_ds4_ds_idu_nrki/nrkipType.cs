@@ -1401,8 +1401,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                             // just forward the notification. A null item added to the list is
                             // skipped.
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.nekoronarni_intervence[e.NewIndex] != null))) {
-                                this.nekoronarni_intervence[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             // List edits go only to NotifyListener. PropertyChanged is raised when
                             // the whole list is replaced, not for each edit.
@@ -1526,8 +1526,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                         }
                         value.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e) {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.komplikace[e.NewIndex] != null))) {
-                                this.komplikace[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("komplikace"));
                         };

@@ -412,8 +412,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                     this.typ_jiny_vykon.ListChanged += (sender, e) =>
                     {
                         // The null check is needed because BindingList accepts null items.
-                        if (e.ListChangedType == ListChangedType.ItemAdded && this.typ_jiny_vykon[e.NewIndex] != null)
-                            this.typ_jiny_vykon[e.NewIndex].__Parent = this;
+                        if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
+                            value[e.NewIndex].__Parent = this;
                         this.NotifyListener(new PropertyChangedEventArgs("typ_jiny_vykon"));
                     };
                 }

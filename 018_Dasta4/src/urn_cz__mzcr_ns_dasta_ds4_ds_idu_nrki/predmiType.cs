@@ -52,8 +52,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                         this.kch_typ.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             // The null check lets a null entry sit in the list without causing an
                             // exception. Such an entry simply has no parent set.
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.kch_typ[e.NewIndex] != null) {
-                                this.kch_typ[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("kch_typ"));
                         };
@@ -83,8 +83,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                         // Same wiring as kch_typ: later additions get this object as parent, and
                         // every list change is forwarded to the tree listener as "kat_jchlop".
                         this.kat_jchlop.ListChanged += delegate(object sender, ListChangedEventArgs e) {
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.kat_jchlop[e.NewIndex] != null) {
-                                this.kat_jchlop[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("kat_jchlop"));
                         };

@@ -89,8 +89,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                             // result is never dereferenced when it is null. Removals and resets
                             // still raise the notification below.
                             if ((((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.kch_typ[e.NewIndex] != null)))) {
-                                this.kch_typ[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null)))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             // List edits go straight to NotifyListener and not through
                             // NotifyPropertyChanged, so PropertyChanged subscribers are not told
@@ -128,8 +128,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                         // that; adding a fourth item succeeds.
                         this.kat_jchlop.ListChanged += (sender, e) => {
                             if ((((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.kat_jchlop[e.NewIndex] != null)))) {
-                                this.kat_jchlop[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null)))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("kat_jchlop"));
                         };

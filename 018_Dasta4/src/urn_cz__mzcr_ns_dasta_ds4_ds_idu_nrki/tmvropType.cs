@@ -36,8 +36,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                     // listener.
                                     if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)) {
                                         // BindingList can hold null entries; those get no parent.
-                                        if ((this.tmvr_pristup[e.NewIndex] != null)) {
-                                            this.tmvr_pristup[e.NewIndex].__Parent = this;
+                                        if ((value[e.NewIndex] != null)) {
+                                            value[e.NewIndex].__Parent = this;
                                         }
                                     }
                                     obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("tmvr_pristup"));
@@ -65,8 +65,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                         this.tmvr_pristup_s.ListChanged += delegate (object sender, System.ComponentModel.ListChangedEventArgs e)
                                 {
                                     if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)) {
-                                        if ((this.tmvr_pristup_s[e.NewIndex] != null)) {
-                                            this.tmvr_pristup_s[e.NewIndex].__Parent = this;
+                                        if ((value[e.NewIndex] != null)) {
+                                            value[e.NewIndex].__Parent = this;
                                         }
                                     }
                                     obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("tmvr_pristup_s"));
@@ -115,8 +115,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                         this.klip_typ.ListChanged += delegate (object sender, System.ComponentModel.ListChangedEventArgs e)
                                 {
                                     if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)) {
-                                        if ((this.klip_typ[e.NewIndex] != null)) {
-                                            this.klip_typ[e.NewIndex].__Parent = this;
+                                        if ((value[e.NewIndex] != null)) {
+                                            value[e.NewIndex].__Parent = this;
                                         }
                                     }
                                     obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("klip_typ"));
@@ -144,8 +144,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                         this.soubezne_mitr.ListChanged += delegate (object sender, System.ComponentModel.ListChangedEventArgs e)
                                 {
                                     if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)) {
-                                        if ((this.soubezne_mitr[e.NewIndex] != null)) {
-                                            this.soubezne_mitr[e.NewIndex].__Parent = this;
+                                        if ((value[e.NewIndex] != null)) {
+                                            value[e.NewIndex].__Parent = this;
                                         }
                                     }
                                     obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("soubezne_mitr"));

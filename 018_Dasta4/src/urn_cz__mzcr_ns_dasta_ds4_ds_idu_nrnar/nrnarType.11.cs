@@ -48,8 +48,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                             // changes only notify, so a removed item keeps its __Parent pointing
                             // at this record.
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.npecesal[e.NewIndex] != null))) {
-                                this.npecesal[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             // Edits inside the list go through NotifyListener, and replacing the
                             // whole list goes through NotifyPropertyChanged below. Both use the
@@ -91,8 +91,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                         // list.
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.nlecsal[e.NewIndex] != null))) {
-                                this.nlecsal[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nlecsal"));
                         };
@@ -128,8 +128,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                         // an entry and still raises "napgar".
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.napgar[e.NewIndex] != null))) {
-                                this.napgar[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("napgar"));
                         };
@@ -160,8 +160,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.nlecodd[e.NewIndex] != null))) {
-                                this.nlecodd[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nlecodd"));
                         };
@@ -192,8 +192,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.nnem[e.NewIndex] != null))) {
-                                this.nnem[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nnem"));
                         };
@@ -227,8 +227,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.nskrin[e.NewIndex] != null))) {
-                                this.nskrin[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nskrin"));
                         };
@@ -258,8 +258,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.ndgvv[e.NewIndex] != null))) {
-                                this.ndgvv[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("ndgvv"));
                         };
@@ -289,8 +289,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.ndgvedlejsi[e.NewIndex] != null))) {
-                                this.ndgvedlejsi[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("ndgvedlejsi"));
                         };
@@ -321,8 +321,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.nintervencejaka[e.NewIndex] != null))) {
-                                this.nintervencejaka[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nintervencejaka"));
                         };
@@ -352,8 +352,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.nkortikobpd[e.NewIndex] != null))) {
-                                this.nkortikobpd[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nkortikobpd"));
                         };
@@ -384,8 +384,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.nhspdater[e.NewIndex] != null))) {
-                                this.nhspdater[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nhspdater"));
                         };
@@ -416,8 +416,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.nhypotenzeter[e.NewIndex] != null))) {
-                                this.nhypotenzeter[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nhypotenzeter"));
                         };
@@ -447,8 +447,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.nkomplgit[e.NewIndex] != null))) {
-                                this.nkomplgit[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nkomplgit"));
                         };
@@ -478,8 +478,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.nnropter[e.NewIndex] != null))) {
-                                this.nnropter[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nnropter"));
                         };
@@ -508,8 +508,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.nsepsepozdnityp[e.NewIndex] != null))) {
-                                this.nsepsepozdnityp[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nsepsepozdnityp"));
                         };
@@ -539,8 +539,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                         }
                         value.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.nkrevder[e.NewIndex] != null))) {
-                                this.nkrevder[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nkrevder"));
                         };

@@ -738,8 +738,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                             }
                             this.nrpatv.ListChanged += ((object sender, ListChangedEventArgs e) => {
                                 if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                            && (this.nrpatv[e.NewIndex] != null))) {
-                                    this.nrpatv[e.NewIndex].__Parent = this;
+                                            && (value[e.NewIndex] != null))) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("nrpatv"));
                             });

@@ -334,9 +334,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv
             {
               // Only additions set the parent. Removed items keep their __Parent, and every list
               // change notifies the listener.
-              if(e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.lekar[e.NewIndex] != null)
+              if(e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)
               {
-                this.lekar[e.NewIndex].__Parent = this;
+                value[e.NewIndex].__Parent = this;
               }
               
               this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("lekar"));

@@ -295,8 +295,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                         // reported to the tree listener as a change of "vysetreni".
                         this.vysetreni.ListChanged += ((object sender, System.ComponentModel.ListChangedEventArgs e) => {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.vysetreni[e.NewIndex] != null))) {
-                                this.vysetreni[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("vysetreni"));
                         });

@@ -290,8 +290,8 @@ if (xr.NodeType != System.Xml.XmlNodeType.EndElement) {
                         // property, so an old list still reports changes through this object.
                         _zarizeni.ListChanged += (sender, e) => {
                             if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.zarizeni[e.NewIndex] != null)) {
-                                this.zarizeni[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null)) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("zarizeni"));
                         };

@@ -310,7 +310,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpot {
                     if (value != null) {
                         foreach(var o in value) o.__Parent = this;
                         nrpot.ListChanged += (sender, e) => {
-                            if (e.ListChangedType == ListChangedType.ItemAdded && nrpot[e.NewIndex] != null) this.nrpot[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == ListChangedType.ItemAdded && nrpot[e.NewIndex] != null) value[e.NewIndex].__Parent = this;
                             this.NotifyListener(new PropertyChangedEventArgs("nrpot"));
                         };
 

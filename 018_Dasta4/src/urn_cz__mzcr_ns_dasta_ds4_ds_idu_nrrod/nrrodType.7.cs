@@ -173,9 +173,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
 							{
 								// A null item can be added to a BindingList, so it is skipped here
 								// instead of being dereferenced.
-								if (this.rteh[e.NewIndex] != null)
+								if (value[e.NewIndex] != null)
 								{
-									this.rteh[e.NewIndex].__Parent = this;
+									value[e.NewIndex].__Parent = this;
 								}
 							}
                             // Every list change, whether add, remove, item change or reset, is
@@ -224,9 +224,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
 							{
 								// Null entries added to the list are skipped, so only real items
 								// are re-parented.
-								if (this.rindduvod[e.NewIndex] != null)
+								if (value[e.NewIndex] != null)
 								{
-									this.rindduvod[e.NewIndex].__Parent = this;
+									value[e.NewIndex].__Parent = this;
 								}
 							}
                             // Any edit inside the list is reported to the tree listener under the

@@ -44,8 +44,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
               }
               // A BindingList may hold null entries. The null check skips re-parenting for a null
               // item added at NewIndex, but the listener is still notified.
-              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.rindmet[e.NewIndex] != null) {
-                this.rindmet[e.NewIndex].__Parent = this;
+              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                value[e.NewIndex].__Parent = this;
               }
               // This runs for every kind of list change, including deletes, resets and item edits,
               // not only additions. Tree listeners therefore hear about any edit of the list's
@@ -89,8 +89,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
             }
             this.rscindikace.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => {
               // Null entries are not re-parented, yet the change is still reported.
-              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.rscindikace[e.NewIndex] != null) {
-                this.rscindikace[e.NewIndex].__Parent = this;
+              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                value[e.NewIndex].__Parent = this;
               }
               obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("rscindikace"));
             };
@@ -126,8 +126,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
               itm.__Parent=this;
             }
             this.ranalgezie.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => {
-              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.ranalgezie[e.NewIndex] != null) {
-                this.ranalgezie[e.NewIndex].__Parent = this;
+              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                value[e.NewIndex].__Parent = this;
               }
               obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("ranalgezie"));
             };
@@ -165,8 +165,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
             }
             this.rporod.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => {
               // A newly added non-null item is linked back to this record.
-              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.rporod[e.NewIndex] != null) {
-                this.rporod[e.NewIndex].__Parent = this;
+              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                value[e.NewIndex].__Parent = this;
               }
               obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("rporod"));
             };
@@ -203,8 +203,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
               itm.__Parent=this;
             }
             this.rlekyteh.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => {
-              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.rlekyteh[e.NewIndex] != null) {
-                this.rlekyteh[e.NewIndex].__Parent = this;
+              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                value[e.NewIndex].__Parent = this;
               }
               obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("rlekyteh"));
             };
@@ -240,8 +240,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
               itm.__Parent=this;
             }
             this.rleky.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => {
-              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.rleky[e.NewIndex] != null) {
-                this.rleky[e.NewIndex].__Parent = this;
+              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                value[e.NewIndex].__Parent = this;
               }
               obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("rleky"));
             };
@@ -277,8 +277,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
               itm.__Parent=this;
             }
             this.rasist.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => {
-              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.rasist[e.NewIndex] != null) {
-                this.rasist[e.NewIndex].__Parent = this;
+              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                value[e.NewIndex].__Parent = this;
               }
               obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("rasist"));
             };
@@ -316,8 +316,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
             }
             this.nrrodn.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => {
               // A child record added later is linked back unless the entry is null.
-              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.nrrodn[e.NewIndex] != null) {
-                this.nrrodn[e.NewIndex].__Parent = this;
+              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                value[e.NewIndex].__Parent = this;
               }
               obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("nrrodn"));
             };
@@ -353,8 +353,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
               itm.__Parent=this;
             }
             this.rporaneni.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => {
-              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.rporaneni[e.NewIndex] != null) {
-                this.rporaneni[e.NewIndex].__Parent = this;
+              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                value[e.NewIndex].__Parent = this;
               }
               obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("rporaneni"));
             };
@@ -390,8 +390,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
               itm.__Parent=this;
             }
             this.rdoprovod.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => {
-              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.rdoprovod[e.NewIndex] != null) {
-                this.rdoprovod[e.NewIndex].__Parent = this;
+              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                value[e.NewIndex].__Parent = this;
               }
               obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("rdoprovod"));
             };
@@ -427,8 +427,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
               itm.__Parent=this;
             }
             this.rsest.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => {
-              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.rsest[e.NewIndex] != null) {
-                this.rsest[e.NewIndex].__Parent = this;
+              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                value[e.NewIndex].__Parent = this;
               }
               obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("rsest"));
             };
@@ -464,8 +464,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
               itm.__Parent=this;
             }
             this.rlecsest.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => {
-              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.rlecsest[e.NewIndex] != null) {
-                this.rlecsest[e.NewIndex].__Parent = this;
+              if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                value[e.NewIndex].__Parent = this;
               }
               obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("rlecsest"));
             };

@@ -594,9 +594,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
                                 // Only ItemAdded re-parents an item. Every change to the list,
                                 // including removals and resets, is passed on to the listener as a
                                 // change of "nrvdg".
-                                if ((e.ListChangedType == ListChangedType.ItemAdded) && (this.nrvdg[e.NewIndex] != null))
+                                if ((e.ListChangedType == ListChangedType.ItemAdded) && (value[e.NewIndex] != null))
                                 {
-                                    this.nrvdg[e.NewIndex].__Parent = this;
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 this.NotifyListener(new PropertyChangedEventArgs("nrvdg"));
                             };

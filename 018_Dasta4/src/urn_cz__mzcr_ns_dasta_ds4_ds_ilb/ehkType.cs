@@ -440,8 +440,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb {
                         // sets the parent, and every list change notifies the tree listener.
                         value.ListChanged += ((object sender, System.ComponentModel.ListChangedEventArgs e) => {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.int_pril[e.NewIndex] != null))) {
-                                this.int_pril[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("int_pril"));
                         });

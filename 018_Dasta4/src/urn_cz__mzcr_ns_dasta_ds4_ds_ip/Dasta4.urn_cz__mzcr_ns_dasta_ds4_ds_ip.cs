@@ -1205,8 +1205,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 // Only additions adjust __Parent. Every kind of change, removals
                                 // included, notifies the tree listener under the name "reakce".
                                 if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                            && (this.reakce[e.NewIndex] != null))) {
-                                    this.reakce[e.NewIndex].__Parent = this;
+                                            && (value[e.NewIndex] != null))) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("reakce"));
                             });

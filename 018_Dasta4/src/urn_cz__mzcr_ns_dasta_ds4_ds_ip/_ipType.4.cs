@@ -67,8 +67,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 // slot, and a null entry is skipped because it has no parent to
                                 // set.
                                 if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                            && (this.a[e.NewIndex] != null))) {
-                                    this.a[e.NewIndex].__Parent = this;
+                                            && (value[e.NewIndex] != null))) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 // This fires for every change type, including removals, resets and
                                 // item edits, not only additions. Listeners therefore hear about
@@ -107,8 +107,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         // guard above keeps re-assignment of the same list from stacking handlers.
                         this.povolani.ListChanged += delegate(System.Object sender, System.ComponentModel.ListChangedEventArgs e) {
                                 if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                            && (this.povolani[e.NewIndex] != null))) {
-                                    this.povolani[e.NewIndex].__Parent = this;
+                                            && (value[e.NewIndex] != null))) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("povolani"));
                             };
@@ -141,8 +141,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         // address list.
                         this.h.ListChanged += delegate(System.Object sender, System.ComponentModel.ListChangedEventArgs e) {
                                 if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                            && (this.h[e.NewIndex] != null))) {
-                                    this.h[e.NewIndex].__Parent = this;
+                                            && (value[e.NewIndex] != null))) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("h"));
                             };
@@ -173,8 +173,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         this.fyznal.ListChanged += delegate(System.Object sender, System.ComponentModel.ListChangedEventArgs e) {
                                 if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                            && (this.fyznal[e.NewIndex] != null))) {
-                                    this.fyznal[e.NewIndex].__Parent = this;
+                                            && (value[e.NewIndex] != null))) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("fyznal"));
                             };
@@ -250,8 +250,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         this.p.ListChanged += delegate(System.Object sender, System.ComponentModel.ListChangedEventArgs e) {
                                 if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                            && (this.p[e.NewIndex] != null))) {
-                                    this.p[e.NewIndex].__Parent = this;
+                                            && (value[e.NewIndex] != null))) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("p"));
                             };
@@ -452,8 +452,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         this.chv.ListChanged += delegate(System.Object sender, System.ComponentModel.ListChangedEventArgs e) {
                                 if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                            && (this.chv[e.NewIndex] != null))) {
-                                    this.chv[e.NewIndex].__Parent = this;
+                                            && (value[e.NewIndex] != null))) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("chv"));
                             };

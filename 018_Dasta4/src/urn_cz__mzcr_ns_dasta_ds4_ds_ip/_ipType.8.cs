@@ -132,9 +132,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                                 // of ku_p.
                                 this.ku_p.ListChanged += new ListChangedEventHandler((sender, e) =>
                                 {
-                                    if(e.ListChangedType == ListChangedType.ItemAdded && this.ku_p[e.NewIndex] != null) 
+                                    if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) 
                                     {
-                                        this.ku_p[e.NewIndex].__Parent = this;
+                                        value[e.NewIndex].__Parent = this;
                                     }
                                     this.NotifyListener(new PropertyChangedEventArgs("ku_p"));
                                 });

@@ -77,8 +77,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         // it. Changes to the old list still notify this object.
                         this.abj_kod.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e) {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.abj_kod[e.NewIndex] != null))) {
-                                this.abj_kod[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             // Any list change, including removal and reordering, is sent to the
                             // listener only. PropertyChanged subscribers are not raised for it.

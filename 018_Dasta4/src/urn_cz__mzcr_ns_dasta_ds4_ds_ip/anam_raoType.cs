@@ -460,8 +460,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         // forwarded as a change of rao_zdrprob_kod.
                         this.rao_zdrprob_kod.ListChanged += new System.ComponentModel.ListChangedEventHandler((object sender, System.ComponentModel.ListChangedEventArgs e) => {
                             if ((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded)) {
-                                if ((this.rao_zdrprob_kod[e.NewIndex] != null)) {
-                                    this.rao_zdrprob_kod[e.NewIndex].__Parent = this;
+                                if ((value[e.NewIndex] != null)) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("rao_zdrprob_kod"));

@@ -295,8 +295,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         this.chv.ListChanged += (o, e) => {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.chv[e.NewIndex] != null))) {
-                                this.chv[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("chv"));
                         }

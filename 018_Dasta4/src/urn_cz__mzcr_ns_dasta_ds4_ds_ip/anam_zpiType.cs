@@ -281,8 +281,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						value.ListChanged += (sender, e) => {
 							// Only additions reparent the new item; removals and resets just
 							// forward a change notification for "uniz".
-							if (e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded && this.uniz[e.NewIndex] != null) {
-								this.uniz[e.NewIndex].__Parent = this;
+							if (e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+								value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new global::System.ComponentModel.PropertyChangedEventArgs("uniz"));
 						};

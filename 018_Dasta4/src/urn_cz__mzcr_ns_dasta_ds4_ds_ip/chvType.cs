@@ -678,8 +678,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         this.duvod_kod.ListChanged += ev_duvod_kod = (object sender, System.ComponentModel.ListChangedEventArgs e) => {
                             // The new item is read by its index only for an added item, and a null
                             // item is left without a parent.
-                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.duvod_kod[e.NewIndex] != null) {
-                                this.duvod_kod[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             // Any list change, including removal or reorder, is reported to the
                             // tree listener under the collection's name.
@@ -721,8 +721,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         foreach (var o in value)
                             o.__Parent = this;
                         this.komplikace.ListChanged += ev_komplikace = (object sender, System.ComponentModel.ListChangedEventArgs e) => {
-                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.komplikace[e.NewIndex] != null) {
-                                this.komplikace[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("komplikace"));
                         };

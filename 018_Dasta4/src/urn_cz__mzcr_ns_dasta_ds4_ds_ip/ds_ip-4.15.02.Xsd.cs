@@ -978,8 +978,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             }
                             this.sdilejici.ListChanged += (object sender, global::System.ComponentModel.ListChangedEventArgs e) => {
                                 if ((e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded) 
-                                            && (this.sdilejici[e.NewIndex] != null)) {
-                                    this.sdilejici[e.NewIndex].__Parent = this;
+                                            && (value[e.NewIndex] != null)) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("sdilejici"));
                             };
@@ -1041,8 +1041,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             }
                             this.dg_poz.ListChanged += (object sender, global::System.ComponentModel.ListChangedEventArgs e) => {
                                 if ((e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded) 
-                                            && (this.dg_poz[e.NewIndex] != null)) {
-                                    this.dg_poz[e.NewIndex].__Parent = this;
+                                            && (value[e.NewIndex] != null)) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("dg_poz"));
                             };
@@ -2073,8 +2073,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 }
                                 this.ku_o_lab.ListChanged += (object sender, global::System.ComponentModel.ListChangedEventArgs e) => {
                                     if ((e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded) 
-                                                && (this.ku_o_lab[e.NewIndex] != null)) {
-                                        this.ku_o_lab[e.NewIndex].__Parent = this;
+                                                && (value[e.NewIndex] != null)) {
+                                        value[e.NewIndex].__Parent = this;
                                     }
                                     obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("ku_o_lab"));
                                 };
@@ -2105,8 +2105,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 }
                                 this.ku_o_vypis.ListChanged += (object sender, global::System.ComponentModel.ListChangedEventArgs e) => {
                                     if ((e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded) 
-                                                && (this.ku_o_vypis[e.NewIndex] != null)) {
-                                        this.ku_o_vypis[e.NewIndex].__Parent = this;
+                                                && (value[e.NewIndex] != null)) {
+                                        value[e.NewIndex].__Parent = this;
                                     }
                                     obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("ku_o_vypis"));
                                 };
@@ -2137,8 +2137,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 }
                                 this.ku_o_soupis.ListChanged += (object sender, global::System.ComponentModel.ListChangedEventArgs e) => {
                                     if ((e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded) 
-                                                && (this.ku_o_soupis[e.NewIndex] != null)) {
-                                        this.ku_o_soupis[e.NewIndex].__Parent = this;
+                                                && (value[e.NewIndex] != null)) {
+                                        value[e.NewIndex].__Parent = this;
                                     }
                                     obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("ku_o_soupis"));
                                 };

@@ -1000,7 +1000,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           this._dg_poz = value;
           // List edits reach only NotifyListener, not PropertyChanged subscribers. PropertyChanged
           // fires only when the whole list is replaced.
-          if (value != null) { foreach(var item in value) { item.__Parent = this; } this.dg_poz.ListChanged += (sender, e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.dg_poz[e.NewIndex] != null ) { this.dg_poz[e.NewIndex].__Parent = this; } this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("dg_poz")); }; }
+          if (value != null) { foreach(var item in value) { item.__Parent = this; } this.dg_poz.ListChanged += (sender, e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null ) { value[e.NewIndex].__Parent = this; } this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("dg_poz")); }; }
           NotifyPropertyChanged();
         }
       }
@@ -1042,7 +1042,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           this._tp_o = value;
           // Same wiring as dg_poz. Removing an item from the list does not clear that item's
           // __Parent.
-          if (value != null) { foreach(var item in value) { item.__Parent = this; } this.tp_o.ListChanged += (sender, e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.tp_o[e.NewIndex] != null ) { this.tp_o[e.NewIndex].__Parent = this; } this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("tp_o")); }; }
+          if (value != null) { foreach(var item in value) { item.__Parent = this; } this.tp_o.ListChanged += (sender, e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null ) { value[e.NewIndex].__Parent = this; } this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("tp_o")); }; }
           NotifyPropertyChanged();
         }
       }

@@ -391,9 +391,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         this.specif_atrib.ListChanged +=(object sender,
                             ListChangedEventArgs e)=> 
                             {
-                                if (e.ListChangedType == ListChangedType.ItemAdded && this.specif_atrib[e.NewIndex] != null) 
+                                if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) 
                                 {
-                                    this.specif_atrib[e.NewIndex].__Parent = this;
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 this.NotifyListener(new PropertyChangedEventArgs("specif_atrib"));
                             }; 

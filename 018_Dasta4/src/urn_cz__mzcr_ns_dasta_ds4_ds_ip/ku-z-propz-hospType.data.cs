@@ -1071,8 +1071,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         		        	// already in the list were handled by the loop above. Removals only
         		        	// notify the listener.
         		        	if (e.ListChangedType == ListChangedType.ItemAdded)
-        		        		if (this.duv_prij_kod[e.NewIndex] != null)
-        		        			this.duv_prij_kod[e.NewIndex].__Parent = this;
+        		        		if (value[e.NewIndex] != null)
+        		        			value[e.NewIndex].__Parent = this;
                             this.NotifyListener(new PropertyChangedEventArgs("duv_prij_kod"));
         		        };
         		        this.duv_prij_kod.ListChanged += handler;
@@ -1269,8 +1269,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         		        	// Same parent upkeep as for duv_prij_kod. Only additions set the
         		        	// parent, and every kind of change reaches the listener.
         		        	if (e.ListChangedType == ListChangedType.ItemAdded)
-        		        		if (this.ku_z_propz_h_p[e.NewIndex] != null)
-        		        			this.ku_z_propz_h_p[e.NewIndex].__Parent = this;
+        		        		if (value[e.NewIndex] != null)
+        		        			value[e.NewIndex].__Parent = this;
                             this.NotifyListener(new PropertyChangedEventArgs("ku_z_propz_h_p"));
         		        };
         		        this.ku_z_propz_h_p.ListChanged += handler;

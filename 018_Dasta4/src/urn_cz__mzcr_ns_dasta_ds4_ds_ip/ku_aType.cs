@@ -715,8 +715,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						ku_ao_lab.ListChanged += delegate(object sender, ListChangedEventArgs e) {
 							// Only additions set the parent; removed items keep their old parent
 							// reference.
-							if (e.ListChangedType == ListChangedType.ItemAdded && this.ku_ao_lab[e.NewIndex] != null) {
-							    this.ku_ao_lab[e.NewIndex].__Parent = this;
+							if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+							    value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("ku_ao_lab"));
 						};						

@@ -506,8 +506,8 @@ if (value != null) {
   // handler is attached only when a whole list is assigned, not when items are changed inside an
   // existing list.
   this.kolize_v.ListChanged += (sender, e) => {
-    if (e.ListChangedType == ListChangedType.ItemAdded && this.kolize_v[e.NewIndex]!=null) { 
-      this.kolize_v[e.NewIndex].__Parent = this;
+    if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex]!=null) { 
+      value[e.NewIndex].__Parent = this;
     }
 	this.NotifyListener(new PropertyChangedEventArgs("kolize_v"));
   };
@@ -634,8 +634,8 @@ if (value != null) {
   foreach (lopType item in value)
     item.__Parent = this;
   this.lop.ListChanged += (sender, e) => {
-    if (e.ListChangedType == ListChangedType.ItemAdded && this.lop[e.NewIndex]!=null) { 
-      this.lop[e.NewIndex].__Parent = this;
+    if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex]!=null) { 
+      value[e.NewIndex].__Parent = this;
     }
 	this.NotifyListener(new PropertyChangedEventArgs("lop"));
   };

@@ -515,8 +515,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             // Only ItemAdded sets the parent. Every list change, including
                             // removals and resets, is forwarded to the tree listener under the
                             // collection's name.
-                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.ku_o_rdg_lokal[e.NewIndex] != null) {
-                                this.ku_o_rdg_lokal[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("ku_o_rdg_lokal"));
                         };

@@ -425,8 +425,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             // Only additions re-parent items, and a null added item is skipped.
                             // Removed items keep their parent value.
                             if ((((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.ku_z_lab[e.NewIndex] != null)))) {
-                                this.ku_z_lab[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null)))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("ku_z_lab"));
                         };
@@ -469,8 +469,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         this.ku_z_pat_n.ListChanged += (sender, e) => {
                             if ((((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.ku_z_pat_n[e.NewIndex] != null)))) {
-                                this.ku_z_pat_n[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null)))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("ku_z_pat_n"));
                         };

@@ -276,8 +276,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						value.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => {
 							// The null check allows null entries in the list; they are added
 							// without getting a parent.
-							if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.sci[e.NewIndex] != null) {
-								this.sci[e.NewIndex].__Parent = this;
+							if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+								value[e.NewIndex].__Parent = this;
 							}
 							obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("sci"));
 						};

@@ -685,8 +685,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						this.ku_z_propz_dvp.ListChanged += ((object sender, global::System.ComponentModel.ListChangedEventArgs e) => {
     	    // Only ItemAdded sets the parent. Removed or replaced items keep their old parent
     	    // reference.
-    	    if ((e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded) && (this.ku_z_propz_dvp[e.NewIndex] != null)) {
-    	    	this.ku_z_propz_dvp[e.NewIndex].__Parent = this;
+    	    if ((e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded) && (value[e.NewIndex] != null)) {
+    	    	value[e.NewIndex].__Parent = this;
     	    }
     	    global::obvaRel.Xsd.TreeExtensions.NotifyListener(this, new global::System.ComponentModel.PropertyChangedEventArgs("ku_z_propz_dvp"));
     	});

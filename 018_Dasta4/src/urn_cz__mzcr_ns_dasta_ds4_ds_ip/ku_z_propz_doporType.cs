@@ -464,8 +464,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         this.pp_nemstav.ListChanged += (sender, e) => {
                             // NewIndex is read only for ItemAdded, and null entries are skipped.
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.pp_nemstav[e.NewIndex] != null) {
-                                this.pp_nemstav[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("pp_nemstav"));
                         };
@@ -554,8 +554,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             o.__Parent = this;
                         }
                         this.pp_aktivita.ListChanged += (sender, e) => {
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.pp_aktivita[e.NewIndex] != null) {
-                                this.pp_aktivita[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new PropertyChangedEventArgs("pp_aktivita"));
                         };

@@ -468,8 +468,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					// replaced keeps its old handler, which still refers to this instance.
 					this.dvp_dotstav.ListChanged += new ListChangedEventHandler((sender, e) => { 
 						if (e.ListChangedType == ListChangedType.ItemAdded && 
-							this.dvp_dotstav[e.NewIndex] != null) { 
-							this.dvp_dotstav[e.NewIndex].__Parent = this;
+							value[e.NewIndex] != null) { 
+							value[e.NewIndex].__Parent = this;
 						}
 						TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("dvp_dotstav")); 
 					});

@@ -930,9 +930,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         this.prob_kod.ListChanged += ((object sender, ListChangedEventArgs e) => {
                                 if ((e.ListChangedType == ListChangedType.ItemAdded))
                                 {
-                                    if ((this.prob_kod[e.NewIndex] != null))
+                                    if ((value[e.NewIndex] != null))
                                     {
-                                        this.prob_kod[e.NewIndex].__Parent = this;
+                                        value[e.NewIndex].__Parent = this;
                                     }
                                 }
                                 this.NotifyListener(new PropertyChangedEventArgs("prob_kod"));
@@ -1154,9 +1154,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         this.prob_stad_kod.ListChanged += ((object sender, ListChangedEventArgs e) => {
                                 if ((e.ListChangedType == ListChangedType.ItemAdded))
                                 {
-                                    if ((this.prob_stad_kod[e.NewIndex] != null))
+                                    if ((value[e.NewIndex] != null))
                                     {
-                                        this.prob_stad_kod[e.NewIndex].__Parent = this;
+                                        value[e.NewIndex].__Parent = this;
                                     }
                                 }
                                 this.NotifyListener(new PropertyChangedEventArgs("prob_stad_kod"));

@@ -716,8 +716,8 @@ public class ku_z_propz_prubh_vType : INativeSerializable, IValidatable, IVersio
                     // change to the listener.
                     this.pracovnik.ListChanged += (sender, e) => {
                         if (e.ListChangedType == ListChangedType.ItemAdded
-                            && this.pracovnik[e.NewIndex] != null) {
-                                this.pracovnik[e.NewIndex].__Parent = this;
+                            && value[e.NewIndex] != null) {
+                                value[e.NewIndex].__Parent = this;
                         }
                         this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("pracovnik"));
                     };
@@ -1215,8 +1215,8 @@ public class ku_z_propz_prubh_vType : INativeSerializable, IValidatable, IVersio
 						// change reaches the listener.
 						this.ku_z_lab.ListChanged += (sender, e) => {
 							if (e.ListChangedType == ListChangedType.ItemAdded
-								&& this.ku_z_lab[e.NewIndex] != null) {
-									this.ku_z_lab[e.NewIndex].__Parent = this;
+								&& value[e.NewIndex] != null) {
+									value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("ku_z_lab"));
 						};
@@ -1245,8 +1245,8 @@ public class ku_z_propz_prubh_vType : INativeSerializable, IValidatable, IVersio
 
 						this.ku_z_pat_n.ListChanged += (sender, e) => {
 							if (e.ListChangedType == ListChangedType.ItemAdded
-								&& this.ku_z_pat_n[e.NewIndex] != null) {
-									this.ku_z_pat_n[e.NewIndex].__Parent = this;
+								&& value[e.NewIndex] != null) {
+									value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("ku_z_pat_n"));
 						};
@@ -1275,8 +1275,8 @@ public class ku_z_propz_prubh_vType : INativeSerializable, IValidatable, IVersio
 
 						this.ku_z_rdg.ListChanged += (sender, e) => {
 							if (e.ListChangedType == ListChangedType.ItemAdded
-								&& this.ku_z_rdg[e.NewIndex] != null) {
-									this.ku_z_rdg[e.NewIndex].__Parent = this;
+								&& value[e.NewIndex] != null) {
+									value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("ku_z_rdg"));
 						};
@@ -1305,8 +1305,8 @@ public class ku_z_propz_prubh_vType : INativeSerializable, IValidatable, IVersio
 
 						this.vys_v_snomed.ListChanged += (sender, e) => {
 							if (e.ListChangedType == ListChangedType.ItemAdded
-								&& this.vys_v_snomed[e.NewIndex] != null) {
-									this.vys_v_snomed[e.NewIndex].__Parent = this;
+								&& value[e.NewIndex] != null) {
+									value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("vys_v_snomed"));
 						};

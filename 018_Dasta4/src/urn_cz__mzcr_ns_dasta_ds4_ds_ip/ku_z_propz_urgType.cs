@@ -252,8 +252,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					// Items added later get their __Parent set here. Items already in the list
 					// were set in the loop above. Null items are skipped.
 					this.alerg_int.ListChanged += delegate(object sender, ListChangedEventArgs e) {
-						if (e.ListChangedType == ListChangedType.ItemAdded && this.alerg_int[e.NewIndex] != null) {
-							this.alerg_int[e.NewIndex].__Parent = this;
+						if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+							value[e.NewIndex].__Parent = this;
 						}
 						this.NotifyListener(new PropertyChangedEventArgs("alerg_int"));
 					};
@@ -284,8 +284,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					}
 					// Same parent wiring as for alerg_int, applied to the warning list.
 					this.ku_z_propz_urg_v.ListChanged += delegate(object sender, ListChangedEventArgs e) {
-						if (e.ListChangedType == ListChangedType.ItemAdded && this.ku_z_propz_urg_v[e.NewIndex] != null) {
-							this.ku_z_propz_urg_v[e.NewIndex].__Parent = this;
+						if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+							value[e.NewIndex].__Parent = this;
 						}
 						this.NotifyListener(new PropertyChangedEventArgs("ku_z_propz_urg_v"));
 					};

@@ -492,8 +492,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						// goes on raising notifications for this object.
 						this.var_stav.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e) {
 							if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-										&& (this.var_stav[e.NewIndex] != null))) {
-								this.var_stav[e.NewIndex].__Parent = this;
+										&& (value[e.NewIndex] != null))) {
+								value[e.NewIndex].__Parent = this;
 							}
 							obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("var_stav"));
 						};
@@ -525,8 +525,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						}
 						this.sp_pracovnik.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e) {
 							if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-										&& (this.sp_pracovnik[e.NewIndex] != null))) {
-								this.sp_pracovnik[e.NewIndex].__Parent = this;
+										&& (value[e.NewIndex] != null))) {
+								value[e.NewIndex].__Parent = this;
 							}
 							obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("sp_pracovnik"));
 						};

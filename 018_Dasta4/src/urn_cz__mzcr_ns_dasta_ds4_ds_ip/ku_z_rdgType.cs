@@ -560,8 +560,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         value.ListChanged += ((object sender, ListChangedEventArgs e) => {
                             if (((
                                         (e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && ((object.ReferenceEquals(this.ku_z_rdg_e[e.NewIndex], null) == false))))) {
-                                this.ku_z_rdg_e[e.NewIndex].__Parent = this;
+                                        && ((object.ReferenceEquals(value[e.NewIndex], null) == false))))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("ku_z_rdg_e"));
                         });
@@ -589,8 +589,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         value.ListChanged += ((object sender, ListChangedEventArgs e) => {
                             if (((
                                         (e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && ((object.ReferenceEquals(this.ku_z_rdg_o[e.NewIndex], null) == false))))) {
-                                this.ku_z_rdg_o[e.NewIndex].__Parent = this;
+                                        && ((object.ReferenceEquals(value[e.NewIndex], null) == false))))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("ku_z_rdg_o"));
                         });

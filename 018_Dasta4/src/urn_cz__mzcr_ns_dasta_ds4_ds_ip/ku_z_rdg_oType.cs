@@ -676,8 +676,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         this.int_pril.ListChanged += delegate (object sender, System.ComponentModel.ListChangedEventArgs e) {
                             if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                        && (this.int_pril[e.NewIndex] != null))) {
-                                this.int_pril[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("int_pril"));
                         };

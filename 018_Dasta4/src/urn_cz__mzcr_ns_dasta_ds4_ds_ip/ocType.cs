@@ -359,8 +359,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         this.ocz.ListChanged += new System.ComponentModel.ListChangedEventHandler(
                                 (sender, e) => {
                                     if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                                && (this.ocz[e.NewIndex] != null))) {
-                                        this.ocz[e.NewIndex].__Parent = this;
+                                                && (value[e.NewIndex] != null))) {
+                                        value[e.NewIndex].__Parent = this;
                                     }
                                     obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("ocz"));
                                 });

@@ -650,8 +650,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             }
                             this.vys_v_snomed.ListChanged += ((sender, e) => {
                                 if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                            && (this.vys_v_snomed[e.NewIndex] != null))) {
-                                    this.vys_v_snomed[e.NewIndex].__Parent = this;
+                                            && (value[e.NewIndex] != null))) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("vys_v_snomed"));
                             });
@@ -682,8 +682,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             }
                             this.vys_v_nclp.ListChanged += ((sender, e) => {
                                 if (((e.ListChangedType == ListChangedType.ItemAdded) 
-                                            && (this.vys_v_nclp[e.NewIndex] != null))) {
-                                    this.vys_v_nclp[e.NewIndex].__Parent = this;
+                                            && (value[e.NewIndex] != null))) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("vys_v_nclp"));
                             });

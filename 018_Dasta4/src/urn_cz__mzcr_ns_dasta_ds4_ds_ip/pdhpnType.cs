@@ -251,7 +251,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						this.chyba_pd.ListChanged += new ListChangedEventHandler((sender, e) => {
                             // Only additions set the parent; removed items keep their old
                             // __Parent.
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.chyba_pd[e.NewIndex] != null) this.chyba_pd[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) value[e.NewIndex].__Parent = this;
                             this.NotifyListener(new PropertyChangedEventArgs("chyba_pd"));
 						});
 					}

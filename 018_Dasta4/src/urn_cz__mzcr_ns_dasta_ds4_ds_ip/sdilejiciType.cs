@@ -435,9 +435,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     // is passed to the listener without raising PropertyChanged.
                     if (value != null) this.pracovnik.ListChanged += ((sender, e) =>
                     {
-                        if (e.ListChangedType == ListChangedType.ItemAdded && this.pracovnik[e.NewIndex] != null)
+                        if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
                         {
-                            this.pracovnik[e.NewIndex].__Parent = this;
+                            value[e.NewIndex].__Parent = this;
                         }
                         this.NotifyListener(new PropertyChangedEventArgs("pracovnik"));
                     });

@@ -91,9 +91,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                     	// Only additions get __Parent set. Every list change, removals included,
                     	// is forwarded to NotifyListener.
-                    	if (e.ListChangedType == ListChangedType.ItemAdded && this.autor[e.NewIndex] != null)
+                    	if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
                     	{    
-                    		this.autor[e.NewIndex].__Parent = this;
+                    		value[e.NewIndex].__Parent = this;
                     	}
                     	this.NotifyListener(new PropertyChangedEventArgs(nameof(textType.autor)));
                     };
@@ -725,9 +725,9 @@ string.Concat(textAny),
                     }
                     this.ktext.ListChanged += (sender, e) =>
                     {
-                    	if (e.ListChangedType == ListChangedType.ItemAdded && this.ktext[e.NewIndex] != null)
+                    	if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
                     	{    
-                    		this.ktext[e.NewIndex].__Parent = this;
+                    		value[e.NewIndex].__Parent = this;
                     	}
                     	this.NotifyListener(new PropertyChangedEventArgs(nameof(textType.__choiceType_0.ktext)));
                     };
@@ -760,9 +760,9 @@ string.Concat(textAny),
                     }
                     this.priloha.ListChanged += (sender, e) =>
                     {
-                    	if (e.ListChangedType == ListChangedType.ItemAdded && this.priloha[e.NewIndex] != null)
+                    	if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
                     	{    
-                    		this.priloha[e.NewIndex].__Parent = this;
+                    		value[e.NewIndex].__Parent = this;
                     	}
                     	this.NotifyListener(new PropertyChangedEventArgs(nameof(textType.__choiceType_0.priloha)));
                     };

@@ -343,8 +343,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 {
                     this._duvod_kod.ListChanged += (sender, e) =>
                     {
-                        if (e.ListChangedType == ListChangedType.ItemAdded && this.duvod_kod[e.NewIndex] != null)
-                        { this.duvod_kod[e.NewIndex].__Parent = this; }
+                        if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
+                        { value[e.NewIndex].__Parent = this; }
                         this.NotifyListener(new PropertyChangedEventArgs("duvod_kod"));
                     };
                 }

@@ -79,8 +79,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                     this.ku_z.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e) {
 															  // Only additions are reparented, and only non-null
 															  // items. Removed items keep their stale __Parent.
-															  if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.ku_z[e.NewIndex] != null) {
-																  this.ku_z[e.NewIndex].__Parent = this;
+															  if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+																  value[e.NewIndex].__Parent = this;
 															  }
 															  // Any list change, including removal or reorder, is
 															  // reported to the listener under the property name.
@@ -107,8 +107,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 									foreach (ku_oType t in value)
 										t.__Parent = this;
                                     this.ku_o.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e) {
-															  if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.ku_o[e.NewIndex] != null) {
-																  this.ku_o[e.NewIndex].__Parent = this;
+															  if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+																  value[e.NewIndex].__Parent = this;
 															  }
 															  this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("ku_o"));
 													  };
@@ -133,8 +133,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 									foreach (ku_aType t in value)
 										t.__Parent = this;
                                     this.ku_a.ListChanged += delegate(object sender, System.ComponentModel.ListChangedEventArgs e) {
-															  if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.ku_a[e.NewIndex] != null) {
-																  this.ku_a[e.NewIndex].__Parent = this;
+															  if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+																  value[e.NewIndex].__Parent = this;
 															  }
 															  this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("ku_a"));
 													  };

@@ -711,8 +711,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 // A null element can be added to a BindingList, so the element is
                                 // checked before it is re-parented. e.NewIndex is the position the
                                 // list reports for the added item.
-                                if ((this.jazyk[e.NewIndex] != null)) {
-                                    this.jazyk[e.NewIndex].__Parent = this;
+                                if ((value[e.NewIndex] != null)) {
+                                    value[e.NewIndex].__Parent = this;
                                 }
                             }
                             // Changes inside the list go through NotifyListener with a "jazyk"

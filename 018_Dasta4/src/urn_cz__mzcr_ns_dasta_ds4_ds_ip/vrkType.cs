@@ -1091,8 +1091,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         // change is reported to the listener under the name "lopok".
                         void lopok_ListChangedHandlerMethod(object sender, System.ComponentModel.ListChangedEventArgs e) {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.lopok[e.NewIndex] != null))) {
-                                this.lopok[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("lopok"));
                         }
@@ -1141,8 +1141,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         value.ListChanged += ttd_ListChangedHandler;
                         void ttd_ListChangedHandlerMethod(object sender, System.ComponentModel.ListChangedEventArgs e) {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.ttd[e.NewIndex] != null))) {
-                                this.ttd[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("ttd"));
                         }
@@ -1193,8 +1193,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         value.ListChanged += vrkpa_ListChangedHandler;
                         void vrkpa_ListChangedHandlerMethod(object sender, System.ComponentModel.ListChangedEventArgs e) {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.vrkpa[e.NewIndex] != null))) {
-                                this.vrkpa[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("vrkpa"));
                         }
@@ -1279,8 +1279,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         value.ListChanged += autor_ListChangedHandler;
                         void autor_ListChangedHandlerMethod(object sender, System.ComponentModel.ListChangedEventArgs e) {
                             if (((e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.autor[e.NewIndex] != null))) {
-                                this.autor[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("autor"));
                         }

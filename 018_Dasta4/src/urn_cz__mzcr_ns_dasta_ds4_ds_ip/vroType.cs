@@ -447,8 +447,8 @@ public class vroType: INativeSerializable, IValidatable, IVersioned<vroType>, IV
 						value.ListChanged += new ListChangedEventHandler((sender, e) => {
 							// Only additions get reparented. Items set by ItemChanged or
 							// replacement at an index keep their old __Parent.
-							if (e.ListChangedType == ListChangedType.ItemAdded && this.priloha[e.NewIndex] != null) {
-								this.priloha[e.NewIndex].__Parent = this;
+							if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+								value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("priloha"));
 						});
@@ -475,8 +475,8 @@ public class vroType: INativeSerializable, IValidatable, IVersioned<vroType>, IV
 						}
 					
 						value.ListChanged += new ListChangedEventHandler((sender, e) => {
-							if (e.ListChangedType == ListChangedType.ItemAdded && this.int_pril[e.NewIndex] != null) {
-								this.int_pril[e.NewIndex].__Parent = this;
+							if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+								value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("int_pril"));
 						});

@@ -417,8 +417,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         // handler from the old one.
                         this.vrs_h.ListChanged += (object sender, global::System.ComponentModel.ListChangedEventArgs e) => {
                             if (((e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded) 
-                                        && (this.vrs_h[e.NewIndex] != null))) {
-                                this.vrs_h[e.NewIndex].__Parent = this;
+                                        && (value[e.NewIndex] != null))) {
+                                value[e.NewIndex].__Parent = this;
                             }
                             this.NotifyListener(new global::System.ComponentModel.PropertyChangedEventArgs("vrs_h"));
                         };

@@ -52,9 +52,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					// listener.
 					this.iid.ListChanged += delegate(object sender, ListChangedEventArgs e)
 					{
-						if ((e.ListChangedType == ListChangedType.ItemAdded) && (this.iid[e.NewIndex] != null))
+						if ((e.ListChangedType == ListChangedType.ItemAdded) && (value[e.NewIndex] != null))
 						{
-							((ITree)this.iid[e.NewIndex]).__Parent = this;
+							((ITree)value[e.NewIndex]).__Parent = this;
 						}
 
 						this.NotifyListener(new PropertyChangedEventArgs("iid"));
@@ -337,9 +337,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					// a "vysl_pracovnik" change.
 					this.vysl_pracovnik.ListChanged += delegate(object sender, ListChangedEventArgs e)
 					{
-						if ((e.ListChangedType == ListChangedType.ItemAdded) && (this.vysl_pracovnik[e.NewIndex] != null))
+						if ((e.ListChangedType == ListChangedType.ItemAdded) && (value[e.NewIndex] != null))
 						{
-							((ITree)this.vysl_pracovnik[e.NewIndex]).__Parent = this;
+							((ITree)value[e.NewIndex]).__Parent = this;
 						}
 
 						this.NotifyListener(new PropertyChangedEventArgs("vysl_pracovnik"));

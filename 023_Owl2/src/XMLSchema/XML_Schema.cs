@@ -280,9 +280,9 @@ namespace XMLSchema
                                 // The null check is there because a BindingList can hold null
                                 // entries. Only additions set the parent. Removed items keep their
                                 // old parent reference.
-                                if (e.ListChangedType == ListChangedType.ItemAdded && this.xs_nestedParticle[e.NewIndex] != null)
+                                if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
                                 {
-                                    this.xs_nestedParticle[e.NewIndex].__Parent = this;
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 this.NotifyListener(new PropertyChangedEventArgs("xs_nestedParticle"));
                             };
@@ -585,9 +585,9 @@ namespace XMLSchema
                             // under the name "element".
                             this.element.ListChanged += (sender, e) =>
                             {
-                                if (e.ListChangedType == ListChangedType.ItemAdded && this.element[e.NewIndex] != null)
+                                if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
                                 {
-                                    this.element[e.NewIndex].__Parent = this;
+                                    value[e.NewIndex].__Parent = this;
                                 }
                                 this.NotifyListener(new PropertyChangedEventArgs("element"));
                             };

@@ -233,8 +233,8 @@ namespace http___schemas_xmlsoap_org_wsdl_soap12_ {
                 // A handler is attached to each new list, so items added later also get their
                 // parent set; a list assigned twice gets the handler twice.
                 this.headerfault.ListChanged += delegate(object sender, ListChangedEventArgs e) {
-                   if(e.ListChangedType == ListChangedType.ItemAdded && this.headerfault[e.NewIndex] != null)
-                     this.headerfault[e.NewIndex].__Parent = this;
+                   if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
+                     value[e.NewIndex].__Parent = this;
                };
             }
             NotifyPropertyChanged("headerfault");

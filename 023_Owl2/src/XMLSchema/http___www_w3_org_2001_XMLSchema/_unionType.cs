@@ -36,8 +36,8 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 					// only a whole-list replacement.
 					this.simpleType.ListChanged += (sender, e) => {
 						if (e.ListChangedType == ListChangedType.ItemAdded) {
-							if (this.simpleType[e.NewIndex]!=null)
-								this.simpleType[e.NewIndex].__Parent = this;
+							if (value[e.NewIndex]!=null)
+								value[e.NewIndex].__Parent = this;
 						}
 						this.NotifyListener(new PropertyChangedEventArgs(@"simpleType"));
 					};

@@ -176,9 +176,9 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 						{
 							// ItemChanged and deletions also reach here; only additions reparent,
 							// and a null item added is left alone.
-							if (e.ListChangedType == ListChangedType.ItemAdded && this._choice_0[e.NewIndex] != null)
+							if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
 							{
-								this._choice_0[e.NewIndex].__Parent = this;
+								value[e.NewIndex].__Parent = this;
 							}
 							this.NotifyListener(new PropertyChangedEventArgs("_choice_0"));
 						};

@@ -296,7 +296,7 @@ public class elementType: annotated, INativeSerializable, IValidatable, ITree, I
         if(value != null) { foreach(var o in value) { o.__Parent = this; }
         	// Items added to the list later receive this object as parent, and every list change
         	// is passed on as a change of this property.
-        	value.ListChanged += (sender, e) => { if(e.ListChangedType == ListChangedType.ItemAdded && this.xs_identityConstraint[e.NewIndex] != null) { this.xs_identityConstraint[e.NewIndex].__Parent = this; } this.NotifyListener(new PropertyChangedEventArgs("xs_identityConstraint"));};
+        	value.ListChanged += (sender, e) => { if(e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) { value[e.NewIndex].__Parent = this; } this.NotifyListener(new PropertyChangedEventArgs("xs_identityConstraint"));};
         }
          NotifyPropertyChanged("xs_identityConstraint");
       }

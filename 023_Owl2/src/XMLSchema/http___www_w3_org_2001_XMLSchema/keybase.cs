@@ -344,9 +344,9 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 						this.field.ListChanged += delegate (object sender, ListChangedEventArgs e)
 						{
 							if (((e.ListChangedType == ListChangedType.ItemAdded) 
-										&& (this.field[e.NewIndex] != null)))
+										&& (value[e.NewIndex] != null)))
 							{
-								this.field[e.NewIndex].__Parent = this;
+								value[e.NewIndex].__Parent = this;
 							}
 							
 							this.NotifyListener(new PropertyChangedEventArgs("field"));

@@ -517,7 +517,7 @@ set
                 if (e.ListChangedType == ListChangedType.ItemAdded)
                 {
                     if (xs_identityConstraint[e.NewIndex]!=null)
-                        this.xs_identityConstraint[e.NewIndex].__Parent = this;
+                        value[e.NewIndex].__Parent = this;
                 }
                 this.NotifyListener(new PropertyChangedEventArgs("xs_identityConstraint")); 
             };

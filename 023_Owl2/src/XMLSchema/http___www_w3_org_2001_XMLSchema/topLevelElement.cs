@@ -490,8 +490,8 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
             this.xs_identityConstraint.ListChanged += (sender, e) => {
               // Only additions are re-parented; items placed through replacement or reset keep
               // whatever parent they had.
-              if (e.ListChangedType == ListChangedType.ItemAdded && this.xs_identityConstraint[e.NewIndex] != null) {
-                    this.xs_identityConstraint[e.NewIndex].__Parent = this;
+              if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
+                    value[e.NewIndex].__Parent = this;
               }
               // List edits reach only the listener, not PropertyChanged, because the list property
               // itself has not changed.

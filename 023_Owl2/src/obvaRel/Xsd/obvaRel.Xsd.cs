@@ -347,10 +347,10 @@ namespace obvaRel.Xsd
 							{
 								// The NewIndex lookup runs only for ItemAdded; for other change
 								// kinds the listener is still notified, but no parent is set.
-								if(e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && this.SegmentInfo[e.NewIndex] != null)
+								if(e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)
 								{ // item mustn't be null. DataGridView puts 'fake/placeholder' item into collection (if user wants to add new item) and fires event with null item.
 									// Binder should not expect that item is already added into the collection! The collection may not contain added item (when user cancels inserting)
-									this.SegmentInfo[e.NewIndex].__Parent = this;
+									value[e.NewIndex].__Parent = this;
 								}
 								this.NotifyListener(new global::System.ComponentModel.PropertyChangedEventArgs("SegmentInfo"));
 							};

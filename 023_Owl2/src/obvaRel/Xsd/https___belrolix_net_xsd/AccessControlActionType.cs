@@ -268,8 +268,8 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
                         // added later has its __Parent set to this object, and the change is
                         // reported through NotifyListener.
                         this.Identity.ListChanged += (sender, e) => {
-                            if (e.ListChangedType == ListChangedType.ItemAdded && this.Identity[e.NewIndex] != null)
-                                this.Identity[e.NewIndex].__Parent = this;
+                            if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null)
+                                value[e.NewIndex].__Parent = this;
                             this.NotifyListener(new PropertyChangedEventArgs("Identity"));
                         };
                     }

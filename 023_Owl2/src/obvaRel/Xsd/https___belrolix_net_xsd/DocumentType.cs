@@ -347,9 +347,9 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
                         // only to NotifyListener, not to the PropertyChanged event.
                         value.ListChanged += delegate (object sender, ListChangedEventArgs e)
                                 {
-                                    if (((e.ListChangedType == ListChangedType.ItemAdded) && (this.Block[e.NewIndex] != null)))
+                                    if (((e.ListChangedType == ListChangedType.ItemAdded) && (value[e.NewIndex] != null)))
                                     {
-                                        this.Block[e.NewIndex].__Parent = this;
+                                        value[e.NewIndex].__Parent = this;
                                     }
                                     this.NotifyListener(new PropertyChangedEventArgs("Block"));
                                 };
