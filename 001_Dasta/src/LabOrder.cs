@@ -293,15 +293,19 @@ namespace Dasta {
             set { if (OrderItems != null && OrderItems.Length > 0) OrderItems[0].odebral = value; }
         }
 
+        /// <summary>The procedures inside the order item groups.</summary>
+        private SampleNoteItem[] OrderItemProcedures {
+            get { return OrderItems == null ? new SampleNoteItem[0] : OrderItems.SelectMany(o => o.lop ?? new SampleNoteItem[0]).ToArray(); }
+        }
+
         [XmlIgnore]
         public SampleNoteItem[] AllProcedures {
             get {
                 var lopItems = (Items ?? (Items = new object[0])).OfType<SampleNoteItem>();
-                var loiLops = OrderItems == null ? new SampleNoteItem[0] : OrderItems.SelectMany(o => o.lop ?? new SampleNoteItem[0]).ToArray();
-                return lopItems.Union(loiLops).ToArray();
+                return lopItems.Union(OrderItemProcedures).ToArray();
             }
             set {
-                var loiLops = OrderItems == null ? new SampleNoteItem[0] : OrderItems.SelectMany(o => o.lop ?? new SampleNoteItem[0]).ToArray();
+                var loiLops = OrderItemProcedures;
                 Items = (Items ?? new object[0]).Where(o => !(o is SampleNoteItem))
                     .Concat((value ?? new SampleNoteItem[0]).Where(p => !loiLops.Contains(p)).Cast<object>()).ToArray();
             }

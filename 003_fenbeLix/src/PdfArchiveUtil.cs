@@ -19,25 +19,6 @@ namespace fenbeLix
 
         private static Dictionary<byte[], string> Cache = new Dictionary<byte[], string>(new ByteArrayComparer());
 
-        private sealed class ByteArrayComparer : IEqualityComparer<byte[]>
-        {
-            public bool Equals(byte[] x, byte[] y)
-            {
-                if (x == null || y == null) return x == y;
-                return x.SequenceEqual(y);
-            }
-
-            public int GetHashCode(byte[] obj)
-            {
-                unchecked
-                {
-                    int h = 17;
-                    foreach (var b in obj) h = h * 31 + b;
-                    return h;
-                }
-            }
-        }
-
         /// <summary>
         /// Reads every PDF under searchDir and returns the first one holding an attachment with
         /// this SHA-256 hash. It returns null if none does, if the folder is missing, or on any

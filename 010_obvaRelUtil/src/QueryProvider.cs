@@ -65,12 +65,6 @@ namespace obvaRel.Util
 
                 var l = (MemberExpression)be.Left;
                 var lmember = l.Member.Name;
-                var r = be.Right as MemberExpression;
-                var me = r?.Expression as MemberExpression;
-                var lprop = r?.Member as PropertyInfo;
-                var ce = me?.Expression as ConstantExpression;
-                var field = me?.Member as FieldInfo;
-                var cevalue = field != null && ce != null ? field.GetValue(ce.Value) : null;
                 var value = System.Linq.Expressions.Expression.Lambda(be.Right, new ParameterExpression[0]).Compile().DynamicInvoke();
 
                 System.Diagnostics.Trace.WriteLine("Execute: " + expression);

@@ -413,8 +413,6 @@ namespace rensaVik
                     Authorization = new BindingList<IcpAuthorization>()
                 };
             bool wasSuccess = false;
-            if (string.IsNullOrEmpty(password))
-                return false;
 
             foreach (var ldapCfg in ldapCfgs.OrderBy(o => o.Authorization == null ? 0 : o.Authorization.Count))
             {

@@ -11,13 +11,6 @@ namespace FastGraphDB
         /// count is never seen by searches on it.
         /// </summary>
         static Dictionary<object, LiteralNodesStores> Cache = new Dictionary<object, LiteralNodesStores>();
-        static Dictionary<object, string[]> CacheLabels = new Dictionary<object, string[]>();
-
-        static bool SameCols(object data, SearchCol[] cols)
-        {
-            string[] labels;
-            return CacheLabels.TryGetValue(data, out labels) && labels.SequenceEqual(cols.Select(c => c.Label));
-        }
 
         static string[] SplitTokens(string s)
         {
@@ -45,7 +38,7 @@ namespace FastGraphDB
         static LiteralNodesStores GetDb<T>(IList<T> data, SearchCol[] cols)
         {
             LiteralNodesStores _db;
-            if (Cache.TryGetValue(data, out _db) && SameCols(data, cols))
+            if (Cache.TryGetValue(data, out _db) && cols.All(c => _db.StringStore.ContainsList(c.Label)))
             {
                 return _db;
             }
@@ -73,14 +66,13 @@ namespace FastGraphDB
             }
             _db.CreateIndexes();
             Cache[data] = _db;
-            CacheLabels[data] = cols.Select(c => c.Label).ToArray();
             return _db;
         }
 
         static LiteralNodesStores GetDb(System.Collections.IList data, SearchCol[] cols)
         {
             LiteralNodesStores _db;
-            if (Cache.TryGetValue(data, out _db) && SameCols(data, cols))
+            if (Cache.TryGetValue(data, out _db) && cols.All(c => _db.StringStore.ContainsList(c.Label)))
             {
                 return _db;
             }
@@ -105,7 +97,6 @@ namespace FastGraphDB
             }
             _db.CreateIndexes();
             Cache[data] = _db;
-            CacheLabels[data] = cols.Select(c => c.Label).ToArray();
             return _db;
         }
 

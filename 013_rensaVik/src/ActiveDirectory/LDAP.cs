@@ -65,6 +65,9 @@ namespace ActiveDirectory {
 		}
 
 		public SearchResult Search(string username, string password, string memberOf = null) {
+			// A bind with a name and no password is anonymous, and the directory would answer it.
+			if(string.IsNullOrEmpty(password))
+				return null;
 			var directoryEntry = new DirectoryEntry(LdapPath, username, password);
 			var searcher = new DirectorySearcher(directoryEntry);
 			searcher.Filter = GetFilter(username, memberOf);
@@ -87,8 +90,6 @@ namespace ActiveDirectory {
 		public bool AuthenticateUser(string username, string password) {
 			try {
 				bool ok;
-				if(string.IsNullOrEmpty(password))
-					return false;
 				ok = Search(username, password, MemberOf) != null;
 				return ok;
 			}

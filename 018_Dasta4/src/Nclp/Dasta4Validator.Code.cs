@@ -145,20 +145,8 @@ namespace Dasta4.Nclp {
                 global::System.IO.MemoryStream stream;
                 // The text is encoded with the encoding its XML declaration names, or UTF-8 when
                 // none is named, so the bytes match what the reader decodes them with.
-                stream = new System.IO.MemoryStream(GetDeclaredEncoding(s).GetBytes(s));
+                stream = new System.IO.MemoryStream(XmlUtil.GetDeclaredEncoding(s).GetBytes(s));
                 return global::Dasta4.Nclp.nclponp.Deserialize(stream, null);
-            }
-
-            private static Encoding GetDeclaredEncoding(string s) {
-                var m = Regex.Match(s, "^\\s*<\\?xml[^>]*?encoding\\s*=\\s*[\"']([^\"']+)[\"']");
-                if (m.Success) {
-                    try {
-                        return Encoding.GetEncoding(m.Groups[1].Value);
-                    }
-                    catch (ArgumentException) {
-                    }
-                }
-                return Encoding.UTF8;
             }
         
             [DebuggerStepThrough()]
@@ -321,20 +309,8 @@ namespace Dasta4.Nclp {
             [DebuggerStepThrough()]
             public static new global::Dasta4.Nclp.nclppol Deserialize(string s) {
                 global::System.IO.MemoryStream stream;
-                stream = new System.IO.MemoryStream(GetDeclaredEncoding(s).GetBytes(s));
+                stream = new System.IO.MemoryStream(XmlUtil.GetDeclaredEncoding(s).GetBytes(s));
                 return global::Dasta4.Nclp.nclppol.Deserialize(stream, null);
-            }
-
-            private static Encoding GetDeclaredEncoding(string s) {
-                var m = Regex.Match(s, "^\\s*<\\?xml[^>]*?encoding\\s*=\\s*[\"']([^\"']+)[\"']");
-                if (m.Success) {
-                    try {
-                        return Encoding.GetEncoding(m.Groups[1].Value);
-                    }
-                    catch (ArgumentException) {
-                    }
-                }
-                return Encoding.UTF8;
             }
         
             [DebuggerStepThrough()]

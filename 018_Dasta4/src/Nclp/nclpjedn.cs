@@ -116,22 +116,7 @@ namespace Dasta4.Nclp
 		public static nclpjedn Deserialize(string s) {
 			// The text is turned into bytes in the encoding named in the XML declaration, or UTF-8
 			// when none is named.
-			return Deserialize(new MemoryStream(DeclaredEncoding(s).GetBytes(s)), null);
-		}
-
-		private static Encoding DeclaredEncoding(string s) {
-			try {
-				using (var r = XmlReader.Create(new StringReader(s))) {
-					if (r.Read() && r.NodeType == XmlNodeType.XmlDeclaration) {
-						var name = r.GetAttribute("encoding");
-						if (!string.IsNullOrEmpty(name))
-							return Encoding.GetEncoding(name);
-					}
-				}
-			} catch (XmlException) {
-			} catch (ArgumentException) {
-			}
-			return Encoding.UTF8;
+			return Deserialize(new MemoryStream(XmlUtil.GetDeclaredEncoding(s).GetBytes(s)), null);
 		}
 		
 		public static nclpjedn DeserializeFromFile(string path) {

@@ -147,20 +147,7 @@ namespace Dasta4.Uzis {
         /// <summary>Deserializuje objekt ze zadaneho retezce a vraci novou instanci.</summary>
         public static ciselnikZeme Deserialize(string s) {
             // Encoded in the encoding named in the XML declaration, or as UTF-8 when none is named.
-            return Deserialize(new MemoryStream(DeclaredEncoding(s).GetBytes(s)), null);
-        }
-
-        private static System.Text.Encoding DeclaredEncoding(string s) {
-            try {
-                using (var r = XmlReader.Create(new StringReader(s))) {
-                    if (r.Read() && r.NodeType == XmlNodeType.XmlDeclaration) {
-                        var name = r.GetAttribute("encoding");
-                        if (!string.IsNullOrEmpty(name)) return System.Text.Encoding.GetEncoding(name);
-                    }
-                }
-            }
-            catch (Exception) { }
-            return System.Text.Encoding.UTF8;
+            return Deserialize(new MemoryStream(obvaRel.Util.XmlUtil.GetDeclaredEncoding(s).GetBytes(s)), null);
         }
 
         /// <summary>Deserializuje objekt ze souboru a vraci novou instanci.</summary>

@@ -227,6 +227,16 @@ namespace obvaRel.Util
         }
 
         /// <summary>
+        /// The encoding that the XML declaration of this text names, else (none, or a name unknown here) UTF-8.
+        /// </summary>
+        public static Encoding GetDeclaredEncoding(string xml)
+        {
+            var m = EncodingAttr.Match(xml.TrimStart('\uFEFF'));
+            try { return m.Success ? Encoding.GetEncoding(m.Groups[1].Value) : Encoding.UTF8; }
+            catch (ArgumentException) { return Encoding.UTF8; }
+        }
+
+        /// <summary>
         /// The encoding of the file: its byte order mark, else its XML declaration, else UTF-8.
         /// </summary>
         public static Encoding GetXmlEncoding(string path)
