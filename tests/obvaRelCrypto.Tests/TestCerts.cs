@@ -54,9 +54,17 @@ namespace obvaRelCrypto.Tests
 
         static X509Certificate2 MakeUser(string name, long serial)
         {
-            var key = NewKey();
-            var cert = MakeCert("CN=obvaRel Test " + name + ",E=" + name.ToLowerInvariant() + "@localhost", key, Ca, CaKey.Private, false, serial);
-            return new X509Certificate2(ToPkcs12(cert, key.Private), Password, X509KeyStorageFlags.Exportable);
+            // Mono's own PKCS#12 export, which certmgr takes (CertUtilTests), is read back without its key
+            // for a few keys in a hundred (as in rensaVik.Tests' TestService): such a key is made again
+            X509Certificate2 user;
+            do
+            {
+                var key = NewKey();
+                var cert = MakeCert("CN=obvaRel Test " + name + ",E=" + name.ToLowerInvariant() + "@localhost", key, Ca, CaKey.Private, false, serial);
+                user = new X509Certificate2(ToPkcs12(cert, key.Private), Password, X509KeyStorageFlags.Exportable);
+            }
+            while (!new X509Certificate2(user.Export(X509ContentType.Pkcs12, Password), Password).HasPrivateKey);
+            return user;
         }
 
         public static byte[] ToPkcs12(Org.BouncyCastle.X509.X509Certificate cert, AsymmetricKeyParameter key)
