@@ -1956,8 +1956,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 System.Collections.Generic.List<string> agensRow = new System.Collections.Generic.List<string>();
                 // Both presence and further-examination texts come from resolved code-list entries
                 // through their n55 text.
-                agensRow.Add(string.Concat("Agens: <b>", System.Net.WebUtility.HtmlEncode(vrkpa.agens_text), " - ", System.Net.WebUtility.HtmlEncode(vrkpa.pritomnost_RefResolver.n55), "</b>"));
-                agensRow.Add(string.Concat("Další vyšetření: <b>", System.Net.WebUtility.HtmlEncode(vrkpa.dalsi_vys_RefResolver.n55), "</b>"));
+                agensRow.Add(string.Concat("Agens: <b>", System.Net.WebUtility.HtmlEncode(vrkpa.agens_text), " - ", System.Net.WebUtility.HtmlEncode(vrkpa.pritomnost_RefResolver?.n55), "</b>"));
+                if (vrkpa.dalsi_vys_RefResolver != null) {
+                    agensRow.Add(string.Concat("Další vyšetření: <b>", System.Net.WebUtility.HtmlEncode(vrkpa.dalsi_vys_RefResolver.n55), "</b>"));
+                }
                 if (string.IsNullOrEmpty(vrkpa.vrmlpn) == false) {
                     agensRow.Add(string.Concat("Poznámka: <b>", System.Net.WebUtility.HtmlEncode(vrkpa.vrmlpn), "</b>"));
                 }
