@@ -113,8 +113,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         public vrkpaType CopyToAtomic(vrkpaType dest) {
             // The strings go into a new BindingList, so editing one object's list never changes
             // the other's.
-            dest.multiplex = obvaRel.Util.LinqUtil.ToBindingList(Enumerable.Select(this.multiplex, new Func<string, string>(o => o)));
-            dest.antigen = obvaRel.Util.LinqUtil.ToBindingList(Enumerable.Select(this.antigen, new Func<string, string>(o => o)));
+            dest.multiplex = this.multiplex == null ? null : obvaRel.Util.LinqUtil.ToBindingList(Enumerable.Select(this.multiplex, new Func<string, string>(o => o)));
+            dest.antigen = this.antigen == null ? null : obvaRel.Util.LinqUtil.ToBindingList(Enumerable.Select(this.antigen, new Func<string, string>(o => o)));
             dest.dourceni = this.dourceni;
             dest.vrmahn = this.vrmahn;
             dest.vrmlpn = this.vrmlpn;
