@@ -265,6 +265,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 if (kvantita != null) { 
                     // Element kvantita: komplexní typ, má potomky
                     kvantita.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}kvantita", anonymous: false, index: 0);
+                } else { ctx.AddViolation(new obvaRel.Xsd.SchemaViolation((path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}kvantita", "Required", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd" }); // required
                 }
             }
             public void ValidateAutor(obvaRel.Xsd.ValidationContext ctx, string path = null) {
