@@ -87,7 +87,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 						xr.AddException( new UnexpectedAttributeException(xr){ XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr=2557});
 					}
 	        }
-		    vys_fs_formType valueObj = new vys_fs_formType();
+		    vys_fs_formType valueObj = new vys_fs_formType(false);
 			xr.MoveToElement();
 			if(!xr.IsEmptyElement){
 				int rootDepth = xr.Depth;
