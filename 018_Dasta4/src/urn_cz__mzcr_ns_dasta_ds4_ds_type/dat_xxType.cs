@@ -637,7 +637,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type
 
 		#region Conversions
 
-		public static implicit operator System.DateTime? (dat_xxType o) => o.Value;
+		public static implicit operator System.DateTime? (dat_xxType o) => o?.Value;
 		public static implicit operator dat_xxType (System.DateTime o) => new dat_xxType() { xs_dateTime = o, format = "DTS"};
 
 		/// <summary>
