@@ -70,9 +70,8 @@ public class UserControl_lozdkType : obvaRel.Controls.UserControlBaseWithCtx<Ctx
         // stay attached to the controls and the previous model.
         if ((object)Model == (object)model) return;
         Model = model;
-        // Each click builds a new list dialog and attaches fresh DoubleClick handlers to the grid.
-        // After several opens, one double-click runs edit once per earlier open, so several edit
-        // dialogs open in turn.
+        // Each click builds a new list dialog and attaches a fresh DoubleClick handler to the grid.
+        // That handler is detached when the dialog closes, so one double-click runs edit once.
         linkLabelEx.Click += (o2, e2) =>
         {
             var u = new obvaRel.Controls.UserControlDataGridView()
@@ -93,7 +92,8 @@ public class UserControl_lozdkType : obvaRel.Controls.UserControlBaseWithCtx<Ctx
                     dialog.ShowDialog();
                 }
             });
-            dataGridViewExVETA.DoubleClick += (o,e) => edit();
+            var gridDoubleClick = new EventHandler((o,e) => edit());
+            dataGridViewExVETA.DoubleClick += gridDoubleClick;
             u.ButtonEdit.Click += (o,e) => edit();
             u.ButtonAdd.Click += (o, e) =>
             {
@@ -122,6 +122,7 @@ public class UserControl_lozdkType : obvaRel.Controls.UserControlBaseWithCtx<Ctx
             dataGridViewExVETA.Dock = System.Windows.Forms.DockStyle.Fill;
             u.PanelDgv.Controls.Add(dataGridViewExVETA);
             new obvaRel.Controls.FormDialog(u) { Text = "VETA" }.ShowDialog();
+            dataGridViewExVETA.DoubleClick -= gridDoubleClick;
         };
         // The grid binds to the live list, so additions and removals through the grid or the
         // dialog change Model.VETA directly.
