@@ -18,6 +18,7 @@ namespace Dasta4 {
         public Label labelStav_dgError;
     
         private Stav_dgWrapper model;
+        private bool fillingComboStav_dg;
         public Stav_dgWrapper Model { get { return model; } set { model = value; } }
         public override obvaRel.Xsd.IValidatable Validatable { get { return Model; } }
         private obvaRel.Xsd.ValidationProfile profile;
@@ -49,8 +50,10 @@ namespace Dasta4 {
             // Validation runs before the combo is filled, so the error label reflects the model as
             // bound.
             base.SetValidationResult(Model.ValidateStav_dg, this.labelStav_dgError);
+            fillingComboStav_dg = true;
             comboBoxTypedStav_dg.DataSource = Model.stav_dg_ValueSet.Select(o => new TextValue() { Value = o.klic, Text = o.nazev }).ToArray();
             comboBoxTypedStav_dg.SetValue(Model.stav_dg);
+            fillingComboStav_dg = false;
             // Both events route to one handler, so a single user change may write and validate
             // twice.
             comboBoxTypedStav_dg.TextChanged += (o, e) => ComboBoxTypedStav_dgChanged();
@@ -61,6 +64,7 @@ namespace Dasta4 {
         }
     
         public void ComboBoxTypedStav_dgChanged() {
+            if (fillingComboStav_dg) return;
             // An empty combo value is stored as null, so a cleared selection leaves stav_dg unset
             // rather than set to "".
             Model.stav_dg = this.comboBoxTypedStav_dg.Value == "" ? null : this.comboBoxTypedStav_dg.Value;
