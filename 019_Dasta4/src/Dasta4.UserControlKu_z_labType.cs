@@ -81,7 +81,8 @@ UserControlPracovnikType userControl = new UserControlPracovnikType{ Profile = P
             formDialog.ShowDialog();
           }
         };
-        ((Control)this.dataGridViewExSci).DoubleClick += (o, e) => edit();
+        EventHandler doubleClick = (o, e) => edit();
+        ((Control)this.dataGridViewExSci).DoubleClick += doubleClick;
         userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
         userControlDataGridView.ButtonAdd.Click += (o, e) => {
           var userControl = new UserControlSciType { Profile = Profile, Ctx = this.Ctx};
@@ -107,6 +108,7 @@ UserControlPracovnikType userControl = new UserControlPracovnikType{ Profile = P
         userControlDataGridView.PanelDgv.Controls.Add((Control) this.dataGridViewExSci);
         // The dialog is modal, so this click handler returns only after the list dialog closes.
         new FormDialog(userControlDataGridView) { Text = "specifikace příslušného sledování v časovém intervalu" }.ShowDialog();
+        ((Control)this.dataGridViewExSci).DoubleClick -= doubleClick;
       }; 
       ((Control)this.linkLabelExText).Click += (o,  e) => { // reference
         // Nothing happens while text is unset.
