@@ -37,6 +37,8 @@ namespace Dasta4
         /// </summary>
         public new _ciselnikZdravotnickeOddeleniType Model { get; set; }
 
+        private EventHandler dataGridViewExVETADoubleClick;
+
         /// <summary>
         /// Model
         /// </summary>
@@ -97,7 +99,9 @@ namespace Dasta4
                     }
                 });
 
-                dataGridViewExVETA.DoubleClick += (e, o) => edit();
+                dataGridViewExVETA.DoubleClick -= dataGridViewExVETADoubleClick;
+                dataGridViewExVETADoubleClick = (e, o) => edit();
+                dataGridViewExVETA.DoubleClick += dataGridViewExVETADoubleClick;
 
                 var dgv = new obvaRel.Controls.UserControlDataGridView();
                 dgv.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
