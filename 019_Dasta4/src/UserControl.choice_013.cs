@@ -23,6 +23,7 @@ namespace Dasta4
 		/// </summary>
 		public override IValidatable Validatable { get { return this.Model; } }
 
+		bool _linksWired;
 		ValidationProfile _Profile;
 		public override ValidationProfile Profile 				{ get { return _Profile; } 				set { _Profile = value; } }
 		public UserControl_choice_013()
@@ -40,8 +41,9 @@ namespace Dasta4
 
 		/// <summary>
 		/// Binds this panel to one choice record and wires every control to it. Handlers are
-		/// attached here rather than in the constructor, so each call with a new record adds them
-		/// again. The record is reached through this.Model when an event fires, so the handlers act
+		/// attached here rather than in the constructor, so each call with a new record adds the
+		/// radio button handlers again; the link handlers are attached on the first call only.
+		/// The record is reached through this.Model when an event fires, so the handlers act
 		/// on whichever record is bound at that moment.
 		/// </summary>
 		public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_labType.__choiceType_0 model)
@@ -54,6 +56,8 @@ namespace Dasta4
 			// Each link opens a modal editor on the record's current instance of its kind. The
 			// editor gets the same Profile and Ctx as this panel. Edits go straight into that
 			// instance, not into a copy made here.
+			if (!this._linksWired) {
+			this._linksWired = true;
 			this.linkLabelExVrn.Click += (o,e) => {
 				// The link is only shown while its kind is chosen. This guard still stops an
 				// editor from opening on a kind that has already been cleared.
@@ -153,9 +157,10 @@ namespace Dasta4
 				var f = new FormDialog(c) { Text = "vrc" };
 				f.ShowDialog();
 			};
-			// Binds the link only when the record already holds this kind. For an empty kind, the
-			// link keeps whatever it was bound to before.
-			if (this.Model.vrn != null) { this.linkLabelExVrn.BindExact(this.Model.vrn); }
+			}
+			// Binds the link to the record's instance when the record already holds this kind. For
+			// an empty kind, the link is bound to a new empty value.
+			if (this.Model.vrn != null) { this.linkLabelExVrn.BindExact(this.Model.vrn); } else { this.linkLabelExVrn.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrnType()); }
 			// Checked is set before this kind's CheckedChanged handler is attached, so loading a
 			// record does not clear it. All twelve radio buttons share this control as parent, so
 			// WinForms lets only one be checked. If a record arrives with two kinds set, checking
@@ -178,7 +183,7 @@ namespace Dasta4
 				}
 			};
 			// Same load-then-attach order as vrn. Checked is set before the handler exists.
-			if (this.Model.vrf != null) { this.linkLabelExVrf.BindExact(this.Model.vrf); }
+			if (this.Model.vrf != null) { this.linkLabelExVrf.BindExact(this.Model.vrf); } else { this.linkLabelExVrf.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrfType()); }
 			this.linkLabelExVrf.Visible = radioButton_linkLabelExVrf.Checked = this.Model.vrf != null;
 			this.radioButton_linkLabelExVrf.CheckedChanged += (o,e) => {
 				if (this.radioButton_linkLabelExVrf.Checked) {
@@ -192,7 +197,7 @@ namespace Dasta4
 					this.linkLabelExVrf.Visible = false;
 				}
 			};
-			if (this.Model.vrs != null) { this.linkLabelExVrs.BindExact(this.Model.vrs); }
+			if (this.Model.vrs != null) { this.linkLabelExVrs.BindExact(this.Model.vrs); } else { this.linkLabelExVrs.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrsType()); }
 			this.linkLabelExVrs.Visible = radioButton_linkLabelExVrs.Checked = this.Model.vrs != null;
 			this.radioButton_linkLabelExVrs.CheckedChanged += (o,e) => {
 				if (this.radioButton_linkLabelExVrs.Checked) {
@@ -204,7 +209,7 @@ namespace Dasta4
 					this.linkLabelExVrs.Visible = false;
 				}
 			};
-			if (this.Model.vrx != null) { this.linkLabelExVrx.BindExact(this.Model.vrx); }
+			if (this.Model.vrx != null) { this.linkLabelExVrx.BindExact(this.Model.vrx); } else { this.linkLabelExVrx.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrxType()); }
 			this.linkLabelExVrx.Visible = radioButton_linkLabelExVrx.Checked = this.Model.vrx != null;
 			this.radioButton_linkLabelExVrx.CheckedChanged += (o,e) => {
 				if (this.radioButton_linkLabelExVrx.Checked) {
@@ -216,7 +221,7 @@ namespace Dasta4
 					this.linkLabelExVrx.Visible = false;
 				}
 			};
-			if (this.Model.vrk != null) { this.linkLabelExVrk.BindExact(this.Model.vrk); }
+			if (this.Model.vrk != null) { this.linkLabelExVrk.BindExact(this.Model.vrk); } else { this.linkLabelExVrk.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkType()); }
 			this.linkLabelExVrk.Visible = radioButton_linkLabelExVrk.Checked = this.Model.vrk != null;
 			this.radioButton_linkLabelExVrk.CheckedChanged += (o,e) => {
 				if (this.radioButton_linkLabelExVrk.Checked) {
@@ -228,7 +233,7 @@ namespace Dasta4
 					this.linkLabelExVrk.Visible = false;
 				}
 			};
-			if (this.Model.vrb != null) { this.linkLabelExVrb.BindExact(this.Model.vrb); }
+			if (this.Model.vrb != null) { this.linkLabelExVrb.BindExact(this.Model.vrb); } else { this.linkLabelExVrb.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrbType()); }
 			this.linkLabelExVrb.Visible = radioButton_linkLabelExVrb.Checked = this.Model.vrb != null;
 			this.radioButton_linkLabelExVrb.CheckedChanged += (o,e) => {
 				if (this.radioButton_linkLabelExVrb.Checked) {
@@ -240,7 +245,7 @@ namespace Dasta4
 					this.linkLabelExVrb.Visible = false;
 				}
 			};
-			if (this.Model.vrr != null) { this.linkLabelExVrr.BindExact(this.Model.vrr); }
+			if (this.Model.vrr != null) { this.linkLabelExVrr.BindExact(this.Model.vrr); } else { this.linkLabelExVrr.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrrType()); }
 			this.linkLabelExVrr.Visible = radioButton_linkLabelExVrr.Checked = this.Model.vrr != null;
 			this.radioButton_linkLabelExVrr.CheckedChanged += (o,e) => {
 				if (this.radioButton_linkLabelExVrr.Checked) {
@@ -252,7 +257,7 @@ namespace Dasta4
 					this.linkLabelExVrr.Visible = false;
 				}
 			};
-			if (this.Model.vrd != null) { this.linkLabelExVrd.BindExact(this.Model.vrd); }
+			if (this.Model.vrd != null) { this.linkLabelExVrd.BindExact(this.Model.vrd); } else { this.linkLabelExVrd.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrdType()); }
 			this.linkLabelExVrd.Visible = radioButton_linkLabelExVrd.Checked = this.Model.vrd != null;
 			this.radioButton_linkLabelExVrd.CheckedChanged += (o,e) => {
 				if (this.radioButton_linkLabelExVrd.Checked) {
@@ -264,7 +269,7 @@ namespace Dasta4
 					this.linkLabelExVrd.Visible = false;
 				}
 			};
-			if (this.Model.vrp != null) { this.linkLabelExVrp.BindExact(this.Model.vrp); }
+			if (this.Model.vrp != null) { this.linkLabelExVrp.BindExact(this.Model.vrp); } else { this.linkLabelExVrp.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrpType()); }
 			this.linkLabelExVrp.Visible = radioButton_linkLabelExVrp.Checked = this.Model.vrp != null;
 			this.radioButton_linkLabelExVrp.CheckedChanged += (o,e) => {
 				if (this.radioButton_linkLabelExVrp.Checked) {
@@ -276,7 +281,7 @@ namespace Dasta4
 					this.linkLabelExVrp.Visible = false;
 				}
 			};
-			if (this.Model.vro != null) { this.linkLabelExVro.BindExact(this.Model.vro); }
+			if (this.Model.vro != null) { this.linkLabelExVro.BindExact(this.Model.vro); } else { this.linkLabelExVro.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vroType()); }
 			this.linkLabelExVro.Visible = radioButton_linkLabelExVro.Checked = this.Model.vro != null;
 			this.radioButton_linkLabelExVro.CheckedChanged += (o,e) => {
 				if (this.radioButton_linkLabelExVro.Checked) {
@@ -288,7 +293,7 @@ namespace Dasta4
 					this.linkLabelExVro.Visible = false;
 				}
 			};
-			if (this.Model.vrz != null) { this.linkLabelExVrz.BindExact(this.Model.vrz); }
+			if (this.Model.vrz != null) { this.linkLabelExVrz.BindExact(this.Model.vrz); } else { this.linkLabelExVrz.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrzType()); }
 			this.linkLabelExVrz.Visible = radioButton_linkLabelExVrz.Checked = this.Model.vrz != null;
 			this.radioButton_linkLabelExVrz.CheckedChanged += (o,e) => {
 				if (this.radioButton_linkLabelExVrz.Checked) {
@@ -300,7 +305,7 @@ namespace Dasta4
 					this.linkLabelExVrz.Visible = false;
 				}
 			};
-			if (this.Model.vrc != null) { this.linkLabelExVrc.BindExact(this.Model.vrc); }
+			if (this.Model.vrc != null) { this.linkLabelExVrc.BindExact(this.Model.vrc); } else { this.linkLabelExVrc.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrcType()); }
 			this.linkLabelExVrc.Visible = radioButton_linkLabelExVrc.Checked = this.Model.vrc != null;
 			this.radioButton_linkLabelExVrc.CheckedChanged += (o,e) => {
 				if (this.radioButton_linkLabelExVrc.Checked) {
