@@ -57,6 +57,8 @@ namespace Dasta4
 		public TextBox textBoxE_vsverid;
 		public Label labelE_vsveridError;
 
+		EventHandler linkLabelExClick;
+
 		_druh_kuType model;
 		public _druh_kuType Model
 		{
@@ -91,16 +93,16 @@ namespace Dasta4
 
 			// Binding the same model again returns here, so the handlers attached below are never
 			// attached twice for one model. Binding a different model attaches a second set, and
-			// the earlier handlers stay on the controls.
+			// the earlier handlers stay on the controls, except the link click handler, which is replaced.
 			if (Model == model)
 				return;
 
 			Model = model;
 
-			// Each click builds a new list dialog and adds another DoubleClick handler to the
-			// grid, so after several clicks one double-click opens the edit dialog that many
-			// times.
-			linkLabelEx.Click += (o2, e2) =>
+			// Each click builds a new list dialog and adds a DoubleClick handler to the grid,
+			// which is removed again when the dialog closes.
+			linkLabelEx.Click -= linkLabelExClick;
+			linkLabelExClick = (o2, e2) =>
 			{
 				var ucDSS = new UserControlDataGridView();
 				ucDSS.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -128,7 +130,8 @@ namespace Dasta4
 					}
 				};
 
-				dataGridViewExVETA.DoubleClick += (o, e) => edit();
+				EventHandler gridDoubleClick = (o, e) => edit();
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				ucDSS.ButtonEdit.Click += (o, e) => edit();
 				ucDSS.ButtonAdd.Click += (o, e) =>
 				{
@@ -170,7 +173,9 @@ namespace Dasta4
 				{
 					Text = "VETA"
 				}.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
+			linkLabelEx.Click += linkLabelExClick;
 			dataGridViewExVETA.DataSource = Model.VETA;
 
 			SetValidationResult(Model.ValidateDat_gen, labelDat_genError);
