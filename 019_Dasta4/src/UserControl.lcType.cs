@@ -81,8 +81,8 @@ namespace Dasta4
             form.ShowDialog();
          };
          // Every click builds a new grid dialog and attaches new DoubleClick, Edit, Add and Delete
-         // handlers. The DoubleClick handler is attached to the shared dataGridViewExInt_pril, so
-         // after n clicks one double-click opens the edit dialog n times.
+         // handlers. The DoubleClick handler is attached to the shared dataGridViewExInt_pril only
+         // while the dialog is open, so one double-click opens the edit dialog once.
          this.linkLabelEx.Click += (o2, e2) => {
             UserControlDataGridView gridView = new UserControlDataGridView{
                Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
@@ -99,7 +99,8 @@ namespace Dasta4
                   dg.ShowDialog();
                }
             };
-            this.dataGridViewExInt_pril.DoubleClick += (o, e) => {edit();};
+            EventHandler doubleClick = (o, e) => {edit();};
+            this.dataGridViewExInt_pril.DoubleClick += doubleClick;
             gridView.ButtonEdit.Click += (o, e) => {edit();};
             gridView.ButtonAdd.Click += (o, e) => {
                UserControlInt_prilType control = new UserControlInt_prilType{Profile=Profile,Ctx=Ctx};
@@ -120,6 +121,7 @@ namespace Dasta4
             gridView.PanelDgv.Controls.Add(this.dataGridViewExInt_pril);
             FormDialog form = new FormDialog(gridView){Text="interní příloha"};
             form.ShowDialog();
+            this.dataGridViewExInt_pril.DoubleClick -= doubleClick;
          };
          this.linkLabelExPriloha.BindExact (Model.priloha);
          this.dataGridViewExInt_pril.DataSource = Model.int_pril;
