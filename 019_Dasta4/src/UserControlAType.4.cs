@@ -226,7 +226,8 @@ namespace Dasta4
                     dg.ShowDialog();
                 }
             };
-            dataGridViewEx_as.DoubleClick += (o, e) => edit();
+            EventHandler gridDoubleClick = (o, e) => edit();
+            dataGridViewEx_as.DoubleClick += gridDoubleClick;
             cn.ButtonEdit.Click += (o, e) => edit();
             cn.ButtonAdd.Click += (o, e) =>
             {
@@ -250,6 +251,7 @@ namespace Dasta4
             cn.PanelDgv.Controls.Add(dataGridViewEx_as);
             var dialog = new obvaRel.Controls.FormDialog(cn) { Text = "adresa spojení" };
             dialog.ShowDialog();
+            dataGridViewEx_as.DoubleClick -= gridDoubleClick;
         }
 
         void linkLabelExAAny_Click(object o, EventArgs e)
