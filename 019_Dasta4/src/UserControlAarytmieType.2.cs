@@ -46,7 +46,8 @@ namespace Dasta4
                 };
                  
                 // Double-clicking a row opens the same editor as the Edit button.
-                dataGridViewExOblast_fibrilace.DoubleClick += new EventHandler((s3,e3) => edit());
+                EventHandler dblClick = new EventHandler((s3,e3) => edit());
+                dataGridViewExOblast_fibrilace.DoubleClick += dblClick;
 
                 uc.ButtonEdit.Click +=new EventHandler(( o,  e) => edit());
 
@@ -88,6 +89,7 @@ namespace Dasta4
                 // The dialog is modal, so this handler does not return until the list dialog
                 // closes.
                 uc2.ShowDialog();
+                dataGridViewExOblast_fibrilace.DoubleClick -= dblClick;
             };
 
          linkLabelEx2.Click += (o2, e2) =>
@@ -108,7 +110,8 @@ namespace Dasta4
                     }
                 };
                  
-                dataGridViewExPricina_kt.DoubleClick += new EventHandler((s3,e3) => edit());
+                EventHandler dblClick = new EventHandler((s3,e3) => edit());
+                dataGridViewExPricina_kt.DoubleClick += dblClick;
 
                 uc.ButtonEdit.Click +=new EventHandler(( o,  e) => edit());
 
@@ -141,6 +144,7 @@ namespace Dasta4
                 var uc2 = new obvaRel.Controls.FormDialog(uc);
                 uc2.Text = "pricina_kt";
                 uc2.ShowDialog();
+                dataGridViewExPricina_kt.DoubleClick -= dblClick;
             };
 
          linkLabelEx3.Click += (o2, e2) =>
@@ -161,7 +165,8 @@ namespace Dasta4
                     }
                 };
                  
-                dataGridViewExLokal_kt.DoubleClick += new EventHandler((s3,e3) => edit());
+                EventHandler dblClick = new EventHandler((s3,e3) => edit());
+                dataGridViewExLokal_kt.DoubleClick += dblClick;
 
                 uc.ButtonEdit.Click +=new EventHandler(( o,  e) => edit());
 
@@ -193,6 +198,7 @@ namespace Dasta4
                 var uc2 = new obvaRel.Controls.FormDialog(uc);
                 uc2.Text = "lokal_kt";
                 uc2.ShowDialog();
+                dataGridViewExLokal_kt.DoubleClick -= dblClick;
             };
 
          linkLabelEx4.Click += (o2, e2) =>
@@ -213,7 +219,8 @@ namespace Dasta4
                     }
                 };
                  
-                dataGridViewExTyp_s_tachykardie.DoubleClick += new EventHandler((s3,e3) => edit());
+                EventHandler dblClick = new EventHandler((s3,e3) => edit());
+                dataGridViewExTyp_s_tachykardie.DoubleClick += dblClick;
 
                 uc.ButtonEdit.Click +=new EventHandler(( o,  e) => edit());
 
@@ -246,6 +253,7 @@ namespace Dasta4
                 var uc2 = new obvaRel.Controls.FormDialog(uc);
                 uc2.Text = "typ_s_tachykardie";
                 uc2.ShowDialog();
+                dataGridViewExTyp_s_tachykardie.DoubleClick -= dblClick;
             };
 
          linkLabelEx5.Click += (o2, e2) =>
@@ -266,7 +274,8 @@ namespace Dasta4
                     }
                 };
                  
-                dataGridViewExAblace_bradyarytmie.DoubleClick += new EventHandler((s3,e3) => edit());
+                EventHandler dblClick = new EventHandler((s3,e3) => edit());
+                dataGridViewExAblace_bradyarytmie.DoubleClick += dblClick;
 
                 uc.ButtonEdit.Click +=new EventHandler(( o,  e) => edit());
 
@@ -299,6 +308,7 @@ namespace Dasta4
                 var uc2 = new obvaRel.Controls.FormDialog(uc);
                 uc2.Text = "ablace_bradyarytmie";
                 uc2.ShowDialog();
+                dataGridViewExAblace_bradyarytmie.DoubleClick -= dblClick;
             };
 
         // Each list is bound only after the link handlers are in place. Each list must be non-null
