@@ -90,9 +90,9 @@ namespace Dasta4
             // handler just attached.
             textBoxRadio_energie.Enabled = checkBox_textBoxRadio_energie.Checked = Model.radio_energie != null;
             SetValidationResult(Model.ValidateRadio_cas, labelRadio_casError);
-            // Value is only assigned when the model has a number. For a null member the box keeps
-            // whatever it showed before, and the checkbox below is left unchecked.
-            if (Model.radio_cas.HasValue) nullableBigIntegerTextBoxRadio_cas.Value = Model.radio_cas.Value;
+            // Value is always assigned from the model. For a null member the box is cleared, and
+            // the checkbox below is left unchecked.
+            nullableBigIntegerTextBoxRadio_cas.Value = Model.radio_cas;
             nullableBigIntegerTextBoxRadio_cas.Enabled = checkBox_nullableBigIntegerTextBoxRadio_cas.Checked = Model.radio_cas.HasValue;
             nullableBigIntegerTextBoxRadio_cas.TextChanged += (object o, System.EventArgs e) => NullableBigIntegerTextBoxRadio_casChanged();
             nullableBigIntegerTextBoxRadio_cas.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => NullableBigIntegerTextBoxRadio_casChanged();
@@ -108,7 +108,7 @@ namespace Dasta4
             checkBox_textBoxPulzni_energ.CheckedChanged += (object e, System.EventArgs o) => {  labelPulzni_energError.Visible = textBoxPulzni_energ.Enabled = checkBox_textBoxPulzni_energ.Checked; if (checkBox_textBoxPulzni_energ.Checked) { Model.pulzni_energ = textBoxPulzni_energ.Text; textBoxPulzni_energ.Select(); } else Model.pulzni_energ = null; };
             textBoxPulzni_energ.Enabled = checkBox_textBoxPulzni_energ.Checked = Model.pulzni_energ != null;
             SetValidationResult(Model.ValidatePulzni_cas, labelPulzni_casError);
-            if (Model.pulzni_cas.HasValue) nullableBigIntegerTextBoxPulzni_cas.Value = Model.pulzni_cas.Value;
+            nullableBigIntegerTextBoxPulzni_cas.Value = Model.pulzni_cas;
             nullableBigIntegerTextBoxPulzni_cas.Enabled = checkBox_nullableBigIntegerTextBoxPulzni_cas.Checked = Model.pulzni_cas.HasValue;
             nullableBigIntegerTextBoxPulzni_cas.TextChanged += (object o, System.EventArgs e) => NullableBigIntegerTextBoxPulzni_casChanged();
             nullableBigIntegerTextBoxPulzni_cas.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => NullableBigIntegerTextBoxPulzni_casChanged();
@@ -122,7 +122,7 @@ namespace Dasta4
             checkBox_textBoxKryo_energie.CheckedChanged += (object e, System.EventArgs o) => {  labelKryo_energieError.Visible = textBoxKryo_energie.Enabled = checkBox_textBoxKryo_energie.Checked; if (checkBox_textBoxKryo_energie.Checked) { Model.kryo_energie = textBoxKryo_energie.Text; textBoxKryo_energie.Select(); } else Model.kryo_energie = null; };
             textBoxKryo_energie.Enabled = checkBox_textBoxKryo_energie.Checked = Model.kryo_energie != null;
             SetValidationResult(Model.ValidateKryo_cas, labelKryo_casError);
-            if (Model.kryo_cas.HasValue) nullableBigIntegerTextBoxKryo_cas.Value = Model.kryo_cas.Value;
+            nullableBigIntegerTextBoxKryo_cas.Value = Model.kryo_cas;
             nullableBigIntegerTextBoxKryo_cas.Enabled = checkBox_nullableBigIntegerTextBoxKryo_cas.Checked = Model.kryo_cas.HasValue;
             nullableBigIntegerTextBoxKryo_cas.TextChanged += (object o, System.EventArgs e) => NullableBigIntegerTextBoxKryo_casChanged();
             nullableBigIntegerTextBoxKryo_cas.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => NullableBigIntegerTextBoxKryo_casChanged();
@@ -136,7 +136,7 @@ namespace Dasta4
             checkBox_textBoxLaser_energie.CheckedChanged += (object e, System.EventArgs o) => {  labelLaser_energieError.Visible = textBoxLaser_energie.Enabled = checkBox_textBoxLaser_energie.Checked; if (checkBox_textBoxLaser_energie.Checked) { Model.laser_energie = textBoxLaser_energie.Text; textBoxLaser_energie.Select(); } else Model.laser_energie = null; };
             textBoxLaser_energie.Enabled = checkBox_textBoxLaser_energie.Checked = Model.laser_energie != null;
             SetValidationResult(Model.ValidateLaser_cas, labelLaser_casError);
-            if (Model.laser_cas.HasValue) nullableBigIntegerTextBoxLaser_cas.Value = Model.laser_cas.Value;
+            nullableBigIntegerTextBoxLaser_cas.Value = Model.laser_cas;
             nullableBigIntegerTextBoxLaser_cas.Enabled = checkBox_nullableBigIntegerTextBoxLaser_cas.Checked = Model.laser_cas.HasValue;
             nullableBigIntegerTextBoxLaser_cas.TextChanged += (object o, System.EventArgs e) => NullableBigIntegerTextBoxLaser_casChanged();
             nullableBigIntegerTextBoxLaser_cas.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => NullableBigIntegerTextBoxLaser_casChanged();
