@@ -40,6 +40,7 @@ public class UserControlAhpnType : UserControlBaseWithCtx<Ctx>
         set { model = value; }
     }
     private urn_cz__mzcr_ns_dasta_ds4_ds_ip.ahpnType model;
+    private bool clicksAttached;
 
     public override IValidatable Validatable
     {
@@ -79,6 +80,9 @@ public class UserControlAhpnType : UserControlBaseWithCtx<Ctx>
 
         // The handlers read Model when clicked, not when attached, so they act on whatever model
         // is bound at that moment. With no a, dath_od or dath_do present, a click does nothing.
+        if (!clicksAttached)
+        {
+        clicksAttached = true;
         linkLabelExA.Click += (o, e) =>
         {
             if (Model.a == null)
@@ -111,6 +115,7 @@ public class UserControlAhpnType : UserControlBaseWithCtx<Ctx>
             d.Text = "datum konce platnosti adresy";
             d.ShowDialog();
         };
+        }
 
         // label|data[|dangle][|error]*
         linkLabelExA.BindExact(Model.a);
@@ -141,6 +146,8 @@ public class UserControlAhpnType : UserControlBaseWithCtx<Ctx>
         {
             linkLabelExDath_od.BindExact(Model.dath_od);
         }
+        else
+            linkLabelExDath_od.BindExact((urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType)null);
         linkLabelExDath_od.Visible = checkBox_linkLabelExDath_od.Checked = Model.dath_od != null;
         checkBox_linkLabelExDath_od.CheckedChanged += (o, e) =>
         {
@@ -149,7 +156,7 @@ public class UserControlAhpnType : UserControlBaseWithCtx<Ctx>
                 linkLabelExDath_od.Visible = true;
                 // Reuses the object the link label held before the box was unchecked, so
                 // unchecking and then rechecking brings back the earlier date instead of an empty
-                // one. A new dath_xxType is created only when the label was never bound.
+                // one. A new dath_xxType is created only when the label holds no date for this model.
                 if (Model.dath_od == null)
                     Model.dath_od = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType)linkLabelExDath_od.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType();
                 linkLabelExDath_od.BindExact(Model.dath_od);
