@@ -13,6 +13,8 @@ public partial class UserControlAnType : UserControlBaseWithCtx<Ctx> {
 
   public anType Model {get; set;}
 
+  private bool handlersAttached;
+
   public override IValidatable Validatable {get {return Model;}}
   public override ValidationProfile Profile {get; set;}
 
@@ -29,8 +31,10 @@ public partial class UserControlAnType : UserControlBaseWithCtx<Ctx> {
     // time.
     if (Model == model) return;
 
+    bool first = !handlersAttached;
+    handlersAttached = true;
     Model = model;
-    linkLabelExGarant_dat.Click += delegate (object o, EventArgs e) {
+    if (first) linkLabelExGarant_dat.Click += delegate (object o, EventArgs e) {
       // Does nothing while the optional part is switched off. Otherwise the dialog edits the
       // model's own object in place.
       if (Model.garant_dat == null) return;
@@ -39,28 +43,28 @@ public partial class UserControlAnType : UserControlBaseWithCtx<Ctx> {
       var dg = new FormDialog(uc){Text = "garant ručící za správnost dat odesílaných jinému systému"};
       dg.ShowDialog();
     };
-    linkLabelExText.Click += delegate (object o, EventArgs e) {
+    if (first) linkLabelExText.Click += delegate (object o, EventArgs e) {
       if (Model.text == null) return;
       var uc = new UserControlTextType{Profile = Profile, Ctx = Ctx};
       uc.BindExact(Model.text);
       var dg = new FormDialog(uc){Text = "obsah anamnézy souhrnné, vlastní text"};
       dg.ShowDialog();
     };
-    linkLabelExAutor.Click += delegate (object o, EventArgs e) {
+    if (first) linkLabelExAutor.Click += delegate (object o, EventArgs e) {
       if (Model.autor == null) return;
       var uc = new UserControlAutorType{Profile = Profile, Ctx = Ctx};
       uc.BindExact(Model.autor);
       var dg = new FormDialog(uc){Text = "autor odpovědný za obsah"};
       dg.ShowDialog();
     };
-    linkLabelExIid.Click += delegate (object o, EventArgs e) {
+    if (first) linkLabelExIid.Click += delegate (object o, EventArgs e) {
       if (Model.iid == null) return;
       var uc = new UserControlIidType{Profile = Profile, Ctx = Ctx};
       uc.BindExact(Model.iid);
       var dg = new FormDialog(uc){Text = "instance identifikátor"};
       dg.ShowDialog();
     };
-    linkLabelExAnAny.Click += delegate (object o, EventArgs e) {
+    if (first) linkLabelExAnAny.Click += delegate (object o, EventArgs e) {
       if (Model.anAny == null) return;
       var uc = new UserControlAnyType{Profile = Profile, Ctx = Ctx};
       uc.BindExact(Model.anAny);
@@ -73,7 +77,7 @@ public partial class UserControlAnType : UserControlBaseWithCtx<Ctx> {
     }
     linkLabelExGarant_dat.Visible =
     checkBox_linkLabelExGarant_dat.Checked = Model.garant_dat != null;
-    checkBox_linkLabelExGarant_dat.CheckedChanged += delegate {
+    if (first) checkBox_linkLabelExGarant_dat.CheckedChanged += delegate {
       if (checkBox_linkLabelExGarant_dat.Checked) {
         linkLabelExGarant_dat.Visible = true;
         // On re-checking, the object the link label last showed is reused, so data entered before
@@ -96,7 +100,7 @@ public partial class UserControlAnType : UserControlBaseWithCtx<Ctx> {
     }
     linkLabelExAutor.Visible =
     checkBox_linkLabelExAutor.Checked = Model.autor != null;
-    checkBox_linkLabelExAutor.CheckedChanged += delegate {
+    if (first) checkBox_linkLabelExAutor.CheckedChanged += delegate {
       if (checkBox_linkLabelExAutor.Checked) {
         linkLabelExAutor.Visible = true;
         if (Model.autor == null) Model.autor = (autorType)linkLabelExAutor.Model ?? new autorType();
@@ -114,10 +118,10 @@ public partial class UserControlAnType : UserControlBaseWithCtx<Ctx> {
       if (dateTimePickerWithPrecisionDat_ak == null) Init_dateTimePickerWithPrecisionDat_ak();
       dateTimePickerWithPrecisionDat_ak.BindExact(Model.dat_ak);
     }
-    // Checked is set before the CheckedChanged handler is attached, so loading the initial state
-    // does not write back into the model.
+    // On the first bind, Checked is set before the CheckedChanged handler is attached, so loading
+    // the initial state does not write back into the model.
     checkBox_dateTimePickerWithPrecisionDat_ak.Checked = Model.dat_ak != null;
-    checkBox_dateTimePickerWithPrecisionDat_ak.CheckedChanged += delegate {
+    if (first) checkBox_dateTimePickerWithPrecisionDat_ak.CheckedChanged += delegate {
       if (checkBox_dateTimePickerWithPrecisionDat_ak.Checked) {
         if (dateTimePickerWithPrecisionDat_ak == null) {
           Init_dateTimePickerWithPrecisionDat_ak();
@@ -137,7 +141,7 @@ public partial class UserControlAnType : UserControlBaseWithCtx<Ctx> {
     }
     linkLabelExIid.Visible =
     checkBox_linkLabelExIid.Checked = Model.iid != null;
-    checkBox_linkLabelExIid.CheckedChanged += delegate {
+    if (first) checkBox_linkLabelExIid.CheckedChanged += delegate {
       if (checkBox_linkLabelExIid.Checked) {
         linkLabelExIid.Visible = true;
         if (Model.iid == null) Model.iid = (iidType)linkLabelExIid.Model ?? new iidType();
@@ -154,7 +158,7 @@ public partial class UserControlAnType : UserControlBaseWithCtx<Ctx> {
     }
     linkLabelExAnAny.Visible =
     checkBox_linkLabelExAnAny.Checked = Model.anAny != null;
-    checkBox_linkLabelExAnAny.CheckedChanged += delegate {
+    if (first) checkBox_linkLabelExAnAny.CheckedChanged += delegate {
       if (checkBox_linkLabelExAnAny.Checked) {
         linkLabelExAnAny.Visible = true;
         if (Model.anAny == null) Model.anAny = (AnyType)linkLabelExAnAny.Model ?? new AnyType();
@@ -175,7 +179,7 @@ public partial class UserControlAnType : UserControlBaseWithCtx<Ctx> {
     // ValueChanged is attached after the initial Value is loaded, so loading does not call
     // NullableDateTimePickerExDat_abChanged.
     nullableDateTimePickerExDat_ab.ValueChanged += delegate {NullableDateTimePickerExDat_abChanged();};
-    checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += delegate {
+    if (first) checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += delegate {
       labelDat_abError.Visible = nullableDateTimePickerExDat_ab.Visible = checkBox_nullableDateTimePickerExDat_ab.Checked;
       if (checkBox_nullableDateTimePickerExDat_ab.Checked) {
         // Checking the box copies whatever value the picker currently shows into the model, rather
