@@ -57,6 +57,7 @@ namespace Dasta4
     public System.Windows.Forms.TextBox textBoxAbd_koment;
     public System.Windows.Forms.Label labelAbd_komentError;
     private anam_abdType ael;
+    private bool handlersBound;
     public anam_abdType Model
     {
       get => ael;
@@ -87,8 +88,8 @@ namespace Dasta4
     }
     
     /// <summary>
-    /// Binds the model and wires every event handler. Handlers are added with +=, so binding the
-    /// same control to a second model leaves the handlers from the first bind attached as well.
+    /// Binds the model and wires every event handler. Control handlers are added with += on the
+    /// first bind only; later binds to another model reuse them.
     /// Each handler reads Model when it runs, so they act on the most recently bound model.
     /// </summary>
     public void BindExact(anam_abdType model)
@@ -97,7 +98,7 @@ namespace Dasta4
       // controls.
       if (Model == model) return;
       Model = model;
-      linkLabelAbd_stav_kod_RefResolver.Click += (o, e) =>
+      if (!handlersBound) linkLabelAbd_stav_kod_RefResolver.Click += (o, e) =>
       {
         // The Zobrazit link does nothing when no linked code-list entry has been resolved for the
         // current code.
@@ -106,14 +107,14 @@ namespace Dasta4
         userControl.BindExact(Model.abd_stav_kod_RefResolver);
         new FormDialog(userControl){Text = "stav aktuální - kód"}.ShowDialog();
       };
-      linkLabelAbd_lattyp_kod_RefResolver.Click += (o, e) =>
+      if (!handlersBound) linkLabelAbd_lattyp_kod_RefResolver.Click += (o, e) =>
       {
         if (Model.abd_lattyp_kod_RefResolver == null) return;
         UserControlZ_abdrgtVetaType userControl = new UserControlZ_abdrgtVetaType{Profile = Profile, Ctx = Ctx};
         userControl.BindExact(Model.abd_lattyp_kod_RefResolver);
         new FormDialog(userControl){Text = "typ látky - kód"}.ShowDialog();
       };
-      linkLabelAbd_latzp_kod_RefResolver.Click += (o, e) =>
+      if (!handlersBound) linkLabelAbd_latzp_kod_RefResolver.Click += (o, e) =>
       {
         if (Model.abd_latzp_kod_RefResolver == null) return;
         UserControlEroutadmVetaType userControl = new UserControlEroutadmVetaType{Profile = Profile, Ctx = Ctx};
@@ -125,9 +126,9 @@ namespace Dasta4
       // Text is assigned before the TextChanged handler below is attached, so loading the model
       // value does not write back into the model or toggle the check box.
       textBoxAbd_stav_text.Enabled = checkBox_textBoxAbd_stav_text.Checked = Model.abd_stav_text != null;
-      textBoxAbd_stav_text.TextChanged += (o, e) => TextBoxAbd_stav_textChanged();
-      textBoxAbd_stav_text.KeyUp += (o, e) => TextBoxAbd_stav_textChanged();
-      checkBox_textBoxAbd_stav_text.CheckedChanged += (e, o) =>
+      if (!handlersBound) textBoxAbd_stav_text.TextChanged += (o, e) => TextBoxAbd_stav_textChanged();
+      if (!handlersBound) textBoxAbd_stav_text.KeyUp += (o, e) => TextBoxAbd_stav_textChanged();
+      if (!handlersBound) checkBox_textBoxAbd_stav_text.CheckedChanged += (e, o) =>
       {
         labelAbd_stav_textError.Visible = textBoxAbd_stav_text.Enabled = checkBox_textBoxAbd_stav_text.Checked;
         if(checkBox_textBoxAbd_stav_text.Checked)
@@ -148,9 +149,9 @@ namespace Dasta4
       // The combo box is hidden rather than disabled when unchecked. Its error label is shown and
       // hidden in step with it by the handler below.
       comboBoxTypedAbd_stav_kod.Visible = checkBox_comboBoxTypedAbd_stav_kod.Checked = Model.abd_stav_kod != null;
-      comboBoxTypedAbd_stav_kod.TextChanged += (o, e) => ComboBoxTypedAbd_stav_kodChanged();
-      comboBoxTypedAbd_stav_kod.SelectedValueChanged += (o, e) => ComboBoxTypedAbd_stav_kodChanged();
-      checkBox_comboBoxTypedAbd_stav_kod.CheckedChanged += (e, o) =>
+      if (!handlersBound) comboBoxTypedAbd_stav_kod.TextChanged += (o, e) => ComboBoxTypedAbd_stav_kodChanged();
+      if (!handlersBound) comboBoxTypedAbd_stav_kod.SelectedValueChanged += (o, e) => ComboBoxTypedAbd_stav_kodChanged();
+      if (!handlersBound) checkBox_comboBoxTypedAbd_stav_kod.CheckedChanged += (e, o) =>
       {
         labelAbd_stav_kodError.Visible = comboBoxTypedAbd_stav_kod.Visible = checkBox_comboBoxTypedAbd_stav_kod.Checked;
         if(checkBox_comboBoxTypedAbd_stav_kod.Checked)
@@ -168,7 +169,7 @@ namespace Dasta4
         if(ReferenceEquals(dateTimePickerWithPrecisionAbd_dat_od, null)) Init_dateTimePickerWithPrecisionAbd_dat_od();
         dateTimePickerWithPrecisionAbd_dat_od.BindExact(Model.abd_dat_od);
       }
-      checkBox_dateTimePickerWithPrecisionAbd_dat_od.CheckedChanged += (o, e) => 
+      if (!handlersBound) checkBox_dateTimePickerWithPrecisionAbd_dat_od.CheckedChanged += (o, e) => 
       {
         if (checkBox_dateTimePickerWithPrecisionAbd_dat_od.Checked) 
         {
@@ -190,12 +191,13 @@ namespace Dasta4
           dateTimePickerWithPrecisionAbd_dat_od.Visible = false;
         }
       };
+      checkBox_dateTimePickerWithPrecisionAbd_dat_od.Checked = Model.abd_dat_od != null;
       if (!ReferenceEquals(Model.abd_dat_do, null))
       {
         if(ReferenceEquals(dateTimePickerWithPrecisionAbd_dat_do, null)) Init_dateTimePickerWithPrecisionAbd_dat_do();
         dateTimePickerWithPrecisionAbd_dat_do.BindExact(Model.abd_dat_do);
       }
-      checkBox_dateTimePickerWithPrecisionAbd_dat_do.CheckedChanged += (o, e) => 
+      if (!handlersBound) checkBox_dateTimePickerWithPrecisionAbd_dat_do.CheckedChanged += (o, e) => 
       {
         if (checkBox_dateTimePickerWithPrecisionAbd_dat_do.Checked) 
         {
@@ -213,12 +215,13 @@ namespace Dasta4
           dateTimePickerWithPrecisionAbd_dat_do.Visible = false;
         }
       };
+      checkBox_dateTimePickerWithPrecisionAbd_dat_do.Checked = Model.abd_dat_do != null;
       SetValidationResult(Model.ValidateAbd_mnoz_text, labelAbd_mnoz_textError);
       textBoxAbd_mnoz_text.Text = Model.abd_mnoz_text;
       textBoxAbd_mnoz_text.Enabled = checkBox_textBoxAbd_mnoz_text.Checked = Model.abd_mnoz_text != null;
-      textBoxAbd_mnoz_text.TextChanged += (o, e) => TextBoxAbd_mnoz_textChanged();
-      textBoxAbd_mnoz_text.KeyUp += (o, e) => TextBoxAbd_mnoz_textChanged();
-      checkBox_textBoxAbd_mnoz_text.CheckedChanged += (e, o) =>
+      if (!handlersBound) textBoxAbd_mnoz_text.TextChanged += (o, e) => TextBoxAbd_mnoz_textChanged();
+      if (!handlersBound) textBoxAbd_mnoz_text.KeyUp += (o, e) => TextBoxAbd_mnoz_textChanged();
+      if (!handlersBound) checkBox_textBoxAbd_mnoz_text.CheckedChanged += (e, o) =>
       {
         labelAbd_mnoz_textError.Visible = textBoxAbd_mnoz_text.Enabled = checkBox_textBoxAbd_mnoz_text.Checked;
         if(checkBox_textBoxAbd_mnoz_text.Checked)
@@ -232,9 +235,9 @@ namespace Dasta4
       SetValidationResult(Model.ValidateAbd_lattyp_text, labelAbd_lattyp_textError);
       textBoxAbd_lattyp_text.Text = Model.abd_lattyp_text;
       textBoxAbd_lattyp_text.Enabled = checkBox_textBoxAbd_lattyp_text.Checked = Model.abd_lattyp_text != null;
-      textBoxAbd_lattyp_text.TextChanged += (o, e) => TextBoxAbd_lattyp_textChanged();
-      textBoxAbd_lattyp_text.KeyUp += (o, e) => TextBoxAbd_lattyp_textChanged();
-      checkBox_textBoxAbd_lattyp_text.CheckedChanged += (e, o) =>
+      if (!handlersBound) textBoxAbd_lattyp_text.TextChanged += (o, e) => TextBoxAbd_lattyp_textChanged();
+      if (!handlersBound) textBoxAbd_lattyp_text.KeyUp += (o, e) => TextBoxAbd_lattyp_textChanged();
+      if (!handlersBound) checkBox_textBoxAbd_lattyp_text.CheckedChanged += (e, o) =>
       {
         labelAbd_lattyp_textError.Visible = textBoxAbd_lattyp_text.Enabled = checkBox_textBoxAbd_lattyp_text.Checked;
         if(checkBox_textBoxAbd_lattyp_text.Checked)
@@ -249,9 +252,9 @@ namespace Dasta4
       comboBoxTypedAbd_lattyp_kod.DataSource = Model.abd_lattyp_kod_ValueSet.Select(o => new TextValue(){Value = o.klic, Text = o.n55}).ToArray();
       comboBoxTypedAbd_lattyp_kod.SetValue(Model.abd_lattyp_kod);
       comboBoxTypedAbd_lattyp_kod.Visible = checkBox_comboBoxTypedAbd_lattyp_kod.Checked = Model.abd_lattyp_kod != null;
-      comboBoxTypedAbd_lattyp_kod.TextChanged += (o, e) => ComboBoxTypedAbd_lattyp_kodChanged();
-      comboBoxTypedAbd_lattyp_kod.SelectedValueChanged += (o, e) => ComboBoxTypedAbd_lattyp_kodChanged();
-      checkBox_comboBoxTypedAbd_lattyp_kod.CheckedChanged += (e, o) =>
+      if (!handlersBound) comboBoxTypedAbd_lattyp_kod.TextChanged += (o, e) => ComboBoxTypedAbd_lattyp_kodChanged();
+      if (!handlersBound) comboBoxTypedAbd_lattyp_kod.SelectedValueChanged += (o, e) => ComboBoxTypedAbd_lattyp_kodChanged();
+      if (!handlersBound) checkBox_comboBoxTypedAbd_lattyp_kod.CheckedChanged += (e, o) =>
       {
         labelAbd_lattyp_kodError.Visible = comboBoxTypedAbd_lattyp_kod.Visible = checkBox_comboBoxTypedAbd_lattyp_kod.Checked;
         if(checkBox_comboBoxTypedAbd_lattyp_kod.Checked)
@@ -265,9 +268,9 @@ namespace Dasta4
       SetValidationResult(Model.ValidateAbd_latzp_text, labelAbd_latzp_textError);
       textBoxAbd_latzp_text.Text = Model.abd_latzp_text;
       textBoxAbd_latzp_text.Enabled = checkBox_textBoxAbd_latzp_text.Checked = Model.abd_latzp_text != null;
-      textBoxAbd_latzp_text.TextChanged += (o, e) => TextBoxAbd_latzp_textChanged();
-      textBoxAbd_latzp_text.KeyUp += (o, e) => TextBoxAbd_latzp_textChanged();
-      checkBox_textBoxAbd_latzp_text.CheckedChanged += (e, o) =>
+      if (!handlersBound) textBoxAbd_latzp_text.TextChanged += (o, e) => TextBoxAbd_latzp_textChanged();
+      if (!handlersBound) textBoxAbd_latzp_text.KeyUp += (o, e) => TextBoxAbd_latzp_textChanged();
+      if (!handlersBound) checkBox_textBoxAbd_latzp_text.CheckedChanged += (e, o) =>
       {
         labelAbd_latzp_textError.Visible = textBoxAbd_latzp_text.Enabled = checkBox_textBoxAbd_latzp_text.Checked;
         if(checkBox_textBoxAbd_latzp_text.Checked)
@@ -283,9 +286,9 @@ namespace Dasta4
       comboBoxTypedAbd_latzp_kod.DataSource = Model.abd_latzp_kod_ValueSet.Select(o => new TextValue(){Value = o.klic, Text = o.nazev}).ToArray();
       comboBoxTypedAbd_latzp_kod.SetValue(Model.abd_latzp_kod);
       comboBoxTypedAbd_latzp_kod.Visible = checkBox_comboBoxTypedAbd_latzp_kod.Checked = Model.abd_latzp_kod != null;
-      comboBoxTypedAbd_latzp_kod.TextChanged += (o, e) => ComboBoxTypedAbd_latzp_kodChanged();
-      comboBoxTypedAbd_latzp_kod.SelectedValueChanged += (o, e) => ComboBoxTypedAbd_latzp_kodChanged();
-      checkBox_comboBoxTypedAbd_latzp_kod.CheckedChanged += (e, o) =>
+      if (!handlersBound) comboBoxTypedAbd_latzp_kod.TextChanged += (o, e) => ComboBoxTypedAbd_latzp_kodChanged();
+      if (!handlersBound) comboBoxTypedAbd_latzp_kod.SelectedValueChanged += (o, e) => ComboBoxTypedAbd_latzp_kodChanged();
+      if (!handlersBound) checkBox_comboBoxTypedAbd_latzp_kod.CheckedChanged += (e, o) =>
       {
         labelAbd_latzp_kodError.Visible = comboBoxTypedAbd_latzp_kod.Visible = checkBox_comboBoxTypedAbd_latzp_kod.Checked;
         if(checkBox_comboBoxTypedAbd_latzp_kod.Checked)
@@ -299,9 +302,9 @@ namespace Dasta4
       SetValidationResult(Model.ValidateAbd_koment, labelAbd_komentError);
       textBoxAbd_koment.Text = Model.abd_koment;
       textBoxAbd_koment.Enabled = checkBox_textBoxAbd_koment.Checked = Model.abd_koment != null;
-      textBoxAbd_koment.TextChanged += (o, e) => TextBoxAbd_komentChanged();
-      textBoxAbd_koment.KeyUp += (o, e) => TextBoxAbd_komentChanged();
-      checkBox_textBoxAbd_koment.CheckedChanged += (e, o) =>
+      if (!handlersBound) textBoxAbd_koment.TextChanged += (o, e) => TextBoxAbd_komentChanged();
+      if (!handlersBound) textBoxAbd_koment.KeyUp += (o, e) => TextBoxAbd_komentChanged();
+      if (!handlersBound) checkBox_textBoxAbd_koment.CheckedChanged += (e, o) =>
       {
         labelAbd_komentError.Visible = textBoxAbd_koment.Enabled = checkBox_textBoxAbd_koment.Checked;
         if(checkBox_textBoxAbd_koment.Checked)
@@ -374,6 +377,7 @@ namespace Dasta4
       };
       // Layout runs after all visibility states are set, so hidden combo boxes and pickers are
       // taken into account.
+      handlersBound = true;
       VerticalFlowLayout.DoLayout(this);
       OnBound();
     }
