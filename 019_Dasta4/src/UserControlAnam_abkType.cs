@@ -39,6 +39,8 @@ namespace Dasta4 {
     #endregion
 
     anam_abkType model; public anam_abkType Model { get { return model; }   set { model = value; } }
+    bool handlersAttached;
+    bool loadingComboDataSource;
     public override IValidatable Validatable { get { return this.Model; } }
     ValidationProfile profile; public override  ValidationProfile Profile { get { return profile;} set { profile = value;} }
 
@@ -55,7 +57,7 @@ namespace Dasta4 {
       this.Model = model;
     // Opens the referenced code record in a modal dialog. It does nothing while the reference is
     // unresolved (null).
-    linkLabelAbk_stav_kod_RefResolver.Click += (o, e) => {
+    if (!this.handlersAttached) linkLabelAbk_stav_kod_RefResolver.Click += (o, e) => {
       if (this.Model.abk_stav_kod_RefResolver == null) return;
       var control = new UserControlZ_abkurVetaType { Profile = this.Profile, Ctx = this.Ctx };
       control.BindExact(this.Model.abk_stav_kod_RefResolver);
@@ -63,11 +65,11 @@ namespace Dasta4 {
     this.SetValidationResult(this.Model.ValidateAbk_stav_text, this.labelAbk_stav_textError);
     this.textBoxAbk_stav_text.Text = this.Model.abk_stav_text;
     this.textBoxAbk_stav_text.Enabled = this.checkBox_textBoxAbk_stav_text.Checked = this.Model.abk_stav_text != null;
-    this.textBoxAbk_stav_text.TextChanged += (o, e) => this.TextBoxAbk_stav_textChanged();
-    this.textBoxAbk_stav_text.KeyUp += (o, e) => this.TextBoxAbk_stav_textChanged();
+    if (!this.handlersAttached) this.textBoxAbk_stav_text.TextChanged += (o, e) => this.TextBoxAbk_stav_textChanged();
+    if (!this.handlersAttached) this.textBoxAbk_stav_text.KeyUp += (o, e) => this.TextBoxAbk_stav_textChanged();
     // Ticking copies the current box text into the model, even an empty string. Unticking clears
     // the model, and the PropertyChanged handler then writes that null back into the box.
-    this.checkBox_textBoxAbk_stav_text.CheckedChanged += (e, o) => {  this.labelAbk_stav_textError.Visible = this.textBoxAbk_stav_text.Enabled = this.checkBox_textBoxAbk_stav_text.Checked;
+    if (!this.handlersAttached) this.checkBox_textBoxAbk_stav_text.CheckedChanged += (e, o) => {  this.labelAbk_stav_textError.Visible = this.textBoxAbk_stav_text.Enabled = this.checkBox_textBoxAbk_stav_text.Checked;
       if (this.checkBox_textBoxAbk_stav_text.Checked) {
         this.Model.abk_stav_text = this.textBoxAbk_stav_text.Text;
         this.textBoxAbk_stav_text.Select();
@@ -76,13 +78,15 @@ namespace Dasta4 {
     this.SetValidationResult(this.Model.ValidateAbk_stav_kod, this.labelAbk_stav_kodError);
     // The code list must be loaded before SetValue so the stored code can be matched. Each item
     // uses klic as its value and n55 as its display text.
+    this.loadingComboDataSource = true;
     this.comboBoxTypedAbk_stav_kod.DataSource = this.Model.abk_stav_kod_ValueSet.Select(o => new TextValue { Value = (object)o.klic, Text =o.n55 }).ToArray();
+    this.loadingComboDataSource = false;
     this.comboBoxTypedAbk_stav_kod .SetValue(this.Model.abk_stav_kod);
     // The code field is hidden rather than disabled when unticked, unlike the text fields.
     this.comboBoxTypedAbk_stav_kod.Visible = this.checkBox_comboBoxTypedAbk_stav_kod.Checked = this.Model.abk_stav_kod != null;
-    this.comboBoxTypedAbk_stav_kod.TextChanged += (o, e) => this.ComboBoxTypedAbk_stav_kodChanged();
-    this.comboBoxTypedAbk_stav_kod.SelectedValueChanged += (o, e) => this.ComboBoxTypedAbk_stav_kodChanged();
-    this.checkBox_comboBoxTypedAbk_stav_kod.CheckedChanged += (e, o) => {  this.labelAbk_stav_kodError.Visible = this.comboBoxTypedAbk_stav_kod.Visible = this.checkBox_comboBoxTypedAbk_stav_kod.Checked;
+    if (!this.handlersAttached) this.comboBoxTypedAbk_stav_kod.TextChanged += (o, e) => this.ComboBoxTypedAbk_stav_kodChanged();
+    if (!this.handlersAttached) this.comboBoxTypedAbk_stav_kod.SelectedValueChanged += (o, e) => this.ComboBoxTypedAbk_stav_kodChanged();
+    if (!this.handlersAttached) this.checkBox_comboBoxTypedAbk_stav_kod.CheckedChanged += (e, o) => {  this.labelAbk_stav_kodError.Visible = this.comboBoxTypedAbk_stav_kod.Visible = this.checkBox_comboBoxTypedAbk_stav_kod.Checked;
       if (this.checkBox_comboBoxTypedAbk_stav_kod.Checked) {
         this.Model.abk_stav_kod = this.comboBoxTypedAbk_stav_kod.Value;
         this.comboBoxTypedAbk_stav_kod.Select();
@@ -97,7 +101,7 @@ namespace Dasta4 {
     // Ticking creates the picker if needed and shows it. It also gives the model a date: the
     // picker's previous value, so an unticked date comes back when ticked again, or else a new
     // empty dat_xxType.
-    this.checkBox_dateTimePickerWithPrecisionAbk_dat_od.CheckedChanged += (o, e) => {  if (this.checkBox_dateTimePickerWithPrecisionAbk_dat_od.Checked) {
+    if (!this.handlersAttached) this.checkBox_dateTimePickerWithPrecisionAbk_dat_od.CheckedChanged += (o, e) => {  if (this.checkBox_dateTimePickerWithPrecisionAbk_dat_od.Checked) {
       if (this.dateTimePickerWithPrecisionAbk_dat_od == null) { 
         this.Init_dateTimePickerWithPrecisionAbk_dat_od(); }
         this.dateTimePickerWithPrecisionAbk_dat_od.Visible = true;
@@ -109,7 +113,7 @@ namespace Dasta4 {
       if (this.dateTimePickerWithPrecisionAbk_dat_do == null) this.Init_dateTimePickerWithPrecisionAbk_dat_do();
       this.dateTimePickerWithPrecisionAbk_dat_do.BindExact(this.Model.abk_dat_do);
     }
-    this.checkBox_dateTimePickerWithPrecisionAbk_dat_do.CheckedChanged += (o, e) => {  if (this.checkBox_dateTimePickerWithPrecisionAbk_dat_do.Checked) {
+    if (!this.handlersAttached) this.checkBox_dateTimePickerWithPrecisionAbk_dat_do.CheckedChanged += (o, e) => {  if (this.checkBox_dateTimePickerWithPrecisionAbk_dat_do.Checked) {
       if (this.dateTimePickerWithPrecisionAbk_dat_do == null) { 
         this.Init_dateTimePickerWithPrecisionAbk_dat_do(); }
         this.dateTimePickerWithPrecisionAbk_dat_do.Visible = true;
@@ -119,9 +123,9 @@ namespace Dasta4 {
     this.SetValidationResult(this.Model.ValidateAbk_mnoz_text, this.labelAbk_mnoz_textError);
     this.textBoxAbk_mnoz_text.Text = this.Model.abk_mnoz_text;
     this.textBoxAbk_mnoz_text.Enabled = this.checkBox_textBoxAbk_mnoz_text.Checked = this.Model.abk_mnoz_text != null;
-    this.textBoxAbk_mnoz_text.TextChanged += (o, e) => this.TextBoxAbk_mnoz_textChanged();
-    this.textBoxAbk_mnoz_text.KeyUp += (o, e) => this.TextBoxAbk_mnoz_textChanged();
-    this.checkBox_textBoxAbk_mnoz_text.CheckedChanged += (e, o) => {  this.labelAbk_mnoz_textError.Visible = this.textBoxAbk_mnoz_text.Enabled = this.checkBox_textBoxAbk_mnoz_text.Checked;
+    if (!this.handlersAttached) this.textBoxAbk_mnoz_text.TextChanged += (o, e) => this.TextBoxAbk_mnoz_textChanged();
+    if (!this.handlersAttached) this.textBoxAbk_mnoz_text.KeyUp += (o, e) => this.TextBoxAbk_mnoz_textChanged();
+    if (!this.handlersAttached) this.checkBox_textBoxAbk_mnoz_text.CheckedChanged += (e, o) => {  this.labelAbk_mnoz_textError.Visible = this.textBoxAbk_mnoz_text.Enabled = this.checkBox_textBoxAbk_mnoz_text.Checked;
       if (this.checkBox_textBoxAbk_mnoz_text.Checked) {
         this.Model.abk_mnoz_text = this.textBoxAbk_mnoz_text.Text;
         this.textBoxAbk_mnoz_text.Select();
@@ -130,9 +134,9 @@ namespace Dasta4 {
     this.SetValidationResult(this.Model.ValidateAbk_koment, this.labelAbk_komentError);
     this.textBoxAbk_koment.Text = this.Model.abk_koment;
     this.textBoxAbk_koment.Enabled = this.checkBox_textBoxAbk_koment.Checked = this.Model.abk_koment != null;
-    this.textBoxAbk_koment.TextChanged += (o, e) => this.TextBoxAbk_komentChanged();
-    this.textBoxAbk_koment.KeyUp += (o, e) => this.TextBoxAbk_komentChanged();
-    this.checkBox_textBoxAbk_koment.CheckedChanged += (e, o) => {  this.labelAbk_komentError.Visible = this.textBoxAbk_koment.Enabled = this.checkBox_textBoxAbk_koment.Checked;
+    if (!this.handlersAttached) this.textBoxAbk_koment.TextChanged += (o, e) => this.TextBoxAbk_komentChanged();
+    if (!this.handlersAttached) this.textBoxAbk_koment.KeyUp += (o, e) => this.TextBoxAbk_komentChanged();
+    if (!this.handlersAttached) this.checkBox_textBoxAbk_koment.CheckedChanged += (e, o) => {  this.labelAbk_komentError.Visible = this.textBoxAbk_koment.Enabled = this.checkBox_textBoxAbk_koment.Checked;
       if (this.checkBox_textBoxAbk_koment.Checked) {
         this.Model.abk_koment = this.textBoxAbk_koment.Text;
         this.textBoxAbk_koment.Select();
@@ -141,6 +145,7 @@ namespace Dasta4 {
       // Pushes model changes made elsewhere, for example by the Vybrat link, into the controls and
       // refreshes the matching error label.
       model.PropertyChanged += (o, e) => {
+        if (this.Model != model) return;
         if (e.PropertyName == "abk_stav_text") {
           this.textBoxAbk_stav_text.Text = this.Model.abk_stav_text;
           this.SetValidationResult(this.Model.ValidateAbk_stav_text, this.labelAbk_stav_textError);
@@ -162,6 +167,7 @@ namespace Dasta4 {
           this.textBoxAbk_koment.Text = this.Model.abk_koment;
           this.SetValidationResult(this.Model.ValidateAbk_koment, this.labelAbk_komentError);
         } }; 
+    this.handlersAttached = true;
     // Layout runs after binding because the date pickers may have just been added to Controls.
     VerticalFlowLayout.DoLayout(this);
     // Raised last, so listeners see a fully bound panel.
@@ -182,6 +188,7 @@ namespace Dasta4 {
     /// An empty selection is stored as null and unticks the checkbox, matching the text fields.
     /// </summary>
     public void ComboBoxTypedAbk_stav_kodChanged() {
+      if (this.loadingComboDataSource) return;
       this.Model.abk_stav_kod = this.comboBoxTypedAbk_stav_kod.Value == "" ? null : this.comboBoxTypedAbk_stav_kod.Value;
       this.checkBox_comboBoxTypedAbk_stav_kod.Checked = this.Model.abk_stav_kod != null;
       this.SetValidationResult(this.Model.ValidateAbk_stav_kod, this.labelAbk_stav_kodError); }
