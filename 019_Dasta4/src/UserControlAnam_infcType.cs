@@ -23,6 +23,8 @@ namespace Dasta4
 
         private anam_infcType _Model;
 
+        private EventHandler _LinkLabelExClick;
+
         public anam_infcType Model {
             get {
                 return _Model;
@@ -91,11 +93,12 @@ namespace Dasta4
         public void BindExact(anam_infcType model)
         {
             // Binding the same model twice returns here, so handlers are attached once per model;
-            // binding a different model attaches a further set of handlers without removing the
-            // earlier ones.
+            // binding a different model replaces the link's Click handler but attaches a further
+            // set of the other handlers without removing the earlier ones.
             if (this.Model != model) this.Model = model; else return;
 
-            linkLabelEx.Click += delegate(Object o2, EventArgs e2) {
+            if (_LinkLabelExClick != null) linkLabelEx.Click -= _LinkLabelExClick;
+            linkLabelEx.Click += _LinkLabelExClick = delegate(Object o2, EventArgs e2) {
                 UserControlListBox ucontrol = new UserControlListBox {
                     Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right)
                 };
@@ -159,6 +162,7 @@ namespace Dasta4
 				    dateTimePickerWithPrecisionInfc_dat_od.Visible = false;
 				}
 			};
+			checkBox_dateTimePickerWithPrecisionInfc_dat_od.Checked = (this.Model.infc_dat_od != null);
 
 			if (this.Model.infc_dat_do != null)      {
 			    if (this.dateTimePickerWithPrecisionInfc_dat_do == null) Init_dateTimePickerWithPrecisionInfc_dat_do();
@@ -175,6 +179,7 @@ namespace Dasta4
 				    dateTimePickerWithPrecisionInfc_dat_do.Visible = false;
 				}
 			};
+			checkBox_dateTimePickerWithPrecisionInfc_dat_do.Checked = (this.Model.infc_dat_do != null);
 
 			this.SetValidationResult(this.Model.ValidateInfc_stat_text, labelInfc_stat_textError);
 			textBoxInfc_stat_text.Text = this.Model.infc_stat_text;
