@@ -70,7 +70,8 @@ namespace Dasta4
                     }
                 });
 
-                dataGridViewExOcz.DoubleClick += (o, e) => edit();
+                EventHandler dblClick = (o, e) => edit();
+                dataGridViewExOcz.DoubleClick += dblClick;
 
                 table.ButtonEdit.Click += (o, e) => edit();
 
@@ -109,6 +110,7 @@ namespace Dasta4
                     Text = "očkování"
                 };
                 df2.ShowDialog();
+                dataGridViewExOcz.DoubleClick -= dblClick;
             };
 
             dataGridViewExOcz.DataSource = Model.ocz;
