@@ -69,6 +69,8 @@ namespace Dasta4
 			set => _prob_stad_kodRemove = value;
 		}
 
+		private bool _handlersAttached;
+
 		private Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.anam_probType _model;
 		public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.anam_probType Model 
 		{
@@ -101,7 +103,7 @@ namespace Dasta4
 			
 			Model = model;
 
-			linkLabelEx.Click += (o2, e2) =>
+			if (!_handlersAttached) linkLabelEx.Click += (o2, e2) =>
 			{
 				var ucdgv = new UserControlDataGridView
 				{
@@ -150,7 +152,7 @@ namespace Dasta4
 				dgGrid.ShowDialog();
 				dataGridViewExProb_kod.DoubleClick -= gridDoubleClick;
 			};
-			linkLabelEx2.Click += (o2, e2) =>
+			if (!_handlersAttached) linkLabelEx2.Click += (o2, e2) =>
 			{
 				var ucdgv = new UserControlDataGridView
 				{
@@ -202,8 +204,8 @@ namespace Dasta4
 
 			SetValidationResult(Model.ValidateProb_popis, labelProb_popisError);
 			textBoxProb_popis.Text = Model.prob_popis;
-			textBoxProb_popis.TextChanged += (o, e) => TextBoxProb_popisChanged();
-			textBoxProb_popis.KeyUp += (o, e) => TextBoxProb_popisChanged();
+			if (!_handlersAttached) textBoxProb_popis.TextChanged += (o, e) => TextBoxProb_popisChanged();
+			if (!_handlersAttached) textBoxProb_popis.KeyUp += (o, e) => TextBoxProb_popisChanged();
 
 			dataGridViewExProb_kod.DataSource = Model.prob_kod;
 	
@@ -214,7 +216,7 @@ namespace Dasta4
 					Init_dateTimePickerWithPrecisionProb_dat_do();
 				dateTimePickerWithPrecisionProb_dat_do.BindExact(Model.prob_dat_do);
 			}
-			checkBox_dateTimePickerWithPrecisionProb_dat_do.CheckedChanged += (o, e) =>
+			if (!_handlersAttached) checkBox_dateTimePickerWithPrecisionProb_dat_do.CheckedChanged += (o, e) =>
 			{
 				if (checkBox_dateTimePickerWithPrecisionProb_dat_do.Checked)
 				{
@@ -236,9 +238,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateProb_klin, labelProb_klinError);
 			comboBoxTypedProb_klin.Value = Model.prob_klin;
 			checkBox_comboBoxTypedProb_klin.Checked = comboBoxTypedProb_klin.Visible = Model.prob_klin != null;
-			comboBoxTypedProb_klin.TextChanged += (o, e) => ComboBoxTypedProb_klinChanged();
-			comboBoxTypedProb_klin.SelectedValueChanged += (o, e) => ComboBoxTypedProb_klinChanged();
-			checkBox_comboBoxTypedProb_klin.CheckedChanged += (e, o) => 
+			if (!_handlersAttached) comboBoxTypedProb_klin.TextChanged += (o, e) => ComboBoxTypedProb_klinChanged();
+			if (!_handlersAttached) comboBoxTypedProb_klin.SelectedValueChanged += (o, e) => ComboBoxTypedProb_klinChanged();
+			if (!_handlersAttached) checkBox_comboBoxTypedProb_klin.CheckedChanged += (e, o) => 
 			{ 
 				labelProb_klinError.Visible = comboBoxTypedProb_klin.Visible = checkBox_comboBoxTypedProb_klin.Checked;
 				if (checkBox_comboBoxTypedProb_klin.Checked)
@@ -253,9 +255,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateProb_okol, labelProb_okolError);
 			textBoxProb_okol.Text = Model.prob_okol;
 			checkBox_textBoxProb_okol.Checked = textBoxProb_okol.Enabled = Model.prob_okol != null;
-			textBoxProb_okol.TextChanged += (o, e) => TextBoxProb_okolChanged();
-			textBoxProb_okol.KeyUp += (o, e) => TextBoxProb_okolChanged();
-			checkBox_textBoxProb_okol.CheckedChanged += (e, o) => 
+			if (!_handlersAttached) textBoxProb_okol.TextChanged += (o, e) => TextBoxProb_okolChanged();
+			if (!_handlersAttached) textBoxProb_okol.KeyUp += (o, e) => TextBoxProb_okolChanged();
+			if (!_handlersAttached) checkBox_textBoxProb_okol.CheckedChanged += (e, o) => 
 			{ 
 				labelProb_okolError.Visible = textBoxProb_okol.Enabled = checkBox_textBoxProb_okol.Checked;
 				if (checkBox_textBoxProb_okol.Checked)
@@ -270,9 +272,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateProb_zav_text, labelProb_zav_textError);
 			textBoxProb_zav_text.Text = Model.prob_zav_text;
 			checkBox_textBoxProb_zav_text.Checked = textBoxProb_zav_text.Enabled = Model.prob_zav_text != null;
-			textBoxProb_zav_text.TextChanged += (o, e) => TextBoxProb_zav_textChanged();
-			textBoxProb_zav_text.KeyUp += (o, e) => TextBoxProb_zav_textChanged();
-			checkBox_textBoxProb_zav_text.CheckedChanged += (e, o) => 
+			if (!_handlersAttached) textBoxProb_zav_text.TextChanged += (o, e) => TextBoxProb_zav_textChanged();
+			if (!_handlersAttached) textBoxProb_zav_text.KeyUp += (o, e) => TextBoxProb_zav_textChanged();
+			if (!_handlersAttached) checkBox_textBoxProb_zav_text.CheckedChanged += (e, o) => 
 			{ 
 				labelProb_zav_textError.Visible = textBoxProb_zav_text.Enabled = checkBox_textBoxProb_zav_text.Checked;
 				if (checkBox_textBoxProb_zav_text.Checked)
@@ -287,9 +289,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateProb_stad_text, labelProb_stad_textError);
 			textBoxProb_stad_text.Text = Model.prob_stad_text;
 			checkBox_textBoxProb_stad_text.Checked = textBoxProb_stad_text.Enabled = Model.prob_stad_text != null;
-			textBoxProb_stad_text.TextChanged += (o, e) => TextBoxProb_stad_textChanged();
-			textBoxProb_stad_text.KeyUp += (o, e) => TextBoxProb_stad_textChanged();
-			checkBox_textBoxProb_stad_text.CheckedChanged += (e, o) => 
+			if (!_handlersAttached) textBoxProb_stad_text.TextChanged += (o, e) => TextBoxProb_stad_textChanged();
+			if (!_handlersAttached) textBoxProb_stad_text.KeyUp += (o, e) => TextBoxProb_stad_textChanged();
+			if (!_handlersAttached) checkBox_textBoxProb_stad_text.CheckedChanged += (e, o) => 
 			{ 
 				labelProb_stad_textError.Visible = textBoxProb_stad_text.Enabled = checkBox_textBoxProb_stad_text.Checked;
 				if (checkBox_textBoxProb_stad_text.Checked)
@@ -350,6 +352,8 @@ namespace Dasta4
 					SetValidationResult(Model.ValidateProb_stad_text, labelProb_stad_textError);
 				}
 			};
+
+			_handlersAttached = true;
 
 			VerticalFlowLayout.DoLayout(this);
 
