@@ -14,6 +14,7 @@ namespace Dasta4 {
         public static Func<anam_vykType, chvType, Task<bool>> chvRemove { get; set; }
 
         private anam_vykType _Model;
+        private bool _handlersAttached;
         public anam_vykType Model {
             get { return _Model; }
             set { _Model = value; }
@@ -47,10 +48,12 @@ namespace Dasta4 {
             // second time to an unchanged model.
             if (Model == model) return;
             Model = model;
+            bool attach = !_handlersAttached;
+            _handlersAttached = true;
 
             // Each click builds a new list dialog and moves the grid into its panel. Double-click
-            // and the button handlers are attached on every click.
-            linkLabelEx.Click += (o2, e2) => {
+            // is attached while the dialog is open and the button handlers belong to the dialog.
+            if (attach) linkLabelEx.Click += (o2, e2) => {
                 UserControlDataGridView udg = new UserControlDataGridView() {
                     Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right
                 };
@@ -68,7 +71,8 @@ namespace Dasta4 {
                         dg.ShowDialog();
                     }
                 };
-                dataGridViewExChv.DoubleClick += (o, e) => edit();
+                EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExChv.DoubleClick += gridDoubleClick;
                 udg.ButtonEdit.Click += (o, e) => edit();
                 udg.ButtonAdd.Click += (o, e) => {
                     var @control = new UserControlChvType {
@@ -95,6 +99,7 @@ namespace Dasta4 {
                 udg.PanelDgv.Controls.Add(dataGridViewExChv);
                 FormDialog fd = new FormDialog(udg) { Text = "významné výkony" };
                 fd.ShowDialog();
+                dataGridViewExChv.DoubleClick -= gridDoubleClick;
             };
             // The grid is bound directly to the model list. Adds, deletes and the count label all
             // depend on this link.
@@ -105,9 +110,9 @@ namespace Dasta4 {
                 // Checked is set before the CheckedChanged handler exists, so loading does not
                 // write back to the model.
                 textBoxVyk_souhrn_text.Enabled = checkBox_textBoxVyk_souhrn_text.Checked = Model.vyk_souhrn_text != null;
-                textBoxVyk_souhrn_text.TextChanged += (o, e) => TextBoxVyk_souhrn_textChanged();
-                textBoxVyk_souhrn_text.KeyUp += (o, e) => TextBoxVyk_souhrn_textChanged();
-                checkBox_textBoxVyk_souhrn_text.CheckedChanged += (e, o) => {
+                if (attach) textBoxVyk_souhrn_text.TextChanged += (o, e) => TextBoxVyk_souhrn_textChanged();
+                if (attach) textBoxVyk_souhrn_text.KeyUp += (o, e) => TextBoxVyk_souhrn_textChanged();
+                if (attach) checkBox_textBoxVyk_souhrn_text.CheckedChanged += (e, o) => {
                     // When unchecked, the error label is hidden and the summary text is stored as
                     // null, while the typed text stays in the box.
                     labelVyk_souhrn_textError.Visible = textBoxVyk_souhrn_text.Enabled = checkBox_textBoxVyk_souhrn_text.Checked;
