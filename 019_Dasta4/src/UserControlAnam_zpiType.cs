@@ -78,7 +78,8 @@ namespace Dasta4
                     }
                 };
 
-                dataGridViewExUniz.DoubleClick += (o, e) => edit();
+                EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExUniz.DoubleClick += gridDoubleClick;
                 uc.ButtonEdit.Click += (o, e) => edit();
 
                 uc.ButtonAdd.Click += (o, e) =>
@@ -109,6 +110,7 @@ namespace Dasta4
                 uc.PanelDgv.Controls.Add(dataGridViewExUniz);
 
                 new FormDialog(uc){Text = "zdravotní pomůcky a implantáty"}.ShowDialog();
+                dataGridViewExUniz.DoubleClick -= gridDoubleClick;
             };
 
             dataGridViewExUniz.DataSource = Model.uniz;
