@@ -23,6 +23,7 @@ namespace Dasta4 { public class UserControlAnyType : UserControlBaseWithCtx<Ctx>
     //:representace-v:modelClassName-anyType%ModelClassAny.AnyType
     public override ValidationProfile Profile { get; set; }
   //:reflection end
+  private EventHandler linkLabelExClick;
   public UserControlAnyType() {
     //:representace-d:modelClassName-anyType%ModelClassAny.AnyType
     InitializeComponent();
@@ -41,7 +42,8 @@ namespace Dasta4 { public class UserControlAnyType : UserControlBaseWithCtx<Ctx>
     if (this.Model == model) return;
     this.Model = model;
     //:representace-araw:modelClassName-anyType%ModelClassAny.AnyType
-    this.linkLabelEx.Click += (o2,e2) => {
+    if (this.linkLabelExClick != null) this.linkLabelEx.Click -= this.linkLabelExClick;
+    this.linkLabelExClick = (o2,e2) => {
       obvaRel.Controls.UserControlDataGridView dialogControl;
       // Anchoring on all four sides lets the grid area grow and shrink with the dialog.
       dialogControl = new obvaRel.Controls.UserControlDataGridView() { Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right };
@@ -64,6 +66,7 @@ namespace Dasta4 { public class UserControlAnyType : UserControlBaseWithCtx<Ctx>
       // ShowDialog blocks until the dialog closes, so the handler finishes only after editing.
       new obvaRel.Controls.FormDialog(dialogControl) { Text = "any" }.ShowDialog();
     };
+    this.linkLabelEx.Click += this.linkLabelExClick;
       //:representace-amme:modelClassName-anyType%ModelClassAny.AnyType:Model.any=(System.ComponentModel.BindingList<object>)Model.any
     this.dataGridViewExAny.DataSource = (System.ComponentModel.BindingList<object>)Model.any;
       //:representace-amme:modelClassName-anyType%ModelClassAny.AnyType:Model.any="any"+(Model.any.Any()?" ("+Model.any.Count()+")":"")
