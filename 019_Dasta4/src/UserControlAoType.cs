@@ -95,9 +95,10 @@ namespace Dasta4
 					}
 				};
 
-				// These handlers are attached each time the link is clicked, so earlier ones stay
-				// attached too.
-				dataGridViewExPatol_nativni.DoubleClick += (o, e) => edit();
+				// These handlers are attached each time the link is clicked. The grid's handler is
+				// removed again when the dialog closes.
+				EventHandler doubleClick = (o, e) => edit();
+				dataGridViewExPatol_nativni.DoubleClick += doubleClick;
 				ucDgv.ButtonEdit.Click += (o, e) => edit();
 				ucDgv.ButtonAdd.Click += (o, e) =>
 				{
@@ -137,6 +138,7 @@ namespace Dasta4
 				var f = new FormDialog(ucDgv) { Text = "patol_nativni" };
 
 				f.ShowDialog();
+				dataGridViewExPatol_nativni.DoubleClick -= doubleClick;
 			};
 			// The grid shows the model's own list, so items added through the dialog appear as
 			// rows without copying.
