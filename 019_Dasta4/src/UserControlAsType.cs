@@ -10,6 +10,9 @@ namespace Dasta4 {
 		public asType Model { get; set; }
 	public override IValidatable Validatable { get { return this.Model; } } 
 		public override ValidationProfile Profile { get; set; }
+		// Control event handlers are attached on the first bind only and stay idle while a model loads.
+		private bool handlersAttached;
+		private bool binding;
 		
 		public UserControlAsType() {
 			this.InitializeComponent();
@@ -18,11 +21,13 @@ namespace Dasta4 {
 		
 		public override void Bind(IValidatable model) { this.BindExact((ModelIValidatable)model); }
 		public void BindExact(ModelIValidatable model) {
-			// Rebinding the same model does nothing, so its event handlers are attached only when
-			// a different model arrives.
+			// Rebinding the same model does nothing; control event handlers are attached only on
+			// the first bind.
 			if(this.Model==model) return;
+			if(this.Model!=null) ((INotifyPropertyChanged)this.Model).PropertyChanged-=this.ModelPropertyChanged;
 			this.Model		=model;
-			this.linkLabelExAsAny.Click+=(o,e)=>{
+			this.binding=true;
+			if(!this.handlersAttached) this.linkLabelExAsAny.Click+=(o,e)=>{
 				// Clicking the link does nothing while the block is switched off.
 				if(this.Model.asAny==null) return;
 				var userControl=new UserControlAnyType() { Profile=this.Profile, Ctx=this.Ctx };
@@ -30,7 +35,7 @@ namespace Dasta4 {
 				var form=new obvaRel.Controls.FormDialog(userControl) { Text="firemní blok" };
 				form.ShowDialog();
 			};
-			// Each field's text is set before its TextChanged and KeyUp handlers are attached, so
+			// Each field's text is set while its TextChanged and KeyUp handlers are absent or idle, so
 			// loading the model does not write back into it or re-run the empty-to-null
 			// conversion.
 			this.SetValidationResult(this.Model.ValidateObsah,this.labelObsahError);
@@ -39,11 +44,12 @@ namespace Dasta4 {
 		checkBox_textBoxObsah.Checked=
 			textBoxObsah.Enabled=
 			Model.obsah!=null;
-			this.textBoxObsah.TextChanged+=(o,e)=>TextBoxObsahChanged();
-			this.textBoxObsah.KeyUp+=(o,e)=>TextBoxObsahChanged();
-			this.checkBox_textBoxObsah.CheckedChanged+=(e,o)=>{
+			if(!this.handlersAttached) this.textBoxObsah.TextChanged+=(o,e)=>{ if(!this.binding) TextBoxObsahChanged(); };
+			if(!this.handlersAttached) this.textBoxObsah.KeyUp+=(o,e)=>TextBoxObsahChanged();
+			if(!this.handlersAttached) this.checkBox_textBoxObsah.CheckedChanged+=(e,o)=>{
 				// Unchecking hides the error label as well as disabling the box, so a field left
 				// out of the message shows no stale error.
+				if(this.binding) return;
 				labelObsahError.Visible=this.textBoxObsah.Enabled=this.checkBox_textBoxObsah.Checked;
 				if(this.checkBox_textBoxObsah.Checked) {
 					this.Model.obsah=this.textBoxObsah.Text;
@@ -60,9 +66,10 @@ namespace Dasta4 {
 		checkBox_textBoxVnitrni.Checked=
 			textBoxVnitrni.Enabled=
 			Model.vnitrni!=null;
-			this.textBoxVnitrni.TextChanged+=(o,e)=>TextBoxVnitrniChanged();
-			this.textBoxVnitrni.KeyUp+=(o,e)=>TextBoxVnitrniChanged();
-			this.checkBox_textBoxVnitrni.CheckedChanged+=(e,o)=>{
+			if(!this.handlersAttached) this.textBoxVnitrni.TextChanged+=(o,e)=>{ if(!this.binding) TextBoxVnitrniChanged(); };
+			if(!this.handlersAttached) this.textBoxVnitrni.KeyUp+=(o,e)=>TextBoxVnitrniChanged();
+			if(!this.handlersAttached) this.checkBox_textBoxVnitrni.CheckedChanged+=(e,o)=>{
+				if(this.binding) return;
 				labelVnitrniError.Visible=this.textBoxVnitrni.Enabled=this.checkBox_textBoxVnitrni.Checked;
 				if(this.checkBox_textBoxVnitrni.Checked) {
 					this.Model.vnitrni=this.textBoxVnitrni.Text;
@@ -79,9 +86,10 @@ namespace Dasta4 {
 		checkBox_textBoxSdeleni.Checked=
 			textBoxSdeleni.Enabled=
 			Model.sdeleni!=null;
-			this.textBoxSdeleni.TextChanged+=(o,e)=>TextBoxSdeleniChanged();
-			this.textBoxSdeleni.KeyUp+=(o,e)=>TextBoxSdeleniChanged();
-			this.checkBox_textBoxSdeleni.CheckedChanged+=(e,o)=>{
+			if(!this.handlersAttached) this.textBoxSdeleni.TextChanged+=(o,e)=>{ if(!this.binding) TextBoxSdeleniChanged(); };
+			if(!this.handlersAttached) this.textBoxSdeleni.KeyUp+=(o,e)=>TextBoxSdeleniChanged();
+			if(!this.handlersAttached) this.checkBox_textBoxSdeleni.CheckedChanged+=(e,o)=>{
+				if(this.binding) return;
 				labelSdeleniError.Visible=this.textBoxSdeleni.Enabled=this.checkBox_textBoxSdeleni.Checked;
 				if(this.checkBox_textBoxSdeleni.Checked) {
 					this.Model.sdeleni=this.textBoxSdeleni.Text;
@@ -98,9 +106,10 @@ namespace Dasta4 {
 		checkBox_textBoxHeslo.Checked=
 			textBoxHeslo.Enabled=
 			Model.heslo!=null;
-			this.textBoxHeslo.TextChanged+=(o,e)=>TextBoxHesloChanged();
-			this.textBoxHeslo.KeyUp+=(o,e)=>TextBoxHesloChanged();
-			this.checkBox_textBoxHeslo.CheckedChanged+=(e,o)=>{
+			if(!this.handlersAttached) this.textBoxHeslo.TextChanged+=(o,e)=>{ if(!this.binding) TextBoxHesloChanged(); };
+			if(!this.handlersAttached) this.textBoxHeslo.KeyUp+=(o,e)=>TextBoxHesloChanged();
+			if(!this.handlersAttached) this.checkBox_textBoxHeslo.CheckedChanged+=(e,o)=>{
+				if(this.binding) return;
 				labelHesloError.Visible=this.textBoxHeslo.Enabled=this.checkBox_textBoxHeslo.Checked;
 				if(this.checkBox_textBoxHeslo.Checked) {
 					this.Model.heslo=this.textBoxHeslo.Text;
@@ -119,7 +128,8 @@ namespace Dasta4 {
 			this.linkLabelExAsAny.Visible=
 				this.checkBox_linkLabelExAsAny.Checked=
 				Model.asAny!=null;
-			this.checkBox_linkLabelExAsAny.CheckedChanged+=(o,e)=>{
+			if(!this.handlersAttached) this.checkBox_linkLabelExAsAny.CheckedChanged+=(o,e)=>{
+				if(this.binding) return;
 				if(this.checkBox_linkLabelExAsAny.Checked) {
 					this.linkLabelExAsAny.Visible=true;
 					// Re-checking reuses the block still bound to the link label, so a block
@@ -143,9 +153,10 @@ namespace Dasta4 {
 		checkBox_comboBoxTypedPoradi.Checked=
 			comboBoxTypedPoradi.Visible=
 			Model.poradi!=null;
-			this.comboBoxTypedPoradi.TextChanged+=(o,e)=>ComboBoxTypedPoradiChanged();
-			this.comboBoxTypedPoradi.SelectedValueChanged+=(o,e)=>ComboBoxTypedPoradiChanged();
-			this.checkBox_comboBoxTypedPoradi.CheckedChanged+=(e,o)=>{
+			if(!this.handlersAttached) this.comboBoxTypedPoradi.TextChanged+=(o,e)=>{ if(!this.binding) ComboBoxTypedPoradiChanged(); };
+			if(!this.handlersAttached) this.comboBoxTypedPoradi.SelectedValueChanged+=(o,e)=>{ if(!this.binding) ComboBoxTypedPoradiChanged(); };
+			if(!this.handlersAttached) this.checkBox_comboBoxTypedPoradi.CheckedChanged+=(e,o)=>{
+				if(this.binding) return;
 				labelPoradiError.Visible=this.comboBoxTypedPoradi.Visible=this.checkBox_comboBoxTypedPoradi.Checked;
 				if(this.checkBox_comboBoxTypedPoradi.Checked) {
 					this.Model.poradi=this.comboBoxTypedPoradi.Value;
@@ -161,8 +172,10 @@ namespace Dasta4 {
 			this.SetValidationResult(this.Model.ValidateTyp,this.labelTypError);
 		comboBoxTypedTyp.Value=
 			Model.typ;
-			this.comboBoxTypedTyp.TextChanged+=(o,e)=>ComboBoxTypedTypChanged();
-			this.comboBoxTypedTyp.SelectedValueChanged+=(o,e)=>ComboBoxTypedTypChanged();
+			if(!this.handlersAttached) this.comboBoxTypedTyp.TextChanged+=(o,e)=>{ if(!this.binding) ComboBoxTypedTypChanged(); };
+			if(!this.handlersAttached) this.comboBoxTypedTyp.SelectedValueChanged+=(o,e)=>{ if(!this.binding) ComboBoxTypedTypChanged(); };
+			this.handlersAttached=true;
+			this.binding=false;
 			((INotifyPropertyChanged)model).PropertyChanged+=this.ModelPropertyChanged;
 			// Layout runs after visibility is set for every row, so hidden combo boxes and link
 			// labels are taken into account.
