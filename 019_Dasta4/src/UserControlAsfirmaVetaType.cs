@@ -16,6 +16,10 @@ namespace Dasta4
     /// </summary>
     public asfirmaVetaType Model { get; set; }
 
+    private bool handlersAttached;
+
+    private PropertyChangedEventHandler modelChangedHandler;
+
     public override IValidatable Validatable
     {
       get
@@ -41,25 +45,27 @@ namespace Dasta4
 
     public void BindExact(asfirmaVetaType model)
     {
-      // Binding the same record twice returns early. A different record attaches a new set of
-      // handlers without removing the earlier ones, so every bind adds more listeners to the
-      // controls.
+      // Binding the same record twice returns early. The control handlers are attached once and
+      // always act on the current Model; the change listener moves from the old record to the new one.
       if (Model == model) return;
+      if (Model != null) Model.PropertyChanged -= modelChangedHandler;
       Model = model;
+      bool first = !handlersAttached;
+      handlersAttached = true;
 
       SetValidationResult(Model.ValidateKlic, labelKlicError);
       textBoxKlic.Text = Model.klic;
       // Both TextChanged and KeyUp call the same handler, so one keystroke can store and validate
       // the value twice. Each call writes the same value.
-      textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged(); ;
-      textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged(); ;
+      if (first) textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged(); ;
+      if (first) textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged(); ;
 
       SetValidationResult(Model.ValidateN55, labelN55Error);
       textBoxN55.Text = Model.n55;
       checkBox_textBoxN55.Checked = textBoxN55.Enabled = Model.n55 != null;
-      textBoxN55.TextChanged += (o, e) => TextBoxN55Changed(); ;
-      textBoxN55.KeyUp += (o, e) => TextBoxN55Changed(); ;
-      checkBox_textBoxN55.CheckedChanged += (e, o) =>
+      if (first) textBoxN55.TextChanged += (o, e) => TextBoxN55Changed(); ;
+      if (first) textBoxN55.KeyUp += (o, e) => TextBoxN55Changed(); ;
+      if (first) checkBox_textBoxN55.CheckedChanged += (e, o) =>
       {
         labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked;
         if (checkBox_textBoxN55.Checked)
@@ -76,9 +82,9 @@ namespace Dasta4
       SetValidationResult(Model.ValidatePoradi, labelPoradiError);
       textBoxPoradi.Text = Model.poradi;
       checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = Model.poradi != null;
-      textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged(); ;
-      textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged(); ;
-      checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
+      if (first) textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged(); ;
+      if (first) textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged(); ;
+      if (first) checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
       {
         labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
         if (checkBox_textBoxPoradi.Checked)
@@ -95,8 +101,8 @@ namespace Dasta4
       // value, which becomes the model value if the user later ticks the checkbox.
       if (Model.plati_od.HasValue) nullableDatePickerPlati_od.Value = Model.plati_od.Value;
       checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od.HasValue;
-      nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
-      checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
+      if (first) nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
+      if (first) checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
       {
         labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
         if (checkBox_nullableDatePickerPlati_od.Checked)
@@ -113,8 +119,8 @@ namespace Dasta4
       SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
       if (Model.plati_do.HasValue) nullableDatePickerPlati_do.Value = Model.plati_do.Value;
       checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do.HasValue;
-      nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
-      checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
+      if (first) nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
+      if (first) checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
       {
         labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
         if (checkBox_nullableDatePickerPlati_do.Checked)
@@ -129,7 +135,7 @@ namespace Dasta4
       // Keeps the editor in sync when the record is changed from elsewhere. Writing the text box
       // raises TextChanged, which writes the same value back to the model, so the model setter is
       // re-entered once per external change.
-      model.PropertyChanged += (o, e) =>
+      model.PropertyChanged += modelChangedHandler = (o, e) =>
       {
         if (e.PropertyName == "klic")
         {
