@@ -263,8 +263,10 @@ namespace Dasta4
 			// The source entries map to items with Value = klic and Text = n55, matching the
 			// ValueMember and DisplayMember set in InitializeComponent. The source must be set
 			// before SetValue so the stored key can be matched to an item.
+			var vklic = Model.vklic;
 			comboBoxTypedVklic.DataSource = Model.vklic_ValueSet.Select(o => new TextValue() { Value = o.klic, Text = o.n55 }).ToArray();
-			ControlUtil.SetValue(comboBoxTypedVklic, Model.vklic);
+			ControlUtil.SetValue(comboBoxTypedVklic, vklic);
+			Model.vklic = vklic;
 			// The combo box is hidden rather than disabled when its checkbox is off, unlike the
 			// text boxes.
 			comboBoxTypedVklic.Visible = checkBox_comboBoxTypedVklic.Checked = Model.vklic != null;
