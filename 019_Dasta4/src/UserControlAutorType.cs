@@ -31,6 +31,7 @@ namespace Dasta4
         public ComboBoxTyped<string> comboBoxTypedRole_klic;
         public LinkLabel linkLabelRole_klic_RefResolver;
         public LinkLabel linkLabelRole_klic_RefResolver2;
+        private bool roleKlicRefResolverClickAttached;
         public Label labelRole_klicError;
         public System.Windows.Forms.CheckBox checkBox_textBoxRole_text;
         public System.Windows.Forms.TextBox textBoxRole_text;
@@ -64,10 +65,12 @@ namespace Dasta4
         public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType model)
         {
             // Rebinding the same instance returns at once, so the handlers below are not attached
-            // a second time for it. A different model passes through and attaches its own set.
+            // a second time for it. A different model passes through and attaches its own set,
+            // apart from the Zobrazit click handler, which reads Model and is attached only once.
             if (Model == model) return;
             Model = model;
             // bind ID of referenced role_klic
+            if (!roleKlicRefResolverClickAttached)
             linkLabelRole_klic_RefResolver.Click += (o, e) =>
             {
                 // Zobrazit does nothing when the role key has no resolved record. Otherwise it
@@ -79,6 +82,7 @@ namespace Dasta4
                 form.Text = "profesionální role autora - klíč";
                 form.ShowDialog();
             };
+            roleKlicRefResolverClickAttached = true;
             // bind Value of id_zp
             SetValidationResult(Model.ValidateId_zp, labelId_zpError);
             textBoxId_zp.Text = Model.id_zp;
@@ -175,7 +179,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateRole_klic, labelRole_klicError);
             // The list is rebuilt from the model's value set on each bind. Each item keeps klic as
             // the value and nazev as the shown text, which match ValueMember and DisplayMember.
+            var role_klic = Model.role_klic;
             comboBoxTypedRole_klic.DataSource = Model.role_klic_ValueSet.Select(o => new TextValue { Value = o.klic, Text = o.nazev }).ToArray();
+            Model.role_klic = role_klic;
             comboBoxTypedRole_klic.SetValue(Model.role_klic);
             // The role combo is shown or hidden instead of enabled or disabled as the text boxes
             // are. An unchecked role therefore takes no space for a choice.
