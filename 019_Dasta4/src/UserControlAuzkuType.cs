@@ -58,6 +58,8 @@ namespace Dasta4
 		public UserControl_choice_019 userControl_choice_0;
 
 		urn_cz__mzcr_ns_dasta_ds4_ds_ip.auzkuType _model;
+		bool _handlersAttached;
+		PropertyChangedEventHandler _modelPropertyChanged;
 		
 		// XmlSerializableUserControlGenerator - public Property
 		public urn_cz__mzcr_ns_dasta_ds4_ds_ip.auzkuType Model
@@ -90,10 +92,10 @@ namespace Dasta4
        		// XmlSerializableUserControlGenerator - Bind to object using exact type check 
 		public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.auzkuType model)
 		{
-			// Rebinding the same instance returns early; without this guard every click,
-			// CheckedChanged and PropertyChanged handler below would be attached a second time and
-			// fire twice per event.
+			// Rebinding the same instance returns early. Control handlers are attached only on the
+			// first bind, and the PropertyChanged handler moves from the old model to the new one.
 			if (Model == model) return;
+			if (Model != null) ((INotifyPropertyChanged)Model).PropertyChanged -= _modelPropertyChanged;
 			Model = model;
 			
 			// Controls for dat_du
@@ -103,7 +105,7 @@ namespace Dasta4
 			userControl_choice_0.BindExact(Model._choice_0);
 			
 			// Control p_pracovisteType
-			linkLabelExP_pracoviste.Click += (o,e) => {
+			if (!_handlersAttached) linkLabelExP_pracoviste.Click += (o,e) => {
 		 		// Clicking the link before a workplace object exists does nothing, because there
 		 		// is nothing yet to open for editing.
 		 		if(Model.p_pracoviste == null) return;
@@ -116,7 +118,7 @@ namespace Dasta4
 			linkLabelExP_pracoviste.BindExact(Model.p_pracoviste);
 			
 			// Control p_pracovnikType
-			linkLabelExP_pracovnik.Click += (o,e) => {
+			if (!_handlersAttached) linkLabelExP_pracovnik.Click += (o,e) => {
 		 		if(Model.p_pracovnik == null) return;
 		 		var uc = new UserControlPracovnikType() { Profile = this.Profile, Ctx = this.Ctx };
 		 		uc.BindExact(Model.p_pracovnik);
@@ -128,10 +130,10 @@ namespace Dasta4
 			if(Model.p_pracovnik != null) {
 				linkLabelExP_pracovnik.BindExact(Model.p_pracovnik);
 			}
-			// Visibility and the checkbox are set before the CheckedChanged handler is attached,
-			// so this initial state does not run the writeback logic.
+			// On the first bind, visibility and the checkbox are set before the CheckedChanged
+			// handler is attached, so this initial state does not run the writeback logic.
 			linkLabelExP_pracovnik.Visible = checkBox_linkLabelExP_pracovnik.Checked = Model.p_pracovnik != null; 
-			checkBox_linkLabelExP_pracovnik.CheckedChanged += (o,e) => {
+			if (!_handlersAttached) checkBox_linkLabelExP_pracovnik.CheckedChanged += (o,e) => {
 				if(checkBox_linkLabelExP_pracovnik.Checked) {
 					linkLabelExP_pracovnik.Visible = true;
 					
@@ -158,10 +160,10 @@ namespace Dasta4
 			// non-null, so an empty-string note still counts as present here until the user edits
 			// it.
 			checkBox_textBoxPozn.Checked = textBoxPozn.Enabled = Model.pozn != null;
-			textBoxPozn.TextChanged += (o,e) => TextBoxPoznChanged();
-			textBoxPozn.KeyUp += (o,e) => TextBoxPoznChanged();
+			if (!_handlersAttached) textBoxPozn.TextChanged += (o,e) => TextBoxPoznChanged();
+			if (!_handlersAttached) textBoxPozn.KeyUp += (o,e) => TextBoxPoznChanged();
 	
-			checkBox_textBoxPozn.CheckedChanged += (e,o) => {
+			if (!_handlersAttached) checkBox_textBoxPozn.CheckedChanged += (e,o) => {
 		 		// writeback
 		 		labelPoznError.Visible = textBoxPozn.Enabled = checkBox_textBoxPozn.Checked;
 		 		if(checkBox_textBoxPozn.Checked) {
@@ -178,7 +180,7 @@ namespace Dasta4
 			textBoxPozn.Enabled = checkBox_textBoxPozn.Checked = Model.pozn != null;
 			
 			// Control firemniAnyType -- auzkuAny
-			linkLabelExAuzkuAny.Click += (o,e) => {
+			if (!_handlersAttached) linkLabelExAuzkuAny.Click += (o,e) => {
 		 		if(Model.auzkuAny == null) return;
 		 		var uc = new UserControlAnyType() { Profile = this.Profile, Ctx = this.Ctx };
 		 		uc.BindExact(Model.auzkuAny);
@@ -191,7 +193,7 @@ namespace Dasta4
 				linkLabelExAuzkuAny.BindExact(Model.auzkuAny);
 			}
 			linkLabelExAuzkuAny.Visible = checkBox_linkLabelExAuzkuAny.Checked = Model.auzkuAny != null; 
-			checkBox_linkLabelExAuzkuAny.CheckedChanged += (o,e) => {
+			if (!_handlersAttached) checkBox_linkLabelExAuzkuAny.CheckedChanged += (o,e) => {
 				if(checkBox_linkLabelExAuzkuAny.Checked) {
 					linkLabelExAuzkuAny.Visible = true;
 					
@@ -211,19 +213,19 @@ namespace Dasta4
 			// Control indikaceType -- indikace
 			SetValidationResult(Model.ValidateIndikace, labelIndikaceError);
 			comboBoxTypedIndikace.Value = Model.indikace;
-			comboBoxTypedIndikace.TextChanged += (o,e) => 
+			if (!_handlersAttached) comboBoxTypedIndikace.TextChanged += (o,e) => 
 				ComboBoxTypedIndikaceChanged();
-			comboBoxTypedIndikace.SelectedValueChanged += (o,e) =>
+			if (!_handlersAttached) comboBoxTypedIndikace.SelectedValueChanged += (o,e) =>
 				ComboBoxTypedIndikaceChanged();
 			
 			// Control dokladType_typ -- doklad_typ
 			SetValidationResult(Model.ValidateDoklad_typ, labelDoklad_typError);
 			textBoxDoklad_typ.Text = Model.doklad_typ;
 			checkBox_textBoxDoklad_typ.Checked = textBoxDoklad_typ.Enabled = Model.doklad_typ != null;
-			textBoxDoklad_typ.TextChanged += (o,e) => TextBoxDoklad_typChanged();
-			textBoxDoklad_typ.KeyUp += (o,e) => TextBoxDoklad_typChanged();
+			if (!_handlersAttached) textBoxDoklad_typ.TextChanged += (o,e) => TextBoxDoklad_typChanged();
+			if (!_handlersAttached) textBoxDoklad_typ.KeyUp += (o,e) => TextBoxDoklad_typChanged();
 	
-			checkBox_textBoxDoklad_typ.CheckedChanged += (e,o) => {
+			if (!_handlersAttached) checkBox_textBoxDoklad_typ.CheckedChanged += (e,o) => {
 		 		// writeback
 		 		labelDoklad_typError.Visible = textBoxDoklad_typ.Enabled = checkBox_textBoxDoklad_typ.Checked;
 		 		if(checkBox_textBoxDoklad_typ.Checked) {
@@ -238,10 +240,10 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateDoklad_kod, labelDoklad_kodError);
 			textBoxDoklad_kod.Text = Model.doklad_kod;
 			checkBox_textBoxDoklad_kod.Checked = textBoxDoklad_kod.Enabled = Model.doklad_kod != null;
-			textBoxDoklad_kod.TextChanged += (o,e) => TextBoxDoklad_kodChanged();
-			textBoxDoklad_kod.KeyUp += (o,e) => TextBoxDoklad_kodChanged();
+			if (!_handlersAttached) textBoxDoklad_kod.TextChanged += (o,e) => TextBoxDoklad_kodChanged();
+			if (!_handlersAttached) textBoxDoklad_kod.KeyUp += (o,e) => TextBoxDoklad_kodChanged();
 	
-			checkBox_textBoxDoklad_kod.CheckedChanged += (e,o) => {
+			if (!_handlersAttached) checkBox_textBoxDoklad_kod.CheckedChanged += (e,o) => {
 		 		// writeback
 		 		labelDoklad_kodError.Visible = textBoxDoklad_kod.Enabled = checkBox_textBoxDoklad_kod.Checked;
 		 		if(checkBox_textBoxDoklad_kod.Checked) {
@@ -255,9 +257,9 @@ namespace Dasta4
 			// Control typpolVyrType -- typpol_vz
 			SetValidationResult(Model.ValidateTyppol_vz, labelTyppol_vzError);
 			comboBoxTypedTyppol_vz.Value = Model.typpol_vz;
-			comboBoxTypedTyppol_vz.TextChanged += (o,e) => 
+			if (!_handlersAttached) comboBoxTypedTyppol_vz.TextChanged += (o,e) => 
 				ComboBoxTypedTyppol_vzChanged();
-			comboBoxTypedTyppol_vz.SelectedValueChanged += (o,e) =>
+			if (!_handlersAttached) comboBoxTypedTyppol_vz.SelectedValueChanged += (o,e) =>
 				ComboBoxTypedTyppol_vzChanged();
 			
 			// Control ciselnikMkn10_5VetaType / diag_RefResolver
@@ -266,13 +268,13 @@ namespace Dasta4
 			// SetValue. A code that is not in the set cannot be selected from this drop-down list.
 			comboBoxTypedDiag.DataSource = Model.diag_ValueSet.Select(o => new TextValue{ Value = o.kod, Text = o.naz }).ToArray();
 			comboBoxTypedDiag.SetValue(Model.diag);
-			comboBoxTypedDiag.TextChanged += (o,e) => 
+			if (!_handlersAttached) comboBoxTypedDiag.TextChanged += (o,e) => 
 				ComboBoxTypedDiagChanged();
-			comboBoxTypedDiag.SelectedValueChanged += (o,e) =>
+			if (!_handlersAttached) comboBoxTypedDiag.SelectedValueChanged += (o,e) =>
 				ComboBoxTypedDiagChanged();
 			// The dialog opens only when the model can resolve the current code to a code-list
 			// entry; if there is none, the click does nothing.
-			linkLabelDiag_RefResolver.Click += (o,e) => {
+			if (!_handlersAttached) linkLabelDiag_RefResolver.Click += (o,e) => {
 		 		if(Model.diag_RefResolver == null) return;
 		 		var uc = new UserControlCiselnikMkn10_5VetaType() { Profile = this.Profile, Ctx = this.Ctx };
 		 		uc.BindExact(Model.diag_RefResolver);
@@ -285,10 +287,10 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateElabidzad_sk, labelElabidzad_skError);
 			textBoxElabidzad_sk.Text = Model.elabidzad_sk;
 			checkBox_textBoxElabidzad_sk.Checked = textBoxElabidzad_sk.Enabled = Model.elabidzad_sk != null;
-			textBoxElabidzad_sk.TextChanged += (o,e) => TextBoxElabidzad_skChanged();
-			textBoxElabidzad_sk.KeyUp += (o,e) => TextBoxElabidzad_skChanged();
+			if (!_handlersAttached) textBoxElabidzad_sk.TextChanged += (o,e) => TextBoxElabidzad_skChanged();
+			if (!_handlersAttached) textBoxElabidzad_sk.KeyUp += (o,e) => TextBoxElabidzad_skChanged();
 	
-			checkBox_textBoxElabidzad_sk.CheckedChanged += (e,o) => {
+			if (!_handlersAttached) checkBox_textBoxElabidzad_sk.CheckedChanged += (e,o) => {
 		 		// writeback
 		 		labelElabidzad_skError.Visible = textBoxElabidzad_sk.Enabled = checkBox_textBoxElabidzad_sk.Checked;
 		 		if(checkBox_textBoxElabidzad_sk.Checked) {
@@ -300,7 +302,7 @@ namespace Dasta4
 			textBoxElabidzad_sk.Enabled = checkBox_textBoxElabidzad_sk.Checked = Model.elabidzad_sk != null;
 			
 			// Events handling - redirecting from model to controls
-			((INotifyPropertyChanged)model).PropertyChanged += (o,e) => {
+			if (_modelPropertyChanged == null) _modelPropertyChanged = (o,e) => {
 				// When a staff member is assigned from code, setting the checkbox runs its
 				// handler. That handler finds a non-null model value and keeps it, so the rebind
 				// that follows keeps the link label and the model in step.
@@ -336,6 +338,8 @@ namespace Dasta4
 					SetValidationResult(Model.ValidateElabidzad_sk, labelElabidzad_skError);
 				}
 			};
+			((INotifyPropertyChanged)model).PropertyChanged += _modelPropertyChanged;
+			_handlersAttached = true;
 			
 			// Layout and OnBound run last so that visibility changes made during binding are
 			// reflected in the flow layout.
