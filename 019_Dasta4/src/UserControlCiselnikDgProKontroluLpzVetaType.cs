@@ -74,6 +74,7 @@ namespace Dasta4 {
     public Label labelPlati_doError;
 
     ciselnikDgProKontroluLpzVetaType _model;
+    private PropertyChangedEventHandler _modelPropertyChanged;
     public ciselnikDgProKontroluLpzVetaType Model {
       get => _model;
       set => _model = value;
@@ -113,6 +114,7 @@ namespace Dasta4 {
       // Binding the same instance again is a no-op. This keeps a second set of handlers from being
       // attached to an unchanged model.
       if (Model == model) return;
+      if (Model != null) Model.PropertyChanged -= _modelPropertyChanged;
       Model = model;
 
       // The error label is filled from the current model state before any edit, so a loaded record
@@ -337,7 +339,7 @@ namespace Dasta4 {
       // the same text back does not raise TextChanged again, so a change that started in a text
       // box ends here instead of looping. The property names are matched as literal strings and
       // must equal the model's member names exactly.
-      model.PropertyChanged += (o, e) => {
+      _modelPropertyChanged = (o, e) => {
         // Each branch returns after its match, so one notification updates exactly one field.
         // Names that match no branch are ignored.
         if (e.PropertyName == "kod") {
@@ -426,6 +428,7 @@ namespace Dasta4 {
           return;
         }
       };
+      model.PropertyChanged += _modelPropertyChanged;
 
       // Layout runs after all Visible flags are final, so hidden date pickers and error labels are
       // laid out in their bound state.
