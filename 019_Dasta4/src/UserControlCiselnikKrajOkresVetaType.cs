@@ -81,6 +81,7 @@ namespace Dasta4 {
 		public Label labelSkupina_platnosti_13Error;
 
 		private ciselnikKrajOkresVetaType currentModel;
+		private bool handlersAttached;
 		public ciselnikKrajOkresVetaType Model {
 			get { return currentModel; }
 			set { currentModel = value; }
@@ -127,6 +128,7 @@ namespace Dasta4 {
 			// Reference comparison, so a different record with equal values is still bound in
 			// full.
 			if (Model == model) return;
+			if (Model != null) ((INotifyPropertyChanged)Model).PropertyChanged -= ModelPropertyChanged;
 			Model = model;
 
 			// The error label is filled before the field gets its value, from what the record
@@ -137,8 +139,8 @@ namespace Dasta4 {
 			// not write back into the record. TextChanged and KeyUp both call the same handler, so
 			// one keystroke can run it twice; the handler only copies the text and revalidates, so
 			// a second run changes nothing.
-			textBoxKod.TextChanged += (o, e) => TextBoxKodChanged();
-			textBoxKod.KeyUp += (o, e) => TextBoxKodChanged();
+			if(!handlersAttached) textBoxKod.TextChanged += (o, e) => TextBoxKodChanged();
+			if(!handlersAttached) textBoxKod.KeyUp += (o, e) => TextBoxKodChanged();
 
 			SetValidationResult(Model.ValidateOblast, labelOblastError);
 			textBoxOblast.Text = Model.oblast;
@@ -147,12 +149,12 @@ namespace Dasta4 {
 			// exactly when the record value is not null. It is set here before the CheckedChanged
 			// handler exists, so the initial state does not write to the record.
 			checkBox_textBoxOblast.Checked = textBoxOblast.Enabled = f = Model.oblast != null;
-			textBoxOblast.TextChanged += (o, e) => TextBoxOblastChanged();
-			textBoxOblast.KeyUp += (o, e) => TextBoxOblastChanged();
+			if(!handlersAttached) textBoxOblast.TextChanged += (o, e) => TextBoxOblastChanged();
+			if(!handlersAttached) textBoxOblast.KeyUp += (o, e) => TextBoxOblastChanged();
 			// Ticking copies the box text into the record as it stands, which may be an empty
 			// string rather than null, and moves focus to the box. Unticking stores null and hides
 			// the error label, while the text stays in the box.
-			checkBox_textBoxOblast.CheckedChanged += (e, o) => {
+			if(!handlersAttached) checkBox_textBoxOblast.CheckedChanged += (e, o) => {
 				labelOblastError.Visible = textBoxOblast.Enabled = checkBox_textBoxOblast.Checked;
 				if(checkBox_textBoxOblast.Checked) {
 					Model.oblast = textBoxOblast.Text;
@@ -168,9 +170,9 @@ namespace Dasta4 {
 			SetValidationResult(Model.ValidateKraj_v_oblasti, labelKraj_v_oblastiError);
 			textBoxKraj_v_oblasti.Text = Model.kraj_v_oblasti;
 			checkBox_textBoxKraj_v_oblasti.Checked = textBoxKraj_v_oblasti.Enabled = f = Model.kraj_v_oblasti != null;
-			textBoxKraj_v_oblasti.TextChanged += (o, e) => TextBoxKraj_v_oblastiChanged();
-			textBoxKraj_v_oblasti.KeyUp += (o, e) => TextBoxKraj_v_oblastiChanged();
-			checkBox_textBoxKraj_v_oblasti.CheckedChanged += (e, o) => {
+			if(!handlersAttached) textBoxKraj_v_oblasti.TextChanged += (o, e) => TextBoxKraj_v_oblastiChanged();
+			if(!handlersAttached) textBoxKraj_v_oblasti.KeyUp += (o, e) => TextBoxKraj_v_oblastiChanged();
+			if(!handlersAttached) checkBox_textBoxKraj_v_oblasti.CheckedChanged += (e, o) => {
 				labelKraj_v_oblastiError.Visible = textBoxKraj_v_oblasti.Enabled = checkBox_textBoxKraj_v_oblasti.Checked;
 				if(checkBox_textBoxKraj_v_oblasti.Checked) {
 					Model.kraj_v_oblasti = textBoxKraj_v_oblasti.Text;
@@ -184,9 +186,9 @@ namespace Dasta4 {
 			SetValidationResult(Model.ValidateOkres_v_kraji, labelOkres_v_krajiError);
 			textBoxOkres_v_kraji.Text = Model.okres_v_kraji;
 			checkBox_textBoxOkres_v_kraji.Checked = textBoxOkres_v_kraji.Enabled = f = Model.okres_v_kraji != null;
-			textBoxOkres_v_kraji.TextChanged += (o, e) => TextBoxOkres_v_krajiChanged();
-			textBoxOkres_v_kraji.KeyUp += (o, e) => TextBoxOkres_v_krajiChanged();
-			checkBox_textBoxOkres_v_kraji.CheckedChanged += (e, o) => {
+			if(!handlersAttached) textBoxOkres_v_kraji.TextChanged += (o, e) => TextBoxOkres_v_krajiChanged();
+			if(!handlersAttached) textBoxOkres_v_kraji.KeyUp += (o, e) => TextBoxOkres_v_krajiChanged();
+			if(!handlersAttached) checkBox_textBoxOkres_v_kraji.CheckedChanged += (e, o) => {
 				labelOkres_v_krajiError.Visible = textBoxOkres_v_kraji.Enabled = checkBox_textBoxOkres_v_kraji.Checked;
 				if(checkBox_textBoxOkres_v_kraji.Checked) {
 					Model.okres_v_kraji = textBoxOkres_v_kraji.Text;
@@ -199,15 +201,15 @@ namespace Dasta4 {
 
 			SetValidationResult(Model.ValidateNazev, labelNazevError);
 			textBoxNazev.Text = Model.nazev;
-			textBoxNazev.TextChanged += (o, e) => TextBoxNazevChanged();
-			textBoxNazev.KeyUp += (o, e) => TextBoxNazevChanged();
+			if(!handlersAttached) textBoxNazev.TextChanged += (o, e) => TextBoxNazevChanged();
+			if(!handlersAttached) textBoxNazev.KeyUp += (o, e) => TextBoxNazevChanged();
 
 			SetValidationResult(Model.ValidateNazev_zkraceny, labelNazev_zkracenyError);
 			textBoxNazev_zkraceny.Text = Model.nazev_zkraceny;
 			checkBox_textBoxNazev_zkraceny.Checked = textBoxNazev_zkraceny.Enabled = f = Model.nazev_zkraceny != null;
-			textBoxNazev_zkraceny.TextChanged += (o, e) => TextBoxNazev_zkracenyChanged();
-			textBoxNazev_zkraceny.KeyUp += (o, e) => TextBoxNazev_zkracenyChanged();
-			checkBox_textBoxNazev_zkraceny.CheckedChanged += (e, o) => {
+			if(!handlersAttached) textBoxNazev_zkraceny.TextChanged += (o, e) => TextBoxNazev_zkracenyChanged();
+			if(!handlersAttached) textBoxNazev_zkraceny.KeyUp += (o, e) => TextBoxNazev_zkracenyChanged();
+			if(!handlersAttached) checkBox_textBoxNazev_zkraceny.CheckedChanged += (e, o) => {
 				labelNazev_zkracenyError.Visible = textBoxNazev_zkraceny.Enabled = checkBox_textBoxNazev_zkraceny.Checked;
 				if(checkBox_textBoxNazev_zkraceny.Checked) {
 					Model.nazev_zkraceny = textBoxNazev_zkraceny.Text;
@@ -221,9 +223,9 @@ namespace Dasta4 {
 			SetValidationResult(Model.ValidateKraj, labelKrajError);
 			textBoxKraj.Text = Model.kraj;
 			checkBox_textBoxKraj.Checked = textBoxKraj.Enabled = f = Model.kraj != null;
-			textBoxKraj.TextChanged += (o, e) => TextBoxKrajChanged();
-			textBoxKraj.KeyUp += (o, e) => TextBoxKrajChanged();
-			checkBox_textBoxKraj.CheckedChanged += (e, o) => {
+			if(!handlersAttached) textBoxKraj.TextChanged += (o, e) => TextBoxKrajChanged();
+			if(!handlersAttached) textBoxKraj.KeyUp += (o, e) => TextBoxKrajChanged();
+			if(!handlersAttached) checkBox_textBoxKraj.CheckedChanged += (e, o) => {
 				labelKrajError.Visible = textBoxKraj.Enabled = checkBox_textBoxKraj.Checked;
 				if(checkBox_textBoxKraj.Checked) {
 					Model.kraj = textBoxKraj.Text;
@@ -237,9 +239,9 @@ namespace Dasta4 {
 			SetValidationResult(Model.ValidateOkres, labelOkresError);
 			textBoxOkres.Text = Model.okres;
 			checkBox_textBoxOkres.Checked = textBoxOkres.Enabled = f = Model.okres != null;
-			textBoxOkres.TextChanged += (o, e) => TextBoxOkresChanged();
-			textBoxOkres.KeyUp += (o, e) => TextBoxOkresChanged();
-			checkBox_textBoxOkres.CheckedChanged += (e, o) => {
+			if(!handlersAttached) textBoxOkres.TextChanged += (o, e) => TextBoxOkresChanged();
+			if(!handlersAttached) textBoxOkres.KeyUp += (o, e) => TextBoxOkresChanged();
+			if(!handlersAttached) checkBox_textBoxOkres.CheckedChanged += (e, o) => {
 				labelOkresError.Visible = textBoxOkres.Enabled = checkBox_textBoxOkres.Checked;
 				if(checkBox_textBoxOkres.Checked) {
 					Model.okres = textBoxOkres.Text;
@@ -253,9 +255,9 @@ namespace Dasta4 {
 			SetValidationResult(Model.ValidateKraj1960, labelKraj1960Error);
 			textBoxKraj1960.Text = Model.kraj1960;
 			checkBox_textBoxKraj1960.Checked = textBoxKraj1960.Enabled = f = Model.kraj1960 != null;
-			textBoxKraj1960.TextChanged += (o, e) => TextBoxKraj1960Changed();
-			textBoxKraj1960.KeyUp += (o, e) => TextBoxKraj1960Changed();
-			checkBox_textBoxKraj1960.CheckedChanged += (e, o) => {
+			if(!handlersAttached) textBoxKraj1960.TextChanged += (o, e) => TextBoxKraj1960Changed();
+			if(!handlersAttached) textBoxKraj1960.KeyUp += (o, e) => TextBoxKraj1960Changed();
+			if(!handlersAttached) checkBox_textBoxKraj1960.CheckedChanged += (e, o) => {
 				labelKraj1960Error.Visible = textBoxKraj1960.Enabled = checkBox_textBoxKraj1960.Checked;
 				if(checkBox_textBoxKraj1960.Checked) {
 					Model.kraj1960 = textBoxKraj1960.Text;
@@ -269,9 +271,9 @@ namespace Dasta4 {
 			SetValidationResult(Model.ValidateOkres1960, labelOkres1960Error);
 			textBoxOkres1960.Text = Model.okres1960;
 			checkBox_textBoxOkres1960.Checked = textBoxOkres1960.Enabled = f = Model.okres1960 != null;
-			textBoxOkres1960.TextChanged += (o, e) => TextBoxOkres1960Changed();
-			textBoxOkres1960.KeyUp += (o, e) => TextBoxOkres1960Changed();
-			checkBox_textBoxOkres1960.CheckedChanged += (e, o) => {
+			if(!handlersAttached) textBoxOkres1960.TextChanged += (o, e) => TextBoxOkres1960Changed();
+			if(!handlersAttached) textBoxOkres1960.KeyUp += (o, e) => TextBoxOkres1960Changed();
+			if(!handlersAttached) checkBox_textBoxOkres1960.CheckedChanged += (e, o) => {
 				labelOkres1960Error.Visible = textBoxOkres1960.Enabled = checkBox_textBoxOkres1960.Checked;
 				if(checkBox_textBoxOkres1960.Checked) {
 					Model.okres1960 = textBoxOkres1960.Text;
@@ -289,8 +291,8 @@ namespace Dasta4 {
 			// Date fields use Visible instead of Enabled, so an unset date hides the picker
 			// entirely.
 			checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = f = Model.plati_od != null;
-			nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
-			checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
+			if(!handlersAttached) nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
+			if(!handlersAttached) checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
 				labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
 				if(checkBox_nullableDatePickerPlati_od.Checked) {
 					// Ticking stores whatever the hidden picker held, which can be a value never
@@ -306,8 +308,8 @@ namespace Dasta4 {
 			SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
 			if(Model.plati_do != null) nullableDatePickerPlati_do.Value = Model.plati_do;
 			checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = f = Model.plati_do != null;
-			nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
-			checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
+			if(!handlersAttached) nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
+			if(!handlersAttached) checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
 				labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
 				if(checkBox_nullableDatePickerPlati_do.Checked) {
 					Model.plati_do = nullableDatePickerPlati_do.Value;
@@ -319,60 +321,60 @@ namespace Dasta4 {
 			nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked = f = Model.plati_do != null;
 
 			SetValidationResult(Model.ValidateSkupina_platnosti_01, labelSkupina_platnosti_01Error);
-			// The flags have no enabling check box; a null flag leaves the control in its current
-			// state.
-			if(Model.skupina_platnosti_01 != null) nullableCheckBoxExSkupina_platnosti_01.Checked = Model.skupina_platnosti_01;
-			nullableCheckBoxExSkupina_platnosti_01.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_01Changed();
+			// The flags have no enabling check box; a null flag is shown as null.
+			nullableCheckBoxExSkupina_platnosti_01.Checked = Model.skupina_platnosti_01;
+			if(!handlersAttached) nullableCheckBoxExSkupina_platnosti_01.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_01Changed();
 
 			SetValidationResult(Model.ValidateSkupina_platnosti_02, labelSkupina_platnosti_02Error);
-			if(Model.skupina_platnosti_02 != null) nullableCheckBoxExSkupina_platnosti_02.Checked = Model.skupina_platnosti_02;
-			nullableCheckBoxExSkupina_platnosti_02.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_02Changed();
+			nullableCheckBoxExSkupina_platnosti_02.Checked = Model.skupina_platnosti_02;
+			if(!handlersAttached) nullableCheckBoxExSkupina_platnosti_02.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_02Changed();
 
 			SetValidationResult(Model.ValidateSkupina_platnosti_03, labelSkupina_platnosti_03Error);
-			if(Model.skupina_platnosti_03 != null) nullableCheckBoxExSkupina_platnosti_03.Checked = Model.skupina_platnosti_03;
-			nullableCheckBoxExSkupina_platnosti_03.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_03Changed();
+			nullableCheckBoxExSkupina_platnosti_03.Checked = Model.skupina_platnosti_03;
+			if(!handlersAttached) nullableCheckBoxExSkupina_platnosti_03.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_03Changed();
 
 			SetValidationResult(Model.ValidateSkupina_platnosti_04, labelSkupina_platnosti_04Error);
-			if(Model.skupina_platnosti_04 != null) nullableCheckBoxExSkupina_platnosti_04.Checked = Model.skupina_platnosti_04;
-			nullableCheckBoxExSkupina_platnosti_04.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_04Changed();
+			nullableCheckBoxExSkupina_platnosti_04.Checked = Model.skupina_platnosti_04;
+			if(!handlersAttached) nullableCheckBoxExSkupina_platnosti_04.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_04Changed();
 
 			SetValidationResult(Model.ValidateSkupina_platnosti_05, labelSkupina_platnosti_05Error);
-			if(Model.skupina_platnosti_05 != null) nullableCheckBoxExSkupina_platnosti_05.Checked = Model.skupina_platnosti_05;
-			nullableCheckBoxExSkupina_platnosti_05.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_05Changed();
+			nullableCheckBoxExSkupina_platnosti_05.Checked = Model.skupina_platnosti_05;
+			if(!handlersAttached) nullableCheckBoxExSkupina_platnosti_05.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_05Changed();
 
 			SetValidationResult(Model.ValidateSkupina_platnosti_06, labelSkupina_platnosti_06Error);
-			if(Model.skupina_platnosti_06 != null) nullableCheckBoxExSkupina_platnosti_06.Checked = Model.skupina_platnosti_06;
-			nullableCheckBoxExSkupina_platnosti_06.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_06Changed();
+			nullableCheckBoxExSkupina_platnosti_06.Checked = Model.skupina_platnosti_06;
+			if(!handlersAttached) nullableCheckBoxExSkupina_platnosti_06.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_06Changed();
 
 			SetValidationResult(Model.ValidateSkupina_platnosti_07, labelSkupina_platnosti_07Error);
-			if(Model.skupina_platnosti_07 != null) nullableCheckBoxExSkupina_platnosti_07.Checked = Model.skupina_platnosti_07;
-			nullableCheckBoxExSkupina_platnosti_07.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_07Changed();
+			nullableCheckBoxExSkupina_platnosti_07.Checked = Model.skupina_platnosti_07;
+			if(!handlersAttached) nullableCheckBoxExSkupina_platnosti_07.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_07Changed();
 
 			SetValidationResult(Model.ValidateSkupina_platnosti_08, labelSkupina_platnosti_08Error);
-			if(Model.skupina_platnosti_08 != null) nullableCheckBoxExSkupina_platnosti_08.Checked = Model.skupina_platnosti_08;
-			nullableCheckBoxExSkupina_platnosti_08.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_08Changed();
+			nullableCheckBoxExSkupina_platnosti_08.Checked = Model.skupina_platnosti_08;
+			if(!handlersAttached) nullableCheckBoxExSkupina_platnosti_08.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_08Changed();
 
 			SetValidationResult(Model.ValidateSkupina_platnosti_09, labelSkupina_platnosti_09Error);
-			if(Model.skupina_platnosti_09 != null) nullableCheckBoxExSkupina_platnosti_09.Checked = Model.skupina_platnosti_09;
-			nullableCheckBoxExSkupina_platnosti_09.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_09Changed();
+			nullableCheckBoxExSkupina_platnosti_09.Checked = Model.skupina_platnosti_09;
+			if(!handlersAttached) nullableCheckBoxExSkupina_platnosti_09.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_09Changed();
 
 			SetValidationResult(Model.ValidateSkupina_platnosti_10, labelSkupina_platnosti_10Error);
-			if(Model.skupina_platnosti_10 != null) nullableCheckBoxExSkupina_platnosti_10.Checked = Model.skupina_platnosti_10;
-			nullableCheckBoxExSkupina_platnosti_10.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_10Changed();
+			nullableCheckBoxExSkupina_platnosti_10.Checked = Model.skupina_platnosti_10;
+			if(!handlersAttached) nullableCheckBoxExSkupina_platnosti_10.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_10Changed();
 
 			SetValidationResult(Model.ValidateSkupina_platnosti_11, labelSkupina_platnosti_11Error);
-			if(Model.skupina_platnosti_11 != null) nullableCheckBoxExSkupina_platnosti_11.Checked = Model.skupina_platnosti_11;
-			nullableCheckBoxExSkupina_platnosti_11.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_11Changed();
+			nullableCheckBoxExSkupina_platnosti_11.Checked = Model.skupina_platnosti_11;
+			if(!handlersAttached) nullableCheckBoxExSkupina_platnosti_11.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_11Changed();
 
 			SetValidationResult(Model.ValidateSkupina_platnosti_12, labelSkupina_platnosti_12Error);
-			if(Model.skupina_platnosti_12 != null) nullableCheckBoxExSkupina_platnosti_12.Checked = Model.skupina_platnosti_12;
-			nullableCheckBoxExSkupina_platnosti_12.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_12Changed();
+			nullableCheckBoxExSkupina_platnosti_12.Checked = Model.skupina_platnosti_12;
+			if(!handlersAttached) nullableCheckBoxExSkupina_platnosti_12.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_12Changed();
 
 			SetValidationResult(Model.ValidateSkupina_platnosti_13, labelSkupina_platnosti_13Error);
-			if(Model.skupina_platnosti_13 != null) nullableCheckBoxExSkupina_platnosti_13.Checked = Model.skupina_platnosti_13;
-			nullableCheckBoxExSkupina_platnosti_13.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_13Changed();
+			nullableCheckBoxExSkupina_platnosti_13.Checked = Model.skupina_platnosti_13;
+			if(!handlersAttached) nullableCheckBoxExSkupina_platnosti_13.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_13Changed();
 
 			((INotifyPropertyChanged)model).PropertyChanged += ModelPropertyChanged;
+			handlersAttached = true;
 			// Runs once all values and visibilities are set, after the last field is filled.
 			VerticalFlowLayout.DoLayout(this);
 			this.OnBound();
