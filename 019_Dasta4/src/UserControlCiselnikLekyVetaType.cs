@@ -36,6 +36,8 @@ namespace Dasta4 {
 		public System.Windows.Forms.Label labelAtcError;
 
 		ciselnikLekyVetaType model;
+		bool controlsHooked;
+		System.ComponentModel.PropertyChangedEventHandler modelChanged;
 		public ciselnikLekyVetaType Model {
 			get {
 				return model;
@@ -81,26 +83,27 @@ namespace Dasta4 {
 				return;
 			}
 
+			if(Model != null && modelChanged != null) Model.PropertyChanged -= modelChanged;
 			this.Model = model;
 
 			// The message is shown from the model's current state before the control is filled, so
 			// the label is correct even when no change event follows.
 			SetValidationResult(Model.ValidateKod, this.labelKodError);
 			textBoxKod.Text = Model.kod;
-			textBoxKod.TextChanged += (o, e) => TextBoxKodChanged();
-			textBoxKod.KeyUp += (o, e) => TextBoxKodChanged();
+			if(!controlsHooked) textBoxKod.TextChanged += (o, e) => TextBoxKodChanged();
+			if(!controlsHooked) textBoxKod.KeyUp += (o, e) => TextBoxKodChanged();
 
 			SetValidationResult(Model.ValidatePopis, this.labelPopisError);
 			textBoxPopis.Text = Model.popis;
-			textBoxPopis.TextChanged += (o, e) => TextBoxPopisChanged();
-			textBoxPopis.KeyUp += (o, e) => TextBoxPopisChanged();
+			if(!controlsHooked) textBoxPopis.TextChanged += (o, e) => TextBoxPopisChanged();
+			if(!controlsHooked) textBoxPopis.KeyUp += (o, e) => TextBoxPopisChanged();
 
 			SetValidationResult(Model.ValidatePlati_od, this.labelPlati_odError);
 			if(Model.plati_od != null) nullableDatePickerPlati_od.Value = Model.plati_od.Value;
 			bool VALUE_checkBox_nullableDatePickerPlati_od;
 			nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked = VALUE_checkBox_nullableDatePickerPlati_od = (Model.plati_od != null);
-			nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
-			checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
+			if(!controlsHooked) nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
+			if(!controlsHooked) checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
 				this.labelPlati_odError.Visible = this.nullableDatePickerPlati_od.Visible = 
 					this.checkBox_nullableDatePickerPlati_od.Checked;
 				if(this.checkBox_nullableDatePickerPlati_od.Checked) {
@@ -121,8 +124,8 @@ namespace Dasta4 {
 			if(Model.plati_do != null) nullableDatePickerPlati_do.Value = Model.plati_do.Value;
 			bool VALUE_checkBox_nullableDatePickerPlati_do;
 			nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked = VALUE_checkBox_nullableDatePickerPlati_do = (Model.plati_do != null);
-			nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
-			checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
+			if(!controlsHooked) nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
+			if(!controlsHooked) checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
 				this.labelPlati_doError.Visible = this.nullableDatePickerPlati_do.Visible = 
 					this.checkBox_nullableDatePickerPlati_do.Checked;
 				if(this.checkBox_nullableDatePickerPlati_do.Checked) {
@@ -139,9 +142,9 @@ namespace Dasta4 {
 			// The checkbox and enabled state are set before the CheckedChanged handler exists, so
 			// loading the form does not write poradi back to the model.
 			checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = VALUE_checkBox_nullableDatePickerPlati_od = (Model.poradi != null);
-			textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
-			textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
-			checkBox_textBoxPoradi.CheckedChanged += (e, o) => {
+			if(!controlsHooked) textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
+			if(!controlsHooked) textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
+			if(!controlsHooked) checkBox_textBoxPoradi.CheckedChanged += (e, o) => {
 				this.labelPoradiError.Visible =
 					this.textBoxPoradi.Enabled =
 					this.checkBox_textBoxPoradi.Checked;
@@ -157,9 +160,9 @@ namespace Dasta4 {
 			SetValidationResult(Model.ValidateAtc, this.labelAtcError);
 			textBoxAtc.Text = Model.atc;
 			checkBox_textBoxAtc.Checked = textBoxAtc.Enabled = VALUE_checkBox_nullableDatePickerPlati_od = (Model.atc != null);
-			textBoxAtc.TextChanged += (o, e) => TextBoxAtcChanged();
-			textBoxAtc.KeyUp += (o, e) => TextBoxAtcChanged();
-			checkBox_textBoxAtc.CheckedChanged += (e, o) => {
+			if(!controlsHooked) textBoxAtc.TextChanged += (o, e) => TextBoxAtcChanged();
+			if(!controlsHooked) textBoxAtc.KeyUp += (o, e) => TextBoxAtcChanged();
+			if(!controlsHooked) checkBox_textBoxAtc.CheckedChanged += (e, o) => {
 				this.labelAtcError.Visible =
 					this.textBoxAtc.Enabled =
 					this.checkBox_textBoxAtc.Checked;
@@ -171,11 +174,12 @@ namespace Dasta4 {
 				}
 			};
 			textBoxAtc.Enabled = checkBox_textBoxAtc.Checked = VALUE_checkBox_nullableDatePickerPlati_od;
+			controlsHooked = true;
 
 			// Pushes model changes made elsewhere back into the controls and refreshes their
 			// messages. Setting a control's value raises its change event, which writes the same
 			// value back into the model.
-			model.PropertyChanged += (o, e) => {
+			modelChanged = (o, e) => {
 				if(e.PropertyName == "kod") {
 					textBoxKod.Text = Model.kod;
 					SetValidationResult(Model.ValidateKod, this.labelKodError);
@@ -196,6 +200,7 @@ namespace Dasta4 {
 					SetValidationResult(Model.ValidateAtc, this.labelAtcError);
 				}
 			};
+			model.PropertyChanged += modelChanged;
 			// Runs after all visibility and enabled states are final, so the vertical layout
 			// reflects the optional fields as bound.
 			VerticalFlowLayout.DoLayout(this);
