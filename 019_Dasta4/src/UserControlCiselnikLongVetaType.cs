@@ -205,69 +205,69 @@ namespace Dasta4
       
       // skupina_platnosti_01
       SetValidationResult(Model.ValidateSkupina_platnosti_01, labelSkupina_platnosti_01Error);
-      // Only a non-null value is pushed, so a missing flag leaves the control as constructed. The
+      // The value is pushed as it is, including null, so a missing flag clears the control. The
       // handler is attached afterwards, so loading does not write back.
-      if (Model.skupina_platnosti_01 != null) this.nullableCheckBoxExSkupina_platnosti_01.Checked = Model.skupina_platnosti_01;
+      this.nullableCheckBoxExSkupina_platnosti_01.Checked = Model.skupina_platnosti_01;
       this.nullableCheckBoxExSkupina_platnosti_01.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_01Changed();
       
       // skupina_platnosti_02
       SetValidationResult(Model.ValidateSkupina_platnosti_02, labelSkupina_platnosti_02Error);
-      if (Model.skupina_platnosti_02 != null) this.nullableCheckBoxExSkupina_platnosti_02.Checked = Model.skupina_platnosti_02;
+      this.nullableCheckBoxExSkupina_platnosti_02.Checked = Model.skupina_platnosti_02;
       this.nullableCheckBoxExSkupina_platnosti_02.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_02Changed();
       
       // skupina_platnosti_03
       SetValidationResult(Model.ValidateSkupina_platnosti_03, labelSkupina_platnosti_03Error);
-      if (Model.skupina_platnosti_03 != null) this.nullableCheckBoxExSkupina_platnosti_03.Checked = Model.skupina_platnosti_03;
+      this.nullableCheckBoxExSkupina_platnosti_03.Checked = Model.skupina_platnosti_03;
       this.nullableCheckBoxExSkupina_platnosti_03.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_03Changed();
       
       // skupina_platnosti_04
       SetValidationResult(Model.ValidateSkupina_platnosti_04, labelSkupina_platnosti_04Error);
-      if (Model.skupina_platnosti_04 != null) this.nullableCheckBoxExSkupina_platnosti_04.Checked = Model.skupina_platnosti_04;
+      this.nullableCheckBoxExSkupina_platnosti_04.Checked = Model.skupina_platnosti_04;
       this.nullableCheckBoxExSkupina_platnosti_04.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_04Changed();
       
       // skupina_platnosti_05
       SetValidationResult(Model.ValidateSkupina_platnosti_05, labelSkupina_platnosti_05Error);
-      if (Model.skupina_platnosti_05 != null) this.nullableCheckBoxExSkupina_platnosti_05.Checked = Model.skupina_platnosti_05;
+      this.nullableCheckBoxExSkupina_platnosti_05.Checked = Model.skupina_platnosti_05;
       this.nullableCheckBoxExSkupina_platnosti_05.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_05Changed();
       
       // skupina_platnosti_06
       SetValidationResult(Model.ValidateSkupina_platnosti_06, labelSkupina_platnosti_06Error);
-      if (Model.skupina_platnosti_06 != null) this.nullableCheckBoxExSkupina_platnosti_06.Checked = Model.skupina_platnosti_06;
+      this.nullableCheckBoxExSkupina_platnosti_06.Checked = Model.skupina_platnosti_06;
       this.nullableCheckBoxExSkupina_platnosti_06.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_06Changed();
       
       // skupina_platnosti_07
       SetValidationResult(Model.ValidateSkupina_platnosti_07, labelSkupina_platnosti_07Error);
-      if (Model.skupina_platnosti_07 != null) this.nullableCheckBoxExSkupina_platnosti_07.Checked = Model.skupina_platnosti_07;
+      this.nullableCheckBoxExSkupina_platnosti_07.Checked = Model.skupina_platnosti_07;
       this.nullableCheckBoxExSkupina_platnosti_07.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_07Changed();
       
       // skupina_platnosti_08
       SetValidationResult(Model.ValidateSkupina_platnosti_08, labelSkupina_platnosti_08Error);
-      if (Model.skupina_platnosti_08 != null) this.nullableCheckBoxExSkupina_platnosti_08.Checked = Model.skupina_platnosti_08;
+      this.nullableCheckBoxExSkupina_platnosti_08.Checked = Model.skupina_platnosti_08;
       this.nullableCheckBoxExSkupina_platnosti_08.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_08Changed();
       
       // skupina_platnosti_09
       SetValidationResult(Model.ValidateSkupina_platnosti_09, labelSkupina_platnosti_09Error);
-      if (Model.skupina_platnosti_09 != null) this.nullableCheckBoxExSkupina_platnosti_09.Checked = Model.skupina_platnosti_09;
+      this.nullableCheckBoxExSkupina_platnosti_09.Checked = Model.skupina_platnosti_09;
       this.nullableCheckBoxExSkupina_platnosti_09.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_09Changed();
       
       // skupina_platnosti_10
       SetValidationResult(Model.ValidateSkupina_platnosti_10, labelSkupina_platnosti_10Error);
-      if (Model.skupina_platnosti_10 != null) this.nullableCheckBoxExSkupina_platnosti_10.Checked = Model.skupina_platnosti_10;
+      this.nullableCheckBoxExSkupina_platnosti_10.Checked = Model.skupina_platnosti_10;
       this.nullableCheckBoxExSkupina_platnosti_10.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_10Changed();
       
       // skupina_platnosti_11
       SetValidationResult(Model.ValidateSkupina_platnosti_11, labelSkupina_platnosti_11Error);
-      if (Model.skupina_platnosti_11 != null) this.nullableCheckBoxExSkupina_platnosti_11.Checked = Model.skupina_platnosti_11;
+      this.nullableCheckBoxExSkupina_platnosti_11.Checked = Model.skupina_platnosti_11;
       this.nullableCheckBoxExSkupina_platnosti_11.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_11Changed();
       
       // skupina_platnosti_12
       SetValidationResult(Model.ValidateSkupina_platnosti_12, labelSkupina_platnosti_12Error);
-      if (Model.skupina_platnosti_12 != null) this.nullableCheckBoxExSkupina_platnosti_12.Checked = Model.skupina_platnosti_12;
+      this.nullableCheckBoxExSkupina_platnosti_12.Checked = Model.skupina_platnosti_12;
       this.nullableCheckBoxExSkupina_platnosti_12.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_12Changed();
       
       // skupina_platnosti_13
       SetValidationResult(Model.ValidateSkupina_platnosti_13, labelSkupina_platnosti_13Error);
-      if (Model.skupina_platnosti_13 != null) this.nullableCheckBoxExSkupina_platnosti_13.Checked = Model.skupina_platnosti_13;
+      this.nullableCheckBoxExSkupina_platnosti_13.Checked = Model.skupina_platnosti_13;
       this.nullableCheckBoxExSkupina_platnosti_13.CheckedChanged += (o, e) => NullableCheckBoxExSkupina_platnosti_13Changed();
 
       ((INotifyPropertyChanged)model).PropertyChanged += (o, e) => {
@@ -299,7 +299,7 @@ namespace Dasta4
           SetValidationResult(Model.ValidatePoradi, labelPoradiError);
         }
         else if (e.PropertyName == "skupina_platnosti_01") {
-          // Null is passed through here as well, unlike at bind time.
+          // Null is passed through here as well, as at bind time.
           this.nullableCheckBoxExSkupina_platnosti_01.Checked = Model.skupina_platnosti_01;
           SetValidationResult(Model.ValidateSkupina_platnosti_01, labelSkupina_platnosti_01Error);
         }
