@@ -71,6 +71,7 @@ namespace Dasta4 {
       // bind dereferences Model right away, so a null argument fails on the next lines.
       if (this.Model == model)
         return;
+      if (this.Model != null) ((System.ComponentModel.INotifyPropertyChanged)this.Model).PropertyChanged -= ModelPropertyChanged;
       this.Model = model;
 
       // kod is the only field without an opt-in check box. Its editor is always enabled and its
@@ -80,16 +81,16 @@ namespace Dasta4 {
       // TextChanged and KeyUp both run the same handler. A key release therefore checks the field
       // again even when the text did not change. The handler is safe to run twice because it only
       // copies text into the model and checks it again.
-      textBoxKod.TextChanged += (_,__) => TextBoxKodChanged();
-      textBoxKod.KeyUp += (_,__) => TextBoxKodChanged();
+      textBoxKod.TextChanged += (_,__) => { if (Model == model) TextBoxKodChanged(); };
+      textBoxKod.KeyUp += (_,__) => { if (Model == model) TextBoxKodChanged(); };
       SetValidationResult(Model.ValidateM5dg, labelM5dgError);
       textBoxM5dg.Text = Model.m5dg;
       // The check box is ticked only when the field is present in the model. An absent optional
       // field opens with the box unticked and the editor disabled. The model value is null at this
       // point, so the text box shows nothing.
       checkBox_textBoxM5dg.Checked = textBoxM5dg.Enabled = Model.m5dg != null;
-      textBoxM5dg.TextChanged += (_,__) => TextBoxM5dgChanged();
-      textBoxM5dg.KeyUp += (_,__) => TextBoxM5dgChanged();
+      textBoxM5dg.TextChanged += (_,__) => { if (Model == model) TextBoxM5dgChanged(); };
+      textBoxM5dg.KeyUp += (_,__) => { if (Model == model) TextBoxM5dgChanged(); };
       // Ticking the box copies whatever is in the editor into the model and moves focus there, so
       // the user can type straight away. Unticking sets the field to null, so it drops out of the
       // model. The error label is shown or hidden with the editor, so an unticked field never
@@ -97,6 +98,7 @@ namespace Dasta4 {
       checkBox_textBoxM5dg.CheckedChanged += (_, __) =>
       {
         labelM5dgError.Visible = textBoxM5dg.Enabled = checkBox_textBoxM5dg.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxM5dg.Checked) { Model.m5dg = textBoxM5dg.Text; textBoxM5dg.Select(); }
         else Model.m5dg = null;
       };
@@ -107,11 +109,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateNaz, labelNazError);
       textBoxNaz.Text = Model.naz;
       checkBox_textBoxNaz.Checked = textBoxNaz.Enabled = Model.naz != null;
-      textBoxNaz.TextChanged += (_,__) => TextBoxNazChanged();
-      textBoxNaz.KeyUp += (_,__) => TextBoxNazChanged();
+      textBoxNaz.TextChanged += (_,__) => { if (Model == model) TextBoxNazChanged(); };
+      textBoxNaz.KeyUp += (_,__) => { if (Model == model) TextBoxNazChanged(); };
       checkBox_textBoxNaz.CheckedChanged += (_, __) =>
       {
         labelNazError.Visible = textBoxNaz.Enabled = checkBox_textBoxNaz.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxNaz.Checked) { Model.naz = textBoxNaz.Text; textBoxNaz.Select(); }
         else Model.naz = null;
       };
@@ -119,11 +122,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateZnak, labelZnakError);
       textBoxZnak.Text = Model.znak;
       checkBox_textBoxZnak.Checked = textBoxZnak.Enabled = Model.znak != null;
-      textBoxZnak.TextChanged += (_,__) => TextBoxZnakChanged();
-      textBoxZnak.KeyUp += (_,__) => TextBoxZnakChanged();
+      textBoxZnak.TextChanged += (_,__) => { if (Model == model) TextBoxZnakChanged(); };
+      textBoxZnak.KeyUp += (_,__) => { if (Model == model) TextBoxZnakChanged(); };
       checkBox_textBoxZnak.CheckedChanged += (_, __) =>
       {
         labelZnakError.Visible = textBoxZnak.Enabled = checkBox_textBoxZnak.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxZnak.Checked) { Model.znak = textBoxZnak.Text; textBoxZnak.Select(); }
         else Model.znak = null;
       };
@@ -131,11 +135,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateDgzakl, labelDgzaklError);
       textBoxDgzakl.Text = Model.dgzakl;
       checkBox_textBoxDgzakl.Checked = textBoxDgzakl.Enabled = Model.dgzakl != null;
-      textBoxDgzakl.TextChanged += (_,__) => TextBoxDgzaklChanged();
-      textBoxDgzakl.KeyUp += (_,__) => TextBoxDgzaklChanged();
+      textBoxDgzakl.TextChanged += (_,__) => { if (Model == model) TextBoxDgzaklChanged(); };
+      textBoxDgzakl.KeyUp += (_,__) => { if (Model == model) TextBoxDgzaklChanged(); };
       checkBox_textBoxDgzakl.CheckedChanged += (_, __) =>
       {
         labelDgzaklError.Visible = textBoxDgzakl.Enabled = checkBox_textBoxDgzakl.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxDgzakl.Checked) { Model.dgzakl = textBoxDgzakl.Text; textBoxDgzakl.Select(); }
         else Model.dgzakl = null;
       };
@@ -143,11 +148,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidatePumrti, labelPumrtiError);
       textBoxPumrti.Text = Model.pumrti;
       checkBox_textBoxPumrti.Checked = textBoxPumrti.Enabled = Model.pumrti != null;
-      textBoxPumrti.TextChanged += (_,__) => TextBoxPumrtiChanged();
-      textBoxPumrti.KeyUp += (_,__) => TextBoxPumrtiChanged();
+      textBoxPumrti.TextChanged += (_,__) => { if (Model == model) TextBoxPumrtiChanged(); };
+      textBoxPumrti.KeyUp += (_,__) => { if (Model == model) TextBoxPumrtiChanged(); };
       checkBox_textBoxPumrti.CheckedChanged += (_, __) =>
       {
         labelPumrtiError.Visible = textBoxPumrti.Enabled = checkBox_textBoxPumrti.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxPumrti.Checked) { Model.pumrti = textBoxPumrti.Text; textBoxPumrti.Select(); }
         else Model.pumrti = null;
       };
@@ -155,11 +161,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidatePohlav, labelPohlavError);
       textBoxPohlav.Text = Model.pohlav;
       checkBox_textBoxPohlav.Checked = textBoxPohlav.Enabled = Model.pohlav != null;
-      textBoxPohlav.TextChanged += (_,__) => TextBoxPohlavChanged();
-      textBoxPohlav.KeyUp += (_,__) => TextBoxPohlavChanged();
+      textBoxPohlav.TextChanged += (_,__) => { if (Model == model) TextBoxPohlavChanged(); };
+      textBoxPohlav.KeyUp += (_,__) => { if (Model == model) TextBoxPohlavChanged(); };
       checkBox_textBoxPohlav.CheckedChanged += (_, __) =>
       {
         labelPohlavError.Visible = textBoxPohlav.Enabled = checkBox_textBoxPohlav.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxPohlav.Checked) { Model.pohlav = textBoxPohlav.Text; textBoxPohlav.Select(); }
         else Model.pohlav = null;
       };
@@ -167,11 +174,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidatePohlav_t, labelPohlav_tError);
       textBoxPohlav_t.Text = Model.pohlav_t;
       checkBox_textBoxPohlav_t.Checked = textBoxPohlav_t.Enabled = Model.pohlav_t != null;
-      textBoxPohlav_t.TextChanged += (_,__) => TextBoxPohlav_tChanged();
-      textBoxPohlav_t.KeyUp += (_,__) => TextBoxPohlav_tChanged();
+      textBoxPohlav_t.TextChanged += (_,__) => { if (Model == model) TextBoxPohlav_tChanged(); };
+      textBoxPohlav_t.KeyUp += (_,__) => { if (Model == model) TextBoxPohlav_tChanged(); };
       checkBox_textBoxPohlav_t.CheckedChanged += (_, __) =>
       {
         labelPohlav_tError.Visible = textBoxPohlav_t.Enabled = checkBox_textBoxPohlav_t.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxPohlav_t.Checked) { Model.pohlav_t = textBoxPohlav_t.Text; textBoxPohlav_t.Select(); }
         else Model.pohlav_t = null;
       };
@@ -179,11 +187,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateVekod, labelVekodError);
       textBoxVekod.Text = Model.vekod;
       checkBox_textBoxVekod.Checked = textBoxVekod.Enabled = Model.vekod != null;
-      textBoxVekod.TextChanged += (_,__) => TextBoxVekodChanged();
-      textBoxVekod.KeyUp += (_,__) => TextBoxVekodChanged();
+      textBoxVekod.TextChanged += (_,__) => { if (Model == model) TextBoxVekodChanged(); };
+      textBoxVekod.KeyUp += (_,__) => { if (Model == model) TextBoxVekodChanged(); };
       checkBox_textBoxVekod.CheckedChanged += (_, __) =>
       {
         labelVekodError.Visible = textBoxVekod.Enabled = checkBox_textBoxVekod.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxVekod.Checked) { Model.vekod = textBoxVekod.Text; textBoxVekod.Select(); }
         else Model.vekod = null;
       };
@@ -191,11 +200,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateVekdo, labelVekdoError);
       textBoxVekdo.Text = Model.vekdo;
       checkBox_textBoxVekdo.Checked = textBoxVekdo.Enabled = Model.vekdo != null;
-      textBoxVekdo.TextChanged += (_,__) => TextBoxVekdoChanged();
-      textBoxVekdo.KeyUp += (_,__) => TextBoxVekdoChanged();
+      textBoxVekdo.TextChanged += (_,__) => { if (Model == model) TextBoxVekdoChanged(); };
+      textBoxVekdo.KeyUp += (_,__) => { if (Model == model) TextBoxVekdoChanged(); };
       checkBox_textBoxVekdo.CheckedChanged += (_, __) =>
       {
         labelVekdoError.Visible = textBoxVekdo.Enabled = checkBox_textBoxVekdo.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxVekdo.Checked) { Model.vekdo = textBoxVekdo.Text; textBoxVekdo.Select(); }
         else Model.vekdo = null;
       };
@@ -203,11 +213,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateTdg, labelTdgError);
       textBoxTdg.Text = Model.tdg;
       checkBox_textBoxTdg.Checked = textBoxTdg.Enabled = Model.tdg != null;
-      textBoxTdg.TextChanged += (_,__) => TextBoxTdgChanged();
-      textBoxTdg.KeyUp += (_,__) => TextBoxTdgChanged();
+      textBoxTdg.TextChanged += (_,__) => { if (Model == model) TextBoxTdgChanged(); };
+      textBoxTdg.KeyUp += (_,__) => { if (Model == model) TextBoxTdgChanged(); };
       checkBox_textBoxTdg.CheckedChanged += (_, __) =>
       {
         labelTdgError.Visible = textBoxTdg.Enabled = checkBox_textBoxTdg.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxTdg.Checked) { Model.tdg = textBoxTdg.Text; textBoxTdg.Select(); }
         else Model.tdg = null;
       };
@@ -215,11 +226,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateSwho1, labelSwho1Error);
       textBoxSwho1.Text = Model.swho1;
       checkBox_textBoxSwho1.Checked = textBoxSwho1.Enabled = Model.swho1 != null;
-      textBoxSwho1.TextChanged += (_,__) => TextBoxSwho1Changed();
-      textBoxSwho1.KeyUp += (_,__) => TextBoxSwho1Changed();
+      textBoxSwho1.TextChanged += (_,__) => { if (Model == model) TextBoxSwho1Changed(); };
+      textBoxSwho1.KeyUp += (_,__) => { if (Model == model) TextBoxSwho1Changed(); };
       checkBox_textBoxSwho1.CheckedChanged += (_, __) =>
       {
         labelSwho1Error.Visible = textBoxSwho1.Enabled = checkBox_textBoxSwho1.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxSwho1.Checked) { Model.swho1 = textBoxSwho1.Text; textBoxSwho1.Select(); }
         else Model.swho1 = null;
       };
@@ -227,11 +239,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateSwho2, labelSwho2Error);
       textBoxSwho2.Text = Model.swho2;
       checkBox_textBoxSwho2.Checked = textBoxSwho2.Enabled = Model.swho2 != null;
-      textBoxSwho2.TextChanged += (_,__) => TextBoxSwho2Changed();
-      textBoxSwho2.KeyUp += (_,__) => TextBoxSwho2Changed();
+      textBoxSwho2.TextChanged += (_,__) => { if (Model == model) TextBoxSwho2Changed(); };
+      textBoxSwho2.KeyUp += (_,__) => { if (Model == model) TextBoxSwho2Changed(); };
       checkBox_textBoxSwho2.CheckedChanged += (_, __) =>
       {
         labelSwho2Error.Visible = textBoxSwho2.Enabled = checkBox_textBoxSwho2.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxSwho2.Checked) { Model.swho2 = textBoxSwho2.Text; textBoxSwho2.Select(); }
         else Model.swho2 = null;
       };
@@ -239,11 +252,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateSwho3, labelSwho3Error);
       textBoxSwho3.Text = Model.swho3;
       checkBox_textBoxSwho3.Checked = textBoxSwho3.Enabled = Model.swho3 != null;
-      textBoxSwho3.TextChanged += (_,__) => TextBoxSwho3Changed();
-      textBoxSwho3.KeyUp += (_,__) => TextBoxSwho3Changed();
+      textBoxSwho3.TextChanged += (_,__) => { if (Model == model) TextBoxSwho3Changed(); };
+      textBoxSwho3.KeyUp += (_,__) => { if (Model == model) TextBoxSwho3Changed(); };
       checkBox_textBoxSwho3.CheckedChanged += (_, __) =>
       {
         labelSwho3Error.Visible = textBoxSwho3.Enabled = checkBox_textBoxSwho3.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxSwho3.Checked) { Model.swho3 = textBoxSwho3.Text; textBoxSwho3.Select(); }
         else Model.swho3 = null;
       };
@@ -251,11 +265,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateSwho4, labelSwho4Error);
       textBoxSwho4.Text = Model.swho4;
       checkBox_textBoxSwho4.Checked = textBoxSwho4.Enabled = Model.swho4 != null;
-      textBoxSwho4.TextChanged += (_,__) => TextBoxSwho4Changed();
-      textBoxSwho4.KeyUp += (_,__) => TextBoxSwho4Changed();
+      textBoxSwho4.TextChanged += (_,__) => { if (Model == model) TextBoxSwho4Changed(); };
+      textBoxSwho4.KeyUp += (_,__) => { if (Model == model) TextBoxSwho4Changed(); };
       checkBox_textBoxSwho4.CheckedChanged += (_, __) =>
       {
         labelSwho4Error.Visible = textBoxSwho4.Enabled = checkBox_textBoxSwho4.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxSwho4.Checked) { Model.swho4 = textBoxSwho4.Text; textBoxSwho4.Select(); }
         else Model.swho4 = null;
       };
@@ -263,11 +278,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateSwho5, labelSwho5Error);
       textBoxSwho5.Text = Model.swho5;
       checkBox_textBoxSwho5.Checked = textBoxSwho5.Enabled = Model.swho5 != null;
-      textBoxSwho5.TextChanged += (_,__) => TextBoxSwho5Changed();
-      textBoxSwho5.KeyUp += (_,__) => TextBoxSwho5Changed();
+      textBoxSwho5.TextChanged += (_,__) => { if (Model == model) TextBoxSwho5Changed(); };
+      textBoxSwho5.KeyUp += (_,__) => { if (Model == model) TextBoxSwho5Changed(); };
       checkBox_textBoxSwho5.CheckedChanged += (_, __) =>
       {
         labelSwho5Error.Visible = textBoxSwho5.Enabled = checkBox_textBoxSwho5.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxSwho5.Checked) { Model.swho5 = textBoxSwho5.Text; textBoxSwho5.Select(); }
         else Model.swho5 = null;
       };
@@ -275,11 +291,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateSnzis, labelSnzisError);
       textBoxSnzis.Text = Model.snzis;
       checkBox_textBoxSnzis.Checked = textBoxSnzis.Enabled = Model.snzis != null;
-      textBoxSnzis.TextChanged += (_,__) => TextBoxSnzisChanged();
-      textBoxSnzis.KeyUp += (_,__) => TextBoxSnzisChanged();
+      textBoxSnzis.TextChanged += (_,__) => { if (Model == model) TextBoxSnzisChanged(); };
+      textBoxSnzis.KeyUp += (_,__) => { if (Model == model) TextBoxSnzisChanged(); };
       checkBox_textBoxSnzis.CheckedChanged += (_, __) =>
       {
         labelSnzisError.Visible = textBoxSnzis.Enabled = checkBox_textBoxSnzis.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxSnzis.Checked) { Model.snzis = textBoxSnzis.Text; textBoxSnzis.Select(); }
         else Model.snzis = null;
       };
@@ -287,11 +304,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateSkupla1, labelSkupla1Error);
       textBoxSkupla1.Text = Model.skupla1;
       checkBox_textBoxSkupla1.Checked = textBoxSkupla1.Enabled = Model.skupla1 != null;
-      textBoxSkupla1.TextChanged += (_,__) => TextBoxSkupla1Changed();
-      textBoxSkupla1.KeyUp += (_,__) => TextBoxSkupla1Changed();
+      textBoxSkupla1.TextChanged += (_,__) => { if (Model == model) TextBoxSkupla1Changed(); };
+      textBoxSkupla1.KeyUp += (_,__) => { if (Model == model) TextBoxSkupla1Changed(); };
       checkBox_textBoxSkupla1.CheckedChanged += (_, __) =>
       {
         labelSkupla1Error.Visible = textBoxSkupla1.Enabled = checkBox_textBoxSkupla1.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxSkupla1.Checked) { Model.skupla1 = textBoxSkupla1.Text; textBoxSkupla1.Select(); }
         else Model.skupla1 = null;
       };
@@ -299,11 +317,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateSkupla2, labelSkupla2Error);
       textBoxSkupla2.Text = Model.skupla2;
       checkBox_textBoxSkupla2.Checked = textBoxSkupla2.Enabled = Model.skupla2 != null;
-      textBoxSkupla2.TextChanged += (_,__) => TextBoxSkupla2Changed();
-      textBoxSkupla2.KeyUp += (_,__) => TextBoxSkupla2Changed();
+      textBoxSkupla2.TextChanged += (_,__) => { if (Model == model) TextBoxSkupla2Changed(); };
+      textBoxSkupla2.KeyUp += (_,__) => { if (Model == model) TextBoxSkupla2Changed(); };
       checkBox_textBoxSkupla2.CheckedChanged += (_, __) =>
       {
         labelSkupla2Error.Visible = textBoxSkupla2.Enabled = checkBox_textBoxSkupla2.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxSkupla2.Checked) { Model.skupla2 = textBoxSkupla2.Text; textBoxSkupla2.Select(); }
         else Model.skupla2 = null;
       };
@@ -311,11 +330,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateSkupla3, labelSkupla3Error);
       textBoxSkupla3.Text = Model.skupla3;
       checkBox_textBoxSkupla3.Checked = textBoxSkupla3.Enabled = Model.skupla3 != null;
-      textBoxSkupla3.TextChanged += (_,__) => TextBoxSkupla3Changed();
-      textBoxSkupla3.KeyUp += (_,__) => TextBoxSkupla3Changed();
+      textBoxSkupla3.TextChanged += (_,__) => { if (Model == model) TextBoxSkupla3Changed(); };
+      textBoxSkupla3.KeyUp += (_,__) => { if (Model == model) TextBoxSkupla3Changed(); };
       checkBox_textBoxSkupla3.CheckedChanged += (_, __) =>
       {
         labelSkupla3Error.Visible = textBoxSkupla3.Enabled = checkBox_textBoxSkupla3.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxSkupla3.Checked) { Model.skupla3 = textBoxSkupla3.Text; textBoxSkupla3.Select(); }
         else Model.skupla3 = null;
       };
@@ -323,11 +343,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateSkupla4, labelSkupla4Error);
       textBoxSkupla4.Text = Model.skupla4;
       checkBox_textBoxSkupla4.Checked = textBoxSkupla4.Enabled = Model.skupla4 != null;
-      textBoxSkupla4.TextChanged += (_,__) => TextBoxSkupla4Changed();
-      textBoxSkupla4.KeyUp += (_,__) => TextBoxSkupla4Changed();
+      textBoxSkupla4.TextChanged += (_,__) => { if (Model == model) TextBoxSkupla4Changed(); };
+      textBoxSkupla4.KeyUp += (_,__) => { if (Model == model) TextBoxSkupla4Changed(); };
       checkBox_textBoxSkupla4.CheckedChanged += (_, __) =>
       {
         labelSkupla4Error.Visible = textBoxSkupla4.Enabled = checkBox_textBoxSkupla4.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxSkupla4.Checked) { Model.skupla4 = textBoxSkupla4.Text; textBoxSkupla4.Select(); }
         else Model.skupla4 = null;
       };
@@ -335,11 +356,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateSkupla5, labelSkupla5Error);
       textBoxSkupla5.Text = Model.skupla5;
       checkBox_textBoxSkupla5.Checked = textBoxSkupla5.Enabled = Model.skupla5 != null;
-      textBoxSkupla5.TextChanged += (_,__) => TextBoxSkupla5Changed();
-      textBoxSkupla5.KeyUp += (_,__) => TextBoxSkupla5Changed();
+      textBoxSkupla5.TextChanged += (_,__) => { if (Model == model) TextBoxSkupla5Changed(); };
+      textBoxSkupla5.KeyUp += (_,__) => { if (Model == model) TextBoxSkupla5Changed(); };
       checkBox_textBoxSkupla5.CheckedChanged += (_, __) =>
       {
         labelSkupla5Error.Visible = textBoxSkupla5.Enabled = checkBox_textBoxSkupla5.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxSkupla5.Checked) { Model.skupla5 = textBoxSkupla5.Text; textBoxSkupla5.Select(); }
         else Model.skupla5 = null;
       };
@@ -347,11 +369,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateSkupla6, labelSkupla6Error);
       textBoxSkupla6.Text = Model.skupla6;
       checkBox_textBoxSkupla6.Checked = textBoxSkupla6.Enabled = Model.skupla6 != null;
-      textBoxSkupla6.TextChanged += (_,__) => TextBoxSkupla6Changed();
-      textBoxSkupla6.KeyUp += (_,__) => TextBoxSkupla6Changed();
+      textBoxSkupla6.TextChanged += (_,__) => { if (Model == model) TextBoxSkupla6Changed(); };
+      textBoxSkupla6.KeyUp += (_,__) => { if (Model == model) TextBoxSkupla6Changed(); };
       checkBox_textBoxSkupla6.CheckedChanged += (_, __) =>
       {
         labelSkupla6Error.Visible = textBoxSkupla6.Enabled = checkBox_textBoxSkupla6.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxSkupla6.Checked) { Model.skupla6 = textBoxSkupla6.Text; textBoxSkupla6.Select(); }
         else Model.skupla6 = null;
       };
@@ -359,11 +382,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateSkupla7, labelSkupla7Error);
       textBoxSkupla7.Text = Model.skupla7;
       checkBox_textBoxSkupla7.Checked = textBoxSkupla7.Enabled = Model.skupla7 != null;
-      textBoxSkupla7.TextChanged += (_,__) => TextBoxSkupla7Changed();
-      textBoxSkupla7.KeyUp += (_,__) => TextBoxSkupla7Changed();
+      textBoxSkupla7.TextChanged += (_,__) => { if (Model == model) TextBoxSkupla7Changed(); };
+      textBoxSkupla7.KeyUp += (_,__) => { if (Model == model) TextBoxSkupla7Changed(); };
       checkBox_textBoxSkupla7.CheckedChanged += (_, __) =>
       {
         labelSkupla7Error.Visible = textBoxSkupla7.Enabled = checkBox_textBoxSkupla7.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxSkupla7.Checked) { Model.skupla7 = textBoxSkupla7.Text; textBoxSkupla7.Select(); }
         else Model.skupla7 = null;
       };
@@ -371,11 +395,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateSkupla8, labelSkupla8Error);
       textBoxSkupla8.Text = Model.skupla8;
       checkBox_textBoxSkupla8.Checked = textBoxSkupla8.Enabled = Model.skupla8 != null;
-      textBoxSkupla8.TextChanged += (_,__) => TextBoxSkupla8Changed();
-      textBoxSkupla8.KeyUp += (_,__) => TextBoxSkupla8Changed();
+      textBoxSkupla8.TextChanged += (_,__) => { if (Model == model) TextBoxSkupla8Changed(); };
+      textBoxSkupla8.KeyUp += (_,__) => { if (Model == model) TextBoxSkupla8Changed(); };
       checkBox_textBoxSkupla8.CheckedChanged += (_, __) =>
       {
         labelSkupla8Error.Visible = textBoxSkupla8.Enabled = checkBox_textBoxSkupla8.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxSkupla8.Checked) { Model.skupla8 = textBoxSkupla8.Text; textBoxSkupla8.Select(); }
         else Model.skupla8 = null;
       };
@@ -383,11 +408,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateSkupla9, labelSkupla9Error);
       textBoxSkupla9.Text = Model.skupla9;
       checkBox_textBoxSkupla9.Checked = textBoxSkupla9.Enabled = Model.skupla9 != null;
-      textBoxSkupla9.TextChanged += (_,__) => TextBoxSkupla9Changed();
-      textBoxSkupla9.KeyUp += (_,__) => TextBoxSkupla9Changed();
+      textBoxSkupla9.TextChanged += (_,__) => { if (Model == model) TextBoxSkupla9Changed(); };
+      textBoxSkupla9.KeyUp += (_,__) => { if (Model == model) TextBoxSkupla9Changed(); };
       checkBox_textBoxSkupla9.CheckedChanged += (_, __) =>
       {
         labelSkupla9Error.Visible = textBoxSkupla9.Enabled = checkBox_textBoxSkupla9.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxSkupla9.Checked) { Model.skupla9 = textBoxSkupla9.Text; textBoxSkupla9.Select(); }
         else Model.skupla9 = null;
       };
@@ -395,11 +421,12 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidatePrevod, labelPrevodError);
       textBoxPrevod.Text = Model.prevod;
       checkBox_textBoxPrevod.Checked = textBoxPrevod.Enabled = Model.prevod != null;
-      textBoxPrevod.TextChanged += (_,__) => TextBoxPrevodChanged();
-      textBoxPrevod.KeyUp += (_,__) => TextBoxPrevodChanged();
+      textBoxPrevod.TextChanged += (_,__) => { if (Model == model) TextBoxPrevodChanged(); };
+      textBoxPrevod.KeyUp += (_,__) => { if (Model == model) TextBoxPrevodChanged(); };
       checkBox_textBoxPrevod.CheckedChanged += (_, __) =>
       {
         labelPrevodError.Visible = textBoxPrevod.Enabled = checkBox_textBoxPrevod.Checked;
+        if (Model != model) return;
         if (checkBox_textBoxPrevod.Checked) { Model.prevod = textBoxPrevod.Text; textBoxPrevod.Select(); }
         else Model.prevod = null;
       };
@@ -411,12 +438,13 @@ namespace Dasta4 {
       // Date rows hide the picker rather than disabling it, unlike the text rows. Code that checks
       // Enabled on a text row must check Visible on a date row.
       checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od.HasValue;
-      nullableDatePickerPlati_od.ValueChanged += (_,__) => NullableDatePickerPlati_odChanged();
+      nullableDatePickerPlati_od.ValueChanged += (_,__) => { if (Model == model) NullableDatePickerPlati_odChanged(); };
       // Ticking the box stores the picker's current value as the date. So a date that was absent
       // becomes whatever the picker was showing, not null. Unticking clears the date to null.
       checkBox_nullableDatePickerPlati_od.CheckedChanged += (_, __) =>
       {
         labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
+        if (Model != model) return;
         if (checkBox_nullableDatePickerPlati_od.Checked) { Model.plati_od = nullableDatePickerPlati_od.Value; nullableDatePickerPlati_od.Select(); }
         else Model.plati_od = null;
       };
@@ -424,10 +452,11 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
       if (Model.plati_do.HasValue) nullableDatePickerPlati_do.Value = Model.plati_do.Value;
       checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do.HasValue;
-      nullableDatePickerPlati_do.ValueChanged += (_,__) => NullableDatePickerPlati_doChanged();
+      nullableDatePickerPlati_do.ValueChanged += (_,__) => { if (Model == model) NullableDatePickerPlati_doChanged(); };
       checkBox_nullableDatePickerPlati_do.CheckedChanged += (_, __) =>
       {
         labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
+        if (Model != model) return;
         if (checkBox_nullableDatePickerPlati_do.Checked) { Model.plati_do = nullableDatePickerPlati_do.Value; nullableDatePickerPlati_do.Select(); }
         else Model.plati_do = null;
       };
