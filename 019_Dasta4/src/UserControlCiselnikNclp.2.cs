@@ -8,8 +8,9 @@ namespace Dasta4
 {
     public partial class UserControlCiselnikNclp : UserControlBaseWithCtx<Ctx>
     {
+        private bool linksWired;
         /// <summary>
-        /// Binds one catalogue to this panel. It wires a click handler for every sub-list link,
+        /// Binds one catalogue to this panel. On the first bind it wires a click handler for every sub-list link,
         /// binds each link to its sub-list, and then lays out the panel. Passing the instance that
         /// is already bound does nothing at all.
         /// </summary>
@@ -23,6 +24,9 @@ namespace Dasta4
             // when the link is clicked, not the model parameter. A click therefore always acts on
             // whichever catalogue is bound at that moment.
             this.Model = model;
+            // The handlers are wired once; since they read this.Model, they serve every later bind.
+            if (!this.linksWired) {
+            this.linksWired = true;
             // Every link below follows the same pattern: a null check, a child control of the
             // matching type, a modal dialog titled with the member name. When adding a sub-list,
             // keep the child type, the model member and the title string in step, because nothing
@@ -385,6 +389,7 @@ namespace Dasta4
                 var y = new FormDialog(x) { Text = "__NCLPVER" };
                 y.ShowDialog();
             };
+            }
             // The links are bound only after every handler is wired, and each one gets its
             // sub-list value even when that value is null. Each BindExact call here passes the
             // value straight from the catalogue as it is at bind time.
