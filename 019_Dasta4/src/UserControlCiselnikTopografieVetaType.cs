@@ -44,6 +44,8 @@ namespace Dasta4 {
 		public override IValidatable Validatable => Model;
 
 		ValidationProfile profile;
+		bool handlersAttached;
+		PropertyChangedEventHandler modelChanged;
 		public override ValidationProfile Profile { get => profile; set => profile = value; }
 
 		/// <summary>Konstruktor</summary>
@@ -64,30 +66,31 @@ namespace Dasta4 {
 			// second time.
 			if (Model == model)
 				return;
+			if (Model != null) Model.PropertyChanged -= modelChanged;
 			Model = model;
 
 			// Validation is shown first and the text is filled before the TextChanged and KeyUp
-			// handlers are attached, so loading the model does not write the value back through
-			// TextBoxKodChanged.
+			// handlers are attached on the first bind, so that first load does not write the value
+			// back through TextBoxKodChanged.
 			SetValidationResult(Model.ValidateKod, labelKodError);
 			textBoxKod.Text = Model.kod;
-			textBoxKod.TextChanged += (o, e) => TextBoxKodChanged();
-			textBoxKod.KeyUp += (o, e) => TextBoxKodChanged();
+			if (!handlersAttached) textBoxKod.TextChanged += (o, e) => TextBoxKodChanged();
+			if (!handlersAttached) textBoxKod.KeyUp += (o, e) => TextBoxKodChanged();
 
 			SetValidationResult(Model.ValidatePopis, labelPopisError);
 			textBoxPopis.Text = Model.popis;
-			textBoxPopis.TextChanged += (o, e) => TextBoxPopisChanged();
-			textBoxPopis.KeyUp += (o, e) => TextBoxPopisChanged();
+			if (!handlersAttached) textBoxPopis.TextChanged += (o, e) => TextBoxPopisChanged();
+			if (!handlersAttached) textBoxPopis.KeyUp += (o, e) => TextBoxPopisChanged();
 
 			SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
 			if (Model.plati_od != null) nullableDatePickerPlati_od.Value = Model.plati_od.Value;
 			bool enabled;
 			checkBox_nullableDatePickerPlati_od.Checked = enabled = nullableDatePickerPlati_od.Visible = Model.plati_od != null;
-			nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
+			if (!handlersAttached) nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
 			// Ticking the box copies the picker's current value into the model and focuses the
 			// picker; unticking sets the model value to null and hides the picker and its error
 			// label.
-			checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
+			if (!handlersAttached) checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
 				labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
 				if (checkBox_nullableDatePickerPlati_od.Checked) { Model.plati_od = nullableDatePickerPlati_od.Value; nullableDatePickerPlati_od.Select(); }
 				else { Model.plati_od = null; }
@@ -99,8 +102,8 @@ namespace Dasta4 {
 			SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
 			if (Model.plati_do != null) nullableDatePickerPlati_do.Value = Model.plati_do.Value;
 			checkBox_nullableDatePickerPlati_do.Checked = enabled = nullableDatePickerPlati_do.Visible = Model.plati_do != null;
-			nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
-			checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
+			if (!handlersAttached) nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
+			if (!handlersAttached) checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
 				labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
 				if (checkBox_nullableDatePickerPlati_do.Checked) { Model.plati_do = nullableDatePickerPlati_do.Value; nullableDatePickerPlati_do.Select(); }
 				else { Model.plati_do = null; }
@@ -112,9 +115,9 @@ namespace Dasta4 {
 			// An optional field counts as present exactly when its model value is non-null; the
 			// checkbox and the text box's Enabled state follow that.
 			checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = enabled = Model.poradi != null;
-			textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
-			textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
-			checkBox_textBoxPoradi.CheckedChanged += (e, o) => {
+			if (!handlersAttached) textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
+			if (!handlersAttached) textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
+			if (!handlersAttached) checkBox_textBoxPoradi.CheckedChanged += (e, o) => {
 				labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
 				if (checkBox_textBoxPoradi.Checked) { Model.poradi = textBoxPoradi.Text; textBoxPoradi.Select(); }
 				else { Model.poradi = null; }
@@ -124,9 +127,9 @@ namespace Dasta4 {
 			SetValidationResult(Model.ValidateNepripustne_pohlavi_kod, labelNepripustne_pohlavi_kodError);
 			textBoxNepripustne_pohlavi_kod.Text = Model.nepripustne_pohlavi_kod;
 			checkBox_textBoxNepripustne_pohlavi_kod.Checked = textBoxNepripustne_pohlavi_kod.Enabled = enabled = Model.nepripustne_pohlavi_kod != null;
-			textBoxNepripustne_pohlavi_kod.TextChanged += (o, e) => TextBoxNepripustne_pohlavi_kodChanged();
-			textBoxNepripustne_pohlavi_kod.KeyUp += (o, e) => TextBoxNepripustne_pohlavi_kodChanged();
-			checkBox_textBoxNepripustne_pohlavi_kod.CheckedChanged += (e, o) => {
+			if (!handlersAttached) textBoxNepripustne_pohlavi_kod.TextChanged += (o, e) => TextBoxNepripustne_pohlavi_kodChanged();
+			if (!handlersAttached) textBoxNepripustne_pohlavi_kod.KeyUp += (o, e) => TextBoxNepripustne_pohlavi_kodChanged();
+			if (!handlersAttached) checkBox_textBoxNepripustne_pohlavi_kod.CheckedChanged += (e, o) => {
 				labelNepripustne_pohlavi_kodError.Visible = textBoxNepripustne_pohlavi_kod.Enabled = checkBox_textBoxNepripustne_pohlavi_kod.Checked;
 				if (checkBox_textBoxNepripustne_pohlavi_kod.Checked) { Model.nepripustne_pohlavi_kod = textBoxNepripustne_pohlavi_kod.Text; textBoxNepripustne_pohlavi_kod.Select(); }
 				else { Model.nepripustne_pohlavi_kod = null; }
@@ -136,7 +139,7 @@ namespace Dasta4 {
 			// Changes made to the model from elsewhere are pushed back into the matching field and
 			// its error label. Setting Text here raises TextChanged, which writes the same value
 			// to the model again.
-			model.PropertyChanged += (o, e) => {
+			model.PropertyChanged += modelChanged = (o, e) => {
 				if (e.PropertyName == nameof(Dasta4.Uzis.ciselnikTopografieVetaType.kod)) {
 					textBoxKod.Text = Model.kod;
 					SetValidationResult(Model.ValidateKod, labelKodError);
@@ -164,6 +167,7 @@ namespace Dasta4 {
 			};
 			// Layout runs only after every field has its final visibility, because hidden pickers
 			// and labels change the vertical flow.
+			handlersAttached = true;
 			VerticalFlowLayout.DoLayout(this);
 			OnBound();
 		}
