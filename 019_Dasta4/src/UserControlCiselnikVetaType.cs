@@ -147,11 +147,12 @@ namespace Dasta4
 	
 			SetValidationResult(Model.ValidateSkupina_platnosti_01, labelSkupina_platnosti_01Error);
 
-			// A null flag leaves the checkbox in its designer state. Only a set value is written
-			// to the control, and nothing is written back while loading because the handler is
-			// attached afterwards.
+			// A null flag puts the checkbox in its null state. Nothing is written back while
+			// loading because the handler is attached afterwards.
 			if (Model.skupina_platnosti_01.HasValue)
 				nullableCheckBoxExSkupina_platnosti_01.Checked=Model.skupina_platnosti_01.Value;
+			else
+				nullableCheckBoxExSkupina_platnosti_01.Checked=null;
 
 			nullableCheckBoxExSkupina_platnosti_01.CheckedChanged+=(o, e) => NullableCheckBoxExSkupina_platnosti_01Changed();
 	
