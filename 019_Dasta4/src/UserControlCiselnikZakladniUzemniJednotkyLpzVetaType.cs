@@ -14,6 +14,8 @@ namespace Dasta4
     public class UserControlCiselnikZakladniUzemniJednotkyLpzVetaType : UserControlBaseWithCtx<Ctx>
     {
         ciselnikZakladniUzemniJednotkyLpzVetaType dlr;
+        PropertyChangedEventHandler modelChangedHandler;
+        bool controlHandlersAttached;
         public ciselnikZakladniUzemniJednotkyLpzVetaType Model
         {
             get { return dlr; }
@@ -80,23 +82,27 @@ public Label labelPlati_doError;
         public void BindExact(ciselnikZakladniUzemniJednotkyLpzVetaType model)
         {
             // Binding the same instance again returns at once, so its handlers are not attached a
-            // second time. A different instance gets a fresh set of handlers each time, and the
-            // ones hooked onto the shared controls by earlier binds stay attached.
+            // second time. The handlers on the shared controls are attached on the first bind only,
+            // and the previous model's change handler is detached before a different one is bound.
             if (Model == model)
                 return;
+            bool first = !controlHandlersAttached;
+            controlHandlersAttached = true;
+            if (Model != null && modelChangedHandler != null)
+                Model.PropertyChanged -= modelChangedHandler;
             Model = model;
 
             SetValidationResult(Model.ValidateKrajn, labelKrajnError);
             textBoxKrajn.Text = Model.krajn;
-            // The check state is set before its CheckedChanged handler is attached, so this first
-            // assignment does not write back into the model.
+            // On the first bind the check state is set before its CheckedChanged handler is
+            // attached, so this first assignment does not write back into the model.
             checkBox_textBoxKrajn.Checked = textBoxKrajn.Enabled = !(Model.krajn == null);
-            textBoxKrajn.TextChanged += (o, e) => TextBoxKrajnChanged();
-            textBoxKrajn.KeyUp += (o, e) => TextBoxKrajnChanged();
+            if (first) textBoxKrajn.TextChanged += (o, e) => TextBoxKrajnChanged();
+            if (first) textBoxKrajn.KeyUp += (o, e) => TextBoxKrajnChanged();
             // Unchecking sets the field to null and hides its error label. Checking copies the
             // current text back into the model, so an empty box stores "" rather than null, and
             // the focus then moves into the box.
-            checkBox_textBoxKrajn.CheckedChanged += (e, o) =>
+            if (first) checkBox_textBoxKrajn.CheckedChanged += (e, o) =>
             {
                 labelKrajnError.Visible = textBoxKrajn.Enabled = checkBox_textBoxKrajn.Checked;
                 if (checkBox_textBoxKrajn.Checked)
@@ -112,9 +118,9 @@ public Label labelPlati_doError;
             SetValidationResult(Model.ValidateOkresn, labelOkresnError);
             textBoxOkresn.Text = Model.okresn;
             checkBox_textBoxOkresn.Checked = textBoxOkresn.Enabled = !(Model.okresn == null);
-            textBoxOkresn.TextChanged += (o, e) => TextBoxOkresnChanged();
-            textBoxOkresn.KeyUp += (o, e) => TextBoxOkresnChanged();
-            checkBox_textBoxOkresn.CheckedChanged += (e, o) =>
+            if (first) textBoxOkresn.TextChanged += (o, e) => TextBoxOkresnChanged();
+            if (first) textBoxOkresn.KeyUp += (o, e) => TextBoxOkresnChanged();
+            if (first) checkBox_textBoxOkresn.CheckedChanged += (e, o) =>
             {
                 labelOkresnError.Visible = textBoxOkresn.Enabled = checkBox_textBoxOkresn.Checked;
                 if (checkBox_textBoxOkresn.Checked)
@@ -129,15 +135,15 @@ public Label labelPlati_doError;
             textBoxZujedn.Text = Model.zujedn;
             // This field has a plain label and no check box, so it cannot be switched off.
             // Emptying the box still stores null.
-            textBoxZujedn.TextChanged += (o, e) => TextBoxZujednChanged();
-            textBoxZujedn.KeyUp += (o, e) => TextBoxZujednChanged();
+            if (first) textBoxZujedn.TextChanged += (o, e) => TextBoxZujednChanged();
+            if (first) textBoxZujedn.KeyUp += (o, e) => TextBoxZujednChanged();
 
             SetValidationResult(Model.ValidateNazob, labelNazobError);
             textBoxNazob.Text = Model.nazob;
             checkBox_textBoxNazob.Checked = textBoxNazob.Enabled = !(Model.nazob == null);
-            textBoxNazob.TextChanged += (o, e) => TextBoxNazobChanged();
-            textBoxNazob.KeyUp += (o, e) => TextBoxNazobChanged();
-            checkBox_textBoxNazob.CheckedChanged += (e, o) =>
+            if (first) textBoxNazob.TextChanged += (o, e) => TextBoxNazobChanged();
+            if (first) textBoxNazob.KeyUp += (o, e) => TextBoxNazobChanged();
+            if (first) checkBox_textBoxNazob.CheckedChanged += (e, o) =>
             {
                 labelNazobError.Visible = textBoxNazob.Enabled = checkBox_textBoxNazob.Checked;
                 if (checkBox_textBoxNazob.Checked)
@@ -151,9 +157,9 @@ public Label labelPlati_doError;
             SetValidationResult(Model.ValidateOrp, labelOrpError);
             textBoxOrp.Text = Model.orp;
             checkBox_textBoxOrp.Checked = textBoxOrp.Enabled = !(Model.orp == null);
-            textBoxOrp.TextChanged += (o, e) => TextBoxOrpChanged();
-            textBoxOrp.KeyUp += (o, e) => TextBoxOrpChanged();
-            checkBox_textBoxOrp.CheckedChanged += (e, o) =>
+            if (first) textBoxOrp.TextChanged += (o, e) => TextBoxOrpChanged();
+            if (first) textBoxOrp.KeyUp += (o, e) => TextBoxOrpChanged();
+            if (first) checkBox_textBoxOrp.CheckedChanged += (e, o) =>
             {
                 labelOrpError.Visible = textBoxOrp.Enabled = checkBox_textBoxOrp.Checked;
                 if (checkBox_textBoxOrp.Checked)
@@ -167,9 +173,9 @@ public Label labelPlati_doError;
             SetValidationResult(Model.ValidatePou, labelPouError);
             textBoxPou.Text = Model.pou;
             checkBox_textBoxPou.Checked = textBoxPou.Enabled = !(Model.pou == null);
-            textBoxPou.TextChanged += (o, e) => TextBoxPouChanged();
-            textBoxPou.KeyUp += (o, e) => TextBoxPouChanged();
-            checkBox_textBoxPou.CheckedChanged += (e, o) =>
+            if (first) textBoxPou.TextChanged += (o, e) => TextBoxPouChanged();
+            if (first) textBoxPou.KeyUp += (o, e) => TextBoxPouChanged();
+            if (first) checkBox_textBoxPou.CheckedChanged += (e, o) =>
             {
                 labelPouError.Visible = textBoxPou.Enabled = checkBox_textBoxPou.Checked;
                 if (checkBox_textBoxPou.Checked)
@@ -188,8 +194,8 @@ public Label labelPlati_doError;
                 nullableDatePickerPlati_od.Value = Model.plati_od.Value;
             // Date fields are hidden when switched off, while text fields are only disabled.
             checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od.HasValue;
-            nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
-            checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
+            if (first) nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
+            if (first) checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
             {
                 labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
                 if (checkBox_nullableDatePickerPlati_od.Checked)
@@ -206,8 +212,8 @@ public Label labelPlati_doError;
             if (Model.plati_do.HasValue)
                 nullableDatePickerPlati_do.Value = Model.plati_do.Value;
             checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do.HasValue;
-            nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
-            checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
+            if (first) nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
+            if (first) checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
             {
                 labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
                 if (checkBox_nullableDatePickerPlati_do.Checked)
@@ -222,7 +228,7 @@ public Label labelPlati_doError;
             // revalidate. Setting Text here raises TextChanged, which writes the same value back
             // into the model. That loop only ends if the model stops raising the event when the
             // value it gets is unchanged.
-            model.PropertyChanged += (o, e) =>
+            modelChangedHandler = (o, e) =>
             {
                     if (e.PropertyName == "krajn")
                     {
@@ -265,6 +271,7 @@ public Label labelPlati_doError;
                         SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
                     }
             };
+            model.PropertyChanged += modelChangedHandler;
 
             // The positions set in InitializeComponent are recalculated here once every control
             // has been filled.
