@@ -60,7 +60,8 @@ namespace Dasta4
 						dialog.ShowDialog();
 					}
 				};
-				dataGridViewExDgz.DoubleClick += (o, e) => edit();
+				EventHandler dblClick = (o, e) => edit();
+				dataGridViewExDgz.DoubleClick += dblClick;
 				udg.ButtonEdit.Click += (o, e) => edit();
 				udg.ButtonAdd.Click += (o, e) => {
 					var ob = new dgzType() {
@@ -83,6 +84,7 @@ namespace Dasta4
 				udg.PanelDgv.Controls.Add(dataGridViewExDgz);
 				var dialog2 = new FormDialog(udg) {Text = "diagnózy"};
 				dialog2.ShowDialog();
+				dataGridViewExDgz.DoubleClick -= dblClick;
 			};
 			#endregion linkLabelEx{{7}}
 			linkLabelExDgAny.Click += (o, e) => {

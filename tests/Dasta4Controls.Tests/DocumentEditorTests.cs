@@ -67,5 +67,22 @@ namespace Dasta4.Controls.Tests
             Assert.Equal("NE", doc.typ_odesm);
             Assert.Equal("nemocnice", doc.typ_odesm_RefResolver.n55);
         }
+
+        [Fact]
+        public void AListOpenedAgainEditsADoubleClickedRowOnce()
+        {
+            var dg = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.dgType();
+            dg.dgz.Add(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.dgzType { __Parent = dg });
+            var uc = Assert.IsType<UserControlDgType>(UserControlUtil.GetBoundUserControl(dg, new Ctx()));
+            Ui.Dialogs(() => Ui.Click(uc.linkLabelEx), list => { });
+            Ui.Dialogs(() => Ui.Click(uc.linkLabelEx),
+                list =>
+                {
+                    uc.dataGridViewExDgz.Rows[0].Selected = true;
+                    typeof(System.Windows.Forms.Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(uc.dataGridViewExDgz, new object[] { System.EventArgs.Empty });
+                },
+                edit => Assert.Same(dg.dgz[0], Ui.Editor<UserControlDgzType>(edit).Model));
+        }
     }
 }
