@@ -19,6 +19,8 @@ namespace Dasta4 {
 
     dotaznikUzivaniType model;
 
+    bool smazanoClickAttached;
+
     /// <summary>
     /// Get or set
     /// </summary>
@@ -52,12 +54,12 @@ namespace Dasta4 {
     }
 
     public void BindExact(dotaznikUzivaniType model) {
-      // Binding the same instance again returns at once; every handler below is attached anew on
-      // each bind to a different model, so earlier handlers stay attached and keep acting on the
-      // current Model.
+      // Binding the same instance again returns at once; every handler below except the link
+      // label's Click is attached anew on each bind to a different model, so earlier handlers stay
+      // attached and keep acting on the current Model.
       if (Model == model) return;
       Model = model;
-      linkLabelExSmazano.Click += delegate(object o, EventArgs e) {
+      if (!smazanoClickAttached) linkLabelExSmazano.Click += delegate(object o, EventArgs e) {
         // Without a timestamp there is nothing to edit, so the dialog is not opened.
         if (Model.smazano == null) return;
         UserControlDateTimeMin userControlDateTimeMin = new UserControlDateTimeMin {
@@ -67,6 +69,7 @@ namespace Dasta4 {
         }; userControlDateTimeMin.BindExact(Model.smazano);
         FormDialog form = new FormDialog(userControlDateTimeMin) { Text = "smazano" }; form.ShowDialog();
       };
+      smazanoClickAttached = true;
       SetValidationResult(Model.ValidateDroga_kod, labelDroga_kodError);
       textBoxDroga_kod.Text = Model.droga_kod;
       textBoxDroga_kod.TextChanged += delegate(object o, EventArgs e) { TextBoxDroga_kodChanged(); };
