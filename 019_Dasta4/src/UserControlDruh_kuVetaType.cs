@@ -35,6 +35,8 @@ namespace Dasta4
     public System.Windows.Forms.Label labelPlati_doError;
 
     private druh_kuVetaType m_model;
+    private bool m_handlersAttached;
+    private System.ComponentModel.PropertyChangedEventHandler m_modelHandler;
 
     public druh_kuVetaType Model
     {
@@ -84,25 +86,29 @@ namespace Dasta4
     public void BindExact(druh_kuVetaType model)
     {
       // Binding the same instance again returns at once, so its handlers are not attached twice.
-      // Binding a different instance adds another set of TextChanged, KeyUp, ValueChanged and
-      // CheckedChanged handlers next to the earlier ones, since none are ever removed.
+      // The TextChanged, KeyUp, ValueChanged and CheckedChanged handlers are attached on the first
+      // bind only, and the previous model's PropertyChanged handler is removed before rebinding.
       if (Model == model)
         return;
+      if (Model != null)
+        Model.PropertyChanged -= m_modelHandler;
       Model = model;
+      bool attach = !m_handlersAttached;
+      m_handlersAttached = true;
       SetValidationResult(Model.ValidateKlic, labelKlicError);
       textBoxKlic.Text = Model.klic;
       // Both TextChanged and KeyUp run the same handler, so one keystroke can write the model and
       // revalidate twice. That is harmless because the handler is idempotent.
-      textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
-      textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
+      if (attach) textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
+      if (attach) textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
       SetValidationResult(Model.ValidateN32, labelN32Error);
       textBoxN32.Text = Model.n32;
       // The checkbox mirrors whether n32 is null, and the text box is enabled only while it is
       // ticked.
       checkBox_textBoxN32.Checked = textBoxN32.Enabled = (!(Model.n32 == null));
-      textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
-      textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
-      checkBox_textBoxN32.CheckedChanged += delegate(object e, EventArgs o)
+      if (attach) textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
+      if (attach) textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
+      if (attach) checkBox_textBoxN32.CheckedChanged += delegate(object e, EventArgs o)
       {
         // Unticking hides the error label and stores null. Ticking writes the current text back
         // even when it is empty, so a ticked but empty box leaves n32 as an empty string until the
@@ -123,9 +129,9 @@ namespace Dasta4
       SetValidationResult(Model.ValidateN55, labelN55Error);
       textBoxN55.Text = Model.n55;
       checkBox_textBoxN55.Checked = textBoxN55.Enabled = (!(Model.n55 == null));
-      textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
-      textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
-      checkBox_textBoxN55.CheckedChanged += delegate(object e, EventArgs o)
+      if (attach) textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
+      if (attach) textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
+      if (attach) checkBox_textBoxN55.CheckedChanged += delegate(object e, EventArgs o)
       {
         labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked;
         if (checkBox_textBoxN55.Checked)
@@ -140,9 +146,9 @@ namespace Dasta4
       SetValidationResult(Model.ValidatePoradi, labelPoradiError);
       textBoxPoradi.Text = Model.poradi;
       checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = (!(Model.poradi == null));
-      textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
-      textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
-      checkBox_textBoxPoradi.CheckedChanged += delegate(object e, EventArgs o)
+      if (attach) textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
+      if (attach) textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
+      if (attach) checkBox_textBoxPoradi.CheckedChanged += delegate(object e, EventArgs o)
       {
         labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
         if (checkBox_textBoxPoradi.Checked)
@@ -161,8 +167,8 @@ namespace Dasta4
       // The date fields use Visible where the text fields use Enabled, so an absent date hides the
       // picker entirely.
       checkBox_nullableDatePickerPlati_od.Checked = (nullableDatePickerPlati_od.Visible = Model.plati_od.HasValue);
-      nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
-      checkBox_nullableDatePickerPlati_od.CheckedChanged += delegate(object e, EventArgs o)
+      if (attach) nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
+      if (attach) checkBox_nullableDatePickerPlati_od.CheckedChanged += delegate(object e, EventArgs o)
       {
         labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
         if (checkBox_nullableDatePickerPlati_od.Checked)
@@ -177,8 +183,8 @@ namespace Dasta4
       SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
       if (Model.plati_do.HasValue) nullableDatePickerPlati_do.Value = Model.plati_do;
       checkBox_nullableDatePickerPlati_do.Checked = (nullableDatePickerPlati_do.Visible = Model.plati_do.HasValue);
-      nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
-      checkBox_nullableDatePickerPlati_do.CheckedChanged += delegate(object e, EventArgs o)
+      if (attach) nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
+      if (attach) checkBox_nullableDatePickerPlati_do.CheckedChanged += delegate(object e, EventArgs o)
       {
         labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
         if (checkBox_nullableDatePickerPlati_do.Checked)
@@ -194,7 +200,7 @@ namespace Dasta4
       // raises TextChanged or ValueChanged, which assigns the same value to the model again and
       // revalidates. The loop ends only if the model raises PropertyChanged just when a value
       // actually changes.
-      model.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(
+      model.PropertyChanged += m_modelHandler = new System.ComponentModel.PropertyChangedEventHandler(
         delegate(object o, System.ComponentModel.PropertyChangedEventArgs e)
         {
           if (e.PropertyName == "klic")
