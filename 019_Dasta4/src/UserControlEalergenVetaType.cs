@@ -53,6 +53,8 @@ public class UserControlEalergenVetaType : UserControlBaseWithCtx<Ctx> {
   public override obvaRel.Xsd.ValidationProfile Profile { get=> profile; set=> profile=value; }
   ealergenVetaType boundModel;
   obvaRel.Xsd.ValidationProfile profile;
+  PropertyChangedEventHandler modelChanged;
+  bool controlHandlersAttached;
   public UserControlEalergenVetaType() {
     InitializeComponent();
   }
@@ -62,24 +64,26 @@ public class UserControlEalergenVetaType : UserControlBaseWithCtx<Ctx> {
   }
   public void BindExact(ealergenVetaType model) {
     // Rebinding the same instance returns here, so its handlers are not attached a second time. A
-    // different model does get the full set of handlers below added again.
+    // different model has the previous model's listener removed, and the control handlers are
+    // only attached on the first bind.
     if(Model==model) return;
+    if(Model!=null) Model.PropertyChanged-=modelChanged;
     Model=model;
-    // Validation runs before the control is filled. The text is then assigned before the
-    // TextChanged handler is attached, so filling the box does not write back into the model.
+    // Validation runs before the control is filled. On the first bind the text is then assigned
+    // before the TextChanged handler is attached, so filling the box does not write back into the model.
     SetValidationResult(Model.ValidateKlic, labelKlicError);
     textBoxKlic.Text=Model.klic;
-    textBoxKlic.TextChanged+=(o, e)=> TextBoxKlicChanged();
-    textBoxKlic.KeyUp+=(o, e)=> TextBoxKlicChanged();
+    if(!controlHandlersAttached) textBoxKlic.TextChanged+=(o, e)=> TextBoxKlicChanged();
+    if(!controlHandlersAttached) textBoxKlic.KeyUp+=(o, e)=> TextBoxKlicChanged();
     SetValidationResult(Model.ValidateNazev, labelNazevError);
     textBoxNazev.Text=Model.nazev;
-    // This is set before CheckedChanged is subscribed, so the initial tick does not copy the box
-    // text into the model.
+    // On the first bind this is set before CheckedChanged is subscribed, so the initial tick does
+    // not copy the box text into the model.
     checkBox_textBoxNazev.Checked=
     textBoxNazev.Enabled=Model.nazev!=null;
-    textBoxNazev.TextChanged+=(o, e)=> TextBoxNazevChanged();
-    textBoxNazev.KeyUp+=(o, e)=> TextBoxNazevChanged();
-    checkBox_textBoxNazev.CheckedChanged+=(e, o)=> {
+    if(!controlHandlersAttached) textBoxNazev.TextChanged+=(o, e)=> TextBoxNazevChanged();
+    if(!controlHandlersAttached) textBoxNazev.KeyUp+=(o, e)=> TextBoxNazevChanged();
+    if(!controlHandlersAttached) checkBox_textBoxNazev.CheckedChanged+=(e, o)=> {
       // A field that is not included hides its error label as well as disabling its input. The
       // error text for an excluded field is therefore not shown.
       labelNazevError.Visible=
@@ -99,9 +103,9 @@ public class UserControlEalergenVetaType : UserControlBaseWithCtx<Ctx> {
     textBoxE_ccode.Text=Model.e_ccode;
     checkBox_textBoxE_ccode.Checked=
     textBoxE_ccode.Enabled=Model.e_ccode!=null;
-    textBoxE_ccode.TextChanged+=(o, e)=> TextBoxE_ccodeChanged();
-    textBoxE_ccode.KeyUp+=(o, e)=> TextBoxE_ccodeChanged();
-    checkBox_textBoxE_ccode.CheckedChanged+=(e, o)=> {
+    if(!controlHandlersAttached) textBoxE_ccode.TextChanged+=(o, e)=> TextBoxE_ccodeChanged();
+    if(!controlHandlersAttached) textBoxE_ccode.KeyUp+=(o, e)=> TextBoxE_ccodeChanged();
+    if(!controlHandlersAttached) checkBox_textBoxE_ccode.CheckedChanged+=(e, o)=> {
       labelE_ccodeError.Visible=
       textBoxE_ccode.Enabled=checkBox_textBoxE_ccode.Checked;
       if(checkBox_textBoxE_ccode.Checked) {
@@ -115,9 +119,9 @@ public class UserControlEalergenVetaType : UserControlBaseWithCtx<Ctx> {
     textBoxE_desc.Text=Model.e_desc;
     checkBox_textBoxE_desc.Checked=
     textBoxE_desc.Enabled=Model.e_desc!=null;
-    textBoxE_desc.TextChanged+=(o, e)=> TextBoxE_descChanged();
-    textBoxE_desc.KeyUp+=(o, e)=> TextBoxE_descChanged();
-    checkBox_textBoxE_desc.CheckedChanged+=(e, o)=> {
+    if(!controlHandlersAttached) textBoxE_desc.TextChanged+=(o, e)=> TextBoxE_descChanged();
+    if(!controlHandlersAttached) textBoxE_desc.KeyUp+=(o, e)=> TextBoxE_descChanged();
+    if(!controlHandlersAttached) checkBox_textBoxE_desc.CheckedChanged+=(e, o)=> {
       labelE_descError.Visible=
       textBoxE_desc.Enabled=checkBox_textBoxE_desc.Checked;
       if(checkBox_textBoxE_desc.Checked) {
@@ -131,9 +135,9 @@ public class UserControlEalergenVetaType : UserControlBaseWithCtx<Ctx> {
     textBoxE_csid.Text=Model.e_csid;
     checkBox_textBoxE_csid.Checked=
     textBoxE_csid.Enabled=Model.e_csid!=null;
-    textBoxE_csid.TextChanged+=(o, e)=> TextBoxE_csidChanged();
-    textBoxE_csid.KeyUp+=(o, e)=> TextBoxE_csidChanged();
-    checkBox_textBoxE_csid.CheckedChanged+=(e, o)=> {
+    if(!controlHandlersAttached) textBoxE_csid.TextChanged+=(o, e)=> TextBoxE_csidChanged();
+    if(!controlHandlersAttached) textBoxE_csid.KeyUp+=(o, e)=> TextBoxE_csidChanged();
+    if(!controlHandlersAttached) checkBox_textBoxE_csid.CheckedChanged+=(e, o)=> {
       labelE_csidError.Visible=
       textBoxE_csid.Enabled=checkBox_textBoxE_csid.Checked;
       if(checkBox_textBoxE_csid.Checked) {
@@ -147,9 +151,9 @@ public class UserControlEalergenVetaType : UserControlBaseWithCtx<Ctx> {
     textBoxE_csver.Text=Model.e_csver;
     checkBox_textBoxE_csver.Checked=
     textBoxE_csver.Enabled=Model.e_csver!=null;
-    textBoxE_csver.TextChanged+=(o, e)=> TextBoxE_csverChanged();
-    textBoxE_csver.KeyUp+=(o, e)=> TextBoxE_csverChanged();
-    checkBox_textBoxE_csver.CheckedChanged+=(e, o)=> {
+    if(!controlHandlersAttached) textBoxE_csver.TextChanged+=(o, e)=> TextBoxE_csverChanged();
+    if(!controlHandlersAttached) textBoxE_csver.KeyUp+=(o, e)=> TextBoxE_csverChanged();
+    if(!controlHandlersAttached) checkBox_textBoxE_csver.CheckedChanged+=(e, o)=> {
       labelE_csverError.Visible=
       textBoxE_csver.Enabled=checkBox_textBoxE_csver.Checked;
       if(checkBox_textBoxE_csver.Checked) {
@@ -165,8 +169,8 @@ public class UserControlEalergenVetaType : UserControlBaseWithCtx<Ctx> {
     if(Model.plati_od!=null) nullableDatePickerPlati_od.Value=Model.plati_od;
     checkBox_nullableDatePickerPlati_od.Checked=
     nullableDatePickerPlati_od.Visible=Model.plati_od!=null;
-    nullableDatePickerPlati_od.ValueChanged+=(o, e)=> NullableDatePickerPlati_odChanged();
-    checkBox_nullableDatePickerPlati_od.CheckedChanged+=(e, o)=> {
+    if(!controlHandlersAttached) nullableDatePickerPlati_od.ValueChanged+=(o, e)=> NullableDatePickerPlati_odChanged();
+    if(!controlHandlersAttached) checkBox_nullableDatePickerPlati_od.CheckedChanged+=(e, o)=> {
       labelPlati_odError.Visible=
       nullableDatePickerPlati_od.Visible=checkBox_nullableDatePickerPlati_od.Checked;
       if(checkBox_nullableDatePickerPlati_od.Checked) {
@@ -181,8 +185,8 @@ public class UserControlEalergenVetaType : UserControlBaseWithCtx<Ctx> {
     if(Model.plati_do!=null) nullableDatePickerPlati_do.Value=Model.plati_do;
     checkBox_nullableDatePickerPlati_do.Checked=
     nullableDatePickerPlati_do.Visible=Model.plati_do!=null;
-    nullableDatePickerPlati_do.ValueChanged+=(o, e)=> NullableDatePickerPlati_doChanged();
-    checkBox_nullableDatePickerPlati_do.CheckedChanged+=(e, o)=> {
+    if(!controlHandlersAttached) nullableDatePickerPlati_do.ValueChanged+=(o, e)=> NullableDatePickerPlati_doChanged();
+    if(!controlHandlersAttached) checkBox_nullableDatePickerPlati_do.CheckedChanged+=(e, o)=> {
       labelPlati_doError.Visible=
       nullableDatePickerPlati_do.Visible=checkBox_nullableDatePickerPlati_do.Checked;
       if(checkBox_nullableDatePickerPlati_do.Checked) {
@@ -196,9 +200,9 @@ public class UserControlEalergenVetaType : UserControlBaseWithCtx<Ctx> {
     textBoxPoradi.Text=Model.poradi;
     checkBox_textBoxPoradi.Checked=
     textBoxPoradi.Enabled=Model.poradi!=null;
-    textBoxPoradi.TextChanged+=(o, e)=> TextBoxPoradiChanged();
-    textBoxPoradi.KeyUp+=(o, e)=> TextBoxPoradiChanged();
-    checkBox_textBoxPoradi.CheckedChanged+=(e, o)=> {
+    if(!controlHandlersAttached) textBoxPoradi.TextChanged+=(o, e)=> TextBoxPoradiChanged();
+    if(!controlHandlersAttached) textBoxPoradi.KeyUp+=(o, e)=> TextBoxPoradiChanged();
+    if(!controlHandlersAttached) checkBox_textBoxPoradi.CheckedChanged+=(e, o)=> {
       labelPoradiError.Visible=
       textBoxPoradi.Enabled=checkBox_textBoxPoradi.Checked;
       if(checkBox_textBoxPoradi.Checked) {
@@ -214,9 +218,9 @@ public class UserControlEalergenVetaType : UserControlBaseWithCtx<Ctx> {
     if(Model.ne_epscis!=null) nullableBigIntegerTextBoxNe_epscis.Value=Model.ne_epscis;
     checkBox_nullableBigIntegerTextBoxNe_epscis.Checked=
     nullableBigIntegerTextBoxNe_epscis.Enabled=Model.ne_epscis!=null;
-    nullableBigIntegerTextBoxNe_epscis.TextChanged+=(o, e)=> NullableBigIntegerTextBoxNe_epscisChanged();
-    nullableBigIntegerTextBoxNe_epscis.KeyUp+=(o, e)=> NullableBigIntegerTextBoxNe_epscisChanged();
-    checkBox_nullableBigIntegerTextBoxNe_epscis.CheckedChanged+=(e, o)=> {
+    if(!controlHandlersAttached) nullableBigIntegerTextBoxNe_epscis.TextChanged+=(o, e)=> NullableBigIntegerTextBoxNe_epscisChanged();
+    if(!controlHandlersAttached) nullableBigIntegerTextBoxNe_epscis.KeyUp+=(o, e)=> NullableBigIntegerTextBoxNe_epscisChanged();
+    if(!controlHandlersAttached) checkBox_nullableBigIntegerTextBoxNe_epscis.CheckedChanged+=(e, o)=> {
       labelNe_epscisError.Visible=
       nullableBigIntegerTextBoxNe_epscis.Enabled=checkBox_nullableBigIntegerTextBoxNe_epscis.Checked;
       if(checkBox_nullableBigIntegerTextBoxNe_epscis.Checked) {
@@ -230,9 +234,9 @@ public class UserControlEalergenVetaType : UserControlBaseWithCtx<Ctx> {
     if(Model.ne_dasta!=null) nullableBigIntegerTextBoxNe_dasta.Value=Model.ne_dasta;
     checkBox_nullableBigIntegerTextBoxNe_dasta.Checked=
     nullableBigIntegerTextBoxNe_dasta.Enabled=Model.ne_dasta!=null;
-    nullableBigIntegerTextBoxNe_dasta.TextChanged+=(o, e)=> NullableBigIntegerTextBoxNe_dastaChanged();
-    nullableBigIntegerTextBoxNe_dasta.KeyUp+=(o, e)=> NullableBigIntegerTextBoxNe_dastaChanged();
-    checkBox_nullableBigIntegerTextBoxNe_dasta.CheckedChanged+=(e, o)=> {
+    if(!controlHandlersAttached) nullableBigIntegerTextBoxNe_dasta.TextChanged+=(o, e)=> NullableBigIntegerTextBoxNe_dastaChanged();
+    if(!controlHandlersAttached) nullableBigIntegerTextBoxNe_dasta.KeyUp+=(o, e)=> NullableBigIntegerTextBoxNe_dastaChanged();
+    if(!controlHandlersAttached) checkBox_nullableBigIntegerTextBoxNe_dasta.CheckedChanged+=(e, o)=> {
       labelNe_dastaError.Visible=
       nullableBigIntegerTextBoxNe_dasta.Enabled=checkBox_nullableBigIntegerTextBoxNe_dasta.Checked;
       if(checkBox_nullableBigIntegerTextBoxNe_dasta.Checked) {
@@ -245,7 +249,7 @@ public class UserControlEalergenVetaType : UserControlBaseWithCtx<Ctx> {
     // This keeps the controls in step with changes made to the model elsewhere. Each known
     // property name refreshes its own control and error label, then stops. Names not listed are
     // ignored.
-    model.PropertyChanged+=(o, e)=> {
+    modelChanged=(o, e)=> {
       if(e.PropertyName=="klic") {
         // Setting Text raises TextChanged, which runs TextBoxKlicChanged and writes the same value
         // back to the model.
@@ -304,6 +308,8 @@ public class UserControlEalergenVetaType : UserControlBaseWithCtx<Ctx> {
         return;
       }
     };
+    model.PropertyChanged+=modelChanged;
+    controlHandlersAttached=true;
     // Layout runs once every control has its final Visible and Enabled state from the model.
     VerticalFlowLayout.DoLayout(this);
     this.OnBound();
