@@ -17,6 +17,9 @@ namespace Dasta4
       set;
     }
 
+    System.EventHandler linkLabelClick;
+    System.EventHandler gridDoubleClick;
+
     urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.elimplantaceType model;
     public urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.elimplantaceType Model {
       get => model;
@@ -51,11 +54,12 @@ namespace Dasta4
     public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.elimplantaceType model)
     {
       // Rebinding the same instance returns at once, so its click and list handlers are attached
-      // only once for it. Each different model attaches its own set.
+      // only once for it. Each different model replaces the click handler and attaches its own list handlers.
       if (Model == model) return;
       Model = model;
 
-      linkLabelEx.Click += (o2, e2) => {
+      linkLabelEx.Click -= linkLabelClick;
+      linkLabelClick = (o2, e2) => {
         var dgv = new eC::UserControlDataGridView() { Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right };
         System.Action edit = () => {
           // Edit acts only on the first selected row and changes the bound item in place. It does
@@ -69,7 +73,9 @@ namespace Dasta4
             dg.ShowDialog();
           }
         };
-        dataGridViewExIm_elektroda.DoubleClick += (o, e) => edit();
+        dataGridViewExIm_elektroda.DoubleClick -= gridDoubleClick;
+        gridDoubleClick = (o, e) => edit();
+        dataGridViewExIm_elektroda.DoubleClick += gridDoubleClick;
         dgv.ButtonEdit.Click += (o, e) => edit();
         dgv.ButtonAdd.Click += (o, e) => {
           var dg0 = new UserControlImelType { Profile = Profile, Ctx = Ctx };
@@ -90,6 +96,7 @@ namespace Dasta4
         dgv.PanelDgv.Controls.Add(dataGridViewExIm_elektroda);
         new eC::FormDialog(dgv) { Text = nameof(Model.im_elektroda) }.ShowDialog();
       };
+      linkLabelEx.Click += linkLabelClick;
       dataGridViewExIm_elektroda.DataSource = Model.im_elektroda;
 
       // Two leads show as "im_elektroda (2)". An empty list shows just "im_elektroda".
