@@ -46,6 +46,7 @@ namespace Dasta4
         public NullableBigIntegerTextBox nullableBigIntegerTextBoxNe_dasta;
         public Label labelNe_dastaError;
         enahradyVetaType boundModel;
+        bool controlHandlersAttached;
         public enahradyVetaType Model
         {
             get =>
@@ -81,17 +82,23 @@ namespace Dasta4
         public void BindExact(enahradyVetaType model)
         {
             // Rebinding the same record returns before any handler is attached. A different record
-            // still gets a new set of handlers on the same controls, and the earlier ones stay
-            // attached and keep writing to Model, which now points at the new record.
+            // reuses the control handlers attached on the first bind, which write to Model, and
+            // only the record's change listener moves from the earlier record to the new one.
             if (this.Model == model) return;
+            if (this.Model != null)
+                ((INotifyPropertyChanged)this.Model).PropertyChanged -= this.ModelPropertyChanged;
+            bool attachHandlers = !this.controlHandlersAttached;
+            this.controlHandlersAttached = true;
             this.Model = (enahradyVetaType)model;
             this.SetValidationResult(this.Model.ValidateKlic, this.labelKlicError);
             this.textBoxKlic.Text = this.Model.klic;
             // TextChanged and KeyUp both call the same handler, so one keystroke can write the
             // value and revalidate twice. The handler sets the same result both times, so the
             // repeat does no harm.
+            if (attachHandlers)
             this.textBoxKlic.TextChanged += (o, e) =>
                 this.TextBoxKlicChanged();
+            if (attachHandlers)
             this.textBoxKlic.KeyUp += (o, e) =>
                 this.TextBoxKlicChanged();
             this.SetValidationResult(this.Model.ValidateNazev, this.labelNazevError);
@@ -100,12 +107,15 @@ namespace Dasta4
             // first sync does not write anything back into the record.
             this.textBoxNazev.Enabled = this.checkBox_textBoxNazev.Checked =
                 this.Model.nazev != null;
+            if (attachHandlers)
             this.textBoxNazev.TextChanged += (o, e) =>
                 this.TextBoxNazevChanged();
+            if (attachHandlers)
             this.textBoxNazev.KeyUp += (o, e) =>
                 this.TextBoxNazevChanged();
             // Unticking writes null into the record but leaves the text in the box. Ticking again
             // writes that text back, and the control takes focus so typing can continue.
+            if (attachHandlers)
             this.checkBox_textBoxNazev.CheckedChanged += (e, o) =>
             {
                 this.labelNazevError.Visible =
@@ -127,10 +137,13 @@ namespace Dasta4
             this.textBoxE_ccode.Text = this.Model.e_ccode;
             this.textBoxE_ccode.Enabled = this.checkBox_textBoxE_ccode.Checked =
                 this.Model.e_ccode != null;
+            if (attachHandlers)
             this.textBoxE_ccode.TextChanged += (o, e) =>
                 this.TextBoxE_ccodeChanged();
+            if (attachHandlers)
             this.textBoxE_ccode.KeyUp += (o, e) =>
                 this.TextBoxE_ccodeChanged();
+            if (attachHandlers)
             this.checkBox_textBoxE_ccode.CheckedChanged += (e, o) =>
             {
                 this.labelE_ccodeError.Visible =
@@ -150,10 +163,13 @@ namespace Dasta4
             this.textBoxE_desc.Text = this.Model.e_desc;
             this.textBoxE_desc.Enabled = this.checkBox_textBoxE_desc.Checked =
                 this.Model.e_desc != null;
+            if (attachHandlers)
             this.textBoxE_desc.TextChanged += (o, e) =>
                 this.TextBoxE_descChanged();
+            if (attachHandlers)
             this.textBoxE_desc.KeyUp += (o, e) =>
                 this.TextBoxE_descChanged();
+            if (attachHandlers)
             this.checkBox_textBoxE_desc.CheckedChanged += (e, o) =>
             {
                 this.labelE_descError.Visible =
@@ -173,10 +189,13 @@ namespace Dasta4
             this.textBoxE_csid.Text = this.Model.e_csid;
             this.textBoxE_csid.Enabled = this.checkBox_textBoxE_csid.Checked =
                 this.Model.e_csid != null;
+            if (attachHandlers)
             this.textBoxE_csid.TextChanged += (o, e) =>
                 this.TextBoxE_csidChanged();
+            if (attachHandlers)
             this.textBoxE_csid.KeyUp += (o, e) =>
                 this.TextBoxE_csidChanged();
+            if (attachHandlers)
             this.checkBox_textBoxE_csid.CheckedChanged += (e, o) =>
             {
                 this.labelE_csidError.Visible =
@@ -196,10 +215,13 @@ namespace Dasta4
             this.textBoxE_csver.Text = this.Model.e_csver;
             this.textBoxE_csver.Enabled = this.checkBox_textBoxE_csver.Checked =
                 this.Model.e_csver != null;
+            if (attachHandlers)
             this.textBoxE_csver.TextChanged += (o, e) =>
                 this.TextBoxE_csverChanged();
+            if (attachHandlers)
             this.textBoxE_csver.KeyUp += (o, e) =>
                 this.TextBoxE_csverChanged();
+            if (attachHandlers)
             this.checkBox_textBoxE_csver.CheckedChanged += (e, o) =>
             {
                 this.labelE_csverError.Visible =
@@ -229,8 +251,10 @@ namespace Dasta4
                     this.Model.plati_od.HasValue;
             // The date picker has no KeyUp subscription. It updates the record only through
             // ValueChanged.
+            if (attachHandlers)
             this.nullableDatePickerPlati_od.ValueChanged += (o, e) =>
                 this.NullableDatePickerPlati_odChanged();
+            if (attachHandlers)
             this.checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
             {
                 this.labelPlati_odError.Visible =
@@ -255,8 +279,10 @@ namespace Dasta4
             this.nullableDatePickerPlati_do.Visible =
                 this.checkBox_nullableDatePickerPlati_do.Checked =
                     this.Model.plati_do.HasValue;
+            if (attachHandlers)
             this.nullableDatePickerPlati_do.ValueChanged += (o, e) =>
                 this.NullableDatePickerPlati_doChanged();
+            if (attachHandlers)
             this.checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
             {
                 this.labelPlati_doError.Visible =
@@ -276,10 +302,13 @@ namespace Dasta4
             this.textBoxPoradi.Text = this.Model.poradi;
             this.textBoxPoradi.Enabled = this.checkBox_textBoxPoradi.Checked =
                 this.Model.poradi != null;
+            if (attachHandlers)
             this.textBoxPoradi.TextChanged += (o, e) =>
                 this.TextBoxPoradiChanged();
+            if (attachHandlers)
             this.textBoxPoradi.KeyUp += (o, e) =>
                 this.TextBoxPoradiChanged();
+            if (attachHandlers)
             this.checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
             {
                 this.labelPoradiError.Visible =
@@ -304,10 +333,13 @@ namespace Dasta4
             this.nullableBigIntegerTextBoxNe_epscis.Enabled =
                 this.checkBox_nullableBigIntegerTextBoxNe_epscis.Checked =
                     this.Model.ne_epscis.HasValue;
+            if (attachHandlers)
             this.nullableBigIntegerTextBoxNe_epscis.TextChanged += (o, e) =>
                 this.NullableBigIntegerTextBoxNe_epscisChanged();
+            if (attachHandlers)
             this.nullableBigIntegerTextBoxNe_epscis.KeyUp += (o, e) =>
                 this.NullableBigIntegerTextBoxNe_epscisChanged();
+            if (attachHandlers)
             this.checkBox_nullableBigIntegerTextBoxNe_epscis.CheckedChanged += (e, o) =>
             {
                 this.labelNe_epscisError.Visible =
@@ -330,10 +362,13 @@ namespace Dasta4
             this.nullableBigIntegerTextBoxNe_dasta.Enabled =
                 this.checkBox_nullableBigIntegerTextBoxNe_dasta.Checked =
                     this.Model.ne_dasta.HasValue;
+            if (attachHandlers)
             this.nullableBigIntegerTextBoxNe_dasta.TextChanged += (o, e) =>
                 this.NullableBigIntegerTextBoxNe_dastaChanged();
+            if (attachHandlers)
             this.nullableBigIntegerTextBoxNe_dasta.KeyUp += (o, e) =>
                 this.NullableBigIntegerTextBoxNe_dastaChanged();
+            if (attachHandlers)
             this.checkBox_nullableBigIntegerTextBoxNe_dasta.CheckedChanged += (e, o) =>
             {
                 this.labelNe_dastaError.Visible =
