@@ -204,9 +204,8 @@ public class UserControlEpackVetaType : UserControlBaseWithCtx<Ctx>
 		
 		// plati_od:
 		SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
-		// The cast is only reached when the value is non-null. Otherwise the picker keeps whatever
-		// value it had.
-		if(Model.plati_od != null) nullableDatePickerPlati_od.Value = (obvaRel.Xsd.AtomicTypes.Date)Model.plati_od;
+		// A null value clears the picker.
+		nullableDatePickerPlati_od.Value = Model.plati_od;
 		// Date rows toggle Visible instead of Enabled, so an unticked date is hidden rather than
 		// greyed out.
 		checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od != null;
@@ -214,8 +213,7 @@ public class UserControlEpackVetaType : UserControlBaseWithCtx<Ctx>
 		nullableDatePickerPlati_od.ValueChanged += new EventHandler((o, e) => NullableDatePickerPlati_odChanged());
 		checkBox_nullableDatePickerPlati_od.CheckedChanged += delegate(object e, EventArgs o)
 		   {
-			   // Ticking copies the picker's current value, which can still be a value left from
-			   // an earlier load, into the model.
+			   // Ticking copies the picker's current value into the model.
 			   labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
 			   if(checkBox_nullableDatePickerPlati_od.Checked)
 			   {
@@ -229,7 +227,7 @@ public class UserControlEpackVetaType : UserControlBaseWithCtx<Ctx>
 		
 		// plati_do:
 		SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
-		if(Model.plati_do != null) nullableDatePickerPlati_do.Value = (obvaRel.Xsd.AtomicTypes.Date)Model.plati_do;
+		nullableDatePickerPlati_do.Value = Model.plati_do;
 		checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do != null;
 		
 		nullableDatePickerPlati_do.ValueChanged += new EventHandler((o, e) => NullableDatePickerPlati_doChanged());
@@ -268,8 +266,8 @@ public class UserControlEpackVetaType : UserControlBaseWithCtx<Ctx>
 		
 		// ne_epscis:
 		SetValidationResult(Model.ValidateNe_epscis, labelNe_epscisError);
-		// Same rule as for the dates: the cast is only done for a non-null value.
-		if(Model.ne_epscis != null) nullableBigIntegerTextBoxNe_epscis.Value = (System.Numerics.BigInteger)Model.ne_epscis;
+		// Same rule as for the dates: a null value clears the box.
+		nullableBigIntegerTextBoxNe_epscis.Value = Model.ne_epscis;
 		checkBox_nullableBigIntegerTextBoxNe_epscis.Checked = nullableBigIntegerTextBoxNe_epscis.Enabled = Model.ne_epscis != null;
 		
 		nullableBigIntegerTextBoxNe_epscis.TextChanged += new EventHandler((o, e) => NullableBigIntegerTextBoxNe_epscisChanged());
@@ -289,7 +287,7 @@ public class UserControlEpackVetaType : UserControlBaseWithCtx<Ctx>
 		
 		// ne_dasta:
 		SetValidationResult(Model.ValidateNe_dasta, labelNe_dastaError);
-		if(Model.ne_dasta != null) nullableBigIntegerTextBoxNe_dasta.Value = (System.Numerics.BigInteger)Model.ne_dasta;
+		nullableBigIntegerTextBoxNe_dasta.Value = Model.ne_dasta;
 		checkBox_nullableBigIntegerTextBoxNe_dasta.Checked = nullableBigIntegerTextBoxNe_dasta.Enabled = Model.ne_dasta != null;
 		
 		nullableBigIntegerTextBoxNe_dasta.TextChanged += new EventHandler((o, e) => NullableBigIntegerTextBoxNe_dastaChanged());
