@@ -72,7 +72,8 @@ public class UserControlExelType: UserControlBaseWithCtx<Ctx>
             form.ShowDialog();
          }
       };
-      dataGridViewExEx_duvod.DoubleClick += (o,e) => edit();
+      EventHandler doubleClick = (o,e) => edit();
+      dataGridViewExEx_duvod.DoubleClick += doubleClick;
       c.ButtonEdit.Click += (o,e) => edit();
       c.ButtonAdd.Click += (o,e) => {
          var uc1 = new UserControlPolozkaCiselnikuType {Profile = Profile, Ctx = Ctx};
@@ -95,6 +96,7 @@ public class UserControlExelType: UserControlBaseWithCtx<Ctx>
       // size with the dialog.
       c.PanelDgv.Controls.Add(dataGridViewExEx_duvod);
       new FormDialog(c) {Text="ex_duvod"}.ShowDialog();
+      dataGridViewExEx_duvod.DoubleClick -= doubleClick;
       };
       linkLabelExElektroda.Click += (o,e) => 
       {
