@@ -53,7 +53,7 @@ namespace Dasta4 {
             if(Model == model) return;
             Model = model;
             SetValidationResult(Model.ValidateAnestezie, labelAnestezieError);
-            if(Model.anestezie != null) nullableBigIntegerTextBoxAnestezie.Value = Model.anestezie.Value;
+            nullableBigIntegerTextBoxAnestezie.Value = Model.anestezie;
             checkBox_nullableBigIntegerTextBoxAnestezie.Checked = nullableBigIntegerTextBoxAnestezie.Enabled = Model.anestezie != null;
             nullableBigIntegerTextBoxAnestezie.TextChanged += (o, e) => NullableBigIntegerTextBoxAnestezieChanged();
             nullableBigIntegerTextBoxAnestezie.KeyUp += (o, e) => NullableBigIntegerTextBoxAnestezieChanged();
