@@ -96,6 +96,8 @@ namespace Dasta4
 
 		public fyznalType Model { get; set; }
 
+		private bool handlersAttached;
+
 		public override IValidatable Validatable { get { return Model; } }
 
 		public override ValidationProfile Profile { get; set; }
@@ -120,7 +122,7 @@ namespace Dasta4
 			// Each dialog binds the nested object itself rather than a copy, so edits made in the
 			// dialog land directly in Model. Nothing opens while the section is switched off
 			// (null).
-			linkLabelExAutor.Click += (o, e) => {
+			if (!handlersAttached) linkLabelExAutor.Click += (o, e) => {
 				if (Model.autor == null) return;
 				var fdgAutor = new UserControlAutorType {Profile = Profile, Ctx = Ctx};
 				fdgAutor.BindExact(Model.autor);
@@ -128,7 +130,7 @@ namespace Dasta4
 				fd.ShowDialog();
 			};
 
-			linkLabelExIid.Click += (o, e) => {
+			if (!handlersAttached) linkLabelExIid.Click += (o, e) => {
 				if (Model.iid == null) return;
 				var fdgIid = new UserControlIidType {Profile = Profile, Ctx = Ctx};
 				fdgIid.BindExact(Model.iid);
@@ -136,7 +138,7 @@ namespace Dasta4
 				fd.ShowDialog();
 			};
 
-			linkLabelExFyznalAny.Click += (o, e) => {
+			if (!handlersAttached) linkLabelExFyznalAny.Click += (o, e) => {
 				if (Model.fyznalAny == null) return;
 				var fdgAny = new UserControlAnyType {Profile = Profile, Ctx = Ctx};
 				fdgAny.BindExact(Model.fyznalAny);
@@ -151,24 +153,24 @@ namespace Dasta4
 			textBoxTk_syst.Text = Model.tk_syst;
 			// Both TextChanged and KeyUp feed the same handler, so the model and error label
 			// follow every keystroke.
-			textBoxTk_syst.TextChanged += (o, e) => TextBoxTk_systChanged();
-			textBoxTk_syst.KeyUp += (o, e) => TextBoxTk_systChanged();
+			if (!handlersAttached) textBoxTk_syst.TextChanged += (o, e) => TextBoxTk_systChanged();
+			if (!handlersAttached) textBoxTk_syst.KeyUp += (o, e) => TextBoxTk_systChanged();
 
 
 			SetValidationResult(Model.ValidateTk_diast, labelTk_diastError);
 			textBoxTk_diast.Text = Model.tk_diast;
-			textBoxTk_diast.TextChanged += (o, e) => TextBoxTk_diastChanged();
-			textBoxTk_diast.KeyUp += (o, e) => TextBoxTk_diastChanged();
+			if (!handlersAttached) textBoxTk_diast.TextChanged += (o, e) => TextBoxTk_diastChanged();
+			if (!handlersAttached) textBoxTk_diast.KeyUp += (o, e) => TextBoxTk_diastChanged();
 
 
 			SetValidationResult(Model.ValidatePulz, labelPulzError);
 			textBoxPulz.Text = Model.pulz;
-			// Set before CheckedChanged is subscribed, so the initial state does not write back
-			// into Model.
+			// On the first bind this is set before CheckedChanged is subscribed, so the initial
+			// state does not write back into Model.
 			checkBox_textBoxPulz.Checked = textBoxPulz.Enabled = Model.pulz != null;
-			textBoxPulz.TextChanged += (o, e) => TextBoxPulzChanged();
-			textBoxPulz.KeyUp += (o, e) => TextBoxPulzChanged();
-			checkBox_textBoxPulz.CheckedChanged += (e, o) => {
+			if (!handlersAttached) textBoxPulz.TextChanged += (o, e) => TextBoxPulzChanged();
+			if (!handlersAttached) textBoxPulz.KeyUp += (o, e) => TextBoxPulzChanged();
+			if (!handlersAttached) checkBox_textBoxPulz.CheckedChanged += (e, o) => {
 				// The error label is hidden along with the disabled box, so a switched-off field
 				// never shows an error.
 				labelPulzError.Visible = textBoxPulz.Enabled = checkBox_textBoxPulz.Checked;
@@ -188,9 +190,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateO2sat, labelO2satError);
 			textBoxO2sat.Text = Model.o2sat;
 			checkBox_textBoxO2sat.Checked = textBoxO2sat.Enabled = Model.o2sat != null;
-			textBoxO2sat.TextChanged += (o, e) => TextBoxO2satChanged();
-			textBoxO2sat.KeyUp += (o, e) => TextBoxO2satChanged();
-			checkBox_textBoxO2sat.CheckedChanged += (e, o) => {
+			if (!handlersAttached) textBoxO2sat.TextChanged += (o, e) => TextBoxO2satChanged();
+			if (!handlersAttached) textBoxO2sat.KeyUp += (o, e) => TextBoxO2satChanged();
+			if (!handlersAttached) checkBox_textBoxO2sat.CheckedChanged += (e, o) => {
 				labelO2satError.Visible = textBoxO2sat.Enabled = checkBox_textBoxO2sat.Checked;
 				if (checkBox_textBoxO2sat.Checked) {
 					Model.o2sat = textBoxO2sat.Text;
@@ -204,9 +206,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateDech, labelDechError);
 			textBoxDech.Text = Model.dech;
 			checkBox_textBoxDech.Checked = textBoxDech.Enabled = Model.dech != null;
-			textBoxDech.TextChanged += (o, e) => TextBoxDechChanged();
-			textBoxDech.KeyUp += (o, e) => TextBoxDechChanged();
-			checkBox_textBoxDech.CheckedChanged += (e, o) => {
+			if (!handlersAttached) textBoxDech.TextChanged += (o, e) => TextBoxDechChanged();
+			if (!handlersAttached) textBoxDech.KeyUp += (o, e) => TextBoxDechChanged();
+			if (!handlersAttached) checkBox_textBoxDech.CheckedChanged += (e, o) => {
 				labelDechError.Visible = textBoxDech.Enabled = checkBox_textBoxDech.Checked;
 				if (checkBox_textBoxDech.Checked) {
 					Model.dech = textBoxDech.Text;
@@ -220,9 +222,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateTeplota, labelTeplotaError);
 			textBoxTeplota.Text = Model.teplota;
 			checkBox_textBoxTeplota.Checked = textBoxTeplota.Enabled = Model.teplota != null;
-			textBoxTeplota.TextChanged += (o, e) => TextBoxTeplotaChanged();
-			textBoxTeplota.KeyUp += (o, e) => TextBoxTeplotaChanged();
-			checkBox_textBoxTeplota.CheckedChanged += (e, o) => {
+			if (!handlersAttached) textBoxTeplota.TextChanged += (o, e) => TextBoxTeplotaChanged();
+			if (!handlersAttached) textBoxTeplota.KeyUp += (o, e) => TextBoxTeplotaChanged();
+			if (!handlersAttached) checkBox_textBoxTeplota.CheckedChanged += (e, o) => {
 				labelTeplotaError.Visible = textBoxTeplota.Enabled = checkBox_textBoxTeplota.Checked;
 				if (checkBox_textBoxTeplota.Checked) {
 					Model.teplota = textBoxTeplota.Text;
@@ -236,9 +238,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidatePozn, labelPoznError);
 			textBoxPozn.Text = Model.pozn;
 			checkBox_textBoxPozn.Checked = textBoxPozn.Enabled = Model.pozn != null;
-			textBoxPozn.TextChanged += (o, e) => TextBoxPoznChanged();
-			textBoxPozn.KeyUp += (o, e) => TextBoxPoznChanged();
-			checkBox_textBoxPozn.CheckedChanged += (e, o) => {
+			if (!handlersAttached) textBoxPozn.TextChanged += (o, e) => TextBoxPoznChanged();
+			if (!handlersAttached) textBoxPozn.KeyUp += (o, e) => TextBoxPoznChanged();
+			if (!handlersAttached) checkBox_textBoxPozn.CheckedChanged += (e, o) => {
 				labelPoznError.Visible = textBoxPozn.Enabled = checkBox_textBoxPozn.Checked;
 				if (checkBox_textBoxPozn.Checked) {
 					Model.pozn = textBoxPozn.Text;
@@ -255,7 +257,7 @@ namespace Dasta4
 				linkLabelExAutor.BindExact(Model.autor);
 			}
 			linkLabelExAutor.Visible = checkBox_linkLabelExAutor.Checked = Model.autor != null;
-			checkBox_linkLabelExAutor.CheckedChanged += (o, e) => {
+			if (!handlersAttached) checkBox_linkLabelExAutor.CheckedChanged += (o, e) => {
 				if (checkBox_linkLabelExAutor.Checked) {
 					linkLabelExAutor.Visible = true;
 					// Reuses the object the link label last held, so unchecking and re-checking
@@ -278,7 +280,8 @@ namespace Dasta4
 				if (dateTimePickerWithPrecisionDat_vys == null) Init_dateTimePickerWithPrecisionDat_vys();
 				dateTimePickerWithPrecisionDat_vys.BindExact(Model.dat_vys);
 			}
-			checkBox_dateTimePickerWithPrecisionDat_vys.CheckedChanged += (o, e) => {
+			checkBox_dateTimePickerWithPrecisionDat_vys.Checked = Model.dat_vys != null;
+			if (!handlersAttached) checkBox_dateTimePickerWithPrecisionDat_vys.CheckedChanged += (o, e) => {
 				if (checkBox_dateTimePickerWithPrecisionDat_vys.Checked) {
 					if (dateTimePickerWithPrecisionDat_vys == null) {
 						Init_dateTimePickerWithPrecisionDat_vys();
@@ -299,7 +302,7 @@ namespace Dasta4
 				linkLabelExIid.BindExact(Model.iid);
 			}
 			linkLabelExIid.Visible = checkBox_linkLabelExIid.Checked = Model.iid != null;
-			checkBox_linkLabelExIid.CheckedChanged += (o, e) => {
+			if (!handlersAttached) checkBox_linkLabelExIid.CheckedChanged += (o, e) => {
 				if (checkBox_linkLabelExIid.Checked) {
 					linkLabelExIid.Visible = true;
 					if (Model.iid == null) Model.iid = (iidType)linkLabelExIid.Model ?? new iidType();
@@ -315,7 +318,7 @@ namespace Dasta4
 				linkLabelExFyznalAny.BindExact(Model.fyznalAny);
 			}
 			linkLabelExFyznalAny.Visible = checkBox_linkLabelExFyznalAny.Checked = Model.fyznalAny != null;
-			checkBox_linkLabelExFyznalAny.CheckedChanged += (o, e) => {
+			if (!handlersAttached) checkBox_linkLabelExFyznalAny.CheckedChanged += (o, e) => {
 				if (checkBox_linkLabelExFyznalAny.Checked) {
 					linkLabelExFyznalAny.Visible = true;
 					if (Model.fyznalAny == null) Model.fyznalAny = (AnyType)linkLabelExFyznalAny.Model ?? new AnyType();
@@ -332,8 +335,8 @@ namespace Dasta4
 			// value and hides it.
 			if (Model.dat_ab != null) nullableDateTimePickerExDat_ab.Value = (DateTime)Model.dat_ab;
 			checkBox_nullableDateTimePickerExDat_ab.Checked =  nullableDateTimePickerExDat_ab.Visible = Model.dat_ab != null;
-			nullableDateTimePickerExDat_ab.ValueChanged += (o, e) => NullableDateTimePickerExDat_abChanged();
-			checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (e,o) => {
+			if (!handlersAttached) nullableDateTimePickerExDat_ab.ValueChanged += (o, e) => NullableDateTimePickerExDat_abChanged();
+			if (!handlersAttached) checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (e,o) => {
 				labelDat_abError.Visible = nullableDateTimePickerExDat_ab.Visible = checkBox_nullableDateTimePickerExDat_ab.Checked;
 				if (checkBox_nullableDateTimePickerExDat_ab.Checked) {
 					// Checking the box takes whatever the picker currently shows as the new update
@@ -350,14 +353,15 @@ namespace Dasta4
 
 			SetValidationResult(Model.ValidateInd_oprav_sd, labelInd_oprav_sdError);
 			comboBoxTypedInd_oprav_sd.Value = Model.ind_oprav_sd;
-			comboBoxTypedInd_oprav_sd.TextChanged += (o, e) => ComboBoxTypedInd_oprav_sdChanged();
-			comboBoxTypedInd_oprav_sd.SelectedValueChanged += (o, e) => ComboBoxTypedInd_oprav_sdChanged();
+			if (!handlersAttached) comboBoxTypedInd_oprav_sd.TextChanged += (o, e) => ComboBoxTypedInd_oprav_sdChanged();
+			if (!handlersAttached) comboBoxTypedInd_oprav_sd.SelectedValueChanged += (o, e) => ComboBoxTypedInd_oprav_sdChanged();
 
 
 			// Keeps the controls in sync when Model changes from outside. Writing a text box's
 			// Text raises TextChanged, which stores the same value back, so the round trip settles
 			// after one pass.
 			model.PropertyChanged += (o, e) => {
+				if (model != Model) return;
 				if (e.PropertyName == "tk_syst") {
 					textBoxTk_syst.Text = Model.tk_syst;
 					SetValidationResult(Model.ValidateTk_syst, labelTk_systError);
@@ -426,6 +430,7 @@ namespace Dasta4
 				}
 
 			};
+			handlersAttached = true;
 			// Layout runs after all visibility flags are set, so hidden optional rows take no
 			// space.
 			VerticalFlowLayout.DoLayout(this);
