@@ -483,7 +483,7 @@ namespace Dasta4
 				        var fd = new obvaRel.Controls.FormDialog(user) {Text = "predrytmus",};
 				        fd.ShowDialog();
 			        }
-		        }; dataGridViewExPredrytmus.DoubleClick += (o, e) => edit();
+		        }; EventHandler dblClick = (o, e) => edit(); dataGridViewExPredrytmus.DoubleClick += dblClick;
 		        panelDgv.ButtonEdit.Click += (o, e) => edit();
 		        panelDgv.ButtonAdd.Click += (o, e) => {
 			        var user = new UserControlPolozkaCiselnikuType {Profile = Profile, Ctx = Ctx,};
@@ -504,6 +504,7 @@ namespace Dasta4
 		        }; dataGridViewExPredrytmus.Dock = DockStyle.Fill;
 		        panelDgv.PanelDgv.Controls.Add(dataGridViewExPredrytmus);
 		        new obvaRel.Controls.FormDialog(panelDgv) {Text = "predrytmus",}.ShowDialog();
+		        dataGridViewExPredrytmus.DoubleClick -= dblClick;
 	        };
 	        dataGridViewExPredrytmus.DataSource = Model.predrytmus;
 	        // Validation of each field is shown from the bound model before its input is filled.
