@@ -40,6 +40,7 @@ namespace Dasta4
         public    LinkLabelEx linkLabelExExplantace_el;
         public    Label labelExplantace_elError;
         private       generatoryType boundModel;
+        private       bool clickHandlersAdded;
  // model type
         public    generatoryType Model { get { return this.boundModel; } set { this.boundModel = value; } }
         /// <summary>
@@ -65,8 +66,8 @@ namespace Dasta4
         /// </summary>
         public    void BindExact(generatoryType model)
         {
-            // Binding the same model again does nothing. The handlers below are added on every
-            // bind to a different model. They read Model when they run, not when they are added,
+            // Binding the same model again does nothing. The click handlers below are added on the
+            // first bind, the others on every bind to a different model. They read Model when they run, not when they are added,
             // so they always act on the model bound last.
             if (Model == model) return;
             this.Model = model;
@@ -74,6 +75,9 @@ namespace Dasta4
             // With no part present the click opens nothing. The dialog editor is bound to the
             // record's own object, so its edits land in the record directly. It also gets this
             // control's Profile and Ctx.
+            if (!this.clickHandlersAdded)
+            {
+            this.clickHandlersAdded = true;
             linkLabelExKlinika_gen.Click += (o, e) => { if (Model.klinika_gen == null) return; var w = new UserControlGenklinikaType { Profile = this.Profile, Ctx = this.Ctx }; w.BindExact(Model.klinika_gen); var f = new FormDialog(w); f.Text = "klinika_gen"; f.ShowDialog(); };
             linkLabelExPredchozi_gen.Click += (o, e) => { if (Model.predchozi_gen == null) return; var w = new UserControlGenpredchoziType { Profile = this.Profile, Ctx = this.Ctx }; w.BindExact(Model.predchozi_gen); var f = new FormDialog(w); f.Text = "predchozi_gen"; f.ShowDialog(); };
             linkLabelExDiagnostika_gen.Click += (o, e) => { if (Model.diagnostika_gen == null) return; var w = new UserControlGendiagType { Profile = this.Profile, Ctx = this.Ctx }; w.BindExact(Model.diagnostika_gen); var f = new FormDialog(w); f.Text = "diagnostika_gen"; f.ShowDialog(); };
@@ -82,8 +86,9 @@ namespace Dasta4
             linkLabelExImplantace_el.Click += (o, e) => { if (Model.implantace_el == null) return; var w = new UserControlElimplantaceType { Profile = this.Profile, Ctx = this.Ctx }; w.BindExact(Model.implantace_el); var f = new FormDialog(w); f.Text = "implantace_el"; f.ShowDialog(); };
             linkLabelExExplantace_gen.Click += (o, e) => { if (Model.explantace_gen == null) return; var w = new UserControlGenexplantaceType { Profile = this.Profile, Ctx = this.Ctx }; w.BindExact(Model.explantace_gen); var f = new FormDialog(w); f.Text = "explantace_gen"; f.ShowDialog(); };
             linkLabelExExplantace_el.Click += (o, e) => { if (Model.explantace_el == null) return; var w = new UserControlElexplantaceType { Profile = this.Profile, Ctx = this.Ctx }; w.BindExact(Model.explantace_el); var f = new FormDialog(w); f.Text = "explantace_el"; f.ShowDialog(); };
+            }
 
-            if (Model.klinika_gen != null) { this.linkLabelExKlinika_gen.BindExact(Model.klinika_gen); }
+            this.linkLabelExKlinika_gen.BindExact(Model.klinika_gen ?? new genklinikaType());
             // Checked is set here before the CheckedChanged handler below is subscribed. This way
             // the initial state only mirrors the record and never creates or clears a part. Every
             // other part follows the same order.
@@ -94,8 +99,8 @@ namespace Dasta4
                 {
                     linkLabelExKlinika_gen.Visible = true;
                     // The link keeps the object it was last bound to. Unchecking and then checking
-                    // again puts the earlier data back; a new empty object is created only the
-                    // first time.
+                    // again puts the earlier data back; a record bound without the part starts
+                    // from a new empty object.
                     if (Model.klinika_gen == null) Model.klinika_gen = (genklinikaType)linkLabelExKlinika_gen.Model ?? new genklinikaType();
                     this.linkLabelExKlinika_gen.BindExact(Model.klinika_gen);
                 }
@@ -108,7 +113,7 @@ namespace Dasta4
                 }
             };
             // Same pattern as klinika_gen: mirror first, then subscribe.
-            if (Model.predchozi_gen != null) { this.linkLabelExPredchozi_gen.BindExact(Model.predchozi_gen); }
+            this.linkLabelExPredchozi_gen.BindExact(Model.predchozi_gen ?? new genpredchoziType());
             this.linkLabelExPredchozi_gen.Visible = checkBox_linkLabelExPredchozi_gen.Checked = !(Model.predchozi_gen == null);
             checkBox_linkLabelExPredchozi_gen.CheckedChanged += (o, e) =>
             {
@@ -126,7 +131,7 @@ namespace Dasta4
                     linkLabelExPredchozi_gen.Visible = false;
                 }
             };
-            if (Model.diagnostika_gen != null) { this.linkLabelExDiagnostika_gen.BindExact(Model.diagnostika_gen); }
+            this.linkLabelExDiagnostika_gen.BindExact(Model.diagnostika_gen ?? new gendiagType());
             this.linkLabelExDiagnostika_gen.Visible = checkBox_linkLabelExDiagnostika_gen.Checked = !(Model.diagnostika_gen == null);
             checkBox_linkLabelExDiagnostika_gen.CheckedChanged += (o, e) =>
             {
@@ -143,7 +148,7 @@ namespace Dasta4
                     linkLabelExDiagnostika_gen.Visible = false;
                 }
             };
-            if (Model.vykon_gen != null) { this.linkLabelExVykon_gen.BindExact(Model.vykon_gen); }
+            this.linkLabelExVykon_gen.BindExact(Model.vykon_gen ?? new genvykonType());
             this.linkLabelExVykon_gen.Visible = checkBox_linkLabelExVykon_gen.Checked = !(Model.vykon_gen == null);
             checkBox_linkLabelExVykon_gen.CheckedChanged += (o, e) =>
             {
@@ -160,7 +165,7 @@ namespace Dasta4
                     linkLabelExVykon_gen.Visible = false;
                 }
             };
-            if (Model.implantace_gen != null) { this.linkLabelExImplantace_gen.BindExact(Model.implantace_gen); }
+            this.linkLabelExImplantace_gen.BindExact(Model.implantace_gen ?? new genimplantaceType());
             this.linkLabelExImplantace_gen.Visible = checkBox_linkLabelExImplantace_gen.Checked = !(Model.implantace_gen == null);
             checkBox_linkLabelExImplantace_gen.CheckedChanged += (o, e) =>
             {
@@ -177,7 +182,7 @@ namespace Dasta4
                     linkLabelExImplantace_gen.Visible = false;
                 }
             };
-            if (Model.implantace_el != null) { this.linkLabelExImplantace_el.BindExact(Model.implantace_el); }
+            this.linkLabelExImplantace_el.BindExact(Model.implantace_el ?? new elimplantaceType());
             this.linkLabelExImplantace_el.Visible = checkBox_linkLabelExImplantace_el.Checked = !(Model.implantace_el == null);
             checkBox_linkLabelExImplantace_el.CheckedChanged += (o, e) =>
             {
@@ -194,7 +199,7 @@ namespace Dasta4
                     linkLabelExImplantace_el.Visible = false;
                 }
             };
-            if (Model.explantace_gen != null) { this.linkLabelExExplantace_gen.BindExact(Model.explantace_gen); }
+            this.linkLabelExExplantace_gen.BindExact(Model.explantace_gen ?? new genexplantaceType());
             this.linkLabelExExplantace_gen.Visible = checkBox_linkLabelExExplantace_gen.Checked = !(Model.explantace_gen == null);
             checkBox_linkLabelExExplantace_gen.CheckedChanged += (o, e) =>
             {
@@ -211,7 +216,7 @@ namespace Dasta4
                     linkLabelExExplantace_gen.Visible = false;
                 }
             };
-            if (Model.explantace_el != null) { this.linkLabelExExplantace_el.BindExact(Model.explantace_el); }
+            this.linkLabelExExplantace_el.BindExact(Model.explantace_el ?? new elexplantaceType());
             this.linkLabelExExplantace_el.Visible = checkBox_linkLabelExExplantace_el.Checked = !(Model.explantace_el == null);
             checkBox_linkLabelExExplantace_el.CheckedChanged += (o, e) =>
             {
