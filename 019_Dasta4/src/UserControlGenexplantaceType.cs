@@ -17,6 +17,7 @@ public partial class UserControlGenexplantaceType : UserControlBaseWithCtx<Ctx>
 public static Action<urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.genexplantaceType> generatorAdd { get; set; }
 public static Func<urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.genexplantaceType, zprostredekType, Task<bool>> generatorRemove { get; set; }
 public urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.genexplantaceType Model { get; set; }
+private EventHandler linkClick;
 
 public override IValidatable Validatable
 {
@@ -43,7 +44,8 @@ return;
 Model = model;
 // The grid is never added to this control's Controls. Each link click moves it into a new dialog's
 // panel, docked to fill, and the dialog is modal.
-linkLabelEx.Click += (o2, e2) =>
+linkLabelEx.Click -= linkClick;
+linkLabelEx.Click += linkClick = (o2, e2) =>
 {
 UserControlDataGridView edit_control;
 
