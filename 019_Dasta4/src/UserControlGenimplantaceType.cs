@@ -53,6 +53,8 @@ namespace Dasta4
 
         public genimplantaceType Model { get; set; }
 
+        private bool handlersAttached;
+
         /// <summary>
         /// Validation works on the bound model. It is null until Bind has been called.
         /// </summary>
@@ -71,13 +73,15 @@ namespace Dasta4
 
         public void BindExact(genimplantaceType model)
         {
-            // Rebinding the same instance returns at once, so the handlers below are attached only
-            // once for it. Binding a different instance replaces Model and runs the whole setup
-            // again.
+            // Rebinding the same instance returns at once. Binding a different instance replaces
+            // Model and loads its values again, while control handlers are attached only on the
+            // first bind.
             if (Model == model) return;
+            bool first = !handlersAttached;
+            handlersAttached = true;
             Model = model;
 
-            linkLabelExGenerator.Click += delegate (object o, EventArgs e)
+            if (first) linkLabelExGenerator.Click += delegate (object o, EventArgs e)
             {
                 // With no generator set there is nothing to show, so a click on the link opens no
                 // dialog.
@@ -108,14 +112,14 @@ namespace Dasta4
                     dg.ShowDialog();
                 }
             }
-            linkLabelEx.Click += delegate (object o2, EventArgs e2)
+            if (first) dataGridViewExPozice.DoubleClick += delegate (object o, EventArgs e) { edit(); };
+            if (first) linkLabelEx.Click += delegate (object o2, EventArgs e2)
             {
                 UserControlDataGridView control = new UserControlDataGridView
                 {
                     Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right
                 };
 
-                dataGridViewExPozice.DoubleClick += delegate (object o, EventArgs e) { edit(); };
                 control.ButtonEdit.Click += delegate (object o, EventArgs e) { edit(); };
 
                 control.ButtonAdd.Click += delegate (object o, EventArgs e)
@@ -152,10 +156,10 @@ namespace Dasta4
             {
                 linkLabelExGenerator.BindExact(Model.generator);
             }
-            // Both assignments happen before the CheckedChanged handler is attached, so setting
-            // the initial state does not create or clear a generator.
+            // On the first bind both assignments happen before the CheckedChanged handler is
+            // attached, so setting the initial state does not create or clear a generator.
             linkLabelExGenerator.Visible = checkBox_linkLabelExGenerator.Checked = Model.generator != null;
-            checkBox_linkLabelExGenerator.CheckedChanged += delegate (object o, EventArgs e)
+            if (first) checkBox_linkLabelExGenerator.CheckedChanged += delegate (object o, EventArgs e)
             {
                 if (checkBox_linkLabelExGenerator.Checked)
                 {
@@ -180,9 +184,9 @@ namespace Dasta4
             SetValidationResult(new Action<ValidationContext, string>(Model.ValidateTyp_gen), labelTyp_genError);
             textBoxTyp_gen.Text = Model.typ_gen;
             textBoxTyp_gen.Enabled = checkBox_textBoxTyp_gen.Checked = Model.typ_gen != null;
-            textBoxTyp_gen.TextChanged += delegate (object o, EventArgs e) { TextBoxTyp_genChanged(); };
-            textBoxTyp_gen.KeyUp += delegate (object o, KeyEventArgs e) { TextBoxTyp_genChanged(); };
-            checkBox_textBoxTyp_gen.CheckedChanged += delegate (object o, EventArgs e) {
+            if (first) textBoxTyp_gen.TextChanged += delegate (object o, EventArgs e) { TextBoxTyp_genChanged(); };
+            if (first) textBoxTyp_gen.KeyUp += delegate (object o, KeyEventArgs e) { TextBoxTyp_genChanged(); };
+            if (first) checkBox_textBoxTyp_gen.CheckedChanged += delegate (object o, EventArgs e) {
 
                 // The error label is shown only while the value is ticked, so an absent optional
                 // value shows no message.
@@ -206,9 +210,9 @@ namespace Dasta4
             SetValidationResult(new Action<ValidationContext, string>(Model.ValidatePonechan_puvodni), labelPonechan_puvodniError);
             textBoxPonechan_puvodni.Text = Model.ponechan_puvodni;
             textBoxPonechan_puvodni.Enabled = checkBox_textBoxPonechan_puvodni.Checked = Model.ponechan_puvodni != null;
-            textBoxPonechan_puvodni.TextChanged += delegate (object o, EventArgs e) { TextBoxPonechan_puvodniChanged(); };
-            textBoxPonechan_puvodni.KeyUp += delegate (object o, KeyEventArgs e) { TextBoxPonechan_puvodniChanged(); };
-            checkBox_textBoxPonechan_puvodni.CheckedChanged += delegate (object o, EventArgs e) {
+            if (first) textBoxPonechan_puvodni.TextChanged += delegate (object o, EventArgs e) { TextBoxPonechan_puvodniChanged(); };
+            if (first) textBoxPonechan_puvodni.KeyUp += delegate (object o, KeyEventArgs e) { TextBoxPonechan_puvodniChanged(); };
+            if (first) checkBox_textBoxPonechan_puvodni.CheckedChanged += delegate (object o, EventArgs e) {
 
                 labelPonechan_puvodniError.Visible = textBoxPonechan_puvodni.Enabled = checkBox_textBoxPonechan_puvodni.Checked;
                 if (checkBox_textBoxPonechan_puvodni.Checked)
@@ -228,9 +232,9 @@ namespace Dasta4
             if (Model.char_pm != null)
                 nullableBigIntegerTextBoxChar_pm.Value = Model.char_pm.Value;
             nullableBigIntegerTextBoxChar_pm.Enabled = checkBox_nullableBigIntegerTextBoxChar_pm.Checked = Model.char_pm != null;
-            nullableBigIntegerTextBoxChar_pm.TextChanged += delegate (object o, EventArgs e) { NullableBigIntegerTextBoxChar_pmChanged(); };
-            nullableBigIntegerTextBoxChar_pm.KeyUp += delegate (object o, KeyEventArgs e) { NullableBigIntegerTextBoxChar_pmChanged(); };
-            checkBox_nullableBigIntegerTextBoxChar_pm.CheckedChanged += delegate (object o, EventArgs e) {
+            if (first) nullableBigIntegerTextBoxChar_pm.TextChanged += delegate (object o, EventArgs e) { NullableBigIntegerTextBoxChar_pmChanged(); };
+            if (first) nullableBigIntegerTextBoxChar_pm.KeyUp += delegate (object o, KeyEventArgs e) { NullableBigIntegerTextBoxChar_pmChanged(); };
+            if (first) checkBox_nullableBigIntegerTextBoxChar_pm.CheckedChanged += delegate (object o, EventArgs e) {
 
                 labelChar_pmError.Visible = nullableBigIntegerTextBoxChar_pm.Enabled = checkBox_nullableBigIntegerTextBoxChar_pm.Checked;
                 if (checkBox_nullableBigIntegerTextBoxChar_pm.Checked)
@@ -249,9 +253,9 @@ namespace Dasta4
             if (Model.char_icd != null)
                 nullableBigIntegerTextBoxChar_icd.Value = Model.char_icd.Value;
             nullableBigIntegerTextBoxChar_icd.Enabled = checkBox_nullableBigIntegerTextBoxChar_icd.Checked = Model.char_icd != null;
-            nullableBigIntegerTextBoxChar_icd.TextChanged += delegate (object o, EventArgs e) { NullableBigIntegerTextBoxChar_icdChanged(); };
-            nullableBigIntegerTextBoxChar_icd.KeyUp += delegate (object o, KeyEventArgs e) { NullableBigIntegerTextBoxChar_icdChanged(); };
-            checkBox_nullableBigIntegerTextBoxChar_icd.CheckedChanged += delegate (object o, EventArgs e) {
+            if (first) nullableBigIntegerTextBoxChar_icd.TextChanged += delegate (object o, EventArgs e) { NullableBigIntegerTextBoxChar_icdChanged(); };
+            if (first) nullableBigIntegerTextBoxChar_icd.KeyUp += delegate (object o, KeyEventArgs e) { NullableBigIntegerTextBoxChar_icdChanged(); };
+            if (first) checkBox_nullableBigIntegerTextBoxChar_icd.CheckedChanged += delegate (object o, EventArgs e) {
 
                 labelChar_icdError.Visible = nullableBigIntegerTextBoxChar_icd.Enabled = checkBox_nullableBigIntegerTextBoxChar_icd.Checked;
                 if (checkBox_nullableBigIntegerTextBoxChar_icd.Checked)
@@ -267,9 +271,9 @@ namespace Dasta4
             SetValidationResult(new Action<ValidationContext, string>(Model.ValidateMr_kompat), labelMr_kompatError);
             textBoxMr_kompat.Text = Model.mr_kompat;
             textBoxMr_kompat.Enabled = checkBox_textBoxMr_kompat.Checked = Model.mr_kompat != null;
-            textBoxMr_kompat.TextChanged += delegate (object o, EventArgs e) { TextBoxMr_kompatChanged(); };
-            textBoxMr_kompat.KeyUp += delegate (object o, KeyEventArgs e) { TextBoxMr_kompatChanged(); };
-            checkBox_textBoxMr_kompat.CheckedChanged += delegate (object o, EventArgs e) {
+            if (first) textBoxMr_kompat.TextChanged += delegate (object o, EventArgs e) { TextBoxMr_kompatChanged(); };
+            if (first) textBoxMr_kompat.KeyUp += delegate (object o, KeyEventArgs e) { TextBoxMr_kompatChanged(); };
+            if (first) checkBox_textBoxMr_kompat.CheckedChanged += delegate (object o, EventArgs e) {
 
                 labelMr_kompatError.Visible = textBoxMr_kompat.Enabled = checkBox_textBoxMr_kompat.Checked;
                 if (checkBox_textBoxMr_kompat.Checked)
@@ -288,9 +292,9 @@ namespace Dasta4
             if (Model.pristup != null)
                 nullableBigIntegerTextBoxPristup.Value = Model.pristup.Value;
             nullableBigIntegerTextBoxPristup.Enabled = checkBox_nullableBigIntegerTextBoxPristup.Checked = Model.pristup != null;
-            nullableBigIntegerTextBoxPristup.TextChanged += delegate (object o, EventArgs e) { NullableBigIntegerTextBoxPristupChanged(); };
-            nullableBigIntegerTextBoxPristup.KeyUp += delegate (object o, KeyEventArgs e) { NullableBigIntegerTextBoxPristupChanged(); };
-            checkBox_nullableBigIntegerTextBoxPristup.CheckedChanged += delegate (object o, EventArgs e) {
+            if (first) nullableBigIntegerTextBoxPristup.TextChanged += delegate (object o, EventArgs e) { NullableBigIntegerTextBoxPristupChanged(); };
+            if (first) nullableBigIntegerTextBoxPristup.KeyUp += delegate (object o, KeyEventArgs e) { NullableBigIntegerTextBoxPristupChanged(); };
+            if (first) checkBox_nullableBigIntegerTextBoxPristup.CheckedChanged += delegate (object o, EventArgs e) {
 
                 labelPristupError.Visible = nullableBigIntegerTextBoxPristup.Enabled = checkBox_nullableBigIntegerTextBoxPristup.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPristup.Checked)
