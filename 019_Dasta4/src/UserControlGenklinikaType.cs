@@ -100,9 +100,10 @@ namespace Dasta4
             dialog.ShowDialog();
           }
         };
-        // This handler is added every time the link is clicked, so after n clicks one double-click
-        // opens the edit dialog n times.
-        this.dataGridViewExSymptomy.DoubleClick += (o, e) => edit();
+        // This handler is attached while the grid dialog is open and detached when it closes, so
+        // one double-click opens the edit dialog once.
+        EventHandler dblClick = (o, e) => edit();
+        this.dataGridViewExSymptomy.DoubleClick += dblClick;
         child.ButtonEdit.Click += (o, e) => edit();
         child.ButtonAdd.Click += (o, e) =>
         {
@@ -135,6 +136,7 @@ namespace Dasta4
         child.PanelDgv.Controls.Add(this.dataGridViewExSymptomy);
         var dialogGrid = new obvaRel.Controls.FormDialog(child) { Text = "symptomy" };
         dialogGrid.ShowDialog();
+        this.dataGridViewExSymptomy.DoubleClick -= dblClick;
       };
       this.linkLabelEx2.Click += (o2, e2) =>
       {
@@ -162,9 +164,10 @@ namespace Dasta4
             dialog.ShowDialog();
           }
         };
-        // This handler is added every time the link is clicked, so after n clicks one double-click
-        // opens the edit dialog n times.
-        this.dataGridViewExEhra.DoubleClick += (o, e) => edit_();
+        // This handler is attached while the grid dialog is open and detached when it closes, so
+        // one double-click opens the edit dialog once.
+        EventHandler dblClick_ = (o, e) => edit_();
+        this.dataGridViewExEhra.DoubleClick += dblClick_;
         child_.ButtonEdit.Click += (o, e) => edit_();
         child_.ButtonAdd.Click += (o, e) =>
         {
@@ -191,6 +194,7 @@ namespace Dasta4
         child_.PanelDgv.Controls.Add(this.dataGridViewExEhra);
         var dialogGrid = new obvaRel.Controls.FormDialog(child_) { Text = "ehra" };
         dialogGrid.ShowDialog();
+        this.dataGridViewExEhra.DoubleClick -= dblClick_;
       };
 
       // The grids bind straight to the model lists, so grid edits and list changes reach each
