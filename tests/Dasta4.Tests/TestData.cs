@@ -57,6 +57,14 @@ namespace Dasta4.Tests
             return d;
         }
 
+        // typ (the kind of event date) is a required attribute of dat_du
+        static dat_duType Du(string s)
+        {
+            var d = dat_duType.DeserializeFromString(s);
+            d.typ = "A";
+            return d;
+        }
+
         public static dasta Message()
         {
             var d = dasta.GetDastaEmpty(false);
@@ -109,7 +117,7 @@ namespace Dasta4.Tests
             stav_vys = "R",
             typ_sdel_vys = "N",
             nazev_lclp = nazev,
-            dat_du = dat_duType.DeserializeFromString("2023-12-05T08:00:00"),
+            dat_du = Du("2023-12-05T08:00:00"),
             _choice_0 = new ku_z_labType.__choiceType_0
             {
                 vrn = new vrnType { hodnota = number6_6semilog.DeserializeFromString(value), jednotka = "mmol/l", priznak_kvant = "R", formrm = "N" },

@@ -43,6 +43,11 @@ namespace Dasta4.Tests
             d.Ip.id_pac = null;
             var bad = Validate(d);
             Assert.Contains(bad.Violations, v => v.FieldName.EndsWith("ip[1][@id_pac]") && v.Message == "Required");
+
+            // dat_du's typ is required although its format is set (the constructor sets DTS)
+            d = TestData.Message();
+            d.Ku_z._choice_0.ku_z_lab[0].dat_du.typ = null;
+            Assert.Contains(Validate(d).Violations, v => v.FieldName.EndsWith("ku_z_lab[1]/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}dat_du"));
         }
 
         [Fact]

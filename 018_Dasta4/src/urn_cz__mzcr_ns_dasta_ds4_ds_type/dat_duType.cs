@@ -459,15 +459,15 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type
         {
             base.Validate(ctx, path, anonymous, true, 0);
             if (!calledFromDerived) ctx.OnBeforeValidate(this, path, anonymous);
-            // This is an if/else chain. typ is checked against its enumeration only when format is
-            // null, and a NonEmptyChoiceRequired violation is raised only when both are null. Use
-            // ValidateTyp to check typ on its own.
+            // format and typ are each checked against their enumerations, and a
+            // NonEmptyChoiceRequired violation is raised when the required typ is null.
             if (this.format != null)
             {
                 if (!(new[] {
     "D", "DT", "DTS", "MR", "R",
 }.Contains(this.format))) ctx.AddViolation(new SchemaViolation(path, "Enumeration", "new []{\"D\", \"DT\", \"DTS\", \"MR\", \"R\"}", this.format, format) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_type-4.02.18.xsd", XsdLineNr = 44 });
-            } else if (this.typ != null)
+            }
+            if (this.typ != null)
             {
                 if (!(new[] {
     "A", "O", "L", "I",
@@ -522,13 +522,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type
         int IComparable<dat_duType>.CompareTo(dat_duType other)
         {
             // Anything that has a value sorts after null or valueless items, and two valueless
-            // items do not compare as equal. For example, with this valueless and other valued,
+            // items compare as equal. For example, with this valueless and other valued,
             // the result is -1.
             if (other == null) return 1;
 
             var v = other.AsDateTime;
-            if (v == null) return 1;
             DateTime? val = AsDateTime;
+            if (v == null) return val == null ? 0 : 1;
             if (val == null) return -1;
 
             return val.Value.CompareTo(v);
