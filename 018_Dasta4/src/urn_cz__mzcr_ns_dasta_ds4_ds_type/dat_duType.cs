@@ -509,12 +509,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type
         #endregion
         #endregion
         /// <summary>
-        /// This throws NullReferenceException when du is null. It yields null when no value slot is
-        /// set.
+        /// It yields null when du is null or no value slot is set.
         /// </summary>
         public static implicit operator DateTime?(dat_duType du)
         {
-            return du.AsDateTime;
+            return du?.AsDateTime;
         }
 
         #region IComparable<dat_duType> Members
