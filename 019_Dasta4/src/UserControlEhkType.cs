@@ -86,9 +86,10 @@ namespace Dasta4
                 {
                     Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right)
                 };
-                // These handlers are attached again on every click of linkLabelEx, so after
-                // several openings one double-click runs edit once per earlier opening.
-                dataGridViewExInt_pril.DoubleClick += (o, e) => edit();
+                // The grid's DoubleClick handler is attached while the dialog is open and detached
+                // when it closes, so one double-click runs edit once.
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExInt_pril.DoubleClick += gridDoubleClick;
                 dlg2.ButtonEdit.Click += (o, e) => edit();
                 dlg2.ButtonAdd.Click += (o, e) =>
                 {
@@ -127,6 +128,7 @@ namespace Dasta4
                     Text = "interní příloha"
                 };
                 form.ShowDialog();
+                dataGridViewExInt_pril.DoubleClick -= gridDoubleClick;
             };
             dataGridViewExInt_pril.DataSource = Model.int_pril;
             linkLabelEx.Text = "int_pril" + (Model.int_pril.Any() ? " (" + Model.int_pril.Count() + ")" : "");

@@ -124,7 +124,8 @@ public class UserControlExelType: UserControlBaseWithCtx<Ctx>
             form.ShowDialog();
          }
       };
-      dataGridViewExExtrakce_zpusob.DoubleClick += (o,e) => edit();
+      System.EventHandler gridDoubleClick = (o,e) => edit();
+      dataGridViewExExtrakce_zpusob.DoubleClick += gridDoubleClick;
       c.ButtonEdit.Click += (o,e) => edit();
       c.ButtonAdd.Click += (o,e) => {
          var uc1 = new UserControlPolozkaCiselnikuType {Profile = Profile, Ctx = Ctx};
@@ -142,6 +143,7 @@ public class UserControlExelType: UserControlBaseWithCtx<Ctx>
       dataGridViewExExtrakce_zpusob.Dock = DockStyle.Fill;
       c.PanelDgv.Controls.Add(dataGridViewExExtrakce_zpusob);
       new FormDialog(c) {Text="extrakce_zpusob"}.ShowDialog();
+      dataGridViewExExtrakce_zpusob.DoubleClick -= gridDoubleClick;
       };
       // The grid shows the model's live list, so the count captions and the list stay in step.
       dataGridViewExEx_duvod.DataSource = Model.ex_duvod;

@@ -91,7 +91,8 @@ namespace Dasta4
                         dg.ShowDialog();
                     }
                 };
-                dataGridViewExGrav_tp.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExGrav_tp.DoubleClick += gridDoubleClick;
                 udgv.ButtonEdit.Click += (o, e) => edit();
                 udgv.ButtonAdd.Click += (o, e) =>
                 {
@@ -111,6 +112,7 @@ namespace Dasta4
                 udgv.PanelDgv.Controls.Add(dataGridViewExGrav_tp);
                 var f = new FormDialog(udgv) { Text = "předpokládaný termín porodu a způsob jeho určení" };
                 f.ShowDialog();
+                dataGridViewExGrav_tp.DoubleClick -= gridDoubleClick;
             };
             linkLabelExAutor.Click += (o, e) =>
             {

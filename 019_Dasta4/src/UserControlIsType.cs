@@ -115,7 +115,8 @@ namespace Dasta4 {
                               fd.ShowDialog();
                             }
                           });
-        dataGridViewExOs.DoubleClick += (o_,e_) => action();
+        System.EventHandler gridDoubleClick = (o_,e_) => action();
+        dataGridViewExOs.DoubleClick += gridDoubleClick;
         var uc = new UserControlDataGridView() { Anchor = (AnchorStyles)(AnchorStyles.Top|AnchorStyles.Bottom|AnchorStyles.Left|AnchorStyles.Right) };
         uc.ButtonEdit.Click += (o_,e_) => action();
         uc.ButtonAdd.Click += (o, e) => {
@@ -139,6 +140,7 @@ namespace Dasta4 {
         uc.PanelDgv.Controls.Add(dataGridViewExOs);
         var fd_ = new FormDialog(uc) { Text = @"odesílatel - spojení" };
         fd_.ShowDialog();
+        dataGridViewExOs.DoubleClick -= gridDoubleClick;
       };
       linkLabelExA.Click += (o,e) => {
         // The sender address dialog needs Model.a. While the checkbox is unticked, a is null and
@@ -152,7 +154,8 @@ namespace Dasta4 {
       linkLabelEx2.Click += (o2,e2) => {
         var action = new Action(() => {
                           });
-        dataGridViewExAny.DoubleClick += (o_,e_) => action();
+        System.EventHandler gridDoubleClick = (o_,e_) => action();
+        dataGridViewExAny.DoubleClick += gridDoubleClick;
         var uc = new UserControlDataGridView() { Anchor = (AnchorStyles)(AnchorStyles.Top|AnchorStyles.Bottom|AnchorStyles.Left|AnchorStyles.Right) };
         uc.ButtonEdit.Click += (o_,e_) => action();
         uc.ButtonDelete.Click += (o, e) => {
@@ -164,6 +167,7 @@ namespace Dasta4 {
         uc.PanelDgv.Controls.Add(dataGridViewExAny);
         var fd = new FormDialog(uc) { Text = @"any" };
         fd.ShowDialog();
+        dataGridViewExAny.DoubleClick -= gridDoubleClick;
       };
       linkLabelExIsAny.Click += (o,e) => {
         // The firm-block dialog likewise needs Model.isAny to exist.

@@ -191,7 +191,8 @@ namespace Dasta4
 							dg.ShowDialog();
 						}
 					};
-					dataGridViewExKu_ao_lab.DoubleClick += (o, e) => edit();
+					System.EventHandler gridDoubleClick = (o, e) => edit();
+					dataGridViewExKu_ao_lab.DoubleClick += gridDoubleClick;
 					ctrl.ButtonEdit.Click += (o, e) => edit();
 					ctrl.ButtonAdd.Click += (o, e) =>
 					{
@@ -223,6 +224,7 @@ namespace Dasta4
 					var form = new FormDialog(ctrl);
 					form.Text = "hlášení o přijetí lab. vzorku a požadavků na vyšetření";
 					form.ShowDialog();
+					dataGridViewExKu_ao_lab.DoubleClick -= gridDoubleClick;
 				};
 				linkLabelExKuaAny.Click += (o, e) =>
 				{

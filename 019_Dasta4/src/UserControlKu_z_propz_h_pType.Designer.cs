@@ -123,7 +123,8 @@ namespace Dasta4
 					}
 				};
 
-				dataGridViewExOdd_adr.DoubleClick += (o, e) => edit();
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				dataGridViewExOdd_adr.DoubleClick += gridDoubleClick;
 				userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
 
 				userControlDataGridView.ButtonAdd.Click += (o, e) =>
@@ -148,6 +149,7 @@ namespace Dasta4
 
 				var formDgv = new FormDialog(userControlDataGridView) { Text = "kontakty na oddělení A.2.3.6.4" };
 				formDgv.ShowDialog();
+				dataGridViewExOdd_adr.DoubleClick -= gridDoubleClick;
 			};
 			#endregion
 

@@ -147,7 +147,8 @@ namespace Dasta4
 					f.ShowDialog();
 				};
 				cont = new obvaRel.Controls.UserControlDataGridView(){Anchor=AnchorStyles.Top|AnchorStyles.Bottom|AnchorStyles.Left|AnchorStyles.Right};
-				dataGridViewExKu_z_propz_prubh_p.DoubleClick +=(o,e)=>edit();
+				System.EventHandler gridDoubleClick = (o,e)=>edit();
+				dataGridViewExKu_z_propz_prubh_p.DoubleClick += gridDoubleClick;
 				cont.ButtonEdit.Click +=(o,e)=>edit();
 				cont.ButtonAdd.Click+=(o,e)=>
 				{
@@ -164,6 +165,7 @@ namespace Dasta4
 				cont.PanelDgv.Controls.Add(dataGridViewExKu_z_propz_prubh_p);
 				obvaRel.Controls.FormDialog frm = new obvaRel.Controls.FormDialog(cont){Text="problémy"};
 				frm.ShowDialog();
+				dataGridViewExKu_z_propz_prubh_p.DoubleClick -= gridDoubleClick;
 			};
 			linkLabelEx2.Click += (o2,e2) =>
 			{
@@ -178,7 +180,8 @@ namespace Dasta4
 					f.ShowDialog();
 				};
 				cont = new obvaRel.Controls.UserControlDataGridView(){Anchor=AnchorStyles.Top|AnchorStyles.Bottom|AnchorStyles.Left|AnchorStyles.Right};
-				dataGridViewExChv.DoubleClick +=(o,e)=>edit();
+				System.EventHandler gridDoubleClick = (o,e)=>edit();
+				dataGridViewExChv.DoubleClick += gridDoubleClick;
 				cont.ButtonEdit.Click +=(o,e)=>edit();
 				cont.ButtonAdd.Click+=(o,e)=>
 				{
@@ -195,6 +198,7 @@ namespace Dasta4
 				cont.PanelDgv.Controls.Add(dataGridViewExChv);
 				obvaRel.Controls.FormDialog frm = new obvaRel.Controls.FormDialog(cont){Text="významné chirurgická i jiné výkony"};
 				frm.ShowDialog();
+				dataGridViewExChv.DoubleClick -= gridDoubleClick;
 			};
 			linkLabelEx3.Click += (o2,e2) =>
 			{
@@ -209,7 +213,8 @@ namespace Dasta4
 					f.ShowDialog();
 				};
 				cont = new obvaRel.Controls.UserControlDataGridView(){Anchor=AnchorStyles.Top|AnchorStyles.Bottom|AnchorStyles.Left|AnchorStyles.Right};
-				dataGridViewExUniz.DoubleClick +=(o,e)=>edit();
+				System.EventHandler gridDoubleClick = (o,e)=>edit();
+				dataGridViewExUniz.DoubleClick += gridDoubleClick;
 				cont.ButtonEdit.Click +=(o,e)=>edit();
 				cont.ButtonAdd.Click+=(o,e)=>
 				{
@@ -226,6 +231,7 @@ namespace Dasta4
 				cont.PanelDgv.Controls.Add(dataGridViewExUniz);
 				obvaRel.Controls.FormDialog frm = new obvaRel.Controls.FormDialog(cont){Text="zdravotní pomůcky a implantáty"};
 				frm.ShowDialog();
+				dataGridViewExUniz.DoubleClick -= gridDoubleClick;
 			};
 			linkLabelEx4.Click += (o2,e2) =>
 			{
@@ -240,7 +246,8 @@ namespace Dasta4
 					f.ShowDialog();
 				};
 				cont = new obvaRel.Controls.UserControlDataGridView(){Anchor=AnchorStyles.Top|AnchorStyles.Bottom|AnchorStyles.Left|AnchorStyles.Right};
-				dataGridViewExKu_z_propz_prubh_d.DoubleClick +=(o,e)=>edit();
+				System.EventHandler gridDoubleClick = (o,e)=>edit();
+				dataGridViewExKu_z_propz_prubh_d.DoubleClick += gridDoubleClick;
 				cont.ButtonEdit.Click +=(o,e)=>edit();
 				cont.ButtonAdd.Click+=(o,e)=>
 				{
@@ -257,6 +264,7 @@ namespace Dasta4
 				cont.PanelDgv.Controls.Add(dataGridViewExKu_z_propz_prubh_d);
 				obvaRel.Controls.FormDialog frm = new obvaRel.Controls.FormDialog(cont){Text="další výkony a významná léčba"};
 				frm.ShowDialog();
+				dataGridViewExKu_z_propz_prubh_d.DoubleClick -= gridDoubleClick;
 			};
 			linkLabelExLe.Click += (o,e)=>
 			{
@@ -279,7 +287,8 @@ namespace Dasta4
 					f.ShowDialog();
 				};
 				cont = new obvaRel.Controls.UserControlDataGridView(){Anchor=AnchorStyles.Top|AnchorStyles.Bottom|AnchorStyles.Left|AnchorStyles.Right};
-				dataGridViewExKu_z_propz_prubh_v.DoubleClick +=(o,e)=>edit();
+				System.EventHandler gridDoubleClick = (o,e)=>edit();
+				dataGridViewExKu_z_propz_prubh_v.DoubleClick += gridDoubleClick;
 				cont.ButtonEdit.Click +=(o,e)=>edit();
 				cont.ButtonAdd.Click+=(o,e)=>
 				{
@@ -296,6 +305,7 @@ namespace Dasta4
 				cont.PanelDgv.Controls.Add(dataGridViewExKu_z_propz_prubh_v);
 				obvaRel.Controls.FormDialog frm = new obvaRel.Controls.FormDialog(cont){Text="výsledky významných vyšetření"};
 				frm.ShowDialog();
+				dataGridViewExKu_z_propz_prubh_v.DoubleClick -= gridDoubleClick;
 			};
 			linkLabelEx6.Click += (o2,e2) =>
 			{
@@ -310,7 +320,8 @@ namespace Dasta4
 					f.ShowDialog();
 				};
 				cont = new obvaRel.Controls.UserControlDataGridView(){Anchor=AnchorStyles.Top|AnchorStyles.Bottom|AnchorStyles.Left|AnchorStyles.Right};
-				dataGridViewExKu_z_propz_prubh_s.DoubleClick +=(o,e)=>edit();
+				System.EventHandler gridDoubleClick = (o,e)=>edit();
+				dataGridViewExKu_z_propz_prubh_s.DoubleClick += gridDoubleClick;
 				cont.ButtonEdit.Click +=(o,e)=>edit();
 				cont.ButtonAdd.Click+=(o,e)=>
 				{
@@ -327,6 +338,7 @@ namespace Dasta4
 				cont.PanelDgv.Controls.Add(dataGridViewExKu_z_propz_prubh_s);
 				obvaRel.Controls.FormDialog frm = new obvaRel.Controls.FormDialog(cont){Text="klinický souhrn"};
 				frm.ShowDialog();
+				dataGridViewExKu_z_propz_prubh_s.DoubleClick -= gridDoubleClick;
 			};
 			dataGridViewExKu_z_propz_prubh_p.DataSource = this.Model.ku_z_propz_prubh_p;
 			dataGridViewExChv.DataSource = this.Model.chv;

@@ -71,7 +71,8 @@ namespace Dasta4
                         dialog.ShowDialog();
                     }
                 };
-                dataGridViewExProb_kod.DoubleClick += delegate(object o, EventArgs e) { edit(); };
+                System.EventHandler gridDoubleClick = delegate(object o, EventArgs e) { edit(); };
+                dataGridViewExProb_kod.DoubleClick += gridDoubleClick;
                 dgUC.ButtonEdit.Click += delegate(object o, EventArgs e) { edit();  };
                 dgUC.ButtonAdd.Click += delegate(object o, EventArgs e)
                 {
@@ -100,6 +101,7 @@ namespace Dasta4
                 dgUC.PanelDgv.Controls.Add(dataGridViewExProb_kod);
                 FormDialog uc2 = new FormDialog(dgUC) { Text = "kód popisovaného problému A.2.7.1.2" };
                 uc2.ShowDialog();
+                dataGridViewExProb_kod.DoubleClick -= gridDoubleClick;
             };
 
             linkLabelEx2.Click += delegate(object o2, EventArgs  e2)
@@ -118,7 +120,8 @@ namespace Dasta4
                         dialog.ShowDialog();
                     }
                 };
-                dataGridViewExProb_stad_kod.DoubleClick += delegate(object o, EventArgs e) { edit(); };
+                System.EventHandler gridDoubleClick = delegate(object o, EventArgs e) { edit(); };
+                dataGridViewExProb_stad_kod.DoubleClick += gridDoubleClick;
                 dgUC.ButtonEdit.Click += delegate(object o, EventArgs e) { edit();  };
                 dgUC.ButtonAdd.Click += delegate(object o, EventArgs e)
                 {
@@ -139,6 +142,7 @@ namespace Dasta4
                 dgUC.PanelDgv.Controls.Add(dataGridViewExProb_stad_kod);
                 FormDialog uc2 = new FormDialog(dgUC) { Text = "stádium onemocnění - kód A.2.7.1.8" };
                 uc2.ShowDialog();
+                dataGridViewExProb_stad_kod.DoubleClick -= gridDoubleClick;
             };
 
             // Validation runs before the value is shown, so the error label is correct even if no

@@ -38,7 +38,8 @@ namespace Dasta4
                         form.ShowDialog();
                     }
                 }
-                dataGridViewExPrij_pracovnik.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExPrij_pracovnik.DoubleClick += gridDoubleClick;
                 dg.ButtonEdit.Click += (o, e) => edit();
                 dg.ButtonAdd.Click += (o, e) =>
                 {
@@ -76,6 +77,7 @@ namespace Dasta4
                 {
                     Text = "pracovník, který příjmové vyšetření provedl A.2.4.1.2",
                 }.ShowDialog();
+                dataGridViewExPrij_pracovnik.DoubleClick -= gridDoubleClick;
             };
             linkLabelExVys_a_text.Click += (o, e) =>
                 {
@@ -113,7 +115,8 @@ namespace Dasta4
                         form.ShowDialog();
                     }
                 }
-                dataGridViewExVys_a_pracovnik.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVys_a_pracovnik.DoubleClick += gridDoubleClick;
                 dg.ButtonEdit.Click += (o, e) => edit();
                 dg.ButtonAdd.Click += (o, e) =>
                 {
@@ -139,6 +142,7 @@ namespace Dasta4
                 {
                     Text = "antropometrické vyšetření provedl A.2.4.1.3.3",
                 }.ShowDialog();
+                dataGridViewExVys_a_pracovnik.DoubleClick -= gridDoubleClick;
             };
             linkLabelExVys_f_text.Click += (o, e) =>
                 {
@@ -175,7 +179,8 @@ namespace Dasta4
                         form.ShowDialog();
                     }
                 }
-                dataGridViewExVys_f_pracovnik.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVys_f_pracovnik.DoubleClick += gridDoubleClick;
                 dg.ButtonEdit.Click += (o, e) => edit();
                 dg.ButtonAdd.Click += (o, e) =>
                 {
@@ -201,6 +206,7 @@ namespace Dasta4
                 {
                     Text = "vyšetření vitálních funkcí provedl A.2.4.1.4.4",
                 }.ShowDialog();
+                dataGridViewExVys_f_pracovnik.DoubleClick -= gridDoubleClick;
             };
             linkLabelExVys_s_text.Click += (o, e) =>
                 {
@@ -237,7 +243,8 @@ namespace Dasta4
                         form.ShowDialog();
                     }
                 }
-                dataGridViewExVys_s_pracovnik.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVys_s_pracovnik.DoubleClick += gridDoubleClick;
                 dg.ButtonEdit.Click += (o, e) => edit();
                 dg.ButtonAdd.Click += (o, e) =>
                 {
@@ -263,6 +270,7 @@ namespace Dasta4
                 {
                     Text = "somatické vyšetření provedl A.2.4.1.5.2",
                 }.ShowDialog();
+                dataGridViewExVys_s_pracovnik.DoubleClick -= gridDoubleClick;
             };
             linkLabelExVys_fs_text.Click += (o, e) =>
                 {
@@ -301,7 +309,8 @@ namespace Dasta4
                         form.ShowDialog();
                     }
                 }
-                dataGridViewExVys_fs_form.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVys_fs_form.DoubleClick += gridDoubleClick;
                 dg.ButtonEdit.Click += (o, e) => edit();
                 dg.ButtonAdd.Click += (o, e) =>
                 {
@@ -329,6 +338,7 @@ namespace Dasta4
                 {
                     Text = "vyšetření funkčního stavu - formalizovaně A.2.4.2.4",
                 }.ShowDialog();
+                dataGridViewExVys_fs_form.DoubleClick -= gridDoubleClick;
             };
             linkLabelEx6.Click += delegate
             {
@@ -353,7 +363,8 @@ namespace Dasta4
                         form.ShowDialog();
                     }
                 }
-                dataGridViewExVys_fs_pracovnik.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVys_fs_pracovnik.DoubleClick += gridDoubleClick;
                 dg.ButtonEdit.Click += (o, e) => edit();
                 dg.ButtonAdd.Click += (o, e) =>
                 {
@@ -379,6 +390,7 @@ namespace Dasta4
                 {
                     Text = "vyšetření funkčního stavu provedl A.2.4.2.2",
                 }.ShowDialog();
+                dataGridViewExVys_fs_pracovnik.DoubleClick -= gridDoubleClick;
             };
             // The picker is created lazily. It is built here only when the model already carries a
             // date, otherwise not until the box is ticked.

@@ -92,7 +92,8 @@ namespace Dasta4
         {
           Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Bottom | AnchorStyles.Right
         };
-        dataGridViewExKu_z_soupis_u.DoubleClick += (o, e) => edit();
+        System.EventHandler gridDoubleClick = (o, e) => edit();
+        dataGridViewExKu_z_soupis_u.DoubleClick += gridDoubleClick;
         ucdgv.ButtonEdit.Click += (o, e) => edit();
         ucdgv.ButtonAdd.Click += (o, e) =>
         {
@@ -118,6 +119,7 @@ namespace Dasta4
         // out of this control.
         ucdgv.PanelDgv.Controls.Add(dataGridViewExKu_z_soupis_u);
         new obvaRel.Controls.FormDialog(ucdgv) { Text = "záznam k jedné sdělované události" }.ShowDialog();
+        dataGridViewExKu_z_soupis_u.DoubleClick -= gridDoubleClick;
       };
       linkLabelExKuzlabAny.Click += (o, e) =>
       {

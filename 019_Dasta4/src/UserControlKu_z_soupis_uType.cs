@@ -67,9 +67,8 @@ namespace Dasta4
 				var f = new FormDialog(ctl) { Text = "provádějící osoba (váže se k celé k. u.)" };
 				f.ShowDialog();
 			};
-			// Each click builds a new grid dialog and attaches new DoubleClick and button handlers
-			// to the same shared grid. After n clicks, a double-click runs the edit action n
-			// times.
+			// Each click builds a new grid dialog and attaches new button handlers; the shared
+			// grid's DoubleClick handler is detached again when the dialog closes.
 			linkLabelEx.Click += (o2, e2) =>
 			{
 				var mc = new UserControlDataGridView() {
@@ -86,7 +85,8 @@ namespace Dasta4
 						f.ShowDialog();
 					}
 				});
-				dataGridViewExDg_vys.DoubleClick += (o,e) => edit();
+				System.EventHandler gridDoubleClick = (o,e) => edit();
+				dataGridViewExDg_vys.DoubleClick += gridDoubleClick;
 				mc.ButtonEdit.Click += (o,e) => edit();
 				mc.ButtonAdd.Click += (o,e) => {
 					var ctl = new UserControlDgzType() { Profile = Profile, Ctx = Ctx };
@@ -110,6 +110,7 @@ namespace Dasta4
 				mc.PanelDgv.Controls.Add(dataGridViewExDg_vys);
 				var f1 = new FormDialog(mc) { Text = "blok diagnózy - z vyšetření" };
 				f1.ShowDialog();
+				dataGridViewExDg_vys.DoubleClick -= gridDoubleClick;
 			};
 			linkLabelExKuzAny.Click += (o, e) =>
 			{

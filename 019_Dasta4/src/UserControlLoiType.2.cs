@@ -60,7 +60,8 @@ namespace Dasta4
                         dg.ShowDialog();
                     }
                 };
-                dataGridViewExSci.DoubleClick += (o3, e3) => edit();
+                System.EventHandler gridDoubleClick = (o3, e3) => edit();
+                dataGridViewExSci.DoubleClick += gridDoubleClick;
                 dgv.ButtonEdit.Click += (o, e) => edit();
                 dgv.ButtonAdd.Click += (o, e) =>
                 {
@@ -90,6 +91,7 @@ namespace Dasta4
                 dgv.PanelDgv.Controls.Add(dataGridViewExSci);
                 FormDialog dialog = new FormDialog(dgv) { Text = "specifikace příslušného sledování v časovém intervalu (vázaného k tomuto vzorku)", };
                 dialog.ShowDialog();
+                dataGridViewExSci.DoubleClick -= gridDoubleClick;
             };
             linkLabelEx2.Click += (o2, e2) =>
             {
@@ -106,7 +108,8 @@ namespace Dasta4
                         dg.ShowDialog();
                     }
                 };
-                dataGridViewExLod.DoubleClick += (o3, e3) => edit();
+                System.EventHandler gridDoubleClick = (o3, e3) => edit();
+                dataGridViewExLod.DoubleClick += gridDoubleClick;
                 dgv.ButtonEdit.Click += (o, e) => edit();
                 dgv.ButtonAdd.Click += (o, e) =>
                 {
@@ -128,6 +131,7 @@ namespace Dasta4
                 dgv.PanelDgv.Controls.Add(dataGridViewExLod);
                 FormDialog dialog = new FormDialog(dgv) { Text = "doplňující informace o vzorku", };
                 dialog.ShowDialog();
+                dataGridViewExLod.DoubleClick -= gridDoubleClick;
             };
             linkLabelEx3.Click += (o2, e2) =>
             {
@@ -144,7 +148,8 @@ namespace Dasta4
                         dg.ShowDialog();
                     }
                 };
-                dataGridViewExLop.DoubleClick += (o3, e3) => edit();
+                System.EventHandler gridDoubleClick = (o3, e3) => edit();
+                dataGridViewExLop.DoubleClick += gridDoubleClick;
                 dgv.ButtonEdit.Click += (o, e) => edit();
                 dgv.ButtonAdd.Click += (o, e) =>
                 {
@@ -166,6 +171,7 @@ namespace Dasta4
                 dgv.PanelDgv.Controls.Add(dataGridViewExLop);
                 FormDialog dialog = new FormDialog(dgv) { Text = "objednávky a požadavky laboratorní formalizované nemikrobiologické vázané k tomuto vzorku – ”varianta B”", };
                 dialog.ShowDialog();
+                dataGridViewExLop.DoubleClick -= gridDoubleClick;
             };
             linkLabelEx4.Click += (o2, e2) =>
             {
@@ -182,7 +188,8 @@ namespace Dasta4
                         dg.ShowDialog();
                     }
                 };
-                dataGridViewExLopk.DoubleClick += (o3, e3) => edit();
+                System.EventHandler gridDoubleClick = (o3, e3) => edit();
+                dataGridViewExLopk.DoubleClick += gridDoubleClick;
                 dgv.ButtonEdit.Click += (o, e) => edit();
                 dgv.ButtonAdd.Click += (o, e) =>
                 {
@@ -204,6 +211,7 @@ namespace Dasta4
                 dgv.PanelDgv.Controls.Add(dataGridViewExLopk);
                 FormDialog dialog = new FormDialog(dgv) { Text = "objednávky a požadavky laboratorní formalizované mikrobiologické vázané k tomuto vzorku – ”varianta B”", };
                 dialog.ShowDialog();
+                dataGridViewExLopk.DoubleClick -= gridDoubleClick;
             };
             linkLabelExLoiAny.Click += (o, e) =>
             {

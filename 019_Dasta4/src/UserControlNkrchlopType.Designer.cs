@@ -41,10 +41,11 @@ namespace Dasta4
                         formDialog.ShowDialog();
                     }
                 };
-                dataGridViewExPatol_nativni.DoubleClick += delegate (object o, EventArgs e)
+                System.EventHandler gridDoubleClick = delegate (object o, EventArgs e)
                 {
                     edit();
                 };
+                dataGridViewExPatol_nativni.DoubleClick += gridDoubleClick;
                 userControlDataGridView.ButtonEdit.Click += delegate (object o, EventArgs e)
                 {
                     edit();
@@ -82,6 +83,7 @@ namespace Dasta4
                 {
                     Text = "patol_nativni"
                 }.ShowDialog();
+                dataGridViewExPatol_nativni.DoubleClick -= gridDoubleClick;
             };
             dataGridViewExPatol_nativni.DataSource = Model.patol_nativni;
         }

@@ -137,9 +137,10 @@ namespace Dasta4 {
             formDialog4.ShowDialog();
           }
         };
-        dataGridViewExPouzity_step.DoubleClick += (o, e) => {
+        System.EventHandler gridDoubleClick = (o, e) => {
           edit();
         };
+        dataGridViewExPouzity_step.DoubleClick += gridDoubleClick;
 
         userControlDataGridView2.ButtonEdit.Click += (o, e) => {
           edit();
@@ -167,6 +168,7 @@ namespace Dasta4 {
         var formDialog2 = new FormDialog(userControlDataGridView2);
         formDialog2.Text = "pouzity_step";
         formDialog2.ShowDialog();
+        dataGridViewExPouzity_step.DoubleClick -= gridDoubleClick;
       };
 
       linkLabelEx2.Click += (o2, e2) => {
@@ -185,9 +187,10 @@ namespace Dasta4 {
             formDialog4.ShowDialog();
           }
         };
-        dataGridViewExProv_perif_anastomoza.DoubleClick += (o, e) => {
+        System.EventHandler gridDoubleClick = (o, e) => {
           edit();
         };
+        dataGridViewExProv_perif_anastomoza.DoubleClick += gridDoubleClick;
 
         userControlDataGridView2.ButtonEdit.Click += (o, e) => {
           edit();
@@ -215,6 +218,7 @@ namespace Dasta4 {
         var formDialog2 = new FormDialog(userControlDataGridView2);
         formDialog2.Text = "prov_perif_anastomoza";
         formDialog2.ShowDialog();
+        dataGridViewExProv_perif_anastomoza.DoubleClick -= gridDoubleClick;
       };
 
       dataGridViewExPouzity_step.DataSource = Model.pouzity_step;

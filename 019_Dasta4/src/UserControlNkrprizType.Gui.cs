@@ -57,8 +57,8 @@ namespace Dasta4 {
 			Model = model;
 	
 			
-			// Each click builds a new dialog and adds another DoubleClick handler to the shared
-			// grid, so after n clicks a double-click opens the edit dialog n times.
+			// Each click builds a new dialog and adds a DoubleClick handler to the shared grid,
+			// which is removed again when the dialog closes.
 			linkLabelEx.Click += (o2, e2) => {
 				UserControlDataGridView dg;
 				
@@ -76,7 +76,8 @@ namespace Dasta4 {
 					}
 				};
 				
-				dataGridViewExLedvinne.DoubleClick += (o, e) => edit();
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				dataGridViewExLedvinne.DoubleClick += gridDoubleClick;
 				
 				dg = new UserControlDataGridView{ 
 					Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom
@@ -104,6 +105,7 @@ namespace Dasta4 {
 				dg.PanelDgv.Controls.Add(dataGridViewExLedvinne);
 				var dgg1 = new FormDialog(dg){Text = ("ledvinne")};
 				dgg1.ShowDialog();
+				dataGridViewExLedvinne.DoubleClick -= gridDoubleClick;
 			};
 			
 			linkLabelEx2.Click += (o2, e2) => {
@@ -120,7 +122,8 @@ namespace Dasta4 {
 					}
 				};
 				
-				dataGridViewExNeurologicke.DoubleClick += (o, e) => edit();
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				dataGridViewExNeurologicke.DoubleClick += gridDoubleClick;
 				
 				dg = new UserControlDataGridView{ 
 					Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom
@@ -141,6 +144,7 @@ namespace Dasta4 {
 				dg.PanelDgv.Controls.Add(dataGridViewExNeurologicke);
 				var dgg1 = new FormDialog(dg){Text = ("neurologicke")};
 				dgg1.ShowDialog();
+				dataGridViewExNeurologicke.DoubleClick -= gridDoubleClick;
 			};
 			
 			linkLabelEx3.Click += (o2, e2) => {
@@ -157,7 +161,8 @@ namespace Dasta4 {
 					}
 				};
 				
-				dataGridViewExPridruzena.DoubleClick += (o, e) => edit();
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				dataGridViewExPridruzena.DoubleClick += gridDoubleClick;
 				
 				dg = new UserControlDataGridView{ 
 					Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom
@@ -178,6 +183,7 @@ namespace Dasta4 {
 				dg.PanelDgv.Controls.Add(dataGridViewExPridruzena);
 				var dgg1 = new FormDialog(dg){Text = ("pridruzena")};
 				dgg1.ShowDialog();
+				dataGridViewExPridruzena.DoubleClick -= gridDoubleClick;
 			};
 			
 			linkLabelEx4.Click += (o2, e2) => {
@@ -194,7 +200,8 @@ namespace Dasta4 {
 					}
 				};
 				
-				dataGridViewExLecba_dm_kod.DoubleClick += (o, e) => edit();
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				dataGridViewExLecba_dm_kod.DoubleClick += gridDoubleClick;
 				
 				dg = new UserControlDataGridView{ 
 					Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom
@@ -215,6 +222,7 @@ namespace Dasta4 {
 				dg.PanelDgv.Controls.Add(dataGridViewExLecba_dm_kod);
 				var dgg1 = new FormDialog(dg){Text = ("lecba_dm_kod")};
 				dgg1.ShowDialog();
+				dataGridViewExLecba_dm_kod.DoubleClick -= gridDoubleClick;
 			};
 			
 			// The grids are bound to the model's own lists, so rows removed by the delete buttons

@@ -125,7 +125,8 @@ namespace Dasta4
                         df.ShowDialog();
                     }
                 };
-                dataGridViewExNor_dg.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExNor_dg.DoubleClick += gridDoubleClick;
                 userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
 
                 // Add works on a fresh dgType that reaches the list only after the dialog
@@ -174,6 +175,7 @@ namespace Dasta4
                     Text = "Diagnóza NOR",
                 };
                 dialog.ShowDialog();
+                dataGridViewExNor_dg.DoubleClick -= gridDoubleClick;
             };
             // Columns find their values through DataPropertyName, so each name set in
             // InitializeComponent must match a dgType property.

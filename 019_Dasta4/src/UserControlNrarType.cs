@@ -52,7 +52,8 @@ namespace Dasta4
 						new FormDialog(uc) { Text = "kod_vykonu_zp" }.ShowDialog();
 					}
 				};
-				this.dataGridViewExKod_vykonu_zp.DoubleClick += (o, e) => edit();
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				this.dataGridViewExKod_vykonu_zp.DoubleClick += gridDoubleClick;
 				udgv.ButtonEdit.Click += (o, e) => edit();
 				// Add builds a new item and adds it to the list only after the dialog closes with
 				// OK. Cancelling leaves the list untouched.
@@ -89,6 +90,7 @@ namespace Dasta4
 				// it.
 				var form2 = new FormDialog(udgv) { Text = "kod_vykonu_zp" };
 				form2.ShowDialog();
+				this.dataGridViewExKod_vykonu_zp.DoubleClick -= gridDoubleClick;
 			};
 
 			// The cycle-source list uses the same arrangement as the procedure-code list: a fresh
@@ -116,7 +118,8 @@ namespace Dasta4
 						new FormDialog(uc) { Text = "zdroj_cyklu" }.ShowDialog();
 					}
 				};
-				this.dataGridViewExZdroj_cyklu.DoubleClick += (o, e) => edit();
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				this.dataGridViewExZdroj_cyklu.DoubleClick += gridDoubleClick;
 				udgv.ButtonEdit.Click += (o, e) => edit();
 				// A new cycle source is added only when its dialog returns OK.
 				udgv.ButtonAdd.Click += (o, e) =>
@@ -141,6 +144,7 @@ namespace Dasta4
 				udgv.PanelDgv.Controls.Add(this.dataGridViewExZdroj_cyklu);
 				var form2 = new FormDialog(udgv) { Text = "zdroj_cyklu" };
 				form2.ShowDialog();
+				this.dataGridViewExZdroj_cyklu.DoubleClick -= gridDoubleClick;
 			};
 
 			// The test-goal list follows the same arrangement as the other two lists.
@@ -165,7 +169,8 @@ namespace Dasta4
 						new FormDialog(uc) { Text = "pgt_cil" }.ShowDialog();
 					}
 				};
-				this.dataGridViewExPgt_cil.DoubleClick += (o, e) => edit();
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				this.dataGridViewExPgt_cil.DoubleClick += gridDoubleClick;
 				udgv.ButtonEdit.Click += (o, e) => edit();
 				// A new test goal is appended only on OK.
 				udgv.ButtonAdd.Click += (o, e) =>
@@ -187,6 +192,7 @@ namespace Dasta4
 				udgv.PanelDgv.Controls.Add(this.dataGridViewExPgt_cil);
 				var form2 = new FormDialog(udgv) { Text = "pgt_cil" };
 				form2.ShowDialog();
+				this.dataGridViewExPgt_cil.DoubleClick -= gridDoubleClick;
 			};
 
 			// The three grids are bound to the model's own lists. Adds and removes made through

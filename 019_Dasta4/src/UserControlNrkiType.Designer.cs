@@ -89,7 +89,8 @@ namespace Dasta4 {
                         dg.ShowDialog();
                     }
                 };
-                dataGridViewExNrkip.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExNrkip.DoubleClick += gridDoubleClick;
                 ucdgv.ButtonEdit.Click += (o, e) => edit();
                 ucdgv.ButtonAdd.Click += (o, e) => {
                     var tmp = new UserControlNrkipType {
@@ -115,6 +116,7 @@ namespace Dasta4 {
                     Text = "Případ NRKI"
                 };
                 dg2.ShowDialog();
+                dataGridViewExNrkip.DoubleClick -= gridDoubleClick;
             };
             dataGridViewExNrkip.DataSource = Model.nrkip;
             SetValidationResult(Model.ValidateIco, labelIcoError);

@@ -99,7 +99,8 @@ namespace Dasta4
                     }
                 }
                 var d = new ezControls::UserControlDataGridView() { Anchor = forms::AnchorStyles.Bottom | forms::AnchorStyles.Left | forms::AnchorStyles.Right | forms::AnchorStyles.Top };
-                dataGridViewExNrvdg.DoubleClick += delegate { edit(); };
+                System.EventHandler gridDoubleClick = delegate { edit(); };
+                dataGridViewExNrvdg.DoubleClick += gridDoubleClick;
 				d.ButtonEdit.Click += delegate { edit(); };
 				d.ButtonAdd.Click += delegate {
 			var f = new UserControlNrvdgType() { Profile = Profile, Ctx = Ctx };
@@ -122,6 +123,7 @@ namespace Dasta4
 				d.PanelDgv.Controls.Add(dataGridViewExNrvdg);
 				var dialog = new ezControls::FormDialog(d) { Text = "nrvdg" };
 				dialog.ShowDialog();
+				dataGridViewExNrvdg.DoubleClick -= gridDoubleClick;
 			};
 			
                 linkLabelExNrvs.Click += delegate {

@@ -101,7 +101,8 @@ namespace Dasta4
                     });
                 // Double-clicking a row and pressing the Edit button both open the same editor for
                 // the first selected row. Nothing happens when no row is selected.
-                dataGridViewExSpecif_atrib.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExSpecif_atrib.DoubleClick += gridDoubleClick;
                 uc2.ButtonEdit.Click += (o, e) => edit();
 
 				uc2.ButtonAdd.Click += (o, e) =>
@@ -134,6 +135,7 @@ namespace Dasta4
 				FormDialog fd = new FormDialog(uc2);
 				fd.Text = "specifické atributy aktivity A.2.9.1.6.3";
 				fd.ShowDialog();
+				dataGridViewExSpecif_atrib.DoubleClick -= gridDoubleClick;
 			};
 
 		// <--- AFTERINITIALIZECOMPONENT INSERT

@@ -194,7 +194,8 @@ namespace Dasta4
 						}
 					};
 
-					dataGridViewExTmvr_pristup.DoubleClick += (o, e) => edit();
+					System.EventHandler gridDoubleClick = (o, e) => edit();
+					dataGridViewExTmvr_pristup.DoubleClick += gridDoubleClick;
 					userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
 
 					userControlDataGridView.ButtonAdd.Click += (o, e) =>
@@ -229,6 +230,7 @@ namespace Dasta4
 
 					var formDialog = new FormDialog(userControlDataGridView) {Text = "tmvr_pristup"};
 					formDialog.ShowDialog();
+					dataGridViewExTmvr_pristup.DoubleClick -= gridDoubleClick;
 				};
 
 			linkLabelEx2.Click += (o2, e2) =>
@@ -252,7 +254,8 @@ namespace Dasta4
 						}
 					};
 
-					dataGridViewExTmvr_pristup_s.DoubleClick += (o, e) => edit();
+					System.EventHandler gridDoubleClick = (o, e) => edit();
+					dataGridViewExTmvr_pristup_s.DoubleClick += gridDoubleClick;
 					userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
 
 					userControlDataGridView.ButtonAdd.Click += (o, e) =>
@@ -280,6 +283,7 @@ namespace Dasta4
 
 					var formDialog = new FormDialog(userControlDataGridView) {Text = "tmvr_pristup_s"};
 					formDialog.ShowDialog();
+					dataGridViewExTmvr_pristup_s.DoubleClick -= gridDoubleClick;
 				};
 
 			linkLabelExFluoroskopie.Click += (o, e) =>
@@ -318,7 +322,8 @@ namespace Dasta4
 						}
 					};
 
-					dataGridViewExKlip_typ.DoubleClick += (o, e) => edit();
+					System.EventHandler gridDoubleClick = (o, e) => edit();
+					dataGridViewExKlip_typ.DoubleClick += gridDoubleClick;
 					userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
 
 					userControlDataGridView.ButtonAdd.Click += (o, e) =>
@@ -346,6 +351,7 @@ namespace Dasta4
 
 					var formDialog = new FormDialog(userControlDataGridView) {Text = "klip_typ"};
 					formDialog.ShowDialog();
+					dataGridViewExKlip_typ.DoubleClick -= gridDoubleClick;
 				};
 
 			linkLabelEx4.Click += (o2, e2) =>
@@ -369,7 +375,8 @@ namespace Dasta4
 						}
 					};
 
-					dataGridViewExSoubezne_mitr.DoubleClick += (o, e) => edit();
+					System.EventHandler gridDoubleClick = (o, e) => edit();
+					dataGridViewExSoubezne_mitr.DoubleClick += gridDoubleClick;
 					userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
 
 					userControlDataGridView.ButtonAdd.Click += (o, e) =>
@@ -397,6 +404,7 @@ namespace Dasta4
 
 					var formDialog = new FormDialog(userControlDataGridView) {Text = "soubezne_mitr"};
 					formDialog.ShowDialog();
+					dataGridViewExSoubezne_mitr.DoubleClick -= gridDoubleClick;
 				};
 
 			// Binding grids to the model lists makes edits, additions and removals in the dialogs

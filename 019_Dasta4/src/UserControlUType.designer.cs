@@ -96,7 +96,8 @@ public class UserControlUType : UserControlBaseWithCtx<Ctx>
 					dg.ShowDialog();
 				}
 			};
-			dataGridViewExUa.DoubleClick += (o, e) => edit();
+			System.EventHandler gridDoubleClick = (o, e) => edit();
+			dataGridViewExUa.DoubleClick += gridDoubleClick;
 			dv = new UserControlDataGridView{Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right};
 			dv.ButtonEdit.Click += (o, e) => edit();
 			dv.ButtonAdd.Click += (o, e) =>
@@ -114,6 +115,7 @@ public class UserControlUType : UserControlBaseWithCtx<Ctx>
 			dv.PanelDgv.Controls.Add(dataGridViewExUa);
 			var dv2 = new FormDialog(dv) { Text = "alergie" };
 			dv2.ShowDialog();
+			dataGridViewExUa.DoubleClick -= gridDoubleClick;
 		};
 		linkLabelEx2.Click += (o2, e2) =>
 		{
@@ -129,7 +131,8 @@ public class UserControlUType : UserControlBaseWithCtx<Ctx>
 					dg.ShowDialog();
 				}
 			};
-			dataGridViewExUrf.DoubleClick += (o, e) => edit();
+			System.EventHandler gridDoubleClick = (o, e) => edit();
+			dataGridViewExUrf.DoubleClick += gridDoubleClick;
 			dv = new UserControlDataGridView{Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right};
 			dv.ButtonEdit.Click += (o, e) => edit();
 			dv.ButtonAdd.Click += (o, e) =>
@@ -147,6 +150,7 @@ public class UserControlUType : UserControlBaseWithCtx<Ctx>
 			dv.PanelDgv.Controls.Add(dataGridViewExUrf);
 			var dv2 = new FormDialog(dv) { Text = "rizikové faktory" };
 			dv2.ShowDialog();
+			dataGridViewExUrf.DoubleClick -= gridDoubleClick;
 		};
 		linkLabelEx3.Click += (o2, e2) =>
 		{
@@ -162,7 +166,8 @@ public class UserControlUType : UserControlBaseWithCtx<Ctx>
 					dg.ShowDialog();
 				}
 			};
-			dataGridViewExUniz.DoubleClick += (o, e) => edit();
+			System.EventHandler gridDoubleClick = (o, e) => edit();
+			dataGridViewExUniz.DoubleClick += gridDoubleClick;
 			dv = new UserControlDataGridView{Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right};
 			dv.ButtonEdit.Click += (o, e) => edit();
 			dv.ButtonAdd.Click += (o, e) =>
@@ -180,6 +185,7 @@ public class UserControlUType : UserControlBaseWithCtx<Ctx>
 			dv.PanelDgv.Controls.Add(dataGridViewExUniz);
 			var dv2 = new FormDialog(dv) { Text = "náhrady, implantáty, zařízení" };
 			dv2.ShowDialog();
+			dataGridViewExUniz.DoubleClick -= gridDoubleClick;
 		};
 		linkLabelEx4.Click += (o2, e2) =>
 		{
@@ -195,7 +201,8 @@ public class UserControlUType : UserControlBaseWithCtx<Ctx>
 					dg.ShowDialog();
 				}
 			};
-			dataGridViewExUtm.DoubleClick += (o, e) => edit();
+			System.EventHandler gridDoubleClick = (o, e) => edit();
+			dataGridViewExUtm.DoubleClick += gridDoubleClick;
 			dv = new UserControlDataGridView{Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right};
 			dv.ButtonEdit.Click += (o, e) => edit();
 			dv.ButtonAdd.Click += (o, e) =>
@@ -213,6 +220,7 @@ public class UserControlUType : UserControlBaseWithCtx<Ctx>
 			dv.PanelDgv.Controls.Add(dataGridViewExUtm);
 			var dv2 = new FormDialog(dv) { Text = "trvalá medikace" };
 			dv2.ShowDialog();
+			dataGridViewExUtm.DoubleClick -= gridDoubleClick;
 		};
 		linkLabelExUks.Click += (o, e) =>
 		{
@@ -236,7 +244,8 @@ public class UserControlUType : UserControlBaseWithCtx<Ctx>
 					dg.ShowDialog();
 				}
 			};
-			dataGridViewExUot.DoubleClick += (o, e) => edit();
+			System.EventHandler gridDoubleClick = (o, e) => edit();
+			dataGridViewExUot.DoubleClick += gridDoubleClick;
 			dv = new UserControlDataGridView{Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right};
 			dv.ButtonEdit.Click += (o, e) => edit();
 			dv.ButtonAdd.Click += (o, e) =>
@@ -254,6 +263,7 @@ public class UserControlUType : UserControlBaseWithCtx<Ctx>
 			dv.PanelDgv.Controls.Add(dataGridViewExUot);
 			var dv2 = new FormDialog(dv) { Text = "očkování proti tetanu" };
 			dv2.ShowDialog();
+			dataGridViewExUot.DoubleClick -= gridDoubleClick;
 		};
 		linkLabelExUAny.Click += (o, e) =>
 		{

@@ -78,8 +78,8 @@ namespace Dasta4
             if (Model == model) return;
 
             Model = model;
-            // Each click builds a new dialog, moves the shared grid into it, and attaches another
-            // set of edit and double-click handlers to that same grid.
+            // Each click builds a new dialog, moves the shared grid into it, and attaches edit
+            // handlers; the grid's double-click handler is detached when the dialog closes.
             linkLabelEx.Click += (o2, e2) =>
             {
                 var d = new UserControlDataGridView
@@ -101,7 +101,8 @@ namespace Dasta4
                         dlg.ShowDialog();
                     }
                 };
-                dataGridViewExDuvod_kod.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExDuvod_kod.DoubleClick += gridDoubleClick;
                 d.ButtonEdit.Click += (o, e) => edit();
                 d.ButtonAdd.Click += (o, e) =>
                 {
@@ -130,6 +131,7 @@ namespace Dasta4
                 dataGridViewExDuvod_kod.Dock = DockStyle.Fill;                d.PanelDgv.Controls.Add(dataGridViewExDuvod_kod);
                 var dlg1 = new FormDialog(d) { Text = "důvod použití - kód" };
                 dlg1.ShowDialog();
+                dataGridViewExDuvod_kod.DoubleClick -= gridDoubleClick;
             };
             linkLabelExAutor.Click += (o, e) =>
             {

@@ -112,7 +112,8 @@ var dlg = new obvaRel.Controls.FormDialog(ctrl) { Text = "sdělení průkazu tes
 dlg.ShowDialog();
 }
 };
-dataGridViewExVrav.DoubleClick += (s, e) => edit();
+System.EventHandler gridDoubleClick = (s, e) => edit();
+dataGridViewExVrav.DoubleClick += gridDoubleClick;
 o.ButtonEdit.Click += (s, e) => edit();
 o.ButtonAdd.Click += (s, e) =>
 		{
@@ -130,6 +131,7 @@ dataGridViewExVrav.Dock = System.Windows.Forms.DockStyle.Fill;
 o.PanelDgv.Controls.Add(dataGridViewExVrav);
 var gridDialog = new obvaRel.Controls.FormDialog(o) { Text = "sdělení průkazu testované vlastnosti agens" };
 gridDialog.ShowDialog();
+dataGridViewExVrav.DoubleClick -= gridDoubleClick;
 };
 linkLabelEx4.Click += (o2, e2) =>
 {
@@ -145,7 +147,8 @@ var dlg = new obvaRel.Controls.FormDialog(ctrl) { Text = "sdělení vyšetření
 dlg.ShowDialog();
 }
 };
-dataGridViewExVrac.DoubleClick += (s, e) => edit();
+System.EventHandler gridDoubleClick = (s, e) => edit();
+dataGridViewExVrac.DoubleClick += gridDoubleClick;
 o.ButtonEdit.Click += (s, e) => edit();
 o.ButtonAdd.Click += (s, e) =>
 		{
@@ -163,6 +166,7 @@ dataGridViewExVrac.Dock = System.Windows.Forms.DockStyle.Fill;
 o.PanelDgv.Controls.Add(dataGridViewExVrac);
 var gridDialog = new obvaRel.Controls.FormDialog(o) { Text = "sdělení vyšetření citlivosti na antimikrobiální látku" };
 gridDialog.ShowDialog();
+dataGridViewExVrac.DoubleClick -= gridDoubleClick;
 };
 linkLabelEx5.Click += (o2, e2) =>
 {
@@ -178,7 +182,8 @@ var dlg = new obvaRel.Controls.FormDialog(ctrl) { Text = "autor, autorizoval" };
 dlg.ShowDialog();
 }
 };
-dataGridViewExAutor.DoubleClick += (s, e) => edit();
+System.EventHandler gridDoubleClick = (s, e) => edit();
+dataGridViewExAutor.DoubleClick += gridDoubleClick;
 o.ButtonEdit.Click += (s, e) => edit();
 o.ButtonAdd.Click += (s, e) =>
 		{
@@ -196,6 +201,7 @@ dataGridViewExAutor.Dock = System.Windows.Forms.DockStyle.Fill;
 o.PanelDgv.Controls.Add(dataGridViewExAutor);
 var gridDialog = new obvaRel.Controls.FormDialog(o) { Text = "autor, autorizoval" };
 gridDialog.ShowDialog();
+dataGridViewExAutor.DoubleClick -= gridDoubleClick;
 };
 linkLabelExVrkpaAny.Click += (o, e) =>
 {

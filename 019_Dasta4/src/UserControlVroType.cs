@@ -75,7 +75,8 @@ namespace Dasta4 {
                   new obvaRel.Controls.FormDialog(userControlPrilohaType) { Text = "příloha - odkaz na externí soubor" }.ShowDialog();
                }
             });
-            dataGridViewExPriloha.DoubleClick += (o, e) => edit();
+            System.EventHandler gridDoubleClick = (o, e) => edit();
+            dataGridViewExPriloha.DoubleClick += gridDoubleClick;
             userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
             userControlDataGridView.ButtonAdd.Click += (o, e) => {
                var userControlPrilohaType = new UserControlPrilohaType { Profile = Profile, Ctx = Ctx };
@@ -98,6 +99,7 @@ namespace Dasta4 {
             // docking lets it take the dialog's size.
             userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExPriloha);
             new obvaRel.Controls.FormDialog(userControlDataGridView) { Text = "příloha - odkaz na externí soubor" }.ShowDialog();
+            dataGridViewExPriloha.DoubleClick -= gridDoubleClick;
          };
 
          linkLabelEx2.Click += (o, e) => {
@@ -110,7 +112,8 @@ namespace Dasta4 {
                   new obvaRel.Controls.FormDialog(userControlInt_prilType) { Text = "interní příloha" }.ShowDialog();
                }
             });
-            dataGridViewExInt_pril.DoubleClick += (o, e) => edit();
+            System.EventHandler gridDoubleClick = (o, e) => edit();
+            dataGridViewExInt_pril.DoubleClick += gridDoubleClick;
             userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
             userControlDataGridView.ButtonAdd.Click += (o, e) => {
                var userControlInt_prilType = new UserControlInt_prilType { Profile = Profile, Ctx = Ctx };
@@ -129,6 +132,7 @@ namespace Dasta4 {
             dataGridViewExInt_pril.Dock = System.Windows.Forms.DockStyle.Fill;
             userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExInt_pril);
             new obvaRel.Controls.FormDialog(userControlDataGridView) { Text = "interní příloha" }.ShowDialog();
+            dataGridViewExInt_pril.DoubleClick -= gridDoubleClick;
          };
 
          linkLabelExVroAny.Click += (o, e) => {

@@ -57,7 +57,8 @@ namespace Dasta4 {
 				var userControlDgv = new UserControlDataGridView {
 					Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
 				};
-				dataGridViewExVrs_h.DoubleClick += delegate { edit(); };
+				System.EventHandler gridDoubleClick = delegate { edit(); };
+				dataGridViewExVrs_h.DoubleClick += gridDoubleClick;
 				userControlDgv.ButtonEdit.Click += delegate { edit(); };
 				userControlDgv.ButtonAdd.Click += delegate {
 					var content = new UserControlVrs_hType { Profile = Profile, Ctx = Ctx };
@@ -78,6 +79,7 @@ namespace Dasta4 {
 				userControlDgv.PanelDgv.Controls.Add(dataGridViewExVrs_h);
 				FormDialog dgvFD = new FormDialog(userControlDgv) { Text = "předávaná formalizovaná struktura" };
 				dgvFD.ShowDialog();
+				dataGridViewExVrs_h.DoubleClick -= gridDoubleClick;
 			};
 			linkLabelExVrsAny.Click += delegate {
 				if (Model.vrsAny == null) return;

@@ -80,7 +80,8 @@ namespace Dasta4
                         dg.ShowDialog();
                     }
                 };
-                dataGridViewExZzs_vl_os.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExZzs_vl_os.DoubleClick += gridDoubleClick;
                 udgv.ButtonEdit.Click += (o, e) => edit();
                 udgv.ButtonAdd.Click += (o, e) =>
                 {
@@ -101,6 +102,7 @@ namespace Dasta4
                 udgv.PanelDgv.Controls.Add(dataGridViewExZzs_vl_os);
                 var dg2 = new FormDialog(udgv) { Text="požadované počty lůžek za uvedené specifikace odborností (pracovišť)" };
                 dg2.ShowDialog();
+                dataGridViewExZzs_vl_os.DoubleClick -= gridDoubleClick;
             };
             linkLabelExText.Click += (o, e) =>
             {

@@ -694,7 +694,8 @@ namespace Dasta4
                     frm.Text = "VETA";
                     frm.ShowDialog();
                 }};
-                dataGridViewExVETA.DoubleClick += delegate (object o, EventArgs e) { edit(); };
+                System.EventHandler gridDoubleClick = delegate (object o, EventArgs e) { edit(); };
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 ucdgv.ButtonEdit.Click += delegate (object o, EventArgs e) { edit(); };
                 ucdgv.ButtonAdd.Click += delegate (object o, EventArgs e) {
                     Dasta4.UserControlCiselnikNezadouciUdalostVetaType uc = new Dasta4.UserControlCiselnikNezadouciUdalostVetaType();
@@ -725,6 +726,7 @@ namespace Dasta4
                 FormDialog frmd = new FormDialog(ucdgv);
                 frmd.Text = "VETA";
                 frmd.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             // The grid columns pick their values by DataPropertyName, so the names set in
             // InitializeComponent must match the property names on the entry type.

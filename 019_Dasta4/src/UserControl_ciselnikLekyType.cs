@@ -53,7 +53,8 @@ namespace Dasta4 {
 					}
 				};
 				UserControlDataGridView table = new UserControlDataGridView{ Anchor = AnchorStyles.Top|AnchorStyles.Right|AnchorStyles.Left|AnchorStyles.Bottom };
-				dataGridViewExVETA.DoubleClick += delegate { edit(); };
+				System.EventHandler gridDoubleClick = delegate { edit(); };
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				table.ButtonEdit.Click += delegate { edit(); };
 				table.ButtonAdd.Click += delegate {
 					UserControlCiselnikLekyVetaType x = new UserControlCiselnikLekyVetaType{ Profile = this.Profile, Ctx = this.Ctx };
@@ -74,6 +75,7 @@ namespace Dasta4 {
 				table.PanelDgv.Controls.Add(dataGridViewExVETA);
 				FormDialog dialog = new FormDialog(table){ Text = "VETA" };
 				dialog.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 			// The grid shows Model.VETA itself, so adds and removes in the list appear in the grid
 			// without rebinding.

@@ -68,7 +68,8 @@ namespace Dasta4
           }
         };
 
-        dataGridViewExVETA.DoubleClick += new System.EventHandler((System.Object o, System.EventArgs e) => editDataGridViewRow());
+        System.EventHandler gridDoubleClick = new System.EventHandler((System.Object o, System.EventArgs e) => editDataGridViewRow());
+        dataGridViewExVETA.DoubleClick += gridDoubleClick;
         userControlDataGridView.ButtonEdit.Click += new System.EventHandler((System.Object o, System.EventArgs e) => editDataGridViewRow());
 
         userControlDataGridView.ButtonAdd.Click += new System.EventHandler((System.Object o, System.EventArgs e) =>
@@ -105,6 +106,7 @@ namespace Dasta4
         var formDialogDataGridView = new obvaRel.Controls.FormDialog(userControlDataGridView);
         formDialogDataGridView.Text = "VETA";
         formDialogDataGridView.ShowDialog();
+        dataGridViewExVETA.DoubleClick -= gridDoubleClick;
       });
 
       // Binding the grid straight to VETA means additions and deletions act on the model list

@@ -149,10 +149,11 @@ namespace Dasta4
 																											 dlg.ShowDialog();
 																										 }
 																									 };
-																						dataGridViewExVETA.DoubleClick += delegate
+																						System.EventHandler gridDoubleClick = delegate
 																															{
 																																edit();
 																															};
+																						dataGridViewExVETA.DoubleClick += gridDoubleClick;
 																						dg.ButtonEdit.Click += delegate
 																													 {
 																														 edit();
@@ -175,6 +176,7 @@ namespace Dasta4
 																						dataGridViewExVETA.Dock = DockStyle.Fill;
 																						dg.PanelDgv.Controls.Add(dataGridViewExVETA);
 																						new FormDialog(dg) { Text = "VETA" }.ShowDialog();
+																						dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 																					};
 			dataGridViewExVETA.DataSource = Model.VETA;
 			SetValidationResult(Model.ValidateDat_gen, labelDat_genError);

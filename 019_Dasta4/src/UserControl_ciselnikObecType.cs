@@ -921,7 +921,8 @@ namespace Dasta4
                         new FormDialog(utc) { Text = "VETA" }.ShowDialog();
                     }
                 };
-                dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 ctl.ButtonEdit.Click += (o, e) => edit();
 
                 ctl.ButtonAdd.Click += (o, e) =>
@@ -952,6 +953,7 @@ namespace Dasta4
                     Text = "VETA"
                 }
                 .ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             dataGridViewExVETA.DataSource = Model.VETA;
 

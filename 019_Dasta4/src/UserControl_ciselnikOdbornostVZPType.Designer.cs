@@ -117,7 +117,8 @@ namespace Dasta4
 
 										   var udgv = new UserControlDataGridView
 													  {Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right};
-										   dataGridViewExVETA.DoubleClick += delegate { edit(); };
+										   System.EventHandler gridDoubleClick = delegate { edit(); };
+										   dataGridViewExVETA.DoubleClick += gridDoubleClick;
 										   udgv.ButtonEdit.Click += delegate { edit(); };
 										   udgv.ButtonAdd.Click += delegate
 																   {
@@ -138,6 +139,7 @@ namespace Dasta4
 										   udgv.PanelDgv.Controls.Add(dataGridViewExVETA);
 										   var d = new FormDialog(udgv) {Text = "VETA"};
 										   d.ShowDialog();
+										   dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 									   };
 
 			#endregion

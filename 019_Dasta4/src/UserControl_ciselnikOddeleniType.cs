@@ -150,7 +150,8 @@ namespace Dasta4
                     }
                 };
                 // Double click and the Edit button share one path, so both open the same dialog.
-                dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
 
                 userControlDataGridView.ButtonAdd.Click += (o, e) =>
@@ -183,6 +184,7 @@ namespace Dasta4
                 userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExVETA);
                 var dg2 = new FormDialog(userControlDataGridView) { Text = "VETA" };
                 dg2.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
 
             // Binding the grid to the model's list keeps rows and entries in step.

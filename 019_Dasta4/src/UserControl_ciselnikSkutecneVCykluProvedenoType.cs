@@ -42,8 +42,7 @@ namespace Dasta4
 			Model = model;
 
 			// The row editor opens only on link click. Each click builds a fresh grid dialog and
-			// adds another DoubleClick handler to the shared grid, so after n clicks one
-			// double-click runs edit n times.
+			// adds a DoubleClick handler to the shared grid while the dialog is open.
 			this.linkLabelEx.Click += delegate (object o2, System.EventArgs e2) { 
 				UserControlDataGridView udgv;
 				Action edit = null;
@@ -62,7 +61,8 @@ namespace Dasta4
 						dg.ShowDialog();
 					}
 				});
-				this.dataGridViewExVETA.DoubleClick += delegate(object o, System.EventArgs e) { edit(); };
+				System.EventHandler gridDoubleClick = delegate(object o, System.EventArgs e) { edit(); };
+				this.dataGridViewExVETA.DoubleClick += gridDoubleClick;
 
 				udgv = new UserControlDataGridView() { Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right))) };
 				udgv.ButtonEdit.Click += delegate(object o, System.EventArgs e) { edit(); };
@@ -87,6 +87,7 @@ namespace Dasta4
 				udgv.PanelDgv.Controls.Add(dataGridViewExVETA);
 				var dg1 = new FormDialog(udgv) { Text="VETA" };
 				dg1.ShowDialog();
+				this.dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			 };
 			// Set after the click handler is attached, but before any click can fire, so the
 			// dialog always shows the current model's rows.

@@ -116,7 +116,8 @@ namespace Dasta4
                 };
 
                 // bind
-                dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 grid.ButtonEdit.Click += (o, e) => edit();
                 grid.ButtonAdd.Click += (o, e) => {
                     // add
@@ -139,6 +140,7 @@ namespace Dasta4
 
                 // show form
                 new obvaRel.Controls.FormDialog(grid) { Text = "VETA" }.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             dataGridViewExVETA.DataSource = Model.VETA;
 

@@ -128,7 +128,8 @@ namespace Dasta4
           }
         };
         f.Anchor = AnchorStyles.Top|AnchorStyles.Bottom|AnchorStyles.Left|AnchorStyles.Right;
-        dataGridViewExVETA.DoubleClick += (o, e) => edit();
+        System.EventHandler gridDoubleClick = (o, e) => edit();
+        dataGridViewExVETA.DoubleClick += gridDoubleClick;
         f.ButtonEdit.Click += (o, e) => edit();
         f.ButtonAdd.Click += (o, e) => {
           var uc = new UserControlCiselnikTopografieVetaType { Profile = Profile, Ctx = this.Ctx };
@@ -150,6 +151,7 @@ namespace Dasta4
         dataGridViewExVETA.Dock = DockStyle.Fill;
         f.PanelDgv.Controls.Add(dataGridViewExVETA);
         new FormDialog(f){ Text = "VETA" }.ShowDialog();
+        dataGridViewExVETA.DoubleClick -= gridDoubleClick;
       };
       // The grid is bound to the model's list, so rows added to or removed from Model.VETA show up
       // in the grid, and the ListChanged handler below keeps the link text count current.

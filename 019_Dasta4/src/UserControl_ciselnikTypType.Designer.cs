@@ -92,7 +92,8 @@ namespace Dasta4
 						dl.ShowDialog();
 					}
 				});
-				dataGridViewExVETA.DoubleClick += (o, e) => edit();
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				dg = new obvaRel.Controls.UserControlDataGridView { Anchor = System.Windows.Forms.AnchorStyles.Right | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom };
 				dg.ButtonEdit.Click += (o, e) => edit();
 				dg.ButtonAdd.Click += (o, e) =>
@@ -110,6 +111,7 @@ namespace Dasta4
 				dg.PanelDgv.Controls.Add(dataGridViewExVETA);
 				var fd = new obvaRel.Controls.FormDialog(dg) { Text = "VETA" };
 				fd.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 
 			dataGridViewExVETA.DataSource = Model.VETA;

@@ -77,7 +77,8 @@ namespace Dasta4
 						fd.ShowDialog();
 					}
 				};
-				dataGridViewExVETA.DoubleClick += delegate( object o, EventArgs e ) { edit(); };
+				System.EventHandler gridDoubleClick = delegate( object o, EventArgs e ) { edit(); };
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				panel.ButtonEdit.Click += delegate( object o, EventArgs e ) { edit(); };
 				#endregion
 
@@ -116,6 +117,7 @@ namespace Dasta4
 				obvaRel.Controls.FormDialog fd2 = new obvaRel.Controls.FormDialog(panel);
 				fd2.Text = "VETA";
 				fd2.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 
 			};
 			// Binding the list lets the ListChanged handler below keep the link caption in step

@@ -699,7 +699,8 @@ namespace Dasta4 {
           }
         };
 
-        dataGridViewExVETA.DoubleClick += (o, e) => edit();
+        System.EventHandler gridDoubleClick = (o, e) => edit();
+        dataGridViewExVETA.DoubleClick += gridDoubleClick;
 
         panelDgv.ButtonEdit.Click += (o, e) => edit();
         // The new entry gets __Parent set to this record before editing. It joins VETA only when
@@ -728,6 +729,7 @@ namespace Dasta4 {
           Text = "VETA",
         };
         grid.ShowDialog();
+        dataGridViewExVETA.DoubleClick -= gridDoubleClick;
       };
             // The grid shows Model.VETA directly, so additions and removals in that list appear in
             // the grid and in the link text.

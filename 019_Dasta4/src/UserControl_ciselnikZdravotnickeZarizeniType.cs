@@ -187,10 +187,11 @@ namespace Dasta4
                     Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right
                 };
 
-                dataGridViewExVETA.DoubleClick += (o, e) =>
+                System.EventHandler gridDoubleClick = (o, e) =>
                 {
                     edit();
                 };
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
 
                 ud.ButtonEdit.Click += (o, e) =>
                 {
@@ -229,6 +230,7 @@ namespace Dasta4
 
                 FormDialog fdg = new FormDialog(ud) { Text = "VETA" };
                 fdg.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             // The grid is bound to Model.VETA, so records added to or removed from the list show
             // up as rows without further code.

@@ -115,7 +115,8 @@ namespace Dasta4
                         dg.ShowDialog();
                     }
                 }; 
-                dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 udgVETA.ButtonEdit.Click += (o, e) => edit(); 
                 udgVETA.ButtonAdd.Click += (o, e) => 
                 {
@@ -136,6 +137,7 @@ namespace Dasta4
                 udgVETA.PanelDgv.Controls.Add(dataGridViewExVETA);
                 var dialog = new FormDialog(udgVETA) { Text = "VETA" };
                 dialog.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
 
             dataGridViewExVETA.DataSource = Model.VETA;

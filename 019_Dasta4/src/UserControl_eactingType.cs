@@ -74,7 +74,8 @@ namespace Dasta4
                         formDialog.ShowDialog();
                     }
                 };
-                dataGridViewExVETA.DoubleClick += delegate { edit(); };
+                System.EventHandler gridDoubleClick = delegate { edit(); };
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 panel.ButtonEdit.Click += delegate { edit(); };
 
                 panel.ButtonAdd.Click += (o, e) =>
@@ -103,6 +104,7 @@ namespace Dasta4
                 // inside the dialog.
                 panel.PanelDgv.Controls.Add(dataGridViewExVETA);
                 new FormDialog(panel) { Text = "VETA" }.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             // The grid binds straight to Model.VETA, so grid edits, drag-drop reordering and
             // deletions act on the model list itself.

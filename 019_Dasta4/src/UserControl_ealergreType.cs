@@ -126,9 +126,10 @@ public static Func<_ealergreType, ealergreVetaType, System.Threading.Tasks.Task<
 					}
 				};
 			
-			// Each click on the link adds one more DoubleClick handler to the same grid. After the
-			// link has been clicked twice, one double-click opens the edit dialog twice.
-			this.dataGridViewExVETA.DoubleClick += (o, e) => edit();
+			// The DoubleClick handler stays on the grid while the dialog is open, so one
+			// double-click opens the edit dialog once.
+			System.EventHandler gridDoubleClick = (o, e) => edit();
+			this.dataGridViewExVETA.DoubleClick += gridDoubleClick;
 
 			userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
 
@@ -158,6 +159,7 @@ public static Func<_ealergreType, ealergreVetaType, System.Threading.Tasks.Task<
 			FormDialog dialog = new FormDialog(userControlDataGridView) {Text = "VETA"};
 
 			dialog.ShowDialog();
+			this.dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 		} ;
 		
 		this.dataGridViewExVETA.DataSource = Model.VETA;

@@ -122,7 +122,8 @@ namespace Dasta4
                         new FormDialog(c) { Text = "VETA" }.ShowDialog();
                     }
                 }
-                this.dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                this.dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 d.ButtonEdit.Click += (o, e) => edit();
                 d.ButtonAdd.Click += (o, e) =>
                 {
@@ -147,6 +148,7 @@ namespace Dasta4
                 // out of this control.
                 d.PanelDgv.Controls.Add(this.dataGridViewExVETA);
                 new FormDialog(d) { Text = "VETA" }.ShowDialog();
+                this.dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             // The grid binds to the model's list itself. Adds and removes on Model.VETA show up in
             // the grid, and they raise the ListChanged event used below.

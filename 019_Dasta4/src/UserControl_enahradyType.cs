@@ -32,8 +32,8 @@ namespace Dasta4	 {
         if (Model == model) return;
         Model = model;
         // The list dialog is built fresh on every click, but the grid is a field of this control.
-        // Each click moves the same grid into the new dialog's panel and adds another DoubleClick
-        // handler to it, so one double-click can open several edit dialogs after repeated clicks.
+        // Each click moves the same grid into the new dialog's panel and adds a DoubleClick
+        // handler to it, which is removed again when the dialog closes.
         linkLabelEx.Click += (o2, e2) =>
         {
             var dg = new UserControlDataGridView()
@@ -54,7 +54,8 @@ namespace Dasta4	 {
                     fd.ShowDialog();
                 }
             };
-            dataGridViewExVETA.DoubleClick += (o, e) => edit();
+            System.EventHandler gridDoubleClick = (o, e) => edit();
+            dataGridViewExVETA.DoubleClick += gridDoubleClick;
             dg.ButtonEdit.Click += (o, e) => edit();
             dg.ButtonAdd.Click += (o, e) =>
             {
@@ -81,6 +82,7 @@ namespace Dasta4	 {
             dg.PanelDgv.Controls.Add(dataGridViewExVETA);
             var fdList = new FormDialog(dg) { Text = "VETA" };
             fdList.ShowDialog();
+            dataGridViewExVETA.DoubleClick -= gridDoubleClick;
         };
         // Binding the grid to the list makes the count label below and the grid follow ListChanged
         // on the same collection.

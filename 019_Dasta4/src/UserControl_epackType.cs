@@ -82,8 +82,8 @@ namespace Dasta4
             // old ones.
             if (Model == model) return;
             Model = model;
-            // Each click builds a new dialog and re-hooks the grid's DoubleClick and the button
-            // handlers. After two clicks, one double-click runs edit twice.
+            // Each click builds a new dialog and hooks the grid's DoubleClick and the button
+            // handlers; the DoubleClick handler is unhooked when the dialog closes.
             linkLabelEx.Click += (o2, e2) =>
             {
                 Action edit;
@@ -107,7 +107,8 @@ namespace Dasta4
                             dg.ShowDialog();
                         }
                     };
-                dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
                 userControlDataGridView.ButtonAdd.Click += (o, e) =>
                 {
@@ -134,6 +135,7 @@ namespace Dasta4
                 dataGridViewExVETA.Dock = DockStyle.Fill;
                 userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExVETA);
                 new FormDialog(userControlDataGridView) { Text = "VETA" }.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             // The grid shares Model.VETA as its data source, so its edits and ListChanged events
             // act on the model's own list.

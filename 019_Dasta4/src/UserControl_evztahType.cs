@@ -123,7 +123,8 @@ namespace Dasta4
                     }
                 };
 
-                dataGridViewExVETA.DoubleClick += (o, e) => Edit();
+                System.EventHandler gridDoubleClick = (o, e) => Edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
 
                 vysledek.ButtonEdit.Click += (o, e) => Edit();
                 vysledek.ButtonAdd.Click += (o, e) =>
@@ -151,6 +152,7 @@ namespace Dasta4
                 dataGridViewExVETA.Dock = DockStyle.Fill;
                 vysledek.PanelDgv.Controls.Add(dataGridViewExVETA);
                 var f = new FormDialog(vysledek) { Text = "VETA" }; f.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             // A zero-height grid that lives inside this control. It only becomes usable once it is
             // moved into the dialog.

@@ -105,7 +105,8 @@ namespace Dasta4
 					}
 				};
 				var dgv = new UserControlDataGridView{Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right};
-				dataGridViewExVETA.DoubleClick += (o, e) => { edit(); };
+				System.EventHandler gridDoubleClick = (o, e) => { edit(); };
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				dgv.ButtonEdit.Click += (o, e) => { edit(); };
 				dgv.ButtonAdd.Click += delegate
 				{
@@ -125,6 +126,7 @@ namespace Dasta4
 				dgv.PanelDgv.Controls.Add(dataGridViewExVETA);
 				var d = new FormDialog(dgv){Text = "VETA"};
 				d.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 			dataGridViewExVETA.DataSource = Model.VETA;
 			SetValidationResult(Model.ValidateDat_gen, labelDat_genError);

@@ -30,7 +30,8 @@ namespace Dasta4 {
 				new obvaRel.Controls.FormDialog(uc) {Text = "komunikační jazyk pacienta"}.ShowDialog();
 			}
 		});
-		dataGridViewExJazyk.DoubleClick += (o,e)=> edit();
+		System.EventHandler gridDoubleClick = (o,e)=> edit();
+		dataGridViewExJazyk.DoubleClick += gridDoubleClick;
 		dgv1.ButtonEdit.Click += (o,e) => edit();
 		dgv1.ButtonAdd.Click += (o,e) => {
 			var uc = new UserControlJazykType() {Profile = this.Profile, Ctx = this.Ctx};
@@ -44,6 +45,7 @@ namespace Dasta4 {
 		dataGridViewExJazyk.Dock = System.Windows.Forms.DockStyle.Fill;
 		dgv1.PanelDgv.Controls.Add(dataGridViewExJazyk);
 		new obvaRel.Controls.FormDialog(dgv1) {Text = "komunikační jazyk pacienta"}.ShowDialog();
+		dataGridViewExJazyk.DoubleClick -= gridDoubleClick;
 	};
         linkLabelExIpi_o.Click += (o,e)=> {
 			if(Model.ipi_o == null)return;
@@ -67,7 +69,8 @@ namespace Dasta4 {
 				new obvaRel.Controls.FormDialog(uc) {Text = "adresy vázané k pacientovi"}.ShowDialog();
 			}
 		});
-		dataGridViewExA.DoubleClick += (o,e)=> edit();
+		System.EventHandler gridDoubleClick = (o,e)=> edit();
+		dataGridViewExA.DoubleClick += gridDoubleClick;
 		dgv1.ButtonEdit.Click += (o,e) => edit();
 		dgv1.ButtonAdd.Click += (o,e) => {
 			var uc = new UserControlAType() {Profile = this.Profile, Ctx = this.Ctx};
@@ -81,6 +84,7 @@ namespace Dasta4 {
 		dataGridViewExA.Dock = System.Windows.Forms.DockStyle.Fill;
 		dgv1.PanelDgv.Controls.Add(dataGridViewExA);
 		new obvaRel.Controls.FormDialog(dgv1) {Text = "adresy vázané k pacientovi"}.ShowDialog();
+		dataGridViewExA.DoubleClick -= gridDoubleClick;
 	};
         linkLabelEx3.Click += (o2,e2)=> {
 		var dgv1  = new obvaRel.Controls.UserControlDataGridView {Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right | System.Windows.Forms.AnchorStyles.Top};
@@ -92,7 +96,8 @@ namespace Dasta4 {
 				new obvaRel.Controls.FormDialog(uc) {Text = "povolání pacienta"}.ShowDialog();
 			}
 		});
-		dataGridViewExPovolani.DoubleClick += (o,e)=> edit();
+		System.EventHandler gridDoubleClick = (o,e)=> edit();
+		dataGridViewExPovolani.DoubleClick += gridDoubleClick;
 		dgv1.ButtonEdit.Click += (o,e) => edit();
 		dgv1.ButtonAdd.Click += (o,e) => {
 			var uc = new UserControlPovolaniType() {Profile = this.Profile, Ctx = this.Ctx};
@@ -106,6 +111,7 @@ namespace Dasta4 {
 		dataGridViewExPovolani.Dock = System.Windows.Forms.DockStyle.Fill;
 		dgv1.PanelDgv.Controls.Add(dataGridViewExPovolani);
 		new obvaRel.Controls.FormDialog(dgv1) {Text = "povolání pacienta"}.ShowDialog();
+		dataGridViewExPovolani.DoubleClick -= gridDoubleClick;
 	};
         linkLabelEx4.Click += (o2,e2)=> {
 		var dgv1  = new obvaRel.Controls.UserControlDataGridView {Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right | System.Windows.Forms.AnchorStyles.Top};
@@ -117,7 +123,8 @@ namespace Dasta4 {
 				new obvaRel.Controls.FormDialog(uc) {Text = "výška a hmotnost standardní (a další případné údaje)"}.ShowDialog();
 			}
 		});
-		dataGridViewExH.DoubleClick += (o,e)=> edit();
+		System.EventHandler gridDoubleClick = (o,e)=> edit();
+		dataGridViewExH.DoubleClick += gridDoubleClick;
 		dgv1.ButtonEdit.Click += (o,e) => edit();
 		dgv1.ButtonAdd.Click += (o,e) => {
 			var uc = new UserControlHType() {Profile = this.Profile, Ctx = this.Ctx};
@@ -131,6 +138,7 @@ namespace Dasta4 {
 		dataGridViewExH.Dock = System.Windows.Forms.DockStyle.Fill;
 		dgv1.PanelDgv.Controls.Add(dataGridViewExH);
 		new obvaRel.Controls.FormDialog(dgv1) {Text = "výška a hmotnost standardní (a další případné údaje)"}.ShowDialog();
+		dataGridViewExH.DoubleClick -= gridDoubleClick;
 	};
         linkLabelEx5.Click += (o2,e2)=> {
 		var dgv1  = new obvaRel.Controls.UserControlDataGridView {Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right | System.Windows.Forms.AnchorStyles.Top};
@@ -142,7 +150,8 @@ namespace Dasta4 {
 				new obvaRel.Controls.FormDialog(uc) {Text = "fyzikální nález"}.ShowDialog();
 			}
 		});
-		dataGridViewExFyznal.DoubleClick += (o,e)=> edit();
+		System.EventHandler gridDoubleClick = (o,e)=> edit();
+		dataGridViewExFyznal.DoubleClick += gridDoubleClick;
 		dgv1.ButtonEdit.Click += (o,e) => edit();
 		dgv1.ButtonAdd.Click += (o,e) => {
 			var uc = new UserControlFyznalType() {Profile = this.Profile, Ctx = this.Ctx};
@@ -156,6 +165,7 @@ namespace Dasta4 {
 		dataGridViewExFyznal.Dock = System.Windows.Forms.DockStyle.Fill;
 		dgv1.PanelDgv.Controls.Add(dataGridViewExFyznal);
 		new obvaRel.Controls.FormDialog(dgv1) {Text = "fyzikální nález"}.ShowDialog();
+		dataGridViewExFyznal.DoubleClick -= gridDoubleClick;
 	};
         linkLabelExGrav.Click += (o,e)=> {
 			if(Model.grav == null)return;
@@ -179,7 +189,8 @@ namespace Dasta4 {
 				new obvaRel.Controls.FormDialog(uc) {Text = "údaje o zdravotní pojišťovně (zdravotních pojišťovnách)"}.ShowDialog();
 			}
 		});
-		dataGridViewExP.DoubleClick += (o,e)=> edit();
+		System.EventHandler gridDoubleClick = (o,e)=> edit();
+		dataGridViewExP.DoubleClick += gridDoubleClick;
 		dgv1.ButtonEdit.Click += (o,e) => edit();
 		dgv1.ButtonAdd.Click += (o,e) => {
 			var uc = new UserControlPType() {Profile = this.Profile, Ctx = this.Ctx};
@@ -193,6 +204,7 @@ namespace Dasta4 {
 		dataGridViewExP.Dock = System.Windows.Forms.DockStyle.Fill;
 		dgv1.PanelDgv.Controls.Add(dataGridViewExP);
 		new obvaRel.Controls.FormDialog(dgv1) {Text = "údaje o zdravotní pojišťovně (zdravotních pojišťovnách)"}.ShowDialog();
+		dataGridViewExP.DoubleClick -= gridDoubleClick;
 	};
         linkLabelExN.Click += (o,e)=> {
 			if(Model.n == null)return;
@@ -252,7 +264,8 @@ namespace Dasta4 {
 				new obvaRel.Controls.FormDialog(uc) {Text = "chirurgické a jiné výkony"}.ShowDialog();
 			}
 		});
-		dataGridViewExChv.DoubleClick += (o,e)=> edit();
+		System.EventHandler gridDoubleClick = (o,e)=> edit();
+		dataGridViewExChv.DoubleClick += gridDoubleClick;
 		dgv1.ButtonEdit.Click += (o,e) => edit();
 		dgv1.ButtonAdd.Click += (o,e) => {
 			var uc = new UserControlChvType() {Profile = this.Profile, Ctx = this.Ctx};
@@ -266,6 +279,7 @@ namespace Dasta4 {
 		dataGridViewExChv.Dock = System.Windows.Forms.DockStyle.Fill;
 		dgv1.PanelDgv.Controls.Add(dataGridViewExChv);
 		new obvaRel.Controls.FormDialog(dgv1) {Text = "chirurgické a jiné výkony"}.ShowDialog();
+		dataGridViewExChv.DoubleClick -= gridDoubleClick;
 	};
         linkLabelExFzs.Click += (o,e)=> {
 			if(Model.fzs == null)return;

@@ -92,7 +92,8 @@ namespace Dasta4
                         dg.ShowDialog();
                     }
                 };
-                dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 dataGridView.ButtonEdit.Click += (o, e) => edit();
                 dataGridView.ButtonAdd.Click += (o, e) => {
                     var uc = new UserControlKu_modalVetaType
@@ -115,6 +116,7 @@ namespace Dasta4
                 var dg1 = new FormDialog(dataGridView);
                     dg1.Text = "VETA";
                     dg1.ShowDialog();
+                    dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             dataGridViewExVETA.DataSource = Model.VETA;
             SetValidationResult(Model.ValidateDat_gen, labelDat_genError);

@@ -55,7 +55,8 @@ namespace Dasta4
             dg.ShowDialog();
           }
         };
-        dataGridViewExVETA.DoubleClick += (o, e) => edit();
+        System.EventHandler gridDoubleClick = (o, e) => edit();
+        dataGridViewExVETA.DoubleClick += gridDoubleClick;
         var udgv = new obvaRel.Controls.UserControlDataGridView { Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right };
         udgv.ButtonEdit.Click += (o, e) => edit();
         udgv.ButtonAdd.Click += (o, e) =>
@@ -79,6 +80,7 @@ namespace Dasta4
         dataGridViewExVETA.Dock = System.Windows.Forms.DockStyle.Fill;
         udgv.PanelDgv.Controls.Add(dataGridViewExVETA);
         new obvaRel.Controls.FormDialog(udgv) { Text = "VETA" }.ShowDialog();
+        dataGridViewExVETA.DoubleClick -= gridDoubleClick;
       };
 
       // Binds the grid before the link can be clicked, so the dialog always shows this model's

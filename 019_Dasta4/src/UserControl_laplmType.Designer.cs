@@ -380,7 +380,8 @@ namespace Dasta4 {
                         dg.ShowDialog();
                     }
                 };
-                dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 ucDgv.ButtonEdit.Click += (o, e) => edit();
 
                 ucDgv.ButtonAdd.Click += (o, e) => {
@@ -403,6 +404,7 @@ namespace Dasta4 {
 
                 var dgr = new FormDialog(ucDgv) { Text = "VETA" };
                 dgr.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             dataGridViewExVETA.DataSource = Model.VETA;
 

@@ -47,10 +47,10 @@ namespace Dasta4
             form.ShowDialog();
           }
         };
-        // These handlers are attached to the shared grid every time the link is clicked. After
-        // several openings, one double-click runs edit once for each earlier opening and shows
-        // that many dialogs.
-        dataGridViewExInd_m_kod.DoubleClick += (o, e) => { edit(); };
+        // The shared grid's DoubleClick handler is attached while the dialog is open and
+        // detached when it closes, so one double-click shows one dialog.
+        System.EventHandler gridDoubleClick = (o, e) => { edit(); };
+        dataGridViewExInd_m_kod.DoubleClick += gridDoubleClick;
         user.ButtonEdit.Click += (o, e) => { edit(); };
         user.ButtonAdd.Click += (o, e) =>
         {
@@ -78,6 +78,7 @@ namespace Dasta4
         dataGridViewExInd_m_kod.Dock = DockStyle.Fill;
         user.PanelDgv.Controls.Add(dataGridViewExInd_m_kod);
         new FormDialog(user) { Text = "důvod medikace - kód" }.ShowDialog();
+        dataGridViewExInd_m_kod.DoubleClick -= gridDoubleClick;
       };
       // The active-substance link follows the same pattern as the indication codes. The same
       // shared-grid and repeated-handler rules apply to dataGridViewExAktivni_latka and
@@ -96,7 +97,8 @@ namespace Dasta4
             form.ShowDialog();
           }
         };
-        dataGridViewExAktivni_latka.DoubleClick += (o, e) => { edit(); };
+        System.EventHandler gridDoubleClick = (o, e) => { edit(); };
+        dataGridViewExAktivni_latka.DoubleClick += gridDoubleClick;
         user.ButtonEdit.Click += (o, e) => { edit(); };
         user.ButtonAdd.Click += (o, e) =>
         {
@@ -116,6 +118,7 @@ namespace Dasta4
         dataGridViewExAktivni_latka.Dock = DockStyle.Fill;
         user.PanelDgv.Controls.Add(dataGridViewExAktivni_latka);
         new FormDialog(user) { Text = "aktivní látka léku" }.ShowDialog();
+        dataGridViewExAktivni_latka.DoubleClick -= gridDoubleClick;
       };
       // The sub-record links do nothing while their model field is null. The field becomes
       // non-null only when its checkbox is ticked.

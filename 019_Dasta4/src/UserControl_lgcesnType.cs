@@ -135,7 +135,8 @@ namespace Dasta4
                         dg.ShowDialog();
                     }
                 };
-                dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 var ucDgv = new UserControlDataGridView
                 {
                     Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right
@@ -171,6 +172,7 @@ namespace Dasta4
                 var dgList = new FormDialog(ucDgv);
                 dgList.Text = "VETA";
                 dgList.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
 #endregion
             // The grid shows the model's own list, so adding to Model.VETA shows up in the grid

@@ -123,7 +123,8 @@ namespace Dasta4 {
 						dg.ShowDialog();
 					}
 				};
-				dataGridViewExVETA.DoubleClick += new EventHandler((o, e) => edit());
+				System.EventHandler gridDoubleClick = new EventHandler((o, e) => edit());
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				f.ButtonEdit.Click += new EventHandler((o, e) => edit());
 				f.ButtonAdd.Click += new EventHandler((o, e) => {
 					var ucw = new UserControlLmhpuvnVetaType { Profile = Profile, Ctx = this.Ctx };
@@ -147,6 +148,7 @@ namespace Dasta4 {
 				// so the dialog is the only place it shows.
 				f.PanelDgv.Controls.Add(dataGridViewExVETA);
 				new FormDialog(f) { Text = "VETA" }.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			});
 			dataGridViewExVETA.DataSource = Model.VETA;
 

@@ -98,7 +98,8 @@ namespace Dasta4 {
                     }
                 });
 
-                dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 userControl.ButtonEdit.Click += (o, e) => edit();
                 userControl.ButtonAdd.Click += (o, e) => {
                     var control = new UserControlLohpolVetaType { Profile = Profile, Ctx = Ctx, };
@@ -122,6 +123,7 @@ namespace Dasta4 {
                 userControl.PanelDgv.Controls.Add(dataGridViewExVETA);
                 var dialog_ = new obvaRel.Controls.FormDialog(userControl) { Text = "VETA" };
                 dialog_.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
 
             // The grid is bound to the model's list itself. Adding to Model.VETA therefore shows

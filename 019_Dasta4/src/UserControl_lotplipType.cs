@@ -94,9 +94,10 @@ namespace Dasta4
                     }
                 };
 
-                // These handlers are added every time the link is clicked, so after several clicks
-                // one double-click opens several edit dialogs in turn.
-                dataGridViewExVETA.DoubleClick += (o,  e) => edit();
+                // The grid's DoubleClick handler is removed again when the dialog closes, so one
+                // double-click opens one edit dialog.
+                System.EventHandler gridDoubleClick = (o,  e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 uc.ButtonEdit.Click += (o,  e) => edit();
 
                 uc.ButtonAdd.Click += (o,  e) =>
@@ -123,6 +124,7 @@ namespace Dasta4
                 dataGridViewExVETA.Dock = DockStyle.Fill;
                 uc.PanelDgv.Controls.Add(dataGridViewExVETA);
                 new FormDialog(uc) { Text = "VETA" }.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
 
             // Binding the live list lets the ListChanged handler below keep the link text's count

@@ -99,7 +99,8 @@ namespace Dasta4
                             Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Bottom |
                                          System.Windows.Forms.AnchorStyles.Right
                         };
-                dataGridViewExVETA.DoubleClick += (o, e) => {edit();};
+                System.EventHandler gridDoubleClick = (o, e) => {edit();};
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 ucDgv.ButtonEdit.Click += (o, e) => {edit();};
                 ucDgv.ButtonAdd.Click += (o, e) => {
                                                       var ucItem = new UserControlLozdfvecVetaType
@@ -126,6 +127,7 @@ namespace Dasta4
                 obvaRel.Controls.FormDialog dgvForm = new obvaRel.Controls.FormDialog(ucDgv) { Text ="VETA"};
 
                 dgvForm.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             } );
             // Binding the grid to the live VETA list lets additions from the dialog appear without
             // a refresh.

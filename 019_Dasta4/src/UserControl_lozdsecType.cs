@@ -72,12 +72,12 @@ namespace Dasta4 {
 
         var uc = new UserControlDataGridView { Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top };
 
-        // These handlers are attached on every click of the link. After several opens, one
-        // double-click on the grid runs edit once per handler and opens that many dialogs in a
-        // row.
-        dataGridViewExVETA.DoubleClick += delegate(object o, EventArgs e) {
+        // These handlers are attached on every click of the link; the grid's DoubleClick
+        // handler is detached again when the dialog closes.
+        System.EventHandler gridDoubleClick = delegate(object o, EventArgs e) {
           edit();
         };
+        dataGridViewExVETA.DoubleClick += gridDoubleClick;
         uc.ButtonEdit.Click += delegate(object o, EventArgs e) {
           edit();
         };
@@ -103,6 +103,7 @@ namespace Dasta4 {
         dataGridViewExVETA.Dock = DockStyle.Fill;
         uc.PanelDgv.Controls.Add(dataGridViewExVETA);
         (new FormDialog(uc) { Text = @"VETA" }).ShowDialog();
+        dataGridViewExVETA.DoubleClick -= gridDoubleClick;
       };
       // Binding the grid to Model.VETA makes the collection the single source of rows. Adding,
       // removing and the link count all act through it.

@@ -69,7 +69,8 @@ namespace Dasta4 {
 						dg.ShowDialog();
 					}
 				};
-				dataGridViewExVETA.DoubleClick += (o, e) => edit();
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
 				userControlDataGridView.ButtonAdd.Click += (o, e) => {
 					var userControl = new UserControlLozdvVetaType {
@@ -98,6 +99,7 @@ namespace Dasta4 {
 				userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExVETA);
 				var dialog = new FormDialog(userControlDataGridView) { Text = "VETA" };
 				dialog.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 			// Rows come from Model.VETA, so removing a grid row in the delete handler changes that
 			// list too.

@@ -70,7 +70,8 @@ namespace Dasta4
                         formDialog.ShowDialog();
                     }
                 }
-                dataGridViewExInt_pril.DoubleClick += (o_, e_) => edit();
+                System.EventHandler gridDoubleClick = (o_, e_) => edit();
+                dataGridViewExInt_pril.DoubleClick += gridDoubleClick;
                 userControlDataGridView.ButtonEdit.Click += (o_, e_) => edit();
                 userControlDataGridView.ButtonAdd.Click += (o, e) =>
                 {
@@ -90,6 +91,7 @@ namespace Dasta4
                 userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExInt_pril);
                 var formDialog_ = new FormDialog(userControlDataGridView) { Text = "interní příloha" };
                 formDialog_.ShowDialog();
+                dataGridViewExInt_pril.DoubleClick -= gridDoubleClick;
             };
             linkLabelExPriloha.BindExact(Model.priloha);
             dataGridViewExInt_pril.DataSource = Model.int_pril;

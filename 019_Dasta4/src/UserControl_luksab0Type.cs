@@ -89,7 +89,8 @@ namespace Dasta4
                                                          };
 
 
-                                     dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                                     System.EventHandler gridDoubleClick = (o, e) => edit();
+                                     dataGridViewExVETA.DoubleClick += gridDoubleClick;
 
                                      userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
                                      userControlDataGridView.ButtonAdd.Click += (o, e) => {
@@ -126,6 +127,7 @@ namespace Dasta4
                                      userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExVETA);
                                      var gridDialog = new obvaRel.Controls.FormDialog(userControlDataGridView) {Text = "VETA"};
                                      gridDialog.ShowDialog();
+                                     dataGridViewExVETA.DoubleClick -= gridDoubleClick;
                                  };
 			
 			// The grid binds to the live VETA list, not a copy, so add and delete act on the model

@@ -75,7 +75,8 @@ namespace Dasta4
                         d.ShowDialog();
                     }
                 };
-                dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 f.ButtonEdit.Click += (o, e) => edit();
                 f.ButtonAdd.Click += (o, e) =>
                 {
@@ -103,6 +104,7 @@ namespace Dasta4
                 var d2 = new FormDialog(f);
                 d2.Text = "VETA";
                 d2.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             // Binding the grid to the live list keeps it in step with adds and deletes without a
             // refresh.

@@ -96,7 +96,8 @@ namespace Dasta4
 					}
 				};
 
-				dataGridViewExVETA.DoubleClick += (o, e) => edit();
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				grid = new UserControlDataGridView { Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top | AnchorStyles.Bottom };
 				grid.ButtonEdit.Click += (o, e) => edit();
 				// A new record gets its parent set before binding, and it is added to the list
@@ -110,6 +111,7 @@ namespace Dasta4
 				grid.PanelDgv.Controls.Add(dataGridViewExVETA);
 				var dg2 = new FormDialog(grid) { Text = "VETA" };
 				dg2.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 
 			// The grid shows the model's own list. Additions through Model.VETA.Add appear in the

@@ -111,9 +111,10 @@ namespace Dasta4
                             dg.ShowDialog();
                         }
                     };
-                // The double-click handler is added inside the click handler, so every click
-                // attaches one more.
-                dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                // The double-click handler is added inside the click handler and removed when the
+                // dialog closes.
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 
                 var udgv = new UserControlDataGridView
                 {
@@ -148,6 +149,7 @@ namespace Dasta4
                 udgv.PanelDgv.Controls.Add(dataGridViewExVETA);
                 FormDialog fd = new FormDialog(udgv){ Text = "VETA" };
                 fd.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             // The grid is bound directly to Model.VETA. Removing a grid row in the dialog's Delete
             // handler therefore removes the item from that list, which raises ListChanged and

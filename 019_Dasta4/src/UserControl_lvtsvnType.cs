@@ -99,7 +99,8 @@ namespace Dasta4
                         dg.ShowDialog();
                     }
                 };
-                dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 var udgv = new UserControlDataGridView() { Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right, };
                 udgv.ButtonEdit.Click += (o, e) => { edit(); };
                 udgv.ButtonAdd.Click += (o, e) =>
@@ -134,6 +135,7 @@ namespace Dasta4
                 udgv.PanelDgv.Controls.Add(dataGridViewExVETA);
                 var dialog = new FormDialog(udgv) { Text = "VETA" };
                 dialog.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             // The grid shows the model's own list, so edits in the grid and edits to the list are
             // one and the same.

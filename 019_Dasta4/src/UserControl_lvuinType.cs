@@ -108,8 +108,8 @@ namespace Dasta4
       if (this.Model == model) return;
       this.Model = model;
       // The handler is attached on every successful bind. Binding a second model adds another
-      // handler, so one click opens one dialog per bind. The same applies to the DoubleClick and
-      // ListChanged handlers and to the PropertyChanged handler on each model.
+      // handler, so one click opens one dialog per bind. The same applies to the ListChanged
+      // handlers and to the PropertyChanged handler on each model.
       linkLabelEx.Click += (o2, e2) =>
       {
         var pnl = new UserControlDataGridView { Anchor = AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Top | AnchorStyles.Bottom };
@@ -125,9 +125,9 @@ namespace Dasta4
             new FormDialog(ucItem) { Text = "VETA" }.ShowDialog();
           }
         };
-        // This is attached each time the dialog opens, so after n openings a double-click runs
-        // edit n times.
-        dataGridViewExVETA.DoubleClick += (o, e) => edit();
+        // This is attached each time the dialog opens and detached when it closes.
+        System.EventHandler gridDoubleClick = (o, e) => edit();
+        dataGridViewExVETA.DoubleClick += gridDoubleClick;
         pnl.ButtonEdit.Click += (o, e) => edit();
         pnl.ButtonAdd.Click += (o, e) =>
         {
@@ -153,6 +153,7 @@ namespace Dasta4
         // here.
         pnl.PanelDgv.Controls.Add(dataGridViewExVETA);
         new FormDialog(pnl) { Text = "VETA" }.ShowDialog();
+        dataGridViewExVETA.DoubleClick -= gridDoubleClick;
       };
       // VETA must raise ListChanged, as the handler below requires, so the grid follows adds and
       // removals made elsewhere.

@@ -70,9 +70,10 @@ namespace Dasta4
           new FormDialog(uc) { Text = "VETA" }.ShowDialog();
         };
 
-        // Attached inside the click handler, so each further opening of the dialog adds another
-        // DoubleClick handler and one double-click opens the editor that many times.
-        dataGridViewExVETA.DoubleClick += (o, e) => edit();
+        // Attached inside the click handler and detached when the dialog closes, so one
+        // double-click opens the editor once.
+        System.EventHandler gridDoubleClick = (o, e) => edit();
+        dataGridViewExVETA.DoubleClick += gridDoubleClick;
         f.ButtonEdit.Click += (o, e) => edit();
 
         f.ButtonAdd.Click += (o, e) =>
@@ -99,6 +100,7 @@ namespace Dasta4
         f.PanelDgv.Controls.Add(dataGridViewExVETA);
 
         new FormDialog(f) { Text = "VETA" }.ShowDialog();
+        dataGridViewExVETA.DoubleClick -= gridDoubleClick;
       };
 
       // The grid is bound to the live VETA list, so adds and removals in the dialog go straight

@@ -113,7 +113,8 @@ public override IValidatable Validatable {
                 }
             };
 
-            this.dataGridViewExVETA.DoubleClick += (o, e) => edit();
+            System.EventHandler gridDoubleClick = (o, e) => edit();
+            this.dataGridViewExVETA.DoubleClick += gridDoubleClick;
             uc.ButtonEdit.Click += (o, e) => edit();
 
             uc.ButtonAdd.Click += (o, e) =>
@@ -146,6 +147,7 @@ public override IValidatable Validatable {
             uc.PanelDgv.Controls.Add(this.dataGridViewExVETA);
             FormDialog fd = new FormDialog(uc) { Text = "VETA" };
             fd.ShowDialog();
+            this.dataGridViewExVETA.DoubleClick -= gridDoubleClick;
         };
         // The grid binds directly to Model.VETA. Adds, deletes and ListChanged all go through this
         // one list.

@@ -82,7 +82,8 @@ namespace Dasta4 {
             dg.ShowDialog();
           }
         };
-        dataGridViewExVETA.DoubleClick += (o,e)=>edit();
+        System.EventHandler gridDoubleClick = (o,e)=>edit();
+        dataGridViewExVETA.DoubleClick += gridDoubleClick;
         LocalVariable_DataGridView_of_VETA.ButtonEdit   .Click += (o,e)=>edit();
         LocalVariable_DataGridView_of_VETA.ButtonAdd    .Click += delegate(object o,EventArgs e) {
           var ee = new UserControlLztozvVetaType { Profile = Profile, Ctx = Ctx };
@@ -98,6 +99,7 @@ namespace Dasta4 {
         LocalVariable_DataGridView_of_VETA.PanelDgv.Controls.Add(dataGridViewExVETA);
         var dd = new FormDialog(LocalVariable_DataGridView_of_VETA) { Text = "VETA" };
         dd.ShowDialog();
+        dataGridViewExVETA.DoubleClick -= gridDoubleClick;
       };
       
       dataGridViewExVETA.DataSource = Model.VETA;

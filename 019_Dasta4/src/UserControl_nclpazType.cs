@@ -66,7 +66,7 @@ linkLabelEx.Click += (o2, e2) =>
             var form = new FormDialog(control) { Text = "VETA" }; form.ShowDialog();
         }
     }
-    dgv = new UserControlDataGridView(){Anchor=AnchorStyles.Top|AnchorStyles.Bottom|AnchorStyles.Left|AnchorStyles.Right}; dataGridViewExVETA.DoubleClick += (o, e) => edit(); dgv.ButtonEdit.Click += (o, e) => edit();
+    dgv = new UserControlDataGridView(){Anchor=AnchorStyles.Top|AnchorStyles.Bottom|AnchorStyles.Left|AnchorStyles.Right}; System.EventHandler gridDoubleClick = (o, e) => edit(); dataGridViewExVETA.DoubleClick += gridDoubleClick; dgv.ButtonEdit.Click += (o, e) => edit();
     dgv.ButtonAdd.Click += (o, e) =>
     {
         // The new entry gets this model as __Parent before it is edited.
@@ -78,6 +78,7 @@ linkLabelEx.Click += (o2, e2) =>
     dgv.ButtonDelete.Click += (o, e) => { foreach(var i in dataGridViewExVETA.SelectedRows.Cast<DataGridViewRow>()) { dataGridViewExVETA.Rows.Remove(i); } };
     dataGridViewExVETA.Dock = DockStyle.Fill; dgv.PanelDgv.Controls.Add(dataGridViewExVETA);
     var dialog = new FormDialog(dgv) { Text= "VETA" }; dialog.ShowDialog();
+    dataGridViewExVETA.DoubleClick -= gridDoubleClick;
     
 };
 dataGridViewExVETA.DataSource=Model.VETA;SetValidationResult(Model.ValidateDat_gen, labelDat_genError);

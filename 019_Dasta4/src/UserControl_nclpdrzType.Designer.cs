@@ -113,7 +113,8 @@ namespace Dasta4 {
 						dialog.ShowDialog();
 					}
 				});
-				this.dataGridViewExVETA.DoubleClick += (o, e) => edit();
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				this.dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				dataGridView.ButtonEdit.Click += (o, e) => edit();
 				dataGridView.ButtonAdd.Click += (o, e) => {
 					var uc = new UserControlNclpdrzVetaType() { Profile = this.Profile, Ctx = this.Ctx };
@@ -129,6 +130,7 @@ namespace Dasta4 {
 				this.dataGridViewExVETA.Dock = DockStyle.Fill;
 				dataGridView.PanelDgv.Controls.Add(this.dataGridViewExVETA);
 				new obvaRel.Controls.FormDialog(dataGridView) { Text = "VETA" }.ShowDialog();
+				this.dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			});
 			dataGridViewExVETA.DataSource = Model.VETA;
 

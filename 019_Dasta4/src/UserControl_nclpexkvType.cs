@@ -96,7 +96,8 @@ namespace Dasta4
 						formDialog.ShowDialog();
 					}
 				});
-				dataGridViewExVETA.DoubleClick += (o, e) => edit();
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				userControl_nclpexkvVetaTypeCollection.ButtonEdit.Click += (o, e) => edit();
 				userControl_nclpexkvVetaTypeCollection.ButtonAdd.Click += (o, e) =>
 				{
@@ -122,6 +123,7 @@ namespace Dasta4
 				userControl_nclpexkvVetaTypeCollection.PanelDgv.Controls.Add(dataGridViewExVETA);
 				var formDialog2 = new FormDialog(userControl_nclpexkvVetaTypeCollection) { Text = "VETA" };
 				formDialog2.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 			#endregion
 			// The grid is bound to the live VETA list, so removing a grid row also removes that

@@ -40,8 +40,8 @@ namespace Dasta4 {
 
 
 
-      // Each click builds a new dialog and adds another DoubleClick handler to the grid, so after
-      // several clicks one double-click runs edit once per click so far.
+      // Each click builds a new dialog and adds a DoubleClick handler to the grid, which is
+      // removed again when the dialog closes.
       linkLabelEx.Click += (o2, e2) =>
       {
         Action edit;
@@ -65,7 +65,8 @@ namespace Dasta4 {
           }
         };
 
-        dataGridViewExVETA.DoubleClick += (o, e) => { edit(); };
+        System.EventHandler gridDoubleClick = (o, e) => { edit(); };
+        dataGridViewExVETA.DoubleClick += gridDoubleClick;
         uc.ButtonEdit.Click += (o, e) => { edit(); };
 
         uc.ButtonAdd.Click += (o, e) =>
@@ -102,6 +103,7 @@ namespace Dasta4 {
         var d = new obvaRel.Controls.FormDialog(uc) { Text = "VETA"
         };
         d.ShowDialog();
+        dataGridViewExVETA.DoubleClick -= gridDoubleClick;
       };
 
       // The grid is bound to the model's list, so adds and removes in Model.VETA show up in the

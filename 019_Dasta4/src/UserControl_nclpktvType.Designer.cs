@@ -99,7 +99,8 @@ namespace Dasta4
                         form.ShowDialog();                        
                     }
                 });
-                dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 ucDgv.ButtonEdit.Click += (o, e) => edit();
 
                 ucDgv.ButtonAdd.Click += (o, e) =>
@@ -133,6 +134,7 @@ namespace Dasta4
                 FormDialog form2 = new FormDialog(ucDgv);
                 form2.Text = "VETA";
                 form2.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             dataGridViewExVETA.DataSource  = Model.VETA;
 

@@ -86,9 +86,8 @@ namespace Dasta4
 			if (Model == model) 
 				return; 
 			Model = model;
-			// Each click builds a new host dialog and adds another DoubleClick handler to the
-			// shared grid, so after n clicks a double-click opens the edit dialog n times in a
-			// row.
+			// Each click builds a new host dialog and adds a DoubleClick handler to the shared
+			// grid, which is removed again when the dialog closes.
 			linkLabelEx.Click += (o2, e2) =>
 			{
 				var d = new obvaRel.Controls.UserControlDataGridView
@@ -110,7 +109,8 @@ namespace Dasta4
 						f.ShowDialog();
 					}
 				};
-				dataGridViewExVETA.DoubleClick += (o3, e3) => { edit(); };  
+				System.EventHandler gridDoubleClick = (o3, e3) => { edit(); };
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;  
 				d.ButtonEdit.Click += (o3, e3) => { edit(); };
 				d.ButtonAdd.Click += (o, e) =>
 				{
@@ -138,6 +138,7 @@ namespace Dasta4
 				// reparents it, and it stays in the dialog after the dialog closes.
 				d.PanelDgv.Controls.Add(dataGridViewExVETA); 
 				new obvaRel.Controls.FormDialog(d) { Text = "VETA" }.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 			// The grid shows Model.VETA directly. Its column DataPropertyName values must match
 			// the property names of the entry type, or those columns stay empty.

@@ -113,7 +113,8 @@ namespace Dasta4
           }
         }
         );
-        dataGridViewExVETA.DoubleClick += (o, e) => edit();
+        System.EventHandler gridDoubleClick = (o, e) => edit();
+        dataGridViewExVETA.DoubleClick += gridDoubleClick;
         up.ButtonEdit.Click += (o, e) => edit();
         up.ButtonAdd.Click += (o,e) =>
         {
@@ -144,6 +145,7 @@ namespace Dasta4
         // Adding the grid to another container takes it out of this control's Controls.
         up.PanelDgv.Controls.Add(dataGridViewExVETA);
         new obvaRel.Controls.FormDialog(up) { Text = "VETA" }.ShowDialog();
+        dataGridViewExVETA.DoubleClick -= gridDoubleClick;
       }
       ;
       // The grid shows Model.VETA itself, so list changes appear as rows and rows removed from the

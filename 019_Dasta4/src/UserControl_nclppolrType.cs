@@ -130,7 +130,8 @@ namespace Dasta4
                 };
                 UserControlDataGridView dgv = new UserControlDataGridView();
                 dgv.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-                dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 dgv.ButtonEdit.Click += (o, e) => edit();
                 dgv.ButtonAdd.Click += (o, e) =>
                 {
@@ -158,6 +159,7 @@ namespace Dasta4
                 FormDialog fdg = new FormDialog(dgv);
                 fdg.Text = "VETA";
                 fdg.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             // Model.VETA must not be null here. It is also used for ListChanged below, so it has
             // to be a list type that raises that event.

@@ -147,7 +147,8 @@ namespace Dasta4
           }
         };
         
-        dataGridViewExVETA.DoubleClick += (o, e) => edit();
+        System.EventHandler gridDoubleClick = (o, e) => edit();
+        dataGridViewExVETA.DoubleClick += gridDoubleClick;
         gridView.ButtonEdit.Click += (o, e) => edit();
         gridView.ButtonAdd.Click += (o, e) => {
           var editor = new UserControlNclpskalVetaType() {Profile = Profile, Ctx = Ctx};
@@ -172,6 +173,7 @@ namespace Dasta4
         var form = new FormDialog(gridView) {Text = "VETA"};
         
         form.ShowDialog();
+        dataGridViewExVETA.DoubleClick -= gridDoubleClick;
       };
       
       // Bound to Model.VETA itself, so rows added to or removed from that list show up in the grid

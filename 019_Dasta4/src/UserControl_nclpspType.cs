@@ -73,7 +73,8 @@ namespace Dasta4
             linkLabelEx.Click += delegate
             {
                 var UserControl = new UserControlDataGridView { Anchor = (AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)) };
-                dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 UserControl.ButtonEdit.Click += (o, e) => edit();
                 UserControl.ButtonAdd.Click += delegate
                 {
@@ -102,6 +103,7 @@ namespace Dasta4
                 UserControl.PanelDgv.Controls.Add(dataGridViewExVETA);
                 var dg = new FormDialog(UserControl) { Text = "VETA" };
                 dg.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             // The grid is bound directly to Model.VETA. Row changes made through the grid change
             // the list itself, and ListChanged below keeps the link text current.

@@ -78,7 +78,8 @@ namespace Dasta4
 		            udgv=new obvaRel.Controls.UserControlDataGridView() {
 			            Anchor = AnchorStyles.Top|AnchorStyles.Bottom|AnchorStyles.Left|AnchorStyles.Right
 		            };
-		            dataGridViewExVETA.DoubleClick += (o,e) => edit();
+		            System.EventHandler gridDoubleClick = (o,e) => edit();
+		            dataGridViewExVETA.DoubleClick += gridDoubleClick;
 		            udgv.ButtonEdit.Click += (o,e) => edit();
 		            udgv.ButtonAdd.Click  += (o,e) => 
 		            {
@@ -99,6 +100,7 @@ namespace Dasta4
 		            this.dataGridViewExVETA.Dock = DockStyle.Fill;
 		            udgv.PanelDgv.Controls.Add(this.dataGridViewExVETA);
 		            new obvaRel.Controls.FormDialog(udgv) { Text = "VETA" }.ShowDialog();
+		            dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 	            };
 
 	            dataGridViewExVETA.DataSource = Model.VETA;

@@ -148,8 +148,9 @@ namespace Dasta4
 						dialog.ShowDialog();
 					}
 				};
-				this.dataGridViewExVETA.DoubleClick += delegate (object o, EventArgs e)
+				System.EventHandler gridDoubleClick = delegate (object o, EventArgs e)
 				{ edit(); };
+				this.dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				gridControl.ButtonEdit.Click += delegate (object o, EventArgs e)
 				{ edit(); };
 				gridControl.ButtonAdd.Click += delegate
@@ -185,6 +186,7 @@ namespace Dasta4
 				FormDialog gridDialog = new FormDialog(gridControl);
 				gridDialog.Text = "VETA";
 				gridDialog.ShowDialog();
+				this.dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 			// The grid is bound to the live collection, not to a copy, so the grid and the model
 			// change together.

@@ -87,10 +87,11 @@ namespace Dasta4
                     }
                 };
 
-                this.dataGridViewExVETA.DoubleClick += (o, e) =>
+                System.EventHandler gridDoubleClick = (o, e) =>
                 {
                     edit();
                 };
+                this.dataGridViewExVETA.DoubleClick += gridDoubleClick;
 
                 udgv.ButtonEdit.Click += (o, e) =>
                 {
@@ -125,6 +126,7 @@ namespace Dasta4
                 udgv.PanelDgv.Controls.Add(this.dataGridViewExVETA);
                 var fd4 = new obvaRel.Controls.FormDialog(udgv) { Text = "VETA" };
                 fd4.ShowDialog();
+                this.dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
 
             // Binding VETA directly means ListChanged on the same list also drives the link

@@ -66,7 +66,8 @@ linkLabelEx.Click += (o2, e2) =>
 						fd.ShowDialog();
 					}
 				};
-				dataGridViewExVETA.DoubleClick += (o, e) => edit();
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				ud.ButtonEdit.Click += (o, e) => edit();
 				ud.ButtonAdd.Click += (o, e) =>
 				{
@@ -90,6 +91,7 @@ linkLabelEx.Click += (o2, e2) =>
 				// the dialog panel.
 				ud.PanelDgv.Controls.Add(dataGridViewExVETA);
 				new FormDialog(ud) { Text = "VETA" }.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 			// The grid is bound to the live Model.VETA list, so rows mirror that list.
 			dataGridViewExVETA.DataSource = Model.VETA;

@@ -64,9 +64,10 @@ public partial class UserControl_ncmpatmlType : UserControlBaseWithCtx<Dasta4.Ct
 				}
 			};
 
-			// These handlers are added on every click of the link, so opening the dialog twice
-			// makes a double-click or Edit open the row editor twice.
-			dataGridViewExVETA.DoubleClick += (o, e) => edit();
+			// These handlers are added on every click of the link; the grid's DoubleClick handler
+			// is removed again when the dialog closes.
+			System.EventHandler gridDoubleClick = (o, e) => edit();
+			dataGridViewExVETA.DoubleClick += gridDoubleClick;
 
 			udg.ButtonEdit.Click += (o, e) => edit();
 
@@ -94,6 +95,7 @@ public partial class UserControl_ncmpatmlType : UserControlBaseWithCtx<Dasta4.Ct
 			dataGridViewExVETA.Dock = DockStyle.Fill;
 			udg.PanelDgv.Controls.Add(dataGridViewExVETA);
 			new FormDialog(udg) {Text = "VETA"}.ShowDialog();
+			dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 		};
 
 		dataGridViewExVETA.DataSource = Model.VETA;

@@ -115,7 +115,8 @@ namespace Dasta4
                         f.ShowDialog();
                     }
                 });
-                dataGridViewExVETA.DoubleClick += (object o, System.EventArgs e) => edit();
+                System.EventHandler gridDoubleClick = (object o, System.EventArgs e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 userControlDataGridView = new obvaRel.Controls.UserControlDataGridView() { Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right };
                 userControlDataGridView.ButtonEdit.Click += (object o, System.EventArgs e) => edit();
                 userControlDataGridView.ButtonAdd.Click += (object o, System.EventArgs e) =>
@@ -136,6 +137,7 @@ namespace Dasta4
                 userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExVETA);
                 obvaRel.Controls.FormDialog formDialog = new obvaRel.Controls.FormDialog(userControlDataGridView) { Text = "VETA" };
                 formDialog.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             });
             dataGridViewExVETA.DataSource = Model.VETA;
             SetValidationResult(Model.ValidateDat_gen, labelDat_genError);

@@ -83,7 +83,8 @@ namespace Dasta4
 
                             // Double-clicking the grid and the edit button both open the same
                             // editor.
-                            this.dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                            System.EventHandler gridDoubleClick = (o, e) => edit();
+                            this.dataGridViewExVETA.DoubleClick += gridDoubleClick;
 
                             dgv.ButtonEdit.Click += (o, e) => edit();
 
@@ -118,6 +119,7 @@ namespace Dasta4
                             var dg2 = new obvaRel.Controls.FormDialog(dgv);
                             dg2.Text = "VETA";
                             dg2.ShowDialog();
+                            this.dataGridViewExVETA.DoubleClick -= gridDoubleClick;
                             #endregion VETA
                         };
 

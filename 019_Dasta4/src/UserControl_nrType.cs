@@ -85,7 +85,8 @@ namespace Dasta4
                         dg.ShowDialog();
                     }
                 };
-                dataGridViewExNrh.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExNrh.DoubleClick += gridDoubleClick;
                 vh.ButtonEdit.Click += (o, e) => edit();
                 vh.ButtonAdd.Click += (o, e) =>
                 {
@@ -113,6 +114,7 @@ namespace Dasta4
                 // dialogs.
                 vh.PanelDgv.Controls.Add(dataGridViewExNrh);
                 new FormDialog(vh) { Text = "nrh" }.ShowDialog();
+                dataGridViewExNrh.DoubleClick -= gridDoubleClick;
             };
             linkLabelEx2.Click += (o2, e2) =>
             {
@@ -131,7 +133,8 @@ namespace Dasta4
                         dg.ShowDialog();
                     }
                 };
-                dataGridViewExNrz.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExNrz.DoubleClick += gridDoubleClick;
                 vh.ButtonEdit.Click += (o, e) => edit();
                 vh.ButtonAdd.Click += (o, e) =>
                 {
@@ -151,6 +154,7 @@ namespace Dasta4
                 dataGridViewExNrz.Dock = DockStyle.Fill;
                 vh.PanelDgv.Controls.Add(dataGridViewExNrz);
                 new FormDialog(vh) { Text = "nrz" }.ShowDialog();
+                dataGridViewExNrz.DoubleClick -= gridDoubleClick;
             };
             linkLabelEx3.Click += (o2, e2) =>
             {
@@ -161,7 +165,8 @@ namespace Dasta4
                 Action edit = () =>
                 {
                 };
-                dataGridViewExAny.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExAny.DoubleClick += gridDoubleClick;
                 vh.ButtonEdit.Click += (o, e) => edit();
                 vh.ButtonDelete.Click += (o, e) =>
                 {
@@ -173,6 +178,7 @@ namespace Dasta4
                 dataGridViewExAny.Dock = DockStyle.Fill;
                 vh.PanelDgv.Controls.Add(dataGridViewExAny);
                 new FormDialog(vh) { Text = "any" }.ShowDialog();
+                dataGridViewExAny.DoubleClick -= gridDoubleClick;
             };
             // The grids show the model's lists directly, so additions and removals through them
             // reach the model.

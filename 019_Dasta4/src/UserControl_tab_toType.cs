@@ -56,9 +56,10 @@ namespace Dasta4
 						dg.ShowDialog();
 					}
 				};
-				// These subscriptions run on every link click. After several openings, a
-				// double-click calls edit once for each time the dialog was opened.
-				dataGridViewExVETA.DoubleClick += (o,e)=>edit();
+				// These subscriptions run on every link click; the grid's DoubleClick handler is
+				// removed again when the dialog closes.
+				System.EventHandler gridDoubleClick = (o,e)=>edit();
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				c.ButtonEdit.Click += (o,e)=>edit();
 				c.ButtonAdd.Click += (o,e)=>
 				{
@@ -85,6 +86,7 @@ namespace Dasta4
 				c.PanelDgv.Controls.Add(dataGridViewExVETA);
 				var fd = new FormDialog(c) {Text = "VETA"};
 				fd.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 			// Binding the grid to the live list means adds and removes show up without a manual
 			// refresh.

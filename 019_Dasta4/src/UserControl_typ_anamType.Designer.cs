@@ -135,7 +135,8 @@ namespace Dasta4
 					}
 				};
 
-				dataGridViewExVETA.DoubleClick += (o, e) => edit();
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
 				userControlDataGridView.ButtonAdd.Click += (o, e) =>
 				{
@@ -173,6 +174,7 @@ namespace Dasta4
 					Text = "VETA"
 				};
 				formDialog2.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 
 			dataGridViewExVETA.DataSource = Model.VETA;

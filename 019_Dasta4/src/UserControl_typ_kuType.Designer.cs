@@ -110,7 +110,8 @@ namespace Dasta4
 						dg.ShowDialog();
 					}
 				});
-				dataGridViewExVETA.DoubleClick += (o, e) => edit();
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				userControlDataGridView = new UserControlDataGridView() { Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right };
 				userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
 				userControlDataGridView.ButtonAdd.Click += (o, e) =>
@@ -131,6 +132,7 @@ namespace Dasta4
 				userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExVETA);
 				var fd = new FormDialog(userControlDataGridView) { Text = "VETA" };
 				fd.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 				#endregion
 			};
 			dataGridViewExVETA.DataSource = Model.VETA;

@@ -118,7 +118,8 @@ namespace Dasta4
                                              dg.ShowDialog();
                                            }
                                          };
-        dataGridViewExVETA.DoubleClick += (o, e) => edit();
+        System.EventHandler gridDoubleClick = (o, e) => edit();
+        dataGridViewExVETA.DoubleClick += gridDoubleClick;
         userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
         userControlDataGridView.ButtonAdd.Click += (o, e) =>
           {
@@ -144,6 +145,7 @@ namespace Dasta4
         dataGridViewExVETA.Dock = DockStyle.Fill;
         userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExVETA);
         new FormDialog(userControlDataGridView) { Text = "VETA" }.ShowDialog();
+        dataGridViewExVETA.DoubleClick -= gridDoubleClick;
       };
       // Rows display the entries themselves; each column reads the property named by its
       // DataPropertyName.

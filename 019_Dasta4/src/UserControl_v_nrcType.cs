@@ -133,7 +133,8 @@ namespace Dasta4
                         }
                     };
 
-                    dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                    System.EventHandler gridDoubleClick = (o, e) => edit();
+                    dataGridViewExVETA.DoubleClick += gridDoubleClick;
 
                     uc.ButtonEdit.Click += (o, e) => edit();
 
@@ -172,6 +173,7 @@ namespace Dasta4
                         Text = "VETA"
                     };
                     d.ShowDialog();
+                    dataGridViewExVETA.DoubleClick -= gridDoubleClick;
                 };
 
                 dataGridViewExVETA.DataSource = Model.VETA;

@@ -93,7 +93,8 @@ namespace Dasta4
        fd.ShowDialog();                                                                                            
       }                                                                                                            
      };                                                                                                             
-  dataGridViewExAutor.DoubleClick += (o, e) => edit();                                                     
+  System.EventHandler gridDoubleClick = (o, e) => edit();
+  dataGridViewExAutor.DoubleClick += gridDoubleClick;                                                     
   dg.ButtonEdit.Click += (o, e) => edit();                                                                       
   dg.ButtonAdd.Click += (o, e) =>                                                                                
      {                                                                                                             
@@ -117,7 +118,7 @@ namespace Dasta4
       // so the same instance and its DataSource are reused on every click.
       dg.PanelDgv.Controls.Add(dataGridViewExAutor);
       var fdg = new obvaRel.Controls.FormDialog(dg) { Text = "autor" };
-      fdg.ShowDialog();                                                                                                 
+      fdg.ShowDialog(); dataGridViewExAutor.DoubleClick -= gridDoubleClick;                                                                                                 
 
      };
    

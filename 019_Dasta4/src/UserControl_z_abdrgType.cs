@@ -32,8 +32,8 @@ public class UserControl_z_abdrgType: UserControlBaseWithCtx<Ctx> {
         Model = model;
 
         // The grid lives in this control but is moved into the dialog's panel on each click, and
-        // every click adds another set of edit, add and delete handlers to the grid and to the new
-        // dialog's buttons.
+        // every click adds edit, add and delete handlers to the new dialog's buttons and, while
+        // the dialog is open, a double-click handler to the grid.
         linkLabelEx.Click += delegate(object o2, EventArgs e2) {
             var dialogContent = new UserControlDataGridView() {
                 Anchor = AnchorStyles.Top | AnchorStyles.Bottom 
@@ -53,9 +53,10 @@ public class UserControl_z_abdrgType: UserControlBaseWithCtx<Ctx> {
                     dg.ShowDialog();
                 }
             };
-            // Each link click adds one more DoubleClick handler, so after the dialog has been
-            // opened n times a double-click runs edit n times.
-            dataGridViewExVETA.DoubleClick += delegate(object o, EventArgs e) { edit(); };
+            // Each link click adds a DoubleClick handler, which is removed again when the dialog
+            // closes.
+            System.EventHandler gridDoubleClick = delegate(object o, EventArgs e) { edit(); };
+            dataGridViewExVETA.DoubleClick += gridDoubleClick;
             dialogContent.ButtonEdit.Click += delegate(object o, EventArgs e) { edit(); };
             dialogContent.ButtonAdd.Click += delegate(object o, EventArgs e) {
                 var uc = new UserControlZ_abdrgVetaType();
@@ -82,6 +83,7 @@ public class UserControl_z_abdrgType: UserControlBaseWithCtx<Ctx> {
             dialogContent.PanelDgv.Controls.Add(dataGridViewExVETA);
 
             new FormDialog(dialogContent) { Text = "VETA" }.ShowDialog();
+            dataGridViewExVETA.DoubleClick -= gridDoubleClick;
         };
 
 

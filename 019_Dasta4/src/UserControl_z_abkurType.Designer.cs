@@ -154,7 +154,8 @@ public Label labelE_vsveridError;
 						form.ShowDialog();
 					}					
 				};
-				dataGridViewExVETA.DoubleClick += (o,e) => edit();
+				System.EventHandler gridDoubleClick = (o,e) => edit();
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				gridView = new UserControlDataGridView { Anchor =  AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right};
 				gridView.ButtonEdit.Click += (o,e) => edit();
 				gridView.ButtonAdd.Click += (o,e) => {
@@ -172,6 +173,7 @@ public Label labelE_vsveridError;
 				gridView.PanelDgv.Controls.Add(dataGridViewExVETA);
 				var d = new FormDialog(gridView) { Text = "VETA" };
 				d.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 			dataGridViewExVETA.DataSource = Model.VETA;
 			SetValidationResult(Model.ValidateDat_gen, labelDat_genError);

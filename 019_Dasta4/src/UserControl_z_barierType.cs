@@ -75,9 +75,10 @@ namespace Dasta4
                     }
                 };
 
-                // This handler is attached inside the link click, so each extra opening of the
-                // list dialog adds one more DoubleClick handler to the grid.
-                dataGridViewExVETA.DoubleClick += (o3, e3) => edit();
+                // This handler is attached inside the link click and detached when the list dialog
+                // closes.
+                System.EventHandler gridDoubleClick = (o3, e3) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 // Události
                 ucDgv.ButtonEdit.Click += (o, e) => edit();
                 ucDgv.ButtonAdd.Click += (o, e) =>
@@ -104,6 +105,7 @@ namespace Dasta4
                 ucDgv.PanelDgv.Controls.Add(dataGridViewExVETA);
                 var form = new obvaRel.Controls.FormDialog(ucDgv) { Text = "VETA" };
                 form.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             // The grid is bound to the live VETA list, so removing rows from the grid in the
             // delete handler changes Model.VETA directly.

@@ -78,7 +78,8 @@ namespace Dasta4
 
 
         UserControlDataGridView ucDgv = new UserControlDataGridView() { Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Bottom };
-        dataGridViewExVETA.DoubleClick += (o, e) => edit();
+        System.EventHandler gridDoubleClick = (o, e) => edit();
+        dataGridViewExVETA.DoubleClick += gridDoubleClick;
         ucDgv.ButtonEdit.Click += (o, e) => edit();
         ucDgv.ButtonAdd.Click += (o, e) =>
         {
@@ -111,6 +112,7 @@ namespace Dasta4
         ucDgv.PanelDgv.Controls.Add(dataGridViewExVETA);
         FormDialog dg2 = new FormDialog(ucDgv) { Text = "VETA" };
         dg2.ShowDialog();
+        dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 
       };
       // The grid shows Model.VETA directly and follows later changes to the list.

@@ -98,9 +98,8 @@ namespace Dasta4
       Model = model;
 
       {
-        // Each click builds a fresh grid dialog and adds more DoubleClick and button handlers to
-        // dataGridViewExVETA. After several clicks a double-click runs edit once per earlier
-        // click.
+        // Each click builds a fresh grid dialog and adds DoubleClick and button handlers; the
+        // DoubleClick handler leaves dataGridViewExVETA when the dialog closes.
         linkLabelEx.Click += (o2, e2) =>
         {
           var udgv = new UserControlDataGridView
@@ -123,7 +122,8 @@ namespace Dasta4
               d.ShowDialog();
             }
           };
-          dataGridViewExVETA.DoubleClick += (o, e) => edit();
+          System.EventHandler gridDoubleClick = (o, e) => edit();
+          dataGridViewExVETA.DoubleClick += gridDoubleClick;
           udgv.ButtonEdit.Click += (o, e) => edit();
           udgv.ButtonAdd.Click += (o, e) =>
           {
@@ -159,6 +159,7 @@ namespace Dasta4
 
           var d2 = new FormDialog(udgv) { Text = "VETA" };
           d2.ShowDialog();
+          dataGridViewExVETA.DoubleClick -= gridDoubleClick;
         };
       }
       // The grid is bound directly to Model.VETA, so rows added, edited or removed through the

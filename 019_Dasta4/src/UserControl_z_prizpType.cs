@@ -156,7 +156,8 @@ namespace Dasta4
                   dg.ShowDialog();
                }
             };
-            this.dataGridViewExVETA.DoubleClick += (o, e) => edit();
+            System.EventHandler gridDoubleClick = (o, e) => edit();
+            this.dataGridViewExVETA.DoubleClick += gridDoubleClick;
             form.ButtonEdit.Click += (o, e) => edit();
             form.ButtonAdd.Click += (o, e) =>
             {
@@ -192,6 +193,7 @@ namespace Dasta4
             form.PanelDgv.Controls.Add(dataGridViewExVETA);
             var dlg = new FormDialog(form) { Text = "VETA" };
             dlg.ShowDialog();
+            this.dataGridViewExVETA.DoubleClick -= gridDoubleClick;
          };
          // The grid is bound to the live list, so adding or removing rows in either place shows up
          // in the other.

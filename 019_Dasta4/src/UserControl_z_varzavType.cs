@@ -99,9 +99,10 @@ namespace Dasta4
         {
           Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
         };
-        // These subscriptions run on every click of the link, so after several openings a
-        // double-click on the grid opens the edit dialog as many times.
-        dataGridViewExVETA.DoubleClick += (o, e) => edit();
+        // These subscriptions run on every click of the link; the grid's DoubleClick handler
+        // is removed again when the dialog closes.
+        System.EventHandler gridDoubleClick = (o, e) => edit();
+        dataGridViewExVETA.DoubleClick += gridDoubleClick;
         upravneni.ButtonEdit.Click += (o, e) => edit();
         upravneni.ButtonAdd.Click += (o, e) =>
         {
@@ -130,6 +131,7 @@ namespace Dasta4
         upravneni.PanelDgv.Controls.Add(dataGridViewExVETA);
         var dlg = new FormDialog(upravneni) { Text = "VETA" };
         dlg.ShowDialog();
+        dataGridViewExVETA.DoubleClick -= gridDoubleClick;
       };
 
       // Binding to the model's list keeps the grid and Model.VETA in step, so additions and

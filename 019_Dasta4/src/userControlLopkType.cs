@@ -117,10 +117,10 @@ namespace Dasta4
                                                              dialog.ShowDialog();
                                                          }
                                                      };
-                                         // This is attached on every click of linkLabelEx, so each
-                                         // opening of the list adds one more double-click handler
-                                         // to the same grid.
-                                         dataGridViewExLopok.DoubleClick += (o, e) => edit(); 
+                                         // This is attached on every click of linkLabelEx and
+                                         // detached when the list closes.
+                                         System.EventHandler gridDoubleClick = (o, e) => edit();
+                                         dataGridViewExLopok.DoubleClick += gridDoubleClick; 
                                          list.ButtonEdit.Click += (o, e) => edit();
                                          list.ButtonAdd.Click += (o, e) =>
                                                                      {
@@ -152,6 +152,7 @@ namespace Dasta4
                                          dataGridViewExLopok.Dock = DockStyle.Fill;
                                          list.PanelDgv.Controls.Add(dataGridViewExLopok);
                                          new FormDialog(list){Text = "specifikace objednávky vyšetření"}.ShowDialog();
+                                         dataGridViewExLopok.DoubleClick -= gridDoubleClick;
                                      };
             // The vendor block dialog opens only while the optional block exists, which means
             // while its check box is ticked.

@@ -101,7 +101,8 @@ namespace Dasta4 {
 						}.ShowDialog();
 					}
 				};
-				dataGridViewExTyp_jiny_vykon.DoubleClick += (o, e) => edit();     
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				dataGridViewExTyp_jiny_vykon.DoubleClick += gridDoubleClick;     
 				o3.ButtonEdit.Click += (o, e) => edit();            
 				o3.ButtonAdd.Click += (o, e) => {
 					var item = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkiJinyVykonType { __Parent = Model };
@@ -123,6 +124,7 @@ namespace Dasta4 {
 				new FormDialog(o3) {
 					Text = @"Typ jiného výkonu"
 				}.ShowDialog();
+				dataGridViewExTyp_jiny_vykon.DoubleClick -= gridDoubleClick;
 			};
 
 			linkLabelSegment_RefResolver.Click += (o, e) => {

@@ -286,7 +286,8 @@ namespace Dasta4
                         dg.ShowDialog();
                     }
                 };
-                dataGridViewExVETA.DoubleClick += (o, e) => edit();
+                System.EventHandler gridDoubleClick = (o, e) => edit();
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 w1.ButtonEdit.Click += (o, e) => edit();
                 /*
                  * Nastavení akce pro pokus o přidání položky "VETA".
@@ -321,6 +322,7 @@ namespace Dasta4
                 dataGridViewExVETA.Dock = System.Windows.Forms.DockStyle.Fill;
                 w1.PanelDgv.Controls.Add(dataGridViewExVETA);
                 new FormDialog(w1) { Text = "VETA" }.ShowDialog();
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             }
             ;
 

@@ -97,9 +97,10 @@ namespace Dasta4
                         edlg.ShowDialog();
 					}
 				};
-				// These handlers are added each time the link is clicked, so after several
-				// openings one double-click or edit press runs edit once per earlier opening.
-				dataGridViewExVETA.DoubleClick += (o, e) => edit();
+				// These handlers are added each time the link is clicked; the grid's DoubleClick
+				// handler is removed again when the dialog closes.
+				System.EventHandler gridDoubleClick = (o, e) => edit();
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				dgv.ButtonEdit.Click += (o, e) => edit();
 
 				dgv.ButtonAdd.Click += (o, e) =>
@@ -130,6 +131,7 @@ namespace Dasta4
 				dgv.PanelDgv.Controls.Add(dataGridViewExVETA);
 				var w = new FormDialog(dgv) { Text="VETA" };
 				w.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 			// The grid binds straight to the model's list, so additions and removals show without
 			// manual refresh.
