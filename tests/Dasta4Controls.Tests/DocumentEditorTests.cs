@@ -79,8 +79,7 @@ namespace Dasta4.Controls.Tests
                 list =>
                 {
                     uc.dataGridViewExDgz.Rows[0].Selected = true;
-                    typeof(System.Windows.Forms.Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                        .Invoke(uc.dataGridViewExDgz, new object[] { System.EventArgs.Empty });
+                    Ui.DoubleClick(uc.dataGridViewExDgz);
                 },
                 edit => Assert.Same(dg.dgz[0], Ui.Editor<UserControlDgzType>(edit).Model));
         }

@@ -18,7 +18,17 @@ namespace Dasta4.Controls.Tests
     {
         public static void Click(Control c)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+            Raise(c, "OnClick");
+        }
+
+        public static void DoubleClick(Control c)
+        {
+            Raise(c, "OnDoubleClick");
+        }
+
+        static void Raise(Control c, string method)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
         }
 
         public static IEnumerable<T> All<T>(Control root) where T : Control

@@ -461,18 +461,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type
             if (!calledFromDerived) ctx.OnBeforeValidate(this, path, anonymous);
             // format and typ are each checked against their enumerations, and a
             // NonEmptyChoiceRequired violation is raised when the required typ is null.
-            if (this.format != null)
-            {
-                if (!(new[] {
-    "D", "DT", "DTS", "MR", "R",
-}.Contains(this.format))) ctx.AddViolation(new SchemaViolation(path, "Enumeration", "new []{\"D\", \"DT\", \"DTS\", \"MR\", \"R\"}", this.format, format) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_type-4.02.18.xsd", XsdLineNr = 44 });
-            }
-            if (this.typ != null)
-            {
-                if (!(new[] {
-    "A", "O", "L", "I",
-}.Contains(this.typ))) ctx.AddViolation(new SchemaViolation(path, "Enumeration", "new []{\"A\", \"O\", \"L\", \"I\"}", this.typ, typ) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_type-4.02.18.xsd", XsdLineNr = 45 });
-            } else ctx.AddViolation(new SchemaViolation(path, "NonEmptyChoiceRequired", null, null, null) { XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\ds_type-4.02.18.xsd", XsdLineNr=45 });
+            ValidateFormat(ctx, path);
+            ValidateTyp(ctx, path);
+            if (this.typ == null) ctx.AddViolation(new SchemaViolation(path, "NonEmptyChoiceRequired", null, null, null) { XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\ds_type-4.02.18.xsd", XsdLineNr=45 });
 
             if (!calledFromDerived) ctx.Validate(this, path, anonymous);
         }
