@@ -16,6 +16,7 @@ public partial class UserControlGenvykonType : UserControlBaseWithCtx<Ctx> {
 /// </summary>
 private urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.genvykonType _model;
 private ValidationProfile _profile;
+private bool _wired;
 
 public UserControlGenvykonType () {
   InitializeComponent ();
@@ -45,13 +46,13 @@ public override void Bind (IValidatable model) {
 
 public void BindExact (urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.genvykonType model) {
   // Binding the same instance again returns here, so its handlers are not attached a second time.
-  // A different instance goes through the full wiring below.
+  // A different instance reloads the values below; control handlers are attached on the first bind only.
   if (Model == model) return;
   Model = model;
   // The dialog edits Model.skiaskopie in place through its own control. Nothing is copied back
   // after ShowDialog returns. With the box unchecked the record is null and the click does
   // nothing.
-  linkLabelExSkiaskopie.Click += delegate (object o, EventArgs e) {
+  if (!_wired) linkLabelExSkiaskopie.Click += delegate (object o, EventArgs e) {
     if (Model.skiaskopie == null) return;
     UserControlSkiaskopieType userControlBaseT        = new UserControlSkiaskopieType ();
     userControlBaseT.Profile                          = Profile;
@@ -65,7 +66,7 @@ public void BindExact (urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.genvykonType model)
     linkLabelExSkiaskopie.BindExact (Model.skiaskopie);
   }
   linkLabelExSkiaskopie.Visible                     = checkBox_linkLabelExSkiaskopie.Checked = Model.skiaskopie != null;
-  checkBox_linkLabelExSkiaskopie.CheckedChanged += delegate (object o, EventArgs e) {
+  if (!_wired) checkBox_linkLabelExSkiaskopie.CheckedChanged += delegate (object o, EventArgs e) {
     if (checkBox_linkLabelExSkiaskopie.Checked) {
       linkLabelExSkiaskopie.Visible                 = true;
       // Unchecking only clears Model.skiaskopie and leaves the link label bound to the old
@@ -79,15 +80,15 @@ public void BindExact (urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.genvykonType model)
     }
   };
   SetValidationResult (Model.ValidateVykon_generator, labelVykon_generatorError);
-  // The value is pushed into the box before its TextChanged and KeyUp handlers are attached, so
-  // loading does not run the change handler and write back into the model.
+  // On the first bind the value is pushed into the box before its TextChanged and KeyUp handlers
+  // are attached, so loading does not run the change handler and write back into the model.
   if (Model.vykon_generator != null) nullableBigIntegerTextBoxVykon_generator.Value = (BigInteger) Model.vykon_generator;
-  // The checkbox is set here before its CheckedChanged handler exists, so loading a value never
-  // triggers a model write.
+  // On the first bind the checkbox is set here before its CheckedChanged handler exists, so
+  // loading a value never triggers a model write.
   checkBox_nullableBigIntegerTextBoxVykon_generator.Checked = nullableBigIntegerTextBoxVykon_generator.Enabled = Model.vykon_generator != null;
-  nullableBigIntegerTextBoxVykon_generator.TextChanged += delegate (object o, EventArgs e) { NullableBigIntegerTextBoxVykon_generatorChanged (); };
-  nullableBigIntegerTextBoxVykon_generator.KeyUp += delegate (object o, KeyEventArgs e) { NullableBigIntegerTextBoxVykon_generatorChanged (); };
-  checkBox_nullableBigIntegerTextBoxVykon_generator.CheckedChanged += delegate (object e, EventArgs o) {
+  if (!_wired) nullableBigIntegerTextBoxVykon_generator.TextChanged += delegate (object o, EventArgs e) { NullableBigIntegerTextBoxVykon_generatorChanged (); };
+  if (!_wired) nullableBigIntegerTextBoxVykon_generator.KeyUp += delegate (object o, KeyEventArgs e) { NullableBigIntegerTextBoxVykon_generatorChanged (); };
+  if (!_wired) checkBox_nullableBigIntegerTextBoxVykon_generator.CheckedChanged += delegate (object e, EventArgs o) {
     // The error label is shown only while the field is switched on. A switched-off field is absent
     // and reports nothing.
     labelVykon_generatorError.Visible             = nullableBigIntegerTextBoxVykon_generator.Enabled = checkBox_nullableBigIntegerTextBoxVykon_generator.Checked;
@@ -104,9 +105,9 @@ public void BindExact (urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.genvykonType model)
   SetValidationResult (Model.ValidateVykon_elektroda, labelVykon_elektrodaError);
   if (Model.vykon_elektroda != null) nullableBigIntegerTextBoxVykon_elektroda.Value = (BigInteger) Model.vykon_elektroda;
   checkBox_nullableBigIntegerTextBoxVykon_elektroda.Checked = nullableBigIntegerTextBoxVykon_elektroda.Enabled = Model.vykon_elektroda != null;
-  nullableBigIntegerTextBoxVykon_elektroda.TextChanged += delegate (object o, EventArgs e) { NullableBigIntegerTextBoxVykon_elektrodaChanged (); };
-  nullableBigIntegerTextBoxVykon_elektroda.KeyUp += delegate (object o, KeyEventArgs e) { NullableBigIntegerTextBoxVykon_elektrodaChanged (); };
-  checkBox_nullableBigIntegerTextBoxVykon_elektroda.CheckedChanged += delegate (object e, EventArgs o) {
+  if (!_wired) nullableBigIntegerTextBoxVykon_elektroda.TextChanged += delegate (object o, EventArgs e) { NullableBigIntegerTextBoxVykon_elektrodaChanged (); };
+  if (!_wired) nullableBigIntegerTextBoxVykon_elektroda.KeyUp += delegate (object o, KeyEventArgs e) { NullableBigIntegerTextBoxVykon_elektrodaChanged (); };
+  if (!_wired) checkBox_nullableBigIntegerTextBoxVykon_elektroda.CheckedChanged += delegate (object e, EventArgs o) {
     labelVykon_elektrodaError.Visible             = nullableBigIntegerTextBoxVykon_elektroda.Enabled = checkBox_nullableBigIntegerTextBoxVykon_elektroda.Checked;
     if (checkBox_nullableBigIntegerTextBoxVykon_elektroda.Checked) {
       Model.vykon_elektroda                         = nullableBigIntegerTextBoxVykon_elektroda.Value;
@@ -118,9 +119,9 @@ public void BindExact (urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.genvykonType model)
   // The text is set before TextChanged is wired, for the same reason as the numeric fields.
   textBoxGen_stimulace.Text                         = Model.gen_stimulace;
   textBoxGen_stimulace.Enabled = checkBox_textBoxGen_stimulace.Checked = Model.gen_stimulace != null;
-  textBoxGen_stimulace.TextChanged += delegate (object o, EventArgs e) { TextBoxGen_stimulaceChanged (); };
-  textBoxGen_stimulace.KeyUp += delegate (object o, KeyEventArgs e) { TextBoxGen_stimulaceChanged (); };
-  checkBox_textBoxGen_stimulace.CheckedChanged += delegate (object e, EventArgs o) {
+  if (!_wired) textBoxGen_stimulace.TextChanged += delegate (object o, EventArgs e) { TextBoxGen_stimulaceChanged (); };
+  if (!_wired) textBoxGen_stimulace.KeyUp += delegate (object o, KeyEventArgs e) { TextBoxGen_stimulaceChanged (); };
+  if (!_wired) checkBox_textBoxGen_stimulace.CheckedChanged += delegate (object e, EventArgs o) {
     labelGen_stimulaceError.Visible               = textBoxGen_stimulace.Enabled = checkBox_textBoxGen_stimulace.Checked;
     if (checkBox_textBoxGen_stimulace.Checked) {
       // Re-checking stores the raw text. With an empty box this stores "" rather than null, while
@@ -133,9 +134,9 @@ public void BindExact (urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.genvykonType model)
   SetValidationResult (Model.ValidateVykon_delka, labelVykon_delkaError);
   if (Model.vykon_delka != null) nullableBigIntegerTextBoxVykon_delka.Value = (BigInteger) Model.vykon_delka;
   checkBox_nullableBigIntegerTextBoxVykon_delka.Checked = nullableBigIntegerTextBoxVykon_delka.Enabled = Model.vykon_delka != null;
-  nullableBigIntegerTextBoxVykon_delka.TextChanged += delegate (object o, EventArgs e) { NullableBigIntegerTextBoxVykon_delkaChanged (); };
-  nullableBigIntegerTextBoxVykon_delka.KeyUp += delegate (object o, KeyEventArgs e) { NullableBigIntegerTextBoxVykon_delkaChanged (); };
-  checkBox_nullableBigIntegerTextBoxVykon_delka.CheckedChanged += delegate (object e, EventArgs o) {
+  if (!_wired) nullableBigIntegerTextBoxVykon_delka.TextChanged += delegate (object o, EventArgs e) { NullableBigIntegerTextBoxVykon_delkaChanged (); };
+  if (!_wired) nullableBigIntegerTextBoxVykon_delka.KeyUp += delegate (object o, KeyEventArgs e) { NullableBigIntegerTextBoxVykon_delkaChanged (); };
+  if (!_wired) checkBox_nullableBigIntegerTextBoxVykon_delka.CheckedChanged += delegate (object e, EventArgs o) {
     labelVykon_delkaError.Visible                 = nullableBigIntegerTextBoxVykon_delka.Enabled = checkBox_nullableBigIntegerTextBoxVykon_delka.Checked;
     if (checkBox_nullableBigIntegerTextBoxVykon_delka.Checked) {
       Model.vykon_delka                             = nullableBigIntegerTextBoxVykon_delka.Value;
@@ -143,6 +144,7 @@ public void BindExact (urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.genvykonType model)
     } else Model.vykon_delka                        = null;
   };
   nullableBigIntegerTextBoxVykon_delka.Enabled = checkBox_nullableBigIntegerTextBoxVykon_delka.Checked = Model.vykon_delka != null;
+  _wired                                            = true;
   
   ((INotifyPropertyChanged) model).PropertyChanged += delegate (object o, System.ComponentModel.PropertyChangedEventArgs e) {
     if (e.PropertyName == "skiaskopie") {
