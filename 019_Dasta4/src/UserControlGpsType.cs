@@ -58,9 +58,8 @@ namespace Dasta4
 			Model = model;
 
 			SetValidationResult(Model.ValidateLat, labelLatError);
-			// The box is only filled when the record has a value, so a null coordinate leaves
-			// whatever text the box held before.
-			if (Model.lat != null) nullableDecimalTextBoxLat.Value = Model.lat.Value;
+			// The box is always filled from the record, so a null coordinate clears it.
+			nullableDecimalTextBoxLat.Value = Model.lat;
 			checkBox_nullableDecimalTextBoxLat.Checked =
 				nullableDecimalTextBoxLat.Enabled = Model.lat != null;
 			nullableDecimalTextBoxLat.TextChanged += (o, e) => NullableDecimalTextBoxLatChanged();
