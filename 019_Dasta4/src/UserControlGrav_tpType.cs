@@ -8,6 +8,9 @@ namespace Dasta4 {
     public class UserControlGrav_tpType : UserControlBaseWithCtx<Ctx> {
         public urn_cz__mzcr_ns_dasta_ds4_ds_ip.grav_tpType Model { get; set; }
 
+        private bool handlersAttached;
+        private System.ComponentModel.PropertyChangedEventHandler modelPropertyChanged;
+
         public override obvaRel.Xsd.IValidatable Validatable { 
             get { return Model; }
         }
@@ -23,14 +26,16 @@ namespace Dasta4 {
         }
 
         public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.grav_tpType model) {
-            // Binding the same model twice returns early; every later step subscribes handlers, so
-            // a second pass would attach them again.
+            // Binding the same model twice returns early; control handlers are subscribed only on
+            // the first pass.
             if (Model == model) return;
+            if (Model != null && modelPropertyChanged != null) Model.PropertyChanged -= modelPropertyChanged;
             Model = model;
+            var attach = !handlersAttached;
+            handlersAttached = true;
 
-            // Subscribed inside BindExact, so binding a different model adds one more handler to
-            // this link each time.
-            linkLabelZutp_klic_RefResolver.Click += (o, e) => {
+            // Subscribed on the first bind only; the handler reads the current Model.
+            if (attach) linkLabelZutp_klic_RefResolver.Click += (o, e) => {
                 if (Model.zutp_klic_RefResolver == null) return;
                 var user = new UserControlEtermporVetaType {
                     Profile = Profile,
@@ -49,10 +54,10 @@ namespace Dasta4 {
             if (Model.dat_por != null) nullableDatePickerDat_por.Value = Model.dat_por;
             checkBox_nullableDatePickerDat_por.Checked = nullableDatePickerDat_por.Visible =
                     Model.dat_por != null;
-            nullableDatePickerDat_por.ValueChanged += (o, e) => NullableDatePickerDat_porChanged();
+            if (attach) nullableDatePickerDat_por.ValueChanged += (o, e) => NullableDatePickerDat_porChanged();
             // Ticking writes the control's current value into the model and unticking sets it to
             // null, so the check box decides whether the field is present.
-            checkBox_nullableDatePickerDat_por.CheckedChanged += (e, o) => {
+            if (attach) checkBox_nullableDatePickerDat_por.CheckedChanged += (e, o) => {
                 labelDat_porError.Visible = nullableDatePickerDat_por.Visible =
                         checkBox_nullableDatePickerDat_por.Checked;
                 if (checkBox_nullableDatePickerDat_por.Checked) {
@@ -74,9 +79,9 @@ namespace Dasta4 {
             ControlUtil.SetValue(comboBoxTypedZutp_klic, Model.zutp_klic);
             checkBox_comboBoxTypedZutp_klic.Checked = comboBoxTypedZutp_klic.Visible =
                     !ReferenceEquals(Model.zutp_klic, null);
-            comboBoxTypedZutp_klic.TextChanged += (o, e) => ComboBoxTypedZutp_klicChanged();
-            comboBoxTypedZutp_klic.SelectedValueChanged += (o, e) => ComboBoxTypedZutp_klicChanged();
-            checkBox_comboBoxTypedZutp_klic.CheckedChanged += (e, o) => {
+            if (attach) comboBoxTypedZutp_klic.TextChanged += (o, e) => ComboBoxTypedZutp_klicChanged();
+            if (attach) comboBoxTypedZutp_klic.SelectedValueChanged += (o, e) => ComboBoxTypedZutp_klicChanged();
+            if (attach) checkBox_comboBoxTypedZutp_klic.CheckedChanged += (e, o) => {
                 labelZutp_klicError.Visible = comboBoxTypedZutp_klic.Visible =
                         checkBox_comboBoxTypedZutp_klic.Checked;
                 if (checkBox_comboBoxTypedZutp_klic.Checked) {
@@ -94,9 +99,9 @@ namespace Dasta4 {
             // fields.
             checkBox_textBoxZutp_text.Checked = textBoxZutp_text.Enabled =
                     !ReferenceEquals(Model.zutp_text, null);
-            textBoxZutp_text.TextChanged += (o, e) => TextBoxZutp_textChanged();
-            textBoxZutp_text.KeyUp += (o, e) => TextBoxZutp_textChanged();
-            checkBox_textBoxZutp_text.CheckedChanged += (e, o) => {
+            if (attach) textBoxZutp_text.TextChanged += (o, e) => TextBoxZutp_textChanged();
+            if (attach) textBoxZutp_text.KeyUp += (o, e) => TextBoxZutp_textChanged();
+            if (attach) checkBox_textBoxZutp_text.CheckedChanged += (e, o) => {
                 labelZutp_textError.Visible = textBoxZutp_text.Enabled =
                         checkBox_textBoxZutp_text.Checked;
                 if (checkBox_textBoxZutp_text.Checked) {
@@ -109,7 +114,7 @@ namespace Dasta4 {
 
             // Model changes from elsewhere, such as the "Vybrat" selector, flow back into the
             // controls here; each branch returns after handling its own property.
-            model.PropertyChanged += (o, e) => {
+            modelPropertyChanged = (o, e) => {
                 if (e.PropertyName == "dat_por") {
                     nullableDatePickerDat_por.Value = Model.dat_por;
                     SetValidationResult(Model.ValidateDat_por, labelDat_porError);
@@ -128,6 +133,7 @@ namespace Dasta4 {
                     return;
                 }
             };
+            model.PropertyChanged += modelPropertyChanged;
 
             // Layout runs after visibility is set, so hidden fields are taken into account.
             VerticalFlowLayout.DoLayout(this);
