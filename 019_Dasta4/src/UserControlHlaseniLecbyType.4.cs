@@ -570,7 +570,8 @@ namespace Dasta4
                     fd.ShowDialog();
                 }
             };
-            this.dataGridViewExUzivani.DoubleClick += (o2, e2) => edit();
+            EventHandler dblClick = (o2, e2) => edit();
+            this.dataGridViewExUzivani.DoubleClick += dblClick;
             udgv.ButtonEdit.Click += (o2, e2) => edit();
             // A new uzivaniType gets __Parent set to this model before binding, so its editor
             // already has the parent context. It is added to Model.uzivani only when the dialog
@@ -600,6 +601,7 @@ namespace Dasta4
             FormDialog fdg = new FormDialog(udgv){Text = "uzivani"};
 
             fdg.ShowDialog();
+            this.dataGridViewExUzivani.DoubleClick -= dblClick;
         }
         
         /// <summary>
@@ -733,7 +735,8 @@ namespace Dasta4
                     fd.ShowDialog();
                 }
             };
-            this.dataGridViewExVyse_na_hiv_viro_hepa.DoubleClick += (o2, e2) => edit();
+            EventHandler dblClick = (o2, e2) => edit();
+            this.dataGridViewExVyse_na_hiv_viro_hepa.DoubleClick += dblClick;
             udgv.ButtonEdit.Click += (o2, e2) => edit();
             // The new record points back to this model through __Parent. It joins
             // Model.vyse_na_hiv_viro_hepa only after an OK result.
@@ -762,6 +765,7 @@ namespace Dasta4
             FormDialog fdg = new FormDialog(udgv){Text = "vyse_na_hiv_viro_hepa"};
 
             fdg.ShowDialog();
+            this.dataGridViewExVyse_na_hiv_viro_hepa.DoubleClick -= dblClick;
         }
         
         private void checkBox_textBoxPoskytnuta_intervence_kod_CheckedChanged(object o, EventArgs e)
