@@ -6,16 +6,20 @@ using System.Windows.Forms;
 
 namespace Dasta4 {
     public partial class UserControlHpnType : UserControlBaseWithCtx<Dasta4.Ctx> {
+        private bool linkClickHandlersAttached;
         /// <summary>
         /// Binds this panel to one hpnType and wires every editor to it. Rebinding the same
         /// instance returns at once, so handlers are attached only once per model; binding a
-        /// different instance attaches a further set of handlers on top of those already there.
+        /// different instance attaches a further set of editor handlers on top of those already
+        /// there, while the link click handlers are attached only once per panel.
         /// </summary>
         public void BindExact(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.hpnType model) {
             // Reference comparison: a second call with the same object is a no-op, which keeps the
             // lambdas below from being subscribed twice for one model.
             if (Model==model) return;
             Model = model;
+            if (!linkClickHandlersAttached) {
+            linkClickHandlersAttached = true;
             
             // Each link opens a modal dialog over the sub-record itself, not a copy, so edits made
             // in the dialog land directly in Model. A click while the sub-record is null does
@@ -182,6 +186,7 @@ namespace Dasta4 {
                 var dg = new FormDialog(ctrl) { Text = "důvod ukončení pracovní neschopnosti" };
                 dg.ShowDialog();
             };
+            }
             
             // chpn and idl are bound with no checkbox and no null guard, so these two links always
             // show and have no off switch here.
