@@ -45,6 +45,8 @@ namespace Dasta4
 		public ComboBoxTyped<string> comboBoxTypedInd_hsp_zm;
 		public Label labelInd_hsp_zmError;
 		hspType model;
+		bool handlersAttached;
+		PropertyChangedEventHandler modelChanged;
 		public hspType Model {
 			get { return model; }
 			set { model = value; }
@@ -66,18 +68,21 @@ namespace Dasta4
 		public void BindExact(hspType model)
 		{
 			// Binding the same model twice returns at once, so handlers are never attached twice
-			// for it; binding a different model attaches a new set on top of those already
-			// attached.
+			// for it; binding a different model keeps the control handlers and moves the model
+			// handler from the old model to the new one.
 			if (Model == model) return;
+			if (Model != null && modelChanged != null) ((INotifyPropertyChanged)Model).PropertyChanged -= modelChanged;
+			bool attach = !handlersAttached;
+			handlersAttached = true;
 			Model = model;
-			linkLabelExDath_od.Click += (o, e) => {
+			if (attach) linkLabelExDath_od.Click += (o, e) => {
 				if (Model.dath_od == null) return;
 				var u = new UserControlDath_xxType{ Profile = Profile, Ctx = Ctx };
 				u.BindExact(Model.dath_od);
 				var d = new FormDialog(u){ Text = "datum začátku hospitalizace" };
 				d.ShowDialog();
 			};
-			linkLabelExDath_do.Click += (o, e) => {
+			if (attach) linkLabelExDath_do.Click += (o, e) => {
 				if (Model.dath_do == null) return;
 				var u = new UserControlDath_xxType{ Profile = Profile, Ctx = Ctx };
 				u.BindExact(Model.dath_do);
@@ -89,7 +94,7 @@ namespace Dasta4
 				linkLabelExDath_od.BindExact(Model.dath_od);
 			}
 			linkLabelExDath_od.Visible = checkBox_linkLabelExDath_od.Checked = Model.dath_od != null;
-			checkBox_linkLabelExDath_od.CheckedChanged += (o, e) => {
+			if (attach) checkBox_linkLabelExDath_od.CheckedChanged += (o, e) => {
 				if (checkBox_linkLabelExDath_od.Checked) {
 					linkLabelExDath_od.Visible = true;
 					// Unchecking sets the date to null but leaves it bound to the link label, so
@@ -110,7 +115,7 @@ namespace Dasta4
 				linkLabelExDath_do.BindExact(Model.dath_do);
 			}
 			linkLabelExDath_do.Visible = checkBox_linkLabelExDath_do.Checked = Model.dath_do != null;
-			checkBox_linkLabelExDath_do.CheckedChanged += (o, e) => {
+			if (attach) checkBox_linkLabelExDath_do.CheckedChanged += (o, e) => {
 				if (checkBox_linkLabelExDath_do.Checked) {
 					linkLabelExDath_do.Visible = true;
 					if (Model.dath_do == null) Model.dath_do = (dath_xxType)linkLabelExDath_do.Model??new dath_xxType();
@@ -126,9 +131,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateInd_hsp_zm, labelInd_hsp_zmError);
 			comboBoxTypedInd_hsp_zm.Value = Model.ind_hsp_zm;
 			checkBox_comboBoxTypedInd_hsp_zm.Checked = comboBoxTypedInd_hsp_zm.Visible = Model.ind_hsp_zm != null;
-			comboBoxTypedInd_hsp_zm.TextChanged += (o, e) => ComboBoxTypedInd_hsp_zmChanged();
-			comboBoxTypedInd_hsp_zm.SelectedValueChanged += (o, e) => ComboBoxTypedInd_hsp_zmChanged();
-			checkBox_comboBoxTypedInd_hsp_zm.CheckedChanged += (e, o) => {
+			if (attach) comboBoxTypedInd_hsp_zm.TextChanged += (o, e) => ComboBoxTypedInd_hsp_zmChanged();
+			if (attach) comboBoxTypedInd_hsp_zm.SelectedValueChanged += (o, e) => ComboBoxTypedInd_hsp_zmChanged();
+			if (attach) checkBox_comboBoxTypedInd_hsp_zm.CheckedChanged += (e, o) => {
 				// The error label is hidden together with the combo box, so a stale validation
 				// message does not stay on screen while the flag is off.
 				labelInd_hsp_zmError.Visible = comboBoxTypedInd_hsp_zm.Visible = checkBox_comboBoxTypedInd_hsp_zm.Checked;
@@ -143,7 +148,7 @@ namespace Dasta4
 			// This repeats the earlier sync after the handlers are attached, so the check box
 			// handler runs if the state changes here.
 			comboBoxTypedInd_hsp_zm.Visible = checkBox_comboBoxTypedInd_hsp_zm.Checked = Model.ind_hsp_zm != null;
-			((INotifyPropertyChanged)model).PropertyChanged += (o, e)  => {
+			if (modelChanged == null) modelChanged = (o, e)  => {
 				if (e.PropertyName == nameof(Model.dath_od)) {
 					checkBox_linkLabelExDath_od.Checked = Model.dath_od != null;
 					if (Model.dath_od != null)
@@ -159,6 +164,7 @@ namespace Dasta4
 					SetValidationResult(Model.ValidateInd_hsp_zm, labelInd_hsp_zmError);
 				}
 			};
+			((INotifyPropertyChanged)model).PropertyChanged += modelChanged;
 			// Layout runs after visibility is set, so hidden rows are placed by the current state.
 			VerticalFlowLayout.DoLayout(this);
 			OnBound();
