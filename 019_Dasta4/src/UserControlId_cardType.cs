@@ -67,6 +67,11 @@ namespace Dasta4
                 dateTimePickerWithPrecisionDat_pl.BindExact(Model.dat_pl);
                 checkBox_dateTimePickerWithPrecisionDat_pl.Checked = true;
             }
+            else
+            {
+                checkBox_dateTimePickerWithPrecisionDat_pl.Checked = false;
+                if (dateTimePickerWithPrecisionDat_pl != null) dateTimePickerWithPrecisionDat_pl.Visible = false;
+            }
             checkBox_dateTimePickerWithPrecisionDat_pl.CheckedChanged += (object o, EventArgs e) =>
             {
                 if (checkBox_dateTimePickerWithPrecisionDat_pl.Checked)
