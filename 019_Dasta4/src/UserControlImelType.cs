@@ -134,9 +134,9 @@ namespace Dasta4
 					}
 				};
 				// These handlers are attached on every click of the link, and so is the grid's
-				// DoubleClick. Each opening of the dialog adds another subscription to the same
-				// grid.
-				dataGridViewExElektroda.DoubleClick+= (o,e) => edit();
+				// DoubleClick. The grid's subscription is removed again when the dialog closes.
+				System.EventHandler gridDoubleClick = (o,e) => edit();
+				dataGridViewExElektroda.DoubleClick+= gridDoubleClick;
 				udgv.ButtonEdit.Click+= (o,e) => edit();
 				udgv.ButtonAdd.Click += (o, e) =>
 				{
@@ -162,6 +162,7 @@ namespace Dasta4
 				udgv.PanelDgv.Controls.Add(dataGridViewExElektroda);
 				var fd2 = new obvaRel.Controls.FormDialog(udgv) { Text = "elektroda" };
 				fd2.ShowDialog();
+				dataGridViewExElektroda.DoubleClick-= gridDoubleClick;
 			} ;
 			// The grid is bound to the model's list, so its rows follow Model.elektroda.
 			dataGridViewExElektroda.DataSource = Model.elektroda;
