@@ -76,7 +76,8 @@ namespace Dasta4 { public class UserControlKu_ao_labType : UserControlBaseWithCt
 						formDialog.ShowDialog();
 					}
 				};
-			this.dataGridViewExLop.DoubleClick += (o, e) => edit();
+			EventHandler dgvDoubleClick = (o, e) => edit();
+			this.dataGridViewExLop.DoubleClick += dgvDoubleClick;
 			userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
 			userControlDataGridView.ButtonAdd.Click +=
 				(o, e) =>
@@ -105,6 +106,7 @@ namespace Dasta4 { public class UserControlKu_ao_labType : UserControlBaseWithCt
 			userControlDataGridView.PanelDgv.Controls.Add(this.dataGridViewExLop);
 			var formDialog2 = new obvaRel.Controls.FormDialog(userControlDataGridView) { Text = "přijatý požadavek na vyšetření" };
 			formDialog2.ShowDialog();
+			this.dataGridViewExLop.DoubleClick -= dgvDoubleClick;
 		};
 
 		this.userControl_choice_0.BindExact(this.Model._choice_0);
