@@ -238,9 +238,10 @@ namespace Dasta4
 	            FormDialog dlg = new FormDialog(ctl) { Text = "sdílející pracoviště (pracovník)" };
 	            dlg.ShowDialog();
 	        };
-	        // These handlers are added again on every call, so after the list has been opened n
-	        // times one double-click runs edit n times.
-	        dataGridViewExSdilejici.DoubleClick += (o, e) => edit();
+	        // The double-click handler goes on the panel's own grid, so it is removed again once
+	        // the list dialog closes.
+	        EventHandler doubleClick = (o, e) => edit();
+	        dataGridViewExSdilejici.DoubleClick += doubleClick;
 	        dgv.ButtonEdit.Click += (o, e) => edit();
 	        dgv.ButtonAdd.Click += (o, e) =>
 	        {
@@ -267,6 +268,7 @@ namespace Dasta4
 	        dgv.PanelDgv.Controls.Add(dataGridViewExSdilejici);
 	        var listDlg = new FormDialog(dgv) { Text = "sdílející pracoviště (pracovník)" };
 	        listDlg.ShowDialog();
+	        dataGridViewExSdilejici.DoubleClick -= doubleClick;
 	    }
 	    private void ShowPv_ku(object o, EventArgs e)
 	    {
@@ -304,8 +306,9 @@ namespace Dasta4
 	            FormDialog dlg = new FormDialog(ctl) { Text = "blok diagnózy - z objednávky" };
 	            dlg.ShowDialog();
 	        };
-	        // As with the sharing list, the handlers pile up each time this list is opened.
-	        dataGridViewExDg_poz.DoubleClick += (o, e) => edit();
+	        // As with the sharing list, the double-click handler is removed when the dialog closes.
+	        EventHandler doubleClick = (o, e) => edit();
+	        dataGridViewExDg_poz.DoubleClick += doubleClick;
 	        dgv.ButtonEdit.Click += (o, e) => edit();
 	        dgv.ButtonAdd.Click += (o, e) =>
 	        {
@@ -327,6 +330,7 @@ namespace Dasta4
 	        dgv.PanelDgv.Controls.Add(dataGridViewExDg_poz);
 	        var listDlg = new FormDialog(dgv) { Text = "blok diagnózy - z objednávky" };
 	        listDlg.ShowDialog();
+	        dataGridViewExDg_poz.DoubleClick -= doubleClick;
 	    }
 	    private void ShowLek_poz(object o, EventArgs e)
 	    {
@@ -367,13 +371,14 @@ namespace Dasta4
 	        Action edit = () =>
 	        {
 	            if (lb.SelectedItems.Count <= 0) return;
-	            // List items are cast to Ku_prilohyWrapper, so the data source must yield that
-	            // type for edit to work.
-	            Ku_prilohyWrapper assembly = (Ku_prilohyWrapper)lb.SelectedItems[0];
+	            // List items are inner ku_prilohy values, so the selected one is wrapped for editing
+	            // and written back on OK.
+	            int index = lb.SelectedIndices[0];
+	            Ku_prilohyWrapper assembly = new Ku_prilohyWrapper { __Parent = Model, ku_prilohy = Model.ku_prilohy[index] };
 	            UserControlKu_prilohyWrapper ctl = new UserControlKu_prilohyWrapper { Profile = Profile, Ctx = Ctx };
 	            ctl.BindExact(assembly);
 	            FormDialog dlg = new FormDialog(ctl) { Text = "ku_prilohy" };
-	            dlg.ShowDialog();
+	            if (dlg.ShowDialog() == DialogResult.OK) Model.ku_prilohy[index] = assembly.ku_prilohy;
 	        };
 	        lb.DoubleClick += (o, e) => edit();
 			lbv.ButtonEdit.Click += (o, e) => edit();
@@ -392,7 +397,7 @@ namespace Dasta4
 				// The selection is copied first because removing from the bound list while walking
 				// SelectedItems would change that collection during the loop.
 				var list = new List<Ku_prilohyWrapper>();
-				foreach (var x in lb.SelectedItems) list.Add(x as Ku_prilohyWrapper);
+				foreach (int i in lb.SelectedIndices) list.Add(new Ku_prilohyWrapper { ku_prilohy = Model.ku_prilohy[i] });
 				// Removal goes through the inner ku_prilohy value, so it matches the items added
 				// by the add handler.
 				foreach (var x in list) Model.ku_prilohy.Remove(x.ku_prilohy);
