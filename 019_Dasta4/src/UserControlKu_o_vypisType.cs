@@ -192,6 +192,7 @@ if (Model.dat_vypis_od != null)
     if (dateTimePickerWithPrecisionDat_vypis_od == null)
         Init_dateTimePickerWithPrecisionDat_vypis_od();
     dateTimePickerWithPrecisionDat_vypis_od.BindExact(Model.dat_vypis_od);
+    checkBox_dateTimePickerWithPrecisionDat_vypis_od.Checked = true;
 }
 checkBox_dateTimePickerWithPrecisionDat_vypis_od.CheckedChanged += ((o, e) => 
 {
@@ -224,6 +225,7 @@ if (Model.dat_vypis_do != null)
     if (dateTimePickerWithPrecisionDat_vypis_do == null)
         Init_dateTimePickerWithPrecisionDat_vypis_do();
     dateTimePickerWithPrecisionDat_vypis_do.BindExact(Model.dat_vypis_do);
+    checkBox_dateTimePickerWithPrecisionDat_vypis_do.Checked = true;
 }
 checkBox_dateTimePickerWithPrecisionDat_vypis_do.CheckedChanged += ((o, e) => 
 {
