@@ -39,7 +39,7 @@ namespace Dasta4
             };
             // The double-click repeats the Edit button's behaviour so both paths open the same
             // editor.
-            dataGridViewExDg_vys.DoubleClick += delegate
+            System.EventHandler dgvDoubleClick = delegate
             {
                 if (dataGridViewExDg_vys.SelectedRows.Count > 0)
                 {
@@ -50,6 +50,7 @@ namespace Dasta4
                     dialog.ShowDialog();
                 }
             };
+            dataGridViewExDg_vys.DoubleClick += dgvDoubleClick;
             // The new item gets __Parent = Model before binding, so the editor sees its owner
             // while it is being edited.
             dg.ButtonAdd.Click += delegate
@@ -75,6 +76,7 @@ namespace Dasta4
             dg.PanelDgv.Controls.Add(dataGridViewExDg_vys);
             var d = new FormDialog(dg) { Text = "blok diagnózy - z vyšetření" };
             d.ShowDialog();
+            dataGridViewExDg_vys.DoubleClick -= dgvDoubleClick;
         }
         /// <summary>
         /// Edits the drug block. When le_vys is absent the link does nothing; the field is created
@@ -113,7 +115,7 @@ namespace Dasta4
                     dialog.ShowDialog();
                 }
             };
-            dataGridViewExAuzku.DoubleClick += delegate
+            System.EventHandler dgvDoubleClick = delegate
             {
                 if (dataGridViewExAuzku.SelectedRows.Count > 0)
                 {
@@ -124,6 +126,7 @@ namespace Dasta4
                     dialog.ShowDialog();
                 }
             };
+            dataGridViewExAuzku.DoubleClick += dgvDoubleClick;
             // The new auzkuType gets Model as parent and is added to Model.auzku only on OK.
             dg.ButtonAdd.Click += delegate
             {
@@ -145,6 +148,7 @@ namespace Dasta4
             dg.PanelDgv.Controls.Add(dataGridViewExAuzku);
             var d = new FormDialog(dg) { Text = "blok pro sdělení výkonu nebo ZÚMu pro tuto klinickou událost" };
             d.ShowDialog();
+            dataGridViewExAuzku.DoubleClick -= dgvDoubleClick;
         }
         /// <summary>
         /// Edits kuzAny only when it is present.
