@@ -35,6 +35,7 @@ namespace Dasta4
         /// when it runs, not the value it had at bind time.
         /// </summary>
         public ku Model { get; set; }
+        private bool handlersAttached;
         public override obvaRel.Xsd.IValidatable Validatable => Model;
         public override obvaRel.Xsd.ValidationProfile Profile { get; set; }
 
@@ -52,8 +53,8 @@ namespace Dasta4
         }
 
         /// <summary>
-        /// Wires every link, checkbox and grid to the given model. The handlers are attached inside
-        /// this method, so each call with a different model adds another set of them.
+        /// Wires every link, checkbox and grid to the given model. The control handlers are attached
+        /// on the first call only; later calls with a different model reuse them.
         /// </summary>
         public void BindExact(ku model)
         {
@@ -61,6 +62,10 @@ namespace Dasta4
             // binds of one model do not duplicate click or change handlers.
             if (Model == model) return;
             Model = model;
+            var attach = !handlersAttached;
+            handlersAttached = true;
+            if (attach)
+            {
 
             // The language grid built by the designer is moved into a dialog's panel. Edits in the
             // dialog therefore act on the same grid and the same bound list, Model.jazyk.
@@ -403,6 +408,7 @@ namespace Dasta4
                 var dialog = new FormDialog(content) {Text = "program, který kompletoval data v rozsahu PATSUM.DAT"};
                 dialog.ShowDialog();
             };
+            }
             // The grids bind directly to the model's lists, so adds and removes made elsewhere
             // show up in them.
             dataGridViewExJazyk.DataSource = Model.jazyk;
@@ -410,10 +416,11 @@ namespace Dasta4
             dataGridViewExH.DataSource = Model.h;
             dataGridViewExFyznal.DataSource = Model.fyznal;
             if(Model.grav != null){linkLabelExGrav.BindExact(Model.grav);};
-            // The checkbox state is set before its CheckedChanged handler is attached, so this
-            // first assignment neither creates nor clears the section.
+            // On the first bind the checkbox state is set before its CheckedChanged handler is
+            // attached; on later binds the handler sees the model value already set. Either way
+            // this assignment neither creates nor clears the section.
             linkLabelExGrav.Visible = (checkBox_linkLabelExGrav.Checked = Model.grav != null);
-            checkBox_linkLabelExGrav.CheckedChanged += (o,e) =>
+            if (attach) checkBox_linkLabelExGrav.CheckedChanged += (o,e) =>
             {
                 if (checkBox_linkLabelExGrav.Checked)
                 {
@@ -435,7 +442,7 @@ namespace Dasta4
             // Payment section toggle. It follows the same pattern as pregnancy.
             if(Model.pv_pac != null){linkLabelExPv_pac.BindExact(Model.pv_pac);};
             linkLabelExPv_pac.Visible = (checkBox_linkLabelExPv_pac.Checked = Model.pv_pac != null);
-            checkBox_linkLabelExPv_pac.CheckedChanged += (o,e) =>
+            if (attach) checkBox_linkLabelExPv_pac.CheckedChanged += (o,e) =>
             {
                 if (checkBox_linkLabelExPv_pac.Checked)
                 {
@@ -453,7 +460,7 @@ namespace Dasta4
             // Urgent information toggle. It follows the same pattern as pregnancy.
             if(Model.u != null){linkLabelExU.BindExact(Model.u);};
             linkLabelExU.Visible = (checkBox_linkLabelExU.Checked = Model.u != null);
-            checkBox_linkLabelExU.CheckedChanged += (o,e) =>
+            if (attach) checkBox_linkLabelExU.CheckedChanged += (o,e) =>
             {
                 if (checkBox_linkLabelExU.Checked)
                 {
@@ -470,7 +477,7 @@ namespace Dasta4
             // Unformalized anamnesis toggle. It follows the same pattern as pregnancy.
             if(Model.an != null){linkLabelExAn.BindExact(Model.an);};
             linkLabelExAn.Visible = (checkBox_linkLabelExAn.Checked = Model.an != null);
-            checkBox_linkLabelExAn.CheckedChanged += (o,e) =>
+            if (attach) checkBox_linkLabelExAn.CheckedChanged += (o,e) =>
             {
                 if (checkBox_linkLabelExAn.Checked)
                 {
@@ -487,7 +494,7 @@ namespace Dasta4
             // Formalized anamnesis toggle. It follows the same pattern as pregnancy.
             if(Model.anf != null){linkLabelExAnf.BindExact(Model.anf);};
             linkLabelExAnf.Visible = (checkBox_linkLabelExAnf.Checked = Model.anf != null);
-            checkBox_linkLabelExAnf.CheckedChanged += (o,e) =>
+            if (attach) checkBox_linkLabelExAnf.CheckedChanged += (o,e) =>
             {
                 if (checkBox_linkLabelExAnf.Checked)
                 {
@@ -504,7 +511,7 @@ namespace Dasta4
             // Vaccination toggle. It follows the same pattern as pregnancy.
             if(Model.oc != null){linkLabelExOc.BindExact(Model.oc);};
             linkLabelExOc.Visible = (checkBox_linkLabelExOc.Checked = Model.oc != null);
-            checkBox_linkLabelExOc.CheckedChanged += (o,e) =>
+            if (attach) checkBox_linkLabelExOc.CheckedChanged += (o,e) =>
             {
                 if (checkBox_linkLabelExOc.Checked)
                 {
@@ -521,7 +528,7 @@ namespace Dasta4
             // Diagnosis toggle. It follows the same pattern as pregnancy.
             if(Model.dg != null){linkLabelExDg.BindExact(Model.dg);};
             linkLabelExDg.Visible = (checkBox_linkLabelExDg.Checked = Model.dg != null);
-            checkBox_linkLabelExDg.CheckedChanged += (o,e) =>
+            if (attach) checkBox_linkLabelExDg.CheckedChanged += (o,e) =>
             {
                 if (checkBox_linkLabelExDg.Checked)
                 {
@@ -538,7 +545,7 @@ namespace Dasta4
             // Medication toggle. It follows the same pattern as pregnancy.
             if(Model.le != null){linkLabelExLe.BindExact(Model.le);};
             linkLabelExLe.Visible = (checkBox_linkLabelExLe.Checked = Model.le != null);
-            checkBox_linkLabelExLe.CheckedChanged += (o,e) =>
+            if (attach) checkBox_linkLabelExLe.CheckedChanged += (o,e) =>
             {
                 if (checkBox_linkLabelExLe.Checked)
                 {
@@ -558,7 +565,7 @@ namespace Dasta4
             // Lifestyle toggle. It follows the same pattern as pregnancy.
             if(Model.fzs != null){linkLabelExFzs.BindExact(Model.fzs);};
             linkLabelExFzs.Visible = (checkBox_linkLabelExFzs.Checked = Model.fzs != null);
-            checkBox_linkLabelExFzs.CheckedChanged += (o,e) =>
+            if (attach) checkBox_linkLabelExFzs.CheckedChanged += (o,e) =>
             {
                 if (checkBox_linkLabelExFzs.Checked)
                 {
@@ -575,7 +582,7 @@ namespace Dasta4
             // Recommendations toggle. It follows the same pattern as pregnancy.
             if(Model.ld != null){linkLabelExLd.BindExact(Model.ld);};
             linkLabelExLd.Visible = (checkBox_linkLabelExLd.Checked = Model.ld != null);
-            checkBox_linkLabelExLd.CheckedChanged += (o,e) =>
+            if (attach) checkBox_linkLabelExLd.CheckedChanged += (o,e) =>
             {
                 if (checkBox_linkLabelExLd.Checked)
                 {
@@ -592,7 +599,7 @@ namespace Dasta4
             // Functional state toggle. It follows the same pattern as pregnancy.
             if(Model.fs != null){linkLabelExFs.BindExact(Model.fs);};
             linkLabelExFs.Visible = (checkBox_linkLabelExFs.Checked = Model.fs != null);
-            checkBox_linkLabelExFs.CheckedChanged += (o,e) =>
+            if (attach) checkBox_linkLabelExFs.CheckedChanged += (o,e) =>
             {
                 if (checkBox_linkLabelExFs.Checked)
                 {
@@ -609,7 +616,7 @@ namespace Dasta4
             // Source software toggle. It follows the same pattern as pregnancy.
             if(Model.zdroj_sw != null){linkLabelExZdroj_sw.BindExact(Model.zdroj_sw);};
             linkLabelExZdroj_sw.Visible = (checkBox_linkLabelExZdroj_sw.Checked = Model.zdroj_sw != null);
-            checkBox_linkLabelExZdroj_sw.CheckedChanged += (o,e) =>
+            if (attach) checkBox_linkLabelExZdroj_sw.CheckedChanged += (o,e) =>
             {
                 if (checkBox_linkLabelExZdroj_sw.Checked)
                 {
