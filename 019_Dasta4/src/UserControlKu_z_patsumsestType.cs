@@ -11,6 +11,7 @@ namespace Dasta4
         public urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_patsumsestType Model { get; set; }
         public override IValidatable Validatable => Model;
         public override ValidationProfile Profile { get; set; }
+        private System.EventHandler _ktextClick;
 
         public UserControlKu_z_patsumsestType()
         {
@@ -25,12 +26,13 @@ namespace Dasta4
         public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_patsumsestType model)
         {
             // Rebinding the same model returns early, so the click handler below is attached only
-            // once per model; binding a different model adds another handler, and each click then
-            // opens one dialog per handler.
+            // once per model; binding a different model replaces the previous handler, so each
+            // click opens one dialog.
             if (Model == model) return;
             Model = model;
 
-            linkLabelExKtext.Click += (o, e) => {
+            linkLabelExKtext.Click -= _ktextClick;
+            _ktextClick = (o, e) => {
                 // A null ktext opens no dialog.
                 if (Model.ktext == null) return;
                 // The nested editor shares this section's profile and context, so its validation
@@ -40,6 +42,7 @@ namespace Dasta4
                 var fd = new FormDialog(uc) { Text = "dokument souhrn o pacientovi" };
                 fd.ShowDialog();
             };
+            linkLabelExKtext.Click += _ktextClick;
 
             linkLabelExKtext.BindExact(Model.ktext);
 
