@@ -184,6 +184,7 @@ namespace Dasta4 {
 			if (Model.dat_overeni != null) {
 				if (dateTimePickerWithPrecisionDat_overeni == null) Init_dateTimePickerWithPrecisionDat_overeni();
 				dateTimePickerWithPrecisionDat_overeni.BindExact(Model.dat_overeni);
+				checkBox_dateTimePickerWithPrecisionDat_overeni.Checked = true;
 			}
 			// Checking the box may be the first point where the picker is needed, so it is created
 			// on demand before use.
@@ -238,6 +239,7 @@ namespace Dasta4 {
 			if (Model.dat_autorizace != null) {
 				if (dateTimePickerWithPrecisionDat_autorizace == null) Init_dateTimePickerWithPrecisionDat_autorizace();
 				dateTimePickerWithPrecisionDat_autorizace.BindExact(Model.dat_autorizace);
+				checkBox_dateTimePickerWithPrecisionDat_autorizace.Checked = true;
 			}
 			checkBox_dateTimePickerWithPrecisionDat_autorizace.CheckedChanged += delegate (object o, EventArgs e) {
 				if (checkBox_dateTimePickerWithPrecisionDat_autorizace.Checked) {
