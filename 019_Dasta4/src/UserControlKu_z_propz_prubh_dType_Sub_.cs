@@ -67,6 +67,7 @@ public void BindExact(ku_z_propz_prubh_dType model) {
                dateTimePickerWithPrecisionDat_prov_vykd.Visible = false;
         }
    };
+   checkBox_dateTimePickerWithPrecisionDat_prov_vykd.Checked = Model.dat_prov_vykd != null;
    SetValidationResult(Model.ValidateVykd_duv_text, labelVykd_duv_textError);
    textBoxVykd_duv_text.Text = Model.vykd_duv_text;
    checkBox_textBoxVykd_duv_text.Checked = textBoxVykd_duv_text.Enabled = !(Model.vykd_duv_text == null);
