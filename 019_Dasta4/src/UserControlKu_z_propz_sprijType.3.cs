@@ -218,9 +218,10 @@ namespace Dasta4
         }
 			};
 
-			// These handlers are added every time the dialog opens, so after repeated openings a
-			// double-click runs edit more than once.
-			dataGridViewExVys_fs_pracovnik.DoubleClick += (o, e) => edit();
+			// These handlers are added every time the dialog opens; the one on the shared grid is
+			// removed again when the dialog closes.
+			EventHandler gridDoubleClick = (o, e) => edit();
+			dataGridViewExVys_fs_pracovnik.DoubleClick += gridDoubleClick;
 			userControlDataGridView.ButtonEdit.Click += (o, e) => edit();
 
 			userControlDataGridView.ButtonAdd.Click += (o, e) =>
@@ -254,6 +255,7 @@ namespace Dasta4
 			FormDialog dialog = new FormDialog(userControlDataGridView);
       dialog.Text = "vyšetření funkčního stavu provedl A.2.4.2.2";
 			dialog.ShowDialog();
+			dataGridViewExVys_fs_pracovnik.DoubleClick -= gridDoubleClick;
 		}
 
 		/// <summary>
