@@ -293,8 +293,9 @@ namespace Dasta4 {
                 if (dateTimePickerWithPrecisionDat_vys_prij == null) Init_dateTimePickerWithPrecisionDat_vys_prij();
                 dateTimePickerWithPrecisionDat_vys_prij.BindExact(Model.dat_vys_prij);
             }   
-            // The checkbox's starting state is not set from the model at this point. Only its
-            // change handler is attached.
+            // The checkbox's starting state is set from the model before its change handler is
+            // attached.
+            checkBox_dateTimePickerWithPrecisionDat_vys_prij.Checked = (Model.dat_vys_prij != null);
             checkBox_dateTimePickerWithPrecisionDat_vys_prij.CheckedChanged += (o, e) => {
                 if (checkBox_dateTimePickerWithPrecisionDat_vys_prij.Checked) {
                     if (dateTimePickerWithPrecisionDat_vys_prij == null) Init_dateTimePickerWithPrecisionDat_vys_prij();
@@ -309,8 +310,8 @@ namespace Dasta4 {
                     // Setting null drops the element from the record. The picker is only hidden,
                     // so checking again restores the earlier value.
                     Model.dat_vys_prij = null;
-                    // This branch assumes the picker exists. It would be null if the box is
-                    // unchecked before any date was ever bound or checked.
+                    // This branch assumes the picker exists. The box can only be checked once
+                    // a date was bound or the picker was created by checking it.
                     dateTimePickerWithPrecisionDat_vys_prij.Visible = false; 
                 }
             };
@@ -419,7 +420,8 @@ namespace Dasta4 {
                 dateTimePickerWithPrecisionDat_hodn_fs.BindExact(Model.dat_hodn_fs);
             }   
             // This is the same optional-date pattern as dat_vys_prij, applied to dat_hodn_fs. The
-            // initial checkbox state is not set here either.
+            // initial checkbox state is set here too.
+            checkBox_dateTimePickerWithPrecisionDat_hodn_fs.Checked = (Model.dat_hodn_fs != null);
             checkBox_dateTimePickerWithPrecisionDat_hodn_fs.CheckedChanged += (o, e) => {
                 if (checkBox_dateTimePickerWithPrecisionDat_hodn_fs.Checked) {
                     if (dateTimePickerWithPrecisionDat_hodn_fs == null) Init_dateTimePickerWithPrecisionDat_hodn_fs();
