@@ -12,7 +12,8 @@ namespace Dasta4
 		void linkLabelEx_oec(object o2, System.EventArgs e2)
 		{
 obvaRel.Controls.UserControlDataGridView dg;var edit=new System.Action(()=>{if (dataGridViewExVys_fs_pracovnik.SelectedRows.Count > 0) {urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType model=(urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType)dataGridViewExVys_fs_pracovnik.SelectedRows[0].DataBoundItem; UserControlPracovnikType ucModel=new UserControlPracovnikType() {Profile=Profile,Ctx=this.Ctx};ucModel.BindExact(model); var dgModel=new obvaRel.Controls.FormDialog(ucModel) {Text="vyšetření funkčního stavu provedl A.2.8.2.2"};dgModel.ShowDialog();}});
-dataGridViewExVys_fs_pracovnik.DoubleClick+=(object o,System.EventArgs e)=>{edit();};
+System.EventHandler dblClick=(object o,System.EventArgs e)=>{edit();};
+dataGridViewExVys_fs_pracovnik.DoubleClick+=dblClick;
 dg=new obvaRel.Controls.UserControlDataGridView() {Anchor= System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right | System.Windows.Forms.AnchorStyles.Bottom};
 dg.ButtonEdit.Click+=(object o,System.EventArgs e)=>{edit();};
 dg.ButtonAdd.Click+=(object o,System.EventArgs e)=>{var ucModel=new UserControlPracovnikType() {Profile=Profile,Ctx=this.Ctx};ucModel.BindExact(new pracovnikType(){__Parent=Model}); var dgModel=new obvaRel.Controls.FormDialog(ucModel) {Text="vyšetření funkčního stavu provedl A.2.8.2.2"};if (dgModel.ShowDialog()==System.Windows.Forms.DialogResult.OK) Model.vys_fs_pracovnik.Add(ucModel.Model);};
@@ -21,6 +22,7 @@ dataGridViewExVys_fs_pracovnik.Dock=System.Windows.Forms.DockStyle.Fill;
 dg.PanelDgv.Controls.Add(dataGridViewExVys_fs_pracovnik);
 var dgdg=new obvaRel.Controls.FormDialog(dg) {Text="vyšetření funkčního stavu provedl A.2.8.2.2"};
 dgdg.ShowDialog();
+dataGridViewExVys_fs_pracovnik.DoubleClick-=dblClick;
 		}
 		void checkBox_dateTimePickerWithPrecisionDat_vys_prij_oec(object o, System.EventArgs e)
 		{
