@@ -58,6 +58,12 @@ namespace Dasta4 {
 
       public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_propz_urgType Model { get; set; }   
 
+      private EventHandler linkClick;
+      private EventHandler link2Click;
+      private ListChangedEventHandler alerg_intListChanged;
+      private ListChangedEventHandler ku_z_propz_urg_vListChanged;
+      private PropertyChangedEventHandler modelPropertyChanged;
+
       public override IValidatable Validatable
       {
          get { return Model; }
@@ -78,12 +84,18 @@ namespace Dasta4 {
 
       public void BindExact(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_propz_urgType model) {
       	// Re-binding the same model returns here, before any handlers are attached; every other
-      	// call adds another set of link Click, ListChanged and PropertyChanged handlers, so
-      	// binding several models in turn leaves the earlier handlers attached alongside the new
-      	// ones.
+      	// call first detaches the link Click, ListChanged and PropertyChanged handlers attached
+      	// for the previous model and then attaches a new set.
       	if (Model == model) return;
+      	if (Model != null) {
+      		Model.alerg_int.ListChanged -= alerg_intListChanged;
+      		Model.ku_z_propz_urg_v.ListChanged -= ku_z_propz_urg_vListChanged;
+      		Model.PropertyChanged -= modelPropertyChanged;
+      	}
+      	linkLabelEx.Click -= linkClick;
+      	linkLabelEx2.Click -= link2Click;
       	Model = model;
-         linkLabelEx.Click += (o2, e2) => 
+         linkClick = (o2, e2) => 
          {
             var ec = new UserControlDataGridView { 
                Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
@@ -138,8 +150,9 @@ namespace Dasta4 {
             // no removal.
             dataGridViewExAlerg_int.DoubleClick -= doubleClick;
          };
+         linkLabelEx.Click += linkClick;
          // Same flow as the allergy link above, but for the warnings list and its grid.
-         linkLabelEx2.Click += (o2, e2) => 
+         link2Click = (o2, e2) => 
          {
             var ec = new UserControlDataGridView { 
                Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
@@ -178,6 +191,7 @@ namespace Dasta4 {
             dg.ShowDialog();
             dataGridViewExKu_z_propz_urg_v.DoubleClick -= doubleClick;
          };
+         linkLabelEx2.Click += link2Click;
          // Binding the grids straight to the model lists means that adds and deletes in either
          // grid and in the model stay in step.
          dataGridViewExAlerg_int.DataSource = Model.alerg_int;
@@ -188,17 +202,20 @@ namespace Dasta4 {
          this.linkLabelEx.Text = "alerg_int" + (Model.alerg_int.Any() ? " (" + Model.alerg_int.Count() + ")" : "");
          // The count is recomputed on every list change, so the link text follows adds and deletes
          // made through the dialogs.
-         this.Model.alerg_int.ListChanged += (o, e) => {
+         alerg_intListChanged = (o, e) => {
          	this.linkLabelEx.Text = "alerg_int" + (Model.alerg_int.Any() ? " (" + Model.alerg_int.Count() + ")" : "");
          }
             ;
+         this.Model.alerg_int.ListChanged += alerg_intListChanged;
          this.linkLabelEx2.Text = "ku_z_propz_urg_v" + (Model.ku_z_propz_urg_v.Any() ? " (" + Model.ku_z_propz_urg_v.Count() + ")" : "");
-         this.Model.ku_z_propz_urg_v.ListChanged += (o, e) => {
+         ku_z_propz_urg_vListChanged = (o, e) => {
          	this.linkLabelEx2.Text = "ku_z_propz_urg_v" + (Model.ku_z_propz_urg_v.Any() ? " (" + Model.ku_z_propz_urg_v.Count() + ")" : "");
          }
             ;
-         model.PropertyChanged += (o, e) => {
+         this.Model.ku_z_propz_urg_v.ListChanged += ku_z_propz_urg_vListChanged;
+         modelPropertyChanged = (o, e) => {
          };
+         model.PropertyChanged += modelPropertyChanged;
        	// Layout runs after the link texts are set, so the controls are stacked using their final
        	// text.
        	VerticalFlowLayout.DoLayout(this);
