@@ -48,6 +48,7 @@ namespace Dasta4
         public obvaRel.Controls.NullableSingleTextBox nullableSingleTextBoxDavka_ozareni;
         public System.Windows.Forms.Label labelDavka_ozareniError;
         Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_rdg_eType boundModel;
+        bool handlersAttached;
         public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_rdg_eType Model { get => boundModel; set => boundModel = value; }
         public override IValidatable Validatable { get { return Model; } }
         ValidationProfile profile;
@@ -68,7 +69,7 @@ namespace Dasta4
             Model = model;
 
             // click edits anytype kuzrdge
-            linkLabelExKuzrdgeAny.Click += (object o, EventArgs e) =>
+            if (!handlersAttached) linkLabelExKuzrdgeAny.Click += (object o, EventArgs e) =>
             {
                 if (Model.kuzrdgeAny == null) return;
                 var uco = new UserControlAnyType() {Profile=Profile, Ctx = this.Ctx};
@@ -82,7 +83,7 @@ namespace Dasta4
                 linkLabelExKuzrdgeAny.BindExact(Model.kuzrdgeAny);
             }
             checkBox_linkLabelExKuzrdgeAny.Checked = linkLabelExKuzrdgeAny.Visible = Model.kuzrdgeAny != null;
-            checkBox_linkLabelExKuzrdgeAny.CheckedChanged += (object o, EventArgs e) =>
+            if (!handlersAttached) checkBox_linkLabelExKuzrdgeAny.CheckedChanged += (object o, EventArgs e) =>
             {
                 if (checkBox_linkLabelExKuzrdgeAny.Checked)
                 {
@@ -101,9 +102,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateProjekce, labelProjekceError);
             comboBoxTypedProjekce.Value = Model.projekce;
             comboBoxTypedProjekce.Visible = checkBox_comboBoxTypedProjekce.Checked = Model.projekce != null;
-            comboBoxTypedProjekce.TextChanged += (object o, EventArgs e) => ComboBoxTypedProjekceChanged();
-            comboBoxTypedProjekce.SelectedValueChanged += (object o, EventArgs e) => ComboBoxTypedProjekceChanged();
-            checkBox_comboBoxTypedProjekce.CheckedChanged += (object e, EventArgs o) =>
+            if (!handlersAttached) comboBoxTypedProjekce.TextChanged += (object o, EventArgs e) => ComboBoxTypedProjekceChanged();
+            if (!handlersAttached) comboBoxTypedProjekce.SelectedValueChanged += (object o, EventArgs e) => ComboBoxTypedProjekceChanged();
+            if (!handlersAttached) checkBox_comboBoxTypedProjekce.CheckedChanged += (object e, EventArgs o) =>
             {
                 labelProjekceError.Visible = comboBoxTypedProjekce.Visible = checkBox_comboBoxTypedProjekce.Checked;
                 if (checkBox_comboBoxTypedProjekce.Checked)
@@ -119,9 +120,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateNapeti, labelNapetiError);
             if (Model.napeti.HasValue) nullableSingleTextBoxNapeti.Value = Model.napeti.Value;
             nullableSingleTextBoxNapeti.Enabled = checkBox_nullableSingleTextBoxNapeti.Checked = Model.napeti.HasValue;
-            nullableSingleTextBoxNapeti.TextChanged += (object o, EventArgs e) => NullableSingleTextBoxNapetiChanged();
-            nullableSingleTextBoxNapeti.KeyUp += (object o, KeyEventArgs e) => NullableSingleTextBoxNapetiChanged();
-            checkBox_nullableSingleTextBoxNapeti.CheckedChanged += (object e, EventArgs o) =>
+            if (!handlersAttached) nullableSingleTextBoxNapeti.TextChanged += (object o, EventArgs e) => NullableSingleTextBoxNapetiChanged();
+            if (!handlersAttached) nullableSingleTextBoxNapeti.KeyUp += (object o, KeyEventArgs e) => NullableSingleTextBoxNapetiChanged();
+            if (!handlersAttached) checkBox_nullableSingleTextBoxNapeti.CheckedChanged += (object e, EventArgs o) =>
             {
                 labelNapetiError.Visible = nullableSingleTextBoxNapeti.Enabled = checkBox_nullableSingleTextBoxNapeti.Checked;
                 if (checkBox_nullableSingleTextBoxNapeti.Checked)
@@ -137,9 +138,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateProud, labelProudError);
             if (Model.proud.HasValue) nullableSingleTextBoxProud.Value = Model.proud.Value;
             nullableSingleTextBoxProud.Enabled = checkBox_nullableSingleTextBoxProud.Checked = Model.proud.HasValue;
-            nullableSingleTextBoxProud.TextChanged += (object o, EventArgs e) => NullableSingleTextBoxProudChanged();
-            nullableSingleTextBoxProud.KeyUp += (object o, KeyEventArgs e) => NullableSingleTextBoxProudChanged();
-            checkBox_nullableSingleTextBoxProud.CheckedChanged += (object e, EventArgs o) =>
+            if (!handlersAttached) nullableSingleTextBoxProud.TextChanged += (object o, EventArgs e) => NullableSingleTextBoxProudChanged();
+            if (!handlersAttached) nullableSingleTextBoxProud.KeyUp += (object o, KeyEventArgs e) => NullableSingleTextBoxProudChanged();
+            if (!handlersAttached) checkBox_nullableSingleTextBoxProud.CheckedChanged += (object e, EventArgs o) =>
             {
                 labelProudError.Visible = nullableSingleTextBoxProud.Enabled = checkBox_nullableSingleTextBoxProud.Checked;
                 if (checkBox_nullableSingleTextBoxProud.Checked)
@@ -155,9 +156,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateEl_mnozstvi, labelEl_mnozstviError);
             if (Model.el_mnozstvi.HasValue) nullableSingleTextBoxEl_mnozstvi.Value = Model.el_mnozstvi.Value;
             nullableSingleTextBoxEl_mnozstvi.Enabled = checkBox_nullableSingleTextBoxEl_mnozstvi.Checked = Model.el_mnozstvi.HasValue;
-            nullableSingleTextBoxEl_mnozstvi.TextChanged += (object o, EventArgs e) => NullableSingleTextBoxEl_mnozstviChanged();
-            nullableSingleTextBoxEl_mnozstvi.KeyUp += (object o, KeyEventArgs e) => NullableSingleTextBoxEl_mnozstviChanged();
-            checkBox_nullableSingleTextBoxEl_mnozstvi.CheckedChanged += (object e, EventArgs o) =>
+            if (!handlersAttached) nullableSingleTextBoxEl_mnozstvi.TextChanged += (object o, EventArgs e) => NullableSingleTextBoxEl_mnozstviChanged();
+            if (!handlersAttached) nullableSingleTextBoxEl_mnozstvi.KeyUp += (object o, KeyEventArgs e) => NullableSingleTextBoxEl_mnozstviChanged();
+            if (!handlersAttached) checkBox_nullableSingleTextBoxEl_mnozstvi.CheckedChanged += (object e, EventArgs o) =>
             {
                 labelEl_mnozstviError.Visible = nullableSingleTextBoxEl_mnozstvi.Enabled = checkBox_nullableSingleTextBoxEl_mnozstvi.Checked;
                 if (checkBox_nullableSingleTextBoxEl_mnozstvi.Checked)
@@ -173,9 +174,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateDoba, labelDobaError);
             if (Model.doba.HasValue) nullableSingleTextBoxDoba.Value = Model.doba.Value;
             nullableSingleTextBoxDoba.Enabled = checkBox_nullableSingleTextBoxDoba.Checked = Model.doba.HasValue;
-            nullableSingleTextBoxDoba.TextChanged += (object o, EventArgs e) => NullableSingleTextBoxDobaChanged();
-            nullableSingleTextBoxDoba.KeyUp += (object o, KeyEventArgs e) => NullableSingleTextBoxDobaChanged();
-            checkBox_nullableSingleTextBoxDoba.CheckedChanged += (object e, EventArgs o) =>
+            if (!handlersAttached) nullableSingleTextBoxDoba.TextChanged += (object o, EventArgs e) => NullableSingleTextBoxDobaChanged();
+            if (!handlersAttached) nullableSingleTextBoxDoba.KeyUp += (object o, KeyEventArgs e) => NullableSingleTextBoxDobaChanged();
+            if (!handlersAttached) checkBox_nullableSingleTextBoxDoba.CheckedChanged += (object e, EventArgs o) =>
             {
                 labelDobaError.Visible = nullableSingleTextBoxDoba.Enabled = checkBox_nullableSingleTextBoxDoba.Checked;
                 if (checkBox_nullableSingleTextBoxDoba.Checked)
@@ -191,9 +192,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateKomprese, labelKompreseError);
             if (Model.komprese.HasValue) nullableSingleTextBoxKomprese.Value = Model.komprese.Value;
             nullableSingleTextBoxKomprese.Enabled = checkBox_nullableSingleTextBoxKomprese.Checked = Model.komprese.HasValue;
-            nullableSingleTextBoxKomprese.TextChanged += (object o, EventArgs e) => NullableSingleTextBoxKompreseChanged();
-            nullableSingleTextBoxKomprese.KeyUp += (object o, KeyEventArgs e) => NullableSingleTextBoxKompreseChanged();
-            checkBox_nullableSingleTextBoxKomprese.CheckedChanged += (object e, EventArgs o) =>
+            if (!handlersAttached) nullableSingleTextBoxKomprese.TextChanged += (object o, EventArgs e) => NullableSingleTextBoxKompreseChanged();
+            if (!handlersAttached) nullableSingleTextBoxKomprese.KeyUp += (object o, KeyEventArgs e) => NullableSingleTextBoxKompreseChanged();
+            if (!handlersAttached) checkBox_nullableSingleTextBoxKomprese.CheckedChanged += (object e, EventArgs o) =>
             {
                 labelKompreseError.Visible = nullableSingleTextBoxKomprese.Enabled = checkBox_nullableSingleTextBoxKomprese.Checked;
                 if (checkBox_nullableSingleTextBoxKomprese.Checked)
@@ -209,9 +210,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateDavka_ozareni, labelDavka_ozareniError);
             if (Model.davka_ozareni.HasValue) nullableSingleTextBoxDavka_ozareni.Value = Model.davka_ozareni.Value;
             nullableSingleTextBoxDavka_ozareni.Enabled = checkBox_nullableSingleTextBoxDavka_ozareni.Checked = Model.davka_ozareni.HasValue;
-            nullableSingleTextBoxDavka_ozareni.TextChanged += (object o, EventArgs e) => NullableSingleTextBoxDavka_ozareniChanged();
-            nullableSingleTextBoxDavka_ozareni.KeyUp += (object o, KeyEventArgs e) => NullableSingleTextBoxDavka_ozareniChanged();
-            checkBox_nullableSingleTextBoxDavka_ozareni.CheckedChanged += (object e, EventArgs o) =>
+            if (!handlersAttached) nullableSingleTextBoxDavka_ozareni.TextChanged += (object o, EventArgs e) => NullableSingleTextBoxDavka_ozareniChanged();
+            if (!handlersAttached) nullableSingleTextBoxDavka_ozareni.KeyUp += (object o, KeyEventArgs e) => NullableSingleTextBoxDavka_ozareniChanged();
+            if (!handlersAttached) checkBox_nullableSingleTextBoxDavka_ozareni.CheckedChanged += (object e, EventArgs o) =>
             {
                 labelDavka_ozareniError.Visible = nullableSingleTextBoxDavka_ozareni.Enabled = checkBox_nullableSingleTextBoxDavka_ozareni.Checked;
                 if (checkBox_nullableSingleTextBoxDavka_ozareni.Checked)
@@ -222,6 +223,7 @@ namespace Dasta4
                 else Model.davka_ozareni = null;
             };
             nullableSingleTextBoxDavka_ozareni.Enabled = checkBox_nullableSingleTextBoxDavka_ozareni.Checked = Model.davka_ozareni.HasValue;
+            handlersAttached = true;
             model.PropertyChanged += (object o, PropertyChangedEventArgs e) =>
             {
                 // kuzrdgeAny: "Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType"
