@@ -16,6 +16,8 @@ namespace Dasta4
     {
         private urn_cz__mzcr_ns_dasta_ds4_ds_ip.kvantitaType _Model;
         private ValidationProfile _Profile;
+        private bool _HandlersAttached;
+        private bool _Binding;
 
         /// <summary>
         /// Model of <see cref="obvaRel.Xsd"/> class
@@ -62,10 +64,11 @@ namespace Dasta4
             // time and the controls keep what the user typed.
             if (Model == model) return;
             Model = model;
+            _Binding = true;
             // The handler reads Model when clicked, not when attached. It shows the detail record
             // only if the flag has one, in a modal dialog that shares this panel's Profile and
             // Ctx.
-            linkLabelPriznak_RefResolver.Click += (o, e) =>
+            if (!_HandlersAttached) linkLabelPriznak_RefResolver.Click += (o, e) =>
             {
                 if (Model.priznak_RefResolver == null)
                     return;
@@ -80,42 +83,43 @@ namespace Dasta4
 
             // Each field's validation message is set from the model before the control is filled.
             SetValidationResult(Model.ValidateValue0, labelValue0Error);
-            // Only a present decimal is copied into the box. Whichever value is non-null decides
-            // which radio button starts checked and which input starts enabled.
-            if (Model.Value0 != null) nullableDecimalTextBoxValue0.Value = Model.Value0;
+            // The decimal is copied into the box, which is cleared when it is absent. Whichever
+            // value is non-null decides which radio button starts checked and which input starts enabled.
+            nullableDecimalTextBoxValue0.Value = Model.Value0;
             radioButton_nullableDecimalTextBoxValue0.Checked = nullableDecimalTextBoxValue0.Enabled = Model.Value0 != null;
-            nullableDecimalTextBoxValue0.TextChanged += (o, e) => NullableDecimalTextBoxValue0Changed();
-            nullableDecimalTextBoxValue0.KeyUp += (o, e) => NullableDecimalTextBoxValue0Changed();
+            if (!_HandlersAttached) nullableDecimalTextBoxValue0.TextChanged += (o, e) => NullableDecimalTextBoxValue0Changed();
+            if (!_HandlersAttached) nullableDecimalTextBoxValue0.KeyUp += (o, e) => NullableDecimalTextBoxValue0Changed();
 
             SetValidationResult(Model.ValidateValue1, labelValue1Error);
             textBoxValue1.Text = Model.Value1;
             radioButton_textBoxValue1.Checked = textBoxValue1.Enabled = Model.Value1 != null;
-            textBoxValue1.TextChanged += (o, e) => TextBoxValue1Changed();
-            textBoxValue1.KeyUp += (o, e) => TextBoxValue1Changed();
+            if (!_HandlersAttached) textBoxValue1.TextChanged += (o, e) => TextBoxValue1Changed();
+            if (!_HandlersAttached) textBoxValue1.KeyUp += (o, e) => TextBoxValue1Changed();
 
             SetValidationResult(Model.ValidateValue2, labelValue2Error);
             textBoxValue2.Text = Model.Value2;
             radioButton_textBoxValue2.Checked = textBoxValue2.Enabled = Model.Value2 != null;
-            textBoxValue2.TextChanged += (o, e) => TextBoxValue2Changed();
-            textBoxValue2.KeyUp += (o, e) => TextBoxValue2Changed();
+            if (!_HandlersAttached) textBoxValue2.TextChanged += (o, e) => TextBoxValue2Changed();
+            if (!_HandlersAttached) textBoxValue2.KeyUp += (o, e) => TextBoxValue2Changed();
 
             SetValidationResult(Model.ValidatePriznak, labelPriznakError);
             comboBoxTypedPriznak.DataSource = Model.priznak_ValueSet
                 .Select(o => new TextValue {Value = o.klic, Text = o.n55})
                 .ToArray();
             comboBoxTypedPriznak.SetValue(Model.priznak);
-            comboBoxTypedPriznak.TextChanged += (o, e) => ComboBoxTypedPriznakChanged();
-            comboBoxTypedPriznak.SelectedValueChanged += (o, e) => ComboBoxTypedPriznakChanged();
+            if (!_HandlersAttached) comboBoxTypedPriznak.TextChanged += (o, e) => ComboBoxTypedPriznakChanged();
+            if (!_HandlersAttached) comboBoxTypedPriznak.SelectedValueChanged += (o, e) => ComboBoxTypedPriznakChanged();
             // The CheckedChanged handlers are attached after the initial Checked states are set.
             // Attached earlier, binding would write back to the model and null the other two
             // values.
-            radioButton_nullableDecimalTextBoxValue0.CheckedChanged += (o, e) => RadioButton_nullableDecimalTextBoxValue0CheckedChanged();
-            radioButton_textBoxValue1.CheckedChanged += (o, e) => RadioButton_textBoxValue1CheckedChanged();
-            radioButton_textBoxValue2.CheckedChanged += (o, e) => RadioButton_textBoxValue2CheckedChanged();
+            if (!_HandlersAttached) radioButton_nullableDecimalTextBoxValue0.CheckedChanged += (o, e) => RadioButton_nullableDecimalTextBoxValue0CheckedChanged();
+            if (!_HandlersAttached) radioButton_textBoxValue1.CheckedChanged += (o, e) => RadioButton_textBoxValue1CheckedChanged();
+            if (!_HandlersAttached) radioButton_textBoxValue2.CheckedChanged += (o, e) => RadioButton_textBoxValue2CheckedChanged();
             // Each model change is copied into its control and revalidated. The control's
             // TextChanged then writes the same value back to the model.
             model.PropertyChanged += (o, e) =>
             {
+                if (model != Model) return;
                 if (e.PropertyName == "Value0")
                 {
                     nullableDecimalTextBoxValue0.Value = Model.Value0;
@@ -137,6 +141,8 @@ namespace Dasta4
                     SetValidationResult(Model.ValidatePriznak, labelPriznakError);
                 }
             };
+            _HandlersAttached = true;
+            _Binding = false;
             // Layout runs after all controls are filled, so sizes follow the bound content.
             VerticalFlowLayout.DoLayout(this);
             OnBound();
@@ -148,6 +154,7 @@ namespace Dasta4
         /// </summary>
         public void RadioButton_nullableDecimalTextBoxValue0CheckedChanged()
         {
+            if (_Binding) return;
             nullableDecimalTextBoxValue0.Enabled = nullableDecimalTextBoxValue0.Visible = radioButton_nullableDecimalTextBoxValue0.Checked;
             if (radioButton_nullableDecimalTextBoxValue0.Checked)
             {
@@ -164,6 +171,7 @@ namespace Dasta4
         /// </summary>
         public void RadioButton_textBoxValue1CheckedChanged()
         {
+            if (_Binding) return;
             textBoxValue1.Enabled = textBoxValue1.Visible = radioButton_textBoxValue1.Checked;
             if (radioButton_textBoxValue1.Checked)
             {
@@ -180,6 +188,7 @@ namespace Dasta4
         /// </summary>
         public void RadioButton_textBoxValue2CheckedChanged()
         {
+            if (_Binding) return;
             textBoxValue2.Enabled = textBoxValue2.Visible = radioButton_textBoxValue2.Checked;
             if (radioButton_textBoxValue2.Checked)
             {
@@ -193,12 +202,14 @@ namespace Dasta4
 
         public void NullableDecimalTextBoxValue0Changed()
         {
+            if (_Binding) return;
             Model.Value0 = nullableDecimalTextBoxValue0.Value;
             SetValidationResult(Model.ValidateValue0, labelValue0Error);
         }
 
         public void TextBoxValue1Changed()
         {
+            if (_Binding) return;
             // An empty box is stored as null, so an emptied field counts as absent rather than as
             // an empty string.
             Model.Value1 = textBoxValue1.Text == "" ? null : textBoxValue1.Text;
@@ -207,6 +218,7 @@ namespace Dasta4
 
         public void TextBoxValue2Changed()
         {
+            if (_Binding) return;
             // An empty box is stored as null, as for the first text form.
             Model.Value2 = textBoxValue2.Text == "" ? null : textBoxValue2.Text;
             SetValidationResult(Model.ValidateValue2, labelValue2Error);
@@ -214,6 +226,7 @@ namespace Dasta4
 
         public void ComboBoxTypedPriznakChanged()
         {
+            if (_Binding) return;
             // An empty selection is stored as null, so the flag is treated as unset.
             Model.priznak = comboBoxTypedPriznak.Value == "" ? null : comboBoxTypedPriznak.Value;
             SetValidationResult(Model.ValidatePriznak, labelPriznakError);
