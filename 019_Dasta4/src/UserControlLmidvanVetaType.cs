@@ -30,6 +30,8 @@ namespace Dasta4
 		public System.Windows.Forms.Label labelPlati_doError;
 		
 		private lmidvanVetaType boundModel;
+		private bool handlersAttached;
+		private bool loading;
 		///<summary>
 		///Datová věta lmidvan-vet-typ
 		///</summary>
@@ -81,6 +83,7 @@ namespace Dasta4
 			if (Model == model) return;
 			
 			Model = model;
+			loading = true;
 			
 			// Validation is shown as soon as the record is bound, so a missing required key is
 			// flagged before any edit.
@@ -88,18 +91,19 @@ namespace Dasta4
 			textBoxKlic.Text = Model.klic;
 			// Both TextChanged and KeyUp run the handler, so a key press that changes the text
 			// updates the model twice with the same value.
-			textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
-			textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
+			if (!handlersAttached) textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
+			if (!handlersAttached) textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
 			
 			SetValidationResult(Model.ValidateN32, labelN32Error);
 			textBoxN32.Text = Model.n32;
 			// The check box and enabled state are set before CheckedChanged is subscribed, so the
 			// initial state does not run the handler or write back to the model.
 			checkBox_textBoxN32.Checked = textBoxN32.Enabled = Model.n32 != null;
-			textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
-			textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
-			checkBox_textBoxN32.CheckedChanged += (e, o) =>
+			if (!handlersAttached) textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
+			if (!handlersAttached) textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
+			if (!handlersAttached) checkBox_textBoxN32.CheckedChanged += (e, o) =>
 			{
+				if (loading) return;
 				// The error label is shown only while the field is ticked, so an absent optional
 				// field never shows an error.
 				labelN32Error.Visible = textBoxN32.Enabled = checkBox_textBoxN32.Checked;
@@ -120,10 +124,11 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateN55, labelN55Error);
 			textBoxN55.Text = Model.n55;
 			checkBox_textBoxN55.Checked = textBoxN55.Enabled = Model.n55 != null;
-			textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
-			textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
-			checkBox_textBoxN55.CheckedChanged += (e, o) =>
+			if (!handlersAttached) textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
+			if (!handlersAttached) textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
+			if (!handlersAttached) checkBox_textBoxN55.CheckedChanged += (e, o) =>
 			{
+				if (loading) return;
 				labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked;
 				
 				if (checkBox_textBoxN55.Checked)
@@ -138,10 +143,11 @@ namespace Dasta4
 			SetValidationResult(Model.ValidatePoradi, labelPoradiError);
 			textBoxPoradi.Text = Model.poradi;
 			checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = Model.poradi != null;
-			textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
-			textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
-			checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
+			if (!handlersAttached) textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
+			if (!handlersAttached) textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
+			if (!handlersAttached) checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
 			{
+				if (loading) return;
 				labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
 				
 				if (checkBox_textBoxPoradi.Checked)
@@ -158,9 +164,10 @@ namespace Dasta4
 			// it was, and the picker is hidden instead.
 			if (Model.plati_od != null) nullableDatePickerPlati_od.Value = Model.plati_od.Value;
 			checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od != null;
-			nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
-			checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
+			if (!handlersAttached) nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
+			if (!handlersAttached) checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
 			{
+				if (loading) return;
 				labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
 				
 				if (checkBox_nullableDatePickerPlati_od.Checked)
@@ -175,9 +182,10 @@ namespace Dasta4
 			SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
 			if (Model.plati_do != null) nullableDatePickerPlati_do.Value = Model.plati_do.Value;
 			checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do != null;
-			nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
-			checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
+			if (!handlersAttached) nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
+			if (!handlersAttached) checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
 			{
+				if (loading) return;
 				labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
 				
 				if (checkBox_nullableDatePickerPlati_do.Checked)
@@ -231,6 +239,8 @@ namespace Dasta4
 			
 			// Layout runs after binding because the visibility of the pickers and error labels
 			// depends on which optional fields are present.
+			loading = false;
+			handlersAttached = true;
 			VerticalFlowLayout.DoLayout(this);
 			OnBound();
 		}
@@ -240,6 +250,7 @@ namespace Dasta4
 		///</summary>
 		public void TextBoxKlicChanged()
 		{
+			if (loading) return;
 			// An empty box is stored as null, so clearing the text removes the value instead of
 			// keeping an empty string.
 			Model.klic = textBoxKlic.Text == "" ? null : textBoxKlic.Text;
@@ -251,6 +262,7 @@ namespace Dasta4
 		///</summary>
 		public void TextBoxN32Changed()
 		{
+			if (loading) return;
 			Model.n32 = textBoxN32.Text == "" ? null : textBoxN32.Text;
 			// Typing into the box ticks the check box, and clearing it unticks it. Unticking
 			// raises CheckedChanged, which disables the box, hides the error label and nulls the
@@ -264,6 +276,7 @@ namespace Dasta4
 		///</summary>
 		public void TextBoxN55Changed()
 		{
+			if (loading) return;
 			Model.n55 = textBoxN55.Text == "" ? null : textBoxN55.Text;
 			checkBox_textBoxN55.Checked = Model.n55 != null;
 			SetValidationResult(Model.ValidateN55, labelN55Error);
@@ -274,6 +287,7 @@ namespace Dasta4
 		///</summary>
 		public void TextBoxPoradiChanged()
 		{
+			if (loading) return;
 			Model.poradi = textBoxPoradi.Text == "" ? null : textBoxPoradi.Text;
 			checkBox_textBoxPoradi.Checked = Model.poradi != null;
 			SetValidationResult(Model.ValidatePoradi, labelPoradiError);
@@ -284,6 +298,7 @@ namespace Dasta4
 		///</summary>
 		public void NullableDatePickerPlati_odChanged()
 		{
+			if (loading) return;
 			// The picker value goes into the model unchanged, and a null from the picker unticks
 			// the date's check box.
 			Model.plati_od = nullableDatePickerPlati_od.Value;
@@ -296,6 +311,7 @@ namespace Dasta4
 		///</summary>
 		public void NullableDatePickerPlati_doChanged()
 		{
+			if (loading) return;
 			Model.plati_do = nullableDatePickerPlati_do.Value;
 			checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do != null;
 			SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
