@@ -36,6 +36,9 @@ public class UserControlLmphknVetaType: UserControlBaseWithCtx<Ctx> {
   public System.Windows.Forms.Label labelPlati_doError;
 
   lmphknVetaType kmt;
+  bool binding;
+  bool handlersAttached;
+  System.ComponentModel.PropertyChangedEventHandler modelChanged;
   
   public lmphknVetaType Model {
     get=>kmt; set=>kmt=value; }
@@ -60,15 +63,17 @@ public class UserControlLmphknVetaType: UserControlBaseWithCtx<Ctx> {
     // Cast to object so this is a pure reference test that ignores any overloaded ==. Binding the
     // same record again returns here and attaches no second set of handlers.
     if ((object)Model==(object)model) return;
+    if (modelChanged!=null) Model.PropertyChanged-=modelChanged;
+    binding=true;
     Model=model;
   
     SetValidationResult(Model.ValidateKlic, labelKlicError);
-    // The text is loaded before the TextChanged and KeyUp handlers are attached, so loading it
+    // The text is loaded while binding is set, so the change handlers return early and loading it
     // does not write back into the model.
     textBoxKlic.Text=Model.klic;
-    textBoxKlic.TextChanged+=(o, e) =>
+    if (!handlersAttached) textBoxKlic.TextChanged+=(o, e) =>
       TextBoxKlicChanged();
-    textBoxKlic.KeyUp+=(o, e) =>
+    if (!handlersAttached) textBoxKlic.KeyUp+=(o, e) =>
       TextBoxKlicChanged();
   
     SetValidationResult(Model.ValidateN32, labelN32Error);
@@ -79,13 +84,13 @@ public class UserControlLmphknVetaType: UserControlBaseWithCtx<Ctx> {
     checkBox_textBoxN32.Checked=
     textBoxN32.Enabled=
     givenValue=!(Model.n32==null);
-    textBoxN32.TextChanged+=(o, e) =>
+    if (!handlersAttached) textBoxN32.TextChanged+=(o, e) =>
       TextBoxN32Changed();
-    textBoxN32.KeyUp+=(o, e) =>
+    if (!handlersAttached) textBoxN32.KeyUp+=(o, e) =>
       TextBoxN32Changed();
     // Unticking sets n32 to null. Ticking copies the box text as it stands, so ticking an empty
     // box stores "" rather than null, unlike TextBoxN32Changed.
-    checkBox_textBoxN32.CheckedChanged+=delegate {
+    if (!handlersAttached) checkBox_textBoxN32.CheckedChanged+=delegate {
       labelN32Error.Visible=textBoxN32.Enabled=
         checkBox_textBoxN32.Checked;
       if (checkBox_textBoxN32.Checked) {
@@ -105,11 +110,11 @@ public class UserControlLmphknVetaType: UserControlBaseWithCtx<Ctx> {
     checkBox_textBoxN55.Checked=
     textBoxN55.Enabled=
     givenValue=!(Model.n55==null);
-    textBoxN55.TextChanged+=(o, e) =>
+    if (!handlersAttached) textBoxN55.TextChanged+=(o, e) =>
       TextBoxN55Changed();
-    textBoxN55.KeyUp+=(o, e) =>
+    if (!handlersAttached) textBoxN55.KeyUp+=(o, e) =>
       TextBoxN55Changed();
-    checkBox_textBoxN55.CheckedChanged+=delegate {
+    if (!handlersAttached) checkBox_textBoxN55.CheckedChanged+=delegate {
       labelN55Error.Visible=textBoxN55.Enabled=
         checkBox_textBoxN55.Checked;
       if (checkBox_textBoxN55.Checked) {
@@ -127,11 +132,11 @@ public class UserControlLmphknVetaType: UserControlBaseWithCtx<Ctx> {
     checkBox_textBoxPoradi.Checked=
     textBoxPoradi.Enabled=
     givenValue=!(Model.poradi==null);
-    textBoxPoradi.TextChanged+=(o, e) =>
+    if (!handlersAttached) textBoxPoradi.TextChanged+=(o, e) =>
       TextBoxPoradiChanged();
-    textBoxPoradi.KeyUp+=(o, e) =>
+    if (!handlersAttached) textBoxPoradi.KeyUp+=(o, e) =>
       TextBoxPoradiChanged();
-    checkBox_textBoxPoradi.CheckedChanged+=delegate {
+    if (!handlersAttached) checkBox_textBoxPoradi.CheckedChanged+=delegate {
       labelPoradiError.Visible=textBoxPoradi.Enabled=
         checkBox_textBoxPoradi.Checked;
       if (checkBox_textBoxPoradi.Checked) {
@@ -152,9 +157,9 @@ public class UserControlLmphknVetaType: UserControlBaseWithCtx<Ctx> {
     // Date pickers are hidden rather than disabled when the field is off, unlike the text boxes.
     checkBox_nullableDatePickerPlati_od.Checked=nullableDatePickerPlati_od.Visible=
     givenValue=Model.plati_od.HasValue;
-    nullableDatePickerPlati_od.ValueChanged+=(o, e) =>
+    if (!handlersAttached) nullableDatePickerPlati_od.ValueChanged+=(o, e) =>
       NullableDatePickerPlati_odChanged();
-    checkBox_nullableDatePickerPlati_od.CheckedChanged+=delegate {
+    if (!handlersAttached) checkBox_nullableDatePickerPlati_od.CheckedChanged+=delegate {
       labelPlati_odError.Visible=nullableDatePickerPlati_od.Visible=
         checkBox_nullableDatePickerPlati_od.Checked;
       if (checkBox_nullableDatePickerPlati_od.Checked) {
@@ -171,9 +176,9 @@ public class UserControlLmphknVetaType: UserControlBaseWithCtx<Ctx> {
       nullableDatePickerPlati_do.Value=Model.plati_do.Value;
     checkBox_nullableDatePickerPlati_do.Checked=nullableDatePickerPlati_do.Visible=
     givenValue=Model.plati_do.HasValue;
-    nullableDatePickerPlati_do.ValueChanged+=(o, e) =>
+    if (!handlersAttached) nullableDatePickerPlati_do.ValueChanged+=(o, e) =>
       NullableDatePickerPlati_doChanged();
-    checkBox_nullableDatePickerPlati_do.CheckedChanged+=delegate {
+    if (!handlersAttached) checkBox_nullableDatePickerPlati_do.CheckedChanged+=delegate {
       labelPlati_doError.Visible=nullableDatePickerPlati_do.Visible=
         checkBox_nullableDatePickerPlati_do.Checked;
       if (checkBox_nullableDatePickerPlati_do.Checked) {
@@ -187,7 +192,7 @@ public class UserControlLmphknVetaType: UserControlBaseWithCtx<Ctx> {
     
     // This keeps the controls in step when the record is changed from elsewhere. Setting Text here
     // raises TextChanged, which stores the same value back into the model.
-    Model.PropertyChanged+=(o, e) => {
+    modelChanged=(o, e) => {
       if (e.PropertyName=="klic") {
         textBoxKlic.Text=Model.klic;
         SetValidationResult(Model.ValidateKlic, labelKlicError);
@@ -214,6 +219,9 @@ public class UserControlLmphknVetaType: UserControlBaseWithCtx<Ctx> {
       }
     };
     
+    Model.PropertyChanged+=modelChanged;
+    handlersAttached=true;
+    binding=false;
     // Layout runs after every control's visibility is final, because hidden pickers change the
     // flow.
     VerticalFlowLayout.DoLayout(this);
@@ -221,6 +229,7 @@ public class UserControlLmphknVetaType: UserControlBaseWithCtx<Ctx> {
   }
   
   public void TextBoxKlicChanged() {
+    if (binding) return;
     // An empty box is stored as null, so clearing klic means no value rather than an empty string.
     Model.klic=
       textBoxKlic.Text==""?null:textBoxKlic.Text;
@@ -228,6 +237,7 @@ public class UserControlLmphknVetaType: UserControlBaseWithCtx<Ctx> {
   }
   
   public void TextBoxN32Changed() {
+    if (binding) return;
     Model.n32=
       textBoxN32.Text==""?null:textBoxN32.Text;
     // Clearing the text unticks the box. CheckedChanged then disables the box, hides the error
@@ -238,6 +248,7 @@ public class UserControlLmphknVetaType: UserControlBaseWithCtx<Ctx> {
   }
   
   public void TextBoxN55Changed() {
+    if (binding) return;
     Model.n55=
       textBoxN55.Text==""?null:textBoxN55.Text;
     // Same as n32: clearing n55 unticks and disables its box.
@@ -247,6 +258,7 @@ public class UserControlLmphknVetaType: UserControlBaseWithCtx<Ctx> {
   }
   
   public void TextBoxPoradiChanged() {
+    if (binding) return;
     Model.poradi=
       textBoxPoradi.Text==""?null:textBoxPoradi.Text;
     // Same as n32: clearing poradi unticks and disables its box.
