@@ -225,6 +225,9 @@ public class UserControlLockolVetaType : UserControlBaseWithCtx<Ctx>
 #endregion
 
 	private lockolVetaType model = null;
+	private bool handlersAttached = false;
+	private bool loading = false;
+	private PropertyChangedEventHandler modelPropertyChanged = null;
 	public lockolVetaType Model { get { return this.model; } set { this.model = value; } }
 	/// <summary>
 	/// This is null until Bind is called.
@@ -248,26 +251,29 @@ public class UserControlLockolVetaType : UserControlBaseWithCtx<Ctx>
 		// Binding the same instance again does nothing, so its handlers are not subscribed a
 		// second time.
 		if (this.Model == model) return;
+		if (this.Model != null) this.Model.PropertyChanged -= this.modelPropertyChanged;
 		this.Model = model;
+		this.loading = true;
 
 		this.SetValidationResult(this.Model.ValidateKlic, this.labelKlicError);
 		this.textBoxKlic.Text = Model.klic;
-		this.textBoxKlic.TextChanged += (o, e) => this.TextBoxKlicChanged();
-		this.textBoxKlic.KeyUp += (o, e) => this.TextBoxKlicChanged();
+		if (!this.handlersAttached) this.textBoxKlic.TextChanged += (o, e) => this.TextBoxKlicChanged();
+		if (!this.handlersAttached) this.textBoxKlic.KeyUp += (o, e) => this.TextBoxKlicChanged();
 
 		this.SetValidationResult(this.Model.ValidateN32, this.labelN32Error);
-		// The text is set before TextChanged is subscribed, so loading the model does not write
-		// back into it. Without this, a null value would be rewritten through the empty-to-null
-		// conversion.
+		// The text is set before TextChanged is subscribed or while its handler is suppressed, so
+		// loading the model does not write back into it. Without this, a null value would be
+		// rewritten through the empty-to-null conversion.
 		this.textBoxN32.Text = Model.n32;
-		// This runs before the CheckedChanged handler is attached, so the initial state does not
-		// push the textbox contents into the model.
+		// This runs before the CheckedChanged handler is attached or while it is suppressed, so the
+		// initial state does not push the textbox contents into the model.
 		this.checkBox_textBoxN32.Checked = this.textBoxN32.Enabled = Model.n32 != null;
-		this.textBoxN32.TextChanged += (o, e) => this.TextBoxN32Changed();
-		this.textBoxN32.KeyUp += (o, e) => this.TextBoxN32Changed();
-		this.checkBox_textBoxN32.CheckedChanged += (o, e) =>
+		if (!this.handlersAttached) this.textBoxN32.TextChanged += (o, e) => this.TextBoxN32Changed();
+		if (!this.handlersAttached) this.textBoxN32.KeyUp += (o, e) => this.TextBoxN32Changed();
+		if (!this.handlersAttached) this.checkBox_textBoxN32.CheckedChanged += (o, e) =>
 		{
 			this.labelN32Error.Visible = this.textBoxN32.Enabled = this.checkBox_textBoxN32.Checked;
+			if (this.loading) return;
 
 			if (this.checkBox_textBoxN32.Checked)
 			{
@@ -285,11 +291,12 @@ public class UserControlLockolVetaType : UserControlBaseWithCtx<Ctx>
 		this.SetValidationResult(this.Model.ValidateN55, this.labelN55Error);
 		this.textBoxN55.Text = Model.n55;
 		this.checkBox_textBoxN55.Checked = this.textBoxN55.Enabled = Model.n55 != null;
-		this.textBoxN55.TextChanged += (o, e) => this.TextBoxN55Changed();
-		this.textBoxN55.KeyUp += (o, e) => this.TextBoxN55Changed();
-		this.checkBox_textBoxN55.CheckedChanged += (o, e) =>
+		if (!this.handlersAttached) this.textBoxN55.TextChanged += (o, e) => this.TextBoxN55Changed();
+		if (!this.handlersAttached) this.textBoxN55.KeyUp += (o, e) => this.TextBoxN55Changed();
+		if (!this.handlersAttached) this.checkBox_textBoxN55.CheckedChanged += (o, e) =>
 		{
 			this.labelN55Error.Visible = this.textBoxN55.Enabled = this.checkBox_textBoxN55.Checked;
+			if (this.loading) return;
 
 			if (this.checkBox_textBoxN55.Checked)
 			{
@@ -303,11 +310,12 @@ public class UserControlLockolVetaType : UserControlBaseWithCtx<Ctx>
 		this.SetValidationResult(this.Model.ValidatePoradi, this.labelPoradiError);
 		this.textBoxPoradi.Text = Model.poradi;
 		this.checkBox_textBoxPoradi.Checked = this.textBoxPoradi.Enabled = Model.poradi != null;
-		this.textBoxPoradi.TextChanged += (o, e) => this.TextBoxPoradiChanged();
-		this.textBoxPoradi.KeyUp += (o, e) => this.TextBoxPoradiChanged();
-		this.checkBox_textBoxPoradi.CheckedChanged += (o, e) =>
+		if (!this.handlersAttached) this.textBoxPoradi.TextChanged += (o, e) => this.TextBoxPoradiChanged();
+		if (!this.handlersAttached) this.textBoxPoradi.KeyUp += (o, e) => this.TextBoxPoradiChanged();
+		if (!this.handlersAttached) this.checkBox_textBoxPoradi.CheckedChanged += (o, e) =>
 		{
 			this.labelPoradiError.Visible = this.textBoxPoradi.Enabled = this.checkBox_textBoxPoradi.Checked;
+			if (this.loading) return;
 
 			if (this.checkBox_textBoxPoradi.Checked)
 			{
@@ -324,10 +332,11 @@ public class UserControlLockolVetaType : UserControlBaseWithCtx<Ctx>
 		if (Model.plati_od != null) this.nullableDatePickerPlati_od.Value = Model.plati_od.Value;
 		// Date fields are hidden rather than disabled when unchecked, unlike the text fields.
 		this.checkBox_nullableDatePickerPlati_od.Checked = this.nullableDatePickerPlati_od.Visible = Model.plati_od != null;
-		this.nullableDatePickerPlati_od.ValueChanged += (o, e) => this.NullableDatePickerPlati_odChanged();
-		this.checkBox_nullableDatePickerPlati_od.CheckedChanged += (o, e) =>
+		if (!this.handlersAttached) this.nullableDatePickerPlati_od.ValueChanged += (o, e) => this.NullableDatePickerPlati_odChanged();
+		if (!this.handlersAttached) this.checkBox_nullableDatePickerPlati_od.CheckedChanged += (o, e) =>
 		{
 			this.labelPlati_odError.Visible = this.nullableDatePickerPlati_od.Visible = this.checkBox_nullableDatePickerPlati_od.Checked;
+			if (this.loading) return;
 
 			if (this.checkBox_nullableDatePickerPlati_od.Checked)
 			{
@@ -341,10 +350,11 @@ public class UserControlLockolVetaType : UserControlBaseWithCtx<Ctx>
 		this.SetValidationResult(this.Model.ValidatePlati_do, this.labelPlati_doError);
 		if (Model.plati_do != null) this.nullableDatePickerPlati_do.Value = Model.plati_do.Value;
 		this.checkBox_nullableDatePickerPlati_do.Checked = this.nullableDatePickerPlati_do.Visible = Model.plati_do != null;
-		this.nullableDatePickerPlati_do.ValueChanged += (o, e) => this.NullableDatePickerPlati_doChanged();
-		this.checkBox_nullableDatePickerPlati_do.CheckedChanged += (o, e) =>
+		if (!this.handlersAttached) this.nullableDatePickerPlati_do.ValueChanged += (o, e) => this.NullableDatePickerPlati_doChanged();
+		if (!this.handlersAttached) this.checkBox_nullableDatePickerPlati_do.CheckedChanged += (o, e) =>
 		{
 			this.labelPlati_doError.Visible = this.nullableDatePickerPlati_do.Visible = this.checkBox_nullableDatePickerPlati_do.Checked;
+			if (this.loading) return;
 
 			if (this.checkBox_nullableDatePickerPlati_do.Checked)
 			{
@@ -358,7 +368,7 @@ public class UserControlLockolVetaType : UserControlBaseWithCtx<Ctx>
 		// Model changes made elsewhere update the control. Setting Text or Value to what it
 		// already holds raises no change event, so a write-back from the handlers below does not
 		// loop.
-		model.PropertyChanged += (o, e) =>
+		this.modelPropertyChanged = (o, e) =>
 		{
 			if (e.PropertyName == "klic")
 			{
@@ -391,6 +401,9 @@ public class UserControlLockolVetaType : UserControlBaseWithCtx<Ctx>
 				this.SetValidationResult(this.Model.ValidatePlati_do, this.labelPlati_doError);
 			}
 		};
+		model.PropertyChanged += this.modelPropertyChanged;
+		this.handlersAttached = true;
+		this.loading = false;
 
 		// Layout runs after the visibility of the date pickers is settled, so hidden rows are
 		// arranged correctly.
@@ -400,6 +413,7 @@ public class UserControlLockolVetaType : UserControlBaseWithCtx<Ctx>
 
 	public void TextBoxKlicChanged()
 	{
+		if (this.loading) return;
 		// An empty key is stored as null, so "" and a cleared field validate the same way.
 		this.Model.klic = this.textBoxKlic.Text == "" ? null : this.textBoxKlic.Text;
 		this.SetValidationResult(this.Model.ValidateKlic, this.labelKlicError);
@@ -407,6 +421,7 @@ public class UserControlLockolVetaType : UserControlBaseWithCtx<Ctx>
 
 	public void TextBoxN32Changed()
 	{
+		if (this.loading) return;
 		// Clearing the text sets the model value to null and unchecks the box. The CheckedChanged
 		// handler then disables the textbox and hides the error label, so emptying an optional
 		// field switches it off.
@@ -417,6 +432,7 @@ public class UserControlLockolVetaType : UserControlBaseWithCtx<Ctx>
 
 	public void TextBoxN55Changed()
 	{
+		if (this.loading) return;
 		this.Model.n55 = this.textBoxN55.Text == "" ? null : this.textBoxN55.Text;
 		this.checkBox_textBoxN55.Checked = this.Model.n55 != null;
 		this.SetValidationResult(this.Model.ValidateN55, this.labelN55Error);
@@ -424,6 +440,7 @@ public class UserControlLockolVetaType : UserControlBaseWithCtx<Ctx>
 
 	public void TextBoxPoradiChanged()
 	{
+		if (this.loading) return;
 		this.Model.poradi = this.textBoxPoradi.Text == "" ? null : this.textBoxPoradi.Text;
 		this.checkBox_textBoxPoradi.Checked = this.Model.poradi != null;
 		this.SetValidationResult(this.Model.ValidatePoradi, this.labelPoradiError);
@@ -431,6 +448,7 @@ public class UserControlLockolVetaType : UserControlBaseWithCtx<Ctx>
 
 	public void NullableDatePickerPlati_odChanged()
 	{
+		if (this.loading) return;
 		// The picker value goes to the model as is. A null value unchecks the box, and that hides
 		// the picker.
 		this.Model.plati_od = this.nullableDatePickerPlati_od.Value;
@@ -440,6 +458,7 @@ public class UserControlLockolVetaType : UserControlBaseWithCtx<Ctx>
 
 	public void NullableDatePickerPlati_doChanged()
 	{
+		if (this.loading) return;
 		this.Model.plati_do = this.nullableDatePickerPlati_do.Value;
 		this.checkBox_nullableDatePickerPlati_do.Checked = this.Model.plati_do != null;
 		this.SetValidationResult(this.Model.ValidatePlati_do, this.labelPlati_doError);
