@@ -54,6 +54,7 @@ namespace Dasta4
 
     private urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopType _model;
     private ValidationProfile _profile;
+    private bool _detailLinksAttached;
 
     #region CODE
 
@@ -72,6 +73,9 @@ namespace Dasta4
       // a different model is passed in.
       if (Model == model) return;
       Model = model;
+      if (!_detailLinksAttached)
+      {
+      _detailLinksAttached = true;
       // The dialog edits the same lopAny instance the model holds, so changes made there land in
       // this model directly. With no block present, the click does nothing.
       linkLabelExLopAny.Click += (o, e) =>
@@ -122,6 +126,7 @@ namespace Dasta4
         var dlg = new FormDialog(input) { Text = "specifikace procedury (v případě zástupné procedury) - klíč" };
         dlg.ShowDialog();
       };
+      }
       if (Model.lopAny != null)
       {
         linkLabelExLopAny.BindExact(Model.lopAny);
