@@ -29,6 +29,8 @@ namespace Dasta4 {
 		public System.Windows.Forms.Label labelUpresneniError;
 
 		Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopokType Model_;
+		System.ComponentModel.PropertyChangedEventHandler modelPropertyChanged_;
+		System.ComponentModel.INotifyPropertyChanged boundModel_;
 		public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopokType Model { get { return Model_; } set { Model_ = value; } }
 		public override IValidatable Validatable { get {
 			return Model;
@@ -47,16 +49,18 @@ namespace Dasta4 {
 		}
 
 		public void BindExact(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopokType model) {
-			// Binding the model already shown does nothing. Handlers are attached only when a
-			// different model is bound.
+			// Binding the model already shown does nothing. Control handlers are attached on the
+			// first bind only; later binds move the model listener to the new model.
 			if (Model == model) return;
+			if (boundModel_ != null) boundModel_.PropertyChanged -= modelPropertyChanged_;
+			bool firstBind = modelPropertyChanged_ == null;
 			Model = model;
 
 			// bind elements
 			// .lopokAny
 			#region
 			checkBox_linkLabelExLopokAny.Checked = linkLabelExLopokAny.Visible = (Model.lopokAny != null);
-			linkLabelExLopokAny.Click += (object o, EventArgs e) => {
+			if (firstBind) linkLabelExLopokAny.Click += (object o, EventArgs e) => {
 				// With the block switched off there is nothing to show, so the link does nothing.
 				if (Model.lopokAny == null) return;
 
@@ -74,7 +78,7 @@ namespace Dasta4 {
 			if (Model.lopokAny != null) {
 				linkLabelExLopokAny.BindExact(Model.lopokAny);
 			}
-			checkBox_linkLabelExLopokAny.CheckedChanged += (object o, EventArgs e) => {
+			if (firstBind) checkBox_linkLabelExLopokAny.CheckedChanged += (object o, EventArgs e) => {
 				if (checkBox_linkLabelExLopokAny.Checked) {
 					linkLabelExLopokAny.Visible = true;
 					// Re-ticking reuses the block the link label was last bound to, so switching
@@ -101,9 +105,9 @@ namespace Dasta4 {
 				.ToArray();
 			;
 			comboBoxTypedObj_mv_kod.SetValue(Model.obj_mv_kod);
-			comboBoxTypedObj_mv_kod.TextChanged += (object o, EventArgs e) => ComboBoxTypedObj_mv_kodChanged();
-			comboBoxTypedObj_mv_kod.SelectedValueChanged += (object o, EventArgs e) => ComboBoxTypedObj_mv_kodChanged();
-			linkLabelObj_mv_kod_RefResolver.Click += (object o, EventArgs e) => {
+			if (firstBind) comboBoxTypedObj_mv_kod.TextChanged += (object o, EventArgs e) => ComboBoxTypedObj_mv_kodChanged();
+			if (firstBind) comboBoxTypedObj_mv_kod.SelectedValueChanged += (object o, EventArgs e) => ComboBoxTypedObj_mv_kodChanged();
+			if (firstBind) linkLabelObj_mv_kod_RefResolver.Click += (object o, EventArgs e) => {
 				// The link does nothing when the code has no resolved list entry.
 				if (Model.obj_mv_kod_RefResolver == null) return;
 
@@ -126,11 +130,11 @@ namespace Dasta4 {
 			textBoxObj_mv_text.Text = Model.obj_mv_text;
 			// The text box is enabled exactly when the model holds text, empty or not.
 			checkBox_textBoxObj_mv_text.Checked = textBoxObj_mv_text.Enabled = (Model.obj_mv_text != null);
-			textBoxObj_mv_text.TextChanged += (object o, EventArgs e) => TextBoxObj_mv_textChanged();
+			if (firstBind) textBoxObj_mv_text.TextChanged += (object o, EventArgs e) => TextBoxObj_mv_textChanged();
 			// KeyUp is handled as well as TextChanged, so the model and the validation label
 			// follow every keystroke.
-			textBoxObj_mv_text.KeyUp += (object o, KeyEventArgs e) => TextBoxObj_mv_textChanged();
-			checkBox_textBoxObj_mv_text.CheckedChanged += (object o, EventArgs e) => {
+			if (firstBind) textBoxObj_mv_text.KeyUp += (object o, KeyEventArgs e) => TextBoxObj_mv_textChanged();
+			if (firstBind) checkBox_textBoxObj_mv_text.CheckedChanged += (object o, EventArgs e) => {
 				// The error label is hidden while the field is switched off, because a null value
 				// has nothing to report.
 				labelObj_mv_textError.Visible = textBoxObj_mv_text.Enabled = checkBox_textBoxObj_mv_text.Checked;
@@ -147,9 +151,9 @@ namespace Dasta4 {
 			SetValidationResult(Model.ValidateUpresneni, labelUpresneniError);
 			textBoxUpresneni.Text = Model.upresneni;
 			checkBox_textBoxUpresneni.Checked = textBoxUpresneni.Enabled = (Model.upresneni != null);
-			textBoxUpresneni.TextChanged += (object o, EventArgs e) => TextBoxUpresneniChanged();
-			textBoxUpresneni.KeyUp += (object o, KeyEventArgs e) => TextBoxUpresneniChanged();
-			checkBox_textBoxUpresneni.CheckedChanged += (object o, EventArgs e) => {
+			if (firstBind) textBoxUpresneni.TextChanged += (object o, EventArgs e) => TextBoxUpresneniChanged();
+			if (firstBind) textBoxUpresneni.KeyUp += (object o, KeyEventArgs e) => TextBoxUpresneniChanged();
+			if (firstBind) checkBox_textBoxUpresneni.CheckedChanged += (object o, EventArgs e) => {
 				labelUpresneniError.Visible = textBoxUpresneni.Enabled = checkBox_textBoxUpresneni.Checked;
 				if (checkBox_textBoxUpresneni.Checked) {
 					Model.upresneni = textBoxUpresneni.Text;
@@ -160,7 +164,7 @@ namespace Dasta4 {
 			#endregion
 
 			// propagate "PropertyChanged" from the model to update the widgets
-			((System.ComponentModel.INotifyPropertyChanged)model).PropertyChanged += (o, e) => {
+			if (firstBind) modelPropertyChanged_ = (o, e) => {
 				if (e.PropertyName == "lopokAny") {
 					checkBox_linkLabelExLopokAny.Checked = (Model.lopokAny != null);
 					if (Model.lopokAny != null) linkLabelExLopokAny.BindExact(Model.lopokAny);
@@ -180,6 +184,8 @@ namespace Dasta4 {
 					SetValidationResult(Model.ValidateUpresneni, labelUpresneniError);
 				}
 			};
+			boundModel_ = (System.ComponentModel.INotifyPropertyChanged)model;
+			boundModel_.PropertyChanged += modelPropertyChanged_;
 
 			// Layout runs after all values are set, so the positions reflect the final visibility
 			// of each control.
