@@ -15,6 +15,8 @@ namespace Dasta4
     public class UserControlLoupVetaType : UserControlBaseWithCtx<Ctx>
     {
         private loupVetaType __model;
+        private PropertyChangedEventHandler __modelChanged;
+        private bool __wired, __loading;
         public loupVetaType Model { get { return __model; } set { __model = value; } }
         
         /// <summary>
@@ -35,8 +37,8 @@ namespace Dasta4
         /// </summary>
         public override void Bind(IValidatable model) { BindExact((loupVetaType)model); }
         /// <summary>
-        /// Loads the record into the controls and then wires the handlers. Each field is filled
-        /// before its handlers are attached, so loading does not write the values back into the
+        /// Loads the record into the controls and then wires the handlers once. The handlers are
+        /// ignored while a record is loading, so loading does not write the values back into the
         /// record.
         /// </summary>
         public void BindExact(loupVetaType model)
@@ -46,25 +48,28 @@ namespace Dasta4
             // second time.
             if (Model == model)
                 return;
+            if (Model != null) Model.PropertyChanged -= __modelChanged;
             Model = model;
+            __loading = true;
             SetValidationResult(Model.ValidateKlic, labelKlicError);
             textBoxKlic.Text = Model.klic;
             // Both TextChanged and KeyUp call the same handler, so the record is also rewritten on
             // key releases that do not change the text.
-            textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
-            textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
+            if (!__wired) textBoxKlic.TextChanged += (o, e) => { if (!__loading) TextBoxKlicChanged(); };
+            if (!__wired) textBoxKlic.KeyUp += (o, e) => { if (!__loading) TextBoxKlicChanged(); };
             SetValidationResult(Model.ValidateN32, labelN32Error);
             textBoxN32.Text = Model.n32;
             // The checkbox is set before its CheckedChanged handler exists, so this initial state
             // does not write to the record.
             checkBox_textBoxN32.Checked = textBoxN32.Enabled = Model.n32 != null;
-            textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
-            textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
+            if (!__wired) textBoxN32.TextChanged += (o, e) => { if (!__loading) TextBoxN32Changed(); };
+            if (!__wired) textBoxN32.KeyUp += (o, e) => { if (!__loading) TextBoxN32Changed(); };
             // Checking the box copies the current text into the record and focuses the field.
             // Unchecking sets the record's value to null, and the text stays in the box. The error
             // label is shown only while the field is enabled.
-            checkBox_textBoxN32.CheckedChanged += (e, o) =>
+            if (!__wired) checkBox_textBoxN32.CheckedChanged += (e, o) =>
             {
+                if (__loading) return;
                 labelN32Error.Visible = textBoxN32.Enabled = checkBox_textBoxN32.Checked;
                 if (checkBox_textBoxN32.Checked)
                 {
@@ -80,10 +85,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidateN55, labelN55Error);
             textBoxN55.Text = Model.n55;
             checkBox_textBoxN55.Checked = textBoxN55.Enabled = Model.n55 != null;
-            textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
-            textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
-            checkBox_textBoxN55.CheckedChanged += (e, o) =>
+            if (!__wired) textBoxN55.TextChanged += (o, e) => { if (!__loading) TextBoxN55Changed(); };
+            if (!__wired) textBoxN55.KeyUp += (o, e) => { if (!__loading) TextBoxN55Changed(); };
+            if (!__wired) checkBox_textBoxN55.CheckedChanged += (e, o) =>
             {
+                if (__loading) return;
                 labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked;
                 if (checkBox_textBoxN55.Checked)
                 {
@@ -99,10 +105,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidatePoradi, labelPoradiError);
             textBoxPoradi.Text = Model.poradi;
             checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = Model.poradi != null;
-            textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
-            textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
-            checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
+            if (!__wired) textBoxPoradi.TextChanged += (o, e) => { if (!__loading) TextBoxPoradiChanged(); };
+            if (!__wired) textBoxPoradi.KeyUp += (o, e) => { if (!__loading) TextBoxPoradiChanged(); };
+            if (!__wired) checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
             {
+                if (__loading) return;
                 labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
                 if (checkBox_textBoxPoradi.Checked)
                 {
@@ -121,9 +128,10 @@ namespace Dasta4
             if (Model.plati_od != null) nullableDatePickerPlati_od.Value = Model.plati_od.Value;
             // Date fields are hidden rather than disabled when unchecked.
             checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od != null;
-            nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
-            checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
+            if (!__wired) nullableDatePickerPlati_od.ValueChanged += (o, e) => { if (!__loading) NullableDatePickerPlati_odChanged(); };
+            if (!__wired) checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
             {
+                if (__loading) return;
                 labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
                 if (checkBox_nullableDatePickerPlati_od.Checked)
                 {
@@ -139,9 +147,10 @@ namespace Dasta4
             SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
             if (Model.plati_do != null) nullableDatePickerPlati_do.Value = Model.plati_do.Value;
             checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do != null;
-            nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
-            checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
+            if (!__wired) nullableDatePickerPlati_do.ValueChanged += (o, e) => { if (!__loading) NullableDatePickerPlati_doChanged(); };
+            if (!__wired) checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
             {
+                if (__loading) return;
                 labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
                 if (checkBox_nullableDatePickerPlati_do.Checked)
                 {
@@ -154,10 +163,12 @@ namespace Dasta4
                 }
             };
             nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do != null;
+            __loading = false;
+            __wired = true;
             // Keeps the controls in step with changes made to the record from outside. Setting a
             // control from the record raises its change handler, which writes the same value back
             // and validates again.
-            model.PropertyChanged += (o, e) =>
+            model.PropertyChanged += __modelChanged = (o, e) =>
             {
                 if (e.PropertyName == "klic")
                 {
