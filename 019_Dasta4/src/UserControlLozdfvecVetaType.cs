@@ -14,6 +14,9 @@ public class UserControlLozdfvecVetaType: UserControlBaseWithCtx<Ctx>
 public lozdfvecVetaType Model { get; set; }
 public override IValidatable Validatable { get { return Model; } }
 private ValidationProfile sd_Profile;
+private bool sd_Loading;
+private bool sd_Bound;
+private System.ComponentModel.PropertyChangedEventHandler sd_ModelChanged;
 public override ValidationProfile Profile { get { return sd_Profile; } set { sd_Profile = value; } }
 
 public UserControlLozdfvecVetaType()
@@ -36,15 +39,17 @@ public void BindExact(lozdfvecVetaType model)
 // Returning for the same record keeps this set of handlers from being attached a second time to
 // the same controls.
 if (this.Model == model) return;
+if (this.Model != null) this.Model.PropertyChanged -= sd_ModelChanged;
 this.Model = model;
+sd_Loading = true;
 
 SetValidationResult(new Action<ValidationContext, string>(Model.ValidateKlic), labelKlicError);
 
 textBoxKlic.Text = Model.klic;
 // KeyUp runs the same update as TextChanged. Running it twice per keystroke only repeats the same
 // assignment and validation.
-textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
-textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
+if (!sd_Bound) textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
+if (!sd_Bound) textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
 
 SetValidationResult(new Action<ValidationContext, string>(Model.ValidateN32), labelN32Error);
 
@@ -53,11 +58,12 @@ SetValidationResult(new Action<ValidationContext, string>(Model.ValidateN32), la
 textBoxN32.Text = Model.n32;
 checkBox_textBoxN32.Checked = textBoxN32.Enabled = Model.n32 != null;
 
-textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
-textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
+if (!sd_Bound) textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
+if (!sd_Bound) textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
 		
-	checkBox_textBoxN32.CheckedChanged += (e, o) =>
+	if (!sd_Bound) checkBox_textBoxN32.CheckedChanged += (e, o) =>
 	{
+		if (sd_Loading) return;
 		// The error label is hidden along with the field, so no message is shown for a value that
 		// is absent.
 		labelN32Error.Visible = textBoxN32.Enabled = checkBox_textBoxN32.Checked;
@@ -79,11 +85,12 @@ SetValidationResult(new Action<ValidationContext, string>(Model.ValidateN55), la
 textBoxN55.Text = Model.n55;
 checkBox_textBoxN55.Checked = textBoxN55.Enabled = Model.n55 != null;
 
-textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
-textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
+if (!sd_Bound) textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
+if (!sd_Bound) textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
 		
-	checkBox_textBoxN55.CheckedChanged += (e, o) =>
+	if (!sd_Bound) checkBox_textBoxN55.CheckedChanged += (e, o) =>
 	{
+		if (sd_Loading) return;
 		labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked;
 		if (checkBox_textBoxN55.Checked)
 		{
@@ -101,11 +108,12 @@ SetValidationResult(new Action<ValidationContext, string>(Model.ValidatePoradi),
 textBoxPoradi.Text = Model.poradi;
 checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = Model.poradi != null;
 
-textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
-textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
+if (!sd_Bound) textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
+if (!sd_Bound) textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
 		
-	checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
+	if (!sd_Bound) checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
 	{
+		if (sd_Loading) return;
 		labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
 		if (checkBox_textBoxPoradi.Checked)
 		{
@@ -129,10 +137,11 @@ nullableDatePickerPlati_od.Visible = Model.plati_od.HasValue;
 
 // Attached after the initial value is set, so loading the record does not write back into the
 // model.
-nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
+if (!sd_Bound) nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
 
-checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
+if (!sd_Bound) checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
 {
+	if (sd_Loading) return;
 	labelPlati_odError.Visible = 
 	nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
 	if (checkBox_nullableDatePickerPlati_od.Checked)
@@ -154,10 +163,11 @@ if (Model.plati_do != null) nullableDatePickerPlati_do.Value = Model.plati_do;
 checkBox_nullableDatePickerPlati_do.Checked =
 nullableDatePickerPlati_do.Visible = Model.plati_do.HasValue;
 
-nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
+if (!sd_Bound) nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
 
-checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
+if (!sd_Bound) checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
 {
+	if (sd_Loading) return;
 	labelPlati_doError.Visible = 
 	nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
 	if (checkBox_nullableDatePickerPlati_do.Checked)
@@ -174,7 +184,7 @@ checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do.HasValue;
 
 // This pushes record changes made elsewhere into the controls. For a change that came from a text
 // box, the text is the same, so TextBox raises no second TextChanged.
-Model.PropertyChanged += (o, e) =>
+Model.PropertyChanged += sd_ModelChanged = (o, e) =>
 {
 			if (e.PropertyName=="klic")
 			{
@@ -208,17 +218,21 @@ SetValidationResult(new Action<ValidationContext, string>(Model.ValidatePlati_do
 }
 };
 
+	sd_Loading = false;
+	sd_Bound = true;
 	// Layout runs after every field's visibility is settled, because hidden date pickers change
 	// what is laid out.
 	VerticalFlowLayout.DoLayout(this);
 	OnBound();
 }public void TextBoxKlicChanged()
 {
+if (sd_Loading) return;
 Model.klic = textBoxKlic.Text == "" ? null : textBoxKlic.Text;
 SetValidationResult(new Action<ValidationContext, string>(Model.ValidateKlic), labelKlicError);
 }
 public void TextBoxN32Changed()
 {
+if (sd_Loading) return;
 // An empty box becomes null, and unticking the box disables it. Clearing the text therefore
 // removes the value and locks the field until it is ticked again.
 Model.n32 = textBoxN32.Text == "" ? null : textBoxN32.Text;
@@ -227,18 +241,21 @@ SetValidationResult(new Action<ValidationContext, string>(Model.ValidateN32), la
 }
 public void TextBoxN55Changed()
 {
+if (sd_Loading) return;
 Model.n55 = textBoxN55.Text == "" ? null : textBoxN55.Text;
 checkBox_textBoxN55.Checked = Model.n55 != null;
 SetValidationResult(new Action<ValidationContext, string>(Model.ValidateN55), labelN55Error);
 }
 public void TextBoxPoradiChanged()
 {
+if (sd_Loading) return;
 Model.poradi = textBoxPoradi.Text == "" ? null : textBoxPoradi.Text;
 checkBox_textBoxPoradi.Checked = Model.poradi != null;
 SetValidationResult(new Action<ValidationContext, string>(Model.ValidatePoradi), labelPoradiError);
 }
 public void NullableDatePickerPlati_odChanged()
 {
+if (sd_Loading) return;
 Model.plati_od = nullableDatePickerPlati_od.Value;
 // A picker cleared to null also unticks its checkbox, which hides the picker and its error label.
 checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od.HasValue;
@@ -246,6 +263,7 @@ SetValidationResult(new Action<ValidationContext, string>(Model.ValidatePlati_od
 }
 public void NullableDatePickerPlati_doChanged()
 {
+if (sd_Loading) return;
 Model.plati_do = nullableDatePickerPlati_do.Value;
 checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do.HasValue;
 SetValidationResult(new Action<ValidationContext, string>(Model.ValidatePlati_do), labelPlati_doError);
