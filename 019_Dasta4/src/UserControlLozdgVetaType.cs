@@ -39,6 +39,8 @@ namespace Dasta4
         public Label labelPlati_doError;
 
         lozdgVetaType model;
+        bool loading;
+        bool eventsAttached;
         public lozdgVetaType Model { get => model; set => model = value; }
         public override IValidatable Validatable { get { return Model; } }
         ValidationProfile profile;
@@ -62,28 +64,32 @@ namespace Dasta4
             // attached.
             if (Model == model)
                 return;
+            if (Model != null)
+                ((INotifyPropertyChanged)Model).PropertyChanged -= ModelPropertyChanged;
             Model = model;
+            loading = true;
 
             // Validation runs before the text box is filled, so the message reflects the model as
             // it was handed in.
             SetValidationResult(Model.ValidateKlic, labelKlicError);
             textBoxKlic.Text = Model.klic;
-            textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
-            textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
+            if (!eventsAttached) textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
+            if (!eventsAttached) textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
 
             SetValidationResult(Model.ValidateN32, labelN32Error);
             textBoxN32.Text = Model.n32;
-            // The checkbox is set before its CheckedChanged handler is attached, so loading a
+            // The checkbox is set while loading is true, so loading a
             // record does not write back into the model or move focus.
             checkBox_textBoxN32.Checked = textBoxN32.Enabled = Model.n32 != null;
-            textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
-            textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
+            if (!eventsAttached) textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
+            if (!eventsAttached) textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
 
-            checkBox_textBoxN32.CheckedChanged += (e, o) =>
+            if (!eventsAttached) checkBox_textBoxN32.CheckedChanged += (e, o) =>
             {
                 // A switched-off field hides its error label, so the form shows no message for an
                 // absent value.
                 labelN32Error.Visible = textBoxN32.Enabled = checkBox_textBoxN32.Checked;
+                if (loading) return;
                 if (checkBox_textBoxN32.Checked)
                 {
                     // Ticking copies the box's current text as it stands. With an empty box this
@@ -101,12 +107,13 @@ namespace Dasta4
             SetValidationResult(Model.ValidateN55, labelN55Error);
             textBoxN55.Text = Model.n55;
             checkBox_textBoxN55.Checked = textBoxN55.Enabled = Model.n55 != null;
-            textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
-            textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
+            if (!eventsAttached) textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
+            if (!eventsAttached) textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
 
-            checkBox_textBoxN55.CheckedChanged += (e, o) =>
+            if (!eventsAttached) checkBox_textBoxN55.CheckedChanged += (e, o) =>
             {
                 labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked;
+                if (loading) return;
                 if (checkBox_textBoxN55.Checked)
                 {
                     Model.n55 = textBoxN55.Text;
@@ -120,12 +127,13 @@ namespace Dasta4
             SetValidationResult(Model.ValidatePoradi, labelPoradiError);
             textBoxPoradi.Text = Model.poradi;
             checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = Model.poradi != null;
-            textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
-            textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
+            if (!eventsAttached) textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
+            if (!eventsAttached) textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
 
-            checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
+            if (!eventsAttached) checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
             {
                 labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
+                if (loading) return;
                 if (checkBox_textBoxPoradi.Checked)
                 {
                     Model.poradi = textBoxPoradi.Text;
@@ -142,12 +150,13 @@ namespace Dasta4
             if (Model.plati_od.HasValue)
             nullableDatePickerPlati_od.Value = Model.plati_od.Value;
             checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od != null;
-            nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
+            if (!eventsAttached) nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
 
-            checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
+            if (!eventsAttached) checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
             {
                 // Date fields hide the picker rather than disabling it, unlike the text fields.
                 labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
+                if (loading) return;
                 if (checkBox_nullableDatePickerPlati_od.Checked)
                 {
                     // Ticking takes the picker's current value, which may be a default date rather
@@ -164,11 +173,12 @@ namespace Dasta4
             if (Model.plati_do.HasValue)
             nullableDatePickerPlati_do.Value = Model.plati_do.Value;
             checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do != null;
-            nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
+            if (!eventsAttached) nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
 
-            checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
+            if (!eventsAttached) checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
             {
                 labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
+                if (loading) return;
                 if (checkBox_nullableDatePickerPlati_do.Checked)
                 {
                     Model.plati_do = nullableDatePickerPlati_do.Value;
@@ -179,6 +189,8 @@ namespace Dasta4
             };
             nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do.HasValue;
 
+            loading = false;
+            eventsAttached = true;
             ((INotifyPropertyChanged)model).PropertyChanged += ModelPropertyChanged;
 
             // Layout runs after every Visible flag has been set, so hidden pickers take up no
@@ -190,6 +202,7 @@ namespace Dasta4
 
         public void TextBoxKlicChanged()
         {
+            if (loading) return;
             // An empty key is stored as null, which marks it as absent rather than as an empty
             // string.
             Model.klic = textBoxKlic.Text == "" ? null : textBoxKlic.Text;
@@ -199,6 +212,7 @@ namespace Dasta4
 
         public void TextBoxN32Changed()
         {
+            if (loading) return;
             // Clearing the text stores null. The following line then unticks the checkbox, whose
             // handler disables the box, so a cleared optional field turns itself off.
             Model.n32 = textBoxN32.Text == "" ? null : textBoxN32.Text;
@@ -211,6 +225,7 @@ namespace Dasta4
 
         public void TextBoxN55Changed()
         {
+            if (loading) return;
             Model.n55 = textBoxN55.Text == "" ? null : textBoxN55.Text;
             checkBox_textBoxN55.Checked = Model.n55 != null;
 
@@ -219,6 +234,7 @@ namespace Dasta4
 
         public void TextBoxPoradiChanged()
         {
+            if (loading) return;
             Model.poradi = textBoxPoradi.Text == "" ? null : textBoxPoradi.Text;
             checkBox_textBoxPoradi.Checked = Model.poradi != null;
 
@@ -227,6 +243,7 @@ namespace Dasta4
 
         public void NullableDatePickerPlati_odChanged()
         {
+            if (loading) return;
             // A null picker value unticks the checkbox on the next line, which hides the picker
             // through CheckedChanged.
             Model.plati_od = nullableDatePickerPlati_od.Value;
@@ -237,6 +254,7 @@ namespace Dasta4
 
         public void NullableDatePickerPlati_doChanged()
         {
+            if (loading) return;
             Model.plati_do = nullableDatePickerPlati_do.Value;
             checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do.HasValue;
 
