@@ -32,6 +32,9 @@ namespace Dasta4 {
 
 		public lviosnVetaType Model { get; set; }
 
+		private bool handlersAttached;
+		private bool binding;
+
 		public override IValidatable Validatable {
 			get { return Model; }
 		}
@@ -47,59 +50,70 @@ namespace Dasta4 {
 		}
 
 		public void BindExact(lviosnVetaType model) {
-			// Rebinding the same model instance is a no-op; without this guard every handler below
-			// would be attached a second time and fire twice per edit.
+			// Rebinding the same model instance is a no-op; without this guard the model handler below
+			// would be attached a second time and fire twice per change.
 			if (this.Model == model) return;
 			this.Model = model;
+			binding = true;
 
 			SetValidationResult(Model.ValidateKlic, labelKlicError);
 			this.textBoxKlic.Text = Model.klic;
-			// Handlers are added on every bind to a new model and never removed, so earlier
-			// lambdas stay attached and keep running; they read the Model property, so they act on
-			// the current model.
-			textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
-			textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
+			// Control handlers are added on the first bind only and ignore events raised while
+			// binding; they read the Model property, so they act on the current model.
+			if (!handlersAttached) {
+				textBoxKlic.TextChanged += (o, e) => { if (!binding) TextBoxKlicChanged(); };
+				textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
+			}
 
 			SetValidationResult(Model.ValidateN32, labelN32Error);
 			this.textBoxN32.Text = Model.n32;
-			// Assigning Text above raises TextChanged before any handler is attached, so loading
-			// the model does not write it back.
+			// Assigning Text above raises TextChanged before any handler is attached or while
+			// binding, so loading the model does not write it back.
 			checkBox_textBoxN32.Checked = this.textBoxN32.Enabled = Model.n32 != null;
-			textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
-			textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
-			checkBox_textBoxN32.CheckedChanged += (e, o) => {
-				labelN32Error.Visible = textBoxN32.Enabled = checkBox_textBoxN32.Checked;
-				// Re-checking copies whatever text is still in the box back into the model, so a
-				// value typed before unchecking comes back.
-				if (checkBox_textBoxN32.Checked) { Model.n32 = textBoxN32.Text; textBoxN32.Select(); }
-				else Model.n32 = null;
-			};
-			// Repeated after the CheckedChanged handler is attached; if this changes the box, the
-			// handler runs and copies the text into the model, or nulls it when unchecked.
+			if (!handlersAttached) {
+				textBoxN32.TextChanged += (o, e) => { if (!binding) TextBoxN32Changed(); };
+				textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
+				checkBox_textBoxN32.CheckedChanged += (e, o) => {
+					if (binding) return;
+					labelN32Error.Visible = textBoxN32.Enabled = checkBox_textBoxN32.Checked;
+					// Re-checking copies whatever text is still in the box back into the model, so a
+					// value typed before unchecking comes back.
+					if (checkBox_textBoxN32.Checked) { Model.n32 = textBoxN32.Text; textBoxN32.Select(); }
+					else Model.n32 = null;
+				};
+			}
+			// Repeated after the CheckedChanged handler is attached; while binding the handler
+			// leaves the model as it is.
 			this.textBoxN32.Enabled = checkBox_textBoxN32.Checked = Model.n32 != null;
 
 			SetValidationResult(Model.ValidateN55, labelN55Error);
 			this.textBoxN55.Text = Model.n55;
 			checkBox_textBoxN55.Checked = this.textBoxN55.Enabled = Model.n55 != null;
-			textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
-			textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
-			checkBox_textBoxN55.CheckedChanged += (e, o) => {
-				labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked;
-				if (checkBox_textBoxN55.Checked) { Model.n55 = textBoxN55.Text; textBoxN55.Select(); }
-				else Model.n55 = null;
-			};
+			if (!handlersAttached) {
+				textBoxN55.TextChanged += (o, e) => { if (!binding) TextBoxN55Changed(); };
+				textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
+				checkBox_textBoxN55.CheckedChanged += (e, o) => {
+					if (binding) return;
+					labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked;
+					if (checkBox_textBoxN55.Checked) { Model.n55 = textBoxN55.Text; textBoxN55.Select(); }
+					else Model.n55 = null;
+				};
+			}
 			this.textBoxN55.Enabled = checkBox_textBoxN55.Checked = Model.n55 != null;
 
 			SetValidationResult(Model.ValidatePoradi, labelPoradiError);
 			this.textBoxPoradi.Text = Model.poradi;
 			checkBox_textBoxPoradi.Checked = this.textBoxPoradi.Enabled = Model.poradi != null;
-			textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
-			textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
-			checkBox_textBoxPoradi.CheckedChanged += (e, o) => {
-				labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
-				if (checkBox_textBoxPoradi.Checked) { Model.poradi = textBoxPoradi.Text; textBoxPoradi.Select(); }
-				else Model.poradi = null;
-			};
+			if (!handlersAttached) {
+				textBoxPoradi.TextChanged += (o, e) => { if (!binding) TextBoxPoradiChanged(); };
+				textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
+				checkBox_textBoxPoradi.CheckedChanged += (e, o) => {
+					if (binding) return;
+					labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
+					if (checkBox_textBoxPoradi.Checked) { Model.poradi = textBoxPoradi.Text; textBoxPoradi.Select(); }
+					else Model.poradi = null;
+				};
+			}
 			this.textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked = Model.poradi != null;
 
 			SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
@@ -107,25 +121,31 @@ namespace Dasta4 {
 			// value and is hidden instead.
 			if (Model.plati_od.HasValue) nullableDatePickerPlati_od.Value = Model.plati_od;
 			checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od != null;
-			nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
-			checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
-				labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
-				if (checkBox_nullableDatePickerPlati_od.Checked) { Model.plati_od = nullableDatePickerPlati_od.Value; nullableDatePickerPlati_od.Select(); }
-				else Model.plati_od = null;
-			};
-			// Same re-assert as for the text fields; a check here makes the handler copy the
-			// picker's current value into plati_od.
+			if (!handlersAttached) {
+				nullableDatePickerPlati_od.ValueChanged += (o, e) => { if (!binding) NullableDatePickerPlati_odChanged(); };
+				checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
+					if (binding) return;
+					labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
+					if (checkBox_nullableDatePickerPlati_od.Checked) { Model.plati_od = nullableDatePickerPlati_od.Value; nullableDatePickerPlati_od.Select(); }
+					else Model.plati_od = null;
+				};
+			}
+			// Same re-assert as for the text fields; while binding the handler leaves plati_od
+			// as it is.
 			nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od != null;
 
 			SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
 			if (Model.plati_do.HasValue) nullableDatePickerPlati_do.Value = Model.plati_do;
 			checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do != null;
-			nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
-			checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
-				labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
-				if (checkBox_nullableDatePickerPlati_do.Checked) { Model.plati_do = nullableDatePickerPlati_do.Value; nullableDatePickerPlati_do.Select(); }
-				else Model.plati_do = null;
-			};
+			if (!handlersAttached) {
+				nullableDatePickerPlati_do.ValueChanged += (o, e) => { if (!binding) NullableDatePickerPlati_doChanged(); };
+				checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
+					if (binding) return;
+					labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
+					if (checkBox_nullableDatePickerPlati_do.Checked) { Model.plati_do = nullableDatePickerPlati_do.Value; nullableDatePickerPlati_do.Select(); }
+					else Model.plati_do = null;
+				};
+			}
 			nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do != null;
 
 			// Model changes made elsewhere flow back into the controls. Setting Text here raises
@@ -157,6 +177,9 @@ namespace Dasta4 {
 					SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
 				}
 			};
+
+			handlersAttached = true;
+			binding = false;
 
 			// Layout runs after the visibility of the date pickers and error labels is settled,
 			// because those flags decide which rows are laid out.
