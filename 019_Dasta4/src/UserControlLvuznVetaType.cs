@@ -22,6 +22,8 @@ namespace Dasta4
         /// </summary>
         public lvuznVetaType Model { get; set; }
 
+        private PropertyChangedEventHandler modelPropertyChanged;
+
         /// <inheritdoc/>
         public override IValidatable Validatable { get { return Model; } }
 
@@ -56,6 +58,8 @@ namespace Dasta4
             if (Model == model)
                 return;
 
+            if (Model != null)
+                Model.PropertyChanged -= modelPropertyChanged;
             Model = model;
             // Each field's message is computed before its control is filled, so the label reflects
             // the record as bound, not the control's earlier contents.
@@ -161,7 +165,7 @@ namespace Dasta4
 
             // Changes made to the model from elsewhere are pushed back into the matching control
             // and its message is recomputed; other property names are ignored.
-            model.PropertyChanged += (o, e) =>
+            model.PropertyChanged += modelPropertyChanged = (o, e) =>
             {
                 if (e.PropertyName == "klic")
                 {
