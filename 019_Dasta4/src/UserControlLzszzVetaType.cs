@@ -13,13 +13,14 @@ namespace Dasta4 {
 /// it stores whatever the input currently holds.
 /// </summary>
 public class UserControlLzszzVetaType : UserControlBaseWithCtx<Ctx> {
+private PropertyChangedEventHandler modelPropertyChanged;
 public IContainer components;public Label label_textBoxKlic;public TextBox textBoxKlic;public Label labelKlicError;public CheckBox checkBox_textBoxN32;public TextBox textBoxN32;public Label labelN32Error;public CheckBox checkBox_textBoxN55;public TextBox textBoxN55;public Label labelN55Error;public CheckBox checkBox_textBoxPoradi;public TextBox textBoxPoradi;public Label labelPoradiError;public CheckBox checkBox_nullableDatePickerPlati_od;public NullableDatePicker nullableDatePickerPlati_od;public Label labelPlati_odError;public CheckBox checkBox_nullableDatePickerPlati_do;public NullableDatePicker nullableDatePickerPlati_do;public Label labelPlati_doError;private lzszzVetaType boundModel;private ValidationProfile profile;public lzszzVetaType Model { get => boundModel; set => boundModel = value; }public override IValidatable Validatable => Model;public override ValidationProfile Profile { get => profile; set => profile = value; }public UserControlLzszzVetaType () {
 InitializeComponent ();}public override void Bind (IValidatable model) {
 BindExact ((lzszzVetaType)(object) model);}public void BindExact (lzszzVetaType model) {
 // Binding the same instance again returns at once, so no handler is attached twice. Binding a
 // different instance attaches a further set of handlers to the same controls, and the earlier ones
 // stay attached and still write to Model.
-if (Model == model) return;Model = model;
+if (Model == model) return;if (Model != null && modelPropertyChanged != null) Model.PropertyChanged -= modelPropertyChanged;Model = model;
 		// Validation runs before the text box is filled, so the error label reflects the model's
 		// stored value. It does not reflect a value produced by the change handler.
 		SetValidationResult (Model.ValidateKlic, labelKlicError);
@@ -64,7 +65,7 @@ nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doC
 			// Text from here raises TextChanged, which writes the same value back into the model.
 			// That loop stops only if the model raises PropertyChanged only when a value actually
 			// changes.
-			model.PropertyChanged += (o, e) => {if (e.PropertyName == "klic") {
+			model.PropertyChanged += modelPropertyChanged = (o, e) => {if (e.PropertyName == "klic") {
 		// A null klic gives an empty text box, and the change handler then stores null again, so
 		// the value round-trips.
 		textBoxKlic.Text = Model.klic;
