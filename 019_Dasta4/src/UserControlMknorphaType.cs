@@ -38,16 +38,16 @@ namespace Dasta4 {
       }
       public void BindExact(mknorphaType model) {
          if (Model == model) return;
+         if (Model != null) ((INotifyPropertyChanged)Model).PropertyChanged -= ModelPropertyChanged;
+         linkLabelKod_syst_RefResolver.Click -= LinkLabelKod_syst_RefResolverClick;
+         comboBoxTypedKod_syst.TextChanged -= ComboBoxTypedKod_systHandler;
+         comboBoxTypedKod_syst.SelectedValueChanged -= ComboBoxTypedKod_systHandler;
+         textBoxKod.TextChanged -= TextBoxKodHandler;
+         textBoxKod.KeyUp -= TextBoxKodHandler;
+         textBoxKod_text.TextChanged -= TextBoxKod_textHandler;
+         textBoxKod_text.KeyUp -= TextBoxKod_textHandler;
          Model = model;
-         linkLabelKod_syst_RefResolver.Click += (o, e) => {
-            // The dialog only opens when the chosen system resolves to a record; otherwise the
-            // click does nothing.
-            if (Model.kod_syst_RefResolver == null) return;
-            UserControlZ_mknorpVetaType ctrl = new UserControlZ_mknorpVetaType(){Profile = Profile, Ctx = Ctx};
-            ctrl.BindExact(Model.kod_syst_RefResolver);
-            FormDialog fm = new FormDialog(ctrl){Text = "kódovací systém"};
-            fm.ShowDialog();
-         };
+         linkLabelKod_syst_RefResolver.Click += LinkLabelKod_syst_RefResolverClick;
          SetValidationResult(Model.ValidateKod_syst, labelKod_systError);
          // Each allowed system shows its n55 text while klic is stored as the value, so the list
          // must be filled before SetValue can find the current code.
@@ -55,33 +55,46 @@ namespace Dasta4 {
          // Setting the starting value before the change handlers are attached keeps binding from
          // writing back to the model.
          comboBoxTypedKod_syst.SetValue(Model.kod_syst);
-         comboBoxTypedKod_syst.TextChanged += (o, e) => ComboBoxTypedKod_systChanged();
-         comboBoxTypedKod_syst.SelectedValueChanged += (o, e) => ComboBoxTypedKod_systChanged();
+         comboBoxTypedKod_syst.TextChanged += ComboBoxTypedKod_systHandler;
+         comboBoxTypedKod_syst.SelectedValueChanged += ComboBoxTypedKod_systHandler;
          SetValidationResult(Model.ValidateKod, labelKodError);
          textBoxKod.Text = Model.kod;
-         textBoxKod.TextChanged += (o, e) => TextBoxKodChanged();
+         textBoxKod.TextChanged += TextBoxKodHandler;
          // KeyUp and TextChanged both push the text, so one keystroke may write the same value
          // twice; the write repeats harmlessly.
-         textBoxKod.KeyUp += (o, e) => TextBoxKodChanged();
+         textBoxKod.KeyUp += TextBoxKodHandler;
          SetValidationResult(Model.ValidateKod_text, labelKod_textError);
          textBoxKod_text.Text = Model.kod_text;
-         textBoxKod_text.TextChanged += (o, e) => TextBoxKod_textChanged();
-         textBoxKod_text.KeyUp += (o, e) => TextBoxKod_textChanged();
-         ((INotifyPropertyChanged)model).PropertyChanged += (o, e) => {
-            if (e.PropertyName == nameof(Model.kod_syst)) {
-               comboBoxTypedKod_syst.Value = Model.kod_syst;
-               SetValidationResult(Model.ValidateKod_syst, labelKod_systError);
-            } else if (e.PropertyName == nameof(Model.kod)) {
-               textBoxKod.Text = Model.kod;
-               SetValidationResult(Model.ValidateKod, labelKodError);
-            } else if (e.PropertyName == nameof(Model.kod_text)) {
-               textBoxKod_text.Text = Model.kod_text;
-               SetValidationResult(Model.ValidateKod_text, labelKod_textError);
-            }
-         };
+         textBoxKod_text.TextChanged += TextBoxKod_textHandler;
+         textBoxKod_text.KeyUp += TextBoxKod_textHandler;
+         ((INotifyPropertyChanged)model).PropertyChanged += ModelPropertyChanged;
          this.DoLayout();
          OnBound();
       }
+      private void ModelPropertyChanged(object o, PropertyChangedEventArgs e) {
+         if (e.PropertyName == nameof(Model.kod_syst)) {
+            comboBoxTypedKod_syst.Value = Model.kod_syst;
+            SetValidationResult(Model.ValidateKod_syst, labelKod_systError);
+         } else if (e.PropertyName == nameof(Model.kod)) {
+            textBoxKod.Text = Model.kod;
+            SetValidationResult(Model.ValidateKod, labelKodError);
+         } else if (e.PropertyName == nameof(Model.kod_text)) {
+            textBoxKod_text.Text = Model.kod_text;
+            SetValidationResult(Model.ValidateKod_text, labelKod_textError);
+         }
+      }
+      private void LinkLabelKod_syst_RefResolverClick(object o, System.EventArgs e) {
+         // The dialog only opens when the chosen system resolves to a record; otherwise the
+         // click does nothing.
+         if (Model.kod_syst_RefResolver == null) return;
+         UserControlZ_mknorpVetaType ctrl = new UserControlZ_mknorpVetaType(){Profile = Profile, Ctx = Ctx};
+         ctrl.BindExact(Model.kod_syst_RefResolver);
+         FormDialog fm = new FormDialog(ctrl){Text = "kódovací systém"};
+         fm.ShowDialog();
+      }
+      private void ComboBoxTypedKod_systHandler(object o, System.EventArgs e) => ComboBoxTypedKod_systChanged();
+      private void TextBoxKodHandler(object o, System.EventArgs e) => TextBoxKodChanged();
+      private void TextBoxKod_textHandler(object o, System.EventArgs e) => TextBoxKod_textChanged();
       public void ComboBoxTypedKod_systChanged() {
          // An empty selection is stored as null, so the model never holds an empty string.
          Model.kod_syst = comboBoxTypedKod_syst.Value.IfEmpty(null);
