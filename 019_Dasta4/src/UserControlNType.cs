@@ -51,6 +51,8 @@ namespace Dasta4
         public System.Windows.Forms.Label labelDat_abError;
 
         public T Model { get; set; }
+        private bool handlersAttached;
+        private bool binding;
         public override IValidatable Validatable { get { return Model; } }
         public override ValidationProfile Profile { get; set; }
 
@@ -67,12 +69,14 @@ namespace Dasta4
             // below would be attached a second time and each UI change would write the model
             // twice.
             if (Model == model) return;
+            if (Model != null) ((INotifyPropertyChanged)Model).PropertyChanged -= ModelPropertyChanged;
             Model = model;
+            binding = true;
 
             // Each "Zobrazit" link opens the referenced item read from the model at click time, in
             // a modal dialog that shares this panel's Profile and Ctx. With no reference it does
             // nothing.
-            linkLabelExNAny.Click += (o, e) =>
+            if (!handlersAttached) linkLabelExNAny.Click += (o, e) =>
             {
                 if (Model.nAny == null) return;
                 var control = new UserControlAnyType { Profile = Profile, Ctx = Ctx };
@@ -81,28 +85,28 @@ namespace Dasta4
             };
             // Code list entries are shown with the generic code list entry panel; the dialog title
             // is the field's caption.
-            linkLabelKlas_zam_RefResolver.Click += (o, e) =>
+            if (!handlersAttached) linkLabelKlas_zam_RefResolver.Click += (o, e) =>
             {
                 if (Model.klas_zam_RefResolver == null) return;
                 var control = new UserControlCiselnikVetaType { Profile = Profile, Ctx = Ctx };
                 control.BindExact(Model.klas_zam_RefResolver);
                 new FormDialog(control) { Text = "klasifikace zaměstnání" }.ShowDialog();
             };
-            linkLabelRod_stav_RefResolver.Click += (o, e) =>
+            if (!handlersAttached) linkLabelRod_stav_RefResolver.Click += (o, e) =>
             {
                 if (Model.rod_stav_RefResolver == null) return;
                 var control = new UserControlCiselnikVetaType { Profile = Profile, Ctx = Ctx };
                 control.BindExact(Model.rod_stav_RefResolver);
                 new FormDialog(control) { Text = "rodinný stav" }.ShowDialog();
             };
-            linkLabelNarodnost_RefResolver.Click += (o, e) =>
+            if (!handlersAttached) linkLabelNarodnost_RefResolver.Click += (o, e) =>
             {
                 if (Model.narodnost_RefResolver == null) return;
                 var control = new UserControlCiselnikVetaType { Profile = Profile, Ctx = Ctx };
                 control.BindExact(Model.narodnost_RefResolver);
                 new FormDialog(control) { Text = "národnost" }.ShowDialog();
             };
-            linkLabelVzdelani_RefResolver.Click += (o, e) =>
+            if (!handlersAttached) linkLabelVzdelani_RefResolver.Click += (o, e) =>
             {
                 if (Model.vzdelani_RefResolver == null) return;
                 var control = new UserControlCiselnikVetaType { Profile = Profile, Ctx = Ctx };
@@ -112,7 +116,7 @@ namespace Dasta4
 
             if (Model.nAny != null) linkLabelExNAny.BindExact(Model.nAny);
             linkLabelExNAny.Visible = checkBox_linkLabelExNAny.Checked = Model.nAny != null;
-            checkBox_linkLabelExNAny.CheckedChanged += (o, e) =>
+            if (!handlersAttached) checkBox_linkLabelExNAny.CheckedChanged += (o, e) =>
             {
                 // When re-checked, an AnyType already held by the link label is reused before a
                 // new one is created, so turning the block off and on again can bring back the
@@ -126,12 +130,12 @@ namespace Dasta4
             SetValidationResult(Model.ValidateZam_text, labelZam_textError);
             textBoxZam_text.Text = Model.zam_text;
             textBoxZam_text.Enabled = checkBox_textBoxZam_text.Checked = Model.zam_text != null;
-            textBoxZam_text.TextChanged += (o, e) => TextBoxZam_textChanged();
-            textBoxZam_text.KeyUp += (o, e) => TextBoxZam_textChanged();
+            if (!handlersAttached) textBoxZam_text.TextChanged += (o, e) => TextBoxZam_textChanged();
+            if (!handlersAttached) textBoxZam_text.KeyUp += (o, e) => TextBoxZam_textChanged();
             // Unchecking stores null; checking stores whatever the box holds right now and moves
             // focus to it. The error label is shown and hidden with the editor so a stale message
             // does not remain for an omitted field.
-            checkBox_textBoxZam_text.CheckedChanged += (e, o) =>
+            if (!handlersAttached) checkBox_textBoxZam_text.CheckedChanged += (e, o) =>
             {
                 labelZam_textError.Visible = textBoxZam_text.Enabled = checkBox_textBoxZam_text.Checked;
                 if (checkBox_textBoxZam_text.Checked) { Model.zam_text = textBoxZam_text.Text; textBoxZam_text.Select(); }
@@ -151,9 +155,9 @@ namespace Dasta4
             // does not write back into the model or recheck the box.
             comboBoxTypedKlas_zam.SetValue(Model.klas_zam);
             comboBoxTypedKlas_zam.Visible = checkBox_comboBoxTypedKlas_zam.Checked = Model.klas_zam != null;
-            comboBoxTypedKlas_zam.TextChanged += (o, e) => ComboBoxTypedKlas_zamChanged();
-            comboBoxTypedKlas_zam.SelectedValueChanged += (o, e) => ComboBoxTypedKlas_zamChanged();
-            checkBox_comboBoxTypedKlas_zam.CheckedChanged += (e, o) =>
+            if (!handlersAttached) comboBoxTypedKlas_zam.TextChanged += (o, e) => ComboBoxTypedKlas_zamChanged();
+            if (!handlersAttached) comboBoxTypedKlas_zam.SelectedValueChanged += (o, e) => ComboBoxTypedKlas_zamChanged();
+            if (!handlersAttached) checkBox_comboBoxTypedKlas_zam.CheckedChanged += (e, o) =>
             {
                 labelKlas_zamError.Visible = comboBoxTypedKlas_zam.Visible = checkBox_comboBoxTypedKlas_zam.Checked;
                 if (checkBox_comboBoxTypedKlas_zam.Checked) { Model.klas_zam = comboBoxTypedKlas_zam.Value; comboBoxTypedKlas_zam.Select(); }
@@ -165,9 +169,9 @@ namespace Dasta4
             comboBoxTypedRod_stav.DataSource = Model.rod_stav_ValueSet.Select(o => new obvaRel.Controls.TextValue { Value = o.kod, Text = o.popis }).ToArray();
             comboBoxTypedRod_stav.SetValue(Model.rod_stav);
             comboBoxTypedRod_stav.Visible = checkBox_comboBoxTypedRod_stav.Checked = Model.rod_stav != null;
-            comboBoxTypedRod_stav.TextChanged += (o, e) => ComboBoxTypedRod_stavChanged();
-            comboBoxTypedRod_stav.SelectedValueChanged += (o, e) => ComboBoxTypedRod_stavChanged();
-            checkBox_comboBoxTypedRod_stav.CheckedChanged += (e, o) =>
+            if (!handlersAttached) comboBoxTypedRod_stav.TextChanged += (o, e) => ComboBoxTypedRod_stavChanged();
+            if (!handlersAttached) comboBoxTypedRod_stav.SelectedValueChanged += (o, e) => ComboBoxTypedRod_stavChanged();
+            if (!handlersAttached) checkBox_comboBoxTypedRod_stav.CheckedChanged += (e, o) =>
             {
                 labelRod_stavError.Visible = comboBoxTypedRod_stav.Visible = checkBox_comboBoxTypedRod_stav.Checked;
                 if (checkBox_comboBoxTypedRod_stav.Checked) { Model.rod_stav = comboBoxTypedRod_stav.Value; comboBoxTypedRod_stav.Select(); }
@@ -179,9 +183,9 @@ namespace Dasta4
             comboBoxTypedNarodnost.DataSource = Model.narodnost_ValueSet.Select(o => new obvaRel.Controls.TextValue { Value = o.kod, Text = o.popis }).ToArray();
             comboBoxTypedNarodnost.SetValue(Model.narodnost);
             comboBoxTypedNarodnost.Visible = checkBox_comboBoxTypedNarodnost.Checked = Model.narodnost != null;
-            comboBoxTypedNarodnost.TextChanged += (o, e) => ComboBoxTypedNarodnostChanged();
-            comboBoxTypedNarodnost.SelectedValueChanged += (o, e) => ComboBoxTypedNarodnostChanged();
-            checkBox_comboBoxTypedNarodnost.CheckedChanged += (e, o) =>
+            if (!handlersAttached) comboBoxTypedNarodnost.TextChanged += (o, e) => ComboBoxTypedNarodnostChanged();
+            if (!handlersAttached) comboBoxTypedNarodnost.SelectedValueChanged += (o, e) => ComboBoxTypedNarodnostChanged();
+            if (!handlersAttached) checkBox_comboBoxTypedNarodnost.CheckedChanged += (e, o) =>
             {
                 labelNarodnostError.Visible = comboBoxTypedNarodnost.Visible = checkBox_comboBoxTypedNarodnost.Checked;
                 if (checkBox_comboBoxTypedNarodnost.Checked) { Model.narodnost = comboBoxTypedNarodnost.Value; comboBoxTypedNarodnost.Select(); }
@@ -193,9 +197,9 @@ namespace Dasta4
             comboBoxTypedVzdelani.DataSource = Model.vzdelani_ValueSet.Select(o => new obvaRel.Controls.TextValue { Value = o.kod, Text = o.popis }).ToArray();
             comboBoxTypedVzdelani.SetValue(Model.vzdelani);
             comboBoxTypedVzdelani.Visible = checkBox_comboBoxTypedVzdelani.Checked = Model.vzdelani != null;
-            comboBoxTypedVzdelani.TextChanged += (o, e) => ComboBoxTypedVzdelaniChanged();
-            comboBoxTypedVzdelani.SelectedValueChanged += (o, e) => ComboBoxTypedVzdelaniChanged();
-            checkBox_comboBoxTypedVzdelani.CheckedChanged += (e, o) =>
+            if (!handlersAttached) comboBoxTypedVzdelani.TextChanged += (o, e) => ComboBoxTypedVzdelaniChanged();
+            if (!handlersAttached) comboBoxTypedVzdelani.SelectedValueChanged += (o, e) => ComboBoxTypedVzdelaniChanged();
+            if (!handlersAttached) checkBox_comboBoxTypedVzdelani.CheckedChanged += (e, o) =>
             {
                 labelVzdelaniError.Visible = comboBoxTypedVzdelani.Visible = checkBox_comboBoxTypedVzdelani.Checked;
                 if (checkBox_comboBoxTypedVzdelani.Checked) { Model.vzdelani = comboBoxTypedVzdelani.Value; comboBoxTypedVzdelani.Select(); }
@@ -208,8 +212,8 @@ namespace Dasta4
             // and the row stays unchecked and hidden.
             if (Model.dat_ab != null) nullableDateTimePickerExDat_ab.Value = Model.dat_ab.Value;
             nullableDateTimePickerExDat_ab.Visible = checkBox_nullableDateTimePickerExDat_ab.Checked = Model.dat_ab != null;
-            nullableDateTimePickerExDat_ab.ValueChanged += (o, e) => NullableDateTimePickerExDat_abChanged();
-            checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (e, o) =>
+            if (!handlersAttached) nullableDateTimePickerExDat_ab.ValueChanged += (o, e) => NullableDateTimePickerExDat_abChanged();
+            if (!handlersAttached) checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (e, o) =>
             {
                 labelDat_abError.Visible = nullableDateTimePickerExDat_ab.Visible = checkBox_nullableDateTimePickerExDat_ab.Checked;
                 if (checkBox_nullableDateTimePickerExDat_ab.Checked) { Model.dat_ab = nullableDateTimePickerExDat_ab.Value; nullableDateTimePickerExDat_ab.Select(); }
@@ -218,6 +222,8 @@ namespace Dasta4
             nullableDateTimePickerExDat_ab.Visible = checkBox_nullableDateTimePickerExDat_ab.Checked = Model.dat_ab != null;
 
             ((INotifyPropertyChanged)model).PropertyChanged += ModelPropertyChanged;
+            handlersAttached = true;
+            binding = false;
 
             // Layout and OnBound come last so they see the final visibility of every row.
             this.DoLayout();
@@ -234,6 +240,7 @@ namespace Dasta4
         }
         public void ComboBoxTypedKlas_zamChanged()
         {
+            if (binding) return;
             // The combo value "" is treated as no selection and stored as null, which also
             // unchecks the row; a code list entry whose kod is "" can therefore never be kept.
             Model.klas_zam = comboBoxTypedKlas_zam.Value == "" ? null : comboBoxTypedKlas_zam.Value;
@@ -242,18 +249,21 @@ namespace Dasta4
         }
         public void ComboBoxTypedRod_stavChanged()
         {
+            if (binding) return;
             Model.rod_stav = comboBoxTypedRod_stav.Value == "" ? null : comboBoxTypedRod_stav.Value;
             checkBox_comboBoxTypedRod_stav.Checked = Model.rod_stav != null;
             SetValidationResult(Model.ValidateRod_stav, labelRod_stavError);
         }
         public void ComboBoxTypedNarodnostChanged()
         {
+            if (binding) return;
             Model.narodnost = comboBoxTypedNarodnost.Value == "" ? null : comboBoxTypedNarodnost.Value;
             checkBox_comboBoxTypedNarodnost.Checked = Model.narodnost != null;
             SetValidationResult(Model.ValidateNarodnost, labelNarodnostError);
         }
         public void ComboBoxTypedVzdelaniChanged()
         {
+            if (binding) return;
             Model.vzdelani = comboBoxTypedVzdelani.Value == "" ? null : comboBoxTypedVzdelani.Value;
             checkBox_comboBoxTypedVzdelani.Checked = Model.vzdelani != null;
             SetValidationResult(Model.ValidateVzdelani, labelVzdelaniError);
