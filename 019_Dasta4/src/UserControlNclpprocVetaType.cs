@@ -66,6 +66,7 @@ namespace Dasta4 {
         /// subscribes to the record's change notifications.
         /// </summary>
         private nclpprocVetaType boundModel;
+        private bool handlersAttached;
         public nclpprocVetaType Model {
             get => boundModel;
             set => boundModel = value;
@@ -100,13 +101,14 @@ namespace Dasta4 {
         }
 
         public void BindExact(nclpprocVetaType model) {
-            // Binding the same instance again returns early. Without this, every event handler
-            // below would be attached a second time, and each keystroke would update and validate
-            // the field twice.
+            // Binding the same instance again returns early. Event handlers below are attached
+            // only on the first bind; they always act on the current Model.
             if (Model == model) {
                 return;
             }
 
+            if (Model != null)
+                ((INotifyPropertyChanged)Model).PropertyChanged -= OnModelPropertyChanged;
             Model = model;
             // Each field is validated against the incoming model before the control is filled.
             // This way the error label reflects the stored value even if the user never edits the
@@ -116,9 +118,9 @@ namespace Dasta4 {
             // TextChanged and KeyUp both call the same handler, so a typed key usually runs the
             // update twice. The handler only overwrites the model and re-validates, so the repeat
             // has no further effect.
-            textBoxKlic.TextChanged += (o, e)
+            if (!handlersAttached) textBoxKlic.TextChanged += (o, e)
                 => TextBoxKlicChanged();
-            textBoxKlic.KeyUp += (o, e)
+            if (!handlersAttached) textBoxKlic.KeyUp += (o, e)
                 => TextBoxKlicChanged();
             SetValidationResult(Model.ValidateKod, labelKodError);
             textBoxKod.Text = Model.kod;
@@ -127,11 +129,11 @@ namespace Dasta4 {
             // model still counts as present here, though the text handlers below turn an empty box
             // back into null.
             checkBox_textBoxKod.Checked = textBoxKod.Enabled = Model.kod != null;
-            textBoxKod.TextChanged += (o, e)
+            if (!handlersAttached) textBoxKod.TextChanged += (o, e)
                 => TextBoxKodChanged();
-            textBoxKod.KeyUp += (o, e)
+            if (!handlersAttached) textBoxKod.KeyUp += (o, e)
                 => TextBoxKodChanged();
-            checkBox_textBoxKod.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_textBoxKod.CheckedChanged += (e, o) => {
                 // The assignment chain drives three things from the checkbox: the error label, the
                 // editor's enabled state and whether the model holds a value. Ticking copies the
                 // current box text into the model, even when that text is empty, and moves focus
@@ -150,11 +152,11 @@ namespace Dasta4 {
             SetValidationResult(Model.ValidateN24, labelN24Error);
             textBoxN24.Text = Model.n24;
             textBoxN24.Enabled = checkBox_textBoxN24.Checked = Model.n24 != null;
-            textBoxN24.TextChanged += (o, e)
+            if (!handlersAttached) textBoxN24.TextChanged += (o, e)
                 => TextBoxN24Changed();
-            textBoxN24.KeyUp += (o, e)
+            if (!handlersAttached) textBoxN24.KeyUp += (o, e)
                 => TextBoxN24Changed();
-            checkBox_textBoxN24.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_textBoxN24.CheckedChanged += (e, o) => {
                 if (labelN24Error.Visible = textBoxN24.Enabled = checkBox_textBoxN24.Checked) {
                     Model.n24 = textBoxN24.Text;
                     textBoxN24.Select();
@@ -165,11 +167,11 @@ namespace Dasta4 {
             SetValidationResult(Model.ValidateN32, labelN32Error);
             textBoxN32.Text = Model.n32;
             textBoxN32.Enabled = checkBox_textBoxN32.Checked = Model.n32 != null;
-            textBoxN32.TextChanged += (o, e)
+            if (!handlersAttached) textBoxN32.TextChanged += (o, e)
                 => TextBoxN32Changed();
-            textBoxN32.KeyUp += (o, e)
+            if (!handlersAttached) textBoxN32.KeyUp += (o, e)
                 => TextBoxN32Changed();
-            checkBox_textBoxN32.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_textBoxN32.CheckedChanged += (e, o) => {
                 if (labelN32Error.Visible = textBoxN32.Enabled = checkBox_textBoxN32.Checked) {
                     Model.n32 = textBoxN32.Text;
                     textBoxN32.Select();
@@ -180,11 +182,11 @@ namespace Dasta4 {
             SetValidationResult(Model.ValidateN55, labelN55Error);
             textBoxN55.Text = Model.n55;
             textBoxN55.Enabled = checkBox_textBoxN55.Checked = Model.n55 != null;
-            textBoxN55.TextChanged += (o, e)
+            if (!handlersAttached) textBoxN55.TextChanged += (o, e)
                 => TextBoxN55Changed();
-            textBoxN55.KeyUp += (o, e)
+            if (!handlersAttached) textBoxN55.KeyUp += (o, e)
                 => TextBoxN55Changed();
-            checkBox_textBoxN55.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_textBoxN55.CheckedChanged += (e, o) => {
                 if (labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked) {
                     Model.n55 = textBoxN55.Text;
                     textBoxN55.Select();
@@ -195,11 +197,11 @@ namespace Dasta4 {
             SetValidationResult(Model.ValidatePoradi, labelPoradiError);
             textBoxPoradi.Text = Model.poradi;
             textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked = Model.poradi != null;
-            textBoxPoradi.TextChanged += (o, e)
+            if (!handlersAttached) textBoxPoradi.TextChanged += (o, e)
                 => TextBoxPoradiChanged();
-            textBoxPoradi.KeyUp += (o, e)
+            if (!handlersAttached) textBoxPoradi.KeyUp += (o, e)
                 => TextBoxPoradiChanged();
-            checkBox_textBoxPoradi.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_textBoxPoradi.CheckedChanged += (e, o) => {
                 if (labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked) {
                     Model.poradi = textBoxPoradi.Text;
                     textBoxPoradi.Select();
@@ -208,16 +210,15 @@ namespace Dasta4 {
             };
             textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked = Model.poradi != null;
             SetValidationResult(Model.ValidateIndsp, labelIndspError);
-            // The number box is written only when the model has a value. When the model is null,
-            // the box keeps whatever it already held, and the checkbox below stays unticked.
-            if (Model.indsp.HasValue)
-                nullableBigIntegerTextBoxIndsp.Value = Model.indsp.Value;
+            // The number box is written from the model. When the model is null, the box is
+            // cleared, and the checkbox below stays unticked.
+            nullableBigIntegerTextBoxIndsp.Value = Model.indsp;
             nullableBigIntegerTextBoxIndsp.Enabled = checkBox_nullableBigIntegerTextBoxIndsp.Checked = Model.indsp.HasValue;
-            nullableBigIntegerTextBoxIndsp.TextChanged += (o, e)
+            if (!handlersAttached) nullableBigIntegerTextBoxIndsp.TextChanged += (o, e)
                 => NullableBigIntegerTextBoxIndspChanged();
-            nullableBigIntegerTextBoxIndsp.KeyUp += (o, e)
+            if (!handlersAttached) nullableBigIntegerTextBoxIndsp.KeyUp += (o, e)
                 => NullableBigIntegerTextBoxIndspChanged();
-            checkBox_nullableBigIntegerTextBoxIndsp.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxIndsp.CheckedChanged += (e, o) => {
                 if (labelIndspError.Visible = nullableBigIntegerTextBoxIndsp.Enabled = checkBox_nullableBigIntegerTextBoxIndsp.Checked) {
                     // Ticking copies the box's nullable value as it stands. If the box is empty,
                     // the model receives null even though the checkbox is ticked.
@@ -228,14 +229,13 @@ namespace Dasta4 {
             };
             nullableBigIntegerTextBoxIndsp.Enabled = checkBox_nullableBigIntegerTextBoxIndsp.Checked = Model.indsp.HasValue;
             SetValidationResult(Model.ValidateSpec, labelSpecError);
-            if (Model.spec.HasValue)
-                nullableBigIntegerTextBoxSpec.Value = Model.spec.Value;
+            nullableBigIntegerTextBoxSpec.Value = Model.spec;
             nullableBigIntegerTextBoxSpec.Enabled = checkBox_nullableBigIntegerTextBoxSpec.Checked = Model.spec.HasValue;
-            nullableBigIntegerTextBoxSpec.TextChanged += (o, e)
+            if (!handlersAttached) nullableBigIntegerTextBoxSpec.TextChanged += (o, e)
                 => NullableBigIntegerTextBoxSpecChanged();
-            nullableBigIntegerTextBoxSpec.KeyUp += (o, e)
+            if (!handlersAttached) nullableBigIntegerTextBoxSpec.KeyUp += (o, e)
                 => NullableBigIntegerTextBoxSpecChanged();
-            checkBox_nullableBigIntegerTextBoxSpec.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxSpec.CheckedChanged += (e, o) => {
                 if (labelSpecError.Visible = nullableBigIntegerTextBoxSpec.Enabled = checkBox_nullableBigIntegerTextBoxSpec.Checked) {
                     Model.spec = nullableBigIntegerTextBoxSpec.Value;
                     nullableBigIntegerTextBoxSpec.Select();
@@ -244,14 +244,13 @@ namespace Dasta4 {
             };
             nullableBigIntegerTextBoxSpec.Enabled = checkBox_nullableBigIntegerTextBoxSpec.Checked = Model.spec.HasValue;
             SetValidationResult(Model.ValidateAktual, labelAktualError);
-            if (Model.aktual.HasValue)
-                nullableBigIntegerTextBoxAktual.Value = Model.aktual.Value;
+            nullableBigIntegerTextBoxAktual.Value = Model.aktual;
             nullableBigIntegerTextBoxAktual.Enabled = checkBox_nullableBigIntegerTextBoxAktual.Checked = Model.aktual.HasValue;
-            nullableBigIntegerTextBoxAktual.TextChanged += (o, e)
+            if (!handlersAttached) nullableBigIntegerTextBoxAktual.TextChanged += (o, e)
                 => NullableBigIntegerTextBoxAktualChanged();
-            nullableBigIntegerTextBoxAktual.KeyUp += (o, e)
+            if (!handlersAttached) nullableBigIntegerTextBoxAktual.KeyUp += (o, e)
                 => NullableBigIntegerTextBoxAktualChanged();
-            checkBox_nullableBigIntegerTextBoxAktual.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxAktual.CheckedChanged += (e, o) => {
                 if (labelAktualError.Visible = nullableBigIntegerTextBoxAktual.Enabled = checkBox_nullableBigIntegerTextBoxAktual.Checked) {
                     Model.aktual = nullableBigIntegerTextBoxAktual.Value;
                     nullableBigIntegerTextBoxAktual.Select();
@@ -262,11 +261,11 @@ namespace Dasta4 {
             SetValidationResult(Model.ValidateKodl, labelKodlError);
             textBoxKodl.Text = Model.kodl;
             textBoxKodl.Enabled = checkBox_textBoxKodl.Checked = Model.kodl != null;
-            textBoxKodl.TextChanged += (o, e)
+            if (!handlersAttached) textBoxKodl.TextChanged += (o, e)
                 => TextBoxKodlChanged();
-            textBoxKodl.KeyUp += (o, e)
+            if (!handlersAttached) textBoxKodl.KeyUp += (o, e)
                 => TextBoxKodlChanged();
-            checkBox_textBoxKodl.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_textBoxKodl.CheckedChanged += (e, o) => {
                 if (labelKodlError.Visible = textBoxKodl.Enabled = checkBox_textBoxKodl.Checked) {
                     Model.kodl = textBoxKodl.Text;
                     textBoxKodl.Select();
@@ -277,11 +276,11 @@ namespace Dasta4 {
             SetValidationResult(Model.ValidateN32l, labelN32lError);
             textBoxN32l.Text = Model.n32l;
             textBoxN32l.Enabled = checkBox_textBoxN32l.Checked = Model.n32l != null;
-            textBoxN32l.TextChanged += (o, e)
+            if (!handlersAttached) textBoxN32l.TextChanged += (o, e)
                 => TextBoxN32lChanged();
-            textBoxN32l.KeyUp += (o, e)
+            if (!handlersAttached) textBoxN32l.KeyUp += (o, e)
                 => TextBoxN32lChanged();
-            checkBox_textBoxN32l.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_textBoxN32l.CheckedChanged += (e, o) => {
                 if (labelN32lError.Visible = textBoxN32l.Enabled = checkBox_textBoxN32l.Checked) {
                     Model.n32l = textBoxN32l.Text;
                     textBoxN32l.Select();
@@ -292,11 +291,11 @@ namespace Dasta4 {
             SetValidationResult(Model.ValidateN55l, labelN55lError);
             textBoxN55l.Text = Model.n55l;
             textBoxN55l.Enabled = checkBox_textBoxN55l.Checked = Model.n55l != null;
-            textBoxN55l.TextChanged += (o, e)
+            if (!handlersAttached) textBoxN55l.TextChanged += (o, e)
                 => TextBoxN55lChanged();
-            textBoxN55l.KeyUp += (o, e)
+            if (!handlersAttached) textBoxN55l.KeyUp += (o, e)
                 => TextBoxN55lChanged();
-            checkBox_textBoxN55l.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_textBoxN55l.CheckedChanged += (e, o) => {
                 if (labelN55lError.Visible = textBoxN55l.Enabled = checkBox_textBoxN55l.Checked) {
                     Model.n55l = textBoxN55l.Text;
                     textBoxN55l.Select();
@@ -307,11 +306,11 @@ namespace Dasta4 {
             SetValidationResult(Model.ValidateAn32, labelAn32Error);
             textBoxAn32.Text = Model.an32;
             textBoxAn32.Enabled = checkBox_textBoxAn32.Checked = Model.an32 != null;
-            textBoxAn32.TextChanged += (o, e)
+            if (!handlersAttached) textBoxAn32.TextChanged += (o, e)
                 => TextBoxAn32Changed();
-            textBoxAn32.KeyUp += (o, e)
+            if (!handlersAttached) textBoxAn32.KeyUp += (o, e)
                 => TextBoxAn32Changed();
-            checkBox_textBoxAn32.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_textBoxAn32.CheckedChanged += (e, o) => {
                 if (labelAn32Error.Visible = textBoxAn32.Enabled = checkBox_textBoxAn32.Checked) {
                     Model.an32 = textBoxAn32.Text;
                     textBoxAn32.Select();
@@ -322,11 +321,11 @@ namespace Dasta4 {
             SetValidationResult(Model.ValidateAn55, labelAn55Error);
             textBoxAn55.Text = Model.an55;
             textBoxAn55.Enabled = checkBox_textBoxAn55.Checked = Model.an55 != null;
-            textBoxAn55.TextChanged += (o, e)
+            if (!handlersAttached) textBoxAn55.TextChanged += (o, e)
                 => TextBoxAn55Changed();
-            textBoxAn55.KeyUp += (o, e)
+            if (!handlersAttached) textBoxAn55.KeyUp += (o, e)
                 => TextBoxAn55Changed();
-            checkBox_textBoxAn55.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_textBoxAn55.CheckedChanged += (e, o) => {
                 if (labelAn55Error.Visible = textBoxAn55.Enabled = checkBox_textBoxAn55.Checked) {
                     Model.an55 = textBoxAn55.Text;
                     textBoxAn55.Select();
@@ -335,14 +334,13 @@ namespace Dasta4 {
             };
             textBoxAn55.Enabled = checkBox_textBoxAn55.Checked = Model.an55 != null;
             SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
-            if (Model.plati_od.HasValue)
-                nullableDatePickerPlati_od.Value = Model.plati_od.Value;
+            nullableDatePickerPlati_od.Value = Model.plati_od;
             // Date pickers are hidden rather than disabled when their checkbox is unticked, unlike
             // the text and number boxes, which are only greyed out.
             nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od.HasValue;
-            nullableDatePickerPlati_od.ValueChanged += (o, e)
+            if (!handlersAttached) nullableDatePickerPlati_od.ValueChanged += (o, e)
                 => NullableDatePickerPlati_odChanged();
-            checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
                 if (labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked) {
                     // Ticking copies the picker's current value. If the picker was never set, it
                     // may be null, and then the model stays null while the checkbox shows ticked.
@@ -353,12 +351,11 @@ namespace Dasta4 {
             };
             nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od.HasValue;
             SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
-            if (Model.plati_do.HasValue)
-                nullableDatePickerPlati_do.Value = Model.plati_do.Value;
+            nullableDatePickerPlati_do.Value = Model.plati_do;
             nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do.HasValue;
-            nullableDatePickerPlati_do.ValueChanged += (o, e)
+            if (!handlersAttached) nullableDatePickerPlati_do.ValueChanged += (o, e)
                 => NullableDatePickerPlati_doChanged();
-            checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
                 if (labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked) {
                     Model.plati_do = nullableDatePickerPlati_do.Value;
                     nullableDatePickerPlati_do.Select();
@@ -367,6 +364,7 @@ namespace Dasta4 {
             };
             nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do.HasValue;
             ((INotifyPropertyChanged)model).PropertyChanged += OnModelPropertyChanged;
+            handlersAttached = true;
             // Layout runs only after every control's Visible state is final, because date pickers
             // may have been hidden above.
             VerticalFlowLayout.DoLayout(this);
@@ -1006,8 +1004,8 @@ namespace Dasta4 {
                 SetValidationResult(Model.ValidatePoradi, labelPoradiError);
             }
             else if (e.PropertyName == "indsp") {
-                // A null model value is passed on to the number box as null. This differs from
-                // BindExact, which leaves the box untouched when the value is null.
+                // A null model value is passed on to the number box as null. BindExact does the
+                // same.
                 nullableBigIntegerTextBoxIndsp.Value = Model.indsp;
                 SetValidationResult(Model.ValidateIndsp, labelIndspError);
             }
