@@ -477,11 +477,12 @@ namespace Dasta4 {
             this.textBoxVaha.Enabled=checkBox_textBoxVaha.Checked=(this.Model.vaha!=null);
             
 
-            // Binding happens only for an existing value. An absent one leaves the link unbound,
-            // and it stays hidden until it is turned on.
+            // An existing value is bound to the link. An absent one binds the link to a new empty
+            // object, and it stays hidden until it is turned on.
             if(Model.s1!=null) {
                 this.linkLabelExS1.BindExact(Model.s1);
             }
+            else this.linkLabelExS1.BindExact(new Nclp.number6_6semilogtype());
             this.linkLabelExS1.Visible=checkBox_linkLabelExS1.Checked=(this.Model.s1!=null);
 
             checkBox_linkLabelExS1.CheckedChanged+=(o,e)=>{
