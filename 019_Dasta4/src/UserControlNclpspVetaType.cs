@@ -93,6 +93,12 @@ namespace Dasta4 {
         
         private obvaRel.Xsd.ValidationProfile _profile;
         
+        private bool _handlersAttached;
+        
+        private bool _loading;
+        
+        private System.ComponentModel.PropertyChangedEventHandler _modelChanged;
+        
         public Dasta4.Nclp.nclpspVetaType Model {
             get {
                 return this._model;
@@ -129,15 +135,19 @@ namespace Dasta4 {
         /// <summary>
         /// Binds the panel to one record. Binding the record already shown returns at once, so
         /// nothing is reloaded or subscribed twice. Each field follows the same order: validate,
-        /// fill the control, subscribe, then wire the checkbox. The control is filled before its
-        /// TextChanged or ValueChanged handler is attached, so loading a record does not write back
-        /// into it.
+        /// fill the control, subscribe, then wire the checkbox. Handlers are attached on the first
+        /// bind only, after the controls are filled, and do nothing while a record loads, so
+        /// loading a record does not write back into it.
         /// </summary>
         public void BindExact(Dasta4.Nclp.nclpspVetaType model) {
             if ((this.Model == model)) {
                 return;
             }
+            if (((this._modelChanged != null) && (this.Model != null))) {
+                ((System.ComponentModel.INotifyPropertyChanged)(this.Model)).PropertyChanged -= this._modelChanged;
+            }
             this.Model = model;
+            this._loading = true;
             // Validating first means the error label already shows the stored value's result
             // before the user edits anything.
             this.SetValidationResult(new System.Action<obvaRel.Xsd.ValidationContext, string>(this.Model.ValidateKlic16), labelKlic16Error);
@@ -145,29 +155,30 @@ namespace Dasta4 {
             // TextChanged and KeyUp both call the same handler, so one keystroke may write and
             // validate twice. This is harmless because the handler only copies the text and
             // validates.
-            this.textBoxKlic16.TextChanged += new System.EventHandler((object o, EventArgs e) => this.TextBoxKlic16Changed());
-            this.textBoxKlic16.KeyUp += new System.Windows.Forms.KeyEventHandler((object o, KeyEventArgs e) => this.TextBoxKlic16Changed());
+            if (!this._handlersAttached) this.textBoxKlic16.TextChanged += new System.EventHandler((object o, EventArgs e) => { if (!this._loading) { this.TextBoxKlic16Changed(); } });
+            if (!this._handlersAttached) this.textBoxKlic16.KeyUp += new System.Windows.Forms.KeyEventHandler((object o, KeyEventArgs e) => this.TextBoxKlic16Changed());
             this.SetValidationResult(new System.Action<obvaRel.Xsd.ValidationContext, string>(this.Model.ValidateKlic), labelKlicError);
             this.textBoxKlic.Text = this.Model.klic;
-            this.textBoxKlic.TextChanged += new System.EventHandler((object o, EventArgs e) => this.TextBoxKlicChanged());
-            this.textBoxKlic.KeyUp += new System.Windows.Forms.KeyEventHandler((object o, KeyEventArgs e) => this.TextBoxKlicChanged());
+            if (!this._handlersAttached) this.textBoxKlic.TextChanged += new System.EventHandler((object o, EventArgs e) => { if (!this._loading) { this.TextBoxKlicChanged(); } });
+            if (!this._handlersAttached) this.textBoxKlic.KeyUp += new System.Windows.Forms.KeyEventHandler((object o, KeyEventArgs e) => this.TextBoxKlicChanged());
             this.SetValidationResult(new System.Action<obvaRel.Xsd.ValidationContext, string>(this.Model.ValidateKlicsp), labelKlicspError);
             this.textBoxKlicsp.Text = this.Model.klicsp;
-            this.textBoxKlicsp.TextChanged += new System.EventHandler((object o, EventArgs e) => this.TextBoxKlicspChanged());
-            this.textBoxKlicsp.KeyUp += new System.Windows.Forms.KeyEventHandler((object o, KeyEventArgs e) => this.TextBoxKlicspChanged());
+            if (!this._handlersAttached) this.textBoxKlicsp.TextChanged += new System.EventHandler((object o, EventArgs e) => { if (!this._loading) { this.TextBoxKlicspChanged(); } });
+            if (!this._handlersAttached) this.textBoxKlicsp.KeyUp += new System.Windows.Forms.KeyEventHandler((object o, KeyEventArgs e) => this.TextBoxKlicspChanged());
             this.SetValidationResult(new System.Action<obvaRel.Xsd.ValidationContext, string>(this.Model.ValidateKodsp), labelKodspError);
             this.textBoxKodsp.Text = this.Model.kodsp;
             bool hasKodsp;
-            // This runs before CheckedChanged is subscribed, so the initial state does not write
-            // into the record.
+            // This runs before CheckedChanged is first subscribed, and handlers do nothing while a
+            // record loads, so the initial state does not write into the record.
             this.checkBox_textBoxKodsp.Checked = hasKodsp = !((this.Model.kodsp == null));
             this.textBoxKodsp.Enabled = hasKodsp;
-            this.textBoxKodsp.TextChanged += new System.EventHandler((object o, EventArgs e) => this.TextBoxKodspChanged());
-            this.textBoxKodsp.KeyUp += new System.Windows.Forms.KeyEventHandler((object o, KeyEventArgs e) => this.TextBoxKodspChanged());
+            if (!this._handlersAttached) this.textBoxKodsp.TextChanged += new System.EventHandler((object o, EventArgs e) => { if (!this._loading) { this.TextBoxKodspChanged(); } });
+            if (!this._handlersAttached) this.textBoxKodsp.KeyUp += new System.Windows.Forms.KeyEventHandler((object o, KeyEventArgs e) => this.TextBoxKodspChanged());
             // Ticking copies the box's current text into the record as it stands, and an empty box
             // stores "" rather than null. Unticking stores null and hides the error label along
             // with disabling the box.
-            this.checkBox_textBoxKodsp.CheckedChanged += new System.EventHandler((object e, EventArgs o) => {
+            if (!this._handlersAttached) this.checkBox_textBoxKodsp.CheckedChanged += new System.EventHandler((object e, EventArgs o) => {
+                if (this._loading) { return; }
                 this.labelKodspError.Visible = this.textBoxKodsp.Enabled = this.checkBox_textBoxKodsp.Checked;
                 if (this.checkBox_textBoxKodsp.Checked) {
                     this.Model.kodsp = this.textBoxKodsp.Text;
@@ -187,9 +198,10 @@ namespace Dasta4 {
             bool hasN32sp;
             this.checkBox_textBoxN32sp.Checked = hasN32sp = !((this.Model.n32sp == null));
             this.textBoxN32sp.Enabled = hasN32sp;
-            this.textBoxN32sp.TextChanged += new System.EventHandler((object o, EventArgs e) => this.TextBoxN32spChanged());
-            this.textBoxN32sp.KeyUp += new System.Windows.Forms.KeyEventHandler((object o, KeyEventArgs e) => this.TextBoxN32spChanged());
-            this.checkBox_textBoxN32sp.CheckedChanged += new System.EventHandler((object e, EventArgs o) => {
+            if (!this._handlersAttached) this.textBoxN32sp.TextChanged += new System.EventHandler((object o, EventArgs e) => { if (!this._loading) { this.TextBoxN32spChanged(); } });
+            if (!this._handlersAttached) this.textBoxN32sp.KeyUp += new System.Windows.Forms.KeyEventHandler((object o, KeyEventArgs e) => this.TextBoxN32spChanged());
+            if (!this._handlersAttached) this.checkBox_textBoxN32sp.CheckedChanged += new System.EventHandler((object e, EventArgs o) => {
+                if (this._loading) { return; }
                 this.labelN32spError.Visible = this.textBoxN32sp.Enabled = this.checkBox_textBoxN32sp.Checked;
                 if (this.checkBox_textBoxN32sp.Checked) {
                     this.Model.n32sp = this.textBoxN32sp.Text;
@@ -207,9 +219,10 @@ namespace Dasta4 {
             bool hasN55sp;
             this.checkBox_textBoxN55sp.Checked = hasN55sp = !((this.Model.n55sp == null));
             this.textBoxN55sp.Enabled = hasN55sp;
-            this.textBoxN55sp.TextChanged += new System.EventHandler((object o, EventArgs e) => this.TextBoxN55spChanged());
-            this.textBoxN55sp.KeyUp += new System.Windows.Forms.KeyEventHandler((object o, KeyEventArgs e) => this.TextBoxN55spChanged());
-            this.checkBox_textBoxN55sp.CheckedChanged += new System.EventHandler((object e, EventArgs o) => {
+            if (!this._handlersAttached) this.textBoxN55sp.TextChanged += new System.EventHandler((object o, EventArgs e) => { if (!this._loading) { this.TextBoxN55spChanged(); } });
+            if (!this._handlersAttached) this.textBoxN55sp.KeyUp += new System.Windows.Forms.KeyEventHandler((object o, KeyEventArgs e) => this.TextBoxN55spChanged());
+            if (!this._handlersAttached) this.checkBox_textBoxN55sp.CheckedChanged += new System.EventHandler((object e, EventArgs o) => {
+                if (this._loading) { return; }
                 this.labelN55spError.Visible = this.textBoxN55sp.Enabled = this.checkBox_textBoxN55sp.Checked;
                 if (this.checkBox_textBoxN55sp.Checked) {
                     this.Model.n55sp = this.textBoxN55sp.Text;
@@ -227,9 +240,10 @@ namespace Dasta4 {
             bool hasPoradisp;
             this.checkBox_textBoxPoradisp.Checked = hasPoradisp = !((this.Model.poradisp == null));
             this.textBoxPoradisp.Enabled = hasPoradisp;
-            this.textBoxPoradisp.TextChanged += new System.EventHandler((object o, EventArgs e) => this.TextBoxPoradispChanged());
-            this.textBoxPoradisp.KeyUp += new System.Windows.Forms.KeyEventHandler((object o, KeyEventArgs e) => this.TextBoxPoradispChanged());
-            this.checkBox_textBoxPoradisp.CheckedChanged += new System.EventHandler((object e, EventArgs o) => {
+            if (!this._handlersAttached) this.textBoxPoradisp.TextChanged += new System.EventHandler((object o, EventArgs e) => { if (!this._loading) { this.TextBoxPoradispChanged(); } });
+            if (!this._handlersAttached) this.textBoxPoradisp.KeyUp += new System.Windows.Forms.KeyEventHandler((object o, KeyEventArgs e) => this.TextBoxPoradispChanged());
+            if (!this._handlersAttached) this.checkBox_textBoxPoradisp.CheckedChanged += new System.EventHandler((object e, EventArgs o) => {
+                if (this._loading) { return; }
                 this.labelPoradispError.Visible = this.textBoxPoradisp.Enabled = this.checkBox_textBoxPoradisp.Checked;
                 if (this.checkBox_textBoxPoradisp.Checked) {
                     this.Model.poradisp = this.textBoxPoradisp.Text;
@@ -252,8 +266,9 @@ namespace Dasta4 {
             this.checkBox_nullableDatePickerPlati_odsp.Checked = hasPlati_odsp = this.Model.plati_odsp.HasValue;
             // Date fields hide the picker when unticked, while text fields only disable their box.
             this.nullableDatePickerPlati_odsp.Visible = hasPlati_odsp;
-            this.nullableDatePickerPlati_odsp.ValueChanged += new System.EventHandler((object o, EventArgs e) => this.NullableDatePickerPlati_odspChanged());
-            this.checkBox_nullableDatePickerPlati_odsp.CheckedChanged += new System.EventHandler((object e, EventArgs o) => {
+            if (!this._handlersAttached) this.nullableDatePickerPlati_odsp.ValueChanged += new System.EventHandler((object o, EventArgs e) => { if (!this._loading) { this.NullableDatePickerPlati_odspChanged(); } });
+            if (!this._handlersAttached) this.checkBox_nullableDatePickerPlati_odsp.CheckedChanged += new System.EventHandler((object e, EventArgs o) => {
+                if (this._loading) { return; }
                 this.labelPlati_odspError.Visible = this.nullableDatePickerPlati_odsp.Visible = this.checkBox_nullableDatePickerPlati_odsp.Checked;
                 if (this.checkBox_nullableDatePickerPlati_odsp.Checked) {
                     // Copies the picker's value even if it is null.
@@ -276,8 +291,9 @@ namespace Dasta4 {
             bool hasPlati_dosp;
             this.checkBox_nullableDatePickerPlati_dosp.Checked = hasPlati_dosp = this.Model.plati_dosp.HasValue;
             this.nullableDatePickerPlati_dosp.Visible = hasPlati_dosp;
-            this.nullableDatePickerPlati_dosp.ValueChanged += new System.EventHandler((object o, EventArgs e) => this.NullableDatePickerPlati_dospChanged());
-            this.checkBox_nullableDatePickerPlati_dosp.CheckedChanged += new System.EventHandler((object e, EventArgs o) => {
+            if (!this._handlersAttached) this.nullableDatePickerPlati_dosp.ValueChanged += new System.EventHandler((object o, EventArgs e) => { if (!this._loading) { this.NullableDatePickerPlati_dospChanged(); } });
+            if (!this._handlersAttached) this.checkBox_nullableDatePickerPlati_dosp.CheckedChanged += new System.EventHandler((object e, EventArgs o) => {
+                if (this._loading) { return; }
                 this.labelPlati_dospError.Visible = this.nullableDatePickerPlati_dosp.Visible = this.checkBox_nullableDatePickerPlati_dosp.Checked;
                 if (this.checkBox_nullableDatePickerPlati_dosp.Checked) {
                     this.Model.plati_dosp = this.nullableDatePickerPlati_dosp.Value;
@@ -290,7 +306,7 @@ namespace Dasta4 {
             bool hasPlati_dospBound;
             this.checkBox_nullableDatePickerPlati_dosp.Checked = hasPlati_dospBound = this.Model.plati_dosp.HasValue;
             this.nullableDatePickerPlati_dosp.Visible = hasPlati_dospBound;
-            ((System.ComponentModel.INotifyPropertyChanged)model).PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(delegate(object o, PropertyChangedEventArgs e) {
+            this._modelChanged = new System.ComponentModel.PropertyChangedEventHandler(delegate(object o, PropertyChangedEventArgs e) {
                 if ((e.PropertyName == "klic16")) {
                     // Setting Text raises TextChanged, which writes the same value back to the
                     // record. The loop stops only if the record raises no further event when the
@@ -351,6 +367,9 @@ namespace Dasta4 {
                     }
                 }
             });
+            ((System.ComponentModel.INotifyPropertyChanged)model).PropertyChanged += this._modelChanged;
+            this._loading = false;
+            this._handlersAttached = true;
             // Rows are re-laid out after visibility has been set, because unticked date rows have
             // hidden pickers.
             obvaRel.Controls.VerticalFlowLayout.DoLayout(this);
