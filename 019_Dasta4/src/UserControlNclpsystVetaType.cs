@@ -93,6 +93,9 @@ namespace Dasta4
         /// </summary>
         public Dasta4.Nclp.nclpsystVetaType Model { get; set; }
 
+        private bool handlersAttached;
+        private bool binding;
+
         /// <summary>
         /// Validation runs against the bound record itself, so it returns null before the first
         /// Bind.
@@ -124,38 +127,40 @@ namespace Dasta4
             // is still null.
             if (Model == model) { return; }
 
+            if (Model != null) Model.PropertyChanged -= OnModelPropertyChanged;
             this.Model = model;
+            binding = true;
 
             // The validation message is shown before the text is written, so the label reflects
             // the stored value, not what the user has typed.
             SetValidationResult(Model.ValidateKlic, labelKlicError);
-            // The text is set before TextChanged is subscribed, so filling the box during binding
+            // The text is set while binding, when the text handlers do nothing, so filling the box
             // does not write back into the model.
             textBoxKlic.Text = Model.klic;
             // TextChanged and KeyUp both call the same handler. It only copies the text and
             // revalidates, so running it twice for one keystroke is harmless.
-            textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
-            textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
+            if (!handlersAttached) textBoxKlic.TextChanged += (o, e) => { if (!binding) TextBoxKlicChanged(); };
+            if (!handlersAttached) textBoxKlic.KeyUp += (o, e) => { if (!binding) TextBoxKlicChanged(); };
 
             SetValidationResult(Model.ValidateKod, labelKodError);
             textBoxKod.Text = Model.kod;
-            // This runs before the CheckedChanged handler exists, so setting the initial state
-            // here cannot write into the model.
+            // On the first bind this runs before the CheckedChanged handler exists. On a later bind
+            // that handler only copies the value just loaded back into the model.
             checkBox_textBoxKod.Checked = textBoxKod.Enabled = Model.kod != null;
-            textBoxKod.TextChanged += (o, e) => TextBoxKodChanged();
-            textBoxKod.KeyUp += (o, e) => TextBoxKodChanged();
+            if (!handlersAttached) textBoxKod.TextChanged += (o, e) => { if (!binding) TextBoxKodChanged(); };
+            if (!handlersAttached) textBoxKod.KeyUp += (o, e) => { if (!binding) TextBoxKodChanged(); };
             // When the box is checked, the current text is copied into the model, even an empty
             // string. An empty string stays as "" here, whereas the text handler maps it to null.
             // When the box is unchecked, the model value is cleared, the input is disabled and the
             // error label is hidden.
-            checkBox_textBoxKod.CheckedChanged += (e, o) =>
+            if (!handlersAttached) checkBox_textBoxKod.CheckedChanged += (e, o) =>
             {
                 labelKodError.Visible = textBoxKod.Enabled = checkBox_textBoxKod.Checked;
                 if (checkBox_textBoxKod.Checked)
                 {
                     // Select moves focus into the field just enabled, so the user can type right
                     // away.
-                    Model.kod = textBoxKod.Text; textBoxKod.Select();
+                    Model.kod = textBoxKod.Text; if (!binding) textBoxKod.Select();
                 }
                 else
                 {
@@ -169,14 +174,14 @@ namespace Dasta4
             SetValidationResult(Model.ValidateN24, labelN24Error);
             textBoxN24.Text = Model.n24;
             checkBox_textBoxN24.Checked = textBoxN24.Enabled = Model.n24 != null;
-            textBoxN24.TextChanged += (o, e) => TextBoxN24Changed();
-            textBoxN24.KeyUp += (o, e) => TextBoxN24Changed();
-            checkBox_textBoxN24.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxN24.TextChanged += (o, e) => { if (!binding) TextBoxN24Changed(); };
+            if (!handlersAttached) textBoxN24.KeyUp += (o, e) => { if (!binding) TextBoxN24Changed(); };
+            if (!handlersAttached) checkBox_textBoxN24.CheckedChanged += (e, o) =>
             {
                 labelN24Error.Visible = textBoxN24.Enabled = checkBox_textBoxN24.Checked;
                 if (checkBox_textBoxN24.Checked)
                 {
-                    Model.n24 = textBoxN24.Text; textBoxN24.Select();
+                    Model.n24 = textBoxN24.Text; if (!binding) textBoxN24.Select();
                 }
                 else
                 {
@@ -188,14 +193,14 @@ namespace Dasta4
             SetValidationResult(Model.ValidateN32, labelN32Error);
             textBoxN32.Text = Model.n32;
             checkBox_textBoxN32.Checked = textBoxN32.Enabled = Model.n32 != null;
-            textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
-            textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
-            checkBox_textBoxN32.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxN32.TextChanged += (o, e) => { if (!binding) TextBoxN32Changed(); };
+            if (!handlersAttached) textBoxN32.KeyUp += (o, e) => { if (!binding) TextBoxN32Changed(); };
+            if (!handlersAttached) checkBox_textBoxN32.CheckedChanged += (e, o) =>
             {
                 labelN32Error.Visible = textBoxN32.Enabled = checkBox_textBoxN32.Checked;
                 if (checkBox_textBoxN32.Checked)
                 {
-                    Model.n32 = textBoxN32.Text; textBoxN32.Select();
+                    Model.n32 = textBoxN32.Text; if (!binding) textBoxN32.Select();
                 }
                 else
                 {
@@ -207,14 +212,14 @@ namespace Dasta4
             SetValidationResult(Model.ValidateN55, labelN55Error);
             textBoxN55.Text = Model.n55;
             checkBox_textBoxN55.Checked = textBoxN55.Enabled = Model.n55 != null;
-            textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
-            textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
-            checkBox_textBoxN55.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxN55.TextChanged += (o, e) => { if (!binding) TextBoxN55Changed(); };
+            if (!handlersAttached) textBoxN55.KeyUp += (o, e) => { if (!binding) TextBoxN55Changed(); };
+            if (!handlersAttached) checkBox_textBoxN55.CheckedChanged += (e, o) =>
             {
                 labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked;
                 if (checkBox_textBoxN55.Checked)
                 {
-                    Model.n55 = textBoxN55.Text; textBoxN55.Select();
+                    Model.n55 = textBoxN55.Text; if (!binding) textBoxN55.Select();
                 }
                 else
                 {
@@ -226,14 +231,14 @@ namespace Dasta4
             SetValidationResult(Model.ValidatePoradi, labelPoradiError);
             textBoxPoradi.Text = Model.poradi;
             checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = Model.poradi != null;
-            textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
-            textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
-            checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxPoradi.TextChanged += (o, e) => { if (!binding) TextBoxPoradiChanged(); };
+            if (!handlersAttached) textBoxPoradi.KeyUp += (o, e) => { if (!binding) TextBoxPoradiChanged(); };
+            if (!handlersAttached) checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
             {
                 labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
                 if (checkBox_textBoxPoradi.Checked)
                 {
-                    Model.poradi = textBoxPoradi.Text; textBoxPoradi.Select();
+                    Model.poradi = textBoxPoradi.Text; if (!binding) textBoxPoradi.Select();
                 }
                 else
                 {
@@ -245,14 +250,14 @@ namespace Dasta4
             SetValidationResult(Model.ValidateMater, labelMaterError);
             textBoxMater.Text = Model.mater;
             checkBox_textBoxMater.Checked = textBoxMater.Enabled = Model.mater != null;
-            textBoxMater.TextChanged += (o, e) => TextBoxMaterChanged();
-            textBoxMater.KeyUp += (o, e) => TextBoxMaterChanged();
-            checkBox_textBoxMater.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxMater.TextChanged += (o, e) => { if (!binding) TextBoxMaterChanged(); };
+            if (!handlersAttached) textBoxMater.KeyUp += (o, e) => { if (!binding) TextBoxMaterChanged(); };
+            if (!handlersAttached) checkBox_textBoxMater.CheckedChanged += (e, o) =>
             {
                 labelMaterError.Visible = textBoxMater.Enabled = checkBox_textBoxMater.Checked;
                 if (checkBox_textBoxMater.Checked)
                 {
-                    Model.mater = textBoxMater.Text; textBoxMater.Select();
+                    Model.mater = textBoxMater.Text; if (!binding) textBoxMater.Select();
                 }
                 else
                 {
@@ -266,16 +271,16 @@ namespace Dasta4
             // held. The checkbox below is what marks the field as absent.
             if (Model.indmat.HasValue) nullableBigIntegerTextBoxIndmat.Value = Model.indmat.Value;
             nullableBigIntegerTextBoxIndmat.Enabled = checkBox_nullableBigIntegerTextBoxIndmat.Checked = Model.indmat.HasValue;
-            nullableBigIntegerTextBoxIndmat.TextChanged += (o, e) => NullableBigIntegerTextBoxIndmatChanged();
-            nullableBigIntegerTextBoxIndmat.KeyUp += (o, e) => NullableBigIntegerTextBoxIndmatChanged();
-            checkBox_nullableBigIntegerTextBoxIndmat.CheckedChanged += (e, o) =>
+            if (!handlersAttached) nullableBigIntegerTextBoxIndmat.TextChanged += (o, e) => { if (!binding) NullableBigIntegerTextBoxIndmatChanged(); };
+            if (!handlersAttached) nullableBigIntegerTextBoxIndmat.KeyUp += (o, e) => { if (!binding) NullableBigIntegerTextBoxIndmatChanged(); };
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxIndmat.CheckedChanged += (e, o) =>
             {
                 labelIndmatError.Visible = nullableBigIntegerTextBoxIndmat.Enabled = checkBox_nullableBigIntegerTextBoxIndmat.Checked;
                 if (checkBox_nullableBigIntegerTextBoxIndmat.Checked)
                 {
                     // The box's current Value goes into the model as it is, and it may itself be
                     // null even though the box is checked.
-                    Model.indmat = nullableBigIntegerTextBoxIndmat.Value; nullableBigIntegerTextBoxIndmat.Select();
+                    Model.indmat = nullableBigIntegerTextBoxIndmat.Value; if (!binding) nullableBigIntegerTextBoxIndmat.Select();
                 }
                 else
                 {
@@ -287,14 +292,14 @@ namespace Dasta4
             SetValidationResult(Model.ValidateIndmic, labelIndmicError);
             if (Model.indmic.HasValue) nullableBigIntegerTextBoxIndmic.Value = Model.indmic.Value;
             nullableBigIntegerTextBoxIndmic.Enabled = checkBox_nullableBigIntegerTextBoxIndmic.Checked = Model.indmic.HasValue;
-            nullableBigIntegerTextBoxIndmic.TextChanged += (o, e) => NullableBigIntegerTextBoxIndmicChanged();
-            nullableBigIntegerTextBoxIndmic.KeyUp += (o, e) => NullableBigIntegerTextBoxIndmicChanged();
-            checkBox_nullableBigIntegerTextBoxIndmic.CheckedChanged += (e, o) =>
+            if (!handlersAttached) nullableBigIntegerTextBoxIndmic.TextChanged += (o, e) => { if (!binding) NullableBigIntegerTextBoxIndmicChanged(); };
+            if (!handlersAttached) nullableBigIntegerTextBoxIndmic.KeyUp += (o, e) => { if (!binding) NullableBigIntegerTextBoxIndmicChanged(); };
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxIndmic.CheckedChanged += (e, o) =>
             {
                 labelIndmicError.Visible = nullableBigIntegerTextBoxIndmic.Enabled = checkBox_nullableBigIntegerTextBoxIndmic.Checked;
                 if (checkBox_nullableBigIntegerTextBoxIndmic.Checked)
                 {
-                    Model.indmic = nullableBigIntegerTextBoxIndmic.Value; nullableBigIntegerTextBoxIndmic.Select();
+                    Model.indmic = nullableBigIntegerTextBoxIndmic.Value; if (!binding) nullableBigIntegerTextBoxIndmic.Select();
                 }
                 else
                 {
@@ -306,14 +311,14 @@ namespace Dasta4
             SetValidationResult(Model.ValidateIndsp, labelIndspError);
             if (Model.indsp.HasValue) nullableBigIntegerTextBoxIndsp.Value = Model.indsp.Value;
             nullableBigIntegerTextBoxIndsp.Enabled = checkBox_nullableBigIntegerTextBoxIndsp.Checked = Model.indsp.HasValue;
-            nullableBigIntegerTextBoxIndsp.TextChanged += (o, e) => NullableBigIntegerTextBoxIndspChanged();
-            nullableBigIntegerTextBoxIndsp.KeyUp += (o, e) => NullableBigIntegerTextBoxIndspChanged();
-            checkBox_nullableBigIntegerTextBoxIndsp.CheckedChanged += (e, o) =>
+            if (!handlersAttached) nullableBigIntegerTextBoxIndsp.TextChanged += (o, e) => { if (!binding) NullableBigIntegerTextBoxIndspChanged(); };
+            if (!handlersAttached) nullableBigIntegerTextBoxIndsp.KeyUp += (o, e) => { if (!binding) NullableBigIntegerTextBoxIndspChanged(); };
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxIndsp.CheckedChanged += (e, o) =>
             {
                 labelIndspError.Visible = nullableBigIntegerTextBoxIndsp.Enabled = checkBox_nullableBigIntegerTextBoxIndsp.Checked;
                 if (checkBox_nullableBigIntegerTextBoxIndsp.Checked)
                 {
-                    Model.indsp = nullableBigIntegerTextBoxIndsp.Value; nullableBigIntegerTextBoxIndsp.Select();
+                    Model.indsp = nullableBigIntegerTextBoxIndsp.Value; if (!binding) nullableBigIntegerTextBoxIndsp.Select();
                 }
                 else
                 {
@@ -325,14 +330,14 @@ namespace Dasta4
             SetValidationResult(Model.ValidateAktual, labelAktualError);
             if (Model.aktual.HasValue) nullableBigIntegerTextBoxAktual.Value = Model.aktual.Value;
             nullableBigIntegerTextBoxAktual.Enabled = checkBox_nullableBigIntegerTextBoxAktual.Checked = Model.aktual.HasValue;
-            nullableBigIntegerTextBoxAktual.TextChanged += (o, e) => NullableBigIntegerTextBoxAktualChanged();
-            nullableBigIntegerTextBoxAktual.KeyUp += (o, e) => NullableBigIntegerTextBoxAktualChanged();
-            checkBox_nullableBigIntegerTextBoxAktual.CheckedChanged += (e, o) =>
+            if (!handlersAttached) nullableBigIntegerTextBoxAktual.TextChanged += (o, e) => { if (!binding) NullableBigIntegerTextBoxAktualChanged(); };
+            if (!handlersAttached) nullableBigIntegerTextBoxAktual.KeyUp += (o, e) => { if (!binding) NullableBigIntegerTextBoxAktualChanged(); };
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxAktual.CheckedChanged += (e, o) =>
             {
                 labelAktualError.Visible = nullableBigIntegerTextBoxAktual.Enabled = checkBox_nullableBigIntegerTextBoxAktual.Checked;
                 if (checkBox_nullableBigIntegerTextBoxAktual.Checked)
                 {
-                    Model.aktual = nullableBigIntegerTextBoxAktual.Value; nullableBigIntegerTextBoxAktual.Select();
+                    Model.aktual = nullableBigIntegerTextBoxAktual.Value; if (!binding) nullableBigIntegerTextBoxAktual.Select();
                 }
                 else
                 {
@@ -344,14 +349,14 @@ namespace Dasta4
             SetValidationResult(Model.ValidateKodl, labelKodlError);
             textBoxKodl.Text = Model.kodl;
             checkBox_textBoxKodl.Checked = textBoxKodl.Enabled = Model.kodl != null;
-            textBoxKodl.TextChanged += (o, e) => TextBoxKodlChanged();
-            textBoxKodl.KeyUp += (o, e) => TextBoxKodlChanged();
-            checkBox_textBoxKodl.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxKodl.TextChanged += (o, e) => { if (!binding) TextBoxKodlChanged(); };
+            if (!handlersAttached) textBoxKodl.KeyUp += (o, e) => { if (!binding) TextBoxKodlChanged(); };
+            if (!handlersAttached) checkBox_textBoxKodl.CheckedChanged += (e, o) =>
             {
                 labelKodlError.Visible = textBoxKodl.Enabled = checkBox_textBoxKodl.Checked;
                 if (checkBox_textBoxKodl.Checked)
                 {
-                    Model.kodl = textBoxKodl.Text; textBoxKodl.Select();
+                    Model.kodl = textBoxKodl.Text; if (!binding) textBoxKodl.Select();
                 }
                 else
                 {
@@ -363,14 +368,14 @@ namespace Dasta4
             SetValidationResult(Model.ValidateN32l, labelN32lError);
             textBoxN32l.Text = Model.n32l;
             checkBox_textBoxN32l.Checked = textBoxN32l.Enabled = Model.n32l != null;
-            textBoxN32l.TextChanged += (o, e) => TextBoxN32lChanged();
-            textBoxN32l.KeyUp += (o, e) => TextBoxN32lChanged();
-            checkBox_textBoxN32l.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxN32l.TextChanged += (o, e) => { if (!binding) TextBoxN32lChanged(); };
+            if (!handlersAttached) textBoxN32l.KeyUp += (o, e) => { if (!binding) TextBoxN32lChanged(); };
+            if (!handlersAttached) checkBox_textBoxN32l.CheckedChanged += (e, o) =>
             {
                 labelN32lError.Visible = textBoxN32l.Enabled = checkBox_textBoxN32l.Checked;
                 if (checkBox_textBoxN32l.Checked)
                 {
-                    Model.n32l = textBoxN32l.Text; textBoxN32l.Select();
+                    Model.n32l = textBoxN32l.Text; if (!binding) textBoxN32l.Select();
                 }
                 else
                 {
@@ -382,14 +387,14 @@ namespace Dasta4
             SetValidationResult(Model.ValidateN55l, labelN55lError);
             textBoxN55l.Text = Model.n55l;
             checkBox_textBoxN55l.Checked = textBoxN55l.Enabled = Model.n55l != null;
-            textBoxN55l.TextChanged += (o, e) => TextBoxN55lChanged();
-            textBoxN55l.KeyUp += (o, e) => TextBoxN55lChanged();
-            checkBox_textBoxN55l.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxN55l.TextChanged += (o, e) => { if (!binding) TextBoxN55lChanged(); };
+            if (!handlersAttached) textBoxN55l.KeyUp += (o, e) => { if (!binding) TextBoxN55lChanged(); };
+            if (!handlersAttached) checkBox_textBoxN55l.CheckedChanged += (e, o) =>
             {
                 labelN55lError.Visible = textBoxN55l.Enabled = checkBox_textBoxN55l.Checked;
                 if (checkBox_textBoxN55l.Checked)
                 {
-                    Model.n55l = textBoxN55l.Text; textBoxN55l.Select();
+                    Model.n55l = textBoxN55l.Text; if (!binding) textBoxN55l.Select();
                 }
                 else
                 {
@@ -401,14 +406,14 @@ namespace Dasta4
             SetValidationResult(Model.ValidateMaterl, labelMaterlError);
             textBoxMaterl.Text = Model.materl;
             checkBox_textBoxMaterl.Checked = textBoxMaterl.Enabled = Model.materl != null;
-            textBoxMaterl.TextChanged += (o, e) => TextBoxMaterlChanged();
-            textBoxMaterl.KeyUp += (o, e) => TextBoxMaterlChanged();
-            checkBox_textBoxMaterl.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxMaterl.TextChanged += (o, e) => { if (!binding) TextBoxMaterlChanged(); };
+            if (!handlersAttached) textBoxMaterl.KeyUp += (o, e) => { if (!binding) TextBoxMaterlChanged(); };
+            if (!handlersAttached) checkBox_textBoxMaterl.CheckedChanged += (e, o) =>
             {
                 labelMaterlError.Visible = textBoxMaterl.Enabled = checkBox_textBoxMaterl.Checked;
                 if (checkBox_textBoxMaterl.Checked)
                 {
-                    Model.materl = textBoxMaterl.Text; textBoxMaterl.Select();
+                    Model.materl = textBoxMaterl.Text; if (!binding) textBoxMaterl.Select();
                 }
                 else
                 {
@@ -420,14 +425,14 @@ namespace Dasta4
             SetValidationResult(Model.ValidateAn32, labelAn32Error);
             textBoxAn32.Text = Model.an32;
             checkBox_textBoxAn32.Checked = textBoxAn32.Enabled = Model.an32 != null;
-            textBoxAn32.TextChanged += (o, e) => TextBoxAn32Changed();
-            textBoxAn32.KeyUp += (o, e) => TextBoxAn32Changed();
-            checkBox_textBoxAn32.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxAn32.TextChanged += (o, e) => { if (!binding) TextBoxAn32Changed(); };
+            if (!handlersAttached) textBoxAn32.KeyUp += (o, e) => { if (!binding) TextBoxAn32Changed(); };
+            if (!handlersAttached) checkBox_textBoxAn32.CheckedChanged += (e, o) =>
             {
                 labelAn32Error.Visible = textBoxAn32.Enabled = checkBox_textBoxAn32.Checked;
                 if (checkBox_textBoxAn32.Checked)
                 {
-                    Model.an32 = textBoxAn32.Text; textBoxAn32.Select();
+                    Model.an32 = textBoxAn32.Text; if (!binding) textBoxAn32.Select();
                 }
                 else
                 {
@@ -439,14 +444,14 @@ namespace Dasta4
             SetValidationResult(Model.ValidateAn55, labelAn55Error);
             textBoxAn55.Text = Model.an55;
             checkBox_textBoxAn55.Checked = textBoxAn55.Enabled = Model.an55 != null;
-            textBoxAn55.TextChanged += (o, e) => TextBoxAn55Changed();
-            textBoxAn55.KeyUp += (o, e) => TextBoxAn55Changed();
-            checkBox_textBoxAn55.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxAn55.TextChanged += (o, e) => { if (!binding) TextBoxAn55Changed(); };
+            if (!handlersAttached) textBoxAn55.KeyUp += (o, e) => { if (!binding) TextBoxAn55Changed(); };
+            if (!handlersAttached) checkBox_textBoxAn55.CheckedChanged += (e, o) =>
             {
                 labelAn55Error.Visible = textBoxAn55.Enabled = checkBox_textBoxAn55.Checked;
                 if (checkBox_textBoxAn55.Checked)
                 {
-                    Model.an55 = textBoxAn55.Text; textBoxAn55.Select();
+                    Model.an55 = textBoxAn55.Text; if (!binding) textBoxAn55.Select();
                 }
                 else
                 {
@@ -458,14 +463,14 @@ namespace Dasta4
             SetValidationResult(Model.ValidateNpukod, labelNpukodError);
             textBoxNpukod.Text = Model.npukod;
             checkBox_textBoxNpukod.Checked = textBoxNpukod.Enabled = Model.npukod != null;
-            textBoxNpukod.TextChanged += (o, e) => TextBoxNpukodChanged();
-            textBoxNpukod.KeyUp += (o, e) => TextBoxNpukodChanged();
-            checkBox_textBoxNpukod.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxNpukod.TextChanged += (o, e) => { if (!binding) TextBoxNpukodChanged(); };
+            if (!handlersAttached) textBoxNpukod.KeyUp += (o, e) => { if (!binding) TextBoxNpukodChanged(); };
+            if (!handlersAttached) checkBox_textBoxNpukod.CheckedChanged += (e, o) =>
             {
                 labelNpukodError.Visible = textBoxNpukod.Enabled = checkBox_textBoxNpukod.Checked;
                 if (checkBox_textBoxNpukod.Checked)
                 {
-                    Model.npukod = textBoxNpukod.Text; textBoxNpukod.Select();
+                    Model.npukod = textBoxNpukod.Text; if (!binding) textBoxNpukod.Select();
                 }
                 else
                 {
@@ -477,14 +482,14 @@ namespace Dasta4
             SetValidationResult(Model.ValidateNpukv, labelNpukvError);
             textBoxNpukv.Text = Model.npukv;
             checkBox_textBoxNpukv.Checked = textBoxNpukv.Enabled = Model.npukv != null;
-            textBoxNpukv.TextChanged += (o, e) => TextBoxNpukvChanged();
-            textBoxNpukv.KeyUp += (o, e) => TextBoxNpukvChanged();
-            checkBox_textBoxNpukv.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxNpukv.TextChanged += (o, e) => { if (!binding) TextBoxNpukvChanged(); };
+            if (!handlersAttached) textBoxNpukv.KeyUp += (o, e) => { if (!binding) TextBoxNpukvChanged(); };
+            if (!handlersAttached) checkBox_textBoxNpukv.CheckedChanged += (e, o) =>
             {
                 labelNpukvError.Visible = textBoxNpukv.Enabled = checkBox_textBoxNpukv.Checked;
                 if (checkBox_textBoxNpukv.Checked)
                 {
-                    Model.npukv = textBoxNpukv.Text; textBoxNpukv.Select();
+                    Model.npukv = textBoxNpukv.Text; if (!binding) textBoxNpukv.Select();
                 }
                 else
                 {
@@ -499,15 +504,15 @@ namespace Dasta4
             if (Model.plati_od.HasValue) nullableDatePickerPlati_od.Value = Model.plati_od.Value;
             nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od.HasValue;
             // The picker has no KeyUp hook. Only ValueChanged feeds the model.
-            nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
-            checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
+            if (!handlersAttached) nullableDatePickerPlati_od.ValueChanged += (o, e) => { if (!binding) NullableDatePickerPlati_odChanged(); };
+            if (!handlersAttached) checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
             {
                 // The error label and the picker are shown together, so a hidden date never shows
                 // a stale message.
                 labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
                 if (checkBox_nullableDatePickerPlati_od.Checked)
                 {
-                    Model.plati_od = nullableDatePickerPlati_od.Value; nullableDatePickerPlati_od.Select();
+                    Model.plati_od = nullableDatePickerPlati_od.Value; if (!binding) nullableDatePickerPlati_od.Select();
                 }
                 else
                 {
@@ -519,13 +524,13 @@ namespace Dasta4
             SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
             if (Model.plati_do.HasValue) nullableDatePickerPlati_do.Value = Model.plati_do.Value;
             nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do.HasValue;
-            nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
-            checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
+            if (!handlersAttached) nullableDatePickerPlati_do.ValueChanged += (o, e) => { if (!binding) NullableDatePickerPlati_doChanged(); };
+            if (!handlersAttached) checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
             {
                 labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
                 if (checkBox_nullableDatePickerPlati_do.Checked)
                 {
-                    Model.plati_do = nullableDatePickerPlati_do.Value; nullableDatePickerPlati_do.Select();
+                    Model.plati_do = nullableDatePickerPlati_do.Value; if (!binding) nullableDatePickerPlati_do.Select();
                 }
                 else
                 {
@@ -537,6 +542,8 @@ namespace Dasta4
             // The model is subscribed only after every control is filled, so the writes made
             // during binding do not echo back through OnModelPropertyChanged.
             Model.PropertyChanged += OnModelPropertyChanged;
+            handlersAttached = true;
+            binding = false;
 
             // Layout runs once all rows exist, so it sees the final set of controls.
             VerticalFlowLayout.DoLayout(this);
