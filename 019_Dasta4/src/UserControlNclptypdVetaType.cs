@@ -33,6 +33,7 @@ namespace Dasta4 {
         public System.Windows.Forms.Label labelPlati_doError;
 
         Dasta4.Nclp.nclptypdVetaType _model;
+        PropertyChangedEventHandler _modelPropertyChanged;
         public Dasta4.Nclp.nclptypdVetaType Model {
             get { return _model; }
             set { _model = value; } 
@@ -63,20 +64,23 @@ namespace Dasta4 {
             // Rebinding the same instance returns early, so the handlers below are attached only
             // once for it.
             if(Model == model) return;
+            // Control handlers read Model, so they are attached on the first bind only.
+            bool attach = Model == null;
+            if(Model != null) Model.PropertyChanged -= _modelPropertyChanged;
             Model = model;
             SetValidationResult(Model.ValidateKlic, labelKlicError);
             textBoxKlic.Text = Model.klic;
-            // Handlers are attached after the initial text is assigned, so loading the model does
-            // not write back into it or re-run validation.
-            textBoxKlic.TextChanged += (o,e) => TextBoxKlicChanged();
-            textBoxKlic.KeyUp += (o,e) => TextBoxKlicChanged();
+            // Handlers are attached after the initial text is assigned, so loading the first model
+            // does not write back into it or re-run validation.
+            if(attach) textBoxKlic.TextChanged += (o,e) => TextBoxKlicChanged();
+            if(attach) textBoxKlic.KeyUp += (o,e) => TextBoxKlicChanged();
             SetValidationResult(Model.ValidateN32, labelN32Error);
-            // The checkbox mirrors whether the model holds a value; it is set before its
-            // CheckedChanged handler exists, so this does not copy text into the model.
+            // The checkbox mirrors whether the model holds a value; on the first bind it is set
+            // before its CheckedChanged handler exists, so this does not copy text into the model.
             textBoxN32.Text = Model.n32; checkBox_textBoxN32.Checked = textBoxN32.Enabled = Model.n32 != null;
-            textBoxN32.TextChanged += (o,e) => TextBoxN32Changed();
-            textBoxN32.KeyUp += (o,e) => TextBoxN32Changed();
-            checkBox_textBoxN32.CheckedChanged += (e,o) => {
+            if(attach) textBoxN32.TextChanged += (o,e) => TextBoxN32Changed();
+            if(attach) textBoxN32.KeyUp += (o,e) => TextBoxN32Changed();
+            if(attach) checkBox_textBoxN32.CheckedChanged += (e,o) => {
                 // Unticking hides the error label and disables the box, so a stale message is not
                 // shown for a field that is off.
                 labelN32Error.Visible = textBoxN32.Enabled = checkBox_textBoxN32.Checked;
@@ -88,9 +92,9 @@ namespace Dasta4 {
             textBoxN32.Enabled = checkBox_textBoxN32.Checked = Model.n32 != null;
             SetValidationResult(Model.ValidateN55, labelN55Error);
             textBoxN55.Text = Model.n55; checkBox_textBoxN55.Checked = textBoxN55.Enabled = Model.n55 != null;
-            textBoxN55.TextChanged += (o,e) => TextBoxN55Changed();
-            textBoxN55.KeyUp += (o,e) => TextBoxN55Changed();
-            checkBox_textBoxN55.CheckedChanged += (e,o) => {
+            if(attach) textBoxN55.TextChanged += (o,e) => TextBoxN55Changed();
+            if(attach) textBoxN55.KeyUp += (o,e) => TextBoxN55Changed();
+            if(attach) checkBox_textBoxN55.CheckedChanged += (e,o) => {
                 labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked;
                 if(checkBox_textBoxN55.Checked) { Model.n55 = textBoxN55.Text; textBoxN55.Select(); }
                 else Model.n55 = null;
@@ -98,9 +102,9 @@ namespace Dasta4 {
             textBoxN55.Enabled = checkBox_textBoxN55.Checked = Model.n55 != null;
             SetValidationResult(Model.ValidatePoradi, labelPoradiError);
             textBoxPoradi.Text = Model.poradi; checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = Model.poradi != null;
-            textBoxPoradi.TextChanged += (o,e) => TextBoxPoradiChanged();
-            textBoxPoradi.KeyUp += (o,e) => TextBoxPoradiChanged();
-            checkBox_textBoxPoradi.CheckedChanged += (e,o) => {
+            if(attach) textBoxPoradi.TextChanged += (o,e) => TextBoxPoradiChanged();
+            if(attach) textBoxPoradi.KeyUp += (o,e) => TextBoxPoradiChanged();
+            if(attach) checkBox_textBoxPoradi.CheckedChanged += (e,o) => {
                 labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
                 if(checkBox_textBoxPoradi.Checked) { Model.poradi = textBoxPoradi.Text; textBoxPoradi.Select(); }
                 else Model.poradi = null;
@@ -111,8 +115,8 @@ namespace Dasta4 {
             // already had and is just hidden.
             if(Model.plati_od.HasValue) nullableDatePickerPlati_od.Value = Model.plati_od.Value;
             checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od.HasValue;
-            nullableDatePickerPlati_od.ValueChanged += (o,e) => NullableDatePickerPlati_odChanged();
-            checkBox_nullableDatePickerPlati_od.CheckedChanged += (e,o) => {
+            if(attach) nullableDatePickerPlati_od.ValueChanged += (o,e) => NullableDatePickerPlati_odChanged();
+            if(attach) checkBox_nullableDatePickerPlati_od.CheckedChanged += (e,o) => {
                 // Date fields are hidden rather than disabled when unticked, unlike the text
                 // fields.
                 labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
@@ -123,8 +127,8 @@ namespace Dasta4 {
             SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
             if(Model.plati_do.HasValue) nullableDatePickerPlati_do.Value = Model.plati_do.Value;
             checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do.HasValue;
-            nullableDatePickerPlati_do.ValueChanged += (o,e) => NullableDatePickerPlati_doChanged();
-            checkBox_nullableDatePickerPlati_do.CheckedChanged += (e,o) => {
+            if(attach) nullableDatePickerPlati_do.ValueChanged += (o,e) => NullableDatePickerPlati_doChanged();
+            if(attach) checkBox_nullableDatePickerPlati_do.CheckedChanged += (e,o) => {
                 labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
                 if(checkBox_nullableDatePickerPlati_do.Checked) { Model.plati_do = nullableDatePickerPlati_do.Value; nullableDatePickerPlati_do.Select(); }
                 else Model.plati_do = null;
@@ -132,7 +136,7 @@ namespace Dasta4 {
             nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do.HasValue;
             // The property names compared here must match the model's names exactly, or changes
             // made elsewhere will not reach the panel.
-            model.PropertyChanged += (o,e) => {
+            _modelPropertyChanged = (o,e) => {
                 if(e.PropertyName == "klic") { textBoxKlic.Text = Model.klic; SetValidationResult(Model.ValidateKlic, labelKlicError); }
                 else if(e.PropertyName == "n32") { textBoxN32.Text = Model.n32; SetValidationResult(Model.ValidateN32, labelN32Error); }
                 else if(e.PropertyName == "n55") { textBoxN55.Text = Model.n55; SetValidationResult(Model.ValidateN55, labelN55Error); }
@@ -140,6 +144,7 @@ namespace Dasta4 {
                 else if(e.PropertyName == "plati_od") { nullableDatePickerPlati_od.Value = Model.plati_od; SetValidationResult(Model.ValidatePlati_od, labelPlati_odError); }
                 else if(e.PropertyName == "plati_do") { nullableDatePickerPlati_do.Value = Model.plati_do; SetValidationResult(Model.ValidatePlati_do, labelPlati_doError); }
             };
+            model.PropertyChanged += _modelPropertyChanged;
             // Layout and the bound notification run last, after every control reflects the model.
             this.DoLayout();
             this.OnBound();
