@@ -9,6 +9,8 @@ namespace Dasta4
 
     public partial class UserControlNclpveobj_pdlvrType : UserControlBaseWithCtx<Ctx>
     {
+        private bool _suppressChangeHandlers;
+
         /// <summary>
         /// Binds this editor to one record. Calling it again with the same instance returns at
         /// once, so handlers already attached are not attached a second time.
@@ -37,6 +39,7 @@ namespace Dasta4
             // Data source for one ComboBoxTyped
 
             // Get Required value from Model to corresponding Control
+            _suppressChangeHandlers = true;
             comboBoxTypedKlicveov.DataSource = Model.klicveov_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
             // The DataSource is assigned first so SetValue can match the model value against the
             // list entries. Each entry keeps its value, its display text and the source item.
@@ -44,11 +47,11 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedKlicveov.TextChanged += (o, e) => ComboBoxTypedKlicveovChanged();
+            comboBoxTypedKlicveov.TextChanged += (o, e) => { if (!_suppressChangeHandlers) ComboBoxTypedKlicveovChanged(); };
             // Both events call the same handler: TextChanged covers typed text and
             // SelectedValueChanged covers picking from the list. One edit may run the handler
             // twice, so it has to give the same result when repeated.
-            comboBoxTypedKlicveov.SelectedValueChanged += (o, e) => ComboBoxTypedKlicveovChanged();
+            comboBoxTypedKlicveov.SelectedValueChanged += (o, e) => { if (!_suppressChangeHandlers) ComboBoxTypedKlicveovChanged(); };
 
             // Validation result for one value with its corresponding Label
             SetValidationResult(Model.ValidatePrvek, labelPrvekError);
@@ -58,13 +61,14 @@ namespace Dasta4
             // Get Optional value from Model to corresponding Control
             comboBoxTypedPrvek.DataSource = Model.prvek_ValueSet.Select(m => new TextValue(m._Value, m._MkTxt, m)).ToArray();
             comboBoxTypedPrvek.SetValue(Model.prvek);
+            _suppressChangeHandlers = false;
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedPrvek.TextChanged += (o, e) => ComboBoxTypedPrvekChanged();
+            comboBoxTypedPrvek.TextChanged += (o, e) => { if (!_suppressChangeHandlers) ComboBoxTypedPrvekChanged(); };
             // These handlers are attached only after SetValue, so loading the initial value during
             // binding does not write back to the model.
-            comboBoxTypedPrvek.SelectedValueChanged += (o, e) => ComboBoxTypedPrvekChanged();
+            comboBoxTypedPrvek.SelectedValueChanged += (o, e) => { if (!_suppressChangeHandlers) ComboBoxTypedPrvekChanged(); };
 
 
             ((System.ComponentModel.INotifyPropertyChanged)model).PropertyChanged += Model_PropertyChanged;
