@@ -86,6 +86,7 @@ namespace Dasta4
 			// CheckedChanged handlers on the same controls; the earlier lambdas read Model at run
 			// time, so they act on the newest model.
 			if (Model == model) return;
+			if (Model != null) Model.PropertyChanged -= model_PropertyChanged;
 			Model = model;
 
 			this.SetValidationResult(Model.ValidateKlic, labelKlicError);
@@ -147,10 +148,9 @@ namespace Dasta4
 			checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = (Model.poradi != null);
 			   
 			this.SetValidationResult(Model.ValidateAktual, labelAktualError);
-			// The box is only set when the model has a value; with null it keeps whatever it held
-			// before. The cast is needed because the model field is nullable while Value is
-			// assigned a plain BigInteger here.
-			if(Model.aktual != null) nullableBigIntegerTextBoxAktual.Value = (System.Numerics.BigInteger)Model.aktual;
+			// The box is set from the model on every bind, so a null field clears whatever it held
+			// before.
+			nullableBigIntegerTextBoxAktual.Value = Model.aktual;
 			checkBox_nullableBigIntegerTextBoxAktual.Checked = nullableBigIntegerTextBoxAktual.Enabled = (Model.aktual != null);
 			nullableBigIntegerTextBoxAktual.TextChanged += (o, e) => NullableBigIntegerTextBoxAktualChanged();
 			nullableBigIntegerTextBoxAktual.KeyUp += (o, e) => NullableBigIntegerTextBoxAktualChanged();
