@@ -81,8 +81,9 @@ namespace Dasta4 //DastaGUI nemá namespace
             // each edit would run its handler once per earlier bind.
             if (Model == model) return;
             // The model is stored before any handler is attached, because every handler below
-            // reads Model rather than the argument. Handlers attached for an earlier, different
+            // reads Model rather than the argument. Control handlers attached for an earlier, different
             // model are never detached, so they keep running against the current Model.
+            if (Model != null) ((INotifyPropertyChanged)Model).PropertyChanged -= ModelPropertyChanged;
             Model = model;
 
             //klic
