@@ -42,6 +42,7 @@ namespace Dasta4 {
 				/// </summary>
 				private nejistotaType _model; // should be undefined until BindExact()!
 		public nejistotaType Model { get { return _model; } set { _model = value; } }
+		private bool _clickHandlersAttached;
 
 		public override IValidatable Validatable { get { return (IValidatable)Model; } }
 		ValidationProfile _profile;
@@ -59,11 +60,13 @@ namespace Dasta4 {
 		public void BindExact(nejistotaType model) {
 						// Binding the same model again is skipped because every pass attaches
 						// another set of click, CheckedChanged and PropertyChanged handlers;
-						// rebinding with a different model still adds them on top of the old ones.
+						// rebinding with a different model still adds the CheckedChanged and
+						// PropertyChanged ones on top of the old ones; click handlers are added once.
 						if (ReferenceEquals(Model, model)) return; // shortcut
 			Model = model;
 
 			// connects event handlers for events fired by controls of child nodes:
+			if (!_clickHandlersAttached) {
 			linkLabelExNejist_var1.Click += delegate (object o, EventArgs e) {
 				// A null child means the box is unchecked, so there is nothing to open; the dialog
 				// edits the child object in place, with no copy.
@@ -84,6 +87,8 @@ namespace Dasta4 {
 				control.BindExact(Model.nejistotaAny);
 				(new obvaRel.Controls.FormDialog(control) {Text="firemní blok"}).ShowDialog();
 			};
+			_clickHandlersAttached = true;
+			}
 
 			// model exists, so bind container and check the checkbox to make it visible: 
 			if (Model.nejist_var1 != null) {
