@@ -55,6 +55,7 @@ namespace Dasta4
         public Label labelUzavrenError;
 
         private urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.nkrpType boundModel;
+        private bool handlersAttached;
         public urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.nkrpType Model { get { return boundModel; } set { boundModel = value; } }
         public override obvaRel.Xsd.IValidatable Validatable { get { return Model; } }
         private obvaRel.Xsd.ValidationProfile profile;
@@ -73,6 +74,8 @@ namespace Dasta4
         public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.nkrpType model)
         {
             if (this.Model == model) return; this.Model = model;
+            bool attachHandlers = !handlersAttached; handlersAttached = true;
+            if (attachHandlers) {
             linkLabelExPacient.Click += (o, e) => { if (this.Model.pacient == null) return; UserControlNkrppacType userControl = new UserControlNkrppacType { Profile = this.Profile, Ctx = this.Ctx }; userControl.BindExact(this.Model.pacient); FormDialog formDialog = new FormDialog(userControl) { Text = "pacient" }; formDialog.ShowDialog(); };
             linkLabelExPrijem.Click += (o, e) => { if (this.Model.prijem == null) return; UserControlNkrpprjType userControl = new UserControlNkrpprjType { Profile = this.Profile, Ctx = this.Ctx }; userControl.BindExact(this.Model.prijem); FormDialog formDialog = new FormDialog(userControl) { Text = "prijem" }; formDialog.ShowDialog(); };
             linkLabelExKardialni.Click += (o, e) => { if (this.Model.kardialni == null) return; UserControlNkrpkarType userControl = new UserControlNkrpkarType { Profile = this.Profile, Ctx = this.Ctx }; userControl.BindExact(this.Model.kardialni); FormDialog formDialog = new FormDialog(userControl) { Text = "kardialni" }; formDialog.ShowDialog(); };
@@ -88,6 +91,7 @@ namespace Dasta4
             linkLabelExPooperacni.Click += (o, e) => { if (this.Model.pooperacni == null) return; UserControlNkrpoopType userControl = new UserControlNkrpoopType { Profile = this.Profile, Ctx = this.Ctx }; userControl.BindExact(this.Model.pooperacni); FormDialog formDialog = new FormDialog(userControl) { Text = "pooperacni" }; formDialog.ShowDialog(); };
 
 
+            }
             linkLabelExPacient.BindExact(this.Model.pacient);
             linkLabelExPrijem.BindExact(this.Model.prijem);
             linkLabelExKardialni.BindExact(this.Model.kardialni);
@@ -103,7 +107,7 @@ namespace Dasta4
             linkLabelExPooperacni.BindExact(this.Model.pooperacni);
             SetValidationResult(Model.ValidateUzavren, labelUzavrenError);
             textBoxUzavren.Text = this.Model.uzavren;
-            textBoxUzavren.TextChanged += (o, e) => TextBoxUzavrenChanged(); textBoxUzavren.KeyUp += (o, e) => TextBoxUzavrenChanged();
+            if (attachHandlers) { textBoxUzavren.TextChanged += (o, e) => TextBoxUzavrenChanged(); textBoxUzavren.KeyUp += (o, e) => TextBoxUzavrenChanged(); }
 
 
             ((INotifyPropertyChanged)model).PropertyChanged += ModelPropertyChanged;
