@@ -146,6 +146,7 @@ namespace Dasta4
 			{
 				if (dateTimePickerWithPrecisionAba_dat_od == null) Init_dateTimePickerWithPrecisionAba_dat_od();
 				dateTimePickerWithPrecisionAba_dat_od.BindExact(Model.aba_dat_od);
+				checkBox_dateTimePickerWithPrecisionAba_dat_od.Checked = true;
 			}
 			checkBox_dateTimePickerWithPrecisionAba_dat_od.CheckedChanged += delegate(object o, EventArgs e)
 			{
@@ -175,6 +176,7 @@ namespace Dasta4
 			{
 				if (dateTimePickerWithPrecisionAba_dat_do == null) Init_dateTimePickerWithPrecisionAba_dat_do();
 				dateTimePickerWithPrecisionAba_dat_do.BindExact(Model.aba_dat_do);
+				checkBox_dateTimePickerWithPrecisionAba_dat_do.Checked = true;
 			}
 			checkBox_dateTimePickerWithPrecisionAba_dat_do.CheckedChanged += delegate(object o, EventArgs e)
 			{

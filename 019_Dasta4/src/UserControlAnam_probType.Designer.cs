@@ -215,6 +215,7 @@ namespace Dasta4
 				if (dateTimePickerWithPrecisionProb_dat_do == null)
 					Init_dateTimePickerWithPrecisionProb_dat_do();
 				dateTimePickerWithPrecisionProb_dat_do.BindExact(Model.prob_dat_do);
+				checkBox_dateTimePickerWithPrecisionProb_dat_do.Checked = true;
 			}
 			if (!_handlersAttached) checkBox_dateTimePickerWithPrecisionProb_dat_do.CheckedChanged += (o, e) =>
 			{

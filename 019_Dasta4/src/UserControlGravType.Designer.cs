@@ -173,6 +173,7 @@ namespace Dasta4
             {
                 if (dateTimePickerWithPrecisionDat_vys == null) Init_dateTimePickerWithPrecisionDat_vys();
                 dateTimePickerWithPrecisionDat_vys.BindExact(Model.dat_vys);
+                checkBox_dateTimePickerWithPrecisionDat_vys.Checked = true;
             }
             checkBox_dateTimePickerWithPrecisionDat_vys.CheckedChanged += (o, e) =>
             {

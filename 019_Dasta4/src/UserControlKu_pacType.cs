@@ -172,6 +172,7 @@ namespace Dasta4
                 if (dateTimePickerWithPrecisionDat_dn == null)
                     Init_dateTimePickerWithPrecisionDat_dn();
                 dateTimePickerWithPrecisionDat_dn.BindExact(Model.dat_dn);
+                checkBox_dateTimePickerWithPrecisionDat_dn.Checked = true;
             }
             checkBox_dateTimePickerWithPrecisionDat_dn.CheckedChanged += (o, e) =>
             {

@@ -163,6 +163,7 @@ namespace Dasta4
                 // or the box is ticked. Guard every use against null.
                 if (dateTimePickerWithPrecisionProb_dat_do == null) Init_dateTimePickerWithPrecisionProb_dat_do();
                 dateTimePickerWithPrecisionProb_dat_do.BindExact(Model.prob_dat_do);
+                checkBox_dateTimePickerWithPrecisionProb_dat_do.Checked = true;
             }
             checkBox_dateTimePickerWithPrecisionProb_dat_do.CheckedChanged += delegate(object o, EventArgs e) {
                 if (checkBox_dateTimePickerWithPrecisionProb_dat_do.Checked)

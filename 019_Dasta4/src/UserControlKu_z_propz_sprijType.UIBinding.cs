@@ -398,6 +398,7 @@ namespace Dasta4
             {
                 if (dateTimePickerWithPrecisionDat_vys_prij == null) Init_dateTimePickerWithPrecisionDat_vys_prij();
                 dateTimePickerWithPrecisionDat_vys_prij.BindExact(Model.dat_vys_prij);
+                checkBox_dateTimePickerWithPrecisionDat_vys_prij.Checked = true;
             }
             checkBox_dateTimePickerWithPrecisionDat_vys_prij.CheckedChanged +=
                 delegate
@@ -553,6 +554,7 @@ namespace Dasta4
             {
                 if (dateTimePickerWithPrecisionDat_hodn_fs == null) Init_dateTimePickerWithPrecisionDat_hodn_fs();
                 dateTimePickerWithPrecisionDat_hodn_fs.BindExact(Model.dat_hodn_fs);
+                checkBox_dateTimePickerWithPrecisionDat_hodn_fs.Checked = true;
             }
             checkBox_dateTimePickerWithPrecisionDat_hodn_fs.CheckedChanged +=
                 delegate

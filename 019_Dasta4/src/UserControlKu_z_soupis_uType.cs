@@ -143,6 +143,7 @@ namespace Dasta4
 				if (dateTimePickerWithPrecisionDat_real_od == null)
 					Init_dateTimePickerWithPrecisionDat_real_od();
 				dateTimePickerWithPrecisionDat_real_od.BindExact(Model.dat_real_od);
+				checkBox_dateTimePickerWithPrecisionDat_real_od.Checked = true;
 			}
 			checkBox_dateTimePickerWithPrecisionDat_real_od.CheckedChanged += (o,e) =>
 			{
@@ -175,6 +176,7 @@ namespace Dasta4
 				if (dateTimePickerWithPrecisionDat_real_do == null)
 					Init_dateTimePickerWithPrecisionDat_real_do();
 				dateTimePickerWithPrecisionDat_real_do.BindExact(Model.dat_real_do);
+				checkBox_dateTimePickerWithPrecisionDat_real_do.Checked = true;
 			}
 			checkBox_dateTimePickerWithPrecisionDat_real_do.CheckedChanged += (o,e) =>
 			{

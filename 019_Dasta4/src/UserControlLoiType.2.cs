@@ -316,6 +316,7 @@ namespace Dasta4
                 // model has a date or the box is checked.
                 if (dateTimePickerWithPrecisionDat_zt == null) Init_dateTimePickerWithPrecisionDat_zt();
                 dateTimePickerWithPrecisionDat_zt.BindExact(Model.dat_zt);
+                checkBox_dateTimePickerWithPrecisionDat_zt.Checked = true;
             }
             checkBox_dateTimePickerWithPrecisionDat_zt.CheckedChanged += (o, e) =>
             {

@@ -164,9 +164,8 @@ namespace Dasta4
                 // checked.
                 if (dateTimePickerWithPrecisionDat_ak == null) Init_dateTimePickerWithPrecisionDat_ak();
                 dateTimePickerWithPrecisionDat_ak.BindExact(Model.dat_ak);
+                checkBox_dateTimePickerWithPrecisionDat_ak.Checked = true;
             }
-            // Unlike the other optional blocks, the check box for dat_ak is not set from the model
-            // here, so on load it stays unchecked even when dat_ak is present.
             checkBox_dateTimePickerWithPrecisionDat_ak.CheckedChanged += (o, e) =>
             {
                 if (checkBox_dateTimePickerWithPrecisionDat_ak.Checked)

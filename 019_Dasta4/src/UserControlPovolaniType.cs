@@ -98,6 +98,7 @@ namespace Dasta4
                 // the user ticks the checkbox, so the null check must come before any use.
                 if (dateTimePickerWithPrecisionDat_od == null) Init_dateTimePickerWithPrecisionDat_od();
                 dateTimePickerWithPrecisionDat_od.BindExact(Model.dat_od);
+                checkBox_dateTimePickerWithPrecisionDat_od.Checked = true;
             }
             checkBox_dateTimePickerWithPrecisionDat_od.CheckedChanged += (object o, EventArgs e) =>
             {
@@ -123,6 +124,7 @@ Init_dateTimePickerWithPrecisionDat_od();
             {
                 if (dateTimePickerWithPrecisionDat_do == null) Init_dateTimePickerWithPrecisionDat_do();
                 dateTimePickerWithPrecisionDat_do.BindExact(Model.dat_do);
+                checkBox_dateTimePickerWithPrecisionDat_do.Checked = true;
             }
             checkBox_dateTimePickerWithPrecisionDat_do.CheckedChanged += (object o, EventArgs e) =>
             {

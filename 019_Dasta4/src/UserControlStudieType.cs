@@ -116,6 +116,7 @@ public class UserControlStudieType : UserControlBaseWithCtx<Ctx>
 		if(Model.platnost_od != null) {
 			if (dateTimePickerWithPrecisionPlatnost_od == null) Init_dateTimePickerWithPrecisionPlatnost_od();
 			dateTimePickerWithPrecisionPlatnost_od.BindExact(Model.platnost_od);
+			checkBox_dateTimePickerWithPrecisionPlatnost_od.Checked = true;
 		}
 		
 		checkBox_dateTimePickerWithPrecisionPlatnost_od.CheckedChanged += (o, e) => {

@@ -142,6 +142,7 @@ namespace Dasta4
 			{
 				if (dateTimePickerWithPrecisionDat_odb_zac == null) Init_dateTimePickerWithPrecisionDat_odb_zac();
 				dateTimePickerWithPrecisionDat_odb_zac.BindExact(Model.dat_odb_zac);
+				checkBox_dateTimePickerWithPrecisionDat_odb_zac.Checked = true;
 			}
 			// Checking the box reuses the model the picker held before, so a value that was
 			// unchecked comes back when the box is checked again. A fresh dat_xxType is used only
@@ -170,6 +171,7 @@ namespace Dasta4
 			{
 				if (dateTimePickerWithPrecisionDat_odb_konec == null) Init_dateTimePickerWithPrecisionDat_odb_konec();
 				dateTimePickerWithPrecisionDat_odb_konec.BindExact(Model.dat_odb_konec);
+				checkBox_dateTimePickerWithPrecisionDat_odb_konec.Checked = true;
 			}
 			checkBox_dateTimePickerWithPrecisionDat_odb_konec.CheckedChanged += delegate(object o, EventArgs e) {
 				if (checkBox_dateTimePickerWithPrecisionDat_odb_konec.Checked)

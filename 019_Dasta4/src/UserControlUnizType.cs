@@ -248,6 +248,7 @@ namespace Dasta4
             {
                 if (dateTimePickerWithPrecisionDat_du == null) Init_dateTimePickerWithPrecisionDat_du();
                 dateTimePickerWithPrecisionDat_du.BindExact(Model.dat_du);
+                checkBox_dateTimePickerWithPrecisionDat_du.Checked = true;
             }
             checkBox_dateTimePickerWithPrecisionDat_du.CheckedChanged += (o, e) =>
             {
@@ -273,6 +274,7 @@ namespace Dasta4
             {
                 if (dateTimePickerWithPrecisionDat_up == null) Init_dateTimePickerWithPrecisionDat_up();
                 dateTimePickerWithPrecisionDat_up.BindExact(Model.dat_up);
+                checkBox_dateTimePickerWithPrecisionDat_up.Checked = true;
             }
             checkBox_dateTimePickerWithPrecisionDat_up.CheckedChanged += (o, e) =>
             {

@@ -122,9 +122,8 @@ namespace Dasta4
                 // Init_dateTimePickerWithPrecisionDat_ak first.
                 if( dateTimePickerWithPrecisionDat_ak == null ) Init_dateTimePickerWithPrecisionDat_ak();
                 dateTimePickerWithPrecisionDat_ak.BindExact( Model.dat_ak );
+                checkBox_dateTimePickerWithPrecisionDat_ak.Checked = true;
             }
-            // The dat_ak check box is not set from Model here, unlike the other optional fields,
-            // so it starts unchecked even when dat_ak is present.
             checkBox_dateTimePickerWithPrecisionDat_ak.CheckedChanged += ( object o, System.EventArgs e ) =>
             {
                 if( checkBox_dateTimePickerWithPrecisionDat_ak.Checked )

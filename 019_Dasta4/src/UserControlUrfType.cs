@@ -138,9 +138,8 @@ namespace Dasta4 {
       if (Model.dat_du != null) {
         if (dateTimePickerWithPrecisionDat_du == null) Init_dateTimePickerWithPrecisionDat_du();
         dateTimePickerWithPrecisionDat_du.BindExact(Model.dat_du);
+        checkBox_dateTimePickerWithPrecisionDat_du.Checked = true;
       }
-      // Unlike the other optional fields, the checkbox is not synced from the model here. A model
-      // that already holds dat_du therefore starts with the box unchecked.
       checkBox_dateTimePickerWithPrecisionDat_du.CheckedChanged += (object o, EventArgs e) => {
         if (checkBox_dateTimePickerWithPrecisionDat_du.Checked) {
           if (dateTimePickerWithPrecisionDat_du == null) {
@@ -157,6 +156,7 @@ namespace Dasta4 {
       if (Model.dat_up != null) {
         if (dateTimePickerWithPrecisionDat_up == null) Init_dateTimePickerWithPrecisionDat_up();
         dateTimePickerWithPrecisionDat_up.BindExact(Model.dat_up);
+        checkBox_dateTimePickerWithPrecisionDat_up.Checked = true;
       }
       checkBox_dateTimePickerWithPrecisionDat_up.CheckedChanged += (object o, EventArgs e) => {
         if (checkBox_dateTimePickerWithPrecisionDat_up.Checked) {

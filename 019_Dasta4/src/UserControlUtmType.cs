@@ -135,6 +135,7 @@ checkBox_linkLabelExAutor.CheckedChanged+= delegate
                 // or a ticked box needs it, so check it for null before use.
                 if (dateTimePickerWithPrecisionDat_du==null) Init_dateTimePickerWithPrecisionDat_du();
                 dateTimePickerWithPrecisionDat_du.BindExact(Model.dat_du);
+                checkBox_dateTimePickerWithPrecisionDat_du.Checked = true;
             }
             checkBox_dateTimePickerWithPrecisionDat_du.CheckedChanged+= delegate
             {
@@ -162,6 +163,7 @@ checkBox_linkLabelExAutor.CheckedChanged+= delegate
             {
                 if (dateTimePickerWithPrecisionDat_ak==null) Init_dateTimePickerWithPrecisionDat_ak();
                 dateTimePickerWithPrecisionDat_ak.BindExact(Model.dat_ak);
+                checkBox_dateTimePickerWithPrecisionDat_ak.Checked = true;
             }
             checkBox_dateTimePickerWithPrecisionDat_ak.CheckedChanged+= delegate
             {

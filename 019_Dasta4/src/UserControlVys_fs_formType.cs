@@ -92,6 +92,7 @@ public class UserControlVys_fs_formType : UserControlBaseWithCtx<Ctx> {
 	if (Model.dat_vzn_fo != null) {
 	    if (dateTimePickerWithPrecisionDat_vzn_fo == null) Init_dateTimePickerWithPrecisionDat_vzn_fo();
 	    dateTimePickerWithPrecisionDat_vzn_fo.BindExact(Model.dat_vzn_fo);
+	    checkBox_dateTimePickerWithPrecisionDat_vzn_fo.Checked = true;
 	}
 	this.checkBox_dateTimePickerWithPrecisionDat_vzn_fo.CheckedChanged += (o,e) => {
 	    if (this.checkBox_dateTimePickerWithPrecisionDat_vzn_fo.Checked) {

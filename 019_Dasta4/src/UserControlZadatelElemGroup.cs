@@ -109,6 +109,7 @@ namespace Dasta4 {
       if(Model.dat_za != null) {
         if(dateTimePickerWithPrecisionDat_za == null) Init_dateTimePickerWithPrecisionDat_za();
         dateTimePickerWithPrecisionDat_za.BindExact(Model.dat_za);
+        checkBox_dateTimePickerWithPrecisionDat_za.Checked = true;
       }
       
       checkBox_dateTimePickerWithPrecisionDat_za.CheckedChanged += (o,e) => {

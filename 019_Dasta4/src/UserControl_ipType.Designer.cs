@@ -468,6 +468,7 @@ linkLabelExIpAny.Click += (o,e)=> {
 			if(Model.dat_dn != null) {
 				if(dateTimePickerWithPrecisionDat_dn == null) Init_dateTimePickerWithPrecisionDat_dn();
 				dateTimePickerWithPrecisionDat_dn.BindExact(Model.dat_dn);
+				checkBox_dateTimePickerWithPrecisionDat_dn.Checked = true;
 			}
 
 			checkBox_dateTimePickerWithPrecisionDat_dn.CheckedChanged += (o,e) => {
@@ -527,6 +528,7 @@ linkLabelExIpAny.Click += (o,e)=> {
 			if(Model.dat_de != null) {
 				if(dateTimePickerWithPrecisionDat_de == null) Init_dateTimePickerWithPrecisionDat_de();
 				dateTimePickerWithPrecisionDat_de.BindExact(Model.dat_de);
+				checkBox_dateTimePickerWithPrecisionDat_de.Checked = true;
 			}
 
 			checkBox_dateTimePickerWithPrecisionDat_de.CheckedChanged += (o,e) => {

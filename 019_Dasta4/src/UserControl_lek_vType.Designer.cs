@@ -107,6 +107,7 @@ namespace Dasta4
 			{
 				if (dateTimePickerWithPrecisionDat_du == null) Init_dateTimePickerWithPrecisionDat_du();
 				dateTimePickerWithPrecisionDat_du.BindExact(Model.dat_du);
+				checkBox_dateTimePickerWithPrecisionDat_du.Checked = true;
 			}
 			checkBox_dateTimePickerWithPrecisionDat_du.CheckedChanged += delegate (object o, EventArgs e)
 			{

@@ -275,6 +275,7 @@ namespace Dasta4
         // and its state is never assigned here.
         if (dateTimePickerWithPrecisionDat_od == null) Init_dateTimePickerWithPrecisionDat_od();
         dateTimePickerWithPrecisionDat_od.BindExact(Model.dat_od);
+        checkBox_dateTimePickerWithPrecisionDat_od.Checked = true;
       }
       checkBox_dateTimePickerWithPrecisionDat_od.CheckedChanged += (o, e) =>
       {
@@ -301,6 +302,7 @@ namespace Dasta4
       {
         if (dateTimePickerWithPrecisionDat_do == null) Init_dateTimePickerWithPrecisionDat_do();
         dateTimePickerWithPrecisionDat_do.BindExact(Model.dat_do);
+        checkBox_dateTimePickerWithPrecisionDat_do.Checked = true;
       }
       checkBox_dateTimePickerWithPrecisionDat_do.CheckedChanged += (o, e) =>
       {
@@ -395,6 +397,7 @@ namespace Dasta4
       {
         if (dateTimePickerWithPrecisionDat_vb == null) Init_dateTimePickerWithPrecisionDat_vb();
         dateTimePickerWithPrecisionDat_vb.BindExact(Model.dat_vb);
+        checkBox_dateTimePickerWithPrecisionDat_vb.Checked = true;
       }
       checkBox_dateTimePickerWithPrecisionDat_vb.CheckedChanged += (o, e) =>
       {

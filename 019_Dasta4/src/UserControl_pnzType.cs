@@ -169,6 +169,7 @@ public void BindExact(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pnType.__choiceType
     // every use must first check it for null.
     if (dateTimePickerWithPrecisionDat_du == null) Init_dateTimePickerWithPrecisionDat_du();
     dateTimePickerWithPrecisionDat_du.BindExact(Model.dat_du);
+    checkBox_dateTimePickerWithPrecisionDat_du.Checked = true;
   }
   checkBox_dateTimePickerWithPrecisionDat_du.CheckedChanged += (object o, EventArgs e) => {
     if (checkBox_dateTimePickerWithPrecisionDat_du.Checked) {
@@ -196,6 +197,7 @@ public void BindExact(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pnType.__choiceType
     // called on it.
     if (dateTimePickerWithPrecisionDat_do == null) Init_dateTimePickerWithPrecisionDat_do();
     dateTimePickerWithPrecisionDat_do.BindExact(Model.dat_do);
+    checkBox_dateTimePickerWithPrecisionDat_do.Checked = true;
   }
   checkBox_dateTimePickerWithPrecisionDat_do.CheckedChanged += (object o, EventArgs e) => {
     if (checkBox_dateTimePickerWithPrecisionDat_do.Checked) {

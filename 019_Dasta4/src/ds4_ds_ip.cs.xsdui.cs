@@ -113,6 +113,7 @@ namespace Dasta4
         // this line and the checkbox handler must therefore test for null before touching it.
         if (dateTimePickerWithPrecisionDat_soupis_od==null) Init_dateTimePickerWithPrecisionDat_soupis_od();
         dateTimePickerWithPrecisionDat_soupis_od.BindExact(Model.dat_soupis_od);
+        checkBox_dateTimePickerWithPrecisionDat_soupis_od.Checked = true;
       }
       checkBox_dateTimePickerWithPrecisionDat_soupis_od.CheckedChanged+= (o,e) => {
         if (checkBox_dateTimePickerWithPrecisionDat_soupis_od.Checked) {
@@ -136,6 +137,7 @@ namespace Dasta4
       if (Model.dat_soupis_do!=null) {
         if (dateTimePickerWithPrecisionDat_soupis_do==null) Init_dateTimePickerWithPrecisionDat_soupis_do();
         dateTimePickerWithPrecisionDat_soupis_do.BindExact(Model.dat_soupis_do);
+        checkBox_dateTimePickerWithPrecisionDat_soupis_do.Checked = true;
       }
       checkBox_dateTimePickerWithPrecisionDat_soupis_do.CheckedChanged+= (o,e) => {
         if (checkBox_dateTimePickerWithPrecisionDat_soupis_do.Checked) {

@@ -187,6 +187,7 @@ namespace Dasta4
 			{
 				if (this.dateTimePickerWithPrecisionDat_od == null) Init_dateTimePickerWithPrecisionDat_od();
 				this.dateTimePickerWithPrecisionDat_od.BindExact(Model.dat_od);
+				this.checkBox_dateTimePickerWithPrecisionDat_od.Checked = true;
 			}
 			this.checkBox_dateTimePickerWithPrecisionDat_od.CheckedChanged += delegate(object o, EventArgs e)
 			{
@@ -215,6 +216,7 @@ namespace Dasta4
 			{
 				if (this.dateTimePickerWithPrecisionDat_do == null) Init_dateTimePickerWithPrecisionDat_do();
 				this.dateTimePickerWithPrecisionDat_do.BindExact(Model.dat_do);
+				this.checkBox_dateTimePickerWithPrecisionDat_do.Checked = true;
 			}
 			this.checkBox_dateTimePickerWithPrecisionDat_do.CheckedChanged += delegate(object o, EventArgs e)
 			{

@@ -362,6 +362,7 @@ namespace Dasta4
       {
         if (dateTimePickerWithPrecisionDat_du == null) Init_dateTimePickerWithPrecisionDat_du();
         dateTimePickerWithPrecisionDat_du.BindExact(Model.dat_du);
+        checkBox_dateTimePickerWithPrecisionDat_du.Checked = true;
       }
       checkBox_dateTimePickerWithPrecisionDat_du.CheckedChanged +=
         new System.EventHandler((System.Object o, System.EventArgs e) =>
@@ -391,6 +392,7 @@ namespace Dasta4
       {
         if (dateTimePickerWithPrecisionDat_up == null) Init_dateTimePickerWithPrecisionDat_up();
         dateTimePickerWithPrecisionDat_up.BindExact(Model.dat_up);
+        checkBox_dateTimePickerWithPrecisionDat_up.Checked = true;
       }
       checkBox_dateTimePickerWithPrecisionDat_up.CheckedChanged +=
         new System.EventHandler((System.Object o, System.EventArgs e) =>

@@ -69,6 +69,16 @@ namespace Dasta4.Controls.Tests
         }
 
         [Fact]
+        public void ARecordsOptionalDateShowsTickedAndUntickingClearsIt()
+        {
+            var ip = new urn_cz__mzcr_ns_dasta_ds4_ds_ip._ipType { dat_dn = urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType.DeserializeFromString("1980-05-17") };
+            var uc = Assert.IsType<UserControl_ipType>(UserControlUtil.GetBoundUserControl(ip, new Ctx()));
+            Assert.True(uc.checkBox_dateTimePickerWithPrecisionDat_dn.Checked);
+            uc.checkBox_dateTimePickerWithPrecisionDat_dn.Checked = false;
+            Assert.Null(ip.dat_dn);
+        }
+
+        [Fact]
         public void AListOpenedAgainEditsADoubleClickedRowOnce()
         {
             var dg = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.dgType();
