@@ -290,7 +290,8 @@ namespace Dasta4
                                 f.ShowDialog();
                             }
                         };
-                    dataGridViewExKch_typ.DoubleClick += (object o, EventArgs e) => edit();
+                    EventHandler gridDoubleClick = (object o, EventArgs e) => edit();
+                    dataGridViewExKch_typ.DoubleClick += gridDoubleClick;
                     w.ButtonEdit.Click += (object o, EventArgs e) => edit();
                     w.ButtonAdd.Click +=
                         (object o, EventArgs e) =>
@@ -327,6 +328,7 @@ namespace Dasta4
                         Text = "kch_typ",
                     };
                     fd.ShowDialog();
+                    dataGridViewExKch_typ.DoubleClick -= gridDoubleClick;
                 };
             // Same dialog flow as for kch_typ, but for the kat_jchlop grid and list.
             linkLabelEx2.Click +=
@@ -362,7 +364,8 @@ namespace Dasta4
                                 f.ShowDialog();
                             }
                         };
-                    dataGridViewExKat_jchlop.DoubleClick += (object o, EventArgs e) => edit();
+                    EventHandler gridDoubleClick = (object o, EventArgs e) => edit();
+                    dataGridViewExKat_jchlop.DoubleClick += gridDoubleClick;
                     w.ButtonEdit.Click += (object o, EventArgs e) => edit();
                     w.ButtonAdd.Click +=
                         (object o, EventArgs e) =>
@@ -395,6 +398,7 @@ namespace Dasta4
                         Text = "kat_jchlop",
                     };
                     fd.ShowDialog();
+                    dataGridViewExKat_jchlop.DoubleClick -= gridDoubleClick;
                 };
             // Binds the grids to the model's lists, so adding and removing items shows up in the
             // grids without extra code.

@@ -38,7 +38,8 @@ namespace Dasta4
 			});
 			
 			// Double-clicking a row opens the same editor as the Edit button.
-			dataGridViewExVETA.DoubleClick+= (object o, EventArgs e)=>{edit();};
+			EventHandler gridDoubleClick = (object o, EventArgs e)=>{edit();};
+			dataGridViewExVETA.DoubleClick += gridDoubleClick;
 			
 			var udgv = new UserControlDataGridView
 			{
@@ -76,6 +77,7 @@ namespace Dasta4
 			
 			var dlg=new FormDialog(udgv){Text="VETA"};
 			dlg.ShowDialog();
+			dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 		}
 		
 		public UserControl_ciselnikDrogaType()

@@ -139,7 +139,8 @@ namespace Dasta4
 						dg.ShowDialog();
 					}
 				};
-				dataGridViewExVETA.DoubleClick += (o, e) => edit();
+				EventHandler gridDoubleClick = (o, e) => edit();
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				widescreenGrid.ButtonEdit.Click += (o, e) => edit();
 				widescreenGrid.ButtonAdd.Click += delegate
 				{
@@ -165,6 +166,7 @@ namespace Dasta4
 				// The dialog is modal, so this click handler does not return until the grid dialog
 				// closes.
 				new FormDialog(widescreenGrid) { Text="VETA" }.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 			// Model.VETA is the grid's data source. Adds and removes on the list show up in the
 			// grid and in the link caption.

@@ -138,9 +138,10 @@ namespace Dasta4
 						dg.ShowDialog();
 					}
 				};
-				// Because this subscription is inside the click handler, after the dialog has been
-				// opened N times a double-click runs edit N times and opens N dialogs in turn.
-				dataGridViewExVETA.DoubleClick+=(object o, EventArgs e)=>edit();
+				// This subscription is made inside the click handler, so it is removed again when
+				// the list dialog closes.
+				EventHandler gridDoubleClick = (object o, EventArgs e)=>edit();
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				uc1.ButtonEdit.Click+=(object o, EventArgs e)=>edit();
 				uc1.ButtonAdd.Click+=(object o, EventArgs e)=>{
 					var uc2=new UserControlEdosformVetaType{Profile=Profile, Ctx=Ctx};
@@ -164,6 +165,7 @@ namespace Dasta4
 				uc1.PanelDgv.Controls.Add(dataGridViewExVETA);
 				var dialog=new FormDialog(uc1){Text="VETA"};
 				dialog.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 			// The grid shares the live VETA list, so changes made in the dialog and in the list
 			// appear in each other.

@@ -132,7 +132,8 @@ namespace Dasta4
 					}
 				};
 
-				dataGridViewExVETA.DoubleClick += (o,e) => edit();
+				EventHandler gridDoubleClick = (o,e) => edit();
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				u.ButtonEdit.Click += (o,e) => edit();
 				
 				u.ButtonAdd.Click += (o, e) => {
@@ -162,6 +163,7 @@ namespace Dasta4
 
 				 	FormDialog f = new FormDialog(u){Text = "VETA"};
 					f.ShowDialog ();
+					dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 
 			// Binding the grid straight to Model.VETA makes adds and removes on the list appear as

@@ -975,7 +975,8 @@ namespace Dasta4
                                 })
                      };
 
-            dataGridViewExVETA.DoubleClick += (o, e) => ed.edit();
+            EventHandler gridDoubleClick = (o, e) => ed.edit();
+            dataGridViewExVETA.DoubleClick += gridDoubleClick;
             var ucdgv =
                 new
                     UserControlDataGridView
@@ -1023,6 +1024,7 @@ namespace Dasta4
             ucdgv.PanelDgv.Controls.Add(dataGridViewExVETA);
             var dlg = new FormDialog(ucdgv) {Text = "VETA"};
             dlg.ShowDialog();
+            dataGridViewExVETA.DoubleClick -= gridDoubleClick;
         }
 
         private void NullableDatePickerDat_genValueChanged(object o, EventArgs e)

@@ -90,7 +90,8 @@ namespace Dasta4 {
                         dg.ShowDialog();
                     }
                 };
-                dataGridViewExVETA.DoubleClick += (d, ignore) => edit();                
+                System.EventHandler gridDoubleClick = (d, ignore) => edit();                
+                dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 dgv.ButtonEdit.Click += (o, e) => edit();
                 dgv.ButtonAdd.Click += (o, e) => { 
                     var editor = new UserControlLockolVetaType() { Profile = Profile, Ctx = Ctx}; 
@@ -113,6 +114,7 @@ namespace Dasta4 {
                 dgv.PanelDgv.Controls.Add(dataGridViewExVETA);
                 var dg2 = new FormDialog(dgv) { Text = "VETA" }; 
                 dg2.ShowDialog();                
+                dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
             // The grid is bound straight to Model.VETA, so rows added or removed through the grid
             // change the model's list.

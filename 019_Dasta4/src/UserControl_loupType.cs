@@ -75,7 +75,8 @@ namespace Dasta4 {
 						var d = new FormDialog(uc) { Text = "VETA" };d.ShowDialog();
 					}
 				};
-				dataGridViewExVETA.DoubleClick += (o,e) => edit();
+				EventHandler gridDoubleClick = (o,e) => edit();
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				udg.ButtonEdit.Click += (o,e) => edit();
 				udg.ButtonAdd.Click += (o,e) => {
 					var uc = new UserControlLoupVetaType { Profile = Profile, Ctx = this.Ctx };
@@ -99,6 +100,7 @@ namespace Dasta4 {
 				// it is shown only inside the dialog, docked to fill the panel.
 				udg.PanelDgv.Controls.Add(dataGridViewExVETA);
 				var d1=new FormDialog(udg) { Text = "VETA" };d1.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 			// The grid shows Model.VETA directly, so adds to the list appear in the grid without a
 			// refresh.

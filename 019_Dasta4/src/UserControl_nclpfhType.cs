@@ -71,7 +71,8 @@ namespace Dasta4
 					}
 				};
 				var a=new UserControlDataGridView{Anchor=AnchorStyles.Top|AnchorStyles.Bottom|AnchorStyles.Left|AnchorStyles.Right};
-				dataGridViewExVETA.DoubleClick+=new EventHandler((o,e)=>edit());
+				EventHandler gridDoubleClick = new EventHandler((o,e)=>edit());
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				a.ButtonEdit.Click+=new EventHandler((o,e)=>edit());
 				a.ButtonAdd.Click+=new EventHandler((o,e)=>{
 					var a1=new UserControlNclpfhVetaType{Profile=this.Profile, Ctx=this.Ctx};
@@ -90,6 +91,7 @@ namespace Dasta4
 				dataGridViewExVETA.Dock=DockStyle.Fill;
 				a.PanelDgv.Controls.Add(dataGridViewExVETA);
 				new FormDialog(a){Text="VETA"}.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			}
 			);
 			// Bound before the VETA dialog is first opened, so the grid shows the model's list in

@@ -131,7 +131,8 @@ public class UserControl_nclpjvpType : obvaRel.Controls.UserControlBaseWithCtx<C
           fd.ShowDialog();
         }
       };
-      dataGridViewExVETA.DoubleClick+=(o,e)=>edit();
+      EventHandler gridDoubleClick = (o,e)=>edit();
+      dataGridViewExVETA.DoubleClick += gridDoubleClick;
       ps1.ButtonEdit.Click+=(o,e)=>edit();                                               
 			ps1.ButtonAdd.Click+=(o,e)=>                                                
 			{                                                                           
@@ -157,6 +158,7 @@ public class UserControl_nclpjvpType : obvaRel.Controls.UserControlBaseWithCtx<C
       ps1.PanelDgv.Controls.Add(dataGridViewExVETA);                             
 			FormDialog fd1=new FormDialog(ps1) { Text="VETA" };                       
 			fd1.ShowDialog();                                                           
+			dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 		};                   
 
 		dataGridViewExVETA.DataSource=Model.VETA;

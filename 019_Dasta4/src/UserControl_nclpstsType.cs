@@ -100,9 +100,10 @@ namespace Dasta4
 					dialogR.ShowDialog();
 				}
 			};
-			// These handlers are attached on every link click, so the grid's DoubleClick handler
-			// list grows with each opening.
-			dataGridViewExVETA.DoubleClick+= (o,e) => edit();
+			// These handlers are attached on every link click; the grid's DoubleClick handler is
+			// removed again when the dialog closes.
+			EventHandler gridDoubleClick = (o,e) => edit();
+			dataGridViewExVETA.DoubleClick += gridDoubleClick;
 			dialog.ButtonEdit.Click += (o,e) => edit();
 			dialog.ButtonAdd.Click += (o,e) => {
 				UserControlNclpstsVetaType dialog1 = new UserControlNclpstsVetaType
@@ -129,6 +130,7 @@ namespace Dasta4
 			dialog.PanelDgv.Controls.Add(dataGridViewExVETA);
 			FormDialog dialogDialog = new FormDialog(dialog){ Text = "VETA" };
 			dialogDialog.ShowDialog(); 
+			dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 		};
 		// Binding the list directly means grid edits, additions and removals act on the model
 		// itself.

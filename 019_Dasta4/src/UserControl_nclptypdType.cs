@@ -90,7 +90,8 @@ namespace Dasta4 {
 						f.ShowDialog();
 					}
 				};
-				dataGridViewExVETA.DoubleClick+=(o,e)=>edit();
+				EventHandler gridDoubleClick = (o,e)=>edit();
+				dataGridViewExVETA.DoubleClick += gridDoubleClick;
 				dg.ButtonEdit.Click+=(o,e)=>edit();
 				dg.ButtonAdd.Click+=(o,e)=>{
 					var ctl2=new UserControlNclptypdVetaType{
@@ -122,6 +123,7 @@ namespace Dasta4 {
 					Text="VETA",
 				};
 				f2.ShowDialog();
+				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
 			// Binding the grid to VETA keeps its rows and the collection in step both ways.
 			dataGridViewExVETA.DataSource=Model.VETA;

@@ -57,10 +57,11 @@ namespace Dasta4
                             dg.ShowDialog();
                         }
                     };
-                    this.dataGridViewExVETA.DoubleClick += delegate(object o, System.EventArgs e)
+                    System.EventHandler gridDoubleClick = delegate(object o, System.EventArgs e)
                     {
                         action();
                     };
+                    this.dataGridViewExVETA.DoubleClick += gridDoubleClick;
                     var grid = new UserControlDataGridView();
                     grid.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
                     grid.ButtonEdit.Click += delegate(object o, System.EventArgs e)
@@ -96,6 +97,7 @@ namespace Dasta4
                     System.Windows.Forms.Form dialog = new FormDialog(grid);
                     dialog.Text = "VETA";
                     dialog.ShowDialog();
+                    this.dataGridViewExVETA.DoubleClick -= gridDoubleClick;
                 }
             };
 

@@ -107,7 +107,8 @@ namespace Dasta4
 						formDialog.ShowDialog();
 						}
 					};
-					dataGridViewExVETA.DoubleClick+=(o,e)=>edit();
+					EventHandler gridDoubleClick = (o,e)=>edit();
+					dataGridViewExVETA.DoubleClick += gridDoubleClick;
 					UserControlDataGridView userControlDataGridView=new UserControlDataGridView{Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right};
 					userControlDataGridView.ButtonEdit.Click+=(o,e)=>edit();
 					userControlDataGridView.ButtonAdd.Click+=delegate(object o,EventArgs e)
@@ -136,6 +137,7 @@ namespace Dasta4
 						userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExVETA);
 						FormDialog dg=new FormDialog(userControlDataGridView){Text="VETA"};
 						dg.ShowDialog();
+						dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 				};
 			dataGridViewExVETA.DataSource=Model.VETA;
 			SetValidationResult(Model.ValidateDat_gen,labelDat_genError);
