@@ -165,6 +165,7 @@ namespace Dasta4
                 dateTimePickerWithPrecisionProb_dat_do.BindExact(Model.prob_dat_do);
                 checkBox_dateTimePickerWithPrecisionProb_dat_do.Checked = true;
             }
+            else if (dateTimePickerWithPrecisionProb_dat_do != null) dateTimePickerWithPrecisionProb_dat_do.BindExact(new dat_xxType());
             checkBox_dateTimePickerWithPrecisionProb_dat_do.CheckedChanged += delegate(object o, EventArgs e) {
                 if (checkBox_dateTimePickerWithPrecisionProb_dat_do.Checked)
                 {

@@ -14,10 +14,12 @@ namespace Dasta4
     {
         public System.ComponentModel.IContainer components;
         public LinkLabelEx linkLabelEx;
+        private EventHandler patol_nativniClick;
 
         private void patol_nativniInitializeComponent()
         {
-            linkLabelEx.Click += delegate (object o2, EventArgs e2)
+            linkLabelEx.Click -= patol_nativniClick;
+            patol_nativniClick = delegate (object o2, EventArgs e2)
             {
                 UserControlDataGridView userControlDataGridView = new UserControlDataGridView
                 {
@@ -85,6 +87,7 @@ namespace Dasta4
                 }.ShowDialog();
                 dataGridViewExPatol_nativni.DoubleClick -= gridDoubleClick;
             };
+            linkLabelEx.Click += patol_nativniClick;
             dataGridViewExPatol_nativni.DataSource = Model.patol_nativni;
         }
         public DataGridViewEx dataGridViewExPatol_nativni;
@@ -461,6 +464,34 @@ namespace Dasta4
         {
             if (Model == model) return;
             Model = model;
+
+            this.nullableBigIntegerTextBoxPatologie.TextChanged -= this.PatologieTextChanged;
+            this.nullableBigIntegerTextBoxPatologie.KeyUp -= this.PatologieKeyUp;
+            this.checkBox_nullableBigIntegerTextBoxPatologie.CheckedChanged -= this.PatologieCheckedChanged;
+            this.nullableBigIntegerTextBoxNativni.TextChanged -= this.NativniTextChanged;
+            this.nullableBigIntegerTextBoxNativni.KeyUp -= this.NativniKeyUp;
+            this.checkBox_nullableBigIntegerTextBoxNativni.CheckedChanged -= this.NativniCheckedChanged;
+            this.nullableBigIntegerTextBoxExplantace.TextChanged -= this.ExplantaceTextChanged;
+            this.nullableBigIntegerTextBoxExplantace.KeyUp -= this.ExplantaceKeyUp;
+            this.checkBox_nullableBigIntegerTextBoxExplantace.CheckedChanged -= this.ExplantaceCheckedChanged;
+            this.nullableBigIntegerTextBoxDuvod_op.TextChanged -= this.Duvod_opTextChanged;
+            this.nullableBigIntegerTextBoxDuvod_op.KeyUp -= this.Duvod_opKeyUp;
+            this.checkBox_nullableBigIntegerTextBoxDuvod_op.CheckedChanged -= this.Duvod_opCheckedChanged;
+            this.nullableBigIntegerTextBoxOperace.TextChanged -= this.OperaceTextChanged;
+            this.nullableBigIntegerTextBoxOperace.KeyUp -= this.OperaceKeyUp;
+            this.checkBox_nullableBigIntegerTextBoxOperace.CheckedChanged -= this.OperaceCheckedChanged;
+            this.nullableBigIntegerTextBoxNahrada.TextChanged -= this.NahradaTextChanged;
+            this.nullableBigIntegerTextBoxNahrada.KeyUp -= this.NahradaKeyUp;
+            this.checkBox_nullableBigIntegerTextBoxNahrada.CheckedChanged -= this.NahradaCheckedChanged;
+            this.textBoxTyp_nahrady_bioproteza.TextChanged -= this.Typ_nahrady_bioprotezaTextChanged;
+            this.textBoxTyp_nahrady_bioproteza.KeyUp -= this.Typ_nahrady_bioprotezaKeyUp;
+            this.checkBox_textBoxTyp_nahrady_bioproteza.CheckedChanged -= this.Typ_nahrady_bioprotezaCheckedChanged;
+            this.nullableBigIntegerTextBoxVelikost.TextChanged -= this.VelikostTextChanged;
+            this.nullableBigIntegerTextBoxVelikost.KeyUp -= this.VelikostKeyUp;
+            this.checkBox_nullableBigIntegerTextBoxVelikost.CheckedChanged -= this.VelikostCheckedChanged;
+            this.textBoxImplantat.TextChanged -= this.ImplantatTextChanged;
+            this.textBoxImplantat.KeyUp -= this.ImplantatKeyUp;
+            this.checkBox_textBoxImplantat.CheckedChanged -= this.ImplantatCheckedChanged;
 
             patol_nativniInitializeComponent();
 
