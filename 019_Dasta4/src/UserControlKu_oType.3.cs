@@ -396,11 +396,10 @@ namespace Dasta4
 	        {
 				// The selection is copied first because removing from the bound list while walking
 				// SelectedItems would change that collection during the loop.
-				var list = new List<Ku_prilohyWrapper>();
-				foreach (int i in lb.SelectedIndices) list.Add(new Ku_prilohyWrapper { ku_prilohy = Model.ku_prilohy[i] });
-				// Removal goes through the inner ku_prilohy value, so it matches the items added
-				// by the add handler.
-				foreach (var x in list) Model.ku_prilohy.Remove(x.ku_prilohy);
+				var list = new List<string>();
+				// The items are the ku_prilohy values themselves, as the add handler stores them.
+				foreach (string x in lb.SelectedItems) list.Add(x);
+				foreach (var x in list) Model.ku_prilohy.Remove(x);
 	        };
 	        var listDlg = new FormDialog(lbv) { Text = "ku_prilohy" };
 	        listDlg.ShowDialog();
