@@ -56,7 +56,7 @@ namespace Dasta4
                                                   Model = model;
 
                                                   SetValidationResult(Model.ValidateCcs, labelCcsError);
-                                                  if (Model.ccs != null) nullableBigIntegerTextBoxCcs.Value = Model.ccs.Value;
+                                                  nullableBigIntegerTextBoxCcs.Value = Model.ccs;
                                                   checkBox_nullableBigIntegerTextBoxCcs.Checked = nullableBigIntegerTextBoxCcs.Enabled = Model.ccs.HasValue;
                                                   nullableBigIntegerTextBoxCcs.TextChanged += (o, e) => NullableBigIntegerTextBoxCcsChanged();
                                                   nullableBigIntegerTextBoxCcs.KeyUp += (o, e) => NullableBigIntegerTextBoxCcsChanged();
