@@ -119,7 +119,9 @@ namespace Dasta4 {
 					dg.ShowDialog();
 				}
 			};
-			dataGridViewExRevize.DoubleClick+=delegate { edit(); };
+			System.EventHandler editHandler= delegate { edit(); };
+			dataGridViewExRevize.DoubleClick-=dataGridViewExRevize_DoubleClick;
+			dataGridViewExRevize.DoubleClick+=editHandler;
 			btnPanel.ButtonEdit.Click+=delegate { edit(); };
 			// The new item gets this record as its parent before editing. It is added to the
 			// revize list only when the dialog returns OK, so a cancelled dialog leaves the list
@@ -137,10 +139,22 @@ namespace Dasta4 {
 			};
 			// Fill docking is set before the grid is added so it takes up the whole panel area
 			// inside the dialog.
+			var origParent= dataGridViewExRevize.Parent;
+			var origIndex= origParent!=null ? origParent.Controls.GetChildIndex(dataGridViewExRevize) : -1;
+			var origDock= dataGridViewExRevize.Dock;
+			var origBounds= dataGridViewExRevize.Bounds;
 			dataGridViewExRevize.Dock= System.Windows.Forms.DockStyle.Fill;
 			btnPanel.PanelDgv.Controls.Add(dataGridViewExRevize);
 			var dgg= new obvaRel.Controls.FormDialog(btnPanel) { Text="revize" };
 			dgg.ShowDialog();
+			dataGridViewExRevize.DoubleClick-=editHandler;
+			dataGridViewExRevize.DoubleClick+=dataGridViewExRevize_DoubleClick;
+			if(origParent!=null) {
+				origParent.Controls.Add(dataGridViewExRevize);
+				origParent.Controls.SetChildIndex(dataGridViewExRevize, origIndex);
+			}
+			dataGridViewExRevize.Dock= origDock;
+			dataGridViewExRevize.Bounds= origBounds;
 		}
 		/// <summary>
 		/// Same dialog flow as for revize, over the jneurkomp list.
