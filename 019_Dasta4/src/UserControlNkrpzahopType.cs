@@ -46,6 +46,8 @@ public class UserControlNkrpzahopType : UserControlBaseWithCtx<Ctx> {
 	public NullableBigIntegerTextBox nullableBigIntegerTextBoxHlavni_duvod;
 	public Label labelHlavni_duvodError;
 
+	EventHandler __linkLabelExClick;
+
 	nkrpzahopType __Model;
 	public nkrpzahopType Model {
 		get => __Model;
@@ -83,7 +85,8 @@ public class UserControlNkrpzahopType : UserControlBaseWithCtx<Ctx> {
 
 		// Opening the list moves the shared grid into the dialog's panel and docks it there, so
 		// edits in the dialog act on the same grid and data source as this control.
-		linkLabelEx.Click += (o2, e2) => {
+		linkLabelEx.Click -= __linkLabelExClick;
+		__linkLabelExClick = (o2, e2) => {
 			DataGridViewEx dgv = dataGridViewExOper_pristup;
 			Action edit = () => {
 				if (dgv.SelectedRows.Count > 0) {
@@ -92,7 +95,8 @@ public class UserControlNkrpzahopType : UserControlBaseWithCtx<Ctx> {
 					FormDialog fd = new FormDialog(u){Text = nameof(Model.oper_pristup)}; fd.ShowDialog();
 				}
 			};
-			dgv.DoubleClick += (object o, EventArgs e) => edit();
+			EventHandler dblClick = (object o, EventArgs e) => edit();
+			dgv.DoubleClick += dblClick;
 			UserControlDataGridView udgv = new UserControlDataGridView{Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right};
 			udgv.ButtonEdit.Click += (o, e) => edit();
 			udgv.ButtonAdd.Click += (o, e) => {
@@ -111,7 +115,9 @@ public class UserControlNkrpzahopType : UserControlBaseWithCtx<Ctx> {
 			dgv.Dock = DockStyle.Fill;
 			udgv.PanelDgv.Controls.Add(dgv);
 			FormDialog f = new FormDialog(udgv){Text = nameof(Model.oper_pristup)}; f.ShowDialog();
+			dgv.DoubleClick -= dblClick;
 		};
+		linkLabelEx.Click += __linkLabelExClick;
 
 		linkLabelExDatum_op.Click += (o, e) => {
 			// With no date set there is nothing to show, so the click does nothing.
