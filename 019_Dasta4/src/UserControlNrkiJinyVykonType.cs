@@ -24,6 +24,9 @@ namespace Dasta4 {
 		public System.Windows.Forms.Label labelKod_vykonuError;
 
 		private nrkiJinyVykonType rdm;
+		private EventHandler kodVykonuRefResolverClick;
+		private EventHandler kodVykonuChanged;
+		private PropertyChangedEventHandler modelPropertyChanged;
 		public nrkiJinyVykonType Model {
 			get { return rdm; }
 			set { rdm = value; }
@@ -50,12 +53,16 @@ namespace Dasta4 {
 		}
 	
 		public void BindExact(nrkiJinyVykonType model) {
-			// Rebinding the same model returns early; the handlers below are added on every new
-			// bind and never removed, so each bind with a different model adds another set.
+			// Rebinding the same model returns early; the handlers of the previous bind are
+			// removed before a new set is added.
 			if (Model == model) return;
+			if (Model != null) Model.PropertyChanged -= modelPropertyChanged;
+			linkLabelKod_vykonu_RefResolver.Click -= kodVykonuRefResolverClick;
+			comboBoxTypedKod_vykonu.TextChanged -= kodVykonuChanged;
+			comboBoxTypedKod_vykonu.SelectedValueChanged -= kodVykonuChanged;
 			Model = model;
 	
-			linkLabelKod_vykonu_RefResolver.Click += delegate(object o, EventArgs e) {
+			kodVykonuRefResolverClick = delegate(object o, EventArgs e) {
 				// Without a resolved code-list entry the "Zobrazit" link does nothing.
 				if (Model.kod_vykonu_RefResolver == null) return;
 				var value = new Dasta4.UserControlCiselnikVetaType { Profile = Profile, Ctx = Ctx };
@@ -63,6 +70,7 @@ namespace Dasta4 {
 				var dlg = new FormDialog(value) { Text = "K\u00F3d jin\u00E9ho v\u00FDkonu dle \u010D\u00EDseln\u00EDku TypJinyVykon" };
 				dlg.ShowDialog();
 			};
+			linkLabelKod_vykonu_RefResolver.Click += kodVykonuRefResolverClick;
 	
 			SetValidationResult(Model.ValidateKod_vykonu, labelKod_vykonuError);
 	
@@ -70,16 +78,18 @@ namespace Dasta4 {
 			// The value is set before the change handlers are attached, so loading the model does
 			// not write it back or revalidate.
 			comboBoxTypedKod_vykonu.SetValue(Model.kod_vykonu);
-			comboBoxTypedKod_vykonu.TextChanged += delegate(object o, EventArgs e) { ComboBoxTypedKod_vykonuChanged(); };
-			comboBoxTypedKod_vykonu.SelectedValueChanged += delegate(object o, EventArgs e) { ComboBoxTypedKod_vykonuChanged(); };
+			kodVykonuChanged = delegate(object o, EventArgs e) { ComboBoxTypedKod_vykonuChanged(); };
+			comboBoxTypedKod_vykonu.TextChanged += kodVykonuChanged;
+			comboBoxTypedKod_vykonu.SelectedValueChanged += kodVykonuChanged;
 			// Changes made elsewhere, such as the "Vybrat" selector, reach the combo and error
 			// label only through this handler.
-			model.PropertyChanged += delegate(object o, PropertyChangedEventArgs e) {
+			modelPropertyChanged = delegate(object o, PropertyChangedEventArgs e) {
 				if (e.PropertyName == "kod_vykonu") {
 					comboBoxTypedKod_vykonu.Value = Model.kod_vykonu;
 					SetValidationResult(Model.ValidateKod_vykonu, labelKod_vykonuError);
 				}
 			};
+			model.PropertyChanged += modelPropertyChanged;
 			VerticalFlowLayout.DoLayout(this);
 			OnBound();
 		}
