@@ -31,37 +31,47 @@ namespace Dasta4 {
 			// time.
 			if (Model == model)
 				return;
+			if (Model != null)
+				Model.PropertyChanged -= ModelPropertyChanged;
 			Model = model;
 			// The handler reads Model when clicked, so it always opens the details of the
 			// currently bound model and does nothing when no code is resolved.
-			linkLabelTyp_RefResolver.Click += delegate {
-				if (Model.typ_RefResolver == null)
-					return;
-				var ctl = new UserControlCiselnikVetaType { Profile = Profile, Ctx = Ctx };
-				ctl.BindExact(Model.typ_RefResolver);
-				var frm = new FormDialog(ctl);
-				frm.Text = "Typ komplikace dle číselníku TypKomplikaceVykonu";
-				frm.ShowDialog();
-			};
+			linkLabelTyp_RefResolver.Click -= LinkLabelTyp_RefResolverClick;
+			linkLabelTyp_RefResolver.Click += LinkLabelTyp_RefResolverClick;
 			SetValidationResult(Model.ValidateTyp, labelTypError);
+			comboBoxTypedTyp.TextChanged -= ComboBoxTypedTypChangedHandler;
+			comboBoxTypedTyp.SelectedValueChanged -= ComboBoxTypedTypChangedHandler;
 			// Each code-list entry becomes an item whose value is the code and whose shown text is
 			// its description.
 			comboBoxTypedTyp.DataSource = Model.typ_ValueSet.Select(o => new TextValue { Value = o.kod, Text = o.popis }).ToArray();
 			comboBoxTypedTyp.SetValue(Model.typ);
 			// Change handlers are attached only after SetValue, so filling the combo on bind does
 			// not write back into Model.
-			comboBoxTypedTyp.TextChanged += (o, e) => ComboBoxTypedTypChanged();
-			comboBoxTypedTyp.SelectedValueChanged += (o, e) => ComboBoxTypedTypChanged();
+			comboBoxTypedTyp.TextChanged += ComboBoxTypedTypChangedHandler;
+			comboBoxTypedTyp.SelectedValueChanged += ComboBoxTypedTypChangedHandler;
 			// Changes made elsewhere, such as the selection dialog setting typ, are pushed back
 			// into the combo and refresh the error label.
-			model.PropertyChanged += delegate(object o, PropertyChangedEventArgs e) {
-				if (e.PropertyName=="typ") {
-					comboBoxTypedTyp.Value = Model.typ;
-					SetValidationResult(Model.ValidateTyp, labelTypError);
-				}
-			};
+			model.PropertyChanged += ModelPropertyChanged;
 			VerticalFlowLayout.DoLayout(this);
 			OnBound();
+		}
+		private void LinkLabelTyp_RefResolverClick(object sender, System.EventArgs e) {
+			if (Model.typ_RefResolver == null)
+				return;
+			var ctl = new UserControlCiselnikVetaType { Profile = Profile, Ctx = Ctx };
+			ctl.BindExact(Model.typ_RefResolver);
+			var frm = new FormDialog(ctl);
+			frm.Text = "Typ komplikace dle číselníku TypKomplikaceVykonu";
+			frm.ShowDialog();
+		}
+		private void ComboBoxTypedTypChangedHandler(object sender, System.EventArgs e) {
+			ComboBoxTypedTypChanged();
+		}
+		private void ModelPropertyChanged(object o, PropertyChangedEventArgs e) {
+			if (e.PropertyName=="typ") {
+				comboBoxTypedTyp.Value = Model.typ;
+				SetValidationResult(Model.ValidateTyp, labelTypError);
+			}
 		}
 		// Called by any changes in comboBoxTyped
 		public void ComboBoxTypedTypChanged() {
