@@ -15,6 +15,7 @@ namespace Dasta4 {
 		public System.Windows.Forms.Label labelTypError;
 		private Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkinekiType _Model;
 		private ValidationProfile _Profile;
+		private bool _binding;
 		public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkinekiType Model { get {return _Model;} 
 			set { _Model = value; } }
 		public override obvaRel.Xsd.IValidatable Validatable { get { return Model;} }
@@ -42,11 +43,13 @@ namespace Dasta4 {
 				frm.ShowDialog();
 			};
 			SetValidationResult(Model.ValidateTyp, labelTypError);
+			_binding = true;
 			comboBoxTypedTyp.DataSource = Model.typ_ValueSet.Select(o => new TextValue { Value = o.kod, Text = o.popis }).ToArray();
 			comboBoxTypedTyp.SetValue(Model.typ);
 			// A null typ means the optional field is absent, so the checkbox starts unticked and
 			// the combo hidden.
 			checkBox_comboBoxTypedTyp.Checked = comboBoxTypedTyp.Visible = Model.typ != null;
+			_binding = false;
 			// These handlers are attached after the initial value and checkbox state are set, so
 			// binding does not write back into Model.
 			comboBoxTypedTyp.TextChanged += (o, e) => ComboBoxTypedTypChanged();
@@ -76,6 +79,8 @@ namespace Dasta4 {
 		}
 		// Called by any changes in comboBoxTyped
 		public void ComboBoxTypedTypChanged() {
+			if (_binding)
+				return;
 			// An empty selection is stored as null, so an unset type is never kept as an empty
 			// code.
 			Model.typ = comboBoxTypedTyp.Value == "" ? null : comboBoxTypedTyp.Value;
