@@ -747,6 +747,10 @@ namespace Dasta4 {
             set=> sbh=value;
         }
         EventHandler nrnarDoubleClick;
+        EventHandler linkLabelExClick, textBoxNicoTextChanged, textBoxNpczTextChanged, textBoxNpcpdTextChanged, textBoxNoddTextChanged;
+        KeyEventHandler textBoxNicoKeyUp, textBoxNpczKeyUp, textBoxNpcpdKeyUp, textBoxNoddKeyUp;
+        ListChangedEventHandler nrnarListChanged;
+        PropertyChangedEventHandler modelPropertyChanged;
         public UserControlNrnType() {
             InitializeComponent();
         }
@@ -755,8 +759,21 @@ namespace Dasta4 {
         }
         public void BindExact(nrnType model) {
             if(Model==model) return;
+            if(Model!=null) {
+                Model.nrnar.ListChanged-=nrnarListChanged;
+                Model.PropertyChanged-=modelPropertyChanged;
+            }
+            linkLabelEx.Click-=linkLabelExClick;
+            textBoxNico.TextChanged-=textBoxNicoTextChanged;
+            textBoxNico.KeyUp-=textBoxNicoKeyUp;
+            textBoxNpcz.TextChanged-=textBoxNpczTextChanged;
+            textBoxNpcz.KeyUp-=textBoxNpczKeyUp;
+            textBoxNpcpd.TextChanged-=textBoxNpcpdTextChanged;
+            textBoxNpcpd.KeyUp-=textBoxNpcpdKeyUp;
+            textBoxNodd.TextChanged-=textBoxNoddTextChanged;
+            textBoxNodd.KeyUp-=textBoxNoddKeyUp;
             Model=model;
-            linkLabelEx.Click+=(o2, e2)=> {
+            linkLabelEx.Click+=linkLabelExClick=(o2, e2)=> {
                 UserControlDataGridView control;
                 control=new UserControlDataGridView() {
                     Anchor= AnchorStyles.Top|AnchorStyles.Bottom|AnchorStyles.Left|AnchorStyles.Right,
@@ -806,23 +823,23 @@ namespace Dasta4 {
             dataGridViewExNrnar.DataSource=Model.nrnar;
             SetValidationResult(Model.ValidateNico, labelNicoError);
             textBoxNico.Text= Model.nico;
-            textBoxNico.TextChanged+=(o, e)=> TextBoxNicoChanged();
-            textBoxNico.KeyUp+=(o, e)=> TextBoxNicoChanged();
+            textBoxNico.TextChanged+=textBoxNicoTextChanged=(o, e)=> TextBoxNicoChanged();
+            textBoxNico.KeyUp+=textBoxNicoKeyUp=(o, e)=> TextBoxNicoChanged();
             SetValidationResult(Model.ValidateNpcz, labelNpczError);
             textBoxNpcz.Text= Model.npcz;
-            textBoxNpcz.TextChanged+=(o, e)=> TextBoxNpczChanged();
-            textBoxNpcz.KeyUp+=(o, e)=> TextBoxNpczChanged();
+            textBoxNpcz.TextChanged+=textBoxNpczTextChanged=(o, e)=> TextBoxNpczChanged();
+            textBoxNpcz.KeyUp+=textBoxNpczKeyUp=(o, e)=> TextBoxNpczChanged();
             SetValidationResult(Model.ValidateNpcpd, labelNpcpdError);
             textBoxNpcpd.Text= Model.npcpd;
-            textBoxNpcpd.TextChanged+=(o, e)=> TextBoxNpcpdChanged();
-            textBoxNpcpd.KeyUp+=(o, e)=> TextBoxNpcpdChanged();
+            textBoxNpcpd.TextChanged+=textBoxNpcpdTextChanged=(o, e)=> TextBoxNpcpdChanged();
+            textBoxNpcpd.KeyUp+=textBoxNpcpdKeyUp=(o, e)=> TextBoxNpcpdChanged();
             SetValidationResult(Model.ValidateNodd, labelNoddError);
             textBoxNodd.Text= Model.nodd;
-            textBoxNodd.TextChanged+=(o, e)=> TextBoxNoddChanged();
-            textBoxNodd.KeyUp+=(o, e)=> TextBoxNoddChanged();
+            textBoxNodd.TextChanged+=textBoxNoddTextChanged=(o, e)=> TextBoxNoddChanged();
+            textBoxNodd.KeyUp+=textBoxNoddKeyUp=(o, e)=> TextBoxNoddChanged();
             linkLabelEx.Text="nrnar"+ (Model.nrnar.Any() ? " ("+Model.nrnar.Count()+")" : "");
-            Model.nrnar.ListChanged+=(o, e)=> linkLabelEx.Text="nrnar"+ (Model.nrnar.Any() ? " ("+Model.nrnar.Count()+")" : "");
-            model.PropertyChanged+=(o, e)=> {
+            Model.nrnar.ListChanged+=nrnarListChanged=(o, e)=> linkLabelEx.Text="nrnar"+ (Model.nrnar.Any() ? " ("+Model.nrnar.Count()+")" : "");
+            model.PropertyChanged+=modelPropertyChanged=(o, e)=> {
                 if(e.PropertyName=="nico") {
                     textBoxNico.Text= Model.nico;
                     SetValidationResult(Model.ValidateNico, labelNicoError);
