@@ -50,7 +50,8 @@ namespace Dasta4
       } );
       // These handlers are attached each time this method runs, on a grid field that outlives the
       // dialog.
-      dataGridViewExNlecodd.DoubleClick += new EventHandler( (o, e ) => edit() );
+      EventHandler doubleClickHandler = new EventHandler( (o, e ) => edit() );
+      dataGridViewExNlecodd.DoubleClick += doubleClickHandler;
       userControlDataGridView.ButtonEdit.Click += new EventHandler( (o, e ) => edit() );
       // Add builds a fresh item in its own dialog and commits it to the list only on OK.
       userControlDataGridView.ButtonAdd.Click += new EventHandler( (o, e ) =>
@@ -92,6 +93,7 @@ namespace Dasta4
       };
 
       ( (Form) formDialog1 ).ShowDialog();
+      dataGridViewExNlecodd.DoubleClick -= doubleClickHandler;
     }
     /// <summary>
     /// Same flow as nlecodd, for Model.nnem and its grid.
@@ -121,7 +123,8 @@ namespace Dasta4
         };
         ( (Form) formDialog ).ShowDialog();
       } );
-      dataGridViewExNnem.DoubleClick += new EventHandler( (o, e ) => edit() );
+      EventHandler doubleClickHandler = new EventHandler( (o, e ) => edit() );
+      dataGridViewExNnem.DoubleClick += doubleClickHandler;
       userControlDataGridView.ButtonEdit.Click += new EventHandler( (o, e ) => edit() );
       userControlDataGridView.ButtonAdd.Click += new EventHandler( (o, e ) =>
       {
@@ -151,6 +154,7 @@ namespace Dasta4
       };
 
       ( (Form) formDialog1 ).ShowDialog();
+      dataGridViewExNnem.DoubleClick -= doubleClickHandler;
     }
     /// <summary>
     /// Same flow as nlecodd, for Model.nskrin and its grid.
@@ -179,7 +183,8 @@ namespace Dasta4
         };
         ( (Form) formDialog ).ShowDialog();
       } );
-      dataGridViewExNskrin.DoubleClick += new EventHandler( (o, e ) => edit() );
+      EventHandler doubleClickHandler = new EventHandler( (o, e ) => edit() );
+      dataGridViewExNskrin.DoubleClick += doubleClickHandler;
       userControlDataGridView.ButtonEdit.Click += new EventHandler( (o, e ) => edit() );
       userControlDataGridView.ButtonAdd.Click += new EventHandler( (o, e ) =>
       {
@@ -208,6 +213,7 @@ namespace Dasta4
       };
 
       ( (Form) formDialog1 ).ShowDialog();
+      dataGridViewExNskrin.DoubleClick -= doubleClickHandler;
     }
     /// <summary>
     /// Same flow, but this list holds diagnosis entries. Rows are polozkaCiselnikaDgType and are
@@ -238,7 +244,8 @@ namespace Dasta4
         };
         ( (Form) formDialog ).ShowDialog();
       } );
-      dataGridViewExNdgvv.DoubleClick += new EventHandler( (o, e ) => edit() );
+      EventHandler doubleClickHandler = new EventHandler( (o, e ) => edit() );
+      dataGridViewExNdgvv.DoubleClick += doubleClickHandler;
       userControlDataGridView.ButtonEdit.Click += new EventHandler( (o, e ) => edit() );
       userControlDataGridView.ButtonAdd.Click += new EventHandler( (o, e ) =>
       {
@@ -268,6 +275,7 @@ namespace Dasta4
       };
 
       ( (Form) formDialog1 ).ShowDialog();
+      dataGridViewExNdgvv.DoubleClick -= doubleClickHandler;
     }
     /// <summary>
     /// Diagnosis list like ndgvv, for Model.ndgvedlejsi, using the Dg item type and control.
@@ -297,7 +305,8 @@ namespace Dasta4
         };
         ( (Form) formDialog ).ShowDialog();
       } );
-      dataGridViewExNdgvedlejsi.DoubleClick += new EventHandler( (o, e ) => edit() );
+      EventHandler doubleClickHandler = new EventHandler( (o, e ) => edit() );
+      dataGridViewExNdgvedlejsi.DoubleClick += doubleClickHandler;
       userControlDataGridView.ButtonEdit.Click += new EventHandler( (o, e ) => edit() );
       userControlDataGridView.ButtonAdd.Click += new EventHandler( (o, e ) =>
       {
@@ -326,6 +335,7 @@ namespace Dasta4
       };
 
       ( (Form) formDialog1 ).ShowDialog();
+      dataGridViewExNdgvedlejsi.DoubleClick -= doubleClickHandler;
     }
     /// <summary>
     /// Same plain-item flow as nlecodd, for Model.nintervencejaka.
@@ -354,7 +364,8 @@ namespace Dasta4
         };
         ( (Form) formDialog ).ShowDialog();
       } );
-      dataGridViewExNintervencejaka.DoubleClick += new EventHandler( (o, e ) => edit() );
+      EventHandler doubleClickHandler = new EventHandler( (o, e ) => edit() );
+      dataGridViewExNintervencejaka.DoubleClick += doubleClickHandler;
       userControlDataGridView.ButtonEdit.Click += new EventHandler( (o, e ) => edit() );
       userControlDataGridView.ButtonAdd.Click += new EventHandler( (o, e ) =>
       {
@@ -383,6 +394,7 @@ namespace Dasta4
       };
 
       ( (Form) formDialog1 ).ShowDialog();
+      dataGridViewExNintervencejaka.DoubleClick -= doubleClickHandler;
     }
     /// <summary>
     /// Same plain-item flow as nlecodd, for Model.nkortikobpd.
@@ -411,7 +423,8 @@ namespace Dasta4
         };
         ( (Form) formDialog ).ShowDialog();
       } );
-      dataGridViewExNkortikobpd.DoubleClick += new EventHandler( (o, e ) => edit() );
+      EventHandler doubleClickHandler = new EventHandler( (o, e ) => edit() );
+      dataGridViewExNkortikobpd.DoubleClick += doubleClickHandler;
       userControlDataGridView.ButtonEdit.Click += new EventHandler( (o, e ) => edit() );
       userControlDataGridView.ButtonAdd.Click += new EventHandler( (o, e ) =>
       {
@@ -440,6 +453,7 @@ namespace Dasta4
       };
 
       ( (Form) formDialog1 ).ShowDialog();
+      dataGridViewExNkortikobpd.DoubleClick -= doubleClickHandler;
     }
     /// <summary>
     /// Same plain-item flow as nlecodd, for Model.nhspdater.
@@ -468,7 +482,8 @@ namespace Dasta4
         };
         ( (Form) formDialog ).ShowDialog();
       } );
-      dataGridViewExNhspdater.DoubleClick += new EventHandler( (o, e ) => edit() );
+      EventHandler doubleClickHandler = new EventHandler( (o, e ) => edit() );
+      dataGridViewExNhspdater.DoubleClick += doubleClickHandler;
       userControlDataGridView.ButtonEdit.Click += new EventHandler( (o, e ) => edit() );
       userControlDataGridView.ButtonAdd.Click += new EventHandler( (o, e ) =>
       {
@@ -497,6 +512,7 @@ namespace Dasta4
       };
 
       ( (Form) formDialog1 ).ShowDialog();
+      dataGridViewExNhspdater.DoubleClick -= doubleClickHandler;
     }
     /// <summary>
     /// Same plain-item flow as nlecodd, for Model.nhypotenzeter.
@@ -525,7 +541,8 @@ namespace Dasta4
         };
         ( (Form) formDialog ).ShowDialog();
       } );
-      dataGridViewExNhypotenzeter.DoubleClick += new EventHandler( (o, e ) => edit() );
+      EventHandler doubleClickHandler = new EventHandler( (o, e ) => edit() );
+      dataGridViewExNhypotenzeter.DoubleClick += doubleClickHandler;
       userControlDataGridView.ButtonEdit.Click += new EventHandler( (o, e ) => edit() );
       userControlDataGridView.ButtonAdd.Click += new EventHandler( (o, e ) =>
       {
@@ -554,6 +571,7 @@ namespace Dasta4
       };
 
       ( (Form) formDialog1 ).ShowDialog();
+      dataGridViewExNhypotenzeter.DoubleClick -= doubleClickHandler;
     }
 
     }
