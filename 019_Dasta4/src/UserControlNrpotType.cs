@@ -18,6 +18,7 @@ namespace Dasta4 {
         /// </summary>
         nrpotType scy;
         public nrpotType Model { get { return scy; } set { scy = value; } }
+        bool handlersAttached;
 
         /// <summary>
         /// Base-class validation goes through the bound record, so it sees null until a record is
@@ -47,9 +48,12 @@ namespace Dasta4 {
         /// </summary>
         public void BindExact(nrpotType model) {
             // Rebinding the same instance returns early. This matters because every call past this
-            // point attaches a further set of handlers to the controls.
+            // point reloads every control.
             if (Model == model)
                 return;
+
+            if (Model != null)
+                Model.PropertyChanged -= Event_PropertyChanged;
 
             // Model is assigned before any handler is attached, so every handler below works on
             // this record.
@@ -64,8 +68,8 @@ namespace Dasta4 {
             // TextChanged and KeyUp both call the same method, so one keystroke can store and
             // validate the field twice. The method gives the same result each time, so the repeat
             // is harmless.
-            textBoxProdcis.TextChanged += (o, e) => TextBoxProdcisChanged();
-            textBoxProdcis.KeyUp += (o, e) => TextBoxProdcisChanged();
+            if (!handlersAttached) textBoxProdcis.TextChanged += (o, e) => TextBoxProdcisChanged();
+            if (!handlersAttached) textBoxProdcis.KeyUp += (o, e) => TextBoxProdcisChanged();
             SetValidationResult(Model.ValidatePdatnar, labelPdatnarError);
             // The picker is filled only when a date exists. A null date leaves the picker at its
             // previous value, and the picker is hidden instead.
@@ -74,11 +78,11 @@ namespace Dasta4 {
             // Optional dates are hidden, not disabled, while unchecked. This assignment runs
             // before the CheckedChanged handler exists, so it raises no model write.
             checkBox_nullableDatePickerPdatnar.Checked = nullableDatePickerPdatnar.Visible = Model.pdatnar != null;
-            nullableDatePickerPdatnar.ValueChanged += (o, e) => NullableDatePickerPdatnarChanged();
+            if (!handlersAttached) nullableDatePickerPdatnar.ValueChanged += (o, e) => NullableDatePickerPdatnarChanged();
             // Ticking the box copies whatever the picker currently shows into the record and
             // focuses the picker. Unticking stores null and hides both the picker and its error
             // label.
-            checkBox_nullableDatePickerPdatnar.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) checkBox_nullableDatePickerPdatnar.CheckedChanged += new EventHandler((e, o) => {
                 labelPdatnarError.Visible = nullableDatePickerPdatnar.Visible = checkBox_nullableDatePickerPdatnar.Checked;
                 if (checkBox_nullableDatePickerPdatnar.Checked) {
                     Model.pdatnar = nullableDatePickerPdatnar.Value;
@@ -92,8 +96,8 @@ namespace Dasta4 {
             checkBox_nullableDatePickerPdatnar.Checked = nullableDatePickerPdatnar.Visible = Model.pdatnar != null;
             SetValidationResult(Model.ValidatePobec, labelPobecError);
             textBoxPobec.Text = Model.pobec;
-            textBoxPobec.TextChanged += (o, e) => TextBoxPobecChanged();
-            textBoxPobec.KeyUp += (o, e) => TextBoxPobecChanged();
+            if (!handlersAttached) textBoxPobec.TextChanged += (o, e) => TextBoxPobecChanged();
+            if (!handlersAttached) textBoxPobec.KeyUp += (o, e) => TextBoxPobecChanged();
             // Optional numbers, codes and texts are disabled, not hidden, while unchecked. Their
             // error label is still hidden with them.
             SetValidationResult(Model.ValidatePkzam, labelPkzamError);
@@ -102,11 +106,11 @@ namespace Dasta4 {
             // A null value leaves the box unchecked and the text box disabled before any handler
             // can react.
             checkBox_nullableBigIntegerTextBoxPkzam.Checked = nullableBigIntegerTextBoxPkzam.Enabled = Model.pkzam != null;
-            nullableBigIntegerTextBoxPkzam.TextChanged += (o, e) => NullableBigIntegerTextBoxPkzamChanged();
-            nullableBigIntegerTextBoxPkzam.KeyUp += (o, e) => NullableBigIntegerTextBoxPkzamChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPkzam.TextChanged += (o, e) => NullableBigIntegerTextBoxPkzamChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPkzam.KeyUp += (o, e) => NullableBigIntegerTextBoxPkzamChanged();
             // Ticking the box stores the box's current Value, which may itself be null. Unticking
             // stores null whatever the box shows.
-            checkBox_nullableBigIntegerTextBoxPkzam.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPkzam.CheckedChanged += new EventHandler((e, o) => {
                 labelPkzamError.Visible = nullableBigIntegerTextBoxPkzam.Enabled = checkBox_nullableBigIntegerTextBoxPkzam.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPkzam.Checked) {
                     Model.pkzam = nullableBigIntegerTextBoxPkzam.Value;
@@ -120,26 +124,26 @@ namespace Dasta4 {
             checkBox_nullableBigIntegerTextBoxPkzam.Checked = nullableBigIntegerTextBoxPkzam.Enabled = Model.pkzam != null;
             SetValidationResult(Model.ValidateProstav, labelProstavError);
             textBoxProstav.Text = Model.prostav;
-            textBoxProstav.TextChanged += (o, e) => TextBoxProstavChanged();
-            textBoxProstav.KeyUp += (o, e) => TextBoxProstavChanged();
+            if (!handlersAttached) textBoxProstav.TextChanged += (o, e) => TextBoxProstavChanged();
+            if (!handlersAttached) textBoxProstav.KeyUp += (o, e) => TextBoxProstavChanged();
             SetValidationResult(Model.ValidatePzemepobyt, labelPzemepobytError);
             textBoxPzemepobyt.Text = Model.pzemepobyt;
-            textBoxPzemepobyt.TextChanged += (o, e) => TextBoxPzemepobytChanged();
-            textBoxPzemepobyt.KeyUp += (o, e) => TextBoxPzemepobytChanged();
+            if (!handlersAttached) textBoxPzemepobyt.TextChanged += (o, e) => TextBoxPzemepobytChanged();
+            if (!handlersAttached) textBoxPzemepobyt.KeyUp += (o, e) => TextBoxPzemepobytChanged();
             SetValidationResult(Model.ValidatePstaobc, labelPstaobcError);
             textBoxPstaobc.Text = Model.pstaobc;
-            textBoxPstaobc.TextChanged += (o, e) => TextBoxPstaobcChanged();
-            textBoxPstaobc.KeyUp += (o, e) => TextBoxPstaobcChanged();
+            if (!handlersAttached) textBoxPstaobc.TextChanged += (o, e) => TextBoxPstaobcChanged();
+            if (!handlersAttached) textBoxPstaobc.KeyUp += (o, e) => TextBoxPstaobcChanged();
             SetValidationResult(Model.ValidatePpobytcr, labelPpobytcrError);
             textBoxPpobytcr.Text = Model.ppobytcr;
             // A null text leaves the box unticked and disabled. An empty string counts as present
             // here, but becomes null as soon as the text changes.
             checkBox_textBoxPpobytcr.Checked = textBoxPpobytcr.Enabled = Model.ppobytcr != null;
-            textBoxPpobytcr.TextChanged += (o, e) => TextBoxPpobytcrChanged();
-            textBoxPpobytcr.KeyUp += (o, e) => TextBoxPpobytcrChanged();
+            if (!handlersAttached) textBoxPpobytcr.TextChanged += (o, e) => TextBoxPpobytcrChanged();
+            if (!handlersAttached) textBoxPpobytcr.KeyUp += (o, e) => TextBoxPpobytcrChanged();
             // Ticking the box stores the raw text, including an empty string. Later typing turns
             // an empty string back into null.
-            checkBox_textBoxPpobytcr.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) checkBox_textBoxPpobytcr.CheckedChanged += new EventHandler((e, o) => {
                 labelPpobytcrError.Visible = textBoxPpobytcr.Enabled = checkBox_textBoxPpobytcr.Checked;
                 if (checkBox_textBoxPpobytcr.Checked) {
                     Model.ppobytcr = textBoxPpobytcr.Text;
@@ -151,15 +155,15 @@ namespace Dasta4 {
             checkBox_textBoxPpobytcr.Checked = textBoxPpobytcr.Enabled = Model.ppobytcr != null;
             SetValidationResult(Model.ValidatePvzdela, labelPvzdelaError);
             textBoxPvzdela.Text = Model.pvzdela;
-            textBoxPvzdela.TextChanged += (o, e) => TextBoxPvzdelaChanged();
-            textBoxPvzdela.KeyUp += (o, e) => TextBoxPvzdelaChanged();
+            if (!handlersAttached) textBoxPvzdela.TextChanged += (o, e) => TextBoxPvzdelaChanged();
+            if (!handlersAttached) textBoxPvzdela.KeyUp += (o, e) => TextBoxPvzdelaChanged();
             SetValidationResult(Model.ValidatePpopor, labelPpoporError);
             if (Model.ppopor != null)
                 nullableBigIntegerTextBoxPpopor.Value = (BigInteger)Model.ppopor;
             checkBox_nullableBigIntegerTextBoxPpopor.Checked = nullableBigIntegerTextBoxPpopor.Enabled = Model.ppopor != null;
-            nullableBigIntegerTextBoxPpopor.TextChanged += (o, e) => NullableBigIntegerTextBoxPpoporChanged();
-            nullableBigIntegerTextBoxPpopor.KeyUp += (o, e) => NullableBigIntegerTextBoxPpoporChanged();
-            checkBox_nullableBigIntegerTextBoxPpopor.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPpopor.TextChanged += (o, e) => NullableBigIntegerTextBoxPpoporChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPpopor.KeyUp += (o, e) => NullableBigIntegerTextBoxPpoporChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPpopor.CheckedChanged += new EventHandler((e, o) => {
                 labelPpoporError.Visible = nullableBigIntegerTextBoxPpopor.Enabled = checkBox_nullableBigIntegerTextBoxPpopor.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPpopor.Checked) {
                     Model.ppopor = nullableBigIntegerTextBoxPpopor.Value;
@@ -173,9 +177,9 @@ namespace Dasta4 {
             if (Model.ppozive != null)
                 nullableBigIntegerTextBoxPpozive.Value = (BigInteger)Model.ppozive;
             checkBox_nullableBigIntegerTextBoxPpozive.Checked = nullableBigIntegerTextBoxPpozive.Enabled = Model.ppozive != null;
-            nullableBigIntegerTextBoxPpozive.TextChanged += (o, e) => NullableBigIntegerTextBoxPpoziveChanged();
-            nullableBigIntegerTextBoxPpozive.KeyUp += (o, e) => NullableBigIntegerTextBoxPpoziveChanged();
-            checkBox_nullableBigIntegerTextBoxPpozive.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPpozive.TextChanged += (o, e) => NullableBigIntegerTextBoxPpoziveChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPpozive.KeyUp += (o, e) => NullableBigIntegerTextBoxPpoziveChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPpozive.CheckedChanged += new EventHandler((e, o) => {
                 labelPpoziveError.Visible = nullableBigIntegerTextBoxPpozive.Enabled = checkBox_nullableBigIntegerTextBoxPpozive.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPpozive.Checked) {
                     Model.ppozive = nullableBigIntegerTextBoxPpozive.Value;
@@ -189,9 +193,9 @@ namespace Dasta4 {
             if (Model.ppoint != null)
                 nullableBigIntegerTextBoxPpoint.Value = (BigInteger)Model.ppoint;
             checkBox_nullableBigIntegerTextBoxPpoint.Checked = nullableBigIntegerTextBoxPpoint.Enabled = Model.ppoint != null;
-            nullableBigIntegerTextBoxPpoint.TextChanged += (o, e) => NullableBigIntegerTextBoxPpointChanged();
-            nullableBigIntegerTextBoxPpoint.KeyUp += (o, e) => NullableBigIntegerTextBoxPpointChanged();
-            checkBox_nullableBigIntegerTextBoxPpoint.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPpoint.TextChanged += (o, e) => NullableBigIntegerTextBoxPpointChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPpoint.KeyUp += (o, e) => NullableBigIntegerTextBoxPpointChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPpoint.CheckedChanged += new EventHandler((e, o) => {
                 labelPpointError.Visible = nullableBigIntegerTextBoxPpoint.Enabled = checkBox_nullableBigIntegerTextBoxPpoint.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPpoint.Checked) {
                     Model.ppoint = nullableBigIntegerTextBoxPpoint.Value;
@@ -205,9 +209,9 @@ namespace Dasta4 {
             if (Model.pposap != null)
                 nullableBigIntegerTextBoxPposap.Value = (BigInteger)Model.pposap;
             checkBox_nullableBigIntegerTextBoxPposap.Checked = nullableBigIntegerTextBoxPposap.Enabled = Model.pposap != null;
-            nullableBigIntegerTextBoxPposap.TextChanged += (o, e) => NullableBigIntegerTextBoxPposapChanged();
-            nullableBigIntegerTextBoxPposap.KeyUp += (o, e) => NullableBigIntegerTextBoxPposapChanged();
-            checkBox_nullableBigIntegerTextBoxPposap.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPposap.TextChanged += (o, e) => NullableBigIntegerTextBoxPposapChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPposap.KeyUp += (o, e) => NullableBigIntegerTextBoxPposapChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPposap.CheckedChanged += new EventHandler((e, o) => {
                 labelPposapError.Visible = nullableBigIntegerTextBoxPposap.Enabled = checkBox_nullableBigIntegerTextBoxPposap.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPposap.Checked) {
                     Model.pposap = nullableBigIntegerTextBoxPposap.Value;
@@ -221,9 +225,9 @@ namespace Dasta4 {
             if (Model.pdiagteh != null)
                 nullableBigIntegerTextBoxPdiagteh.Value = (BigInteger)Model.pdiagteh;
             checkBox_nullableBigIntegerTextBoxPdiagteh.Checked = nullableBigIntegerTextBoxPdiagteh.Enabled = Model.pdiagteh != null;
-            nullableBigIntegerTextBoxPdiagteh.TextChanged += (o, e) => NullableBigIntegerTextBoxPdiagtehChanged();
-            nullableBigIntegerTextBoxPdiagteh.KeyUp += (o, e) => NullableBigIntegerTextBoxPdiagtehChanged();
-            checkBox_nullableBigIntegerTextBoxPdiagteh.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPdiagteh.TextChanged += (o, e) => NullableBigIntegerTextBoxPdiagtehChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPdiagteh.KeyUp += (o, e) => NullableBigIntegerTextBoxPdiagtehChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPdiagteh.CheckedChanged += new EventHandler((e, o) => {
                 labelPdiagtehError.Visible = nullableBigIntegerTextBoxPdiagteh.Enabled = checkBox_nullableBigIntegerTextBoxPdiagteh.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPdiagteh.Checked) {
                     Model.pdiagteh = nullableBigIntegerTextBoxPdiagteh.Value;
@@ -237,9 +241,9 @@ namespace Dasta4 {
             if (Model.pdiagtehklin != null)
                 nullableBigIntegerTextBoxPdiagtehklin.Value = (BigInteger)Model.pdiagtehklin;
             checkBox_nullableBigIntegerTextBoxPdiagtehklin.Checked = nullableBigIntegerTextBoxPdiagtehklin.Enabled = Model.pdiagtehklin != null;
-            nullableBigIntegerTextBoxPdiagtehklin.TextChanged += (o, e) => NullableBigIntegerTextBoxPdiagtehklinChanged();
-            nullableBigIntegerTextBoxPdiagtehklin.KeyUp += (o, e) => NullableBigIntegerTextBoxPdiagtehklinChanged();
-            checkBox_nullableBigIntegerTextBoxPdiagtehklin.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPdiagtehklin.TextChanged += (o, e) => NullableBigIntegerTextBoxPdiagtehklinChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPdiagtehklin.KeyUp += (o, e) => NullableBigIntegerTextBoxPdiagtehklinChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPdiagtehklin.CheckedChanged += new EventHandler((e, o) => {
                 labelPdiagtehklinError.Visible = nullableBigIntegerTextBoxPdiagtehklin.Enabled = checkBox_nullableBigIntegerTextBoxPdiagtehklin.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPdiagtehklin.Checked) {
                     Model.pdiagtehklin = nullableBigIntegerTextBoxPdiagtehklin.Value;
@@ -253,9 +257,9 @@ namespace Dasta4 {
             if (Model.pklastehlok != null)
                 nullableBigIntegerTextBoxPklastehlok.Value = (BigInteger)Model.pklastehlok;
             checkBox_nullableBigIntegerTextBoxPklastehlok.Checked = nullableBigIntegerTextBoxPklastehlok.Enabled = Model.pklastehlok != null;
-            nullableBigIntegerTextBoxPklastehlok.TextChanged += (o, e) => NullableBigIntegerTextBoxPklastehlokChanged();
-            nullableBigIntegerTextBoxPklastehlok.KeyUp += (o, e) => NullableBigIntegerTextBoxPklastehlokChanged();
-            checkBox_nullableBigIntegerTextBoxPklastehlok.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPklastehlok.TextChanged += (o, e) => NullableBigIntegerTextBoxPklastehlokChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPklastehlok.KeyUp += (o, e) => NullableBigIntegerTextBoxPklastehlokChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPklastehlok.CheckedChanged += new EventHandler((e, o) => {
                 labelPklastehlokError.Visible = nullableBigIntegerTextBoxPklastehlok.Enabled = checkBox_nullableBigIntegerTextBoxPklastehlok.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPklastehlok.Checked) {
                     Model.pklastehlok = nullableBigIntegerTextBoxPklastehlok.Value;
@@ -269,9 +273,9 @@ namespace Dasta4 {
             if (Model.pklastehcetnost != null)
                 nullableBigIntegerTextBoxPklastehcetnost.Value = (BigInteger)Model.pklastehcetnost;
             checkBox_nullableBigIntegerTextBoxPklastehcetnost.Checked = nullableBigIntegerTextBoxPklastehcetnost.Enabled = Model.pklastehcetnost != null;
-            nullableBigIntegerTextBoxPklastehcetnost.TextChanged += (o, e) => NullableBigIntegerTextBoxPklastehcetnostChanged();
-            nullableBigIntegerTextBoxPklastehcetnost.KeyUp += (o, e) => NullableBigIntegerTextBoxPklastehcetnostChanged();
-            checkBox_nullableBigIntegerTextBoxPklastehcetnost.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPklastehcetnost.TextChanged += (o, e) => NullableBigIntegerTextBoxPklastehcetnostChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPklastehcetnost.KeyUp += (o, e) => NullableBigIntegerTextBoxPklastehcetnostChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPklastehcetnost.CheckedChanged += new EventHandler((e, o) => {
                 labelPklastehcetnostError.Visible = nullableBigIntegerTextBoxPklastehcetnost.Enabled = checkBox_nullableBigIntegerTextBoxPklastehcetnost.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPklastehcetnost.Checked) {
                     Model.pklastehcetnost = nullableBigIntegerTextBoxPklastehcetnost.Value;
@@ -285,9 +289,9 @@ namespace Dasta4 {
             if (Model.pklastehprosp != null)
                 nullableBigIntegerTextBoxPklastehprosp.Value = (BigInteger)Model.pklastehprosp;
             checkBox_nullableBigIntegerTextBoxPklastehprosp.Checked = nullableBigIntegerTextBoxPklastehprosp.Enabled = Model.pklastehprosp != null;
-            nullableBigIntegerTextBoxPklastehprosp.TextChanged += (o, e) => NullableBigIntegerTextBoxPklastehprospChanged();
-            nullableBigIntegerTextBoxPklastehprosp.KeyUp += (o, e) => NullableBigIntegerTextBoxPklastehprospChanged();
-            checkBox_nullableBigIntegerTextBoxPklastehprosp.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPklastehprosp.TextChanged += (o, e) => NullableBigIntegerTextBoxPklastehprospChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPklastehprosp.KeyUp += (o, e) => NullableBigIntegerTextBoxPklastehprospChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPklastehprosp.CheckedChanged += new EventHandler((e, o) => {
                 labelPklastehprospError.Visible = nullableBigIntegerTextBoxPklastehprosp.Enabled = checkBox_nullableBigIntegerTextBoxPklastehprosp.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPklastehprosp.Checked) {
                     Model.pklastehprosp = nullableBigIntegerTextBoxPklastehprosp.Value;
@@ -299,15 +303,15 @@ namespace Dasta4 {
             checkBox_nullableBigIntegerTextBoxPklastehprosp.Checked = nullableBigIntegerTextBoxPklastehprosp.Enabled = Model.pklastehprosp != null;
             SetValidationResult(Model.ValidatePdrupot, labelPdrupotError);
             textBoxPdrupot.Text = Model.pdrupot;
-            textBoxPdrupot.TextChanged += (o, e) => TextBoxPdrupotChanged();
-            textBoxPdrupot.KeyUp += (o, e) => TextBoxPdrupotChanged();
+            if (!handlersAttached) textBoxPdrupot.TextChanged += (o, e) => TextBoxPdrupotChanged();
+            if (!handlersAttached) textBoxPdrupot.KeyUp += (o, e) => TextBoxPdrupotChanged();
             SetValidationResult(Model.ValidatePzdrduvupt, labelPzdrduvuptError);
             textBoxPzdrduvupt.Text = Model.pzdrduvupt;
             // Same pattern as the other optional texts: null text means unticked and disabled.
             checkBox_textBoxPzdrduvupt.Checked = textBoxPzdrduvupt.Enabled = Model.pzdrduvupt != null;
-            textBoxPzdrduvupt.TextChanged += (o, e) => TextBoxPzdrduvuptChanged();
-            textBoxPzdrduvupt.KeyUp += (o, e) => TextBoxPzdrduvuptChanged();
-            checkBox_textBoxPzdrduvupt.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) textBoxPzdrduvupt.TextChanged += (o, e) => TextBoxPzdrduvuptChanged();
+            if (!handlersAttached) textBoxPzdrduvupt.KeyUp += (o, e) => TextBoxPzdrduvuptChanged();
+            if (!handlersAttached) checkBox_textBoxPzdrduvupt.CheckedChanged += new EventHandler((e, o) => {
                 labelPzdrduvuptError.Visible = textBoxPzdrduvupt.Enabled = checkBox_textBoxPzdrduvupt.Checked;
                 if (checkBox_textBoxPzdrduvupt.Checked) {
                     Model.pzdrduvupt = textBoxPzdrduvupt.Text;
@@ -321,8 +325,8 @@ namespace Dasta4 {
                 nullableDatePickerPdapot.Value = (Date)Model.pdapot;
             // Hidden rather than disabled while no date is stored, as with pdatnar.
             checkBox_nullableDatePickerPdapot.Checked = nullableDatePickerPdapot.Visible = Model.pdapot != null;
-            nullableDatePickerPdapot.ValueChanged += (o, e) => NullableDatePickerPdapotChanged();
-            checkBox_nullableDatePickerPdapot.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) nullableDatePickerPdapot.ValueChanged += (o, e) => NullableDatePickerPdapotChanged();
+            if (!handlersAttached) checkBox_nullableDatePickerPdapot.CheckedChanged += new EventHandler((e, o) => {
                 labelPdapotError.Visible = nullableDatePickerPdapot.Visible = checkBox_nullableDatePickerPdapot.Checked;
                 if (checkBox_nullableDatePickerPdapot.Checked) {
                     Model.pdapot = nullableDatePickerPdapot.Value;
@@ -334,15 +338,15 @@ namespace Dasta4 {
             checkBox_nullableDatePickerPdapot.Checked = nullableDatePickerPdapot.Visible = Model.pdapot != null;
             SetValidationResult(Model.ValidatePstari, labelPstariError);
             textBoxPstari.Text = Model.pstari;
-            textBoxPstari.TextChanged += (o, e) => TextBoxPstariChanged();
-            textBoxPstari.KeyUp += (o, e) => TextBoxPstariChanged();
+            if (!handlersAttached) textBoxPstari.TextChanged += (o, e) => TextBoxPstariChanged();
+            if (!handlersAttached) textBoxPstari.KeyUp += (o, e) => TextBoxPstariChanged();
             SetValidationResult(Model.ValidatePhmot, labelPhmotError);
             if (Model.phmot != null)
                 nullableBigIntegerTextBoxPhmot.Value = (BigInteger)Model.phmot;
             checkBox_nullableBigIntegerTextBoxPhmot.Checked = nullableBigIntegerTextBoxPhmot.Enabled = Model.phmot != null;
-            nullableBigIntegerTextBoxPhmot.TextChanged += (o, e) => NullableBigIntegerTextBoxPhmotChanged();
-            nullableBigIntegerTextBoxPhmot.KeyUp += (o, e) => NullableBigIntegerTextBoxPhmotChanged();
-            checkBox_nullableBigIntegerTextBoxPhmot.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPhmot.TextChanged += (o, e) => NullableBigIntegerTextBoxPhmotChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPhmot.KeyUp += (o, e) => NullableBigIntegerTextBoxPhmotChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPhmot.CheckedChanged += new EventHandler((e, o) => {
                 labelPhmotError.Visible = nullableBigIntegerTextBoxPhmot.Enabled = checkBox_nullableBigIntegerTextBoxPhmot.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPhmot.Checked) {
                     Model.phmot = nullableBigIntegerTextBoxPhmot.Value;
@@ -356,9 +360,9 @@ namespace Dasta4 {
             if (Model.phmotplac != null)
                 nullableBigIntegerTextBoxPhmotplac.Value = (BigInteger)Model.phmotplac;
             checkBox_nullableBigIntegerTextBoxPhmotplac.Checked = nullableBigIntegerTextBoxPhmotplac.Enabled = Model.phmotplac != null;
-            nullableBigIntegerTextBoxPhmotplac.TextChanged += (o, e) => NullableBigIntegerTextBoxPhmotplacChanged();
-            nullableBigIntegerTextBoxPhmotplac.KeyUp += (o, e) => NullableBigIntegerTextBoxPhmotplacChanged();
-            checkBox_nullableBigIntegerTextBoxPhmotplac.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPhmotplac.TextChanged += (o, e) => NullableBigIntegerTextBoxPhmotplacChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPhmotplac.KeyUp += (o, e) => NullableBigIntegerTextBoxPhmotplacChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPhmotplac.CheckedChanged += new EventHandler((e, o) => {
                 labelPhmotplacError.Visible = nullableBigIntegerTextBoxPhmotplac.Enabled = checkBox_nullableBigIntegerTextBoxPhmotplac.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPhmotplac.Checked) {
                     Model.phmotplac = nullableBigIntegerTextBoxPhmotplac.Value;
@@ -372,9 +376,9 @@ namespace Dasta4 {
             if (Model.pnyngrav != null)
                 nullableBigIntegerTextBoxPnyngrav.Value = (BigInteger)Model.pnyngrav;
             checkBox_nullableBigIntegerTextBoxPnyngrav.Checked = nullableBigIntegerTextBoxPnyngrav.Enabled = Model.pnyngrav != null;
-            nullableBigIntegerTextBoxPnyngrav.TextChanged += (o, e) => NullableBigIntegerTextBoxPnyngravChanged();
-            nullableBigIntegerTextBoxPnyngrav.KeyUp += (o, e) => NullableBigIntegerTextBoxPnyngravChanged();
-            checkBox_nullableBigIntegerTextBoxPnyngrav.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPnyngrav.TextChanged += (o, e) => NullableBigIntegerTextBoxPnyngravChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPnyngrav.KeyUp += (o, e) => NullableBigIntegerTextBoxPnyngravChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPnyngrav.CheckedChanged += new EventHandler((e, o) => {
                 labelPnyngravError.Visible = nullableBigIntegerTextBoxPnyngrav.Enabled = checkBox_nullableBigIntegerTextBoxPnyngrav.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPnyngrav.Checked) {
                     Model.pnyngrav = nullableBigIntegerTextBoxPnyngrav.Value;
@@ -388,9 +392,9 @@ namespace Dasta4 {
             if (Model.pinprediag != null)
                 nullableBigIntegerTextBoxPinprediag.Value = (BigInteger)Model.pinprediag;
             checkBox_nullableBigIntegerTextBoxPinprediag.Checked = nullableBigIntegerTextBoxPinprediag.Enabled = Model.pinprediag != null;
-            nullableBigIntegerTextBoxPinprediag.TextChanged += (o, e) => NullableBigIntegerTextBoxPinprediagChanged();
-            nullableBigIntegerTextBoxPinprediag.KeyUp += (o, e) => NullableBigIntegerTextBoxPinprediagChanged();
-            checkBox_nullableBigIntegerTextBoxPinprediag.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPinprediag.TextChanged += (o, e) => NullableBigIntegerTextBoxPinprediagChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPinprediag.KeyUp += (o, e) => NullableBigIntegerTextBoxPinprediagChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPinprediag.CheckedChanged += new EventHandler((e, o) => {
                 labelPinprediagError.Visible = nullableBigIntegerTextBoxPinprediag.Enabled = checkBox_nullableBigIntegerTextBoxPinprediag.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPinprediag.Checked) {
                     Model.pinprediag = nullableBigIntegerTextBoxPinprediag.Value;
@@ -404,9 +408,9 @@ namespace Dasta4 {
             if (Model.pzpprov != null)
                 nullableBigIntegerTextBoxPzpprov.Value = (BigInteger)Model.pzpprov;
             checkBox_nullableBigIntegerTextBoxPzpprov.Checked = nullableBigIntegerTextBoxPzpprov.Enabled = Model.pzpprov != null;
-            nullableBigIntegerTextBoxPzpprov.TextChanged += (o, e) => NullableBigIntegerTextBoxPzpprovChanged();
-            nullableBigIntegerTextBoxPzpprov.KeyUp += (o, e) => NullableBigIntegerTextBoxPzpprovChanged();
-            checkBox_nullableBigIntegerTextBoxPzpprov.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPzpprov.TextChanged += (o, e) => NullableBigIntegerTextBoxPzpprovChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPzpprov.KeyUp += (o, e) => NullableBigIntegerTextBoxPzpprovChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPzpprov.CheckedChanged += new EventHandler((e, o) => {
                 labelPzpprovError.Visible = nullableBigIntegerTextBoxPzpprov.Enabled = checkBox_nullableBigIntegerTextBoxPzpprov.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPzpprov.Checked) {
                     Model.pzpprov = nullableBigIntegerTextBoxPzpprov.Value;
@@ -420,9 +424,9 @@ namespace Dasta4 {
             textBoxJmeno.Text = Model.jmeno;
             // The name fields are optional and start unticked when the record holds no value.
             checkBox_textBoxJmeno.Checked = textBoxJmeno.Enabled = Model.jmeno != null;
-            textBoxJmeno.TextChanged += (o, e) => TextBoxJmenoChanged();
-            textBoxJmeno.KeyUp += (o, e) => TextBoxJmenoChanged();
-            checkBox_textBoxJmeno.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) textBoxJmeno.TextChanged += (o, e) => TextBoxJmenoChanged();
+            if (!handlersAttached) textBoxJmeno.KeyUp += (o, e) => TextBoxJmenoChanged();
+            if (!handlersAttached) checkBox_textBoxJmeno.CheckedChanged += new EventHandler((e, o) => {
                 labelJmenoError.Visible = textBoxJmeno.Enabled = checkBox_textBoxJmeno.Checked;
                 if (checkBox_textBoxJmeno.Checked) {
                     Model.jmeno = textBoxJmeno.Text;
@@ -434,9 +438,9 @@ namespace Dasta4 {
             SetValidationResult(Model.ValidatePrijmeni, labelPrijmeniError);
             textBoxPrijmeni.Text = Model.prijmeni;
             checkBox_textBoxPrijmeni.Checked = textBoxPrijmeni.Enabled = Model.prijmeni != null;
-            textBoxPrijmeni.TextChanged += (o, e) => TextBoxPrijmeniChanged();
-            textBoxPrijmeni.KeyUp += (o, e) => TextBoxPrijmeniChanged();
-            checkBox_textBoxPrijmeni.CheckedChanged += new EventHandler((e, o) => {
+            if (!handlersAttached) textBoxPrijmeni.TextChanged += (o, e) => TextBoxPrijmeniChanged();
+            if (!handlersAttached) textBoxPrijmeni.KeyUp += (o, e) => TextBoxPrijmeniChanged();
+            if (!handlersAttached) checkBox_textBoxPrijmeni.CheckedChanged += new EventHandler((e, o) => {
                 labelPrijmeniError.Visible = textBoxPrijmeni.Enabled = checkBox_textBoxPrijmeni.Checked;
                 if (checkBox_textBoxPrijmeni.Checked) {
                     Model.prijmeni = textBoxPrijmeni.Text;
@@ -449,6 +453,7 @@ namespace Dasta4 {
             // The subscription comes after every control is filled. The loading above therefore
             // never passes through Event_PropertyChanged.
             model.PropertyChanged += Event_PropertyChanged;
+            handlersAttached = true;
 
             // Layout runs last, after all visibility changes, so the hidden date pickers are
             // already in their final state when rows are placed.
