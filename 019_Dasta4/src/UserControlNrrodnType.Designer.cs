@@ -34,22 +34,25 @@ namespace Dasta4
             this.Model = model;
 
             SetValidationResult(Model.ValidateRpord, labelRpordError);
-            if (Model.rpord != null)
-                nullableBigIntegerTextBoxRpord.Value = Model.rpord.Value;
+            nullableBigIntegerTextBoxRpord.Value = Model.rpord;
             checkBox_nullableBigIntegerTextBoxRpord.Checked = nullableBigIntegerTextBoxRpord.Enabled = Model.rpord != null;
-            nullableBigIntegerTextBoxRpord.TextChanged += (o, e) => NullableBigIntegerTextBoxRpordChanged();
-            nullableBigIntegerTextBoxRpord.KeyUp += (o, e) => NullableBigIntegerTextBoxRpordChanged();
-            checkBox_nullableBigIntegerTextBoxRpord.CheckedChanged += (e, o) =>
+            if (!rpordHandlersAttached)
             {
-                labelRpordError.Visible = nullableBigIntegerTextBoxRpord.Enabled = checkBox_nullableBigIntegerTextBoxRpord.Checked;
-                if (checkBox_nullableBigIntegerTextBoxRpord.Checked)
+                rpordHandlersAttached = true;
+                nullableBigIntegerTextBoxRpord.TextChanged += (o, e) => NullableBigIntegerTextBoxRpordChanged();
+                nullableBigIntegerTextBoxRpord.KeyUp += (o, e) => NullableBigIntegerTextBoxRpordChanged();
+                checkBox_nullableBigIntegerTextBoxRpord.CheckedChanged += (e, o) =>
                 {
-                    Model.rpord = nullableBigIntegerTextBoxRpord.Value;
-                    nullableBigIntegerTextBoxRpord.Select();
-                }
-                else
-                    Model.rpord = null;
-            };
+                    labelRpordError.Visible = nullableBigIntegerTextBoxRpord.Enabled = checkBox_nullableBigIntegerTextBoxRpord.Checked;
+                    if (checkBox_nullableBigIntegerTextBoxRpord.Checked)
+                    {
+                        Model.rpord = nullableBigIntegerTextBoxRpord.Value;
+                        nullableBigIntegerTextBoxRpord.Select();
+                    }
+                    else
+                        Model.rpord = null;
+                };
+            }
             checkBox_nullableBigIntegerTextBoxRpord.Checked = nullableBigIntegerTextBoxRpord.Enabled = Model.rpord != null;
 
             SetValidationResult(Model.ValidateRvagin, labelRvaginError);
@@ -355,6 +358,8 @@ namespace Dasta4
 
 
         public nrrodnType Model { set; get; }
+
+        private bool rpordHandlersAttached;
 
         public override IValidatable Validatable {
             get {
