@@ -392,6 +392,7 @@ namespace Dasta4 {
 
 
     public nrtType Model { get; set; }
+    private EventHandler linkClick;
     public override IValidatable Validatable {
       get { return Model; }
     }
@@ -412,9 +413,10 @@ namespace Dasta4 {
       if(Model == model) return;
       Model = model;
 
-      // This handler is attached on each BindExact call that reaches this point. Binding a second
-      // model therefore adds a second handler, and one click opens two dialogs.
-      linkLabelEx.Click += (o2, e2) => {
+      // The handler from an earlier bind is detached before a new one is attached, so one click
+      // opens one dialog.
+      linkLabelEx.Click -= linkClick;
+      linkLabelEx.Click += linkClick = (o2, e2) => {
         var dgv = new obvaRel.Controls.UserControlDataGridView {
           Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right
         };
