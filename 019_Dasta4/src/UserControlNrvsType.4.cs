@@ -176,10 +176,11 @@ namespace Dasta4
                 }
             };
             // Double-click on the grid opens the same editor as the Edit button.
-            dataGridViewExVduvvys.DoubleClick += (o, e) =>
+            EventHandler gridDoubleClick = (o, e) =>
             {
                 edit();
             };
+            dataGridViewExVduvvys.DoubleClick += gridDoubleClick;
             dg.ButtonEdit.Click += (o, e) =>
             {
                 edit();
@@ -208,12 +209,24 @@ namespace Dasta4
                     dataGridViewExVduvvys.Rows.Remove(s);
                 }
             };
+            var gridParent = dataGridViewExVduvvys.Parent;
+            var gridIndex = gridParent != null ? gridParent.Controls.GetChildIndex(dataGridViewExVduvvys) : -1;
+            var gridDock = dataGridViewExVduvvys.Dock;
+            var gridBounds = dataGridViewExVduvvys.Bounds;
             // The grid fills the dialog panel. Adding it to PanelDgv moves it there from its
             // current parent, because a control can have only one parent.
             dataGridViewExVduvvys.Dock = DockStyle.Fill;
             dg.PanelDgv.Controls.Add(dataGridViewExVduvvys);
             // Shown modally, so this handler returns only after the list dialog is closed.
             new obvaRel.Controls.FormDialog(dg) { Text = "vduvvys" }.ShowDialog();
+            dataGridViewExVduvvys.DoubleClick -= gridDoubleClick;
+            if (gridParent != null)
+            {
+                gridParent.Controls.Add(dataGridViewExVduvvys);
+                gridParent.Controls.SetChildIndex(dataGridViewExVduvvys, gridIndex);
+            }
+            dataGridViewExVduvvys.Dock = gridDock;
+            dataGridViewExVduvvys.Bounds = gridBounds;
         }
 
         /// <summary>
