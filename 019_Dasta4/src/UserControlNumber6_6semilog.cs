@@ -54,6 +54,7 @@ namespace Dasta4
             // The cast is applied only after the null check, since a null Value0 would fail to
             // unbox.
             if (Model.Value0 != null) nullableDecimalTextBoxValue0.Value = (decimal)Model.Value0;
+            else nullableDecimalTextBoxValue0.Value = null;
             // The radio state comes from the model, so a model with no Value0 starts with this
             // form unchecked and its box disabled.
             radioButton_nullableDecimalTextBoxValue0.Checked = nullableDecimalTextBoxValue0.Enabled = Model.Value0 != null;
