@@ -51,9 +51,9 @@ namespace Dasta4
             Model = model;
 
             SetValidationResult(Model.ValidateValue0, labelValue0Error);
-            // The decimal box is filled only when Value0 holds a value. Its enabled state and its
+            // The decimal box always takes Value0, null included. Its enabled state and its
             // radio button both follow whether Value0 is non-null.
-            if (Model.Value0 != null) nullableDecimalTextBoxValue0.Value = Model.Value0.Value;
+            nullableDecimalTextBoxValue0.Value = Model.Value0;
             var en = nullableDecimalTextBoxValue0.Enabled = Model.Value0 != null;
             radioButton_nullableDecimalTextBoxValue0.Checked = en;
             nullableDecimalTextBoxValue0.TextChanged += (o, e) => NullableDecimalTextBoxValue0Changed();
