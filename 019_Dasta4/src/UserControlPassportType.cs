@@ -83,6 +83,7 @@ namespace Dasta4
         // so it stays null until then and every use must check for that first.
         if(dateTimePickerWithPrecisionDat_pl==null) Init_dateTimePickerWithPrecisionDat_pl();
         dateTimePickerWithPrecisionDat_pl.BindExact(Model.dat_pl);
+        checkBox_dateTimePickerWithPrecisionDat_pl.Checked= true;
       }
       checkBox_dateTimePickerWithPrecisionDat_pl.CheckedChanged += (o,e)=>{
         if(checkBox_dateTimePickerWithPrecisionDat_pl.Checked) {
