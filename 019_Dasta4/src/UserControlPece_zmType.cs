@@ -82,70 +82,46 @@ namespace Dasta4
             // for it.
             if (Model == model) return;
 
+            if (Model != null) Model.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(Model_PropertyChanged);
             Model = model;
 
-            // Handlers are attached on every bind to a new model; binding a second model adds a
-            // second set, so each later event runs both. The same-model check above only stops
-            // re-binding the current model.
-            linkLabelExDath_zm.Click += (o, e) =>
-            {
-                // The link opens nothing while the change date is absent; the dialog edits the
-                // same dath_zm instance in place.
-                if (Model.dath_zm == null) return;
-                var sta = new Dasta4.UserControlDath_xxType { Profile = this.Profile, Ctx = Ctx };
-                sta.BindExact(Model.dath_zm);
-                new obvaRel.Controls.FormDialog(sta) { Text = "datum změny péče" }.ShowDialog();
-            };
-            linkLabelExIdl.Click += (o, e) =>
-            {
-                if (Model.idl == null) return;
-                var sta = new Dasta4.UserControlIdlType { Profile = this.Profile, Ctx = Ctx };
-                sta.BindExact(Model.idl);
-                new obvaRel.Controls.FormDialog(sta) { Text = "přebráno od lékaře" }.ShowDialog();
-            };
+            // Handlers from a previous bind are detached first, so each event runs one set only.
+            linkLabelExDath_zm.Click -= linkLabelExDath_zm_Click;
+            linkLabelExIdl.Click -= linkLabelExIdl_Click;
+            checkBox_linkLabelExIdl.CheckedChanged -= checkBox_linkLabelExIdl_CheckedChanged;
+            comboBoxTypedInd_p_pzt.TextChanged -= comboBoxTypedInd_p_pzt_TextChanged;
+            comboBoxTypedInd_p_pzt.SelectedValueChanged -= comboBoxTypedInd_p_pzt_SelectedValueChanged;
+            comboBoxTypedInd_p_pdn.TextChanged -= comboBoxTypedInd_p_pdn_TextChanged;
+            comboBoxTypedInd_p_pdn.SelectedValueChanged -= comboBoxTypedInd_p_pdn_SelectedValueChanged;
+
+            // The link opens nothing while the change date is absent; the dialog edits the
+            // same dath_zm instance in place.
+            linkLabelExDath_zm.Click += linkLabelExDath_zm_Click;
+            linkLabelExIdl.Click += linkLabelExIdl_Click;
             linkLabelExDath_zm.BindExact(Model.dath_zm);
-            if (Model.idl != null)
-            {
-                linkLabelExIdl.BindExact(Model.idl);
-            }
+            linkLabelExIdl.BindExact(Model.idl);
             // Checkbox and link visibility both follow whether idl is present. This runs before
             // CheckedChanged is attached, so the initial state does not create or clear idl.
             linkLabelExIdl.Visible = checkBox_linkLabelExIdl.Checked = (Model.idl != null);
-            checkBox_linkLabelExIdl.CheckedChanged += (o, e) =>
-            {
-                if (checkBox_linkLabelExIdl.Checked)
-                {
-                    linkLabelExIdl.Visible = true;
-                    // Reuses whatever model the link still holds from before the box was cleared,
-                    // so unchecking and checking again restores the earlier doctor entry instead
-                    // of a blank one.
-                    if (Model.idl == null) Model.idl = (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.idlType)linkLabelExIdl.Model ?? new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.idlType();
-                    linkLabelExIdl.BindExact(Model.idl);
-                }
-                else
-                {
-                    // Clearing the box removes idl from the model but leaves it bound to the link,
-                    // which is what line 114 picks up again.
-                    Model.idl = null;
-                    linkLabelExIdl.Visible = false;
-                }
-            };
+            // Reuses whatever model the link still holds from before the box was cleared, so
+            // unchecking and checking again restores the earlier doctor entry instead of a blank one.
+            checkBox_linkLabelExIdl.CheckedChanged += checkBox_linkLabelExIdl_CheckedChanged;
             // The error label is filled before the value is pushed into the combo and before the
             // change handlers exist, so the first message reflects the model as loaded.
             SetValidationResult(Model.ValidateInd_p_pzt, labelInd_p_pztError);
             comboBoxTypedInd_p_pzt.Value = Model.ind_p_pzt;
             // Both TextChanged and SelectedValueChanged lead to the same update; with a drop-down
             // list either may fire on a choice, and repeating the assignment is harmless.
-            comboBoxTypedInd_p_pzt.TextChanged += (o, e) => ComboBoxTypedInd_p_pztChanged();
-            comboBoxTypedInd_p_pzt.SelectedValueChanged += (o, e) => ComboBoxTypedInd_p_pztChanged();
+            comboBoxTypedInd_p_pzt.TextChanged += comboBoxTypedInd_p_pzt_TextChanged;
+            comboBoxTypedInd_p_pzt.SelectedValueChanged += comboBoxTypedInd_p_pzt_SelectedValueChanged;
 
             SetValidationResult(Model.ValidateInd_p_pdn, labelInd_p_pdnError);
             comboBoxTypedInd_p_pdn.Value = Model.ind_p_pdn;
-            comboBoxTypedInd_p_pdn.TextChanged += (o, e) => ComboBoxTypedInd_p_pdnChanged();
-            comboBoxTypedInd_p_pdn.SelectedValueChanged += (o, e) => ComboBoxTypedInd_p_pdnChanged();
+            comboBoxTypedInd_p_pdn.TextChanged += comboBoxTypedInd_p_pdn_TextChanged;
+            comboBoxTypedInd_p_pdn.SelectedValueChanged += comboBoxTypedInd_p_pdn_SelectedValueChanged;
 
-            // Subscribes to the incoming model; the control never unsubscribes, so the model keeps
-            // a reference to it.
+            // Subscribes to the incoming model; the control unsubscribes only when another model
+            // is bound, so the current model keeps a reference to it.
             model.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(Model_PropertyChanged);
 
             // Runs after all values are set so the layout accounts for the idl link possibly being
@@ -374,8 +350,7 @@ namespace Dasta4
         }
 
         /// <summary>
-        /// Same behaviour as the click lambda attached in BindExact; this method is not attached
-        /// there.
+        /// Click handler attached in BindExact.
         /// </summary>
         void linkLabelExDath_zm_Click(object o, EventArgs e)
         {
@@ -394,7 +369,7 @@ namespace Dasta4
         }
 
         /// <summary>
-        /// Mirrors the CheckedChanged lambda in BindExact, including reuse of the link's previous
+        /// CheckedChanged handler attached in BindExact, including reuse of the link's previous
         /// model.
         /// </summary>
         void checkBox_linkLabelExIdl_CheckedChanged(object o, EventArgs e)
