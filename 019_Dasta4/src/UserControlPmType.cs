@@ -56,6 +56,8 @@ namespace Dasta4
 		public TextBox textBoxSr_lekar;
 		public Label labelSr_lekarError;
 		pmType model;
+		bool handlersAttached;
+		PropertyChangedEventHandler modelPropertyChanged;
 		public pmType Model
 		{
 			get => model;
@@ -93,12 +95,12 @@ namespace Dasta4
 			// A repeated bind of the same instance returns here, which keeps the field and
 			// PropertyChanged handlers from being attached twice.
 			if (Model == model) return;
+			if (Model != null) ((INotifyPropertyChanged)Model).PropertyChanged -= modelPropertyChanged;
 			Model = model;
 			// Each handler captures this control and reads Model when the click happens, so it
-			// always opens whatever block is bound at that moment. BindExact returns early for the
-			// same model, but binding a different model adds every handler again, and the old ones
-			// keep firing.
-			linkLabelEx_as.Click += delegate
+			// always opens whatever block is bound at that moment. The handlers are attached on the
+			// first bind only, so binding a different model reuses them.
+			if (!handlersAttached) linkLabelEx_as.Click += delegate
 			{
 				if (Model.@as == null) return;
 				var control = new UserControlAsType() { Profile = Profile, Ctx = Ctx };
@@ -106,7 +108,7 @@ namespace Dasta4
 				var dialog = new FormDialog(control) { Text = "adresa příjemce - spojení" };
 				dialog.ShowDialog();
 			};
-			linkLabelExA.Click += delegate
+			if (!handlersAttached) linkLabelExA.Click += delegate
 			{
 				if (Model.a == null) return;
 				var control = new UserControlAType() { Profile = Profile, Ctx = Ctx };
@@ -114,7 +116,7 @@ namespace Dasta4
 				var dialog = new FormDialog(control) { Text = "adresa příjemce" };
 				dialog.ShowDialog();
 			};
-			linkLabelExPmAny.Click += delegate
+			if (!handlersAttached) linkLabelExPmAny.Click += delegate
 			{
 				if (Model.pmAny == null) return;
 				var control = new UserControlAnyType() { Profile = Profile, Ctx = Ctx };
@@ -130,7 +132,7 @@ namespace Dasta4
 			// The checkbox state is set before its CheckedChanged handler is attached, so this
 			// initial sync does not write back to the model.
 			linkLabelExA.Visible = checkBox_linkLabelExA.Checked = Model.a != null;
-			checkBox_linkLabelExA.CheckedChanged += delegate
+			if (!handlersAttached) checkBox_linkLabelExA.CheckedChanged += delegate
 			{
 				if (checkBox_linkLabelExA.Checked)
 				{
@@ -152,7 +154,7 @@ namespace Dasta4
 				linkLabelExPmAny.BindExact(Model.pmAny);
 			}
 			linkLabelExPmAny.Visible = checkBox_linkLabelExPmAny.Checked = Model.pmAny != null;
-			checkBox_linkLabelExPmAny.CheckedChanged += delegate
+			if (!handlersAttached) checkBox_linkLabelExPmAny.CheckedChanged += delegate
 			{
 				if (checkBox_linkLabelExPmAny.Checked)
 				{
@@ -174,9 +176,9 @@ namespace Dasta4
 			// after the handler does fire it when the state changes, which copies the box text
 			// into the model or nulls it.
 			textBoxIco.Enabled = checkBox_textBoxIco.Checked = Model.ico != null;
-			textBoxIco.TextChanged += (o, e) => TextBoxIcoChanged();
-			textBoxIco.KeyUp += (object o, KeyEventArgs e) => TextBoxIcoChanged();
-			checkBox_textBoxIco.CheckedChanged += delegate
+			if (!handlersAttached) textBoxIco.TextChanged += (o, e) => TextBoxIcoChanged();
+			if (!handlersAttached) textBoxIco.KeyUp += (object o, KeyEventArgs e) => TextBoxIcoChanged();
+			if (!handlersAttached) checkBox_textBoxIco.CheckedChanged += delegate
 			{
 				// Hiding the error label together with disabling the box keeps a stale message
 				// from showing for a field that is switched off.
@@ -197,9 +199,9 @@ namespace Dasta4
 			SetValidationResult((ctx, s) => Model.ValidateIcz(ctx, s), labelIczError);
 			textBoxIcz.Text = Model.icz;
 			textBoxIcz.Enabled = checkBox_textBoxIcz.Checked = Model.icz != null;
-			textBoxIcz.TextChanged += (o, e) => TextBoxIczChanged();
-			textBoxIcz.KeyUp += (object o, KeyEventArgs e) => TextBoxIczChanged();
-			checkBox_textBoxIcz.CheckedChanged += delegate
+			if (!handlersAttached) textBoxIcz.TextChanged += (o, e) => TextBoxIczChanged();
+			if (!handlersAttached) textBoxIcz.KeyUp += (object o, KeyEventArgs e) => TextBoxIczChanged();
+			if (!handlersAttached) checkBox_textBoxIcz.CheckedChanged += delegate
 			{
 				labelIczError.Visible = textBoxIcz.Enabled = checkBox_textBoxIcz.Checked;
 				if (checkBox_textBoxIcz.Checked)
@@ -213,9 +215,9 @@ namespace Dasta4
 			SetValidationResult((ctx, s) => Model.ValidateIcp(ctx, s), labelIcpError);
 			textBoxIcp.Text = Model.icp;
 			textBoxIcp.Enabled = checkBox_textBoxIcp.Checked = Model.icp != null;
-			textBoxIcp.TextChanged += (o, e) => TextBoxIcpChanged();
-			textBoxIcp.KeyUp += (object o, KeyEventArgs e) => TextBoxIcpChanged();
-			checkBox_textBoxIcp.CheckedChanged += delegate
+			if (!handlersAttached) textBoxIcp.TextChanged += (o, e) => TextBoxIcpChanged();
+			if (!handlersAttached) textBoxIcp.KeyUp += (object o, KeyEventArgs e) => TextBoxIcpChanged();
+			if (!handlersAttached) checkBox_textBoxIcp.CheckedChanged += delegate
 			{
 				labelIcpError.Visible = textBoxIcp.Enabled = checkBox_textBoxIcp.Checked;
 				if (checkBox_textBoxIcp.Checked)
@@ -229,9 +231,9 @@ namespace Dasta4
 			SetValidationResult((ctx, s) => Model.ValidateIcl(ctx, s), labelIclError);
 			textBoxIcl.Text = Model.icl;
 			textBoxIcl.Enabled = checkBox_textBoxIcl.Checked = Model.icl != null;
-			textBoxIcl.TextChanged += (o, e) => TextBoxIclChanged();
-			textBoxIcl.KeyUp += (object o, KeyEventArgs e) => TextBoxIclChanged();
-			checkBox_textBoxIcl.CheckedChanged += delegate
+			if (!handlersAttached) textBoxIcl.TextChanged += (o, e) => TextBoxIclChanged();
+			if (!handlersAttached) textBoxIcl.KeyUp += (object o, KeyEventArgs e) => TextBoxIclChanged();
+			if (!handlersAttached) checkBox_textBoxIcl.CheckedChanged += delegate
 			{
 				labelIclError.Visible = textBoxIcl.Enabled = checkBox_textBoxIcl.Checked;
 				if (checkBox_textBoxIcl.Checked)
@@ -245,9 +247,9 @@ namespace Dasta4
 			SetValidationResult((ctx, s) => Model.ValidatePcz(ctx, s), labelPczError);
 			textBoxPcz.Text = Model.pcz;
 			textBoxPcz.Enabled = checkBox_textBoxPcz.Checked = Model.pcz != null;
-			textBoxPcz.TextChanged += (o, e) => TextBoxPczChanged();
-			textBoxPcz.KeyUp += (object o, KeyEventArgs e) => TextBoxPczChanged();
-			checkBox_textBoxPcz.CheckedChanged += delegate
+			if (!handlersAttached) textBoxPcz.TextChanged += (o, e) => TextBoxPczChanged();
+			if (!handlersAttached) textBoxPcz.KeyUp += (object o, KeyEventArgs e) => TextBoxPczChanged();
+			if (!handlersAttached) checkBox_textBoxPcz.CheckedChanged += delegate
 			{
 				labelPczError.Visible = textBoxPcz.Enabled = checkBox_textBoxPcz.Checked;
 				if (checkBox_textBoxPcz.Checked)
@@ -261,9 +263,9 @@ namespace Dasta4
 			SetValidationResult((ctx, s) => Model.ValidateOddel(ctx, s), labelOddelError);
 			textBoxOddel.Text = Model.oddel;
 			textBoxOddel.Enabled = checkBox_textBoxOddel.Checked = Model.oddel != null;
-			textBoxOddel.TextChanged += (o, e) => TextBoxOddelChanged();
-			textBoxOddel.KeyUp += (object o, KeyEventArgs e) => TextBoxOddelChanged();
-			checkBox_textBoxOddel.CheckedChanged += delegate
+			if (!handlersAttached) textBoxOddel.TextChanged += (o, e) => TextBoxOddelChanged();
+			if (!handlersAttached) textBoxOddel.KeyUp += (object o, KeyEventArgs e) => TextBoxOddelChanged();
+			if (!handlersAttached) checkBox_textBoxOddel.CheckedChanged += delegate
 			{
 				labelOddelError.Visible = textBoxOddel.Enabled = checkBox_textBoxOddel.Checked;
 				if (checkBox_textBoxOddel.Checked)
@@ -278,9 +280,9 @@ namespace Dasta4
 			comboBoxTypedSr_typ.Value = Model.sr_typ;
 			// The combo is hidden rather than disabled when switched off, unlike the text boxes.
 			comboBoxTypedSr_typ.Visible = checkBox_comboBoxTypedSr_typ.Checked = Model.sr_typ != null;
-			comboBoxTypedSr_typ.TextChanged += (o, e) => ComboBoxTypedSr_typChanged();
-			comboBoxTypedSr_typ.SelectedValueChanged += (o, e) => ComboBoxTypedSr_typChanged();
-			checkBox_comboBoxTypedSr_typ.CheckedChanged += delegate
+			if (!handlersAttached) comboBoxTypedSr_typ.TextChanged += (o, e) => ComboBoxTypedSr_typChanged();
+			if (!handlersAttached) comboBoxTypedSr_typ.SelectedValueChanged += (o, e) => ComboBoxTypedSr_typChanged();
+			if (!handlersAttached) checkBox_comboBoxTypedSr_typ.CheckedChanged += delegate
 			{
 				labelSr_typError.Visible = comboBoxTypedSr_typ.Visible = checkBox_comboBoxTypedSr_typ.Checked;
 				if (checkBox_comboBoxTypedSr_typ.Checked)
@@ -296,9 +298,9 @@ namespace Dasta4
 			SetValidationResult((ctx, s) => Model.ValidateSr_pois(ctx, s), labelSr_poisError);
 			textBoxSr_pois.Text = Model.sr_pois;
 			textBoxSr_pois.Enabled = checkBox_textBoxSr_pois.Checked = Model.sr_pois != null;
-			textBoxSr_pois.TextChanged += (o, e) => TextBoxSr_poisChanged();
-			textBoxSr_pois.KeyUp += (object o, KeyEventArgs e) => TextBoxSr_poisChanged();
-			checkBox_textBoxSr_pois.CheckedChanged += delegate
+			if (!handlersAttached) textBoxSr_pois.TextChanged += (o, e) => TextBoxSr_poisChanged();
+			if (!handlersAttached) textBoxSr_pois.KeyUp += (object o, KeyEventArgs e) => TextBoxSr_poisChanged();
+			if (!handlersAttached) checkBox_textBoxSr_pois.CheckedChanged += delegate
 			{
 				labelSr_poisError.Visible = textBoxSr_pois.Enabled = checkBox_textBoxSr_pois.Checked;
 				if (checkBox_textBoxSr_pois.Checked)
@@ -312,9 +314,9 @@ namespace Dasta4
 			SetValidationResult((ctx, s) => Model.ValidateSr_kod(ctx, s), labelSr_kodError);
 			textBoxSr_kod.Text = Model.sr_kod;
 			textBoxSr_kod.Enabled = checkBox_textBoxSr_kod.Checked = Model.sr_kod != null;
-			textBoxSr_kod.TextChanged += (o, e) => TextBoxSr_kodChanged();
-			textBoxSr_kod.KeyUp += (object o, KeyEventArgs e) => TextBoxSr_kodChanged();
-			checkBox_textBoxSr_kod.CheckedChanged += delegate
+			if (!handlersAttached) textBoxSr_kod.TextChanged += (o, e) => TextBoxSr_kodChanged();
+			if (!handlersAttached) textBoxSr_kod.KeyUp += (object o, KeyEventArgs e) => TextBoxSr_kodChanged();
+			if (!handlersAttached) checkBox_textBoxSr_kod.CheckedChanged += delegate
 			{
 				labelSr_kodError.Visible = textBoxSr_kod.Enabled = checkBox_textBoxSr_kod.Checked;
 				if (checkBox_textBoxSr_kod.Checked)
@@ -328,9 +330,9 @@ namespace Dasta4
 			SetValidationResult((ctx, s) => Model.ValidateSr_lekar(ctx, s), labelSr_lekarError);
 			textBoxSr_lekar.Text = Model.sr_lekar;
 			textBoxSr_lekar.Enabled = checkBox_textBoxSr_lekar.Checked = Model.sr_lekar != null;
-			textBoxSr_lekar.TextChanged += (o, e) => TextBoxSr_lekarChanged();
-			textBoxSr_lekar.KeyUp += (object o, KeyEventArgs e) => TextBoxSr_lekarChanged();
-			checkBox_textBoxSr_lekar.CheckedChanged += delegate
+			if (!handlersAttached) textBoxSr_lekar.TextChanged += (o, e) => TextBoxSr_lekarChanged();
+			if (!handlersAttached) textBoxSr_lekar.KeyUp += (object o, KeyEventArgs e) => TextBoxSr_lekarChanged();
+			if (!handlersAttached) checkBox_textBoxSr_lekar.CheckedChanged += delegate
 			{
 				labelSr_lekarError.Visible = textBoxSr_lekar.Enabled = checkBox_textBoxSr_lekar.Checked;
 				if (checkBox_textBoxSr_lekar.Checked)
@@ -341,7 +343,7 @@ namespace Dasta4
 				else Model.sr_lekar = null;
 			};
 			textBoxSr_lekar.Enabled = checkBox_textBoxSr_lekar.Checked = Model.sr_lekar != null;
-			((INotifyPropertyChanged)model).PropertyChanged += (o, e) =>
+			if (!handlersAttached) modelPropertyChanged = (o, e) =>
 			{
 				if (e.PropertyName == "a")
 				{
@@ -419,6 +421,8 @@ namespace Dasta4
 					return;
 				}
 			};
+			((INotifyPropertyChanged)model).PropertyChanged += modelPropertyChanged;
+			handlersAttached = true;
 			// Layout is done only after every control has its visibility and state, because hidden
 			// controls change the vertical flow.
 			VerticalFlowLayout.DoLayout(this);
