@@ -15,6 +15,7 @@ namespace Dasta4 {
 		public pnType Model { get; set; }
 		public override IValidatable Validatable => Model;
 		public override ValidationProfile Profile { get; set; } = null;
+		private bool linkLabelExPnAnyClickBound;
 		public UserControlPnType() {
 			InitializeComponent();
 		}
@@ -23,10 +24,12 @@ namespace Dasta4 {
 		}
 		public void BindExact(pnType model) {
 			// Binding the same model twice is skipped; every other bind adds handlers again
-			// without removing the old ones.
+			// without removing the old ones, except the link label click handler, attached once.
 			if (ReferenceEquals(Model, model)) return;
 			Model = model;
 			#region linkLabelPnAny
+			if (!linkLabelExPnAnyClickBound) {
+			linkLabelExPnAnyClickBound = true;
 			this.linkLabelExPnAny.Click += (o, e) => {
 				// The click handler reads Model at click time, so it opens whichever block is
 				// current and does nothing while the block is absent.
@@ -36,6 +39,7 @@ namespace Dasta4 {
 				var dlg = new FormDialog(ctl){ Text="firemní blok" };
 				dlg.ShowDialog();
 			};
+			}
 			#endregion linkLabelExPnAny
 			#region userControl_choice_0
 			userControl_choice_0.BindExact(Model._choice_0);
