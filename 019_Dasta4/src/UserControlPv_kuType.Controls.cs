@@ -33,6 +33,7 @@ namespace Dasta4
 		public pv_kuType Model { get => wsc; set => wsc = value; }
 		public override IValidatable Validatable { get { return Model; } }
 		ValidationProfile wsd; public override ValidationProfile Profile { get => wsd;  set => wsd = value; }
+		bool wse; PropertyChangedEventHandler wsf;
 		
 		public UserControlPv_kuType()
 		{
@@ -43,20 +44,20 @@ namespace Dasta4
 
 		public void BindExact(pv_kuType model)
 		{
-			// Binding the model already bound is a no-op, so the handlers attached below are never
-			// added twice for the same model. A different model still adds a fresh set on top of
-			// the existing ones.
+			// Binding the model already bound is a no-op. The control handlers below are attached on
+			// the first bind only, and the change listener moves from the previous model to the new one.
 			if (Model == model) return; 
+			if (Model != null) Model.PropertyChanged -= wsf;
 			Model = model;
 	
-			linkLabelExA.Click += (o, e) => { //. show editable model
+			if (!wse) linkLabelExA.Click += (o, e) => { //. show editable model
 				if (Model.a == null) return;
 				var dialogueUserControl = new UserControlAType { Profile = Profile, Ctx = Ctx };
 				dialogueUserControl.BindExact(Model.a);
 				var dg = new FormDialog(dialogueUserControl) { Text = "adresa plátce" };
 				dg.ShowDialog();
 			}; 
-			linkLabelExPv_kuAny.Click += (o, e) => { //. show editable model
+			if (!wse) linkLabelExPv_kuAny.Click += (o, e) => { //. show editable model
 				if (Model.pv_kuAny == null) return;
 				var dialogueUserControl = new UserControlAnyType { Profile = Profile, Ctx = Ctx };
 				dialogueUserControl.BindExact(Model.pv_kuAny);
@@ -69,11 +70,12 @@ namespace Dasta4
 				if (userControl_choice_0 == null) Init_userControl_choice_0();
 				userControl_choice_0.BindExact(Model._choice_0);
 			}
-			// The checkbox is set before its CheckedChanged handler is attached, so restoring the
+			// On the first bind the checkbox is set before its CheckedChanged handler is attached; on
+			// later binds the handler runs but finds the choice already matching, so restoring the
 			// state here does not create or clear the model's choice.
 			checkBox_userControl_choice_0.Checked = groupBox_choice_0.Visible = Model._choice_0 != null;
 
-			checkBox_userControl_choice_0.CheckedChanged += (o, e) => 
+			if (!wse) checkBox_userControl_choice_0.CheckedChanged += (o, e) => 
 			{
 				if (checkBox_userControl_choice_0.Checked)
 				{
@@ -101,7 +103,7 @@ namespace Dasta4
 			}
 			linkLabelExA.Visible = checkBox_linkLabelExA.Checked = Model.a != null;
 
-			checkBox_linkLabelExA.CheckedChanged += (o, e) => 
+			if (!wse) checkBox_linkLabelExA.CheckedChanged += (o, e) => 
 			{
 				if (checkBox_linkLabelExA.Checked)
 				{
@@ -125,7 +127,7 @@ namespace Dasta4
 			}
 			linkLabelExPv_kuAny.Visible = checkBox_linkLabelExPv_kuAny.Checked = Model.pv_kuAny != null;
 
-			checkBox_linkLabelExPv_kuAny.CheckedChanged += (o, e) => 
+			if (!wse) checkBox_linkLabelExPv_kuAny.CheckedChanged += (o, e) => 
 			{
 				if (checkBox_linkLabelExPv_kuAny.Checked)
 				{
@@ -145,8 +147,8 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateTyp_pv, labelTyp_pvError);
 
 			comboBoxTypedTyp_pv.Value = Model.typ_pv;
-			comboBoxTypedTyp_pv.TextChanged += (o, e) => ComboBoxTypedTyp_pvChanged();
-			comboBoxTypedTyp_pv.SelectedValueChanged += (o, e) => ComboBoxTypedTyp_pvChanged();
+			if (!wse) comboBoxTypedTyp_pv.TextChanged += (o, e) => ComboBoxTypedTyp_pvChanged();
+			if (!wse) comboBoxTypedTyp_pv.SelectedValueChanged += (o, e) => ComboBoxTypedTyp_pvChanged();
 		 
 			SetValidationResult(Model.ValidateDat_ab, labelDat_abError);
 
@@ -154,8 +156,8 @@ namespace Dasta4
 				nullableDateTimePickerExDat_ab.Value = Model.dat_ab.Value;
 
 			nullableDateTimePickerExDat_ab.Visible = checkBox_nullableDateTimePickerExDat_ab.Checked = Model.dat_ab != null;
-			nullableDateTimePickerExDat_ab.ValueChanged += (o, e) => NullableDateTimePickerExDat_abChanged();
-			checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (e, o) => {
+			if (!wse) nullableDateTimePickerExDat_ab.ValueChanged += (o, e) => NullableDateTimePickerExDat_abChanged();
+			if (!wse) checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (e, o) => {
 
 				labelDat_abError.Visible = nullableDateTimePickerExDat_ab.Visible = checkBox_nullableDateTimePickerExDat_ab.Checked;
 				if (checkBox_nullableDateTimePickerExDat_ab.Checked)
@@ -177,7 +179,7 @@ namespace Dasta4
 			// Refreshes the editors when the model is changed elsewhere, for example from one of
 			// the dialogs. Property names are compared as literal strings, so renaming a model
 			// property needs a matching change here.
-			model.PropertyChanged += (o, e) =>
+			if (wsf == null) wsf = (o, e) =>
 			{
 				if (e.PropertyName == "a")
 				{
@@ -207,6 +209,8 @@ namespace Dasta4
 					if (Model._choice_0 != null) userControl_choice_0.BindExact(Model._choice_0);
 				}
 			};
+			model.PropertyChanged += wsf;
+			wse = true;
 			VerticalFlowLayout.DoLayout(this);
 			OnBound();
 		}
