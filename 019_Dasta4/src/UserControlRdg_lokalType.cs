@@ -14,6 +14,8 @@ namespace Dasta4
 	public partial class UserControlRdg_lokalType : UserControlBaseWithCtx<Ctx>
 	{
 		new public rdg_lokalType Model { get; set; }
+		private bool handlersAttached;
+		private PropertyChangedEventHandler modelChangedHandler;
 		public override IValidatable Validatable => Model;
 		public override ValidationProfile Profile { get; set; }
 
@@ -33,13 +35,19 @@ namespace Dasta4
 		public void BindExact(rdg_lokalType model)
 		{
 
-			// Event handlers are attached further down on every bind, so returning early for the
-			// same model keeps them from being attached twice.
+			// Control event handlers are attached only on the first bind, and returning early for
+			// the same model keeps the model listener from being attached twice.
 			if (Model == model) return;
+
+			if (Model != null && modelChangedHandler != null)
+				Model.PropertyChanged -= modelChangedHandler;
 
 			Model = model;
 
-			linkLabelExRdglokalAny.Click += delegate(object o, EventArgs e)
+			bool attach = !handlersAttached;
+			handlersAttached = true;
+
+			if (attach) linkLabelExRdglokalAny.Click += delegate(object o, EventArgs e)
 			{
 				// The dialog opens only when a block exists, which happens only while its checkbox
 				// is ticked.
@@ -57,7 +65,7 @@ namespace Dasta4
 			linkLabelExRdglokalAny.Visible =
 			checkBox_linkLabelExRdglokalAny.Checked = Model.rdglokalAny != null;
 
-			checkBox_linkLabelExRdglokalAny.CheckedChanged += delegate
+			if (attach) checkBox_linkLabelExRdglokalAny.CheckedChanged += delegate
 			{
 				if (checkBox_linkLabelExRdglokalAny.Checked)
 				{
@@ -88,10 +96,10 @@ namespace Dasta4
 			checkBox_textBoxLokalita.Checked =
 				textBoxLokalita.Enabled = Model.lokalita != null;
 
-			textBoxLokalita.TextChanged += delegate {TextBoxLokalitaChanged();};
-			textBoxLokalita.KeyUp+= delegate {TextBoxLokalitaChanged();};
+			if (attach) textBoxLokalita.TextChanged += delegate {TextBoxLokalitaChanged();};
+			if (attach) textBoxLokalita.KeyUp+= delegate {TextBoxLokalitaChanged();};
 
-			checkBox_textBoxLokalita.CheckedChanged += delegate(object e, EventArgs o)
+			if (attach) checkBox_textBoxLokalita.CheckedChanged += delegate(object e, EventArgs o)
 			{
 				labelLokalitaError.Visible =
 				textBoxLokalita.Enabled = checkBox_textBoxLokalita.Checked;
@@ -118,10 +126,10 @@ namespace Dasta4
 			checkBox_comboBoxTypedLateralita.Checked =
 				comboBoxTypedLateralita.Visible = Model.lateralita != null;
 
-			comboBoxTypedLateralita.TextChanged += delegate {ComboBoxTypedLateralitaChanged();};
-			comboBoxTypedLateralita.SelectedValueChanged+= delegate {ComboBoxTypedLateralitaChanged();};
+			if (attach) comboBoxTypedLateralita.TextChanged += delegate {ComboBoxTypedLateralitaChanged();};
+			if (attach) comboBoxTypedLateralita.SelectedValueChanged+= delegate {ComboBoxTypedLateralitaChanged();};
 
-			checkBox_comboBoxTypedLateralita.CheckedChanged += delegate(object e, EventArgs o)
+			if (attach) checkBox_comboBoxTypedLateralita.CheckedChanged += delegate(object e, EventArgs o)
 			{
 				labelLateralitaError.Visible =
 				comboBoxTypedLateralita.Visible = checkBox_comboBoxTypedLateralita.Checked;
@@ -144,10 +152,10 @@ namespace Dasta4
 			checkBox_textBoxLokalita_popis.Checked =
 				textBoxLokalita_popis.Enabled = Model.lokalita_popis != null;
 
-			textBoxLokalita_popis.TextChanged += delegate {TextBoxLokalita_popisChanged();};
-			textBoxLokalita_popis.KeyUp+= delegate {TextBoxLokalita_popisChanged();};
+			if (attach) textBoxLokalita_popis.TextChanged += delegate {TextBoxLokalita_popisChanged();};
+			if (attach) textBoxLokalita_popis.KeyUp+= delegate {TextBoxLokalita_popisChanged();};
 
-			checkBox_textBoxLokalita_popis.CheckedChanged += delegate(object e, EventArgs o)
+			if (attach) checkBox_textBoxLokalita_popis.CheckedChanged += delegate(object e, EventArgs o)
 			{
 				labelLokalita_popisError.Visible =
 				textBoxLokalita_popis.Enabled = checkBox_textBoxLokalita_popis.Checked;
@@ -167,7 +175,7 @@ namespace Dasta4
 			// Changes made to the model from elsewhere are pushed back into the controls here.
 			// Setting a control's text raises its change handler, which writes the same value back
 			// to the model.
-			model.PropertyChanged += delegate(object o, PropertyChangedEventArgs e)
+			model.PropertyChanged += modelChangedHandler = delegate(object o, PropertyChangedEventArgs e)
 			{
 				if (e.PropertyName == nameof(Model.rdglokalAny))
 				{
