@@ -1,6 +1,7 @@
 using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Design;
@@ -28,6 +29,9 @@ namespace Dasta4
         labelSab_prizp_kodError;
         Sab_prizp_kodWrapper
         boundModel;
+        EventHandler refResolverClick;
+        EventHandler comboChanged;
+        PropertyChangedEventHandler modelPropertyChanged;
         public Sab_prizp_kodWrapper Model
         {
             get => boundModel;
@@ -58,12 +62,17 @@ namespace Dasta4
         public void BindExact(Sab_prizp_kodWrapper model)
         {
             // Rebinding the same model is ignored, so its handlers are not attached twice. Binding
-            // a different model adds another set of handlers each time.
+            // a different model first detaches the handlers of the previous bind.
             if (this.Model == model)
                 return;
+            if (this.Model != null)
+                this.Model.PropertyChanged -= modelPropertyChanged;
+            linkLabelSab_prizp_kod_RefResolver.Click -= refResolverClick;
+            comboBoxTypedSab_prizp_kod.TextChanged -= comboChanged;
+            comboBoxTypedSab_prizp_kod.SelectedValueChanged -= comboChanged;
             this.Model = model;
             linkLabelSab_prizp_kod_RefResolver
-                .Click += (o, e) =>
+                .Click += refResolverClick = (o, e) =>
                 {
                     // Without a resolved reference there is nothing to show, so the click does
                     // nothing.
@@ -86,13 +95,12 @@ namespace Dasta4
             // The stored code is selected only after the data source is set, because the value has
             // to match an item of the list.
             comboBoxTypedSab_prizp_kod.SetValue(Model.sab_prizp_kod);
-            comboBoxTypedSab_prizp_kod.TextChanged += (o, e) =>
-                ComboBoxTypedSab_prizp_kodChanged();
-            comboBoxTypedSab_prizp_kod.SelectedValueChanged += (o, e) =>
-                ComboBoxTypedSab_prizp_kodChanged();
+            comboChanged = (o, e) => ComboBoxTypedSab_prizp_kodChanged();
+            comboBoxTypedSab_prizp_kod.TextChanged += comboChanged;
+            comboBoxTypedSab_prizp_kod.SelectedValueChanged += comboChanged;
             // A code set from outside the combo, for example by the picker, reaches the combo and
             // the error label through this handler.
-            model.PropertyChanged += (o, e) =>
+            model.PropertyChanged += modelPropertyChanged = (o, e) =>
             {
                 switch (e.PropertyName)
                 {
