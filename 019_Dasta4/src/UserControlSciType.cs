@@ -46,6 +46,9 @@ namespace Dasta4
         private sciType model;
         public sciType Model { get => model; set => model = value; }
 
+        // The record whose block linkLabelExSciAny last showed.
+        private sciType sciAnyOwner;
+
         public override IValidatable Validatable { get { return Model; } }
 
         private ValidationProfile profile;
@@ -93,6 +96,7 @@ namespace Dasta4
             if (Model.sciAny != null)
             {
                 linkLabelExSciAny.BindExact(Model.sciAny);
+                sciAnyOwner = Model;
             }
             // The checkbox is set before its CheckedChanged handler is attached, so this first
             // setting never creates a block.
@@ -102,10 +106,11 @@ namespace Dasta4
                     if (checkBox_linkLabelExSciAny.Checked)
                     {
                         linkLabelExSciAny.Visible = true;
-                        // Reuses the block the link label last showed, so unchecking and then
+                        // Reuses the block the link label last showed for this record, so unchecking and then
                         // checking again restores the earlier block instead of starting empty.
-                        if (null == Model.sciAny) Model.sciAny = (AnyType)linkLabelExSciAny.Model ?? new AnyType();
+                        if (null == Model.sciAny) Model.sciAny = (sciAnyOwner == Model ? (AnyType)linkLabelExSciAny.Model : null) ?? new AnyType();
                         linkLabelExSciAny.BindExact(Model.sciAny);
+                        sciAnyOwner = Model;
                     }
                     else
                     {
@@ -162,7 +167,7 @@ namespace Dasta4
                 if (e.PropertyName == nameof(Model.sciAny))
                 {
                     checkBox_linkLabelExSciAny.Checked = !(null == Model.sciAny);
-                    if ((null != Model.sciAny)) linkLabelExSciAny.BindExact(Model.sciAny);
+                    if ((null != Model.sciAny)) { linkLabelExSciAny.BindExact(Model.sciAny); sciAnyOwner = Model; }
                 }
                 else if (e.PropertyName == nameof(Model.id_sci_is))
                 {
