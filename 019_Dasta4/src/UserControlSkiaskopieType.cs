@@ -48,6 +48,8 @@ namespace Dasta4 {
 
         #region Model
         skiaskopieType model;
+        bool handlersAttached;
+        bool syncing;
         public skiaskopieType Model {
             get { return this.model; }
             set { this.model = value; }
@@ -78,20 +80,25 @@ namespace Dasta4 {
             // the same controls a second time.
             if (Model == model) { return; }
             this .Model = model;
+            this.syncing = true;
             // The view dialog opens only when the model has a resolved code-list entry; otherwise
             // a click does nothing.
+            if (!this.handlersAttached) {
             linkLabelSkia_jednotka_RefResolver.Click += delegate { if (this.Model.skia_jednotka_RefResolver == null) { return; } UserControlCiselnikVetaType v = new UserControlCiselnikVetaType { Profile = this.Profile, Ctx = this.Ctx }; v.BindExact(this.Model.skia_jednotka_RefResolver); FormDialog f = new FormDialog(v) { Text = "Skiaskopická dávka - jednotka, dle číselníku SkiaskopieJednotka" }; f.ShowDialog(); };
+            }
             this.SetValidationResult(this.Model.ValidateSkia_cas, labelSkia_casError);
             // A null model value leaves the box's current text untouched instead of clearing it.
             if (this.Model.skia_cas != null) {
                 this.nullableDecimalTextBoxSkia_cas.Value = this.Model.skia_cas.Value;
             }
-            // This runs before CheckedChanged is subscribed, so the initial sync does not write
+            // The handlers do nothing while syncing, so the initial sync does not write
             // back into the model.
             this.checkBox_nullableDecimalTextBoxSkia_cas.Checked = this.nullableDecimalTextBoxSkia_cas.Enabled = this.Model.skia_cas != null;
+            if (!this.handlersAttached) {
             this.nullableDecimalTextBoxSkia_cas.TextChanged += delegate { NullableDecimalTextBoxSkia_casChanged(); };
             this.nullableDecimalTextBoxSkia_cas.KeyUp += delegate { NullableDecimalTextBoxSkia_casChanged(); };
             this.checkBox_nullableDecimalTextBoxSkia_cas.CheckedChanged += delegate {
+                if (this.syncing) { return; }
                 // Unchecking also hides the error label, so an omitted field shows no validation
                 // message.
                 this.labelSkia_casError.Visible = this.nullableDecimalTextBoxSkia_cas.Enabled = this.checkBox_nullableDecimalTextBoxSkia_cas.Checked;
@@ -104,6 +111,7 @@ namespace Dasta4 {
                     this.Model.skia_cas = null;
                 }
             };
+            }
             // This repeats the state set above. Assigning an unchanged Checked value raises no
             // CheckedChanged event.
             this.nullableDecimalTextBoxSkia_cas.Enabled = this.checkBox_nullableDecimalTextBoxSkia_cas.Checked = this.Model.skia_cas != null;
@@ -113,9 +121,11 @@ namespace Dasta4 {
                 this.nullableDecimalTextBoxSkia_davka.Value = this.Model.skia_davka.Value;
             }
             this.checkBox_nullableDecimalTextBoxSkia_davka.Checked = this.nullableDecimalTextBoxSkia_davka.Enabled = this.Model.skia_davka != null;
+            if (!this.handlersAttached) {
             this.nullableDecimalTextBoxSkia_davka.TextChanged += delegate { NullableDecimalTextBoxSkia_davkaChanged(); };
             this.nullableDecimalTextBoxSkia_davka.KeyUp += delegate { NullableDecimalTextBoxSkia_davkaChanged(); };
             this.checkBox_nullableDecimalTextBoxSkia_davka.CheckedChanged += delegate {
+                if (this.syncing) { return; }
                 this.labelSkia_davkaError.Visible = this.nullableDecimalTextBoxSkia_davka.Enabled = this.checkBox_nullableDecimalTextBoxSkia_davka.Checked;
                 if(this.checkBox_nullableDecimalTextBoxSkia_davka.Checked) {
                     this.Model.skia_davka = this.nullableDecimalTextBoxSkia_davka.Value;
@@ -124,6 +134,7 @@ namespace Dasta4 {
                     this.Model.skia_davka = null;
                 }
             };
+            }
             this.nullableDecimalTextBoxSkia_davka.Enabled = this.checkBox_nullableDecimalTextBoxSkia_davka.Checked = this.Model.skia_davka != null;
 
             this.SetValidationResult(this.Model.ValidateSkia_jednotka, labelSkia_jednotkaError);
@@ -132,9 +143,11 @@ namespace Dasta4 {
             this.comboBoxTypedSkia_jednotka.SetValue(this.Model.skia_jednotka);
             // The unit combo is hidden rather than disabled while its checkbox is off.
             this.checkBox_comboBoxTypedSkia_jednotka.Checked = this.comboBoxTypedSkia_jednotka.Visible = this.Model.skia_jednotka != null;
+            if (!this.handlersAttached) {
             this.comboBoxTypedSkia_jednotka.TextChanged += delegate { ComboBoxTypedSkia_jednotkaChanged(); };
             this.comboBoxTypedSkia_jednotka.SelectedValueChanged += delegate { ComboBoxTypedSkia_jednotkaChanged(); };
             this.checkBox_comboBoxTypedSkia_jednotka.CheckedChanged += delegate {
+                if (this.syncing) { return; }
                 this.labelSkia_jednotkaError.Visible = this.comboBoxTypedSkia_jednotka.Visible = this.checkBox_comboBoxTypedSkia_jednotka.Checked;
                 if(this.checkBox_comboBoxTypedSkia_jednotka.Checked) {
                     this.Model.skia_jednotka = this.comboBoxTypedSkia_jednotka.Value;
@@ -143,9 +156,12 @@ namespace Dasta4 {
                     this.Model.skia_jednotka = null;
                 }
             };
+            }
             this.comboBoxTypedSkia_jednotka.Visible = this.checkBox_comboBoxTypedSkia_jednotka.Checked = this.Model.skia_jednotka != null;
             // Subscribed only after the controls are synced, so the initial assignments above are
             // not echoed back into the controls.
+            this.handlersAttached = true;
+            this.syncing = false;
             model.PropertyChanged += model_PropertyChanged;
             VerticalFlowLayout.DoLayout(this);
             this.OnBound();
@@ -154,6 +170,7 @@ namespace Dasta4 {
 
         #region Events
         public void NullableDecimalTextBoxSkia_casChanged() {
+            if (this.syncing) { return; }
             // A value that does not parse gives null, which unchecks the box. The CheckedChanged
             // handler then disables the box and sets the model property to null.
             this.Model.skia_cas = this.nullableDecimalTextBoxSkia_cas.Value;
@@ -161,11 +178,13 @@ namespace Dasta4 {
             this.SetValidationResult(this.Model.ValidateSkia_cas, labelSkia_casError);
         }
         public void NullableDecimalTextBoxSkia_davkaChanged() {
+            if (this.syncing) { return; }
             this.Model.skia_davka = this.nullableDecimalTextBoxSkia_davka.Value;
             this.checkBox_nullableDecimalTextBoxSkia_davka.Checked = this.Model.skia_davka != null;
             this.SetValidationResult(this.Model.ValidateSkia_davka, labelSkia_davkaError);
         }
         public void ComboBoxTypedSkia_jednotkaChanged() {
+            if (this.syncing) { return; }
             // An empty selected value counts as no unit and is stored as null, which also unchecks
             // the field.
             this.Model.skia_jednotka = this.comboBoxTypedSkia_jednotka.Value == "" ? null : this.comboBoxTypedSkia_jednotka.Value;
