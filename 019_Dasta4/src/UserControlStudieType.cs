@@ -155,6 +155,7 @@ public class UserControlStudieType : UserControlBaseWithCtx<Ctx>
 				dateTimePickerWithPrecisionPlatnost_do.Visible = false;
 			}
 		};
+		checkBox_dateTimePickerWithPrecisionPlatnost_do.Checked = Model.platnost_do != null;
 		
 		// Keeps the form in step when the model is changed from outside the text boxes. Setting a
 		// date checkbox here fires its CheckedChanged handler, which creates and shows the picker
