@@ -45,9 +45,9 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidatePostiz_tepen, labelPostiz_tepenError);
 
-            // The box is filled only when the field has a value. When the field is null, the box
-            // keeps its current text and is disabled by the next line.
-            if (Model.postiz_tepen != null) nullableBigIntegerTextBoxPostiz_tepen.Value = Model.postiz_tepen.Value;
+            // The box is filled from the field, so a null field leaves it empty, and it is then
+            // disabled by the next line.
+            nullableBigIntegerTextBoxPostiz_tepen.Value = Model.postiz_tepen;
             // The checkbox state is set before its CheckedChanged handler is attached below, so
             // this first assignment does not write back into the model. The box is enabled only
             // while the value is present.
@@ -106,7 +106,7 @@ namespace Dasta4
             // The decimal rows follow the same order as the integer rows: fill the box, set the
             // checkbox and enabled state, attach the handlers, then set the checkbox again once
             // they are attached.
-            if (Model.ava != null) nullableDecimalTextBoxAva.Value = Model.ava.Value;
+            nullableDecimalTextBoxAva.Value = Model.ava;
             checkBox_nullableDecimalTextBoxAva.Checked = nullableDecimalTextBoxAva.Enabled = Model.ava != null;
             nullableDecimalTextBoxAva.TextChanged += (o, e) => NullableDecimalTextBoxAvaChanged();
             
@@ -124,7 +124,7 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateGradient_ao, labelGradient_aoError);
 
-            if (Model.gradient_ao != null) nullableBigIntegerTextBoxGradient_ao.Value = Model.gradient_ao.Value;
+            nullableBigIntegerTextBoxGradient_ao.Value = Model.gradient_ao;
             checkBox_nullableBigIntegerTextBoxGradient_ao.Checked = nullableBigIntegerTextBoxGradient_ao.Enabled = Model.gradient_ao != null;
             nullableBigIntegerTextBoxGradient_ao.TextChanged += (o, e) => NullableBigIntegerTextBoxGradient_aoChanged();
             
@@ -142,7 +142,7 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateVmax_ao, labelVmax_aoError);
 
-            if (Model.vmax_ao != null) nullableDecimalTextBoxVmax_ao.Value = Model.vmax_ao.Value;
+            nullableDecimalTextBoxVmax_ao.Value = Model.vmax_ao;
             checkBox_nullableDecimalTextBoxVmax_ao.Checked = nullableDecimalTextBoxVmax_ao.Enabled = Model.vmax_ao != null;
             nullableDecimalTextBoxVmax_ao.TextChanged += (o, e) => NullableDecimalTextBoxVmax_aoChanged();
             
@@ -160,7 +160,7 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateRegur_ao, labelRegur_aoError);
 
-            if (Model.regur_ao != null) nullableBigIntegerTextBoxRegur_ao.Value = Model.regur_ao.Value;
+            nullableBigIntegerTextBoxRegur_ao.Value = Model.regur_ao;
             checkBox_nullableBigIntegerTextBoxRegur_ao.Checked = nullableBigIntegerTextBoxRegur_ao.Enabled = Model.regur_ao != null;
             nullableBigIntegerTextBoxRegur_ao.TextChanged += (o, e) => NullableBigIntegerTextBoxRegur_aoChanged();
             
@@ -178,7 +178,7 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateRegur_mi, labelRegur_miError);
 
-            if (Model.regur_mi != null) nullableBigIntegerTextBoxRegur_mi.Value = Model.regur_mi.Value;
+            nullableBigIntegerTextBoxRegur_mi.Value = Model.regur_mi;
             checkBox_nullableBigIntegerTextBoxRegur_mi.Checked = nullableBigIntegerTextBoxRegur_mi.Enabled = Model.regur_mi != null;
             nullableBigIntegerTextBoxRegur_mi.TextChanged += (o, e) => NullableBigIntegerTextBoxRegur_miChanged();
             
@@ -196,7 +196,7 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateRegur_tr, labelRegur_trError);
 
-            if (Model.regur_tr != null) nullableBigIntegerTextBoxRegur_tr.Value = Model.regur_tr.Value;
+            nullableBigIntegerTextBoxRegur_tr.Value = Model.regur_tr;
             checkBox_nullableBigIntegerTextBoxRegur_tr.Checked = nullableBigIntegerTextBoxRegur_tr.Enabled = Model.regur_tr != null;
             nullableBigIntegerTextBoxRegur_tr.TextChanged += (o, e) => NullableBigIntegerTextBoxRegur_trChanged();
             
@@ -214,7 +214,7 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateEf, labelEfError);
 
-            if (Model.ef != null) nullableBigIntegerTextBoxEf.Value = Model.ef.Value;
+            nullableBigIntegerTextBoxEf.Value = Model.ef;
             checkBox_nullableBigIntegerTextBoxEf.Checked = nullableBigIntegerTextBoxEf.Enabled = Model.ef != null;
             nullableBigIntegerTextBoxEf.TextChanged += (o, e) => NullableBigIntegerTextBoxEfChanged();
             
@@ -232,7 +232,7 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateDiast_lv, labelDiast_lvError);
 
-            if (Model.diast_lv != null) nullableBigIntegerTextBoxDiast_lv.Value = Model.diast_lv.Value;
+            nullableBigIntegerTextBoxDiast_lv.Value = Model.diast_lv;
             checkBox_nullableBigIntegerTextBoxDiast_lv.Checked = nullableBigIntegerTextBoxDiast_lv.Enabled = Model.diast_lv != null;
             nullableBigIntegerTextBoxDiast_lv.TextChanged += (o, e) => NullableBigIntegerTextBoxDiast_lvChanged();
             
@@ -250,7 +250,7 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateSyst_pa, labelSyst_paError);
 
-            if (Model.syst_pa != null) nullableBigIntegerTextBoxSyst_pa.Value = Model.syst_pa.Value;
+            nullableBigIntegerTextBoxSyst_pa.Value = Model.syst_pa;
             checkBox_nullableBigIntegerTextBoxSyst_pa.Checked = nullableBigIntegerTextBoxSyst_pa.Enabled = Model.syst_pa != null;
             nullableBigIntegerTextBoxSyst_pa.TextChanged += (o, e) => NullableBigIntegerTextBoxSyst_paChanged();
             
@@ -268,7 +268,7 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidatePerikard_vypotek, labelPerikard_vypotekError);
 
-            if (Model.perikard_vypotek != null) nullableBigIntegerTextBoxPerikard_vypotek.Value = Model.perikard_vypotek.Value;
+            nullableBigIntegerTextBoxPerikard_vypotek.Value = Model.perikard_vypotek;
             checkBox_nullableBigIntegerTextBoxPerikard_vypotek.Checked = nullableBigIntegerTextBoxPerikard_vypotek.Enabled = Model.perikard_vypotek != null;
             nullableBigIntegerTextBoxPerikard_vypotek.TextChanged += (o, e) => NullableBigIntegerTextBoxPerikard_vypotekChanged();
             
@@ -286,7 +286,7 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateHroty_ao, labelHroty_aoError);
 
-            if (Model.hroty_ao != null) nullableBigIntegerTextBoxHroty_ao.Value = Model.hroty_ao.Value;
+            nullableBigIntegerTextBoxHroty_ao.Value = Model.hroty_ao;
             checkBox_nullableBigIntegerTextBoxHroty_ao.Checked = nullableBigIntegerTextBoxHroty_ao.Enabled = Model.hroty_ao != null;
             nullableBigIntegerTextBoxHroty_ao.TextChanged += (o, e) => NullableBigIntegerTextBoxHroty_aoChanged();
             
@@ -304,7 +304,7 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateObvod_anul, labelObvod_anulError);
 
-            if (Model.obvod_anul != null) nullableDecimalTextBoxObvod_anul.Value = Model.obvod_anul.Value;
+            nullableDecimalTextBoxObvod_anul.Value = Model.obvod_anul;
             checkBox_nullableDecimalTextBoxObvod_anul.Checked = nullableDecimalTextBoxObvod_anul.Enabled = Model.obvod_anul != null;
             nullableDecimalTextBoxObvod_anul.TextChanged += (o, e) => NullableDecimalTextBoxObvod_anulChanged();
             
@@ -322,7 +322,7 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidatePlocha_anul, labelPlocha_anulError);
 
-            if (Model.plocha_anul != null) nullableDecimalTextBoxPlocha_anul.Value = Model.plocha_anul.Value;
+            nullableDecimalTextBoxPlocha_anul.Value = Model.plocha_anul;
             checkBox_nullableDecimalTextBoxPlocha_anul.Checked = nullableDecimalTextBoxPlocha_anul.Enabled = Model.plocha_anul != null;
             nullableDecimalTextBoxPlocha_anul.TextChanged += (o, e) => NullableDecimalTextBoxPlocha_anulChanged();
             
@@ -340,7 +340,7 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateKalcifikace_ao, labelKalcifikace_aoError);
 
-            if (Model.kalcifikace_ao != null) nullableDecimalTextBoxKalcifikace_ao.Value = Model.kalcifikace_ao.Value;
+            nullableDecimalTextBoxKalcifikace_ao.Value = Model.kalcifikace_ao;
             checkBox_nullableDecimalTextBoxKalcifikace_ao.Checked = nullableDecimalTextBoxKalcifikace_ao.Enabled = Model.kalcifikace_ao != null;
             nullableDecimalTextBoxKalcifikace_ao.TextChanged += (o, e) => NullableDecimalTextBoxKalcifikace_aoChanged();
             
