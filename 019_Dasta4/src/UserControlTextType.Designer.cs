@@ -73,6 +73,8 @@ set { _profile = value; }
 #endregion
 
 
+bool _handlersAttached;
+
 public UserControlTextType()
 {
 InitializeComponent();
@@ -88,7 +90,7 @@ public void BindExact(textType model)
 if (Model == model) return;
 Model = model;
 
-linkLabelEx.Click += (o2, e2) =>
+if (!_handlersAttached) linkLabelEx.Click += (o2, e2) =>
 {
 var userControlDataGridView = new UserControlDataGridView {Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right};
 var edit = new Action(() =>
@@ -138,7 +140,7 @@ formDialogAutor.ShowDialog();
 dataGridViewExAutor.DoubleClick -= doubleClick;
 };
 
-linkLabelExPtext.Click += (o, e) =>
+if (!_handlersAttached) linkLabelExPtext.Click += (o, e) =>
 {
 if (Model.ptext == null) return;
 var userControlPtextType = new UserControl_ptextType
@@ -151,7 +153,7 @@ var formDialog = new FormDialog(userControlPtextType) { Text = "vlastní prostý
 formDialog.ShowDialog();
 };
 
-linkLabelExTextAny.Click += (o, e) =>
+if (!_handlersAttached) linkLabelExTextAny.Click += (o, e) =>
 {
 if (Model.textAny == null) return;
 var userControlAnyType = new UserControlAnyType
@@ -175,7 +177,7 @@ userControl_choice_0.BindExact(Model._choice_0);
 }
 groupBox_choice_0.Visible = checkBox_userControl_choice_0.Checked = (Model._choice_0 != null);
 
-checkBox_userControl_choice_0.CheckedChanged += delegate
+if (!_handlersAttached) checkBox_userControl_choice_0.CheckedChanged += delegate
 {
 if (checkBox_userControl_choice_0.Checked)
 {
@@ -198,7 +200,7 @@ VerticalFlowLayout.DoLayout(this);
 if (Model.textAny != null) linkLabelExTextAny.BindExact(Model.textAny);
 linkLabelExTextAny.Visible = checkBox_linkLabelExTextAny.Checked = (Model.textAny != null);
 
-checkBox_linkLabelExTextAny.CheckedChanged += delegate
+if (!_handlersAttached) checkBox_linkLabelExTextAny.CheckedChanged += delegate
 {
 if (checkBox_linkLabelExTextAny.Checked)
 {
@@ -232,6 +234,7 @@ if (Model._choice_0 != null) userControl_choice_0.BindExact(Model._choice_0);
 }
 };
 
+_handlersAttached = true;
 VerticalFlowLayout.DoLayout(this);
 OnBound();
 }
