@@ -111,7 +111,7 @@ namespace Dasta4
 			this.textBoxTestovat.TextChanged += (o, e) => TextBoxTestovatChanged();
 			this.textBoxTestovat.KeyUp += (o, e) => TextBoxTestovatChanged();
 			SetValidationResult(Model.ValidatePocet_tu, labelPocet_tuError);
-			if (Model.pocet_tu != null) this.nullableBigIntegerTextBoxPocet_tu.Value = Model.pocet_tu.Value;
+			this.nullableBigIntegerTextBoxPocet_tu.Value = Model.pocet_tu;
 			// The checkbox is set before its CheckedChanged handler exists, so this first
 			// assignment does not write back to the model.
 			this.checkBox_nullableBigIntegerTextBoxPocet_tu.Checked = this.nullableBigIntegerTextBoxPocet_tu.Enabled = Model.pocet_tu != null;
@@ -157,8 +157,7 @@ namespace Dasta4
 				}
 				else if (e.PropertyName == "pocet_tu")
 				{
-					// The box value is set even when it is null, unlike the bind step, which sets
-					// it only when a value exists.
+					// The box value is set even when it is null, as in the bind step.
 					this.nullableBigIntegerTextBoxPocet_tu.Value = Model.pocet_tu;
 					SetValidationResult(Model.ValidatePocet_tu, labelPocet_tuError);
 				}
