@@ -18,6 +18,7 @@ namespace Dasta4
         public IContainer components;
 
         private tpsType m_model;
+        private tpsType.__choiceType_0 m_uncheckedChoice;
         public tpsType Model { get { return m_model; } set { m_model = value; } }
         public override IValidatable Validatable { get { return this.Model; } }
         private ValidationProfile m_profile;
@@ -41,6 +42,7 @@ namespace Dasta4
             if (((object)this.Model) == ((object)model)) return;
 
             this.Model = model;
+            this.m_uncheckedChoice = null;
 
             if (((object)this.Model._choice_0) != null)
             {
@@ -61,13 +63,14 @@ namespace Dasta4
                         this.Init_userControl_choice_0();
                     }
                     if (((object)this.Model._choice_0) == null)
-                        this.Model._choice_0 = userControl_choice_0.Model ?? new tpsType.__choiceType_0();
+                        this.Model._choice_0 = this.m_uncheckedChoice ?? new tpsType.__choiceType_0();
                     userControl_choice_0.BindExact(this.Model._choice_0);
                 }
                 else
                 {
-                    // Unchecking removes the choice from the model. The sub-editor keeps its model
-                    // for a later recheck.
+                    // Unchecking removes the choice from the model. The removed choice is kept
+                    // for a later recheck of this record.
+                    this.m_uncheckedChoice = this.Model._choice_0;
                     this.Model._choice_0 = (tpsType.__choiceType_0)null;
                     this.groupBox_choice_0.Visible = false;
                 }
