@@ -51,6 +51,7 @@ namespace Dasta4 {
 		public System.Windows.Forms.Label labelDop_mnozstviError;
 
 		Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ts_oType modelValue;
+		bool handlersAttached;
 		/// <summary>
 		/// Assigning this directly skips the event wiring, so use Bind or BindExact to attach a
 		/// record.
@@ -74,9 +75,13 @@ namespace Dasta4 {
 			if (Model == model) {
 				return ;
 			}
+			if (Model != null) {
+				Model.PropertyChanged -= OnModelPropertyChanged;
+			}
 			Model = model;
 			// Opens a modal editor bound to the same nested object, so edits apply to the record
 			// in place. Nothing opens while the block is null.
+			if (!handlersAttached) {
 			linkLabelExDar.Click += (o, e) => {
 				if (Model.dar == null) {
 					return ;
@@ -152,6 +157,7 @@ namespace Dasta4 {
 				dg.ShowDialog();
 			}
 			;
+			}
 			linkLabelExDar.BindExact(Model.dar);
 			dateTimePickerWithPrecisionDat_poz.BindExact(Model.dat_poz);
 			dateTimePickerWithPrecisionDat_odb.BindExact(Model.dat_odb);
@@ -159,9 +165,10 @@ namespace Dasta4 {
 			if (Model.z_pracovnik != null) {
 				linkLabelExZ_pracovnik.BindExact(Model.z_pracovnik);
 			}
-			// The checkbox is set before its CheckedChanged handler is attached below, so this
-			// initial state does not write anything back into the record.
+			// On the first bind the checkbox is set before its CheckedChanged handler is attached
+			// below, so this initial state does not write anything back into the record.
 			linkLabelExZ_pracovnik.Visible = checkBox_linkLabelExZ_pracovnik.Checked = Model.z_pracovnik != null;
+			if (!handlersAttached) {
 			checkBox_linkLabelExZ_pracovnik.CheckedChanged += (o, e) => {
 				if (checkBox_linkLabelExZ_pracovnik.Checked) {
 					linkLabelExZ_pracovnik.Visible = true;
@@ -181,10 +188,12 @@ namespace Dasta4 {
 				}
 			}
 			;
+			}
 			if (Model.p_pracoviste != null) {
 				linkLabelExP_pracoviste.BindExact(Model.p_pracoviste);
 			}
 			linkLabelExP_pracoviste.Visible = checkBox_linkLabelExP_pracoviste.Checked = Model.p_pracoviste != null;
+			if (!handlersAttached) {
 			checkBox_linkLabelExP_pracoviste.CheckedChanged += (o, e) => {
 				if (checkBox_linkLabelExP_pracoviste.Checked) {
 					linkLabelExP_pracoviste.Visible = true;
@@ -199,10 +208,12 @@ namespace Dasta4 {
 				}
 			}
 			;
+			}
 			if (Model.text_zadosti != null) {
 				linkLabelExText_zadosti.BindExact(Model.text_zadosti);
 			}
 			linkLabelExText_zadosti.Visible = checkBox_linkLabelExText_zadosti.Checked = Model.text_zadosti != null;
+			if (!handlersAttached) {
 			checkBox_linkLabelExText_zadosti.CheckedChanged += (o, e) => {
 				if (checkBox_linkLabelExText_zadosti.Checked) {
 					linkLabelExText_zadosti.Visible = true;
@@ -217,18 +228,22 @@ namespace Dasta4 {
 				}
 			}
 			;
+			}
 			// The error label is filled from the value the record holds before any control is set.
 			SetValidationResult(Model.ValidateFazespec, labelFazespecError);
-			// Setting the value may raise TextChanged on the handlers attached next. They are
-			// attached afterwards so that this first assignment does not write back.
+			// Setting the value may raise TextChanged on the handlers attached next. On the first
+			// bind they are attached afterwards so that this first assignment does not write back.
 			comboBoxTypedFazespec.Value = Model.fazespec;
+			if (!handlersAttached) {
 			comboBoxTypedFazespec.TextChanged += (o, e) => ComboBoxTypedFazespecChanged();
 			comboBoxTypedFazespec.SelectedValueChanged += (o, e) => ComboBoxTypedFazespecChanged();
+			}
 			SetValidationResult(Model.ValidateIdts, labelIdtsError);
 			textBoxIdts.Text = Model.idts;
 			checkBox_textBoxIdts.Checked = textBoxIdts.Enabled = Model.idts != null;
 			// TextChanged and KeyUp both call the same update. The update only copies and
 			// re-validates, so running it twice gives the same result.
+			if (!handlersAttached) {
 			textBoxIdts.TextChanged += (o, e) => TextBoxIdtsChanged();
 			textBoxIdts.KeyUp += (o, e) => TextBoxIdtsChanged();
 			checkBox_textBoxIdts.CheckedChanged += (e, o) => {
@@ -247,12 +262,14 @@ namespace Dasta4 {
 				}
 			}
 			;
+			}
 			// Applied again after the handlers are attached, so control state and record agree
 			// before layout. The same pattern repeats for the text fields below.
 			textBoxIdts.Enabled = checkBox_textBoxIdts.Checked = Model.idts != null;
 			SetValidationResult(Model.ValidateTyp_odberu, labelTyp_odberuError);
 			textBoxTyp_odberu.Text = Model.typ_odberu;
 			checkBox_textBoxTyp_odberu.Checked = textBoxTyp_odberu.Enabled = Model.typ_odberu != null;
+			if (!handlersAttached) {
 			textBoxTyp_odberu.TextChanged += (o, e) => TextBoxTyp_odberuChanged();
 			textBoxTyp_odberu.KeyUp += (o, e) => TextBoxTyp_odberuChanged();
 			checkBox_textBoxTyp_odberu.CheckedChanged += (e, o) => {
@@ -266,10 +283,12 @@ namespace Dasta4 {
 				}
 			}
 			;
+			}
 			textBoxTyp_odberu.Enabled = checkBox_textBoxTyp_odberu.Checked = Model.typ_odberu != null;
 			SetValidationResult(Model.ValidatePor_m, labelPor_mError);
 			textBoxPor_m.Text = Model.por_m;
 			checkBox_textBoxPor_m.Checked = textBoxPor_m.Enabled = Model.por_m != null;
+			if (!handlersAttached) {
 			textBoxPor_m.TextChanged += (o, e) => TextBoxPor_mChanged();
 			textBoxPor_m.KeyUp += (o, e) => TextBoxPor_mChanged();
 			checkBox_textBoxPor_m.CheckedChanged += (e, o) => {
@@ -283,16 +302,20 @@ namespace Dasta4 {
 				}
 			}
 			;
+			}
 			textBoxPor_m.Enabled = checkBox_textBoxPor_m.Checked = Model.por_m != null;
 			SetValidationResult(Model.ValidateStav_odb, labelStav_odbError);
 			// This field has no checkbox. It is always editable, and an empty box still stores
 			// null.
 			textBoxStav_odb.Text = Model.stav_odb;
+			if (!handlersAttached) {
 			textBoxStav_odb.TextChanged += (o, e) => TextBoxStav_odbChanged();
 			textBoxStav_odb.KeyUp += (o, e) => TextBoxStav_odbChanged();
+			}
 			SetValidationResult(Model.ValidateOdb_placeny, labelOdb_placenyError);
 			textBoxOdb_placeny.Text = Model.odb_placeny;
 			checkBox_textBoxOdb_placeny.Checked = textBoxOdb_placeny.Enabled = Model.odb_placeny != null;
+			if (!handlersAttached) {
 			textBoxOdb_placeny.TextChanged += (o, e) => TextBoxOdb_placenyChanged();
 			textBoxOdb_placeny.KeyUp += (o, e) => TextBoxOdb_placenyChanged();
 			checkBox_textBoxOdb_placeny.CheckedChanged += (e, o) => {
@@ -306,12 +329,14 @@ namespace Dasta4 {
 				}
 			}
 			;
+			}
 			textBoxOdb_placeny.Enabled = checkBox_textBoxOdb_placeny.Checked = Model.odb_placeny != null;
 			SetValidationResult(Model.ValidateDop_mnozstvi, labelDop_mnozstviError);
 			// The box is filled only when a value exists. Otherwise it keeps whatever it already
 			// shows, while the checkbox below is left unchecked.
 			if (Model.dop_mnozstvi != null) nullableBigIntegerTextBoxDop_mnozstvi.Value = Model.dop_mnozstvi.Value;
 			checkBox_nullableBigIntegerTextBoxDop_mnozstvi.Checked = nullableBigIntegerTextBoxDop_mnozstvi.Enabled = Model.dop_mnozstvi != null;
+			if (!handlersAttached) {
 			nullableBigIntegerTextBoxDop_mnozstvi.TextChanged += (o, e) => NullableBigIntegerTextBoxDop_mnozstviChanged();
 			nullableBigIntegerTextBoxDop_mnozstvi.KeyUp += (o, e) => NullableBigIntegerTextBoxDop_mnozstviChanged();
 			checkBox_nullableBigIntegerTextBoxDop_mnozstvi.CheckedChanged += (e, o) => {
@@ -326,6 +351,8 @@ namespace Dasta4 {
 				}
 			}
 			;
+			handlersAttached = true;
+			}
 			nullableBigIntegerTextBoxDop_mnozstvi.Enabled = checkBox_nullableBigIntegerTextBoxDop_mnozstvi.Checked = Model.dop_mnozstvi != null;
 			// Subscribed only after every control has been filled, so the initial population does
 			// not come back through OnModelPropertyChanged.
