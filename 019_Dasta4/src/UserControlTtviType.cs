@@ -12,6 +12,7 @@ namespace Dasta4
 		/// </summary>
 		public override obvaRel.Xsd.IValidatable Validatable { get { return Model; } }
 		private obvaRel.Xsd.ValidationProfile profile;
+		private bool clickHandlersAdded;
 
 		public override obvaRel.Xsd.ValidationProfile Profile { get { return profile; } set { profile = value; } }
 
@@ -31,11 +32,15 @@ namespace Dasta4
 		public void BindExact(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.ttviType model)
 		{
 			// Binding the same instance again returns before any handler is added; binding a
-			// different instance adds a further set of handlers, and every handler reads the Model
+			// different instance adds a further set of checkbox and model handlers (the link click
+			// handlers are added only on the first bind), and every handler reads the Model
 			// property, not the captured argument, so they all act on the most recently bound
 			// model.
 			if (Model == model) return;
 			Model = model;
+
+			if (!clickHandlersAdded) {
+			clickHandlersAdded = true;
 
 
 			linkLabelExKlinika.Click +=
@@ -132,6 +137,7 @@ namespace Dasta4
 					x.BindExact(Model.ukonceni_hosp);
 					(new obvaRel.Controls.FormDialog(x) {Text = "Ukončení hospitalizace"}).ShowDialog();
 				};
+			}
         
 			// data model to UI
 		if (Model.klinika != null) {
