@@ -116,7 +116,8 @@ namespace Dasta4
             };
             // This and the ButtonEdit handler share one edit action, so double-click and the Edit
             // button behave the same.
-            dataGridViewExTtvi_pristup.DoubleClick += (o, e) => edit();
+            EventHandler doubleClick = (o, e) => edit();
+            dataGridViewExTtvi_pristup.DoubleClick += doubleClick;
             grid.ButtonEdit.Click += (o, e) => edit();
             grid.ButtonAdd.Click += (o, e) =>
             {
@@ -142,6 +143,7 @@ namespace Dasta4
             grid.PanelDgv.Controls.Add(dataGridViewExTtvi_pristup);
             var dialog = new obvaRel.Controls.FormDialog(grid) {Text = "ttvi_pristup"};
             dialog.ShowDialog();
+            dataGridViewExTtvi_pristup.DoubleClick -= doubleClick;
         }
 
         /// <summary>
@@ -170,7 +172,8 @@ namespace Dasta4
                     dg.ShowDialog();
                 }
             };
-            dataGridViewExTtvi_pristup_s.DoubleClick += (o, e) => edit();
+            EventHandler doubleClick = (o, e) => edit();
+            dataGridViewExTtvi_pristup_s.DoubleClick += doubleClick;
             grid.ButtonEdit.Click += (o, e) => edit();
             grid.ButtonAdd.Click += (o, e) =>
             {
@@ -191,6 +194,7 @@ namespace Dasta4
             grid.PanelDgv.Controls.Add(dataGridViewExTtvi_pristup_s);
             var dialog = new obvaRel.Controls.FormDialog(grid) {Text = "ttvi_pristup_s"};
             dialog.ShowDialog();
+            dataGridViewExTtvi_pristup_s.DoubleClick -= doubleClick;
         }
 
         /// <summary>
@@ -233,7 +237,8 @@ namespace Dasta4
                     dg.ShowDialog();
                 }
             };
-            dataGridViewExKlip_typ.DoubleClick += (o, e) => edit();
+            EventHandler doubleClick = (o, e) => edit();
+            dataGridViewExKlip_typ.DoubleClick += doubleClick;
             grid.ButtonEdit.Click += (o, e) => edit();
             grid.ButtonAdd.Click += (o, e) =>
             {
@@ -254,6 +259,7 @@ namespace Dasta4
             grid.PanelDgv.Controls.Add(dataGridViewExKlip_typ);
             var dialog = new obvaRel.Controls.FormDialog(grid) {Text = "klip_typ"};
             dialog.ShowDialog();
+            dataGridViewExKlip_typ.DoubleClick -= doubleClick;
         }
 
         /// <summary>
@@ -281,7 +287,8 @@ namespace Dasta4
                     dg.ShowDialog();
                 }
             };
-            dataGridViewExSoubezne_mitr.DoubleClick += (o, e) => edit();
+            EventHandler doubleClick = (o, e) => edit();
+            dataGridViewExSoubezne_mitr.DoubleClick += doubleClick;
             grid.ButtonEdit.Click += (o, e) => edit();
             grid.ButtonAdd.Click += (o, e) =>
             {
@@ -302,6 +309,7 @@ namespace Dasta4
             grid.PanelDgv.Controls.Add(dataGridViewExSoubezne_mitr);
             var dialog = new obvaRel.Controls.FormDialog(grid) {Text = "soubezne_mitr"};
             dialog.ShowDialog();
+            dataGridViewExSoubezne_mitr.DoubleClick -= doubleClick;
         }
 
         /// <summary>
