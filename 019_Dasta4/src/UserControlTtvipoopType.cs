@@ -66,6 +66,7 @@ namespace Dasta4 {
         /// the rebinding when it is given the same reference again.
         /// </summary>
         ttvipoopType boundModel;
+        bool handlersAttached;
         public ttvipoopType Model { get => boundModel; set => boundModel = value; }
 
         /// <summary>
@@ -96,16 +97,18 @@ namespace Dasta4 {
         /// The steps for each field run in a fixed order. First the label shows the model's current
         /// validation result. Then the stored value, if any, is copied into the control. Then the
         /// tick box and the control's enabled state are set from whether the value is non-null, and
-        /// only after that are the input handlers attached. Because the box is set before its
-        /// CheckedChanged handler exists, loading the form does not write anything back into the
-        /// model.
+        /// only after that are the input handlers attached, on the first bind only. Because the box
+        /// is set before its CheckedChanged handler exists, that first load does not write anything
+        /// back into the model.
         /// </summary>
         public void BindExact(ttvipoopType model) {
-            // Binding the same instance again returns here. Without this check, every event
-            // handler below would be attached a second time and would run twice on each keystroke.
+            // Binding the same instance again returns here, so the record is not reloaded and the
+            // same listener is not subscribed twice.
             if (Model == model)
                 return;
 
+            if (Model != null)
+                Model.PropertyChanged -= Model_PropertyChanged;
             Model = model;
 
             // The validation result is set before the control is filled. The label therefore shows
@@ -120,12 +123,12 @@ namespace Dasta4 {
             // Both TextChanged and KeyUp push the text into the model. The model and the error
             // label therefore follow every edit as it is typed, not only when focus leaves the
             // field.
-            nullableBigIntegerTextBoxPo_rytmus.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_rytmusChanged();
-            nullableBigIntegerTextBoxPo_rytmus.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_rytmusChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_rytmus.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_rytmusChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_rytmus.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_rytmusChanged();
             // Ticking the box copies whatever the control currently holds into the model and moves
             // focus to the field. Unticking stores null in the model and hides the error label,
             // whatever text remains in the control.
-            checkBox_nullableBigIntegerTextBoxPo_rytmus.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPo_rytmus.CheckedChanged += (e, o) => {
                 labelPo_rytmusError.Visible = nullableBigIntegerTextBoxPo_rytmus.Enabled =
                 checkBox_nullableBigIntegerTextBoxPo_rytmus.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPo_rytmus.Checked) {
@@ -142,15 +145,15 @@ namespace Dasta4 {
                 Model.po_rytmus != null;
 
             base.SetValidationResult(Model.ValidatePo_echokardio, labelPo_echokardioError);
-            // Text is assigned before the handlers are attached, so this load does not pass
+            // Text is assigned before the handlers are attached, so the first load does not pass
             // through TextBoxPo_echokardioChanged.
             textBoxPo_echokardio.Text = Model.po_echokardio;
             // For this plain text field, a null model value and an empty string both leave the box
             // unticked. Once the field is edited, the change handler stores empty text as null.
             checkBox_textBoxPo_echokardio.Checked = textBoxPo_echokardio.Enabled = Model.po_echokardio != null;
-            textBoxPo_echokardio.TextChanged += (o, e) => TextBoxPo_echokardioChanged();
-            textBoxPo_echokardio.KeyUp += (o, e) => TextBoxPo_echokardioChanged();
-            checkBox_textBoxPo_echokardio.CheckedChanged += (e, o) => {
+            if (!handlersAttached) textBoxPo_echokardio.TextChanged += (o, e) => TextBoxPo_echokardioChanged();
+            if (!handlersAttached) textBoxPo_echokardio.KeyUp += (o, e) => TextBoxPo_echokardioChanged();
+            if (!handlersAttached) checkBox_textBoxPo_echokardio.CheckedChanged += (e, o) => {
                 labelPo_echokardioError.Visible = textBoxPo_echokardio.Enabled =
                 checkBox_textBoxPo_echokardio.Checked;
                 if (checkBox_textBoxPo_echokardio.Checked) {
@@ -173,8 +176,8 @@ namespace Dasta4 {
             // therefore takes no visible space in the row, which differs from the text fields.
             checkBox_nullableDatePickerEcho_d.Checked = nullableDatePickerEcho_d.Visible = Model.echo_d != null;
             // The picker has no KeyUp hook. Only ValueChanged drives the model for this field.
-            nullableDatePickerEcho_d.ValueChanged += (o, e) => NullableDatePickerEcho_dChanged();
-            checkBox_nullableDatePickerEcho_d.CheckedChanged += (e, o) => {
+            if (!handlersAttached) nullableDatePickerEcho_d.ValueChanged += (o, e) => NullableDatePickerEcho_dChanged();
+            if (!handlersAttached) checkBox_nullableDatePickerEcho_d.CheckedChanged += (e, o) => {
                 // Here the tick box toggles Visible, not Enabled, to match the initial state set
                 // above.
                 labelEcho_dError.Visible = nullableDatePickerEcho_d.Visible =
@@ -194,9 +197,9 @@ namespace Dasta4 {
             if (Model.po_tva != null)
                 nullableDecimalTextBoxPo_tva.Value = (decimal)Model.po_tva;
             checkBox_nullableDecimalTextBoxPo_tva.Checked = nullableDecimalTextBoxPo_tva.Enabled = Model.po_tva != null;
-            nullableDecimalTextBoxPo_tva.TextChanged += (o, e) => NullableDecimalTextBoxPo_tvaChanged();
-            nullableDecimalTextBoxPo_tva.KeyUp += (o, e) => NullableDecimalTextBoxPo_tvaChanged();
-            checkBox_nullableDecimalTextBoxPo_tva.CheckedChanged += (e, o) => {
+            if (!handlersAttached) nullableDecimalTextBoxPo_tva.TextChanged += (o, e) => NullableDecimalTextBoxPo_tvaChanged();
+            if (!handlersAttached) nullableDecimalTextBoxPo_tva.KeyUp += (o, e) => NullableDecimalTextBoxPo_tvaChanged();
+            if (!handlersAttached) checkBox_nullableDecimalTextBoxPo_tva.CheckedChanged += (e, o) => {
                 labelPo_tvaError.Visible = nullableDecimalTextBoxPo_tva.Enabled =
                 checkBox_nullableDecimalTextBoxPo_tva.Checked;
                 if (checkBox_nullableDecimalTextBoxPo_tva.Checked) {
@@ -213,9 +216,9 @@ namespace Dasta4 {
                 nullableBigIntegerTextBoxPo_gradient_tr.Value = (System.Numerics.BigInteger)Model.po_gradient_tr;
             checkBox_nullableBigIntegerTextBoxPo_gradient_tr.Checked = nullableBigIntegerTextBoxPo_gradient_tr.Enabled =
                 Model.po_gradient_tr != null;
-            nullableBigIntegerTextBoxPo_gradient_tr.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_gradient_trChanged();
-            nullableBigIntegerTextBoxPo_gradient_tr.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_gradient_trChanged();
-            checkBox_nullableBigIntegerTextBoxPo_gradient_tr.CheckedChanged += (e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_gradient_tr.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_gradient_trChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_gradient_tr.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_gradient_trChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPo_gradient_tr.CheckedChanged += (e, o) => {
                 labelPo_gradient_trError.Visible = nullableBigIntegerTextBoxPo_gradient_tr.Enabled =
                 checkBox_nullableBigIntegerTextBoxPo_gradient_tr.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPo_gradient_tr.Checked) {
@@ -233,9 +236,9 @@ namespace Dasta4 {
                 nullableBigIntegerTextBoxPo_regur_tr5.Value = (System.Numerics.BigInteger)Model.po_regur_tr5;
             checkBox_nullableBigIntegerTextBoxPo_regur_tr5.Checked = nullableBigIntegerTextBoxPo_regur_tr5.Enabled =
                 Model.po_regur_tr5 != null;
-            nullableBigIntegerTextBoxPo_regur_tr5.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_regur_tr5Changed();
-            nullableBigIntegerTextBoxPo_regur_tr5.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_regur_tr5Changed();
-            checkBox_nullableBigIntegerTextBoxPo_regur_tr5.CheckedChanged += (e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_regur_tr5.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_regur_tr5Changed();
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_regur_tr5.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_regur_tr5Changed();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPo_regur_tr5.CheckedChanged += (e, o) => {
                 labelPo_regur_tr5Error.Visible = nullableBigIntegerTextBoxPo_regur_tr5.Enabled =
                 checkBox_nullableBigIntegerTextBoxPo_regur_tr5.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPo_regur_tr5.Checked) {
@@ -253,9 +256,9 @@ namespace Dasta4 {
                 nullableBigIntegerTextBoxPo_typ_regur.Value = (System.Numerics.BigInteger)Model.po_typ_regur;
             checkBox_nullableBigIntegerTextBoxPo_typ_regur.Checked = nullableBigIntegerTextBoxPo_typ_regur.Enabled =
                 Model.po_typ_regur != null;
-            nullableBigIntegerTextBoxPo_typ_regur.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_typ_regurChanged();
-            nullableBigIntegerTextBoxPo_typ_regur.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_typ_regurChanged();
-            checkBox_nullableBigIntegerTextBoxPo_typ_regur.CheckedChanged += (e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_typ_regur.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_typ_regurChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_typ_regur.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_typ_regurChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPo_typ_regur.CheckedChanged += (e, o) => {
                 labelPo_typ_regurError.Visible = nullableBigIntegerTextBoxPo_typ_regur.Enabled =
                 checkBox_nullableBigIntegerTextBoxPo_typ_regur.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPo_typ_regur.Checked) {
@@ -273,9 +276,9 @@ namespace Dasta4 {
                 nullableBigIntegerTextBoxPo_gradient_mi.Value = (System.Numerics.BigInteger)Model.po_gradient_mi;
             checkBox_nullableBigIntegerTextBoxPo_gradient_mi.Checked = nullableBigIntegerTextBoxPo_gradient_mi.Enabled =
                 Model.po_gradient_mi != null;
-            nullableBigIntegerTextBoxPo_gradient_mi.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_gradient_miChanged();
-            nullableBigIntegerTextBoxPo_gradient_mi.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_gradient_miChanged();
-            checkBox_nullableBigIntegerTextBoxPo_gradient_mi.CheckedChanged += (e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_gradient_mi.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_gradient_miChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_gradient_mi.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_gradient_miChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPo_gradient_mi.CheckedChanged += (e, o) => {
                 labelPo_gradient_miError.Visible = nullableBigIntegerTextBoxPo_gradient_mi.Enabled =
                 checkBox_nullableBigIntegerTextBoxPo_gradient_mi.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPo_gradient_mi.Checked) {
@@ -293,9 +296,9 @@ namespace Dasta4 {
                 nullableBigIntegerTextBoxPo_regur_mi.Value = (System.Numerics.BigInteger)Model.po_regur_mi;
             checkBox_nullableBigIntegerTextBoxPo_regur_mi.Checked = nullableBigIntegerTextBoxPo_regur_mi.Enabled =
                 Model.po_regur_mi != null;
-            nullableBigIntegerTextBoxPo_regur_mi.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_regur_miChanged();
-            nullableBigIntegerTextBoxPo_regur_mi.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_regur_miChanged();
-            checkBox_nullableBigIntegerTextBoxPo_regur_mi.CheckedChanged += (e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_regur_mi.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_regur_miChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_regur_mi.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_regur_miChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPo_regur_mi.CheckedChanged += (e, o) => {
                 labelPo_regur_miError.Visible = nullableBigIntegerTextBoxPo_regur_mi.Enabled =
                 checkBox_nullableBigIntegerTextBoxPo_regur_mi.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPo_regur_mi.Checked) {
@@ -313,9 +316,9 @@ namespace Dasta4 {
                 nullableBigIntegerTextBoxPo_fac_pk.Value = (System.Numerics.BigInteger)Model.po_fac_pk;
             checkBox_nullableBigIntegerTextBoxPo_fac_pk.Checked = nullableBigIntegerTextBoxPo_fac_pk.Enabled =
                 Model.po_fac_pk != null;
-            nullableBigIntegerTextBoxPo_fac_pk.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_fac_pkChanged();
-            nullableBigIntegerTextBoxPo_fac_pk.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_fac_pkChanged();
-            checkBox_nullableBigIntegerTextBoxPo_fac_pk.CheckedChanged += (e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_fac_pk.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_fac_pkChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_fac_pk.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_fac_pkChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPo_fac_pk.CheckedChanged += (e, o) => {
                 labelPo_fac_pkError.Visible = nullableBigIntegerTextBoxPo_fac_pk.Enabled =
                 checkBox_nullableBigIntegerTextBoxPo_fac_pk.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPo_fac_pk.Checked) {
@@ -333,9 +336,9 @@ namespace Dasta4 {
                 nullableBigIntegerTextBoxPo_tapse.Value = (System.Numerics.BigInteger)Model.po_tapse;
             checkBox_nullableBigIntegerTextBoxPo_tapse.Checked = nullableBigIntegerTextBoxPo_tapse.Enabled =
                 Model.po_tapse != null;
-            nullableBigIntegerTextBoxPo_tapse.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_tapseChanged();
-            nullableBigIntegerTextBoxPo_tapse.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_tapseChanged();
-            checkBox_nullableBigIntegerTextBoxPo_tapse.CheckedChanged += (e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_tapse.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_tapseChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_tapse.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_tapseChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPo_tapse.CheckedChanged += (e, o) => {
                 labelPo_tapseError.Visible = nullableBigIntegerTextBoxPo_tapse.Enabled =
                 checkBox_nullableBigIntegerTextBoxPo_tapse.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPo_tapse.Checked) {
@@ -353,9 +356,9 @@ namespace Dasta4 {
                 nullableBigIntegerTextBoxPo_diast_pk.Value = (System.Numerics.BigInteger)Model.po_diast_pk;
             checkBox_nullableBigIntegerTextBoxPo_diast_pk.Checked = nullableBigIntegerTextBoxPo_diast_pk.Enabled =
                 Model.po_diast_pk != null;
-            nullableBigIntegerTextBoxPo_diast_pk.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_diast_pkChanged();
-            nullableBigIntegerTextBoxPo_diast_pk.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_diast_pkChanged();
-            checkBox_nullableBigIntegerTextBoxPo_diast_pk.CheckedChanged += (e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_diast_pk.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_diast_pkChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_diast_pk.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_diast_pkChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPo_diast_pk.CheckedChanged += (e, o) => {
                 labelPo_diast_pkError.Visible = nullableBigIntegerTextBoxPo_diast_pk.Enabled =
                 checkBox_nullableBigIntegerTextBoxPo_diast_pk.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPo_diast_pk.Checked) {
@@ -373,9 +376,9 @@ namespace Dasta4 {
                 nullableBigIntegerTextBoxPo_diast_pkplax.Value = (System.Numerics.BigInteger)Model.po_diast_pkplax;
             checkBox_nullableBigIntegerTextBoxPo_diast_pkplax.Checked = nullableBigIntegerTextBoxPo_diast_pkplax.Enabled =
                 Model.po_diast_pkplax != null;
-            nullableBigIntegerTextBoxPo_diast_pkplax.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_diast_pkplaxChanged();
-            nullableBigIntegerTextBoxPo_diast_pkplax.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_diast_pkplaxChanged();
-            checkBox_nullableBigIntegerTextBoxPo_diast_pkplax.CheckedChanged += (e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_diast_pkplax.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_diast_pkplaxChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_diast_pkplax.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_diast_pkplaxChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPo_diast_pkplax.CheckedChanged += (e, o) => {
                 labelPo_diast_pkplaxError.Visible = nullableBigIntegerTextBoxPo_diast_pkplax.Enabled =
                 checkBox_nullableBigIntegerTextBoxPo_diast_pkplax.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPo_diast_pkplax.Checked) {
@@ -393,9 +396,9 @@ namespace Dasta4 {
                 nullableBigIntegerTextBoxPo_syst_pa.Value = (System.Numerics.BigInteger)Model.po_syst_pa;
             checkBox_nullableBigIntegerTextBoxPo_syst_pa.Checked = nullableBigIntegerTextBoxPo_syst_pa.Enabled =
                 Model.po_syst_pa != null;
-            nullableBigIntegerTextBoxPo_syst_pa.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_syst_paChanged();
-            nullableBigIntegerTextBoxPo_syst_pa.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_syst_paChanged();
-            checkBox_nullableBigIntegerTextBoxPo_syst_pa.CheckedChanged += (e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_syst_pa.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_syst_paChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_syst_pa.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_syst_paChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPo_syst_pa.CheckedChanged += (e, o) => {
                 labelPo_syst_paError.Visible = nullableBigIntegerTextBoxPo_syst_pa.Enabled =
                 checkBox_nullableBigIntegerTextBoxPo_syst_pa.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPo_syst_pa.Checked) {
@@ -413,9 +416,9 @@ namespace Dasta4 {
                 nullableBigIntegerTextBoxPo_perikard_vypotek.Value = (System.Numerics.BigInteger)Model.po_perikard_vypotek;
             checkBox_nullableBigIntegerTextBoxPo_perikard_vypotek.Checked = nullableBigIntegerTextBoxPo_perikard_vypotek.Enabled =
                 Model.po_perikard_vypotek != null;
-            nullableBigIntegerTextBoxPo_perikard_vypotek.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_perikard_vypotekChanged();
-            nullableBigIntegerTextBoxPo_perikard_vypotek.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_perikard_vypotekChanged();
-            checkBox_nullableBigIntegerTextBoxPo_perikard_vypotek.CheckedChanged += (e, o) => {
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_perikard_vypotek.TextChanged += (o, e) => NullableBigIntegerTextBoxPo_perikard_vypotekChanged();
+            if (!handlersAttached) nullableBigIntegerTextBoxPo_perikard_vypotek.KeyUp += (o, e) => NullableBigIntegerTextBoxPo_perikard_vypotekChanged();
+            if (!handlersAttached) checkBox_nullableBigIntegerTextBoxPo_perikard_vypotek.CheckedChanged += (e, o) => {
                 labelPo_perikard_vypotekError.Visible = nullableBigIntegerTextBoxPo_perikard_vypotek.Enabled =
                 checkBox_nullableBigIntegerTextBoxPo_perikard_vypotek.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPo_perikard_vypotek.Checked) {
@@ -431,6 +434,7 @@ namespace Dasta4 {
             // The model's PropertyChanged event is subscribed last, after every control has been
             // filled. The loading above therefore does not echo back through
             // Model_PropertyChanged.
+            handlersAttached = true;
             model.PropertyChanged += Model_PropertyChanged;
             // Layout runs after binding, because the date picker's visibility has just changed and
             // the rows below it may need to move.
