@@ -24,6 +24,7 @@ namespace Dasta4
     /// controls. BindExact does that.
     /// </summary>
     typ_kuVetaType m_model;
+    bool m_druh_ku_RefResolverHooked;
     public typ_kuVetaType Model { get { return m_model; } set { m_model = value; } }
     public override IValidatable Validatable { get { return Model; } }
     ValidationProfile m_Profile;
@@ -135,7 +136,9 @@ namespace Dasta4
 
       Model = model;
 
+      if (!m_druh_ku_RefResolverHooked)
       {
+        m_druh_ku_RefResolverHooked = true;
         // The "Zobrazit" link opens a modal editor for the resolved record behind the current
         // kind. The nested control shares this panel's Profile and Ctx. Without a resolved record
         // the click does nothing.
