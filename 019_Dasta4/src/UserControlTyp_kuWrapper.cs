@@ -23,6 +23,8 @@ namespace Dasta4
 
 		ValidationProfile @_Profile;
 
+		bool @_RefResolverClickAttached;
+
 		public override ValidationProfile Profile { get { return @_Profile; } set { @_Profile = value; } }		
 
 		public UserControlTyp_kuWrapper()
@@ -44,8 +46,8 @@ namespace Dasta4
 
 			this.Model = model;
 
-			        // This handler is added on every bind to a different model, so rebinding
-			        // stacks handlers and one click opens several dialogs.
+			        // This handler is added only on the first bind and reads the current Model when clicked.
+			        if (!@_RefResolverClickAttached)
 			        linkLabelTyp_ku_RefResolver.Click += (o, e) => {
 				// Nothing opens when the code has no resolved entry.
 				if (Model.typ_ku_RefResolver == null) return;
@@ -53,6 +55,7 @@ namespace Dasta4
 				ctl.BindExact(Model.typ_ku_RefResolver);
 				new FormDialog(ctl){ Text = "výčet typů klinických událostí" }.ShowDialog();
 			};
+			@_RefResolverClickAttached = true;
 
 			SetValidationResult(Model.ValidateTyp_ku, labelTyp_kuError);
 
