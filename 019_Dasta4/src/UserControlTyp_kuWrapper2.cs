@@ -44,13 +44,9 @@ namespace Dasta4
 
 			this.Model = model;
 
-			        // Added on each bind to a new model, so handlers accumulate across rebinds.
-			        linkLabelTyp_ku_RefResolver.Click += (o, e) => {
-				if (Model.typ_ku_RefResolver == null) return;
-				var ctl = new UserControlTyp_kuVetaType { Profile = this.Profile, Ctx = this.Ctx };
-				ctl.BindExact(Model.typ_ku_RefResolver);
-				new FormDialog(ctl){ Text = "výčet typů klinických událostí" }.ShowDialog();
-			};
+			        // Detached first so a single handler stays attached across rebinds.
+			        linkLabelTyp_ku_RefResolver.Click -= LinkLabelTyp_ku_RefResolver_Click;
+			        linkLabelTyp_ku_RefResolver.Click += LinkLabelTyp_ku_RefResolver_Click;
 
 			SetValidationResult(Model.ValidateTyp_ku, labelTyp_kuError);
 
@@ -70,6 +66,14 @@ comboBoxTypedTyp_ku.SelectedValueChanged += (o, e) => ComboBoxTypedTyp_kuChanged
 		}
 
 		
+		private void LinkLabelTyp_ku_RefResolver_Click(object o, EventArgs e)
+		{
+				if (Model.typ_ku_RefResolver == null) return;
+				var ctl = new UserControlTyp_kuVetaType { Profile = this.Profile, Ctx = this.Ctx };
+				ctl.BindExact(Model.typ_ku_RefResolver);
+				new FormDialog(ctl){ Text = "výčet typů klinických událostí" }.ShowDialog();
+		}
+
 		public void ComboBoxTypedTyp_kuChanged()
 		{
 			// Empty selection becomes null in the model.
