@@ -52,9 +52,9 @@ namespace Dasta4
 				// arrives.
 				this.SetValidationResult(Model.ValidateKod, labelKodError);
 
-				// With no code on the record the box keeps whatever it already shows. The tick box
-				// below is cleared and the box disabled, so that text is not copied to the record.
-				if (Model.kod.HasValue) this.nullableBigIntegerTextBoxKod.Value = Model.kod.Value;
+				// With no code on the record the box is emptied. The tick box below is cleared and
+				// the box disabled.
+				this.nullableBigIntegerTextBoxKod.Value = Model.kod;
 				this.nullableBigIntegerTextBoxKod.Enabled = this.checkBox_nullableBigIntegerTextBoxKod.Checked = Model.kod.HasValue;
 
 				this.nullableBigIntegerTextBoxKod.TextChanged += (o, e) => this.NullableBigIntegerTextBoxKodChanged();
@@ -101,7 +101,7 @@ namespace Dasta4
 			// never reach the box.
 			if (e.PropertyName == "kod")
 			{
-				// A null here empties the box, unlike the bind step, which leaves it as it is.
+				// A null here empties the box, as the bind step does.
 				this.nullableBigIntegerTextBoxKod.Value = Model.kod;
 				this.SetValidationResult(Model.ValidateKod, labelKodError);
 			}
@@ -210,8 +210,8 @@ namespace Dasta4
 
 				this.SetValidationResult(Model.ValidateKod, labelKodError);
 
-				// With no code the box keeps its old text, but it is disabled and unticked below.
-				if (Model.kod.HasValue) this.nullableBigIntegerTextBoxKod.Value = Model.kod.Value;
+				// With no code the box is emptied, and it is disabled and unticked below.
+				this.nullableBigIntegerTextBoxKod.Value = Model.kod;
 				this.nullableBigIntegerTextBoxKod.Enabled = this.checkBox_nullableBigIntegerTextBoxKod.Checked = Model.kod.HasValue;
 
 				this.nullableBigIntegerTextBoxKod.TextChanged += (o, e) => this.NullableBigIntegerTextBoxKodChanged();
