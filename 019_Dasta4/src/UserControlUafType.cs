@@ -55,6 +55,8 @@ namespace Dasta4
     public System.Windows.Forms.Label labelInfo_textError;
 
     urn_cz__mzcr_ns_dasta_ds4_ds_ip.uafType model;
+    bool handlersAttached;
+    System.ComponentModel.PropertyChangedEventHandler modelPropertyChanged;
     public urn_cz__mzcr_ns_dasta_ds4_ds_ip.uafType Model { get => model; set => model = value; }
 
     public override obvaRel.Xsd.IValidatable Validatable { get { return Model; } }
@@ -76,14 +78,18 @@ namespace Dasta4
     {
       // Binding the same model again returns here before any handler is attached, so repeated
       // calls never stack duplicate Click, TextChanged or PropertyChanged handlers. Binding a
-      // different model attaches a second full set, and the handlers read Model, the current one.
+      // different model attaches the control handlers only once, and they read Model, the current
+      // one; the PropertyChanged handler moves from the old model to the new one.
       if (Model == model)
         return;
+      if (Model != null && modelPropertyChanged != null)
+        ((System.ComponentModel.INotifyPropertyChanged) Model).PropertyChanged -= modelPropertyChanged;
       Model = model;
       // The Zobrazit links open a modal dialog on the referenced record and do nothing while the
       // reference is null. Each dialog control receives this control's Profile and Ctx so it
       // validates under the same rules.
-      linkLabelAlerg_lek_klic_RefResolver.Click += (o, e) =>
+      if (!handlersAttached)
+        linkLabelAlerg_lek_klic_RefResolver.Click += (o, e) =>
       {
         if (Model.alerg_lek_klic_RefResolver == null)
           return;
@@ -98,7 +104,8 @@ namespace Dasta4
         _ = formDialog.ShowDialog();
       }
       ;
-      linkLabelAlerg_nelek_klic_RefResolver.Click += (o, e) =>
+      if (!handlersAttached)
+        linkLabelAlerg_nelek_klic_RefResolver.Click += (o, e) =>
       {
         if (Model.alerg_nelek_klic_RefResolver == null)
           return;
@@ -113,7 +120,8 @@ namespace Dasta4
         _ = formDialog.ShowDialog();
       }
       ;
-      linkLabelExUafAny.Click += (o, e) =>
+      if (!handlersAttached)
+        linkLabelExUafAny.Click += (o, e) =>
       {
         if (Model.uafAny == null)
           return;
@@ -128,7 +136,8 @@ namespace Dasta4
         _ = formDialog.ShowDialog();
       }
       ;
-      linkLabelAr_klic_RefResolver.Click += (o, e) =>
+      if (!handlersAttached)
+        linkLabelAr_klic_RefResolver.Click += (o, e) =>
       {
         if (Model.ar_klic_RefResolver == null)
           return;
@@ -143,7 +152,8 @@ namespace Dasta4
         _ = formDialog.ShowDialog();
       }
       ;
-      linkLabelSzp_klic_RefResolver.Click += (o, e) =>
+      if (!handlersAttached)
+        linkLabelSzp_klic_RefResolver.Click += (o, e) =>
       {
         if (Model.szp_klic_RefResolver == null)
           return;
@@ -168,9 +178,12 @@ namespace Dasta4
       // This first pass sets the check box before the CheckedChanged handler below is attached, so
       // it cannot write back into the model while the form is still being loaded.
       checkBox_comboBoxTypedAlerg_lek_klic.Checked = comboBoxTypedAlerg_lek_klic.Visible = Model.alerg_lek_klic != null;
-      comboBoxTypedAlerg_lek_klic.TextChanged += (o, e) => ComboBoxTypedAlerg_lek_klicChanged();
-      comboBoxTypedAlerg_lek_klic.SelectedValueChanged += (o, e) => ComboBoxTypedAlerg_lek_klicChanged();
-      checkBox_comboBoxTypedAlerg_lek_klic.CheckedChanged += (e, o) =>
+      if (!handlersAttached)
+        comboBoxTypedAlerg_lek_klic.TextChanged += (o, e) => ComboBoxTypedAlerg_lek_klicChanged();
+      if (!handlersAttached)
+        comboBoxTypedAlerg_lek_klic.SelectedValueChanged += (o, e) => ComboBoxTypedAlerg_lek_klicChanged();
+      if (!handlersAttached)
+        checkBox_comboBoxTypedAlerg_lek_klic.CheckedChanged += (e, o) =>
       {
         // The error label is hidden together with the field, so a cleared optional field shows no
         // stale message. Checking the box copies the combo's current value straight into the
@@ -197,9 +210,12 @@ namespace Dasta4
       }  ).ToArray();
       Util.ControlUtil.SetValue(comboBoxTypedAlerg_nelek_klic, Model.alerg_nelek_klic);
       checkBox_comboBoxTypedAlerg_nelek_klic.Checked = comboBoxTypedAlerg_nelek_klic.Visible = Model.alerg_nelek_klic != null;
-      comboBoxTypedAlerg_nelek_klic.TextChanged += (o, e) => ComboBoxTypedAlerg_nelek_klicChanged();
-      comboBoxTypedAlerg_nelek_klic.SelectedValueChanged += (o, e) => ComboBoxTypedAlerg_nelek_klicChanged();
-      checkBox_comboBoxTypedAlerg_nelek_klic.CheckedChanged += (e, o) =>
+      if (!handlersAttached)
+        comboBoxTypedAlerg_nelek_klic.TextChanged += (o, e) => ComboBoxTypedAlerg_nelek_klicChanged();
+      if (!handlersAttached)
+        comboBoxTypedAlerg_nelek_klic.SelectedValueChanged += (o, e) => ComboBoxTypedAlerg_nelek_klicChanged();
+      if (!handlersAttached)
+        checkBox_comboBoxTypedAlerg_nelek_klic.CheckedChanged += (e, o) =>
       {
         labelAlerg_nelek_klicError.Visible = comboBoxTypedAlerg_nelek_klic.Visible = checkBox_comboBoxTypedAlerg_nelek_klic.Checked;
         if (checkBox_comboBoxTypedAlerg_nelek_klic.Checked)
@@ -216,9 +232,12 @@ namespace Dasta4
       SetValidationResult(Model.ValidateAlerg_text, labelAlerg_textError);
       textBoxAlerg_text.Text = Model.alerg_text;
       checkBox_textBoxAlerg_text.Checked = textBoxAlerg_text.Enabled = Model.alerg_text != null;
-      textBoxAlerg_text.TextChanged += (o, e) => TextBoxAlerg_textChanged();
-      textBoxAlerg_text.KeyUp += (o, e) => TextBoxAlerg_textChanged();
-      checkBox_textBoxAlerg_text.CheckedChanged += (e, o) =>
+      if (!handlersAttached)
+        textBoxAlerg_text.TextChanged += (o, e) => TextBoxAlerg_textChanged();
+      if (!handlersAttached)
+        textBoxAlerg_text.KeyUp += (o, e) => TextBoxAlerg_textChanged();
+      if (!handlersAttached)
+        checkBox_textBoxAlerg_text.CheckedChanged += (e, o) =>
       {
         labelAlerg_textError.Visible = textBoxAlerg_text.Enabled = checkBox_textBoxAlerg_text.Checked;
         if (checkBox_textBoxAlerg_text.Checked)
@@ -237,7 +256,8 @@ namespace Dasta4
       if (Model.uafAny != null)
         linkLabelExUafAny.BindExact(Model.uafAny);
       checkBox_linkLabelExUafAny.Checked = linkLabelExUafAny.Visible = Model.uafAny != null;
-      checkBox_linkLabelExUafAny.CheckedChanged += (o, e) =>
+      if (!handlersAttached)
+        checkBox_linkLabelExUafAny.CheckedChanged += (o, e) =>
       {
         linkLabelExUafAny.Visible = checkBox_linkLabelExUafAny.Checked;
         if (checkBox_linkLabelExUafAny.Checked)
@@ -261,20 +281,27 @@ namespace Dasta4
       // The agent type and reaction type have no check box; they are cleared through the first
       // entry of their fixed lists, whose Value is null.
       comboBoxTypedTyp_agens.Value = Model.typ_agens;
-      comboBoxTypedTyp_agens.TextChanged += (o, e) => ComboBoxTypedTyp_agensChanged();
-      comboBoxTypedTyp_agens.SelectedValueChanged += (o, e) => ComboBoxTypedTyp_agensChanged();
+      if (!handlersAttached)
+        comboBoxTypedTyp_agens.TextChanged += (o, e) => ComboBoxTypedTyp_agensChanged();
+      if (!handlersAttached)
+        comboBoxTypedTyp_agens.SelectedValueChanged += (o, e) => ComboBoxTypedTyp_agensChanged();
       // typ_reakce
       SetValidationResult(Model.ValidateTyp_reakce, labelTyp_reakceError);
       comboBoxTypedTyp_reakce.Value = Model.typ_reakce;
-      comboBoxTypedTyp_reakce.TextChanged += (o, e) => ComboBoxTypedTyp_reakceChanged();
-      comboBoxTypedTyp_reakce.SelectedValueChanged += (o, e) => ComboBoxTypedTyp_reakceChanged();
+      if (!handlersAttached)
+        comboBoxTypedTyp_reakce.TextChanged += (o, e) => ComboBoxTypedTyp_reakceChanged();
+      if (!handlersAttached)
+        comboBoxTypedTyp_reakce.SelectedValueChanged += (o, e) => ComboBoxTypedTyp_reakceChanged();
       // alerg_info
       SetValidationResult(Model.ValidateAlerg_info, labelAlerg_infoError);
       textBoxAlerg_info.Text = Model.alerg_info;
       checkBox_textBoxAlerg_info.Checked = textBoxAlerg_info.Enabled = Model.alerg_info != null;
-      textBoxAlerg_info.TextChanged += (o, e) => TextBoxAlerg_infoChanged();
-      textBoxAlerg_info.KeyUp += (o, e) => TextBoxAlerg_infoChanged();
-      checkBox_textBoxAlerg_info.CheckedChanged += (e, o) =>
+      if (!handlersAttached)
+        textBoxAlerg_info.TextChanged += (o, e) => TextBoxAlerg_infoChanged();
+      if (!handlersAttached)
+        textBoxAlerg_info.KeyUp += (o, e) => TextBoxAlerg_infoChanged();
+      if (!handlersAttached)
+        checkBox_textBoxAlerg_info.CheckedChanged += (e, o) =>
       {
         labelAlerg_infoError.Visible = textBoxAlerg_info.Enabled = checkBox_textBoxAlerg_info.Checked;
         if (checkBox_textBoxAlerg_info.Checked)
@@ -295,9 +322,12 @@ namespace Dasta4
       }  ).ToArray();
       Util.ControlUtil.SetValue(comboBoxTypedAr_klic, Model.ar_klic);
       checkBox_comboBoxTypedAr_klic.Checked = comboBoxTypedAr_klic.Visible = Model.ar_klic != null;
-      comboBoxTypedAr_klic.TextChanged += (o, e) => ComboBoxTypedAr_klicChanged();
-      comboBoxTypedAr_klic.SelectedValueChanged += (o, e) => ComboBoxTypedAr_klicChanged();
-      checkBox_comboBoxTypedAr_klic.CheckedChanged += (e, o) =>
+      if (!handlersAttached)
+        comboBoxTypedAr_klic.TextChanged += (o, e) => ComboBoxTypedAr_klicChanged();
+      if (!handlersAttached)
+        comboBoxTypedAr_klic.SelectedValueChanged += (o, e) => ComboBoxTypedAr_klicChanged();
+      if (!handlersAttached)
+        checkBox_comboBoxTypedAr_klic.CheckedChanged += (e, o) =>
       {
         labelAr_klicError.Visible = comboBoxTypedAr_klic.Visible = checkBox_comboBoxTypedAr_klic.Checked;
         if (checkBox_comboBoxTypedAr_klic.Checked)
@@ -314,9 +344,12 @@ namespace Dasta4
       SetValidationResult(Model.ValidateAr_text, labelAr_textError);
       textBoxAr_text.Text = Model.ar_text;
       checkBox_textBoxAr_text.Checked = textBoxAr_text.Enabled = Model.ar_text != null;
-      textBoxAr_text.TextChanged += (o, e) => TextBoxAr_textChanged();
-      textBoxAr_text.KeyUp += (o, e) => TextBoxAr_textChanged();
-      checkBox_textBoxAr_text.CheckedChanged += (e, o) =>
+      if (!handlersAttached)
+        textBoxAr_text.TextChanged += (o, e) => TextBoxAr_textChanged();
+      if (!handlersAttached)
+        textBoxAr_text.KeyUp += (o, e) => TextBoxAr_textChanged();
+      if (!handlersAttached)
+        checkBox_textBoxAr_text.CheckedChanged += (e, o) =>
       {
         labelAr_textError.Visible = textBoxAr_text.Enabled = checkBox_textBoxAr_text.Checked;
         if (checkBox_textBoxAr_text.Checked)
@@ -337,9 +370,12 @@ namespace Dasta4
       }  ).ToArray();
       Util.ControlUtil.SetValue(comboBoxTypedSzp_klic, Model.szp_klic);
       checkBox_comboBoxTypedSzp_klic.Checked = comboBoxTypedSzp_klic.Visible = Model.szp_klic != null;
-      comboBoxTypedSzp_klic.TextChanged += (o, e) => ComboBoxTypedSzp_klicChanged();
-      comboBoxTypedSzp_klic.SelectedValueChanged += (o, e) => ComboBoxTypedSzp_klicChanged();
-      checkBox_comboBoxTypedSzp_klic.CheckedChanged += (e, o) =>
+      if (!handlersAttached)
+        comboBoxTypedSzp_klic.TextChanged += (o, e) => ComboBoxTypedSzp_klicChanged();
+      if (!handlersAttached)
+        comboBoxTypedSzp_klic.SelectedValueChanged += (o, e) => ComboBoxTypedSzp_klicChanged();
+      if (!handlersAttached)
+        checkBox_comboBoxTypedSzp_klic.CheckedChanged += (e, o) =>
       {
         labelSzp_klicError.Visible = comboBoxTypedSzp_klic.Visible = checkBox_comboBoxTypedSzp_klic.Checked;
         if (checkBox_comboBoxTypedSzp_klic.Checked)
@@ -356,9 +392,12 @@ namespace Dasta4
       SetValidationResult(Model.ValidateSzp_text, labelSzp_textError);
       textBoxSzp_text.Text = Model.szp_text;
       checkBox_textBoxSzp_text.Checked = textBoxSzp_text.Enabled = Model.szp_text != null;
-      textBoxSzp_text.TextChanged += (o, e) => TextBoxSzp_textChanged();
-      textBoxSzp_text.KeyUp += (o, e) => TextBoxSzp_textChanged();
-      checkBox_textBoxSzp_text.CheckedChanged += (e, o) =>
+      if (!handlersAttached)
+        textBoxSzp_text.TextChanged += (o, e) => TextBoxSzp_textChanged();
+      if (!handlersAttached)
+        textBoxSzp_text.KeyUp += (o, e) => TextBoxSzp_textChanged();
+      if (!handlersAttached)
+        checkBox_textBoxSzp_text.CheckedChanged += (e, o) =>
       {
         labelSzp_textError.Visible = textBoxSzp_text.Enabled = checkBox_textBoxSzp_text.Checked;
         if (checkBox_textBoxSzp_text.Checked)
@@ -375,9 +414,12 @@ namespace Dasta4
       SetValidationResult(Model.ValidateInfo_text, labelInfo_textError);
       textBoxInfo_text.Text = Model.info_text;
       checkBox_textBoxInfo_text.Checked = textBoxInfo_text.Enabled = Model.info_text != null;
-      textBoxInfo_text.TextChanged += (o, e) => TextBoxInfo_textChanged();
-      textBoxInfo_text.KeyUp += (o, e) => TextBoxInfo_textChanged();
-      checkBox_textBoxInfo_text.CheckedChanged += (e, o) =>
+      if (!handlersAttached)
+        textBoxInfo_text.TextChanged += (o, e) => TextBoxInfo_textChanged();
+      if (!handlersAttached)
+        textBoxInfo_text.KeyUp += (o, e) => TextBoxInfo_textChanged();
+      if (!handlersAttached)
+        checkBox_textBoxInfo_text.CheckedChanged += (e, o) =>
       {
         labelInfo_textError.Visible = textBoxInfo_text.Enabled = checkBox_textBoxInfo_text.Checked;
         if (checkBox_textBoxInfo_text.Checked)
@@ -390,7 +432,7 @@ namespace Dasta4
       }
       ;
       textBoxInfo_text.Enabled = checkBox_textBoxInfo_text.Checked = Model.info_text != null;
-      ((System.ComponentModel.INotifyPropertyChanged) model).PropertyChanged += (o, e) =>
+      modelPropertyChanged = (o, e) =>
       {
         switch (e.PropertyName)
         {
@@ -486,6 +528,8 @@ namespace Dasta4
         }
       }
       ;
+      ((System.ComponentModel.INotifyPropertyChanged) model).PropertyChanged += modelPropertyChanged;
+      handlersAttached = true;
       // Layout runs after all visibility flags are set, because hidden rows affect how the
       // vertical flow places the remaining ones.
       VerticalFlowLayout.DoLayout(this);
