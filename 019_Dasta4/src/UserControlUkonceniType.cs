@@ -19,6 +19,7 @@ namespace Dasta4
 
         private ukonceniType model;
 		private ValidationProfile profile;
+		private bool handlersAttached;
 
         public IContainer components;
         public CheckBox checkBox_textBoxStav;
@@ -80,17 +81,19 @@ namespace Dasta4
 
 		public void BindExact(ukonceniType model)
         {
-            // Binding the same model twice is a no-op, so handlers are only attached when the
-            // model changes. Binding a different model adds a second set of handlers without
-            // removing the first, and the old handlers keep writing through Model, which now
-            // points to the new object.
+            // Binding the same model twice is a no-op. The control handlers are attached on the
+            // first bind only; they write through Model, so after a rebind they act on the new
+            // object.
             if (Model == model)
                 return;
 
+            if (Model != null)
+                Model.PropertyChanged -= model_PropertyChanged;
             Model = model;
 
             // The dialog edits the dateTime object held by the model, so changes made in it go
             // straight into Model.datum_prop_jip. Nothing opens while the field is switched off.
+            if (!handlersAttached)
             linkLabelExDatum_prop_jip.Click += (o, e) =>
             {
                 if (Model.datum_prop_jip == null)
@@ -102,6 +105,7 @@ namespace Dasta4
                 dlg.ShowDialog();
             };
 
+            if (!handlersAttached)
             linkLabelExDatum_prop.Click += (o, e) =>
             {
                 if (Model.datum_prop == null)
@@ -123,9 +127,12 @@ namespace Dasta4
             // TextChanged and KeyUp both go to the same update. Every keystroke therefore writes
             // and validates twice, which is harmless because the update only copies the current
             // text.
+            if (!handlersAttached)
             textBoxStav.TextChanged += (o, e) => TextBoxStavChanged();
+            if (!handlersAttached)
             textBoxStav.KeyUp += (o, e) => TextBoxStavChanged();
 	        // The parameter names are swapped (e is the sender, o the args). Neither is used.
+	        if (!handlersAttached)
 	        checkBox_textBoxStav.CheckedChanged += (e, o) =>
 	        {
 				// The error label is shown only while the field is on, so a field that is switched
@@ -153,6 +160,7 @@ namespace Dasta4
 			// The link is hidden, not disabled, while the date is absent, because clicking it with
 			// a null date would open nothing.
 			linkLabelExDatum_prop_jip.Visible = checkBox_linkLabelExDatum_prop_jip.Checked = Model.datum_prop_jip != null;
+	        if (!handlersAttached)
 	        checkBox_linkLabelExDatum_prop_jip.CheckedChanged += (o, e) =>
 	        {
 		        if (checkBox_linkLabelExDatum_prop_jip.Checked)
@@ -181,6 +189,7 @@ namespace Dasta4
 				linkLabelExDatum_prop.BindExact( Model.datum_prop);
 			}
 			linkLabelExDatum_prop.Visible = checkBox_linkLabelExDatum_prop.Checked = Model.datum_prop != null;
+	        if (!handlersAttached)
 	        checkBox_linkLabelExDatum_prop.CheckedChanged += (o, e) =>
 	        {
 		        if (checkBox_linkLabelExDatum_prop.Checked)
@@ -203,8 +212,11 @@ namespace Dasta4
 			// counts as empty when the checkbox is off.
 			if (Model.prop_kam.HasValue) nullableBigIntegerTextBoxProp_kam.Value = Model.prop_kam.Value;
 			nullableBigIntegerTextBoxProp_kam.Enabled = checkBox_nullableBigIntegerTextBoxProp_kam.Checked = Model.prop_kam.HasValue;
+            if (!handlersAttached)
             nullableBigIntegerTextBoxProp_kam.TextChanged += (o, e) => NullableBigIntegerTextBoxProp_kamChanged();
+            if (!handlersAttached)
             nullableBigIntegerTextBoxProp_kam.KeyUp += (o, e) => NullableBigIntegerTextBoxProp_kamChanged();
+	        if (!handlersAttached)
 	        checkBox_nullableBigIntegerTextBoxProp_kam.CheckedChanged += (e, o) =>
 	        {
 				labelProp_kamError.Visible = nullableBigIntegerTextBoxProp_kam.Enabled = checkBox_nullableBigIntegerTextBoxProp_kam.Checked;
@@ -226,7 +238,9 @@ namespace Dasta4
 			// above.
 			if (Model.datum_exitu.HasValue) nullableDatePickerDatum_exitu.Value = Model.datum_exitu.Value;
 			nullableDatePickerDatum_exitu.Visible = checkBox_nullableDatePickerDatum_exitu.Checked = Model.datum_exitu.HasValue;
+            if (!handlersAttached)
             nullableDatePickerDatum_exitu.ValueChanged += (o, e) => NullableDatePickerDatum_exituChanged();
+	        if (!handlersAttached)
 	        checkBox_nullableDatePickerDatum_exitu.CheckedChanged += (e, o) =>
 	        {
 				labelDatum_exituError.Visible = nullableDatePickerDatum_exitu.Visible = checkBox_nullableDatePickerDatum_exitu.Checked;
@@ -246,8 +260,11 @@ namespace Dasta4
 			SetValidationResult( Model.ValidatePrim_pricina, labelPrim_pricinaError );
 			if (Model.prim_pricina.HasValue) nullableBigIntegerTextBoxPrim_pricina.Value = Model.prim_pricina.Value;
 			nullableBigIntegerTextBoxPrim_pricina.Enabled = checkBox_nullableBigIntegerTextBoxPrim_pricina.Checked = Model.prim_pricina.HasValue;
+            if (!handlersAttached)
             nullableBigIntegerTextBoxPrim_pricina.TextChanged += (o, e) => NullableBigIntegerTextBoxPrim_pricinaChanged();
+            if (!handlersAttached)
             nullableBigIntegerTextBoxPrim_pricina.KeyUp += (o, e) => NullableBigIntegerTextBoxPrim_pricinaChanged();
+	        if (!handlersAttached)
 	        checkBox_nullableBigIntegerTextBoxPrim_pricina.CheckedChanged += (e, o) =>
 	        {
 				labelPrim_pricinaError.Visible = nullableBigIntegerTextBoxPrim_pricina.Enabled = checkBox_nullableBigIntegerTextBoxPrim_pricina.Checked;
@@ -265,8 +282,11 @@ namespace Dasta4
 			SetValidationResult( Model.ValidateDuvod_exitu, labelDuvod_exituError );
 			if (Model.duvod_exitu.HasValue) nullableBigIntegerTextBoxDuvod_exitu.Value = Model.duvod_exitu.Value;
 			nullableBigIntegerTextBoxDuvod_exitu.Enabled = checkBox_nullableBigIntegerTextBoxDuvod_exitu.Checked = Model.duvod_exitu.HasValue;
+            if (!handlersAttached)
             nullableBigIntegerTextBoxDuvod_exitu.TextChanged += (o, e) => NullableBigIntegerTextBoxDuvod_exituChanged();
+            if (!handlersAttached)
             nullableBigIntegerTextBoxDuvod_exitu.KeyUp += (o, e) => NullableBigIntegerTextBoxDuvod_exituChanged();
+	        if (!handlersAttached)
 	        checkBox_nullableBigIntegerTextBoxDuvod_exitu.CheckedChanged += (e, o) =>
 	        {
 				labelDuvod_exituError.Visible = nullableBigIntegerTextBoxDuvod_exitu.Enabled = checkBox_nullableBigIntegerTextBoxDuvod_exitu.Checked;
@@ -281,9 +301,10 @@ namespace Dasta4
 	        };
 			nullableBigIntegerTextBoxDuvod_exitu.Enabled = checkBox_nullableBigIntegerTextBoxDuvod_exitu.Checked = Model.duvod_exitu.HasValue;
 
-            // The model's PropertyChanged subscription is never removed, so this control keeps
-            // receiving events for every model it has been bound to.
+            // The previous model's PropertyChanged subscription is removed above, so this control
+            // only receives events for the model it is bound to.
             model.PropertyChanged += model_PropertyChanged;
+            handlersAttached = true;
 
 	        // The layout runs after all visibility flags are set, so hidden rows are laid out with
 	        // their final visibility.
