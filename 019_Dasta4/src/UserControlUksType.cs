@@ -87,6 +87,8 @@ namespace Dasta4
 
         ValidationProfile profile;
 
+        bool handlersAttached;
+
         public override ValidationProfile Profile
         {
             get { return profile; }
@@ -106,7 +108,7 @@ namespace Dasta4
         
         /// <summary>
         /// Rebinding the same instance returns at once, so its handlers are not attached a second
-        /// time. A different instance attaches a new set of handlers.
+        /// time. A different instance reuses the control handlers attached by the first bind.
         /// </summary>
         public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.uksType model)
         {
@@ -116,7 +118,7 @@ namespace Dasta4
 
             // The dialog edits Model.autor in place, so changes made there are already in the
             // model when it closes. With no autor, the click does nothing.
-            linkLabelExAutor.Click += (o,e) => {
+            if (!handlersAttached) linkLabelExAutor.Click += (o,e) => {
                 if (Model.autor==null)
                     return;
                 var userControl = new UserControlAutorType() { Profile = Profile, Ctx = Ctx };
@@ -125,7 +127,7 @@ namespace Dasta4
                 dg.ShowDialog();
             };
 
-            linkLabelExIid.Click += (o,e) => {
+            if (!handlersAttached) linkLabelExIid.Click += (o,e) => {
                 if (Model.iid==null)
                     return;
                 var userControl = new UserControlIidType() { Profile = Profile, Ctx = Ctx };
@@ -134,7 +136,7 @@ namespace Dasta4
                 dg.ShowDialog();
             };
 
-            linkLabelExUksAny.Click += (o,e) => {
+            if (!handlersAttached) linkLabelExUksAny.Click += (o,e) => {
                 if (Model.uksAny==null)
                     return;
                 var userControl = new UserControlAnyType() { Profile = Profile, Ctx = Ctx };
@@ -151,7 +153,7 @@ namespace Dasta4
                 userControl_choice_0.BindExact(Model._choice_0);
             }
             groupBox_choice_0.Visible = checkBox_userControl_choice_0.Checked = Model._choice_0 != null;
-            checkBox_userControl_choice_0.CheckedChanged += (o,e) =>
+            if (!handlersAttached) checkBox_userControl_choice_0.CheckedChanged += (o,e) =>
             {
                 if (checkBox_userControl_choice_0.Checked)
                 {
@@ -182,7 +184,7 @@ namespace Dasta4
                 linkLabelExAutor.BindExact(Model.autor);
             }
             linkLabelExAutor.Visible = checkBox_linkLabelExAutor.Checked = Model.autor != null;
-            checkBox_linkLabelExAutor.CheckedChanged += (o,e) =>
+            if (!handlersAttached) checkBox_linkLabelExAutor.CheckedChanged += (o,e) =>
             {
                 if (checkBox_linkLabelExAutor.Checked)
                 {
@@ -198,15 +200,15 @@ namespace Dasta4
                 }
             };
 
-            // Only the picker is bound here. Its checkbox keeps its designer state until the model
-            // changes.
+            // The checkbox is set after its handler is attached, so ticking it creates, shows and
+            // binds the picker.
             if (Model.dat_du != null) 
             {
                 if (dateTimePickerWithPrecisionDat_du == null) Init_dateTimePickerWithPrecisionDat_du();
                 dateTimePickerWithPrecisionDat_du.BindExact(Model.dat_du);
                 checkBox_dateTimePickerWithPrecisionDat_du.Checked = true;
             }
-            checkBox_dateTimePickerWithPrecisionDat_du.CheckedChanged += (o,e) =>
+            if (!handlersAttached) checkBox_dateTimePickerWithPrecisionDat_du.CheckedChanged += (o,e) =>
             {
                 if (checkBox_dateTimePickerWithPrecisionDat_du.Checked)
                 {
@@ -225,6 +227,7 @@ namespace Dasta4
                     dateTimePickerWithPrecisionDat_du.Visible = false;
                 }
             };
+            checkBox_dateTimePickerWithPrecisionDat_du.Checked = Model.dat_du != null;
 
             if (Model.dat_ak != null) 
             {
@@ -232,7 +235,7 @@ namespace Dasta4
                 dateTimePickerWithPrecisionDat_ak.BindExact(Model.dat_ak);
                 checkBox_dateTimePickerWithPrecisionDat_ak.Checked = true;
             }
-            checkBox_dateTimePickerWithPrecisionDat_ak.CheckedChanged += (o,e) =>
+            if (!handlersAttached) checkBox_dateTimePickerWithPrecisionDat_ak.CheckedChanged += (o,e) =>
             {
                 if (checkBox_dateTimePickerWithPrecisionDat_ak.Checked)
                 {
@@ -251,13 +254,14 @@ namespace Dasta4
                     dateTimePickerWithPrecisionDat_ak.Visible = false;
                 }
             };
+            checkBox_dateTimePickerWithPrecisionDat_ak.Checked = Model.dat_ak != null;
 
             if (Model.iid != null)
             {
                 linkLabelExIid.BindExact(Model.iid);
             }
             linkLabelExIid.Visible = checkBox_linkLabelExIid.Checked = Model.iid != null;
-            checkBox_linkLabelExIid.CheckedChanged += (o,e) =>
+            if (!handlersAttached) checkBox_linkLabelExIid.CheckedChanged += (o,e) =>
             {
                 if (checkBox_linkLabelExIid.Checked)
                 {
@@ -278,7 +282,7 @@ namespace Dasta4
                 linkLabelExUksAny.BindExact(Model.uksAny);
             }
             linkLabelExUksAny.Visible = checkBox_linkLabelExUksAny.Checked = Model.uksAny != null;
-            checkBox_linkLabelExUksAny.CheckedChanged += (o,e) =>
+            if (!handlersAttached) checkBox_linkLabelExUksAny.CheckedChanged += (o,e) =>
             {
                 if (checkBox_linkLabelExUksAny.Checked)
                 {
@@ -299,10 +303,10 @@ namespace Dasta4
             if (Model.dat_ab.HasValue) nullableDateTimePickerExDat_ab.Value = Model.dat_ab.Value;
             checkBox_nullableDateTimePickerExDat_ab.Checked = nullableDateTimePickerExDat_ab.Visible = Model.dat_ab.HasValue;
 
-            nullableDateTimePickerExDat_ab.ValueChanged += (o,e) => NullableDateTimePickerExDat_abChanged();
+            if (!handlersAttached) nullableDateTimePickerExDat_ab.ValueChanged += (o,e) => NullableDateTimePickerExDat_abChanged();
             // Ticking stores whatever the picker currently shows, so dat_ab is never left null
             // while the box is checked.
-            checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (e, o) =>
+            if (!handlersAttached) checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (e, o) =>
             {
                 labelDat_abError.Visible = nullableDateTimePickerExDat_ab.Visible = checkBox_nullableDateTimePickerExDat_ab.Checked;
                 if (checkBox_nullableDateTimePickerExDat_ab.Checked)
@@ -320,8 +324,8 @@ namespace Dasta4
             comboBoxTypedInd_oprav_sd.Value = Model.ind_oprav_sd;
             // Both events go to one handler because the list can change through typing and through
             // selection.
-            comboBoxTypedInd_oprav_sd.TextChanged += (o,e) => ComboBoxTypedInd_oprav_sdChanged();
-            comboBoxTypedInd_oprav_sd.SelectedValueChanged += (o,e) => ComboBoxTypedInd_oprav_sdChanged();
+            if (!handlersAttached) comboBoxTypedInd_oprav_sd.TextChanged += (o,e) => ComboBoxTypedInd_oprav_sdChanged();
+            if (!handlersAttached) comboBoxTypedInd_oprav_sd.SelectedValueChanged += (o,e) => ComboBoxTypedInd_oprav_sdChanged();
             // Keeps the form in sync when the model is changed elsewhere. Setting a checkbox fires
             // its CheckedChanged handler above, which creates and binds a missing editor. So the
             // Checked assignment must come before BindExact. BindExact is still needed when the
@@ -382,6 +386,7 @@ namespace Dasta4
             };
             // Runs layout once for the initial visibility of every row.
             VerticalFlowLayout.DoLayout(this);
+            handlersAttached = true;
             // Raised only after all handlers are attached and the initial state is shown.
             OnBound();
         }
