@@ -21,6 +21,8 @@ namespace Dasta4
         public Label labelSsz_kodError;
 
         public ursszType Model { get; set; }
+        private bool handlersAttached;
+        private PropertyChangedEventHandler modelChanged;
         public override IValidatable Validatable => Model;
         public override ValidationProfile Profile { get; set; }
 
@@ -37,10 +39,11 @@ namespace Dasta4
         public void BindExact(ursszType model)
         {
             // Binding the same instance again returns before any handler is attached, so handlers
-            // are never doubled for it; binding a different model attaches another set.
+            // are never doubled for it; binding a different model moves the model handler to it.
             if (Model == model) return;
+            if (Model != null && modelChanged != null) Model.PropertyChanged -= modelChanged;
             Model = model;
-            linkLabelExDath_uk.Click += (o, e) =>
+            if (!handlersAttached) linkLabelExDath_uk.Click += (o, e) =>
             {
                 // With no end-date detail the link does nothing.
                 if (Model.dath_uk == null) return;
@@ -57,10 +60,11 @@ namespace Dasta4
                 textBoxSsz_kod.Text = Model.ssz_kod;
                 // Both TextChanged and KeyUp run the same update, so one keystroke may write and
                 // validate twice.
-                textBoxSsz_kod.TextChanged += (o, e) => TextBoxSsz_kodChanged();
-                textBoxSsz_kod.KeyUp += (o, e) => TextBoxSsz_kodChanged();
+                if (!handlersAttached) textBoxSsz_kod.TextChanged += (o, e) => TextBoxSsz_kodChanged();
+                if (!handlersAttached) textBoxSsz_kod.KeyUp += (o, e) => TextBoxSsz_kodChanged();
+                handlersAttached = true;
             }
-            Model.PropertyChanged += (o, e) =>
+            Model.PropertyChanged += modelChanged = (o, e) =>
             {
                 if (e.PropertyName == "ssz_kod")
                 {
