@@ -15,6 +15,7 @@ namespace Dasta4
 	{
 		#region Properties
 		urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud.uzivaniType _Model;
+		private bool _smazanoClickBound;
 		public urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud.uzivaniType Model
 		{
 			 get {return _Model;}
@@ -43,12 +44,16 @@ namespace Dasta4
 			if (Model == model) return;
 			Model = model;
 			
-			linkLabelExSmazano.Click += delegate {
-				if (Model.smazano == null) return;
-				var uc = new UserControlDateTimeMin { Profile = Profile, Ctx = Ctx };
-				uc.BindExact(Model.smazano);
-				var dg = new obvaRel.Controls.FormDialog(uc) { Text = nameof(Model.smazano) }; dg.ShowDialog();
-			};
+			if (!_smazanoClickBound)
+			{
+				_smazanoClickBound = true;
+				linkLabelExSmazano.Click += delegate {
+					if (Model.smazano == null) return;
+					var uc = new UserControlDateTimeMin { Profile = Profile, Ctx = Ctx };
+					uc.BindExact(Model.smazano);
+					var dg = new obvaRel.Controls.FormDialog(uc) { Text = nameof(Model.smazano) }; dg.ShowDialog();
+				};
+			}
 
 			SetValidationResult(Model.ValidateDroga_kod, labelDroga_kodError);
 			textBoxDroga_kod.Text = Model.droga_kod;
