@@ -20,6 +20,8 @@ namespace Dasta4
         /// </summary>
         public vchzType Model { get; set; }
 
+        private bool handlersAttached;
+
             #region UserControlBase
 
             /// <summary>
@@ -54,9 +56,12 @@ namespace Dasta4
             if(Model == model)
                 return;
 
+            if (Model != null)
+                Model.PropertyChanged -= Model_PropertyChanged;
             Model = model;
 
             #region linkLabelExDath_od
+            if (!handlersAttached)
             linkLabelExDath_od.Click +=
             ( o, e ) =>
                 {
@@ -80,6 +85,7 @@ namespace Dasta4
             // View
             linkLabelExDath_od.Visible = checkBox_linkLabelExDath_od.Checked = ( Model.dath_od == null ? false : true );
             //
+            if (!handlersAttached)
             checkBox_linkLabelExDath_od.CheckedChanged +=
             ( o, e ) =>
                 {
@@ -108,13 +114,16 @@ namespace Dasta4
             checkBox_textBoxVch1_od.Checked =
             textBoxVch1_od.Enabled = ( Model.vch1_od == null ? false : true );
             // event handlers
+            if (!handlersAttached)
             textBoxVch1_od.TextChanged +=
                 ( o, e ) => TextBoxVch1_odChanged();
             // KeyUp runs the same sync as TextChanged, so the model and the error label are
             // refreshed after every key, not only when the text actually changes.
+            if (!handlersAttached)
             textBoxVch1_od.KeyUp +=
                 ( o, e ) => TextBoxVch1_odChanged();
             //
+            if (!handlersAttached)
             checkBox_textBoxVch1_od.CheckedChanged +=
             ( e, o ) =>
                 {
@@ -147,11 +156,14 @@ namespace Dasta4
             checkBox_textBoxVch1_do.Checked =
             textBoxVch1_do.Enabled = ( Model.vch1_do == null ? false : true );
             // event handlers
+            if (!handlersAttached)
             textBoxVch1_do.TextChanged +=
                 ( o, e ) => TextBoxVch1_doChanged();
+            if (!handlersAttached)
             textBoxVch1_do.KeyUp +=
                 ( o, e ) => TextBoxVch1_doChanged();
             //
+            if (!handlersAttached)
             checkBox_textBoxVch1_do.CheckedChanged +=
             ( e, o ) =>
                 {
@@ -179,11 +191,14 @@ namespace Dasta4
             checkBox_textBoxVch2_od.Checked =
             textBoxVch2_od.Enabled = ( Model.vch2_od == null ? false : true );
             // event handlers
+            if (!handlersAttached)
             textBoxVch2_od.TextChanged +=
                 ( o, e ) => TextBoxVch2_odChanged();
+            if (!handlersAttached)
             textBoxVch2_od.KeyUp +=
                 ( o, e ) => TextBoxVch2_odChanged();
             //
+            if (!handlersAttached)
             checkBox_textBoxVch2_od.CheckedChanged +=
             ( e, o ) =>
                 {
@@ -211,11 +226,14 @@ namespace Dasta4
             checkBox_textBoxVch2_do.Checked =
             textBoxVch2_do.Enabled = ( Model.vch2_do == null ? false : true );
             // event handlers
+            if (!handlersAttached)
             textBoxVch2_do.TextChanged +=
                 ( o, e ) => TextBoxVch2_doChanged();
+            if (!handlersAttached)
             textBoxVch2_do.KeyUp +=
                 ( o, e ) => TextBoxVch2_doChanged();
             //
+            if (!handlersAttached)
             checkBox_textBoxVch2_do.CheckedChanged +=
             ( e, o ) =>
                 {
@@ -243,13 +261,16 @@ namespace Dasta4
             checkBox_comboBoxTypedInd_vch_pvl.Checked =
             comboBoxTypedInd_vch_pvl.Visible = ( Model.ind_vch_pvl == null ? false : true );
             //
+            if (!handlersAttached)
             comboBoxTypedInd_vch_pvl.TextChanged +=
                 ( o, e ) => ComboBoxTypedInd_vch_pvlChanged();
             // In a DropDownList both events can fire for one pick. The sync is idempotent, so
             // running it twice does no harm.
+            if (!handlersAttached)
             comboBoxTypedInd_vch_pvl.SelectedValueChanged +=
                 ( o, e ) => ComboBoxTypedInd_vch_pvlChanged();
             //
+            if (!handlersAttached)
             checkBox_comboBoxTypedInd_vch_pvl.CheckedChanged +=
             ( e, o ) =>
                 {
@@ -282,11 +303,14 @@ namespace Dasta4
             checkBox_comboBoxTypedInd_vch_zrs.Checked =
             comboBoxTypedInd_vch_zrs.Visible = ( Model.ind_vch_zrs == null ? false : true );
             //
+            if (!handlersAttached)
             comboBoxTypedInd_vch_zrs.TextChanged +=
                 ( o, e ) => ComboBoxTypedInd_vch_zrsChanged();
+            if (!handlersAttached)
             comboBoxTypedInd_vch_zrs.SelectedValueChanged +=
                 ( o, e ) => ComboBoxTypedInd_vch_zrsChanged();
             //
+            if (!handlersAttached)
             checkBox_comboBoxTypedInd_vch_zrs.CheckedChanged +=
             ( e, o ) =>
                 {
@@ -308,6 +332,7 @@ namespace Dasta4
 
             // event handlers
 
+            handlersAttached = true;
             model.PropertyChanged += Model_PropertyChanged;
 
             // Layout runs only after every control's Visible state is final, so hidden rows can be
