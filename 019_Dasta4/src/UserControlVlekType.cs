@@ -51,7 +51,7 @@ public class UserControlVlekType : UserControlBaseWithCtx<Ctx>
 
         
         SetValidationResult(Model.ValidateTyp, labelTypError);
-        if (Model.typ.HasValue) nullableBigIntegerTextBoxTyp.Value = Model.typ.Value;
+        nullableBigIntegerTextBoxTyp.Value = Model.typ;
         checkBox_nullableBigIntegerTextBoxTyp.Checked = nullableBigIntegerTextBoxTyp.Enabled = Model.typ != null;
         nullableBigIntegerTextBoxTyp.TextChanged += (o, e) => NullableBigIntegerTextBoxTypChanged();
         nullableBigIntegerTextBoxTyp.KeyUp += (o, e) => NullableBigIntegerTextBoxTypChanged();
