@@ -15,6 +15,8 @@ namespace Dasta4
     public class UserControlVrbType : UserControlBaseWithCtx<Ctx>
     {
         private vrbType zjm;
+
+        private bool eventsAttached;
         
         public vrbType Model
         {
@@ -56,10 +58,11 @@ namespace Dasta4
         {
             // Binding the instance that is already bound does nothing.
             if (Model == model) return;
+            if (Model != null) Model.PropertyChanged -= model_PropertyChanged;
             Model = model;
             
             // events
-            linkLabelExNazvy.Click += (o, e) =>
+            if (!eventsAttached) linkLabelExNazvy.Click += (o, e) =>
             {
                 // Nothing opens while the part is absent. The check box has to add it first.
                 if (Model.nazvy == null) return;
@@ -68,7 +71,7 @@ namespace Dasta4
                 var f = new FormDialog(uc) {Text = "nadpisy pro tvorbu nálezů"};
                 f.ShowDialog();
             };
-            linkLabelExText.Click += (o, e) =>
+            if (!eventsAttached) linkLabelExText.Click += (o, e) =>
             {
                 if (Model.text == null) return;
                 var uc = new UserControlTextType(){Profile = Profile, Ctx = Ctx};
@@ -76,7 +79,7 @@ namespace Dasta4
                 var f = new FormDialog(uc) {Text = "vlastní text interpretačního bloku"};
                 f.ShowDialog();
             };
-            linkLabelExText_obj.Click += (o, e) =>
+            if (!eventsAttached) linkLabelExText_obj.Click += (o, e) =>
             {
                 if (Model.text_obj == null) return;
                 var uc = new UserControlTextType(){Profile = Profile, Ctx = Ctx};
@@ -84,7 +87,7 @@ namespace Dasta4
                 var f = new FormDialog(uc) {Text = "text z objednávkového bloku"};
                 f.ShowDialog();
             };
-            linkLabelExVrbAny.Click += (o, e) =>
+            if (!eventsAttached) linkLabelExVrbAny.Click += (o, e) =>
             {
                 if (Model.vrbAny == null) return;
                 var uc = new UserControlAnyType(){Profile = Profile, Ctx = Ctx};
@@ -100,7 +103,7 @@ namespace Dasta4
             }
             linkLabelExNazvy.Visible = 
             checkBox_linkLabelExNazvy.Checked = Model.nazvy != null;
-            checkBox_linkLabelExNazvy.CheckedChanged += (o, e) =>
+            if (!eventsAttached) checkBox_linkLabelExNazvy.CheckedChanged += (o, e) =>
             {
                 if (checkBox_linkLabelExNazvy.Checked)
                 {
@@ -127,7 +130,7 @@ namespace Dasta4
             }
             linkLabelExText_obj.Visible = 
             checkBox_linkLabelExText_obj.Checked = Model.text_obj != null;
-            checkBox_linkLabelExText_obj.CheckedChanged += (o, e) =>
+            if (!eventsAttached) checkBox_linkLabelExText_obj.CheckedChanged += (o, e) =>
             {
                 if (checkBox_linkLabelExText_obj.Checked)
                 {
@@ -148,7 +151,7 @@ namespace Dasta4
             }
             linkLabelExVrbAny.Visible = 
             checkBox_linkLabelExVrbAny.Checked = Model.vrbAny != null;
-            checkBox_linkLabelExVrbAny.CheckedChanged += (o, e) =>
+            if (!eventsAttached) checkBox_linkLabelExVrbAny.CheckedChanged += (o, e) =>
             {
                 if (checkBox_linkLabelExVrbAny.Checked)
                 {
@@ -167,16 +170,17 @@ namespace Dasta4
             // attached.
             SetValidationResult(Model.ValidateTyp_vzniku, labelTyp_vznikuError);
             comboBoxTypedTyp_vzniku.Value = Model.typ_vzniku;
-            comboBoxTypedTyp_vzniku.TextChanged += (o, e) => ComboBoxTypedTyp_vznikuChanged();
-            comboBoxTypedTyp_vzniku.SelectedValueChanged += (o, e) => ComboBoxTypedTyp_vznikuChanged();
+            if (!eventsAttached) comboBoxTypedTyp_vzniku.TextChanged += (o, e) => ComboBoxTypedTyp_vznikuChanged();
+            if (!eventsAttached) comboBoxTypedTyp_vzniku.SelectedValueChanged += (o, e) => ComboBoxTypedTyp_vznikuChanged();
             SetValidationResult(Model.ValidateMisto_vzniku, labelMisto_vznikuError);
             comboBoxTypedMisto_vzniku.Value = Model.misto_vzniku;
-            comboBoxTypedMisto_vzniku.TextChanged += (o, e) => ComboBoxTypedMisto_vznikuChanged();
-            comboBoxTypedMisto_vzniku.SelectedValueChanged += (o, e) => ComboBoxTypedMisto_vznikuChanged();
+            if (!eventsAttached) comboBoxTypedMisto_vzniku.TextChanged += (o, e) => ComboBoxTypedMisto_vznikuChanged();
+            if (!eventsAttached) comboBoxTypedMisto_vzniku.SelectedValueChanged += (o, e) => ComboBoxTypedMisto_vznikuChanged();
             SetValidationResult(Model.ValidateAutorizace, labelAutorizaceError);
             comboBoxTypedAutorizace.Value = Model.autorizace;
-            comboBoxTypedAutorizace.TextChanged += (o, e) => ComboBoxTypedAutorizaceChanged();
-            comboBoxTypedAutorizace.SelectedValueChanged += (o, e) => ComboBoxTypedAutorizaceChanged();
+            if (!eventsAttached) comboBoxTypedAutorizace.TextChanged += (o, e) => ComboBoxTypedAutorizaceChanged();
+            if (!eventsAttached) comboBoxTypedAutorizace.SelectedValueChanged += (o, e) => ComboBoxTypedAutorizaceChanged();
+            eventsAttached = true;
 
             // recalculate layout
             Model.PropertyChanged += model_PropertyChanged;
