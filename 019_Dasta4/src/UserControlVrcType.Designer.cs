@@ -30,6 +30,7 @@ namespace Dasta4
     public Label labelJednotkaError;
 
     vrcType boundModel = null;
+    bool handlersAttached = false;
     public vrcType Model { get => boundModel; set => boundModel = value; }
 
     public override IValidatable Validatable { get { return Model; } }
@@ -44,9 +45,10 @@ namespace Dasta4
     public void BindExact(vrcType model)
     {
       if (Model == model) return;
+      if (Model != null) Model.PropertyChanged -= ModelPropertyChanged;
       Model = model;
 
-      linkLabelExNazvy.Click += (o, e) =>
+      if (!handlersAttached) linkLabelExNazvy.Click += (o, e) =>
       {
         if (Model.nazvy == null) return;
         var uc = new UserControlNazvyType() { Profile = this.Profile, Ctx = this.Ctx };
@@ -54,7 +56,7 @@ namespace Dasta4
         var dg = new FormDialog(uc) { Text = "nadpisy pro tvorbu nálezů" };
         dg.ShowDialog();
       };
-      linkLabelExVrcAny.Click += (o, e) =>
+      if (!handlersAttached) linkLabelExVrcAny.Click += (o, e) =>
       {
         if (Model.vrcAny == null) return;
         var uc = new UserControlAnyType() { Profile = this.Profile, Ctx = this.Ctx };
@@ -66,7 +68,7 @@ namespace Dasta4
       if (Model.nazvy != null)
         linkLabelExNazvy.BindExact((nazvyType) Model.nazvy);
       linkLabelExNazvy.Visible = checkBox_linkLabelExNazvy.Checked = Model.nazvy != null;
-      checkBox_linkLabelExNazvy.CheckedChanged += (o, e) =>
+      if (!handlersAttached) checkBox_linkLabelExNazvy.CheckedChanged += (o, e) =>
       {
         if (checkBox_linkLabelExNazvy.Checked)
         {
@@ -84,7 +86,7 @@ namespace Dasta4
       if (Model.vrcAny != null)
         linkLabelExVrcAny.BindExact((AnyType) Model.vrcAny);
       linkLabelExVrcAny.Visible = checkBox_linkLabelExVrcAny.Checked = Model.vrcAny != null;
-      checkBox_linkLabelExVrcAny.CheckedChanged += (o, e) =>
+      if (!handlersAttached) checkBox_linkLabelExVrcAny.CheckedChanged += (o, e) =>
       {
         if (checkBox_linkLabelExVrcAny.Checked)
         {
@@ -104,9 +106,9 @@ namespace Dasta4
       if (Model.hodnota != null)
         nullableBigIntegerTextBoxHodnota.Value = Model.hodnota.Value;
       checkBox_nullableBigIntegerTextBoxHodnota.Checked = nullableBigIntegerTextBoxHodnota.Enabled = Model.hodnota != null;
-      nullableBigIntegerTextBoxHodnota.TextChanged += (o, e) => NullableBigIntegerTextBoxHodnotaChanged();
-      nullableBigIntegerTextBoxHodnota.KeyUp += (o, e) => NullableBigIntegerTextBoxHodnotaChanged();
-      checkBox_nullableBigIntegerTextBoxHodnota.CheckedChanged += (e, o) =>
+      if (!handlersAttached) nullableBigIntegerTextBoxHodnota.TextChanged += (o, e) => NullableBigIntegerTextBoxHodnotaChanged();
+      if (!handlersAttached) nullableBigIntegerTextBoxHodnota.KeyUp += (o, e) => NullableBigIntegerTextBoxHodnotaChanged();
+      if (!handlersAttached) checkBox_nullableBigIntegerTextBoxHodnota.CheckedChanged += (e, o) =>
       {
         labelHodnotaError.Visible = nullableBigIntegerTextBoxHodnota.Enabled = checkBox_nullableBigIntegerTextBoxHodnota.Checked;
         if (checkBox_nullableBigIntegerTextBoxHodnota.Checked)
@@ -121,9 +123,9 @@ namespace Dasta4
 
       comboBoxTypedJednotka.Value = Model.jednotka;
       checkBox_comboBoxTypedJednotka.Checked = comboBoxTypedJednotka.Visible = Model.jednotka != null;
-      comboBoxTypedJednotka.TextChanged += (o, e) => ComboBoxTypedJednotkaChanged();
-      comboBoxTypedJednotka.SelectedValueChanged += (o, e) => ComboBoxTypedJednotkaChanged();
-      checkBox_comboBoxTypedJednotka.CheckedChanged += (e, o) =>
+      if (!handlersAttached) comboBoxTypedJednotka.TextChanged += (o, e) => ComboBoxTypedJednotkaChanged();
+      if (!handlersAttached) comboBoxTypedJednotka.SelectedValueChanged += (o, e) => ComboBoxTypedJednotkaChanged();
+      if (!handlersAttached) checkBox_comboBoxTypedJednotka.CheckedChanged += (e, o) =>
       {
         labelJednotkaError.Visible = comboBoxTypedJednotka.Visible = checkBox_comboBoxTypedJednotka.Checked;
         if (checkBox_comboBoxTypedJednotka.Checked)
@@ -135,6 +137,7 @@ namespace Dasta4
       };
       checkBox_comboBoxTypedJednotka.Checked = comboBoxTypedJednotka.Visible = Model.jednotka != null;
 
+      handlersAttached = true;
       model.PropertyChanged += ModelPropertyChanged;
 
       VerticalFlowLayout.DoLayout(this);
