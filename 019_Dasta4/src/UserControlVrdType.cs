@@ -20,6 +20,7 @@ namespace Dasta4
         public CheckBox checkBox_linkLabelExVrdAny;
         public LinkLabelEx linkLabelExVrdAny;
         public Label labelVrdAnyError;
+        private bool clickHandlersAttached;
 
         public urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrdType Model { get; set; }
         public override IValidatable Validatable => Model;
@@ -37,6 +38,9 @@ namespace Dasta4
             if (Model == model) return;
             Model = model;
 
+            if (!clickHandlersAttached)
+            {
+            clickHandlersAttached = true;
             linkLabelExNazvy.Click += (o, e) =>
             {
                 // A click does nothing while the part is absent, so the dialog never edits a null
@@ -57,6 +61,7 @@ namespace Dasta4
                 var d = new FormDialog(c) { Text = "firemní blok" };
                 d.ShowDialog();
             };
+            }
 
             if (Model.nazvy != null)
                 linkLabelExNazvy.BindExact(Model.nazvy);
