@@ -117,8 +117,8 @@ namespace Dasta4
                 }
             };
             SetValidationResult(Model.ValidateHodnota_kod, labelHodnota_kodError);
-            // The list shows each entry's n55 text and stores its klic as the selected value.
-            this.comboBoxTypedHodnota_kod.DataSource = Model.hodnota_kod_ValueSet.Select(o => new TextValue{ Value = o.klic, Text = o.n55 }).ToArray();
+            // The list shows each entry's n55 text and stores its klic16 as the selected value.
+            this.comboBoxTypedHodnota_kod.DataSource = Model.hodnota_kod_ValueSet.Select(o => new TextValue{ Value = o.klic16, Text = o.n55 }).ToArray();
             this.comboBoxTypedHodnota_kod.SetValue(Model.hodnota_kod);
             this.comboBoxTypedHodnota_kod.TextChanged += (o, e) => ComboBoxTypedHodnota_kodChanged();
             this.comboBoxTypedHodnota_kod.SelectedValueChanged += (o, e) => ComboBoxTypedHodnota_kodChanged();
@@ -169,8 +169,8 @@ namespace Dasta4
                 }
             };
             SetValidationResult(Model.ValidateS_hodn_ko, labelS_hodn_koError);
-            // A null value leaves the box untouched, so it keeps whatever text it already had.
-            if (Model.s_hodn_ko is BigInteger sk) this.nullableBigIntegerTextBoxS_hodn_ko.Value = sk;
+            // A null value empties the box, so no earlier record's number remains.
+            this.nullableBigIntegerTextBoxS_hodn_ko.Value = Model.s_hodn_ko;
             this.nullableBigIntegerTextBoxS_hodn_ko.Enabled = checkBox_nullableBigIntegerTextBoxS_hodn_ko.Checked = Model.s_hodn_ko.HasValue;
             this.nullableBigIntegerTextBoxS_hodn_ko.TextChanged += (o, e) => NullableBigIntegerTextBoxS_hodn_koChanged();
             this.nullableBigIntegerTextBoxS_hodn_ko.KeyUp += (o, e) => NullableBigIntegerTextBoxS_hodn_koChanged();
