@@ -208,7 +208,8 @@ namespace Dasta4
                 // collection, so that index points to the same element in the model.
                 var item = new VrmpWrapper() { __Parent=Model, vrmp=System.Linq.Enumerable.ElementAt(Model.vrmp, lb.SelectedIndex) };
                 uc2.BindExact(item);
-                new obvaRel.Controls.FormDialog(uc2){ Text="vrmp" }.ShowDialog();
+                if (new obvaRel.Controls.FormDialog(uc2){ Text="vrmp" }.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    Model.vrmp[lb.SelectedIndex] = item.vrmp;
             };
             lb.DoubleClick += new System.EventHandler((o, e) => edit());
             uc.ButtonEdit.Click += new System.EventHandler((o, e) => edit());
@@ -291,7 +292,8 @@ namespace Dasta4
                 // to.
                 var item = new VrmmnWrapper() { __Parent=Model, vrmmn=System.Linq.Enumerable.ElementAt(Model.vrmmn, lb.SelectedIndex) };
                 uc2.BindExact(item);
-                new obvaRel.Controls.FormDialog(uc2){ Text="vrmmn" }.ShowDialog();
+                if (new obvaRel.Controls.FormDialog(uc2){ Text="vrmmn" }.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    Model.vrmmn[lb.SelectedIndex] = item.vrmmn;
             };
             lb.DoubleClick += new System.EventHandler((o, e) => edit());
             uc.ButtonEdit.Click += new System.EventHandler((o, e) => edit());
