@@ -53,7 +53,8 @@ namespace Dasta4
             
             var lb = dataGridViewExVrav;
             // Double click on a row opens the same edit as the Edit button.
-            lb.DoubleClick += (s,ev)=>{edit();};
+            EventHandler onDoubleClick = (s,ev)=>{edit();};
+            lb.DoubleClick += onDoubleClick;
             
             var dlg = new UserControlDataGridView()
             {
@@ -90,6 +91,7 @@ namespace Dasta4
             // The dialog is modal, so this method returns only after the user closes the list
             // dialog.
             new FormDialog(dlg) {Text = "sdělení průkazu testované vlastnosti agens"}.ShowDialog();
+            lb.DoubleClick -= onDoubleClick;
         }
 
 
@@ -113,7 +115,8 @@ namespace Dasta4
             });
             
             var lb = dataGridViewExVrac;
-            lb.DoubleClick += (s,ev)=>{edit();};
+            EventHandler onDoubleClick = (s,ev)=>{edit();};
+            lb.DoubleClick += onDoubleClick;
             
             var dlg = new UserControlDataGridView()
             {
@@ -147,6 +150,7 @@ namespace Dasta4
             dlg.PanelDgv.Controls.Add(dataGridViewExVrac);
             
             new FormDialog(dlg) {Text = "sdělení vyšetření citlivosti na antimikrobiální látku"}.ShowDialog();        
+            lb.DoubleClick -= onDoubleClick;
         }
 
         /// <summary>
@@ -168,7 +172,8 @@ namespace Dasta4
             });
             
             var lb = dataGridViewExAutor;
-            lb.DoubleClick += (s,ev)=>{edit();};
+            EventHandler onDoubleClick = (s,ev)=>{edit();};
+            lb.DoubleClick += onDoubleClick;
             
             var dlg = new UserControlDataGridView()
             {
@@ -202,6 +207,7 @@ namespace Dasta4
             dlg.PanelDgv.Controls.Add(dataGridViewExAutor);
             
             new FormDialog(dlg) {Text = "autor, autorizoval"}.ShowDialog();
+            lb.DoubleClick -= onDoubleClick;
         }
         /// <summary>
         /// Shows the optional quantity block. While the checkbox is off, Model.kvantita is null and
