@@ -29,10 +29,11 @@ Action edit = ()=>
 {
 if (lb.SelectedValue == null) return;
 var ctrl = new UserControlMultiplexWrapper { Profile = this.Profile, Ctx = this.Ctx };
-var m = (MultiplexWrapper)lb.SelectedValue;
+var m = new MultiplexWrapper { __Parent = Model, multiplex = (string)lb.SelectedValue };
+var index = lb.SelectedIndex;
 ctrl.BindExact(m);
 var dlg = new obvaRel.Controls.FormDialog(ctrl) { Text = "multiplex" };
-dlg.ShowDialog();
+if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK) Model.multiplex[index] = m.multiplex;
 };
 lb.DoubleClick += (s, e) => edit();
 o.ButtonEdit.Click += (s, e) => edit();
@@ -48,7 +49,6 @@ o.ButtonDelete.Click += (s, e) =>
 {
 foreach (var item in lb.SelectedItems.OfType<System.Object>().ToArray())
 {
-lb.Items.Remove(item);
 Model.multiplex.Remove((string)item);
 }
 };
@@ -64,10 +64,11 @@ Action edit = ()=>
 {
 if (lb.SelectedValue == null) return;
 var ctrl = new UserControlAntigenWrapper { Profile = this.Profile, Ctx = this.Ctx };
-var m = (AntigenWrapper)lb.SelectedValue;
+var m = new AntigenWrapper { __Parent = Model, antigen = (string)lb.SelectedValue };
+var index = lb.SelectedIndex;
 ctrl.BindExact(m);
 var dlg = new obvaRel.Controls.FormDialog(ctrl) { Text = "antigen" };
-dlg.ShowDialog();
+if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK) Model.antigen[index] = m.antigen;
 };
 lb.DoubleClick += (s, e) => edit();
 o.ButtonEdit.Click += (s, e) => edit();
@@ -83,7 +84,6 @@ o.ButtonDelete.Click += (s, e) =>
 {
 foreach (var item in lb.SelectedItems.OfType<System.Object>().ToArray())
 {
-lb.Items.Remove(item);
 Model.antigen.Remove((string)item);
 }
 };

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using obvaRel.Controls;
 using obvaRel.Xsd;
 using Xunit;
@@ -92,6 +93,30 @@ namespace Dasta4.Controls.Tests
                     Ui.DoubleClick(uc.dataGridViewExDgz);
                 },
                 edit => Assert.Same(dg.dgz[0], Ui.Editor<UserControlDgzType>(edit).Model));
+        }
+
+        [Fact]
+        public void AStringListEntryIsEditedOnOkAndDeleted()
+        {
+            var vrkpa = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkpaType();
+            vrkpa.multiplex.Add("M1");
+            vrkpa.multiplex.Add("M2");
+            var uc = Assert.IsType<UserControlVrkpaType>(UserControlUtil.GetBoundUserControl(vrkpa, new Ctx()));
+            Ui.Dialogs(() => Ui.Click(uc.linkLabelEx),
+                list =>
+                {
+                    var lb = Ui.All<ListBox>(list).Single();
+                    lb.SelectedIndex = 0;
+                    Ui.Button(list, "Upravit").PerformClick();
+                    lb.SelectedIndex = 1;
+                    Ui.Button(list, "Smazat").PerformClick();
+                },
+                edit =>
+                {
+                    Ui.Editor<UserControlMultiplexWrapper>(edit).textBoxMultiplex.Text = "M3";
+                    Ui.Button(edit, "OK").PerformClick();
+                });
+            Assert.Equal(new[] { "M3" }, vrkpa.multiplex);
         }
     }
 }
