@@ -77,6 +77,10 @@ namespace Dasta4 {
       }
     }
 
+    private bool handlersAttached;
+    private ListChangedEventHandler pouzityStepListChanged;
+    private ListChangedEventHandler provPerifAnastomozaListChanged;
+
     private urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.nkrpbypassType currentModel = default(urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.nkrpbypassType);
     
     public urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.nkrpbypassType Model {
@@ -119,8 +123,15 @@ namespace Dasta4 {
       if ((object) Model == (object) model)
         return;
 
+      if ((object) Model != null) {
+        ((INotifyPropertyChanged) Model).PropertyChanged -= ModelPropertyChanged;
+        Model.pouzity_step.ListChanged -= pouzityStepListChanged;
+        Model.prov_perif_anastomoza.ListChanged -= provPerifAnastomozaListChanged;
+      }
+
       Model = (urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.nkrpbypassType) model;
 
+      if (!handlersAttached) {
       linkLabelEx.Click += (o2, e2) => {
         var edit = (Action) null;
         var userControlDataGridView2 = new UserControlDataGridView();
@@ -220,6 +231,7 @@ namespace Dasta4 {
         formDialog2.ShowDialog();
         dataGridViewExProv_perif_anastomoza.DoubleClick -= gridDoubleClick;
       };
+      }
 
       dataGridViewExPouzity_step.DataSource = Model.pouzity_step;
       dataGridViewExProv_perif_anastomoza.DataSource = Model.prov_perif_anastomoza;
@@ -229,6 +241,7 @@ namespace Dasta4 {
       if (Model.tep_stepy.HasValue)
         nullableBigIntegerTextBoxTep_stepy.Value = Model.tep_stepy.Value;
       nullableBigIntegerTextBoxTep_stepy.Enabled = checkBox_nullableBigIntegerTextBoxTep_stepy.Checked = Model.tep_stepy.HasValue;
+      if (!handlersAttached) {
       nullableBigIntegerTextBoxTep_stepy.TextChanged += (o, e) => NullableBigIntegerTextBoxTep_stepyChanged();
       nullableBigIntegerTextBoxTep_stepy.KeyUp += (o, e) => NullableBigIntegerTextBoxTep_stepyChanged();
       checkBox_nullableBigIntegerTextBoxTep_stepy.CheckedChanged += (e, o) => {
@@ -239,6 +252,7 @@ namespace Dasta4 {
         } else
           {Model.tep_stepy = default(BigInteger?);};
       };
+      }
 
       nullableBigIntegerTextBoxTep_stepy.Enabled = checkBox_nullableBigIntegerTextBoxTep_stepy.Checked = Model.tep_stepy.HasValue;
       
@@ -247,6 +261,7 @@ namespace Dasta4 {
       if (Model.zil_stepy.HasValue)
         nullableBigIntegerTextBoxZil_stepy.Value = Model.zil_stepy.Value;
       nullableBigIntegerTextBoxZil_stepy.Enabled = checkBox_nullableBigIntegerTextBoxZil_stepy.Checked = Model.zil_stepy.HasValue;
+      if (!handlersAttached) {
       nullableBigIntegerTextBoxZil_stepy.TextChanged += (o, e) => NullableBigIntegerTextBoxZil_stepyChanged();
       nullableBigIntegerTextBoxZil_stepy.KeyUp += (o, e) => NullableBigIntegerTextBoxZil_stepyChanged();
       checkBox_nullableBigIntegerTextBoxZil_stepy.CheckedChanged += (e, o) => {
@@ -257,13 +272,15 @@ namespace Dasta4 {
         } else
           {Model.zil_stepy = default(BigInteger?);};
       };
+      }
+      handlersAttached = true;
 
       nullableBigIntegerTextBoxZil_stepy.Enabled = checkBox_nullableBigIntegerTextBoxZil_stepy.Checked = Model.zil_stepy.HasValue;
 
       linkLabelEx.Text = "pouzity_step" + (Model.pouzity_step.Any() ? $" ({Model.pouzity_step.Count()})" : "");
-      Model.pouzity_step.ListChanged += (o, e) => linkLabelEx.Text = "pouzity_step" + (Model.pouzity_step.Any() ? $" ({Model.pouzity_step.Count()})" : ""); 
+      Model.pouzity_step.ListChanged += pouzityStepListChanged = (o, e) => linkLabelEx.Text = "pouzity_step" + (Model.pouzity_step.Any() ? $" ({Model.pouzity_step.Count()})" : ""); 
       linkLabelEx2.Text = "prov_perif_anastomoza" + (Model.prov_perif_anastomoza.Any() ? $" ({Model.prov_perif_anastomoza.Count()})" : "");
-      Model.prov_perif_anastomoza.ListChanged += (o, e) => linkLabelEx2.Text = "prov_perif_anastomoza" + (Model.prov_perif_anastomoza.Any() ? $" ({Model.prov_perif_anastomoza.Count()})" : "");
+      Model.prov_perif_anastomoza.ListChanged += provPerifAnastomozaListChanged = (o, e) => linkLabelEx2.Text = "prov_perif_anastomoza" + (Model.prov_perif_anastomoza.Any() ? $" ({Model.prov_perif_anastomoza.Count()})" : "");
 
       ((INotifyPropertyChanged) model).PropertyChanged += ModelPropertyChanged;
 

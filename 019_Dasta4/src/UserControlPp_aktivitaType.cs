@@ -27,6 +27,8 @@ namespace Dasta4
 		}
 
 		private ValidationProfile profile;
+		private bool handlersAttached;
+		private bool aktivita_typLabelStale;
 		public override ValidationProfile Profile { get => profile; set => profile = value; }
 
 		public UserControlPp_aktivitaType()
@@ -41,14 +43,15 @@ namespace Dasta4
 
 		public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.pp_aktivitaType model)
 		{			
-			// Rebinding the same model returns at once, so the click, CheckedChanged and
-			// ListChanged handlers below are attached only when a different model arrives.
+			// Rebinding the same model returns at once. The click and CheckedChanged handlers
+			// below are attached on the first bind only.
 			if (Model == model) return;
 			Model = model;
 			
 		// ---> AFTERINITIALIZECOMPONENT INSERT
 		
 
+            if (!handlersAttached)
             linkLabelExAktivita_typ.Click += (o, e) =>
             {
                 // The link is hidden while the value is null, and this check keeps a click from
@@ -63,6 +66,7 @@ namespace Dasta4
                 fd.ShowDialog();
             };
         
+            if (!handlersAttached)
             linkLabelExAktivita_popis.Click += (o, e) =>
             {
                 if (Model.aktivita_popis == null)
@@ -75,6 +79,7 @@ namespace Dasta4
                 fd.ShowDialog();
             };
         
+			if (!handlersAttached)
 			linkLabelEx.Click += (o2, e2) =>
 			{
 				UserControlDataGridView uc2 = new UserControlDataGridView()
@@ -142,13 +147,15 @@ namespace Dasta4
 			
 
 			// ---> BIND FOR TYPE INSERT
+            aktivita_typLabelStale = Model.aktivita_typ == null;
             if (Model.aktivita_typ != null)
             {
                     linkLabelExAktivita_typ.BindExact(Model.aktivita_typ);
             }
-            // The checkbox state is set before its CheckedChanged handler is attached, so this
-            // first assignment does not write to the model.
+            // On the first bind the checkbox state is set before its CheckedChanged handler is
+            // attached, so this first assignment does not write to the model.
             linkLabelExAktivita_typ.Visible = checkBox_linkLabelExAktivita_typ.Checked = Model.aktivita_typ != null;
+                    if (!handlersAttached)
                     checkBox_linkLabelExAktivita_typ.CheckedChanged += (o, e) =>
                     {
                         if (checkBox_linkLabelExAktivita_typ.Checked)
@@ -157,10 +164,11 @@ namespace Dasta4
                             // Unchecking clears only Model.aktivita_typ, while the link label
                             // keeps its last bound textType. Checking again brings that same
                             // object back, so the earlier text returns; a new textType is made
-                            // only when the label has none.
+                            // only when the label has none or holds one from a previous model.
                             if (Model.aktivita_typ == null)
-                                Model.aktivita_typ = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType)linkLabelExAktivita_typ.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType();
+                                Model.aktivita_typ = (aktivita_typLabelStale ? null : (urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType)linkLabelExAktivita_typ.Model) ?? new urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType();
                             linkLabelExAktivita_typ.BindExact(Model.aktivita_typ);
+                            aktivita_typLabelStale = false;
                         }
                         else
                         {
@@ -174,6 +182,7 @@ namespace Dasta4
                     linkLabelExAktivita_popis.BindExact(Model.aktivita_popis);
             }
             linkLabelExAktivita_popis.Visible = checkBox_linkLabelExAktivita_popis.Checked = Model.aktivita_popis != null;
+                    if (!handlersAttached)
                     checkBox_linkLabelExAktivita_popis.CheckedChanged += (o, e) =>
                     {
                         if (checkBox_linkLabelExAktivita_popis.Checked)
@@ -200,13 +209,14 @@ namespace Dasta4
 			: $"");
 			// The label text is recomputed on every change to the list, so adds and removes made
 			// from the dialog show up here.
-			Model.specif_atrib.ListChanged += (o, e) => linkLabelEx.Text = "specif_atrib" + (Model.specif_atrib.Any()
+			Model.specif_atrib.ListChanged += (o, e) => { if (Model == model) linkLabelEx.Text = "specif_atrib" + (Model.specif_atrib.Any()
 			? $" ({Model.specif_atrib.Count()})"
-			: $"");
+			: $""); };
 			// <--- BIND FOR TYPE INSERT
 			
 			Model.PropertyChanged += (o, e) =>
 			{
+				if (Model != model) return;
 			// ---> EVENTS FOR TYPE INSERT
 							if (e.PropertyName == "aktivita_typ")
 							{
@@ -231,6 +241,7 @@ namespace Dasta4
 					// <--- EVENTS FOR TYPE INSERT
 			};
 			
+			handlersAttached = true;
 			// Layout runs after the visibility of each link has been set from the model, so hidden
 			// fields take no space.
 			VerticalFlowLayout.DoLayout(this);
