@@ -188,7 +188,7 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateMtv_klic, labelMtv_klicError);
 			  // value set -> multi lookup
 			  comboBoxTypedMtv_klic.DataSource = Model.mtv_klic_ValueSet.Select(o => new TextValue
-			  { Value = o.klic, Text = o.n55}).ToArray();
+			  { Value = o.klic16, Text = o.n55}).ToArray();
 			  comboBoxTypedMtv_klic.SetValue(Model.mtv_klic);
 			  checkBox_comboBoxTypedMtv_klic.Checked = comboBoxTypedMtv_klic.Visible = Model.mtv_klic != null;
 			  comboBoxTypedMtv_klic.TextChanged += (o, e) => ComboBoxTypedMtv_klicChanged();

@@ -145,7 +145,7 @@ namespace Dasta4 {
       // not empty.
       textBoxHodnota.Enabled = checkBox_textBoxHodnota.Checked = Model.hodnota != null;
       SetValidationResult(Model.ValidateMtv_klic, labelMtv_klicError);
-      comboBoxTypedMtv_klic.DataSource = model.mtv_klic_ValueSet.Select(o => new TextValue { Value = o.klic, Text = o.n55 }).ToArray();
+      comboBoxTypedMtv_klic.DataSource = model.mtv_klic_ValueSet.Select(o => new TextValue { Value = o.klic16, Text = o.n55 }).ToArray();
       comboBoxTypedMtv_klic.SetValue(Model.mtv_klic);
       comboBoxTypedMtv_klic.Visible = checkBox_comboBoxTypedMtv_klic.Checked = Model.mtv_klic != null;
       comboBoxTypedMtv_klic.TextChanged += (o, e) => ComboBoxTypedMtv_klicChanged();

@@ -123,9 +123,9 @@ namespace Dasta4 {
       // The error label is filled before the value is loaded, so an existing invalid value shows
       // its error straight away.
       SetValidationResult(Model.ValidateHodnota1_klic, labelHodnota1_klicError);
-      // Items use klic as the stored value and n55 as the shown text. The selector link below
-      // writes klic16 into this field instead.
-      comboBoxTypedHodnota1_klic.DataSource = Model.hodnota1_klic_ValueSet.Select(o => new TextValue { Value = o.klic, Text = o.n55 }).ToArray();
+      // Items use klic16 as the stored value and n55 as the shown text, as the selector link below
+      // writes it.
+      comboBoxTypedHodnota1_klic.DataSource = Model.hodnota1_klic_ValueSet.Select(o => new TextValue { Value = o.klic16, Text = o.n55 }).ToArray();
       comboBoxTypedHodnota1_klic.SetValue(Model.hodnota1_klic);
       // Both events route to one handler, because text and selection can change separately in a
       // typed combo box.
@@ -183,7 +183,7 @@ namespace Dasta4 {
         }
       };
       SetValidationResult(Model.ValidateHodnota2_klic, labelHodnota2_klicError);
-      comboBoxTypedHodnota2_klic.DataSource = Model.hodnota2_klic_ValueSet.Select(o => new TextValue { Value = o.klic, Text = o.n55 }).ToArray();
+      comboBoxTypedHodnota2_klic.DataSource = Model.hodnota2_klic_ValueSet.Select(o => new TextValue { Value = o.klic16, Text = o.n55 }).ToArray();
       comboBoxTypedHodnota2_klic.SetValue(Model.hodnota2_klic);
       checkBox_comboBoxTypedHodnota2_klic.Checked = comboBoxTypedHodnota2_klic.Visible = Model.hodnota2_klic != null;
       comboBoxTypedHodnota2_klic.TextChanged += (o, e) => { ComboBoxTypedHodnota2_klicChanged(); };
