@@ -261,6 +261,7 @@ UserControlNclponpVetaType userControl = new UserControlNclponpVetaType{ Profile
           this.Init_dateTimePickerWithPrecisionDat_zt(); 
         }
         this.dateTimePickerWithPrecisionDat_zt.BindExact(Model.dat_zt);
+        this.checkBox_dateTimePickerWithPrecisionDat_zt.Checked = true;
       }
       // Checking the box creates the picker if it does not exist yet and shows it.
       this.checkBox_dateTimePickerWithPrecisionDat_zt.CheckedChanged += (o,  e) => {
@@ -288,6 +289,7 @@ UserControlNclponpVetaType userControl = new UserControlNclponpVetaType{ Profile
           this.Init_dateTimePickerWithPrecisionDat_pl(); 
         }
         this.dateTimePickerWithPrecisionDat_pl.BindExact(Model.dat_pl);
+        this.checkBox_dateTimePickerWithPrecisionDat_pl.Checked = true;
       }
       this.checkBox_dateTimePickerWithPrecisionDat_pl.CheckedChanged += (o,  e) => {
         if (this.checkBox_dateTimePickerWithPrecisionDat_pl.Checked) {
@@ -310,6 +312,7 @@ UserControlNclponpVetaType userControl = new UserControlNclponpVetaType{ Profile
           this.Init_dateTimePickerWithPrecisionDat_vv(); 
         }
         this.dateTimePickerWithPrecisionDat_vv.BindExact(Model.dat_vv);
+        this.checkBox_dateTimePickerWithPrecisionDat_vv.Checked = true;
       }
       this.checkBox_dateTimePickerWithPrecisionDat_vv.CheckedChanged += (o,  e) => {
         if (this.checkBox_dateTimePickerWithPrecisionDat_vv.Checked) {

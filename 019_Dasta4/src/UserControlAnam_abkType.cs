@@ -97,6 +97,7 @@ namespace Dasta4 {
     if (this.Model.abk_dat_od != null) {
       if (this.dateTimePickerWithPrecisionAbk_dat_od == null) this.Init_dateTimePickerWithPrecisionAbk_dat_od();
       this.dateTimePickerWithPrecisionAbk_dat_od.BindExact(this.Model.abk_dat_od);
+      this.checkBox_dateTimePickerWithPrecisionAbk_dat_od.Checked = true;
     }
     // Ticking creates the picker if needed and shows it. It also gives the model a date: the
     // picker's previous value, so an unticked date comes back when ticked again, or else a new
@@ -112,6 +113,7 @@ namespace Dasta4 {
     if (this.Model.abk_dat_do != null) {
       if (this.dateTimePickerWithPrecisionAbk_dat_do == null) this.Init_dateTimePickerWithPrecisionAbk_dat_do();
       this.dateTimePickerWithPrecisionAbk_dat_do.BindExact(this.Model.abk_dat_do);
+      this.checkBox_dateTimePickerWithPrecisionAbk_dat_do.Checked = true;
     }
     if (!this.handlersAttached) this.checkBox_dateTimePickerWithPrecisionAbk_dat_do.CheckedChanged += (o, e) => {  if (this.checkBox_dateTimePickerWithPrecisionAbk_dat_do.Checked) {
       if (this.dateTimePickerWithPrecisionAbk_dat_do == null) { 

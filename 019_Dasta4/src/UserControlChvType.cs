@@ -108,7 +108,7 @@ comboBoxTypedVysledek.Value = Model.vysledek;
         { if (checkBox_linkLabelExAutor.Checked) { linkLabelExAutor.Visible = true; if (Model.autor == null) Model.autor = (urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType)linkLabelExAutor.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(); linkLabelExAutor.BindExact(Model.autor); } else { Model.autor = null; linkLabelExAutor.Visible = false; }};
       // The date picker is created lazily, only once a value exists or the checkbox is ticked, and
       // it is not in the initial layout.
-      if(Model.dat_vyk != null) { if (dateTimePickerWithPrecisionDat_vyk is null) Init_dateTimePickerWithPrecisionDat_vyk(); dateTimePickerWithPrecisionDat_vyk.BindExact(Model.dat_vyk); }
+      if(Model.dat_vyk != null) { if (dateTimePickerWithPrecisionDat_vyk is null) Init_dateTimePickerWithPrecisionDat_vyk(); dateTimePickerWithPrecisionDat_vyk.BindExact(Model.dat_vyk); checkBox_dateTimePickerWithPrecisionDat_vyk.Checked = true; }
         checkBox_dateTimePickerWithPrecisionDat_vyk.CheckedChanged += (o, e) => 
         { if (checkBox_dateTimePickerWithPrecisionDat_vyk.Checked) { if (dateTimePickerWithPrecisionDat_vyk is null) { Init_dateTimePickerWithPrecisionDat_vyk(); } dateTimePickerWithPrecisionDat_vyk.Visible = true; if (Model.dat_vyk == null) Model.dat_vyk = dateTimePickerWithPrecisionDat_vyk.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(); dateTimePickerWithPrecisionDat_vyk.BindExact(Model.dat_vyk); } else { Model.dat_vyk = null; dateTimePickerWithPrecisionDat_vyk.Visible = false; }};
       if(Model.iid != null) { linkLabelExIid.BindExact(Model.iid); }checkBox_linkLabelExIid.Checked = linkLabelExIid.Visible = result = Model.iid != null;

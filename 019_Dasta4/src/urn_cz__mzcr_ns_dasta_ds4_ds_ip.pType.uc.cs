@@ -134,7 +134,7 @@ namespace Dasta4
             // dat_pp
 
 
-            if (this.Model.dat_pp != null) { if (this.dateTimePickerWithPrecisionDat_pp == null) this.Init_dateTimePickerWithPrecisionDat_pp(); this.dateTimePickerWithPrecisionDat_pp.BindExact(this.Model.dat_pp);}
+            if (this.Model.dat_pp != null) { if (this.dateTimePickerWithPrecisionDat_pp == null) this.Init_dateTimePickerWithPrecisionDat_pp(); this.dateTimePickerWithPrecisionDat_pp.BindExact(this.Model.dat_pp); this.checkBox_dateTimePickerWithPrecisionDat_pp.Checked = true;}
             // The picker is created only when first needed. Checking reuses the picker's last
             // model before making a new empty one, so unchecking and checking again brings back
             // the earlier date. Unchecking sets the model to null but keeps the picker and its
@@ -144,14 +144,14 @@ namespace Dasta4
             // dat_od
 
 
-            if (this.Model.dat_od != null) { if (this.dateTimePickerWithPrecisionDat_od == null) this.Init_dateTimePickerWithPrecisionDat_od(); this.dateTimePickerWithPrecisionDat_od.BindExact(this.Model.dat_od);}
+            if (this.Model.dat_od != null) { if (this.dateTimePickerWithPrecisionDat_od == null) this.Init_dateTimePickerWithPrecisionDat_od(); this.dateTimePickerWithPrecisionDat_od.BindExact(this.Model.dat_od); this.checkBox_dateTimePickerWithPrecisionDat_od.Checked = true;}
             // Lazy picker creation and reuse of its last model, as for dat_pp.
             this.checkBox_dateTimePickerWithPrecisionDat_od.CheckedChanged += (object o, EventArgs e) => { if(this.checkBox_dateTimePickerWithPrecisionDat_od.Checked) { if (this.dateTimePickerWithPrecisionDat_od == null) { this.Init_dateTimePickerWithPrecisionDat_od(); } this.dateTimePickerWithPrecisionDat_od.Visible = true; if (this.Model.dat_od == null) this.Model.dat_od = this.dateTimePickerWithPrecisionDat_od.Model ?? new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(); this.dateTimePickerWithPrecisionDat_od.BindExact(this.Model.dat_od); } else { this.Model.dat_od = null; this.dateTimePickerWithPrecisionDat_od.Visible = false; } };
 
             // dat_do
 
 
-            if (this.Model.dat_do != null) { if (this.dateTimePickerWithPrecisionDat_do == null) this.Init_dateTimePickerWithPrecisionDat_do(); this.dateTimePickerWithPrecisionDat_do.BindExact(this.Model.dat_do);}
+            if (this.Model.dat_do != null) { if (this.dateTimePickerWithPrecisionDat_do == null) this.Init_dateTimePickerWithPrecisionDat_do(); this.dateTimePickerWithPrecisionDat_do.BindExact(this.Model.dat_do); this.checkBox_dateTimePickerWithPrecisionDat_do.Checked = true;}
             // Lazy picker creation and reuse of its last model, as for dat_pp.
             this.checkBox_dateTimePickerWithPrecisionDat_do.CheckedChanged += (object o, EventArgs e) => { if(this.checkBox_dateTimePickerWithPrecisionDat_do.Checked) { if (this.dateTimePickerWithPrecisionDat_do == null) { this.Init_dateTimePickerWithPrecisionDat_do(); } this.dateTimePickerWithPrecisionDat_do.Visible = true; if (this.Model.dat_do == null) this.Model.dat_do = this.dateTimePickerWithPrecisionDat_do.Model ?? new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(); this.dateTimePickerWithPrecisionDat_do.BindExact(this.Model.dat_do); } else { this.Model.dat_do = null; this.dateTimePickerWithPrecisionDat_do.Visible = false; } };
 
