@@ -44,7 +44,7 @@ namespace rensaVik
             // The URL reservation is granted to Everyone by its SID (WD), whatever the name of
             // that account in the system's language, so the service account can listen without
             // admin rights.
-            string user = "D:(A;;GX;;;WD)";
+            string sddl = "D:(A;;GX;;;WD)";
 
             if (string.IsNullOrEmpty(cfg.Domain))
             {
@@ -54,12 +54,12 @@ namespace rensaVik
 
             List<string> commands = new List<string>();
             List<string> undo = new List<string>();
-            commands.Add("netsh http add urlacl url=http://" + cfg.Domain + ":" + cfg.Port + "/ sddl=" + user);
+            commands.Add("netsh http add urlacl url=http://" + cfg.Domain + ":" + cfg.Port + "/ sddl=" + sddl);
             undo.Add("netsh http delete urlacl url=http://" + cfg.Domain + ":" + cfg.Port + "/");
 
             if (cfg.PortTls != null && !string.IsNullOrEmpty(cfg.TlsCertThumbprint))
             {
-                commands.Add("netsh http add urlacl url=https://" + cfg.Domain + ":" + cfg.PortTls + "/ sddl=" + user);
+                commands.Add("netsh http add urlacl url=https://" + cfg.Domain + ":" + cfg.PortTls + "/ sddl=" + sddl);
                 // Binds the certificate on all addresses for the TLS port under a fixed
                 // application id.
                 commands.Add("netsh http add sslcert ipport=0.0.0.0:" + cfg.PortTls + " certhash=" + cfg.TlsCertThumbprint + " appid={49BCB815-D243-4B86-9A4B-5C354D7F8B0E}");

@@ -139,6 +139,7 @@ public class UserControlStudieType : UserControlBaseWithCtx<Ctx>
 		if(Model.platnost_do != null) {
 			if (dateTimePickerWithPrecisionPlatnost_do == null) Init_dateTimePickerWithPrecisionPlatnost_do();
 			dateTimePickerWithPrecisionPlatnost_do.BindExact(Model.platnost_do);
+			checkBox_dateTimePickerWithPrecisionPlatnost_do.Checked = true;
 		}
 		
 		checkBox_dateTimePickerWithPrecisionPlatnost_do.CheckedChanged += (o, e) => {
@@ -155,7 +156,6 @@ public class UserControlStudieType : UserControlBaseWithCtx<Ctx>
 				dateTimePickerWithPrecisionPlatnost_do.Visible = false;
 			}
 		};
-		checkBox_dateTimePickerWithPrecisionPlatnost_do.Checked = Model.platnost_do != null;
 		
 		// Keeps the form in step when the model is changed from outside the text boxes. Setting a
 		// date checkbox here fires its CheckedChanged handler, which creates and shows the picker

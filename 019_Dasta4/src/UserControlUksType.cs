@@ -206,7 +206,6 @@ namespace Dasta4
             {
                 if (dateTimePickerWithPrecisionDat_du == null) Init_dateTimePickerWithPrecisionDat_du();
                 dateTimePickerWithPrecisionDat_du.BindExact(Model.dat_du);
-                checkBox_dateTimePickerWithPrecisionDat_du.Checked = true;
             }
             if (!handlersAttached) checkBox_dateTimePickerWithPrecisionDat_du.CheckedChanged += (o,e) =>
             {
@@ -233,7 +232,6 @@ namespace Dasta4
             {
                 if (dateTimePickerWithPrecisionDat_ak == null) Init_dateTimePickerWithPrecisionDat_ak();
                 dateTimePickerWithPrecisionDat_ak.BindExact(Model.dat_ak);
-                checkBox_dateTimePickerWithPrecisionDat_ak.Checked = true;
             }
             if (!handlersAttached) checkBox_dateTimePickerWithPrecisionDat_ak.CheckedChanged += (o,e) =>
             {
