@@ -59,6 +59,9 @@ namespace Dasta4
 
 
         public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrnType Model { get; set; }
+        private bool handlersAttached;
+        private bool isBinding;
+        private System.ComponentModel.PropertyChangedEventHandler modelPropertyChanged;
 
         public override obvaRel.Xsd.IValidatable Validatable { get { return Model; } }
         public override obvaRel.Xsd.ValidationProfile Profile { get; set; }
@@ -75,9 +78,11 @@ namespace Dasta4
 		public void BindExact(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrnType model) 
 		{
 			if (Model == model) return;
+			if (Model != null && modelPropertyChanged != null) Model.PropertyChanged -= modelPropertyChanged;
 			this.Model = model;
+			isBinding = true;
 			
-			linkLabelExNazvy.Click += delegate(object o, EventArgs e)
+			if (!handlersAttached) linkLabelExNazvy.Click += delegate(object o, EventArgs e)
 			{
 				if (Model.nazvy == null) return;
 				var userControlNazvyType = new UserControlNazvyType { Profile = this.Profile, Ctx = this.Ctx };
@@ -90,7 +95,7 @@ namespace Dasta4
 			};
 			
 			
-			linkLabelExPrepocet.Click += delegate(object o, EventArgs e)
+			if (!handlersAttached) linkLabelExPrepocet.Click += delegate(object o, EventArgs e)
 			{
 				if (Model.prepocet == null) return;
 				var userControlPrepocetType = new UserControlPrepocetType { Profile = this.Profile, Ctx = this.Ctx };
@@ -103,7 +108,7 @@ namespace Dasta4
 			};
 			
 			
-			linkLabelExHodnota.Click += delegate(object o, EventArgs e)
+			if (!handlersAttached) linkLabelExHodnota.Click += delegate(object o, EventArgs e)
 			{
 				if (Model.hodnota == null) return;
 				var userControlNumber6_6semilog = new UserControlNumber6_6semilog { Profile = this.Profile, Ctx = this.Ctx };
@@ -116,7 +121,7 @@ namespace Dasta4
 			};
 			
 			
-			linkLabelExNejistota.Click += delegate(object o, EventArgs e)
+			if (!handlersAttached) linkLabelExNejistota.Click += delegate(object o, EventArgs e)
 			{
 				if (Model.nejistota == null) return;
 				var userControlNejistotaType = new UserControlNejistotaType { Profile = this.Profile, Ctx = this.Ctx };
@@ -129,7 +134,7 @@ namespace Dasta4
 			};
 			
 			
-			linkLabelExVrnAny.Click += delegate(object o, EventArgs e)
+			if (!handlersAttached) linkLabelExVrnAny.Click += delegate(object o, EventArgs e)
 			{
 				if (Model.vrnAny == null) return;
 				var userControlAnyType = new UserControlAnyType { Profile = this.Profile, Ctx = this.Ctx };
@@ -142,7 +147,7 @@ namespace Dasta4
 			};
 			
 			
-			linkLabelPriznak_kvant_RefResolver.Click += delegate(object o, EventArgs e)
+			if (!handlersAttached) linkLabelPriznak_kvant_RefResolver.Click += delegate(object o, EventArgs e)
 			{
 				if (Model.priznak_kvant_RefResolver == null) return;
 				var userControlLvphknVetaType = new UserControlLvphknVetaType { Profile = this.Profile, Ctx = this.Ctx };
@@ -155,7 +160,7 @@ namespace Dasta4
 			};
 			
 			
-			linkLabelFormrm_RefResolver.Click += delegate(object o, EventArgs e)
+			if (!handlersAttached) linkLabelFormrm_RefResolver.Click += delegate(object o, EventArgs e)
 			{
 				if (Model.formrm_RefResolver == null) return;
 				var userControlNclpfrmVetaType = new UserControlNclpfrmVetaType { Profile = this.Profile, Ctx = this.Ctx };
@@ -173,7 +178,7 @@ namespace Dasta4
 					linkLabelExNazvy.BindExact(Model.nazvy);
 				linkLabelExNazvy.Visible = checkBox_linkLabelExNazvy.Checked = (Model.nazvy != null);
 
-				checkBox_linkLabelExNazvy.CheckedChanged += delegate(object o, EventArgs e)
+				if (!handlersAttached) checkBox_linkLabelExNazvy.CheckedChanged += delegate(object o, EventArgs e)
 				{
 					if (checkBox_linkLabelExNazvy.Checked)
 					{
@@ -196,7 +201,7 @@ namespace Dasta4
 					linkLabelExPrepocet.BindExact(Model.prepocet);
 				linkLabelExPrepocet.Visible = checkBox_linkLabelExPrepocet.Checked = (Model.prepocet != null);
 
-				checkBox_linkLabelExPrepocet.CheckedChanged += delegate(object o, EventArgs e)
+				if (!handlersAttached) checkBox_linkLabelExPrepocet.CheckedChanged += delegate(object o, EventArgs e)
 				{
 					if (checkBox_linkLabelExPrepocet.Checked)
 					{
@@ -220,15 +225,15 @@ namespace Dasta4
 			
 		    SetValidationResult(Model.ValidateJednotka, labelJednotkaError);
             textBoxJednotka.Text = Model.jednotka;
-		    textBoxJednotka.TextChanged += (o, e) => TextBoxJednotkaChanged();
-		    textBoxJednotka.KeyUp += (o, e) => TextBoxJednotkaChanged();
+		    if (!handlersAttached) textBoxJednotka.TextChanged += (o, e) => TextBoxJednotkaChanged();
+		    if (!handlersAttached) textBoxJednotka.KeyUp += (o, e) => TextBoxJednotkaChanged();
 			
 		    SetValidationResult(Model.ValidateBarva_lab, labelBarva_labError);
             comboBoxTypedBarva_lab.Value = Model.barva_lab;
 		    checkBox_comboBoxTypedBarva_lab.Checked = (Model.barva_lab != null); 
-		    comboBoxTypedBarva_lab.TextChanged += (o, e) => ComboBoxTypedBarva_labChanged();
-		    comboBoxTypedBarva_lab.SelectedValueChanged += (o, e) => ComboBoxTypedBarva_labChanged();
-			checkBox_comboBoxTypedBarva_lab.CheckedChanged += (e, o) =>
+		    if (!handlersAttached) comboBoxTypedBarva_lab.TextChanged += (o, e) => ComboBoxTypedBarva_labChanged();
+		    if (!handlersAttached) comboBoxTypedBarva_lab.SelectedValueChanged += (o, e) => ComboBoxTypedBarva_labChanged();
+			if (!handlersAttached) checkBox_comboBoxTypedBarva_lab.CheckedChanged += (e, o) =>
 			{
 	            labelBarva_labError.Visible = comboBoxTypedBarva_lab.Visible = checkBox_comboBoxTypedBarva_lab.Checked;
 	            if (checkBox_comboBoxTypedBarva_lab.Checked)
@@ -246,7 +251,7 @@ namespace Dasta4
 					linkLabelExNejistota.BindExact(Model.nejistota);
 				linkLabelExNejistota.Visible = checkBox_linkLabelExNejistota.Checked = (Model.nejistota != null);
 
-				checkBox_linkLabelExNejistota.CheckedChanged += delegate(object o, EventArgs e)
+				if (!handlersAttached) checkBox_linkLabelExNejistota.CheckedChanged += delegate(object o, EventArgs e)
 				{
 					if (checkBox_linkLabelExNejistota.Checked)
 					{
@@ -271,7 +276,7 @@ namespace Dasta4
 			}
 			groupBox_choice_0.Visible = checkBox_userControl_choice_0.Checked = (Model._choice_0 != null);
 
-			checkBox_userControl_choice_0.CheckedChanged += delegate(object o, EventArgs e)
+			if (!handlersAttached) checkBox_userControl_choice_0.CheckedChanged += delegate(object o, EventArgs e)
 			{
 				if (checkBox_userControl_choice_0.Checked)
 				{
@@ -294,9 +299,9 @@ namespace Dasta4
 		    SetValidationResult(Model.ValidatePozn, labelPoznError);
             textBoxPozn.Text = Model.pozn;
             checkBox_textBoxPozn.Checked = (Model.pozn != null);
-		    textBoxPozn.TextChanged += (o, e) => TextBoxPoznChanged();
-		    textBoxPozn.KeyUp += (o, e) => TextBoxPoznChanged();
-			checkBox_textBoxPozn.CheckedChanged += (e, o) =>
+		    if (!handlersAttached) textBoxPozn.TextChanged += (o, e) => TextBoxPoznChanged();
+		    if (!handlersAttached) textBoxPozn.KeyUp += (o, e) => TextBoxPoznChanged();
+			if (!handlersAttached) checkBox_textBoxPozn.CheckedChanged += (e, o) =>
 			{
 	            labelPoznError.Visible = textBoxPozn.Enabled = checkBox_textBoxPozn.Checked;
 	            if (checkBox_textBoxPozn.Checked)
@@ -314,7 +319,7 @@ namespace Dasta4
 					linkLabelExVrnAny.BindExact(Model.vrnAny);
 				linkLabelExVrnAny.Visible = checkBox_linkLabelExVrnAny.Checked = (Model.vrnAny != null);
 
-				checkBox_linkLabelExVrnAny.CheckedChanged += delegate(object o, EventArgs e)
+				if (!handlersAttached) checkBox_linkLabelExVrnAny.CheckedChanged += delegate(object o, EventArgs e)
 				{
 					if (checkBox_linkLabelExVrnAny.Checked)
 					{
@@ -336,16 +341,16 @@ namespace Dasta4
 		    comboBoxTypedPriznak_kvant.DataSource = Model.priznak_kvant_ValueSet.Select(o => new obvaRel.Controls.TextValue { Value = o.klic, Text = o.n55 }).ToArray();
 		    
 		    obvaRel.Util.ControlUtil.SetValue(comboBoxTypedPriznak_kvant, Model.priznak_kvant);
-		    comboBoxTypedPriznak_kvant.TextChanged += (o, e) => ComboBoxTypedPriznak_kvantChanged();
-		    comboBoxTypedPriznak_kvant.SelectedValueChanged += (o, e) => ComboBoxTypedPriznak_kvantChanged();
+		    if (!handlersAttached) comboBoxTypedPriznak_kvant.TextChanged += (o, e) => ComboBoxTypedPriznak_kvantChanged();
+		    if (!handlersAttached) comboBoxTypedPriznak_kvant.SelectedValueChanged += (o, e) => ComboBoxTypedPriznak_kvantChanged();
 			
 		    SetValidationResult(Model.ValidateFormrm, labelFormrmError);
 		    comboBoxTypedFormrm.DataSource = Model.formrm_ValueSet.Select(o => new obvaRel.Controls.TextValue { Value = o.klic, Text = o.n55 }).ToArray();
 		    
 		    obvaRel.Util.ControlUtil.SetValue(comboBoxTypedFormrm, Model.formrm);
-		    comboBoxTypedFormrm.TextChanged += (o, e) => ComboBoxTypedFormrmChanged();
-		    comboBoxTypedFormrm.SelectedValueChanged += (o, e) => ComboBoxTypedFormrmChanged();
-			model.PropertyChanged += (o, e) =>
+		    if (!handlersAttached) comboBoxTypedFormrm.TextChanged += (o, e) => ComboBoxTypedFormrmChanged();
+		    if (!handlersAttached) comboBoxTypedFormrm.SelectedValueChanged += (o, e) => ComboBoxTypedFormrmChanged();
+			modelPropertyChanged = (o, e) =>
 			{
                 if (e.PropertyName == "nazvy")
                 {
@@ -404,18 +409,23 @@ namespace Dasta4
                 }
 			};
 			
+			model.PropertyChanged += modelPropertyChanged;
+			isBinding = false;
+			handlersAttached = true;
 			obvaRel.Controls.VerticalFlowLayout.DoLayout(this);
 			OnBound();
 		}
 
 		public void TextBoxJednotkaChanged()
 		{
+		    if (isBinding) return;
 		    Model.jednotka = textBoxJednotka.Text == "" ? null : textBoxJednotka.Text;
 		    SetValidationResult(Model.ValidateJednotka, labelJednotkaError);
 		}
 		
 		public void ComboBoxTypedBarva_labChanged()
 		{
+		    if (isBinding) return;
 		    Model.barva_lab = comboBoxTypedBarva_lab.Value == "" ? null : comboBoxTypedBarva_lab.Value;
 		    checkBox_comboBoxTypedBarva_lab.Checked = (Model.barva_lab != null);
 		    SetValidationResult(Model.ValidateBarva_lab, labelBarva_labError);
@@ -423,6 +433,7 @@ namespace Dasta4
 		
 		public void TextBoxPoznChanged()
 		{
+		    if (isBinding) return;
 		    Model.pozn = textBoxPozn.Text == "" ? null : textBoxPozn.Text;
 		    checkBox_textBoxPozn.Checked = (Model.pozn != null);
 		    SetValidationResult(Model.ValidatePozn, labelPoznError);
@@ -430,12 +441,14 @@ namespace Dasta4
 		
 		public void ComboBoxTypedPriznak_kvantChanged()
 		{
+		    if (isBinding) return;
 		    Model.priznak_kvant = comboBoxTypedPriznak_kvant.Value == "" ? null : comboBoxTypedPriznak_kvant.Value;
 		    SetValidationResult(Model.ValidatePriznak_kvant, labelPriznak_kvantError);
 		}
 		
 		public void ComboBoxTypedFormrmChanged()
 		{
+		    if (isBinding) return;
 		    Model.formrm = comboBoxTypedFormrm.Value == "" ? null : comboBoxTypedFormrm.Value;
 		    SetValidationResult(Model.ValidateFormrm, labelFormrmError);
 		}
