@@ -15,6 +15,7 @@ public class UserControlVrpType : obvaRel.Controls.UserControlBaseWithCtx<Ctx> {
 	public obvaRel.Controls.LinkLabelEx linkLabelExVrpAny;
 	public System.Windows.Forms.Label labelVrpAnyError;
 	urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrpType modelValue;
+	bool handlersAttached;
 	public urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrpType Model { get { return modelValue; } set { modelValue = value; } }
 	public override obvaRel.Xsd.IValidatable Validatable { get { return Model; } }
 	obvaRel.Xsd.ValidationProfile profileValue;
@@ -30,6 +31,7 @@ public class UserControlVrpType : obvaRel.Controls.UserControlBaseWithCtx<Ctx> {
 		if (Model == model)
 			return;
 		Model = model;
+		if (!handlersAttached)
 		linkLabelExNazvy.Click += (o, e) => {
 			// A hidden link can still be clicked in code; with no part present there is nothing to
 			// open.
@@ -39,6 +41,7 @@ public class UserControlVrpType : obvaRel.Controls.UserControlBaseWithCtx<Ctx> {
 			var dialog = new obvaRel.Controls.FormDialog(uc) { Text = "nadpisy pro tvorbu nálezů" };
 			dialog.ShowDialog();
 		};
+		if (!handlersAttached)
 		linkLabelExVrpAny.Click += (o, e) => {
 			if (Model.vrpAny == null) return;
 			var uc = new Dasta4.UserControlAnyType() { Profile = Profile, Ctx = Ctx };
@@ -46,19 +49,18 @@ public class UserControlVrpType : obvaRel.Controls.UserControlBaseWithCtx<Ctx> {
 			var dialog = new obvaRel.Controls.FormDialog(uc) { Text = "firemní blok" };
 			dialog.ShowDialog();
 		};
-		if (Model.nazvy != null) {
-			linkLabelExNazvy.BindExact(Model.nazvy);
-		}
-		// Setting Checked here fires no handler yet because the CheckedChanged handlers are
-		// attached only after this line.
+		linkLabelExNazvy.BindExact(Model.nazvy);
+		// On the first bind setting Checked here fires no handler yet because the CheckedChanged
+		// handlers are attached only after this line.
 		linkLabelExNazvy.Visible = checkBox_linkLabelExNazvy.Checked = Model.nazvy != null;
+		if (!handlersAttached)
 		checkBox_linkLabelExNazvy.CheckedChanged += (o, e) => {
 			if (checkBox_linkLabelExNazvy.Checked) {
 				linkLabelExNazvy.Visible = true;
 				if (Model.nazvy == null) {
-					// Re-ticking reuses the object the link label last held, so content cleared by
-					// unticking comes back; a new empty part is made only when none was bound
-					// before.
+					// Re-ticking reuses the object the link label last held for this record, so
+					// content cleared by unticking comes back; a new empty part is made only when
+					// none was bound before.
 					Model.nazvy = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.nazvyType)(object)linkLabelExNazvy.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_ip.nazvyType();
 				}
 				linkLabelExNazvy.BindExact(Model.nazvy);
@@ -69,10 +71,9 @@ public class UserControlVrpType : obvaRel.Controls.UserControlBaseWithCtx<Ctx> {
 				linkLabelExNazvy.Visible = false;
 			}
 		};
-		if (Model.vrpAny != null) {
-			linkLabelExVrpAny.BindExact(Model.vrpAny);
-		}
+		linkLabelExVrpAny.BindExact(Model.vrpAny);
 		linkLabelExVrpAny.Visible = checkBox_linkLabelExVrpAny.Checked = Model.vrpAny != null;
+		if (!handlersAttached)
 		checkBox_linkLabelExVrpAny.CheckedChanged += (o, e) => {
 			if (checkBox_linkLabelExVrpAny.Checked) {
 				linkLabelExVrpAny.Visible = true;
@@ -85,6 +86,7 @@ public class UserControlVrpType : obvaRel.Controls.UserControlBaseWithCtx<Ctx> {
 				linkLabelExVrpAny.Visible = false;
 			}
 		};
+		handlersAttached = true;
 		// Keeps the checkboxes in step when the record is changed elsewhere; setting Checked runs
 		// the checkbox handler, which rebinds or clears the same part.
 		model.PropertyChanged += (o, e) => { // aktualizujeme
