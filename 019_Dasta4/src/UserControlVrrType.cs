@@ -101,9 +101,9 @@ namespace Dasta4 {
 			};
 			textBoxRad_paty.Enabled = checkBox_textBoxRad_paty.Checked = Model.rad_paty != null;
 			SetValidationResult(Model.ValidatePoc_stran, labelPoc_stranError);
-			// This assigns only when a value exists, leaving the box empty for null. The check box
-			// on the next line then starts unchecked.
-			if (Model.poc_stran.HasValue) nullableBigIntegerTextBoxPoc_stran.Value = Model.poc_stran;
+			// This assigns the value, clearing the box for null. For null the check box on the
+			// next line then starts unchecked.
+			nullableBigIntegerTextBoxPoc_stran.Value = Model.poc_stran;
 			checkBox_nullableBigIntegerTextBoxPoc_stran.Checked = nullableBigIntegerTextBoxPoc_stran.Enabled = Model.poc_stran != null;
 			nullableBigIntegerTextBoxPoc_stran.TextChanged += (o, e) => NullableBigIntegerTextBoxPoc_stranChanged();
 			nullableBigIntegerTextBoxPoc_stran.KeyUp += (o, e) => NullableBigIntegerTextBoxPoc_stranChanged();
