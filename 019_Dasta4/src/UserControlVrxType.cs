@@ -25,6 +25,7 @@ namespace Dasta4 {
         public System.Windows.Forms.Label labelVrxAnyError;
         private Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrxType model;
         private obvaRel.Xsd.ValidationProfile profile;
+        private bool handlersAttached;
 
         // Model
         public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrxType Model { get { return model; } set { model = value; } }
@@ -52,7 +53,9 @@ namespace Dasta4 {
             // and the controls keep their state.
             if (this.Model == model) return;
             this.Model = model;
-            this.linkLabelExNazvy.Click += (object o, System.EventArgs e) => {
+            var first = !this.handlersAttached;
+            this.handlersAttached = true;
+            if (first) this.linkLabelExNazvy.Click += (object o, System.EventArgs e) => {
                 // The link does nothing while the headings are unchecked.
                 if (this.Model.nazvy == null) return;
                 var usc = new UserControlNazvyType() {
@@ -67,7 +70,7 @@ namespace Dasta4 {
                 };
                 fd.ShowDialog();
             };
-            this.linkLabelExVrxAny.Click += (object o, System.EventArgs e) => {
+            if (first) this.linkLabelExVrxAny.Click += (object o, System.EventArgs e) => {
                 // The link does nothing while the vendor block is unchecked.
                 if (this.Model.vrxAny == null) return;
                 var usc = new UserControlAnyType() {
@@ -85,7 +88,7 @@ namespace Dasta4 {
                     this.linkLabelExNazvy.BindExact(this.Model.nazvy);
                 }
                 var visible = this.linkLabelExNazvy.Visible = this.checkBox_linkLabelExNazvy.Checked = this.Model.nazvy != null;
-                this.checkBox_linkLabelExNazvy.CheckedChanged += (object o, System.EventArgs e) => {
+                if (first) this.checkBox_linkLabelExNazvy.CheckedChanged += (object o, System.EventArgs e) => {
                     if (this.checkBox_linkLabelExNazvy.Checked) {
                         this.linkLabelExNazvy.Visible = true;
                         // Reuses whatever the link label held before, so unchecking and then
@@ -104,18 +107,18 @@ namespace Dasta4 {
             // hodnota_nt
             this.SetValidationResult(this.Model.ValidateHodnota_nt, this.labelHodnota_ntError);
             this.textBoxHodnota_nt.Text = this.Model.hodnota_nt;
-            this.textBoxHodnota_nt.TextChanged += (object o, System.EventArgs e) => this.TextBoxHodnota_ntChanged();
+            if (first) this.textBoxHodnota_nt.TextChanged += (object o, System.EventArgs e) => this.TextBoxHodnota_ntChanged();
             // KeyUp repeats the update after TextChanged. It only stores the same text and
             // validates again.
-            this.textBoxHodnota_nt.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => this.TextBoxHodnota_ntChanged();
+            if (first) this.textBoxHodnota_nt.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => this.TextBoxHodnota_ntChanged();
             // pozn
             this.SetValidationResult(this.Model.ValidatePozn, this.labelPoznError);
             this.textBoxPozn.Text = this.Model.pozn;
             // The note checkbox mirrors presence: a null pozn means unchecked and a disabled box.
             this.textBoxPozn.Enabled = this.checkBox_textBoxPozn.Checked = this.Model.pozn != null;
-            this.textBoxPozn.TextChanged += (object o, System.EventArgs e) => this.TextBoxPoznChanged();
-            this.textBoxPozn.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => this.TextBoxPoznChanged();
-            this.checkBox_textBoxPozn.CheckedChanged += (object e, System.EventArgs o) => {
+            if (first) this.textBoxPozn.TextChanged += (object o, System.EventArgs e) => this.TextBoxPoznChanged();
+            if (first) this.textBoxPozn.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => this.TextBoxPoznChanged();
+            if (first) this.checkBox_textBoxPozn.CheckedChanged += (object e, System.EventArgs o) => {
                 this.labelPoznError.Visible = this.textBoxPozn.Enabled = this.checkBox_textBoxPozn.Checked;
                 // Turning the note on copies the box text as it stands. This can be an empty
                 // string, since TextBoxPoznChanged is not called on this path.
@@ -131,7 +134,7 @@ namespace Dasta4 {
                     this.linkLabelExVrxAny.BindExact(this.Model.vrxAny);
                 }
                 var visible = this.linkLabelExVrxAny.Visible = this.checkBox_linkLabelExVrxAny.Checked = this.Model.vrxAny != null;
-                this.checkBox_linkLabelExVrxAny.CheckedChanged += (object o, System.EventArgs e) => {
+                if (first) this.checkBox_linkLabelExVrxAny.CheckedChanged += (object o, System.EventArgs e) => {
                     if (this.checkBox_linkLabelExVrxAny.Checked) {
                         this.linkLabelExVrxAny.Visible = true;
                         // Same reuse rule as for the headings: the link label's previous block
