@@ -14,6 +14,7 @@ namespace Dasta4
     public partial class UserControlVrzType : UserControlBaseWithCtx<Ctx>
     {
         public vrzType Model { get; set; }
+        private bool controlHandlersAttached;
 
         public override IValidatable Validatable { get { return Model; } }
         public override ValidationProfile Profile { get; set; }
@@ -29,12 +30,12 @@ namespace Dasta4
         }
         public void BindExact(vrzType model)
         {
-            // Handlers are attached below on every new model, so skipping a repeat bind of the
-            // same instance keeps them from being attached twice.
+            // The model handler is attached below on every new model, so skipping a repeat bind of the
+            // same instance keeps it from being attached twice.
             if (this.Model == model) return;
             this.Model = model;
 
-            linkLabelExText.Click += (o, e) =>
+            if (!controlHandlersAttached) linkLabelExText.Click += (o, e) =>
             {
                 // With no text in the model, the link opens nothing.
                 if (Model.text == null) return;
@@ -44,7 +45,7 @@ namespace Dasta4
                 f.ShowDialog();
             };
 
-            linkLabelExVrzAny.Click += (o, e) =>
+            if (!controlHandlersAttached) linkLabelExVrzAny.Click += (o, e) =>
             {
                 if (Model.vrzAny == null) return;
                 var uc = new UserControlAnyType() { Profile = Profile, Ctx = Ctx };
@@ -54,11 +55,11 @@ namespace Dasta4
             };
 
             linkLabelExText.BindExact(Model.text);
-            if (Model.vrzAny != null) linkLabelExVrzAny.BindExact(Model.vrzAny);
+            linkLabelExVrzAny.BindExact(Model.vrzAny);
             // The initial checkbox state is set before its CheckedChanged handler is attached, so
             // loading the model does not run that handler.
             linkLabelExVrzAny.Visible = this.checkBox_linkLabelExVrzAny.Checked = Model.vrzAny != null;
-            this.checkBox_linkLabelExVrzAny.CheckedChanged += (o, e) =>
+            if (!controlHandlersAttached) this.checkBox_linkLabelExVrzAny.CheckedChanged += (o, e) =>
             {
                 if (this.checkBox_linkLabelExVrzAny.Checked)
                 {
@@ -76,6 +77,7 @@ namespace Dasta4
                     linkLabelExVrzAny.Visible = false;
                 }
             };
+            controlHandlersAttached = true;
             model.PropertyChanged += (o, e) =>
             {
                 if (e.PropertyName == "vrzAny")
