@@ -49,6 +49,7 @@ namespace Dasta4
         public NullableDecimalTextBox nullableDecimalTextBoxCenacelkem;
         public System.Windows.Forms.Label labelCenacelkemError;
         Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vykonType model;
+        PropertyChangedEventHandler modelPropertyChanged;
         /// <summary>
         /// Výkonový detail.
         /// </summary>
@@ -81,8 +82,10 @@ namespace Dasta4
             // Binding the same instance again does nothing, so its handlers are not attached a
             // second time.
             if (Model == model) return;
+            var attach = Model == null;
+            if (Model != null) Model.PropertyChanged -= modelPropertyChanged;
             Model = model;
-            linkLabelExVykonAny.Click += (o, e) =>
+            if (attach) linkLabelExVykonAny.Click += (o, e) =>
             {
                 // Clicking the link with no vendor block does nothing. Otherwise a modal dialog
                 // edits the existing block in place, sharing this control's profile and context.
@@ -108,7 +111,7 @@ namespace Dasta4
             linkLabelExVykonAny.Visible
                 = checkBox_linkLabelExVykonAny.Checked
                 = Model.vykonAny != null;
-            checkBox_linkLabelExVykonAny.CheckedChanged += (o, e) =>
+            if (attach) checkBox_linkLabelExVykonAny.CheckedChanged += (o, e) =>
             {
                 if (checkBox_linkLabelExVykonAny.Checked)
                 {
@@ -131,19 +134,19 @@ namespace Dasta4
             // Validation reads the model, not the control, so it can run before the text box is
             // filled.
             SetValidationResult(Model.ValidateKod_vykonu, labelKod_vykonuError);
-            // The text is filled before TextChanged is subscribed, so loading the initial value
-            // does not write back into the model.
+            // On the first bind the text is filled before TextChanged is subscribed, so loading
+            // the initial value does not write back into the model.
             textBoxKod_vykonu.Text = Model.kod_vykonu;
-            textBoxKod_vykonu.TextChanged += (o, e) => TextBoxKod_vykonuChanged();
-            textBoxKod_vykonu.KeyUp += (o, e) => TextBoxKod_vykonuChanged();
+            if (attach) textBoxKod_vykonu.TextChanged += (o, e) => TextBoxKod_vykonuChanged();
+            if (attach) textBoxKod_vykonu.KeyUp += (o, e) => TextBoxKod_vykonuChanged();
             SetValidationResult(Model.ValidateLok_zubu, labelLok_zubuError);
             textBoxLok_zubu.Text = Model.lok_zubu;
             checkBox_textBoxLok_zubu.Checked
                 = textBoxLok_zubu.Enabled
                 = Model.lok_zubu != null;
-            textBoxLok_zubu.TextChanged += (o, e) => TextBoxLok_zubuChanged();
-            textBoxLok_zubu.KeyUp += (o, e) => TextBoxLok_zubuChanged();
-            checkBox_textBoxLok_zubu.CheckedChanged += (e, o) => {
+            if (attach) textBoxLok_zubu.TextChanged += (o, e) => TextBoxLok_zubuChanged();
+            if (attach) textBoxLok_zubu.KeyUp += (o, e) => TextBoxLok_zubuChanged();
+            if (attach) checkBox_textBoxLok_zubu.CheckedChanged += (e, o) => {
                 labelLok_zubuError.Visible
                     = textBoxLok_zubu.Enabled
                     = checkBox_textBoxLok_zubu.Checked;
@@ -170,9 +173,9 @@ namespace Dasta4
                 = Model.pocet != null;
             // Both TextChanged and KeyUp are handled, so the model and the error label are
             // refreshed after each keystroke.
-            nullableBigIntegerTextBoxPocet.TextChanged += (o, e) => NullableBigIntegerTextBoxPocetChanged();
-            nullableBigIntegerTextBoxPocet.KeyUp += (o, e) => NullableBigIntegerTextBoxPocetChanged();
-            checkBox_nullableBigIntegerTextBoxPocet.CheckedChanged += (e, o) => {
+            if (attach) nullableBigIntegerTextBoxPocet.TextChanged += (o, e) => NullableBigIntegerTextBoxPocetChanged();
+            if (attach) nullableBigIntegerTextBoxPocet.KeyUp += (o, e) => NullableBigIntegerTextBoxPocetChanged();
+            if (attach) checkBox_nullableBigIntegerTextBoxPocet.CheckedChanged += (e, o) => {
                 // The error label hides together with the field. An absent optional element
                 // therefore shows no error even when the last validation failed.
                 labelPocetError.Visible
@@ -191,16 +194,16 @@ namespace Dasta4
             // This field has no checkbox. Its blank list entry carries a null value, and that is
             // how the element is left out.
             comboBoxTypedUctujici.Value = Model.uctujici;
-            comboBoxTypedUctujici.TextChanged += (o, e) => ComboBoxTypedUctujiciChanged();
-            comboBoxTypedUctujici.SelectedValueChanged += (o, e) => ComboBoxTypedUctujiciChanged();
+            if (attach) comboBoxTypedUctujici.TextChanged += (o, e) => ComboBoxTypedUctujiciChanged();
+            if (attach) comboBoxTypedUctujici.SelectedValueChanged += (o, e) => ComboBoxTypedUctujiciChanged();
             SetValidationResult(Model.ValidateUctovatelnost, labelUctovatelnostError);
             comboBoxTypedUctovatelnost.Value = Model.uctovatelnost;
             checkBox_comboBoxTypedUctovatelnost.Checked
                 = comboBoxTypedUctovatelnost.Visible
                 = Model.uctovatelnost != null;
-            comboBoxTypedUctovatelnost.TextChanged += (o, e) => ComboBoxTypedUctovatelnostChanged();
-            comboBoxTypedUctovatelnost.SelectedValueChanged += (o, e) => ComboBoxTypedUctovatelnostChanged();
-            checkBox_comboBoxTypedUctovatelnost.CheckedChanged += (e, o) => {
+            if (attach) comboBoxTypedUctovatelnost.TextChanged += (o, e) => ComboBoxTypedUctovatelnostChanged();
+            if (attach) comboBoxTypedUctovatelnost.SelectedValueChanged += (o, e) => ComboBoxTypedUctovatelnostChanged();
+            if (attach) checkBox_comboBoxTypedUctovatelnost.CheckedChanged += (e, o) => {
                 // The drop-down fields are hidden rather than disabled when unticked. Ticking
                 // stores whichever value is currently selected, which may be null.
                 labelUctovatelnostError.Visible
@@ -222,9 +225,9 @@ namespace Dasta4
             checkBox_comboBoxTypedTyp_omezeni.Checked
                 = comboBoxTypedTyp_omezeni.Visible
                 = Model.typ_omezeni != null;
-            comboBoxTypedTyp_omezeni.TextChanged += (o, e) => ComboBoxTypedTyp_omezeniChanged();
-            comboBoxTypedTyp_omezeni.SelectedValueChanged += (o, e) => ComboBoxTypedTyp_omezeniChanged();
-            checkBox_comboBoxTypedTyp_omezeni.CheckedChanged += (e, o) => {
+            if (attach) comboBoxTypedTyp_omezeni.TextChanged += (o, e) => ComboBoxTypedTyp_omezeniChanged();
+            if (attach) comboBoxTypedTyp_omezeni.SelectedValueChanged += (o, e) => ComboBoxTypedTyp_omezeniChanged();
+            if (attach) checkBox_comboBoxTypedTyp_omezeni.CheckedChanged += (e, o) => {
                 labelTyp_omezeniError.Visible
                     = comboBoxTypedTyp_omezeni.Visible
                     = checkBox_comboBoxTypedTyp_omezeni.Checked;
@@ -243,9 +246,9 @@ namespace Dasta4
             checkBox_nullableDecimalTextBoxBoduzavykon.Checked
                 = nullableDecimalTextBoxBoduzavykon.Enabled
                 = Model.boduzavykon != null;
-            nullableDecimalTextBoxBoduzavykon.TextChanged += (o, e) => NullableDecimalTextBoxBoduzavykonChanged();
-            nullableDecimalTextBoxBoduzavykon.KeyUp += (o, e) => NullableDecimalTextBoxBoduzavykonChanged();
-            checkBox_nullableDecimalTextBoxBoduzavykon.CheckedChanged += (e, o) => {
+            if (attach) nullableDecimalTextBoxBoduzavykon.TextChanged += (o, e) => NullableDecimalTextBoxBoduzavykonChanged();
+            if (attach) nullableDecimalTextBoxBoduzavykon.KeyUp += (o, e) => NullableDecimalTextBoxBoduzavykonChanged();
+            if (attach) checkBox_nullableDecimalTextBoxBoduzavykon.CheckedChanged += (e, o) => {
                 labelBoduzavykonError.Visible
                     = nullableDecimalTextBoxBoduzavykon.Enabled
                     = checkBox_nullableDecimalTextBoxBoduzavykon.Checked;
@@ -264,9 +267,9 @@ namespace Dasta4
             checkBox_nullableDecimalTextBoxCenazabod.Checked
                 = nullableDecimalTextBoxCenazabod.Enabled
                 = Model.cenazabod != null;
-            nullableDecimalTextBoxCenazabod.TextChanged += (o, e) => NullableDecimalTextBoxCenazabodChanged();
-            nullableDecimalTextBoxCenazabod.KeyUp += (o, e) => NullableDecimalTextBoxCenazabodChanged();
-            checkBox_nullableDecimalTextBoxCenazabod.CheckedChanged += (e, o) => {
+            if (attach) nullableDecimalTextBoxCenazabod.TextChanged += (o, e) => NullableDecimalTextBoxCenazabodChanged();
+            if (attach) nullableDecimalTextBoxCenazabod.KeyUp += (o, e) => NullableDecimalTextBoxCenazabodChanged();
+            if (attach) checkBox_nullableDecimalTextBoxCenazabod.CheckedChanged += (e, o) => {
                 labelCenazabodError.Visible
                     = nullableDecimalTextBoxCenazabod.Enabled
                     = checkBox_nullableDecimalTextBoxCenazabod.Checked;
@@ -285,9 +288,9 @@ namespace Dasta4
             checkBox_nullableDecimalTextBoxCenafixni.Checked
                 = nullableDecimalTextBoxCenafixni.Enabled
                 = Model.cenafixni != null;
-            nullableDecimalTextBoxCenafixni.TextChanged += (o, e) => NullableDecimalTextBoxCenafixniChanged();
-            nullableDecimalTextBoxCenafixni.KeyUp += (o, e) => NullableDecimalTextBoxCenafixniChanged();
-            checkBox_nullableDecimalTextBoxCenafixni.CheckedChanged += (e, o) => {
+            if (attach) nullableDecimalTextBoxCenafixni.TextChanged += (o, e) => NullableDecimalTextBoxCenafixniChanged();
+            if (attach) nullableDecimalTextBoxCenafixni.KeyUp += (o, e) => NullableDecimalTextBoxCenafixniChanged();
+            if (attach) checkBox_nullableDecimalTextBoxCenafixni.CheckedChanged += (e, o) => {
                 labelCenafixniError.Visible
                     = nullableDecimalTextBoxCenafixni.Enabled
                     = checkBox_nullableDecimalTextBoxCenafixni.Checked;
@@ -306,9 +309,9 @@ namespace Dasta4
             checkBox_nullableDecimalTextBoxCenacelkem.Checked
                 = nullableDecimalTextBoxCenacelkem.Enabled
                 = Model.cenacelkem != null;
-            nullableDecimalTextBoxCenacelkem.TextChanged += (o, e) => NullableDecimalTextBoxCenacelkemChanged();
-            nullableDecimalTextBoxCenacelkem.KeyUp += (o, e) => NullableDecimalTextBoxCenacelkemChanged();
-            checkBox_nullableDecimalTextBoxCenacelkem.CheckedChanged += (e, o) => {
+            if (attach) nullableDecimalTextBoxCenacelkem.TextChanged += (o, e) => NullableDecimalTextBoxCenacelkemChanged();
+            if (attach) nullableDecimalTextBoxCenacelkem.KeyUp += (o, e) => NullableDecimalTextBoxCenacelkemChanged();
+            if (attach) checkBox_nullableDecimalTextBoxCenacelkem.CheckedChanged += (e, o) => {
                 labelCenacelkemError.Visible
                     = nullableDecimalTextBoxCenacelkem.Enabled
                     = checkBox_nullableDecimalTextBoxCenacelkem.Checked;
@@ -324,7 +327,7 @@ namespace Dasta4
             // Changes made to the model from elsewhere are pushed into the controls. Writing a
             // control raises its own change handler, which stores the same value back and
             // validates again.
-            model.PropertyChanged += (o, e) =>
+            model.PropertyChanged += modelPropertyChanged = (o, e) =>
             {
                 if (e.PropertyName == "vykonAny") {
                     checkBox_linkLabelExVykonAny.Checked = Model.vykonAny != null;
