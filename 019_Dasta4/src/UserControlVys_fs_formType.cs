@@ -34,6 +34,7 @@ public class UserControlVys_fs_formType : UserControlBaseWithCtx<Ctx> {
     public System.Windows.Forms.Label labelVys_fo_formError;
 
     private urn_cz__mzcr_ns_dasta_ds4_ds_ip.vys_fs_formType _Model;
+    private bool _handlersAttached;
     public urn_cz__mzcr_ns_dasta_ds4_ds_ip.vys_fs_formType Model {
 	get { return _Model; }
 	set { _Model = value; }
@@ -65,21 +66,21 @@ public class UserControlVys_fs_formType : UserControlBaseWithCtx<Ctx> {
 	Model = model;
 	// Each link opens a modal editor on the current model's value and does nothing while that
 	// value is null.
-	this.linkLabelExVys_fo_text.Click += (o,e) => {
+	if (!_handlersAttached) this.linkLabelExVys_fo_text.Click += (o,e) => {
 	    if (Model.vys_fo_text == null) return;
 	    var ctl1 = new UserControlTextType() { Profile = Profile, Ctx = Ctx };
 	    ctl1.BindExact(Model.vys_fo_text);
 	    var dialog1 = new FormDialog(ctl1) { Text = "vyšetření funkčního omezení - text A.2.4.2.4.2 + A.2.8.2.4.2"};
 	    dialog1.ShowDialog();
 	};
-	this.linkLabelExVys_fo_popis.Click += (o,e) => {
+	if (!_handlersAttached) this.linkLabelExVys_fo_popis.Click += (o,e) => {
 	    if (Model.vys_fo_popis == null) return;
 	    var ctl1 = new UserControlTextType() { Profile = Profile, Ctx = Ctx };
 	    ctl1.BindExact(Model.vys_fo_popis);
 	    var dialog1 = new FormDialog(ctl1) { Text = "vyšetření funkčního omezení - popis A.2.4.2.4.3 + A.2.8.2.4.3 Zadává lékař (formulář)."};
 	    dialog1.ShowDialog();
 	};
-	this.linkLabelExVys_fo_form.Click += (o,e) => {
+	if (!_handlersAttached) this.linkLabelExVys_fo_form.Click += (o,e) => {
 	    if (Model.vys_fo_form == null) return;
 	    var ctl1 = new UserControlTextType() { Profile = Profile, Ctx = Ctx };
 	    ctl1.BindExact(Model.vys_fo_form);
@@ -94,7 +95,7 @@ public class UserControlVys_fs_formType : UserControlBaseWithCtx<Ctx> {
 	    dateTimePickerWithPrecisionDat_vzn_fo.BindExact(Model.dat_vzn_fo);
 	    checkBox_dateTimePickerWithPrecisionDat_vzn_fo.Checked = true;
 	}
-	this.checkBox_dateTimePickerWithPrecisionDat_vzn_fo.CheckedChanged += (o,e) => {
+	if (!_handlersAttached) this.checkBox_dateTimePickerWithPrecisionDat_vzn_fo.CheckedChanged += (o,e) => {
 	    if (this.checkBox_dateTimePickerWithPrecisionDat_vzn_fo.Checked) {
 		if (dateTimePickerWithPrecisionDat_vzn_fo == null) { Init_dateTimePickerWithPrecisionDat_vzn_fo(); }
 		this.dateTimePickerWithPrecisionDat_vzn_fo.Visible = true;
@@ -108,13 +109,14 @@ public class UserControlVys_fs_formType : UserControlBaseWithCtx<Ctx> {
 		this.dateTimePickerWithPrecisionDat_vzn_fo.Visible = false;
 	    }
 	};
+	this.checkBox_dateTimePickerWithPrecisionDat_vzn_fo.Checked = (Model.dat_vzn_fo != null);
 	if (Model.vys_fo_text != null) {
 	    linkLabelExVys_fo_text.BindExact(Model.vys_fo_text);
 	}
-	// The check box is set before its CheckedChanged handler is attached, so this initial state
+	// The check box is set to match the model's text, so this initial state
 	// does not write a new text object into the model.
 	this.linkLabelExVys_fo_text.Visible = this.checkBox_linkLabelExVys_fo_text.Checked = (Model.vys_fo_text != null);
-	this.checkBox_linkLabelExVys_fo_text.CheckedChanged += (o,e) => {
+	if (!_handlersAttached) this.checkBox_linkLabelExVys_fo_text.CheckedChanged += (o,e) => {
 	    if (this.checkBox_linkLabelExVys_fo_text.Checked) {
 		this.linkLabelExVys_fo_text.Visible = true;
 		// The cast assumes the link label's model is a textType or null; any other type would
@@ -127,6 +129,7 @@ public class UserControlVys_fs_formType : UserControlBaseWithCtx<Ctx> {
 	    }
 	};
 
+	_handlersAttached = true;
 	linkLabelExVys_fo_popis.BindExact(Model.vys_fo_popis);
 
 	linkLabelExVys_fo_form.BindExact(Model.vys_fo_form);
