@@ -50,6 +50,7 @@ namespace Dasta4
 
 		vysetreniNaHIVAViroveHepatitidyType model;
 		ValidationProfile profile;
+		bool handlersAttached;
 
 		public vysetreniNaHIVAViroveHepatitidyType Model { get => model; set => model = value; }
 		public override IValidatable Validatable { get { return Model; } }
@@ -75,13 +76,13 @@ namespace Dasta4
 
 		public void BindExact(vysetreniNaHIVAViroveHepatitidyType model)
 		{
-		// Binding the same model again returns at once; every handler below is added on each new
-		// bind and never removed, so skipping a repeat bind keeps handlers from piling up.
+		// Binding the same model again returns at once; the control handlers below are added on
+		// the first bind only and always work on the current Model.
 		if(Model == model) return;
 
 		Model = model;
 
-		linkLabelExSmazano.Click += (o, e) => {
+		if(!handlersAttached) linkLabelExSmazano.Click += (o, e) => {
 			// With no deletion time there is nothing to edit, so the click opens no dialog.
 			if(Model.smazano == null) return;
 			var userControl = new UserControlDateTimeMin  { Profile = Profile, Ctx = Ctx };
@@ -94,28 +95,28 @@ namespace Dasta4
 		textBoxVysetreni_kod.Text = model.vysetreni_kod;
 		// Both TextChanged and KeyUp are handled, so one keystroke can write and validate the
 		// field twice.
-		textBoxVysetreni_kod.TextChanged += (o, e) => TextBoxVysetreni_kodChanged();
-		textBoxVysetreni_kod.KeyUp += (o, e) => TextBoxVysetreni_kodChanged();
+		if(!handlersAttached) textBoxVysetreni_kod.TextChanged += (o, e) => TextBoxVysetreni_kodChanged();
+		if(!handlersAttached) textBoxVysetreni_kod.KeyUp += (o, e) => TextBoxVysetreni_kodChanged();
 
 		SetValidationResult(model.ValidateVysledek_kod, labelVysledek_kodError);
 		textBoxVysledek_kod.Text = model.vysledek_kod;
-		textBoxVysledek_kod.TextChanged += (o, e) => TextBoxVysledek_kodChanged();
-		textBoxVysledek_kod.KeyUp += (o, e) => TextBoxVysledek_kodChanged();
+		if(!handlersAttached) textBoxVysledek_kod.TextChanged += (o, e) => TextBoxVysledek_kodChanged();
+		if(!handlersAttached) textBoxVysledek_kod.KeyUp += (o, e) => TextBoxVysledek_kodChanged();
 
 		SetValidationResult(model.ValidateRok, labelRokError);
 		textBoxRok.Text = model.rok;
-		textBoxRok.TextChanged += (o, e) => TextBoxRokChanged();
-		textBoxRok.KeyUp += (o, e) => TextBoxRokChanged();
+		if(!handlersAttached) textBoxRok.TextChanged += (o, e) => TextBoxRokChanged();
+		if(!handlersAttached) textBoxRok.KeyUp += (o, e) => TextBoxRokChanged();
 
 		SetValidationResult(model.ValidateMesic, labelMesicError);
 		if(model.mesic != null) nullableBigIntegerTextBoxMesic.Value = model.mesic.Value;
 		nullableBigIntegerTextBoxMesic.Enabled = checkBox_nullableBigIntegerTextBoxMesic.Checked = model.mesic != null;
-		nullableBigIntegerTextBoxMesic.TextChanged += (o, e) => NullableBigIntegerTextBoxMesicChanged();
-		nullableBigIntegerTextBoxMesic.KeyUp += (o, e) => NullableBigIntegerTextBoxMesicChanged();
+		if(!handlersAttached) nullableBigIntegerTextBoxMesic.TextChanged += (o, e) => NullableBigIntegerTextBoxMesicChanged();
+		if(!handlersAttached) nullableBigIntegerTextBoxMesic.KeyUp += (o, e) => NullableBigIntegerTextBoxMesicChanged();
 
 		// Unchecking sets mesic to null and hides its error label; checking takes the value the
 		// box holds now, which may itself be null.
-		checkBox_nullableBigIntegerTextBoxMesic.CheckedChanged += (e, o) => {
+		if(!handlersAttached) checkBox_nullableBigIntegerTextBoxMesic.CheckedChanged += (e, o) => {
 			labelMesicError.Visible = nullableBigIntegerTextBoxMesic.Enabled = checkBox_nullableBigIntegerTextBoxMesic.Checked;
 			if(checkBox_nullableBigIntegerTextBoxMesic.Checked) {
 				Model.mesic = nullableBigIntegerTextBoxMesic.Value;
@@ -131,10 +132,10 @@ namespace Dasta4
 		SetValidationResult(model.ValidateDen, labelDenError);
 		if(model.den != null) nullableBigIntegerTextBoxDen.Value = model.den.Value;
 		nullableBigIntegerTextBoxDen.Enabled = checkBox_nullableBigIntegerTextBoxDen.Checked = model.den != null;
-		nullableBigIntegerTextBoxDen.TextChanged += (o, e) => NullableBigIntegerTextBoxDenChanged();
-		nullableBigIntegerTextBoxDen.KeyUp += (o, e) => NullableBigIntegerTextBoxDenChanged();
+		if(!handlersAttached) nullableBigIntegerTextBoxDen.TextChanged += (o, e) => NullableBigIntegerTextBoxDenChanged();
+		if(!handlersAttached) nullableBigIntegerTextBoxDen.KeyUp += (o, e) => NullableBigIntegerTextBoxDenChanged();
 
-		checkBox_nullableBigIntegerTextBoxDen.CheckedChanged += (e, o) => {
+		if(!handlersAttached) checkBox_nullableBigIntegerTextBoxDen.CheckedChanged += (e, o) => {
 			labelDenError.Visible = nullableBigIntegerTextBoxDen.Enabled = checkBox_nullableBigIntegerTextBoxDen.Checked;
 			if(checkBox_nullableBigIntegerTextBoxDen.Checked) {
 				Model.den = nullableBigIntegerTextBoxDen.Value;
@@ -150,10 +151,10 @@ namespace Dasta4
 		SetValidationResult(model.ValidatePoznamka, labelPoznamkaError);
 		textBoxPoznamka.Text = model.poznamka;
 		textBoxPoznamka.Enabled = checkBox_textBoxPoznamka.Checked = model.poznamka != null;
-		textBoxPoznamka.TextChanged += (o, e) => TextBoxPoznamkaChanged();
-		textBoxPoznamka.KeyUp += (o, e) => TextBoxPoznamkaChanged();
+		if(!handlersAttached) textBoxPoznamka.TextChanged += (o, e) => TextBoxPoznamkaChanged();
+		if(!handlersAttached) textBoxPoznamka.KeyUp += (o, e) => TextBoxPoznamkaChanged();
 
-		checkBox_textBoxPoznamka.CheckedChanged += (e, o) => {
+		if(!handlersAttached) checkBox_textBoxPoznamka.CheckedChanged += (e, o) => {
 			labelPoznamkaError.Visible = textBoxPoznamka.Enabled = checkBox_textBoxPoznamka.Checked;
 			if(checkBox_textBoxPoznamka.Checked) {
 				Model.poznamka = textBoxPoznamka.Text;
@@ -172,7 +173,7 @@ namespace Dasta4
 
 		linkLabelExSmazano.Visible = checkBox_linkLabelExSmazano.Checked = model.smazano != null;
 
-		checkBox_linkLabelExSmazano.CheckedChanged += (o, e) => {
+		if(!handlersAttached) checkBox_linkLabelExSmazano.CheckedChanged += (o, e) => {
 			if(checkBox_linkLabelExSmazano.Checked) {
 				linkLabelExSmazano.Visible = true;
 				// A model the link label already holds is reused before a new empty dateTimeMin is
@@ -214,6 +215,8 @@ namespace Dasta4
 		};
 
 		VerticalFlowLayout.DoLayout(this);
+
+		handlersAttached = true;
 
 		OnBound();
 		}
