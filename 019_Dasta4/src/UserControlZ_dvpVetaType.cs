@@ -21,6 +21,10 @@ namespace Dasta4
         private ValidationProfile profile;
         public override ValidationProfile Profile { get => profile; set => profile = value; }
 
+        private PropertyChangedEventHandler modelChanged;
+        private bool handlersAttached;
+        private bool binding;
+
         public UserControlZ_dvpVetaType()
         {
             InitializeComponent();
@@ -33,10 +37,12 @@ namespace Dasta4
 
         public void BindExact(z_dvpVetaType model)
         {
-            // Binding the same model again returns early; binding a new model attaches every
-            // handler once more, so earlier handlers stay attached and still write into Model,
-            // which then points at the newer record.
+            // Binding the same model again returns early; binding a new model moves the model
+            // handler to the new record, while the control handlers are attached only once and
+            // always write into the current Model.
             if (Model == model) return;
+            if (Model != null) Model.PropertyChanged -= modelChanged;
+            binding = true;
             Model = model;
 
             // klic
@@ -44,22 +50,23 @@ namespace Dasta4
             textBoxKlic.Text = Model.klic;
             // Both TextChanged and KeyUp call the same handler, so one keystroke can run it twice;
             // the handler only assigns and validates, so running it twice gives the same result.
-            textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
-            textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
+            if (!handlersAttached) textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
+            if (!handlersAttached) textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
             
             // n32
             SetValidationResult(Model.ValidateN32, labelN32Error);
             textBoxN32.Text = Model.n32;
-            // Checked is set before the CheckedChanged handler below is attached, so this initial
-            // state does not write back to Model.n32 or move focus.
+            // Checked is set before the CheckedChanged handler below is attached or while binding,
+            // so this initial state does not write back to Model.n32 or move focus.
             checkBox_textBoxN32.Checked = textBoxN32.Enabled = Model.n32 != null;
-            textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
-            textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
+            if (!handlersAttached) textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
+            if (!handlersAttached) textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
             // Ticking copies the current text into the model, even an empty string, since only the
             // text-change path maps "" to null; unticking stores null but leaves the text in the
             // box.
-            checkBox_textBoxN32.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_textBoxN32.CheckedChanged += (e, o) => {
                 labelN32Error.Visible = textBoxN32.Enabled = checkBox_textBoxN32.Checked;
+                if (binding) return;
                 if (checkBox_textBoxN32.Checked) {
                     Model.n32 = textBoxN32.Text;
                     textBoxN32.Select();
@@ -75,10 +82,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidateN55, labelN55Error);
             textBoxN55.Text = Model.n55;
             checkBox_textBoxN55.Checked = textBoxN55.Enabled = Model.n55 != null;
-            textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
-            textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
-            checkBox_textBoxN55.CheckedChanged += (e, o) => {
+            if (!handlersAttached) textBoxN55.TextChanged += (o, e) => TextBoxN55Changed();
+            if (!handlersAttached) textBoxN55.KeyUp += (o, e) => TextBoxN55Changed();
+            if (!handlersAttached) checkBox_textBoxN55.CheckedChanged += (e, o) => {
                 labelN55Error.Visible = textBoxN55.Enabled = checkBox_textBoxN55.Checked;
+                if (binding) return;
                 if (checkBox_textBoxN55.Checked) {
                     Model.n55 = textBoxN55.Text;
                     textBoxN55.Select();
@@ -92,10 +100,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidatePoradi, labelPoradiError);
             textBoxPoradi.Text = Model.poradi;
             checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = Model.poradi != null;
-            textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
-            textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
-            checkBox_textBoxPoradi.CheckedChanged += (e, o) => {
+            if (!handlersAttached) textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
+            if (!handlersAttached) textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
+            if (!handlersAttached) checkBox_textBoxPoradi.CheckedChanged += (e, o) => {
                 labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked;
+                if (binding) return;
                 if (checkBox_textBoxPoradi.Checked) {
                     Model.poradi = textBoxPoradi.Text;
                     textBoxPoradi.Select();
@@ -111,9 +120,10 @@ namespace Dasta4
             // value the picker already held until the box is ticked.
             if (Model.plati_od.HasValue) nullableDatePickerPlati_od.Value = Model.plati_od.Value;
             checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od.HasValue;
-            nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
-            checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
+            if (!handlersAttached) nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
+            if (!handlersAttached) checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
                 labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
+                if (binding) return;
                 if (checkBox_nullableDatePickerPlati_od.Checked) {
                     // Ticking the box takes the picker's current value, which may be an old date
                     // left from a previous edit.
@@ -129,9 +139,10 @@ namespace Dasta4
             SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
             if (Model.plati_do.HasValue) nullableDatePickerPlati_do.Value = Model.plati_do.Value;
             checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do.HasValue;
-            nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
-            checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
+            if (!handlersAttached) nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
+            if (!handlersAttached) checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
                 labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
+                if (binding) return;
                 if (checkBox_nullableDatePickerPlati_do.Checked) {
                     Model.plati_do = nullableDatePickerPlati_do.Value;
                     nullableDatePickerPlati_do.Select();
@@ -143,7 +154,7 @@ namespace Dasta4
             
             // Keeps the controls in step when the model is changed elsewhere; the property names
             // must match the model's PropertyChanged names exactly or that field stops refreshing.
-            model.PropertyChanged += (o, e) => { 
+            modelChanged = (o, e) => { 
                 if (e.PropertyName == "klic") {
                     // Setting Text here raises TextChanged, which writes the value back to the
                     // model; with an empty string this turns into null.
@@ -176,6 +187,9 @@ namespace Dasta4
             
             // Layout runs after every control's visibility has been set, so hidden optional fields
             // are taken into account.
+            model.PropertyChanged += modelChanged;
+            handlersAttached = true;
+            binding = false;
             VerticalFlowLayout.DoLayout(this);
             this.OnBound();
         }
@@ -184,6 +198,7 @@ namespace Dasta4
         {
             // An empty box is stored as null, so clearing the key removes it from the model rather
             // than keeping an empty string.
+            if (binding) return;
             Model.klic = textBoxKlic.Text == "" ? null : textBoxKlic.Text;
             SetValidationResult(Model.ValidateKlic, labelKlicError);
         }
@@ -193,6 +208,7 @@ namespace Dasta4
             // Clearing the text stores null and the next line unticks the box, which fires
             // CheckedChanged and disables the box; typing into a disabled box is impossible, so
             // re-enabling needs the tick.
+            if (binding) return;
             Model.n32 = textBoxN32.Text == "" ? null : textBoxN32.Text;
             checkBox_textBoxN32.Checked = Model.n32 != null;
             SetValidationResult(Model.ValidateN32, labelN32Error);
@@ -200,6 +216,7 @@ namespace Dasta4
 
         public void TextBoxN55Changed()
         { 
+            if (binding) return;
             Model.n55 = textBoxN55.Text == "" ? null : textBoxN55.Text;
             checkBox_textBoxN55.Checked = Model.n55 != null;
             SetValidationResult(Model.ValidateN55, labelN55Error);
@@ -207,6 +224,7 @@ namespace Dasta4
 
         public void TextBoxPoradiChanged()
         { 
+            if (binding) return;
             Model.poradi = textBoxPoradi.Text == "" ? null : textBoxPoradi.Text;
             checkBox_textBoxPoradi.Checked = Model.poradi != null;
             SetValidationResult(Model.ValidatePoradi, labelPoradiError);
@@ -216,6 +234,7 @@ namespace Dasta4
         { 
             // An empty picker value clears the date and the next line unticks the box, which hides
             // the picker and its message.
+            if (binding) return;
             Model.plati_od = nullableDatePickerPlati_od.Value;
             checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od.HasValue;
             SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
@@ -223,6 +242,7 @@ namespace Dasta4
 
         public void NullableDatePickerPlati_doChanged()
         { 
+            if (binding) return;
             Model.plati_do = nullableDatePickerPlati_do.Value;
             checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do.HasValue;
             SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
