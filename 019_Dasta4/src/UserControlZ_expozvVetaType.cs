@@ -35,6 +35,8 @@ namespace Dasta4
         public System.Windows.Forms.Label labelPlati_doError;
 
         public z_expozvVetaType Model {get;set;}
+        private PropertyChangedEventHandler modelPropertyChanged;
+        private bool controlHandlersAttached;
         public override obvaRel.Xsd.IValidatable Validatable 
         {
                 get{
@@ -50,6 +52,7 @@ namespace Dasta4
 
         public UserControlZ_expozvVetaType(){
             InitializeComponent();
+            Disposed += (o,e) => { if (Model != null) Model.PropertyChanged -= modelPropertyChanged; };
         }
         
         /// <summary>
@@ -64,9 +67,10 @@ namespace Dasta4
         {
 
             // Binding the same model again returns here, so the handlers below are not attached a
-            // second time. Binding a different model adds another set of handlers to the same
-            // controls, and those still close over this control's Model property.
+            // second time. Binding a different model detaches the handler from the previous model;
+            // the control handlers are attached only once and read this control's Model property.
             if (Model == model) return;
+            if (Model != null) Model.PropertyChanged -= modelPropertyChanged;
             Model = model;
             
 
@@ -80,10 +84,12 @@ namespace Dasta4
             // TextChanged and KeyUp both call the same handler, so a single key press can store
             // and validate the value twice. That is harmless, since the handler always sets the
             // same value from the current text.
+            if (!controlHandlersAttached) {
             textBoxKlic.TextChanged += (o,e) =>
                 TextBoxKlicChanged();
             textBoxKlic.KeyUp += (o,e) =>
                 TextBoxKlicChanged();
+            }
 
              
             SetValidationResult(Model.ValidateN32,labelN32Error); 
@@ -94,6 +100,7 @@ namespace Dasta4
             // already holds.
             checkBox_textBoxN32.Checked = textBoxN32.Enabled = Model.n32 != null;
 
+            if (!controlHandlersAttached) {
             textBoxN32.TextChanged += (o,e) =>
                 TextBoxN32Changed();
             textBoxN32.KeyUp += (o,e) =>
@@ -112,6 +119,7 @@ namespace Dasta4
                     Model.n32 = null;
 
             };
+            }
             textBoxN32.Enabled = checkBox_textBoxN32.Checked = Model.n32 != null;
 
          
@@ -119,6 +127,7 @@ namespace Dasta4
             textBoxN55.Text = Model.n55;
             checkBox_textBoxN55.Checked = textBoxN55.Enabled = Model.n55 != null;
 
+            if (!controlHandlersAttached) {
             textBoxN55.TextChanged += (o,e) =>
                 TextBoxN55Changed();
             textBoxN55.KeyUp += (o,e) =>
@@ -134,6 +143,7 @@ namespace Dasta4
                     Model.n55 = null;
 
             };
+            }
             textBoxN55.Enabled = checkBox_textBoxN55.Checked = Model.n55 != null;
 
          
@@ -141,6 +151,7 @@ namespace Dasta4
             textBoxPoradi.Text = Model.poradi;
             checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = Model.poradi != null;
 
+            if (!controlHandlersAttached) {
             textBoxPoradi.TextChanged += (o,e) =>
                 TextBoxPoradiChanged();
             textBoxPoradi.KeyUp += (o,e) =>
@@ -156,6 +167,7 @@ namespace Dasta4
                     Model.poradi = null;
 
             };
+            }
             textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked = Model.poradi != null;
 
          
@@ -167,6 +179,7 @@ namespace Dasta4
                 nullableDatePickerPlati_od.Value = Model.plati_od.Value;
             checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od != null;
 
+            if (!controlHandlersAttached) {
             nullableDatePickerPlati_od.ValueChanged += (o,e) =>
                 NullableDatePickerPlati_odChanged();
 
@@ -182,6 +195,7 @@ namespace Dasta4
                     Model.plati_od = null;
 
             };
+            }
             nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od != null;
 
          
@@ -190,6 +204,7 @@ namespace Dasta4
                 nullableDatePickerPlati_do.Value = Model.plati_do.Value;
             checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do != null;
 
+            if (!controlHandlersAttached) {
             nullableDatePickerPlati_do.ValueChanged += (o,e) =>
                 NullableDatePickerPlati_doChanged();
 
@@ -203,12 +218,14 @@ namespace Dasta4
                     Model.plati_do = null;
 
             };
+            }
+            controlHandlersAttached = true;
             nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do != null;
 
             // This handler updates the controls when the model changes from outside. Setting Text
             // raises TextChanged, which writes the same value back. The loop ends provided the
             // model does not raise PropertyChanged again for an unchanged value.
-            Model.PropertyChanged += (o,e) => {
+            Model.PropertyChanged += modelPropertyChanged = (o,e) => {
                 // The property names are compared as plain strings. Renaming a property on the
                 // model silently stops this control from refreshing.
                 if (e.PropertyName == "klic") { 
