@@ -36,6 +36,7 @@ namespace Dasta4
 
         public override IValidatable Validatable { get { return Model; } }
         ValidationProfile _Profile;
+        bool _fillingN32;
         public override ValidationProfile Profile { get { return _Profile; } set { _Profile = value; } }
 
         public UserControlZ_jistotVetaType()
@@ -65,9 +66,12 @@ namespace Dasta4
             textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
 
             SetValidationResult(Model.ValidateN32, labelN32Error);
-            // Text and Checked are set before the handlers are attached, so filling the controls
-            // does not write back into the model. An empty string would otherwise become null.
+            // Text is set while write-back is suppressed, so filling the box does not write back
+            // into the model, even through handlers left from an earlier bind. An empty string
+            // would otherwise become null.
+            _fillingN32 = true;
             textBoxN32.Text = Model.n32;
+            _fillingN32 = false;
             checkBox_textBoxN32.Checked = textBoxN32.Enabled = Model.n32 != null;
             textBoxN32.TextChanged += (o, e) => TextBoxN32Changed();
             textBoxN32.KeyUp += (o, e) => TextBoxN32Changed();
@@ -231,6 +235,8 @@ namespace Dasta4
         /// </summary>
         public void TextBoxN32Changed()
         {
+            if (_fillingN32)
+                return;
             Model.n32 = textBoxN32.Text == "" ? null : textBoxN32.Text;
             checkBox_textBoxN32.Checked = Model.n32 != null;
             SetValidationResult(Model.ValidateN32, labelN32Error);
