@@ -58,6 +58,7 @@ namespace Dasta4
 		public TextBox textBoxId_zp;
 		public Label labelId_zpError;
 
+		private bool _ClickHandlersAttached;
 		private zpoType _Model;
 		public zpoType Model { get { return _Model; } set { _Model = value; } }
 
@@ -83,10 +84,14 @@ namespace Dasta4
 
 			// The dialog edits the model's existing address object in place, so no copy-back is
 			// needed after it closes. With no address present, the click does nothing.
-			linkLabelExA_p.Click += (object o, EventArgs e) => { if (Model.a_p == null) return; var x = new UserControlAType { Profile = this.Profile, Ctx = this.Ctx }; x.BindExact(Model.a_p); new FormDialog(x) { Text = "adresa poskytovatele" }.ShowDialog(); };
-			linkLabelExIid_zp.Click += (object o, EventArgs e) => { if (Model.iid_zp == null) return; var x = new UserControlIidType { Profile = this.Profile, Ctx = this.Ctx }; x.BindExact(Model.iid_zp); new FormDialog(x) { Text = "instance identifikátor Identifikátor zodpovědné osoby" }.ShowDialog(); };
-			linkLabelExA_zo.Click += (object o, EventArgs e) => { if (Model.a_zo == null) return; var x = new UserControlAType { Profile = this.Profile, Ctx = this.Ctx }; x.BindExact(Model.a_zo); new FormDialog(x) { Text = "adresa zodpovědné osoby" }.ShowDialog(); };
-			linkLabelExZpoAny.Click += (object o, EventArgs e) => { if (Model.zpoAny == null) return; var x = new UserControlAnyType { Profile = this.Profile, Ctx = this.Ctx }; x.BindExact(Model.zpoAny); new FormDialog(x) { Text = "firemní blok" }.ShowDialog(); };
+			if (!_ClickHandlersAttached)
+			{
+				_ClickHandlersAttached = true;
+				linkLabelExA_p.Click += (object o, EventArgs e) => { if (Model.a_p == null) return; var x = new UserControlAType { Profile = this.Profile, Ctx = this.Ctx }; x.BindExact(Model.a_p); new FormDialog(x) { Text = "adresa poskytovatele" }.ShowDialog(); };
+				linkLabelExIid_zp.Click += (object o, EventArgs e) => { if (Model.iid_zp == null) return; var x = new UserControlIidType { Profile = this.Profile, Ctx = this.Ctx }; x.BindExact(Model.iid_zp); new FormDialog(x) { Text = "instance identifikátor Identifikátor zodpovědné osoby" }.ShowDialog(); };
+				linkLabelExA_zo.Click += (object o, EventArgs e) => { if (Model.a_zo == null) return; var x = new UserControlAType { Profile = this.Profile, Ctx = this.Ctx }; x.BindExact(Model.a_zo); new FormDialog(x) { Text = "adresa zodpovědné osoby" }.ShowDialog(); };
+				linkLabelExZpoAny.Click += (object o, EventArgs e) => { if (Model.zpoAny == null) return; var x = new UserControlAnyType { Profile = this.Profile, Ctx = this.Ctx }; x.BindExact(Model.zpoAny); new FormDialog(x) { Text = "firemní blok" }.ShowDialog(); };
+			}
 
 			// The error label is filled from the model before the text box is set. Setting Text
 			// below fires TextChanged, which revalidates anyway.
