@@ -17,6 +17,7 @@ namespace Dasta4
         public zpshlType Model { get; set; }
         public override IValidatable Validatable { get { return Model; } }
         public override ValidationProfile Profile { get; set; }
+        private bool linkLabelExDath_vyClickAttached;
 
         #endregion
 
@@ -39,11 +40,14 @@ namespace Dasta4
         public void BindExact(zpshlType model)
         {
             // Rebinding the same record is skipped so the handlers below are not attached twice;
-            // binding a different record adds another set to the controls.
+            // binding a different record adds another set of the text box handlers to the controls.
             if (Model == model) return;
 
             Model = model;
 
+            if (!linkLabelExDath_vyClickAttached)
+            {
+            linkLabelExDath_vyClickAttached = true;
             linkLabelExDath_vy.Click += (o, e) =>
             {
                 // With no date-time part there is nothing to edit, so the dialog does not open.
@@ -52,6 +56,7 @@ namespace Dasta4
                 Control.BindExact(Model.dath_vy);
                 new FormDialog(Control) { Text = "dath_vy" }.ShowDialog();
             };
+            }
 
             linkLabelExDath_vy.BindExact(Model.dath_vy);
 
