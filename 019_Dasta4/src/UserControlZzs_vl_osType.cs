@@ -47,9 +47,9 @@ namespace Dasta4
       Model = model;
       {
         SetValidationResult(Model.ValidatePocet, labelPocetError);
-        // The box is filled only when a count exists, so a null count leaves whatever value the
-        // box already held.
-        if (Model.pocet != null) nullableBigIntegerTextBoxPocet.Value = Model.pocet;
+        // The box always takes the record's count, so a null count clears any value the box
+        // already held.
+        nullableBigIntegerTextBoxPocet.Value = Model.pocet;
         { checkBox_nullableBigIntegerTextBoxPocet.Checked = (nullableBigIntegerTextBoxPocet.Enabled = (Model.pocet != null)); }
         nullableBigIntegerTextBoxPocet.TextChanged += (o, e) =>
         {
