@@ -21,6 +21,7 @@ namespace Dasta4
     {
 
         urn_cz__mzcr_ns_dasta_ds4_ds_ido.zzs_vl_zType _model;
+        bool _controlHandlersAttached;
         public urn_cz__mzcr_ns_dasta_ds4_ds_ido.zzs_vl_zType Model
         {
             get { return _model; }
@@ -61,7 +62,7 @@ namespace Dasta4
             Model = model;
             // The dialog handlers read Model when clicked, not when attached, so they always open
             // the model that is bound at that moment. An absent member opens no dialog.
-            linkLabelExPracoviste.Click += new EventHandler((o, e) =>
+            if (!_controlHandlersAttached) linkLabelExPracoviste.Click += new EventHandler((o, e) =>
             {
                 if (Model.pracoviste == null) return;
                 var ctl = new UserControlPracovisteType() { Profile = Profile, Ctx = Ctx };
@@ -70,7 +71,7 @@ namespace Dasta4
                 dg.ShowDialog();
             }
             );
-            linkLabelExText.Click += new EventHandler((o, e) =>
+            if (!_controlHandlersAttached) linkLabelExText.Click += new EventHandler((o, e) =>
             {
                 if (Model.text == null) return;
                 var ctl = new UserControlTextType() { Profile = Profile, Ctx = Ctx };
@@ -79,7 +80,7 @@ namespace Dasta4
                 dg.ShowDialog();
             }
             );
-            linkLabelExGarant_dat.Click += new EventHandler((o, e) =>
+            if (!_controlHandlersAttached) linkLabelExGarant_dat.Click += new EventHandler((o, e) =>
             {
                 if (Model.garant_dat == null) return;
                 var ctl = new UserControlGarant_datType() { Profile = Profile, Ctx = Ctx };
@@ -88,7 +89,7 @@ namespace Dasta4
                 dg.ShowDialog();
             }
             );
-            linkLabelExZzs_vl_zAny.Click += new EventHandler((o, e) =>
+            if (!_controlHandlersAttached) linkLabelExZzs_vl_zAny.Click += new EventHandler((o, e) =>
             {
                 if (Model.zzs_vl_zAny == null) return;
                 var ctl = new UserControlAnyType() { Profile = Profile, Ctx = Ctx };
@@ -106,10 +107,10 @@ namespace Dasta4
                 if (userControl_choice_0 == null) Init_userControl_choice_0();
                 userControl_choice_0.BindExact(Model._choice_0);
             }
-            // Checked is set before the CheckedChanged handler below is attached, so showing the
-            // initial state does not write anything back into the model.
+            // On the first bind, Checked is set before the CheckedChanged handler below is attached,
+            // so showing the initial state does not write anything back into the model.
             groupBox_choice_0.Visible = checkBox_userControl_choice_0.Checked = Model._choice_0 != null;
-            checkBox_userControl_choice_0.CheckedChanged += new EventHandler((o, e) =>
+            if (!_controlHandlersAttached) checkBox_userControl_choice_0.CheckedChanged += new EventHandler((o, e) =>
             {
                 if (checkBox_userControl_choice_0.Checked)
                 {
@@ -139,7 +140,7 @@ namespace Dasta4
                 linkLabelExText.BindExact(Model.text);
             }
             linkLabelExText.Visible = checkBox_linkLabelExText.Checked = Model.text != null;
-            checkBox_linkLabelExText.CheckedChanged += new EventHandler((o, e) =>
+            if (!_controlHandlersAttached) checkBox_linkLabelExText.CheckedChanged += new EventHandler((o, e) =>
             {
                 if (checkBox_linkLabelExText.Checked)
                 {
@@ -161,7 +162,7 @@ namespace Dasta4
                 linkLabelExGarant_dat.BindExact(Model.garant_dat);
             }
             linkLabelExGarant_dat.Visible = checkBox_linkLabelExGarant_dat.Checked = Model.garant_dat != null;
-            checkBox_linkLabelExGarant_dat.CheckedChanged += new EventHandler((o, e) =>
+            if (!_controlHandlersAttached) checkBox_linkLabelExGarant_dat.CheckedChanged += new EventHandler((o, e) =>
             {
                 if (checkBox_linkLabelExGarant_dat.Checked)
                 {
@@ -183,7 +184,7 @@ namespace Dasta4
                 linkLabelExZzs_vl_zAny.BindExact(Model.zzs_vl_zAny);
             }
             linkLabelExZzs_vl_zAny.Visible = checkBox_linkLabelExZzs_vl_zAny.Checked = Model.zzs_vl_zAny != null;
-            checkBox_linkLabelExZzs_vl_zAny.CheckedChanged += new EventHandler((o, e) =>
+            if (!_controlHandlersAttached) checkBox_linkLabelExZzs_vl_zAny.CheckedChanged += new EventHandler((o, e) =>
             {
                 if (checkBox_linkLabelExZzs_vl_zAny.Checked)
                 {
@@ -204,16 +205,16 @@ namespace Dasta4
             // attached, so the first message reflects the model as bound.
             SetValidationResult(Model.ValidateStav_prac, labelStav_pracError);
             comboBoxTypedStav_prac.Value = Model.stav_prac;
-            comboBoxTypedStav_prac.TextChanged += new EventHandler((o, e) => ComboBoxTypedStav_pracChanged());
-            comboBoxTypedStav_prac.SelectedValueChanged += new EventHandler((o, e) => ComboBoxTypedStav_pracChanged());
+            if (!_controlHandlersAttached) comboBoxTypedStav_prac.TextChanged += new EventHandler((o, e) => ComboBoxTypedStav_pracChanged());
+            if (!_controlHandlersAttached) comboBoxTypedStav_prac.SelectedValueChanged += new EventHandler((o, e) => ComboBoxTypedStav_pracChanged());
             SetValidationResult(Model.ValidateDat_vb, labelDat_vbError);
             // The picker is only given a value when the model has one. Otherwise it keeps its own
             // value and stays hidden behind the unchecked box.
             if (Model.dat_vb != null)
                 nullableDateTimePickerExDat_vb.Value = Model.dat_vb.Value;
             checkBox_nullableDateTimePickerExDat_vb.Checked = nullableDateTimePickerExDat_vb.Visible = Model.dat_vb != null;
-            nullableDateTimePickerExDat_vb.ValueChanged += new EventHandler((o, e) => NullableDateTimePickerExDat_vbChanged());
-            checkBox_nullableDateTimePickerExDat_vb.CheckedChanged += new EventHandler((e, o) =>
+            if (!_controlHandlersAttached) nullableDateTimePickerExDat_vb.ValueChanged += new EventHandler((o, e) => NullableDateTimePickerExDat_vbChanged());
+            if (!_controlHandlersAttached) checkBox_nullableDateTimePickerExDat_vb.CheckedChanged += new EventHandler((e, o) =>
             {
                 labelDat_vbError.Visible = nullableDateTimePickerExDat_vb.Visible = checkBox_nullableDateTimePickerExDat_vb.Checked;
                 if (checkBox_nullableDateTimePickerExDat_vb.Checked)
@@ -234,8 +235,8 @@ namespace Dasta4
             if (Model.dat_stav_prac != null)
                 nullableDateTimePickerExDat_stav_prac.Value = Model.dat_stav_prac.Value;
             checkBox_nullableDateTimePickerExDat_stav_prac.Checked = nullableDateTimePickerExDat_stav_prac.Visible = Model.dat_stav_prac != null;
-            nullableDateTimePickerExDat_stav_prac.ValueChanged += new EventHandler((o, e) => NullableDateTimePickerExDat_stav_pracChanged());
-            checkBox_nullableDateTimePickerExDat_stav_prac.CheckedChanged += new EventHandler((e, o) =>
+            if (!_controlHandlersAttached) nullableDateTimePickerExDat_stav_prac.ValueChanged += new EventHandler((o, e) => NullableDateTimePickerExDat_stav_pracChanged());
+            if (!_controlHandlersAttached) checkBox_nullableDateTimePickerExDat_stav_prac.CheckedChanged += new EventHandler((e, o) =>
             {
                 labelDat_stav_pracError.Visible = nullableDateTimePickerExDat_stav_prac.Visible = checkBox_nullableDateTimePickerExDat_stav_prac.Checked;
                 if (checkBox_nullableDateTimePickerExDat_stav_prac.Checked)
@@ -253,8 +254,8 @@ namespace Dasta4
             if (Model.dat_ab != null)
                 nullableDateTimePickerExDat_ab.Value = Model.dat_ab.Value;
             checkBox_nullableDateTimePickerExDat_ab.Checked = nullableDateTimePickerExDat_ab.Visible = Model.dat_ab != null;
-            nullableDateTimePickerExDat_ab.ValueChanged += new EventHandler((o, e) => NullableDateTimePickerExDat_abChanged());
-            checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += new EventHandler((e, o) =>
+            if (!_controlHandlersAttached) nullableDateTimePickerExDat_ab.ValueChanged += new EventHandler((o, e) => NullableDateTimePickerExDat_abChanged());
+            if (!_controlHandlersAttached) checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += new EventHandler((e, o) =>
             {
                 labelDat_abError.Visible = nullableDateTimePickerExDat_ab.Visible = checkBox_nullableDateTimePickerExDat_ab.Checked;
                 if (checkBox_nullableDateTimePickerExDat_ab.Checked)
@@ -317,6 +318,7 @@ namespace Dasta4
                     if (Model._choice_0 != null) userControl_choice_0.BindExact(Model._choice_0);
                 }
             };
+            _controlHandlersAttached = true;
             VerticalFlowLayout.DoLayout(this);
             OnBound();
         }
