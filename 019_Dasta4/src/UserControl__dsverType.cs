@@ -31,6 +31,8 @@ namespace Dasta4
 
 		public override ValidationProfile Profile { get; set; }
 
+		private bool handlersAttached;
+
 		public UserControl__dsverType()
 		{
 			InitializeComponent();
@@ -45,8 +47,8 @@ namespace Dasta4
 
 		public void BindExact(__dsverType model)
 		{
-			// Binding the same instance again returns here, so the handlers below are attached
-			// only once per model.
+			// Binding the same instance again returns here, so the model handlers below are
+			// attached only once per model. Control handlers are attached on the first bind only.
 			if (Model == model)
 				return;
 
@@ -55,7 +57,7 @@ namespace Dasta4
 			// Each click builds a fresh grid dialog. The shared grid is moved into that dialog's
 			// panel and filled to it. The add, edit and delete buttons belong to the new dialog,
 			// so their handlers go away with it.
-			linkLabelEx.Click += (o2, e2) =>
+			if (!handlersAttached) linkLabelEx.Click += (o2, e2) =>
 			{
 				UserControlDataGridView userControlDataGridView = new UserControlDataGridView();
 				userControlDataGridView.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -132,11 +134,11 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateDat_gen, labelDat_genError);
 			if (Model.dat_gen.HasValue)
 				nullableDatePickerDat_gen.Value = Model.dat_gen.Value;
-			// This runs before the CheckedChanged handler is attached, so the initial state does
-			// not write back to the model.
+			// On the first bind this runs before the CheckedChanged handler is attached, so the
+			// initial state does not write back to the model.
 			checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen.HasValue;
-			nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
-			checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
+			if (!handlersAttached) nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+			if (!handlersAttached) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
 			{
 				// Unticking hides both the picker and its error message, so a stale message never
 				// shows for an absent value.
@@ -158,8 +160,8 @@ namespace Dasta4
 			if (Model.cas_gen.HasValue)
 				nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
 			checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen.HasValue;
-			nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
-			checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
+			if (!handlersAttached) nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+			if (!handlersAttached) checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
 			{
 				labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
 				if (checkBox_nullableTimePickerCas_gen.Checked)
@@ -175,24 +177,24 @@ namespace Dasta4
 			// ver_nclp and ver_ds have a plain label and no checkbox, so they cannot be switched
 			// off. An empty box still stores null.
 			textBoxVer_nclp.Text = Model.ver_nclp;
-			textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
+			if (!handlersAttached) textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
 			// KeyUp repeats the TextChanged update. The handler sets the same value again, so the
 			// repeat is harmless.
-			textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+			if (!handlersAttached) textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
 
 			SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
 			textBoxVer_ds.Text = Model.ver_ds;
-			textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-			textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+			if (!handlersAttached) textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
+			if (!handlersAttached) textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
 
 			SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
 			textBoxUzivatel.Text = Model.uzivatel;
 			// Optional text fields are ticked and enabled exactly when the model value is
 			// non-null. An empty string in the model still counts as present here.
 			checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
-			textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-			textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
-			checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
+			if (!handlersAttached) textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
+			if (!handlersAttached) textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+			if (!handlersAttached) checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
 			{
 				labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
 				if (checkBox_textBoxUzivatel.Checked)
@@ -207,9 +209,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
 			textBoxCis_klic.Text = Model.cis_klic;
 			checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
-			textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-			textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
-			checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
+			if (!handlersAttached) textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
+			if (!handlersAttached) textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+			if (!handlersAttached) checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
 			{
 				labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
 				if (checkBox_textBoxCis_klic.Checked)
@@ -224,9 +226,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
 			textBoxE_vsid.Text = Model.e_vsid;
 			checkBox_textBoxE_vsid.Checked = textBoxE_vsid.Enabled = Model.e_vsid != null;
-			textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
-			textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
-			checkBox_textBoxE_vsid.CheckedChanged += (e, o) =>
+			if (!handlersAttached) textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
+			if (!handlersAttached) textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
+			if (!handlersAttached) checkBox_textBoxE_vsid.CheckedChanged += (e, o) =>
 			{
 				labelE_vsidError.Visible = textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked;
 				if (checkBox_textBoxE_vsid.Checked)
@@ -241,9 +243,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
 			textBoxE_vsname.Text = Model.e_vsname;
 			checkBox_textBoxE_vsname.Checked = textBoxE_vsname.Enabled = Model.e_vsname != null;
-			textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
-			textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
-			checkBox_textBoxE_vsname.CheckedChanged += (e, o) =>
+			if (!handlersAttached) textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
+			if (!handlersAttached) textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
+			if (!handlersAttached) checkBox_textBoxE_vsname.CheckedChanged += (e, o) =>
 			{
 				labelE_vsnameError.Visible = textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked;
 				if (checkBox_textBoxE_vsname.Checked)
@@ -258,9 +260,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
 			textBoxE_vsverid.Text = Model.e_vsverid;
 			checkBox_textBoxE_vsverid.Checked = textBoxE_vsverid.Enabled = Model.e_vsverid != null;
-			textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
-			textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
-			checkBox_textBoxE_vsverid.CheckedChanged += (e, o) =>
+			if (!handlersAttached) textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
+			if (!handlersAttached) textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
+			if (!handlersAttached) checkBox_textBoxE_vsverid.CheckedChanged += (e, o) =>
 			{
 				labelE_vsveridError.Visible = textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked;
 				if (checkBox_textBoxE_vsverid.Checked)
@@ -271,6 +273,7 @@ namespace Dasta4
 				else Model.e_vsverid = null;
 			};
 			textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked = Model.e_vsverid != null;
+			handlersAttached = true;
 
 
 			// AFTER INIT -->
