@@ -62,6 +62,7 @@ namespace Dasta4
 			}
 		}
 		ValidationProfile profile;
+		bool controlHandlersAttached;
 
 		public override ValidationProfile Profile
 		{
@@ -77,13 +78,13 @@ namespace Dasta4
 		public void BindExact(global::Dasta4.Nclp.__nclpverType model)
 		{
 			// Binding the same instance again returns early, so its handlers are not attached a
-			// second time; binding a different model attaches a new set of handlers on top of the
-			// ones already wired to the controls.
+			// second time; the control handlers are attached on the first binding only and work
+			// on whichever model is bound at the time.
 			if (Model == model) return;
 			Model = model;
 
 			// VETA
-			linkLabelEx.Click += (o2, e2) =>
+			if (!controlHandlersAttached) linkLabelEx.Click += (o2, e2) =>
 			{
 				var dgv = new obvaRel.Controls.UserControlDataGridView()
 				{
@@ -125,8 +126,8 @@ namespace Dasta4
 				// The checkbox mirrors whether a date is set; the picker keeps its old value when
 				// the model has none, so checking the box again restores the last value shown.
 				nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked = Model.dat_gen.HasValue;
-				nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
-				checkBox_nullableDatePickerDat_gen.CheckedChanged += (o, e) =>
+				if (!controlHandlersAttached) nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+				if (!controlHandlersAttached) checkBox_nullableDatePickerDat_gen.CheckedChanged += (o, e) =>
 				{
 					// Unchecking hides the error label together with the picker, and clearing the
 					// value to null records that the optional field is absent.
@@ -137,7 +138,8 @@ namespace Dasta4
 						Model.dat_gen = null;
 				};
 				// This assignment repeats the one above after the CheckedChanged handler is
-				// attached, so the handler does not run while the control is being filled.
+				// attached, so on the first binding the handler does not run while the control is
+				// being filled.
 				nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked = Model.dat_gen.HasValue;
 			}
 			{
@@ -145,8 +147,8 @@ namespace Dasta4
 				SetValidationResult(Model.ValidateCas_gen, labelCas_genError);
 				if (Model.cas_gen.HasValue) nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
 				nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked = Model.cas_gen.HasValue;
-				nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
-				checkBox_nullableTimePickerCas_gen.CheckedChanged += (o, e) =>
+				if (!controlHandlersAttached) nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+				if (!controlHandlersAttached) checkBox_nullableTimePickerCas_gen.CheckedChanged += (o, e) =>
 				{
 					labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
 					if ((checkBox_nullableTimePickerCas_gen.Checked))
@@ -160,18 +162,18 @@ namespace Dasta4
 				// ver_nclp
 				SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
 				textBoxVer_nclp.Text = Model.ver_nclp;
-				textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
+				if (!controlHandlersAttached) textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
 				// KeyUp calls the same handler as TextChanged, so each keystroke may validate
 				// twice; the handler writes the same value both times, so running it again changes
 				// nothing.
-				textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+				if (!controlHandlersAttached) textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
 			}
 			{
 				// ver_ds
 				SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
 				textBoxVer_ds.Text = Model.ver_ds;
-				textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-				textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+				if (!controlHandlersAttached) textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
+				if (!controlHandlersAttached) textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
 			}
 			{
 				// uzivatel
@@ -180,9 +182,9 @@ namespace Dasta4
 				// A null user value leaves the box unchecked and the text box disabled; an empty
 				// string is never stored, because the text handler turns empty text into null.
 				textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked = Model.uzivatel != null;
-				textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-				textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
-				checkBox_textBoxUzivatel.CheckedChanged += (o, e) =>
+				if (!controlHandlersAttached) textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
+				if (!controlHandlersAttached) textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+				if (!controlHandlersAttached) checkBox_textBoxUzivatel.CheckedChanged += (o, e) =>
 				{
 					labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
 					if ((checkBox_textBoxUzivatel.Checked))
@@ -196,9 +198,9 @@ namespace Dasta4
 				SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
 				textBoxCis_klic.Text = Model.cis_klic;
 				textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked = Model.cis_klic != null;
-				textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-				textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
-				checkBox_textBoxCis_klic.CheckedChanged += (o, e) =>
+				if (!controlHandlersAttached) textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
+				if (!controlHandlersAttached) textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+				if (!controlHandlersAttached) checkBox_textBoxCis_klic.CheckedChanged += (o, e) =>
 				{
 					labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
 					if ((checkBox_textBoxCis_klic.Checked))
@@ -246,6 +248,7 @@ namespace Dasta4
 					 SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
 				 }
 			 };
+			controlHandlersAttached = true;
 			VerticalFlowLayout.DoLayout(this);
 			OnBound();
 
