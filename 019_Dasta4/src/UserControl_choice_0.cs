@@ -47,6 +47,8 @@ namespace Dasta4 {
 		public UserControl_choice_0() {
 			InitializeComponent();
 		}
+		private bool handlersAttached;
+		private PropertyChangedEventHandler modelChanged;
 
 		public override void Bind(IValidatable model) {
 			BindExact((urn_cz__mzcr_ns_dasta_ds4_ds_dasta._dastaType.__choiceType_0)model);
@@ -54,11 +56,14 @@ namespace Dasta4 {
 		public void BindExact(
 				urn_cz__mzcr_ns_dasta_ds4_ds_dasta._dastaType.__choiceType_0 model
 		) {
-			// Binding the same model again does nothing; the handlers below are attached only when
-			// a different model arrives.
+			// Binding the same model again does nothing; the control's handlers below are attached
+			// on the first bind only.
 			if (Model != model) {
+				if (Model != null && modelChanged != null) Model.PropertyChanged -= modelChanged;
 				Model = model;
-				button.Click += delegate(Object o, EventArgs e) {
+				bool attach = !handlersAttached;
+				handlersAttached = true;
+				if (attach) button.Click += delegate(Object o, EventArgs e) {
 					// When set, this static hook replaces the default add dialog for every
 					// instance of this control.
 					if (_isAdd != null) _isAdd(Model);
@@ -71,7 +76,7 @@ namespace Dasta4 {
 						if (dlg.ShowDialog()==DialogResult.OK) Model.@is.Add(f.Model);
 					}
 				};
-				 button2.Click += delegate (Object o, EventArgs e) {
+				 if (attach) button2.Click += delegate (Object o, EventArgs e) {
 					if (dataGridViewEx_is.SelectedRows.Count > 0) {
 						// Only the first selected row is edited. The dialog edits that item in
 						// place, so its result is not checked.
@@ -86,14 +91,14 @@ namespace Dasta4 {
 				 // Each selected row waits for the remove hook. A false answer stops the loop, and
 				 // rows removed before it stay removed. With no hook, all selected rows are
 				 // removed.
-				 button3.Click += async delegate(Object o, EventArgs e) {
+				 if (attach) button3.Click += async delegate(Object o, EventArgs e) {
 					foreach (DataGridViewRow row in dataGridViewEx_is.SelectedRows.Cast<DataGridViewRow>()) {
 						if (_isRemove==null || await _isRemove(Model, (urn_cz__mzcr_ns_dasta_ds4_ds_dasta.isType)row.DataBoundItem))
 							dataGridViewEx_is.Rows.Remove(row);
 						else break;
 					}
 				};
-				 linkLabelExPd.Click += delegate(Object o, EventArgs e) {
+				 if (attach) linkLabelExPd.Click += delegate(Object o, EventArgs e) {
 					// With no delivery confirmation there is nothing to open, so the click is
 					// ignored.
 					if (Model.pd==null)
@@ -115,7 +120,7 @@ namespace Dasta4 {
 				// This handler and the one added later on the same event run in the order they
 				// were added. This one creates the grid first, because the later handler reads the
 				// grid's model.
-				radioButton_groupBoxIs.CheckedChanged += delegate(Object o, EventArgs e) {
+				if (attach) radioButton_groupBoxIs.CheckedChanged += delegate(Object o, EventArgs e) {
 					if (radioButton_groupBoxIs.Checked) {
 						groupBoxIs.Visible = true;
 						 if (dataGridViewEx_is == null)
@@ -136,7 +141,7 @@ namespace Dasta4 {
 					linkLabelExPd.BindExact(Model.pd);
 				}
 				 linkLabelExPd.Visible = radioButton_linkLabelExPd.Checked = Model.pd != null;
-				radioButton_linkLabelExPd.CheckedChanged += delegate(Object o, EventArgs e) {
+				if (attach) radioButton_linkLabelExPd.CheckedChanged += delegate(Object o, EventArgs e) {
 					if (radioButton_linkLabelExPd.Checked) {
 						linkLabelExPd.Visible = true;
 						// As with senders, an earlier confirmation held by the link is reused
@@ -148,19 +153,20 @@ namespace Dasta4 {
 						linkLabelExPd.Visible = false;
 					}
 				};
-				radioButton_groupBoxIs.CheckedChanged += delegate(Object o, EventArgs e) {
+				if (attach) radioButton_groupBoxIs.CheckedChanged += delegate(Object o, EventArgs e) {
 					RadioButton_groupBoxIsCheckedChanged();
 				};
-				radioButton_linkLabelExPd.CheckedChanged += delegate(Object o, EventArgs e) {
+				if (attach) radioButton_linkLabelExPd.CheckedChanged += delegate(Object o, EventArgs e) {
 					RadioButton_linkLabelExPdCheckedChanged();
 				};
 				// Only a change to "_is" rebinds the grid, which keeps it pointing at the model's
 				// current list.
-				model.PropertyChanged+=delegate(object o, PropertyChangedEventArgs e) {
+				modelChanged = delegate(object o, PropertyChangedEventArgs e) {
 					if (e.PropertyName == "_is") {
 						dataGridViewEx_is.DataSource = Model.@is;
 					}
 				};
+				model.PropertyChanged+=modelChanged;
 				VerticalFlowLayout.DoLayout(this);
 				OnBound();
 			}
