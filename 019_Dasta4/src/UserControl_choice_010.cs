@@ -44,7 +44,7 @@ public partial class UserControl_choice_010 : UserControlBaseWithCtx<Ctx>
         {
             // The dialog opens only for the branch currently present. The edit control is bound to
             // the model's own object, so edits apply in place with no copy-back.
-            if (this.Model.pv_zp  == null) return;
+            if (this.Model != model || this.Model.pv_zp  == null) return;
             // The profile and context are handed on so the dialog validates with the same rules as
             // this panel.
             var control = new UserControlPv_zpType { Profile = Profile, Ctx = this.Ctx };
@@ -54,7 +54,7 @@ public partial class UserControl_choice_010 : UserControlBaseWithCtx<Ctx>
 
         this.linkLabelExPv_zpeu.Click += (o,e) => 
         {
-            if (this.Model.pv_zpeu  == null) return;
+            if (this.Model != model || this.Model.pv_zpeu  == null) return;
             var control = new UserControlPv_zpeuType { Profile = Profile, Ctx = this.Ctx };
             control.BindExact(this.Model.pv_zpeu);
             new FormDialog(control) { Text = "pacientova zahraniční zdravotní pojišťovna v rámci EU" }.ShowDialog();
@@ -62,7 +62,7 @@ public partial class UserControl_choice_010 : UserControlBaseWithCtx<Ctx>
 
         this.linkLabelExPv_jp.Click += (o,e) => 
         {
-            if (this.Model.pv_jp  == null) return;
+            if (this.Model != model || this.Model.pv_jp  == null) return;
             var control = new UserControlPv_jpType { Profile = Profile, Ctx = this.Ctx };
             control.BindExact(this.Model.pv_jp);
             new FormDialog(control) { Text = "jiný plátce" }.ShowDialog();
@@ -70,7 +70,7 @@ public partial class UserControl_choice_010 : UserControlBaseWithCtx<Ctx>
 
         this.linkLabelExPv_st.Click += (o,e) => 
         {
-            if (this.Model.pv_st  == null) return;
+            if (this.Model != model || this.Model.pv_st  == null) return;
             var control = new UserControlStudieType { Profile = Profile, Ctx = this.Ctx };
             control.BindExact(this.Model.pv_st);
             new FormDialog(control) { Text = "studie" }.ShowDialog();
@@ -78,7 +78,7 @@ public partial class UserControl_choice_010 : UserControlBaseWithCtx<Ctx>
 
         this.linkLabelExPv_sm.Click += (o,e) => 
         {
-            if (this.Model.pv_sm  == null) return;
+            if (this.Model != model || this.Model.pv_sm  == null) return;
             var control = new UserControlSamoplatceType { Profile = Profile, Ctx = this.Ctx };
             control.BindExact(this.Model.pv_sm);
             new FormDialog(control) { Text = "samoplátce" }.ShowDialog();
@@ -87,12 +87,14 @@ public partial class UserControl_choice_010 : UserControlBaseWithCtx<Ctx>
         // zpracovat #El
         if (this.Model.pv_zp != null)   // zpracovat #BindExactEx
             this.linkLabelExPv_zp.BindExact(this.Model.pv_zp);
-        // Sets the initial state before any CheckedChanged handler is attached, so this assignment
+        // Sets the initial state before this binding's CheckedChanged handlers are attached, and
+        // handlers from an earlier binding ignore any model but their own, so this assignment
         // never writes to the model. A radio button is checked exactly when its branch is present.
         this.linkLabelExPv_zp.Visible = this.radioButton_linkLabelExPv_zp.Checked = this.Model.pv_zp != null;
         
         this.radioButton_linkLabelExPv_zp.CheckedChanged += (o,e) =>
         {
+            if (this.Model != model) return;
             if (this.radioButton_linkLabelExPv_zp.Checked)
             {
                 this.linkLabelExPv_zp.Visible = true;
@@ -118,6 +120,7 @@ public partial class UserControl_choice_010 : UserControlBaseWithCtx<Ctx>
         
         this.radioButton_linkLabelExPv_zpeu.CheckedChanged += (o,e) =>
         {
+            if (this.Model != model) return;
             if (this.radioButton_linkLabelExPv_zpeu.Checked)
             {
                 this.linkLabelExPv_zpeu.Visible = true;
@@ -138,6 +141,7 @@ public partial class UserControl_choice_010 : UserControlBaseWithCtx<Ctx>
         
         this.radioButton_linkLabelExPv_jp.CheckedChanged += (o,e) =>
         {
+            if (this.Model != model) return;
             if (this.radioButton_linkLabelExPv_jp.Checked)
             {
                 this.linkLabelExPv_jp.Visible = true;
@@ -158,6 +162,7 @@ public partial class UserControl_choice_010 : UserControlBaseWithCtx<Ctx>
         
         this.radioButton_linkLabelExPv_st.CheckedChanged += (o,e) =>
         {
+            if (this.Model != model) return;
             if (this.radioButton_linkLabelExPv_st.Checked)
             {
                 this.linkLabelExPv_st.Visible = true;
@@ -178,6 +183,7 @@ public partial class UserControl_choice_010 : UserControlBaseWithCtx<Ctx>
         
         this.radioButton_linkLabelExPv_sm.CheckedChanged += (o,e) =>
         {
+            if (this.Model != model) return;
             if (this.radioButton_linkLabelExPv_sm.Checked)
             {
                 this.linkLabelExPv_sm.Visible = true;
@@ -195,17 +201,18 @@ public partial class UserControl_choice_010 : UserControlBaseWithCtx<Ctx>
         // raises handlers in the order they were added. So the branch object is created or
         // restored and bound to its link label before the exclusive handler reads that link
         // label's Model.
-        radioButton_linkLabelExPv_zp.CheckedChanged += (o,e) => RadioButton_linkLabelExPv_zpCheckedChanged();
-        radioButton_linkLabelExPv_zpeu.CheckedChanged += (o,e) => RadioButton_linkLabelExPv_zpeuCheckedChanged();
-        radioButton_linkLabelExPv_jp.CheckedChanged += (o,e) => RadioButton_linkLabelExPv_jpCheckedChanged();
-        radioButton_linkLabelExPv_st.CheckedChanged += (o,e) => RadioButton_linkLabelExPv_stCheckedChanged();
-        radioButton_linkLabelExPv_sm.CheckedChanged += (o,e) => RadioButton_linkLabelExPv_smCheckedChanged();
+        radioButton_linkLabelExPv_zp.CheckedChanged += (o,e) => { if (this.Model == model) RadioButton_linkLabelExPv_zpCheckedChanged(); };
+        radioButton_linkLabelExPv_zpeu.CheckedChanged += (o,e) => { if (this.Model == model) RadioButton_linkLabelExPv_zpeuCheckedChanged(); };
+        radioButton_linkLabelExPv_jp.CheckedChanged += (o,e) => { if (this.Model == model) RadioButton_linkLabelExPv_jpCheckedChanged(); };
+        radioButton_linkLabelExPv_st.CheckedChanged += (o,e) => { if (this.Model == model) RadioButton_linkLabelExPv_stCheckedChanged(); };
+        radioButton_linkLabelExPv_sm.CheckedChanged += (o,e) => { if (this.Model == model) RadioButton_linkLabelExPv_smCheckedChanged(); };
 
         // Keeps the radio buttons in step when the model is changed from outside this panel.
         // Setting Checked to true re-enters the CheckedChanged handlers, which then clear the
         // other branches.
         model.PropertyChanged += (o, e) =>
         {
+            if (this.Model != model) return;
             if (e.PropertyName == "pv_zp")
             {
                 // Setting Checked to its current value raises no CheckedChanged, so no loop forms
