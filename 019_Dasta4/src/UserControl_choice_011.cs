@@ -12,6 +12,8 @@ namespace Dasta4
 
   #region UserControl.Semantic
     private urn_cz__mzcr_ns_dasta_ds4_ds_ip.tpsType.__choiceType_0 _model;
+    private bool _handlersAttached;
+    private System.ComponentModel.PropertyChangedEventHandler _modelChanged;
     public urn_cz__mzcr_ns_dasta_ds4_ds_ip.tpsType.__choiceType_0 Model
     { 
       get { return _model; }
@@ -46,8 +48,11 @@ namespace Dasta4
       // Binding the same instance again returns here, so its handlers are not attached a second
       // time.
       if (Model == model) return;
+      if (Model != null && _modelChanged != null) Model.PropertyChanged -= _modelChanged;
+      bool attach = !_handlersAttached;
+      _handlersAttached = true;
       Model = model;
-    linkLabelExTps_z.Click += (o, e) =>
+    if (attach) linkLabelExTps_z.Click += (o, e) =>
     {
       // The link does nothing while its choice has no record. Each click opens a new editor in a
       // modal dialog that edits the model's record directly.
@@ -57,7 +62,7 @@ namespace Dasta4
       obvaRel.Controls.FormDialog formDialog = new obvaRel.Controls.FormDialog(userControlTps_zType) { Text = @"tps_z" };
       formDialog.ShowDialog();
     };
-    linkLabelExTps_o.Click += (o, e) =>
+    if (attach) linkLabelExTps_o.Click += (o, e) =>
     {
       if (Model.tps_o == null) return;
       UserControlTps_oType userControlTps_oType = new UserControlTps_oType { Profile = Profile, Ctx = Ctx };
@@ -65,7 +70,7 @@ namespace Dasta4
       obvaRel.Controls.FormDialog formDialog = new obvaRel.Controls.FormDialog(userControlTps_oType) { Text = @"tps_o" };
       formDialog.ShowDialog();
     };
-    linkLabelExTps_a.Click += (o, e) =>
+    if (attach) linkLabelExTps_a.Click += (o, e) =>
     {
       if (Model.tps_a == null) return;
       UserControlTps_aType userControlTps_aType = new UserControlTps_aType { Profile = Profile, Ctx = Ctx };
@@ -73,7 +78,7 @@ namespace Dasta4
       obvaRel.Controls.FormDialog formDialog = new obvaRel.Controls.FormDialog(userControlTps_aType) { Text = @"tps_a" };
       formDialog.ShowDialog();
     };
-    linkLabelExTps_v.Click += (o, e) =>
+    if (attach) linkLabelExTps_v.Click += (o, e) =>
     {
       if (Model.tps_v == null) return;
       UserControlTps_vType userControlTps_vType = new UserControlTps_vType { Profile = Profile, Ctx = Ctx };
@@ -85,10 +90,10 @@ namespace Dasta4
     {
       linkLabelExTps_z.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.tps_z);
     }
-    // The radio button is set before its CheckedChanged handler is attached on the next line, so
-    // the initial state does not clear or create a record.
+    // On the first bind the radio button is set before its CheckedChanged handler is attached on
+    // the next line, so the initial state does not clear or create a record.
     linkLabelExTps_z.Visible = radioButton_linkLabelExTps_z.Checked = Model.tps_z != null;
-    radioButton_linkLabelExTps_z.CheckedChanged += (o, e) =>
+    if (attach) radioButton_linkLabelExTps_z.CheckedChanged += (o, e) =>
     {
       if (radioButton_linkLabelExTps_z.Checked)
       {
@@ -112,7 +117,7 @@ namespace Dasta4
       linkLabelExTps_o.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.tps_o);
     }
     linkLabelExTps_o.Visible = radioButton_linkLabelExTps_o.Checked = Model.tps_o != null;
-    radioButton_linkLabelExTps_o.CheckedChanged += (o, e) =>
+    if (attach) radioButton_linkLabelExTps_o.CheckedChanged += (o, e) =>
     {
       if (radioButton_linkLabelExTps_o.Checked)
       {
@@ -131,7 +136,7 @@ namespace Dasta4
       linkLabelExTps_a.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.tps_a);
     }
     linkLabelExTps_a.Visible = radioButton_linkLabelExTps_a.Checked = Model.tps_a != null;
-    radioButton_linkLabelExTps_a.CheckedChanged += (o, e) =>
+    if (attach) radioButton_linkLabelExTps_a.CheckedChanged += (o, e) =>
     {
       if (radioButton_linkLabelExTps_a.Checked)
       {
@@ -150,7 +155,7 @@ namespace Dasta4
       linkLabelExTps_v.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.tps_v);
     }
     linkLabelExTps_v.Visible = radioButton_linkLabelExTps_v.Checked = Model.tps_v != null;
-    radioButton_linkLabelExTps_v.CheckedChanged += (o, e) =>
+    if (attach) radioButton_linkLabelExTps_v.CheckedChanged += (o, e) =>
     {
       if (radioButton_linkLabelExTps_v.Checked)
       {
@@ -168,14 +173,14 @@ namespace Dasta4
       // By then the checked choice's record is non-null and bound to its link label, so reading
       // the label's Model here gives back that same record. The other three records are then set
       // to null, which keeps at most one choice in the model.
-      radioButton_linkLabelExTps_z.CheckedChanged += (o, e) => RadioButton_linkLabelExTps_zCheckedChanged();
-      radioButton_linkLabelExTps_o.CheckedChanged += (o, e) => RadioButton_linkLabelExTps_oCheckedChanged();
-      radioButton_linkLabelExTps_a.CheckedChanged += (o, e) => RadioButton_linkLabelExTps_aCheckedChanged();
-      radioButton_linkLabelExTps_v.CheckedChanged += (o, e) => RadioButton_linkLabelExTps_vCheckedChanged();
+      if (attach) radioButton_linkLabelExTps_z.CheckedChanged += (o, e) => RadioButton_linkLabelExTps_zCheckedChanged();
+      if (attach) radioButton_linkLabelExTps_o.CheckedChanged += (o, e) => RadioButton_linkLabelExTps_oCheckedChanged();
+      if (attach) radioButton_linkLabelExTps_a.CheckedChanged += (o, e) => RadioButton_linkLabelExTps_aCheckedChanged();
+      if (attach) radioButton_linkLabelExTps_v.CheckedChanged += (o, e) => RadioButton_linkLabelExTps_vCheckedChanged();
       // This keeps the radio buttons in step when a record is set or cleared through the model
       // rather than through the panel. Setting a radio button here raises its CheckedChanged
       // handlers, and those write the same value back to the model.
-      model.PropertyChanged += (o, e) =>
+      model.PropertyChanged += _modelChanged = (o, e) =>
       {
           if (e.PropertyName == "tps_z")
           {
