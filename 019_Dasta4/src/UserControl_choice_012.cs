@@ -18,6 +18,7 @@ public RadioButton radioButton_linkLabelExSkala;
 public obvaRel.Controls.LinkLabelEx linkLabelExSkala;
 public System.Windows.Forms.Label labelSkalaError;
 urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrnType.__choiceType_0 _model;
+bool _linksHooked;
 public urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrnType.__choiceType_0 Model {
  get { return _model; }
  set { _model = value; }
@@ -35,10 +36,12 @@ public UserControl_choice_012() {
  }
 public override void Bind(IValidatable model) { BindExact((urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrnType.__choiceType_0)model); }
 public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrnType.__choiceType_0 model) {
- // Rebinding the same model returns early; binding a different model adds another set of handlers
- // on top of the existing ones.
+ // Rebinding the same model returns early; binding a different model adds another set of radio
+ // and model handlers on top of the existing ones. The link click handlers are added only once.
  if (Model == model) return;
  Model = model;
+ if (!_linksHooked) {
+ _linksHooked = true;
  linkLabelExHodnoceni.Click += (o,e)=>
    {
      // The link is hidden while its field is null, but a click is still ignored here in case the
@@ -57,6 +60,7 @@ public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrnType.__choiceType_0 mod
      var f = new FormDialog(uc){ Text = "škála (referenční meze) vázané k hodnotě výsledku" };
      f.ShowDialog();
    };
+ }
  if (Model.hodnoceni != null) {
    linkLabelExHodnoceni.BindExact((INotifyPropertyChanged)Model.hodnoceni);
  }
