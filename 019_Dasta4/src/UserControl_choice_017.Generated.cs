@@ -16,6 +16,10 @@ namespace Dasta4
         
         private ku_z_propz_spropType.__choiceType_0 modelValue;
         
+        private bool clickHandlersAttached;
+        
+        private object staleHBlock;
+        
         /// <summary>
         /// Gets or sets the model used by this control.
         /// </summary>
@@ -58,10 +62,14 @@ namespace Dasta4
         public void BindExact(ku_z_propz_spropType.__choiceType_0 model)
         {
             // Binding the same instance again returns early. Every call with a new model adds one
-            // more set of handlers to the child controls, so rebinding runs the old handlers as
+            // more set of handlers to the radio buttons, so rebinding runs the old handlers as
             // well, and they write to the current Model.
             if (this.Model == model) return;
             this.Model = model;
+            this.staleHBlock = this.linkLabelExH.Model;
+            if (!this.clickHandlersAttached)
+            {
+            this.clickHandlersAttached = true;
             
             this.linkLabelExH.Click += delegate
             {
@@ -82,7 +90,8 @@ namespace Dasta4
                 var fd = new obvaRel.Controls.FormDialog(uc);
                 fd.Text = "antropometrické vyšetření -parametrický záznam A.2.8.1.3.2";
                 fd.ShowDialog();
-            };                
+            };
+            }
         
             if (Model.h != null)
             {
@@ -98,7 +107,7 @@ namespace Dasta4
                     this.linkLabelExH.Visible = true;
                     // Prefers a block the link label still holds from an earlier pick, so
                     // switching away and back keeps the data entered before.
-                    if (Model.h == null) Model.h = (hType)linkLabelExH.Model ?? new hType();
+                    if (Model.h == null) Model.h = (hType)(linkLabelExH.Model != this.staleHBlock ? linkLabelExH.Model : null) ?? new hType();
                     this.linkLabelExH.BindExact(Model.h);
                 }
                 else
