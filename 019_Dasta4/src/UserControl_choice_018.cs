@@ -431,9 +431,9 @@ namespace Dasta4 {
                         linkLabelExKu_z_propz.BindExact(Model.ku_z_propz);
                     }
                 }
-                else if (e.PropertyName == "ku_z_lab")
+                else if (e.PropertyName == "ku_z_lab" && dataGridViewExKu_z_lab != null)
                     dataGridViewExKu_z_lab.DataSource = Model.ku_z_lab;
-                else if (e.PropertyName == "ku_z_pat_n")
+                else if (e.PropertyName == "ku_z_pat_n" && dataGridViewExKu_z_pat_n != null)
                     dataGridViewExKu_z_pat_n.DataSource = Model.ku_z_pat_n;
             };
             // The layout runs once after all visibility flags have their initial values, so hidden
