@@ -22,6 +22,8 @@ namespace Dasta4
 
     private auzkuType.__choiceType_0 model;
     private ValidationProfile profile;
+    private bool handlersAttached;
+    private bool vykonReusable;
 
     public auzkuType.__choiceType_0 Model
     {
@@ -56,7 +58,7 @@ namespace Dasta4
       if (ReferenceEquals(Model, model)) return;
       Model = model;
 
-      linkLabelExVykon.Click += (o, e) =>
+      if (!handlersAttached) linkLabelExVykon.Click += (o, e) =>
       {
         // Clicking while no block is selected opens no dialog.
         if (Model.vykon == null) return;
@@ -65,7 +67,7 @@ namespace Dasta4
         var dialog = new FormDialog(control) { Text = "výkon" };
         dialog.ShowDialog();
       };
-      linkLabelExZum.Click += (o, e) =>
+      if (!handlersAttached) linkLabelExZum.Click += (o, e) =>
       {
         // Clicking while no block is selected opens no dialog.
         if (Model.zum == null) return;
@@ -79,23 +81,25 @@ namespace Dasta4
       {
         linkLabelExVykon.BindExact(Model.vykon);
       }
-      // Checked is set before the CheckedChanged handlers below are attached, so loading an
+      // On the first bind, Checked is set before the CheckedChanged handlers below are attached, so loading an
       // existing block does not run them or create a new block.
       linkLabelExVykon.Visible = radioButton_linkLabelExVykon.Checked = Model.vykon != null;
-      radioButton_linkLabelExVykon.CheckedChanged += (o, e) =>
+      vykonReusable = Model.vykon != null;
+      if (!handlersAttached) radioButton_linkLabelExVykon.CheckedChanged += (o, e) =>
       {
         if (radioButton_linkLabelExVykon.Checked)
         {
           linkLabelExVykon.Visible = true;
-          // This reuses the block the link label still holds from an earlier selection, so
+          // This reuses the block the link label still holds from an earlier selection in this model, so
           // switching back restores the user's edits instead of starting empty.
-          if (Model.vykon == null) Model.vykon = (vykonType)linkLabelExVykon.Model ?? new vykonType();
+          if (Model.vykon == null) Model.vykon = (vykonReusable ? (vykonType)linkLabelExVykon.Model : null) ?? new vykonType();
           linkLabelExVykon.BindExact(Model.vykon);
         }
         else
         {
           // Only the model is cleared. The link label keeps its block for the restore above.
           Model.vykon = null;
+          vykonReusable = true;
           linkLabelExVykon.Visible = false;
         }
       };
@@ -105,7 +109,7 @@ namespace Dasta4
         linkLabelExZum.BindExact(Model.zum);
       }
       linkLabelExZum.Visible = radioButton_linkLabelExZum.Checked = Model.zum != null;
-      radioButton_linkLabelExZum.CheckedChanged += (o, e) =>
+      if (!handlersAttached) radioButton_linkLabelExZum.CheckedChanged += (o, e) =>
       {
         if (radioButton_linkLabelExZum.Checked)
         {
@@ -123,8 +127,9 @@ namespace Dasta4
       // These are attached after the handlers above and so run after them. By then the link label
       // is bound to the current block, and the other block is cleared to keep the choice
       // exclusive.
-      radioButton_linkLabelExVykon.CheckedChanged += (o, e) => RadioButton_linkLabelExVykonCheckedChanged();
-      radioButton_linkLabelExZum.CheckedChanged += (o, e) => RadioButton_linkLabelExZumCheckedChanged();
+      if (!handlersAttached) radioButton_linkLabelExVykon.CheckedChanged += (o, e) => RadioButton_linkLabelExVykonCheckedChanged();
+      if (!handlersAttached) radioButton_linkLabelExZum.CheckedChanged += (o, e) => RadioButton_linkLabelExZumCheckedChanged();
+      handlersAttached = true;
 
       // Layout runs after visibility is settled, so hidden link labels are laid out as hidden.
       VerticalFlowLayout.DoLayout(this);
