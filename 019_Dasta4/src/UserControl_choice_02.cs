@@ -24,6 +24,8 @@ namespace Dasta4
         /// until BindExact runs, and every handler reads it at the time the event fires.
         /// </summary>
         urn_cz__mzcr_ns_dasta_ds4_ds_ip.pv_pacType.__choiceType_0 boundModel;
+        bool handlersAttached;
+        PropertyChangedEventHandler modelPropertyChanged;
         public urn_cz__mzcr_ns_dasta_ds4_ds_ip.pv_pacType.__choiceType_0 Model
         {
             get { return boundModel; }
@@ -55,9 +57,12 @@ namespace Dasta4
             // Binding the same model instance again returns at once, so the handlers below are not
             // attached twice for it.
             if (Model == model) return;
+            if (Model != null && modelPropertyChanged != null)
+                Model.PropertyChanged -= modelPropertyChanged;
             Model = model;
 
 
+            if (!handlersAttached)
             linkLabelExPv_zp.Click += (object o, EventArgs e) =>
             {
                 // With no entry for this option, a click does nothing. The dialog edits the entry
@@ -69,6 +74,7 @@ namespace Dasta4
                 f.ShowDialog();
             };
 
+            if (!handlersAttached)
             linkLabelExPv_zpeu.Click += (object o, EventArgs e) =>
             {
                 if (Model.pv_zpeu == null) return;
@@ -78,6 +84,7 @@ namespace Dasta4
                 f.ShowDialog();
             };
 
+            if (!handlersAttached)
             linkLabelExPv_jp.Click += (object o, EventArgs e) =>
             {
                 if (Model.pv_jp == null) return;
@@ -87,6 +94,7 @@ namespace Dasta4
                 f.ShowDialog();
             };
 
+            if (!handlersAttached)
             linkLabelExPv_st.Click += (object o, EventArgs e) =>
             {
                 if (Model.pv_st == null) return;
@@ -97,11 +105,15 @@ namespace Dasta4
             };
 
 
-            // The link is bound only when an entry exists. For a null field, it keeps whatever
-            // model it had before.
+            // The link is bound to the entry when one exists. For a null field, it gets a new
+            // empty entry that belongs to no record.
             if (Model.pv_zp != null)
             {
                 linkLabelExPv_zp.BindExact(Model.pv_zp);
+            }
+            else
+            {
+                linkLabelExPv_zp.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.pv_zpType());
             }
             // Visibility and the radio state both follow whether the record already holds this
             // option. A null field shows an unchecked radio and a hidden link.
@@ -110,6 +122,7 @@ namespace Dasta4
             // before making a new empty one. Switching away and back then brings back what was
             // entered before. On uncheck, the field is set to null, so the record never keeps an
             // option the user left.
+            if (!handlersAttached)
             radioButton_linkLabelExPv_zp.CheckedChanged += (object o, EventArgs e) =>
             {
                 if (radioButton_linkLabelExPv_zp.Checked)
@@ -132,7 +145,12 @@ namespace Dasta4
             {
                 linkLabelExPv_zpeu.BindExact(Model.pv_zpeu);
             }
+            else
+            {
+                linkLabelExPv_zpeu.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.pv_zpeuType());
+            }
             linkLabelExPv_zpeu.Visible = radioButton_linkLabelExPv_zpeu.Checked = (Model.pv_zpeu != null);
+            if (!handlersAttached)
             radioButton_linkLabelExPv_zpeu.CheckedChanged += (object o, EventArgs e) =>
             {
                 if (radioButton_linkLabelExPv_zpeu.Checked)
@@ -155,7 +173,12 @@ namespace Dasta4
             {
                 linkLabelExPv_jp.BindExact(Model.pv_jp);
             }
+            else
+            {
+                linkLabelExPv_jp.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.pv_jpType());
+            }
             linkLabelExPv_jp.Visible = radioButton_linkLabelExPv_jp.Checked = (Model.pv_jp != null);
+            if (!handlersAttached)
             radioButton_linkLabelExPv_jp.CheckedChanged += (object o, EventArgs e) =>
             {
                 if (radioButton_linkLabelExPv_jp.Checked)
@@ -178,7 +201,12 @@ namespace Dasta4
             {
                 linkLabelExPv_st.BindExact(Model.pv_st);
             }
+            else
+            {
+                linkLabelExPv_st.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.studieType());
+            }
             linkLabelExPv_st.Visible = radioButton_linkLabelExPv_st.Checked = (Model.pv_st != null);
+            if (!handlersAttached)
             radioButton_linkLabelExPv_st.CheckedChanged += (object o, EventArgs e) =>
             {
                 if (radioButton_linkLabelExPv_st.Checked)
@@ -202,20 +230,24 @@ namespace Dasta4
             // button they run second. By then the option's entry has been created or reused and
             // bound to its link. This pass then clears the other three options, which keeps only
             // one payer choice in the record.
-            radioButton_linkLabelExPv_zp.CheckedChanged +=
-                (object o, EventArgs e) => RadioButton_linkLabelExPv_zpCheckedChanged();
-            radioButton_linkLabelExPv_zpeu.CheckedChanged +=
-                (object o, EventArgs e) => RadioButton_linkLabelExPv_zpeuCheckedChanged();
-            radioButton_linkLabelExPv_jp.CheckedChanged +=
-                (object o, EventArgs e) => RadioButton_linkLabelExPv_jpCheckedChanged();
-            radioButton_linkLabelExPv_st.CheckedChanged +=
-                (object o, EventArgs e) => RadioButton_linkLabelExPv_stCheckedChanged();
+            if (!handlersAttached)
+            {
+                radioButton_linkLabelExPv_zp.CheckedChanged +=
+                    (object o, EventArgs e) => RadioButton_linkLabelExPv_zpCheckedChanged();
+                radioButton_linkLabelExPv_zpeu.CheckedChanged +=
+                    (object o, EventArgs e) => RadioButton_linkLabelExPv_zpeuCheckedChanged();
+                radioButton_linkLabelExPv_jp.CheckedChanged +=
+                    (object o, EventArgs e) => RadioButton_linkLabelExPv_jpCheckedChanged();
+                radioButton_linkLabelExPv_st.CheckedChanged +=
+                    (object o, EventArgs e) => RadioButton_linkLabelExPv_stCheckedChanged();
+            }
+            handlersAttached = true;
 
 
             // This mirrors changes made to the record elsewhere onto the panel. Setting Checked
             // can raise CheckedChanged again. In that case the handlers above run, and they only
             // act on the option being checked or unchecked.
-            model.PropertyChanged += (object o, PropertyChangedEventArgs e) =>
+            modelPropertyChanged = (object o, PropertyChangedEventArgs e) =>
             {
                 if (e.PropertyName == "pv_zp")
                 {
@@ -260,6 +292,7 @@ namespace Dasta4
                 }
 
          };
+            model.PropertyChanged += modelPropertyChanged;
 
 
 
