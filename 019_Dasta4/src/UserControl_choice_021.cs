@@ -194,7 +194,8 @@ namespace Dasta4 {
       model.PropertyChanged += (o, e) => {
         switch (e.PropertyName) {
           case "kolize_v":
-            this.dataGridViewExKolize_v.DataSource = Model.kolize_v;
+            if (this.dataGridViewExKolize_v != null)
+              this.dataGridViewExKolize_v.DataSource = Model.kolize_v;
             break;
         }
       };
