@@ -204,7 +204,7 @@ namespace Dasta4
             }
             break;
           case "ku_p":
-            dataGridViewExKu_p.DataSource = Model.ku_p;
+            if (dataGridViewExKu_p != null) dataGridViewExKu_p.DataSource = Model.ku_p;
             break;
         }
       };
