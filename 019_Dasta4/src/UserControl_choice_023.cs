@@ -31,6 +31,7 @@ namespace Dasta4
 
         private urn_cz__mzcr_ns_dasta_ds4_ds_ido.zzs_vl_zType.__choiceType_0 absa;
         private obvaRel.Xsd.ValidationProfile absb;
+        private bool absc;
 
         public urn_cz__mzcr_ns_dasta_ds4_ds_ido.zzs_vl_zType.__choiceType_0 Model
         {
@@ -80,7 +81,7 @@ namespace Dasta4
             if (Model == model) return;
             Model = model;
 
-            linkLabelExZzs_luzka.Click += (o, e) =>
+            if (!absc) linkLabelExZzs_luzka.Click += (o, e) =>
             {
                 // The dialog opens only when the block exists, that is, after its radio button has
                 // been checked.
@@ -97,10 +98,10 @@ namespace Dasta4
                 linkLabelExZzs_luzka.BindExact(Model.zzs_luzka);
             }
 
-            // Set before the CheckedChanged handlers below are attached, so this initial sync does
-            // not fire them and does not null the other branch.
+            // On the first bind this is set before the CheckedChanged handlers below are attached,
+            // so this initial sync does not fire them and does not null the other branch.
             linkLabelExZzs_luzka.Visible = radioButton_linkLabelExZzs_luzka.Checked = (Model.zzs_luzka != null);
-            radioButton_linkLabelExZzs_luzka.CheckedChanged += (o, e) =>
+            if (!absc) radioButton_linkLabelExZzs_luzka.CheckedChanged += (o, e) =>
             {
                 if (radioButton_linkLabelExZzs_luzka.Checked)
                 {
@@ -127,8 +128,9 @@ namespace Dasta4
             listBoxZzs_chyba.DataSource = Model.zzs_chyba;
 
 
-            radioButton_linkLabelExZzs_luzka.CheckedChanged += (o, e) => RadioButton_linkLabelExZzs_luzkaCheckedChanged();
-            radioButton_groupBoxDgvWrapper.CheckedChanged += (o, e) => RadioButton_groupBoxDgvWrapperCheckedChanged();
+            if (!absc) radioButton_linkLabelExZzs_luzka.CheckedChanged += (o, e) => RadioButton_linkLabelExZzs_luzkaCheckedChanged();
+            if (!absc) radioButton_groupBoxDgvWrapper.CheckedChanged += (o, e) => RadioButton_groupBoxDgvWrapperCheckedChanged();
+            absc = true;
             model.PropertyChanged += (o, e) =>
             {
                 switch (e.PropertyName)
@@ -172,7 +174,8 @@ namespace Dasta4
             {
                 // The list box still holds the BindingList set at bind time, so the messages
                 // entered before switching away return with it.
-                Model.zzs_chyba = (BindingList<string>)listBoxZzs_chyba.DataSource;
+                Model.zzs_chyba = (BindingList<string>)listBoxZzs_chyba.DataSource ?? new BindingList<string>();
+                listBoxZzs_chyba.DataSource = Model.zzs_chyba;
                 if (linkLabelExZzs_luzka != null)
                     linkLabelExZzs_luzka.Enabled = false;
                 Model.zzs_luzka = null;
