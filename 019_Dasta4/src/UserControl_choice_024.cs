@@ -145,9 +145,9 @@ namespace Dasta4 {
             linkLabelExZzs_vl_o.BindExact(Model.zzs_vl_o);
           }
         } else if(e.PropertyName == "zzs_vl_z") {
-          // This assumes the grid already exists; it is created only by
-          // Init_dataGridViewExZzs_vl_z.
-          dataGridViewExZzs_vl_z.DataSource = Model.zzs_vl_z;
+          // The grid is created only by Init_dataGridViewExZzs_vl_z; until then the list is bound
+          // when the option is chosen.
+          if(dataGridViewExZzs_vl_z!=null) dataGridViewExZzs_vl_z.DataSource = Model.zzs_vl_z;
         }
       };
       obvaRel.Controls.VerticalFlowLayout.DoLayout(this);
