@@ -23,6 +23,7 @@ namespace Dasta4
 		public override IValidatable Validatable { get { return Model; } }
 
 		private ValidationProfile profile;
+		private bool handlersAttached;
 		public override ValidationProfile Profile { get => profile; set => profile = value; }
 		public UserControl_choice_05()
 		{
@@ -36,13 +37,15 @@ namespace Dasta4
 
 		public void BindExact(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.unizType.__choiceType_0 model)
 		{
-			// Binding the same instance again returns early, so the handlers below are attached
-			// once per model; a different model attaches a further set without removing the old
-			// ones.
+			// Binding the same instance again returns early; the control handlers below are
+			// attached only on the first bind, while the model handler is attached once per
+			// model.
 			if (Model == model) return;
 			Model = model;
+			bool attach = !handlersAttached;
+			handlersAttached = true;
 
-			linkLabelExUnizf.Click += (o, e) =>
+			if (attach) linkLabelExUnizf.Click += (o, e) =>
 			{
 				// With no structured value there is nothing to edit, so the click opens no dialog.
 				if (Model.unizf == null) return;
@@ -57,8 +60,8 @@ namespace Dasta4
 			// Only a non-null u_niz selects the text option and enables the box; an empty box is
 			// stored as null by TextBoxU_nizChanged, so clearing it does not clear the selection.
 			radioButton_textBoxU_niz.Checked = b = textBoxU_niz.Enabled = Model.u_niz != null;
-			textBoxU_niz.TextChanged += (o, e) => TextBoxU_nizChanged();
-			textBoxU_niz.KeyUp += (o, e) => TextBoxU_nizChanged();
+			if (attach) textBoxU_niz.TextChanged += (o, e) => TextBoxU_nizChanged();
+			if (attach) textBoxU_niz.KeyUp += (o, e) => TextBoxU_nizChanged();
 
 			if (Model.unizf != null)
 			{
@@ -66,7 +69,7 @@ namespace Dasta4
 			}
 
 			radioButton_linkLabelExUnizf.Checked = linkLabelExUnizf.Visible = b = Model.unizf != null;
-			radioButton_linkLabelExUnizf.CheckedChanged += (o, e) =>
+			if (attach) radioButton_linkLabelExUnizf.CheckedChanged += (o, e) =>
 			{
 				if (radioButton_linkLabelExUnizf.Checked)
 				{
@@ -85,8 +88,8 @@ namespace Dasta4
 				}
 			};
 
-			radioButton_textBoxU_niz.CheckedChanged += (o, e) => RadioButton_textBoxU_nizCheckedChanged();
-			radioButton_linkLabelExUnizf.CheckedChanged += (o, e) => RadioButton_linkLabelExUnizfCheckedChanged();
+			if (attach) radioButton_textBoxU_niz.CheckedChanged += (o, e) => RadioButton_textBoxU_nizCheckedChanged();
+			if (attach) radioButton_linkLabelExUnizf.CheckedChanged += (o, e) => RadioButton_linkLabelExUnizfCheckedChanged();
 			// Model changes made elsewhere, such as in the dialog, flow back into the text box,
 			// the error label and the radio selection.
 			model.PropertyChanged += (o, e) =>
