@@ -21,6 +21,8 @@ namespace Dasta4
 		public __choiceType_0 Model { get; set; }
 		public override IValidatable Validatable { get { return Model; } }
         public override ValidationProfile Profile { get; set; }
+		private System.EventHandler _click0, _click1, _checked0, _checked1, _checked0b, _checked1b;
+		private PropertyChangedEventHandler _modelChanged;
 		
         public UserControl_choice_06()
         {
@@ -34,12 +36,19 @@ namespace Dasta4
 		
         public void BindExact(__choiceType_0 model)
         {
-            // Rebinding the same model returns early; binding a different model adds every handler
-            // below a second time, so each event then runs twice.
+            // Rebinding the same model returns early; binding a different model first removes the
+            // handlers added by the previous bind, so each event runs once.
             if (Model == model) return;
+            linkLabelEx_sequence_0.Click -= _click0;
+            linkLabelEx_sequence_1.Click -= _click1;
+            radioButton_linkLabelEx_sequence_0.CheckedChanged -= _checked0;
+            radioButton_linkLabelEx_sequence_1.CheckedChanged -= _checked1;
+            radioButton_linkLabelEx_sequence_0.CheckedChanged -= _checked0b;
+            radioButton_linkLabelEx_sequence_1.CheckedChanged -= _checked1b;
+            if (Model != null) ((INotifyPropertyChanged)Model).PropertyChanged -= _modelChanged;
             Model = model;
 
-			this.linkLabelEx_sequence_0.Click += (o, e) => {
+			this.linkLabelEx_sequence_0.Click += _click0 = (o, e) => {
 				// With no group selected the link does nothing rather than opening an empty
 				// dialog.
 				if (this.Model._sequence_0 == null) return;
@@ -49,7 +58,7 @@ namespace Dasta4
 				y.Text = "_sequence_0";
 				y.ShowDialog();
 			};
-			this.linkLabelEx_sequence_1.Click += (o, e) => {
+			this.linkLabelEx_sequence_1.Click += _click1 = (o, e) => {
 				if (this.Model._sequence_1 == null) return;
 				var x = new UserControl_sequence_1 { Profile = Profile, Ctx=this.Ctx };
 				x.BindExact(this.Model._sequence_1);
@@ -68,7 +77,7 @@ radioButton_linkLabelEx_sequence_0.Checked =
 	linkLabelEx_sequence_0.Visible =
 		Model._sequence_0 != null;
 
-radioButton_linkLabelEx_sequence_0.CheckedChanged += (o, e) =>
+radioButton_linkLabelEx_sequence_0.CheckedChanged += _checked0 = (o, e) =>
 {
 	if (radioButton_linkLabelEx_sequence_0.Checked)
 	{
@@ -93,7 +102,7 @@ radioButton_linkLabelEx_sequence_1.Checked =
 	linkLabelEx_sequence_1.Visible =
 		Model._sequence_1 != null;
 
-radioButton_linkLabelEx_sequence_1.CheckedChanged += (o, e) =>
+radioButton_linkLabelEx_sequence_1.CheckedChanged += _checked1 = (o, e) =>
 {
 	if (radioButton_linkLabelEx_sequence_1.Checked)
 	{
@@ -110,9 +119,9 @@ radioButton_linkLabelEx_sequence_1.CheckedChanged += (o, e) =>
             // These handlers run after the ones added above, in order of registration: checking
             // alternative 0 first creates its data, then this one copies the link's model back and
             // clears alternative 1, and the cast there may store null if the link was never bound.
-            radioButton_linkLabelEx_sequence_0.CheckedChanged += (o, e) => RadioButton_linkLabelEx_sequence_0CheckedChanged();
-            radioButton_linkLabelEx_sequence_1.CheckedChanged += (o, e) => RadioButton_linkLabelEx_sequence_1CheckedChanged();
-            ((INotifyPropertyChanged)model).PropertyChanged += (o, e) =>
+            radioButton_linkLabelEx_sequence_0.CheckedChanged += _checked0b = (o, e) => RadioButton_linkLabelEx_sequence_0CheckedChanged();
+            radioButton_linkLabelEx_sequence_1.CheckedChanged += _checked1b = (o, e) => RadioButton_linkLabelEx_sequence_1CheckedChanged();
+            ((INotifyPropertyChanged)model).PropertyChanged += _modelChanged = (o, e) =>
             {
                 // Property was changed outside. Sync it!
 if (e.PropertyName == nameof(Model._sequence_0)) {
