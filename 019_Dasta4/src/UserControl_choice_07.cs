@@ -192,10 +192,10 @@ namespace Dasta4{
 			// The grids follow list replacements made elsewhere. For example, setting a list to
 			// null also clears its grid's data source.
 			model.PropertyChanged+=(o,e)=>{
-        if(e.PropertyName=="ktext"){
+        if(e.PropertyName=="ktext" && dataGridViewExKtext!=null){
 					dataGridViewExKtext.DataSource=Model.ktext;
         }
-        if(e.PropertyName=="priloha"){
+        if(e.PropertyName=="priloha" && dataGridViewExPriloha!=null){
 					dataGridViewExPriloha.DataSource=Model.priloha;
         }
       };
