@@ -64,6 +64,9 @@ namespace Dasta4
     public override IValidatable Validatable { get { return this.Model; } }
     public override ValidationProfile Profile { get; set; }
 
+    private bool handlersAttached;
+    private PropertyChangedEventHandler pnzChanged;
+
     public UserControl_choice_08() // eZprava: for Designer
     {
       InitializeComponent();
@@ -76,12 +79,15 @@ namespace Dasta4
 
     public void BindExact(wType model)
     {
-      // Binding the same model again returns here. The event handlers below are attached on every
-      // pass, so this check keeps a repeated Bind from stacking them.
+      // Binding the same model again returns here. The control handlers below are attached on the
+      // first pass only, and the pnz listener moves from the previous model to the new one.
       if (this.Model == model) return;
+      if (this.Model != null && this.pnzChanged != null) this.Model.PropertyChanged -= this.pnzChanged;
       this.Model = model;
+      var attach = !this.handlersAttached;
+      this.handlersAttached = true;
 
-      this.button.Click += (o, e) =>
+      if (attach) this.button.Click += (o, e) =>
       {
         if (pnzAdd != null) pnzAdd(this.Model);
         else
@@ -94,7 +100,7 @@ namespace Dasta4
         }
       };
 
-      this.button2.Click += (o, e) => // update
+      if (attach) this.button2.Click += (o, e) => // update
       {
         if (this.dataGridViewExPnz.SelectedRows.Count > 0)
         {
@@ -110,14 +116,14 @@ namespace Dasta4
 
       // Rows are handled one at a time. Each await can return before the next row is checked, and
       // a row is removed only if there is no hook or the hook agrees.
-      this.button3.Click += async (o, e) => // delete
+      if (attach) this.button3.Click += async (o, e) => // delete
       {
         foreach (DataGridViewRow dr in this.dataGridViewExPnz.SelectedRows.Cast<DataGridViewRow>())
           if ((pnzRemove == null) || (await pnzRemove(this.Model, (pType)dr.DataBoundItem)))
             this.dataGridViewExPnz.Rows.Remove(dr);
       };
 
-      this.linkLabelExHpn.Click += (o, e) =>
+      if (attach) this.linkLabelExHpn.Click += (o, e) =>
       {
         // The link does nothing until this entry holds an object.
         if (this.Model.hpn == null) return;
@@ -127,7 +133,7 @@ namespace Dasta4
         f.ShowDialog();
       };
 
-      this.linkLabelExPdhpn.Click += (o, e) =>
+      if (attach) this.linkLabelExPdhpn.Click += (o, e) =>
       {
         // Same as hpn: nothing opens while pdhpn is null.
         if (this.Model.pdhpn == null) return;
@@ -146,7 +152,7 @@ namespace Dasta4
       // Initial state comes from the model. An empty list counts as not chosen, so the group box
       // stays hidden.
       this.groupBoxPnz.Visible = this.radioButton_groupBoxPnz.Checked = (this.Model.pnz != null && this.Model.pnz.Count > 0);
-      this.radioButton_groupBoxPnz.CheckedChanged += (o, e) =>
+      if (attach) this.radioButton_groupBoxPnz.CheckedChanged += (o, e) =>
       {
         if (this.radioButton_groupBoxPnz.Checked)
         {
@@ -178,7 +184,7 @@ namespace Dasta4
         this.linkLabelExHpn.BindExact(this.Model.hpn);
       }
       this.linkLabelExHpn.Visible = this.radioButton_linkLabelExHpn.Checked = this.Model.hpn != null;
-      this.radioButton_linkLabelExHpn.CheckedChanged += (o, e) =>
+      if (attach) this.radioButton_linkLabelExHpn.CheckedChanged += (o, e) =>
       {
         if (this.radioButton_linkLabelExHpn.Checked)
         {
@@ -200,7 +206,7 @@ namespace Dasta4
         this.linkLabelExPdhpn.BindExact(this.Model.pdhpn);
       }
       this.linkLabelExPdhpn.Visible = this.radioButton_linkLabelExPdhpn.Checked = this.Model.pdhpn != null;
-      this.radioButton_linkLabelExPdhpn.CheckedChanged += (o, e) =>
+      if (attach) this.radioButton_linkLabelExPdhpn.CheckedChanged += (o, e) =>
       {
         if (this.radioButton_linkLabelExPdhpn.Checked)
         {
@@ -220,19 +226,20 @@ namespace Dasta4
       // These handlers run after the ones attached above, because WinForms raises handlers in the
       // order they were added. Each one nulls the other two entries, which keeps only one choice
       // on Model.
-      this.radioButton_groupBoxPnz.CheckedChanged += (o, e) => RadioButton_groupBoxPnzCheckedChanged();
-      this.radioButton_linkLabelExHpn.CheckedChanged += (o, e) => RadioButton_linkLabelExHpnCheckedChanged();
-      this.radioButton_linkLabelExPdhpn.CheckedChanged += (o, e) => RadioButton_linkLabelExPdhpnCheckedChanged();
+      if (attach) this.radioButton_groupBoxPnz.CheckedChanged += (o, e) => RadioButton_groupBoxPnzCheckedChanged();
+      if (attach) this.radioButton_linkLabelExHpn.CheckedChanged += (o, e) => RadioButton_linkLabelExHpnCheckedChanged();
+      if (attach) this.radioButton_linkLabelExPdhpn.CheckedChanged += (o, e) => RadioButton_linkLabelExPdhpnCheckedChanged();
 
-      model.PropertyChanged += (o, e) =>
+      this.pnzChanged = (o, e) =>
       {
         if (e.PropertyName == "pnz") // model se zmenil napr. pri readXml
         {
-          // Fires when pnz is replaced as a whole, for example when XML is read. The grid is
-          // pointed at the new list.
-          this.dataGridViewExPnz.DataSource = this.Model.pnz;
+          // Fires when pnz is replaced as a whole, for example when XML is read. The grid, if
+          // already created, is pointed at the new list.
+          if (this.dataGridViewExPnz != null) this.dataGridViewExPnz.DataSource = this.Model.pnz;
         }
       };
+      model.PropertyChanged += this.pnzChanged;
 
       // Layout runs after visibility has been set from the model.
       VerticalFlowLayout.DoLayout(this);
