@@ -24,6 +24,7 @@ namespace Dasta4
 		public System.Windows.Forms.Label labelVys_f_paramError;
 		Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_propz_spropType.__choiceType_1 _Model;
 		obvaRel.Xsd.ValidationProfile _Profile;
+		bool _HandlersAttached;
 
 		public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_propz_spropType.__choiceType_1 Model
 		{
@@ -71,6 +72,7 @@ namespace Dasta4
 			Model = model;
 			// Both dialogs edit the object already on the model; nothing opens when that branch is
 			// unset.
+			if (!_HandlersAttached)
 			linkLabelExFyznal.Click += delegate (object o, EventArgs e)
 			{
 				if (Model.fyznal == null)
@@ -85,6 +87,7 @@ namespace Dasta4
 				};
 				sender.ShowDialog();
 			};
+			if (!_HandlersAttached)
 			linkLabelExVys_f_param.Click += delegate (object o, EventArgs e)
 			{
 				if (Model.vys_f_param == null)
@@ -103,9 +106,10 @@ namespace Dasta4
 			{
 				linkLabelExFyznal.BindExact(Model.fyznal);
 			}
-			// Checked is set before the CheckedChanged handlers are attached, so the initial sync
-			// does not write back to the model.
+			// On the first bind, Checked is set before the CheckedChanged handlers are attached, so
+			// that sync does not write back to the model.
 			linkLabelExFyznal.Visible = radioButton_linkLabelExFyznal.Checked = ((Model.fyznal != null));
+			if (!_HandlersAttached)
 			radioButton_linkLabelExFyznal.CheckedChanged += delegate (object o, EventArgs e)
 			{
 				if (radioButton_linkLabelExFyznal.Checked)
@@ -131,6 +135,7 @@ namespace Dasta4
 				linkLabelExVys_f_param.BindExact(Model.vys_f_param);
 			}
 			linkLabelExVys_f_param.Visible = radioButton_linkLabelExVys_f_param.Checked = ((Model.vys_f_param != null));
+			if (!_HandlersAttached)
 			radioButton_linkLabelExVys_f_param.CheckedChanged += delegate (object o, EventArgs e)
 			{
 				if (radioButton_linkLabelExVys_f_param.Checked)
@@ -150,8 +155,11 @@ namespace Dasta4
 			// These run after the handlers above, because handlers fire in order of subscription.
 			// By then the handler above has bound the link label, so the cast in the called method
 			// reads the object just created or kept.
+			if (!_HandlersAttached)
 			radioButton_linkLabelExFyznal.CheckedChanged += delegate (object o, EventArgs e) { RadioButton_linkLabelExFyznalCheckedChanged(); };
+			if (!_HandlersAttached)
 			radioButton_linkLabelExVys_f_param.CheckedChanged += delegate (object o, EventArgs e) { RadioButton_linkLabelExVys_f_paramCheckedChanged(); };
+			_HandlersAttached = true;
 			// Keeps the radio buttons in step when the model is changed outside this panel; a null
 			// value unchecks the branch and leaves its link label bound as before.
 			model.PropertyChanged += delegate (object o, PropertyChangedEventArgs e)
