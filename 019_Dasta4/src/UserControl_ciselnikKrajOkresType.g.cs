@@ -258,6 +258,42 @@ namespace Dasta4
             {
                 return;
             }
+            if (this.Model != null)
+            {
+                this.linkLabelEx.Click -= this.LinkLabelExClick;
+                this.nullableDatePickerDat_gen.ValueChanged -= this.NullableDatePickerDat_genValueChanged;
+                this.checkBox_nullableDatePickerDat_gen.CheckedChanged -= this.CheckBoxDat_genCheckedChanged;
+                this.nullableTimePickerCas_gen.ValueChanged -= this.NullableTimePickerCas_genValueChanged;
+                this.checkBox_nullableTimePickerCas_gen.CheckedChanged -= this.CheckBoxCas_genCheckedChanged;
+                this.textBoxVer_nclp.TextChanged -= this.TextBoxVer_nclpTextChanged;
+                this.textBoxVer_nclp.KeyUp -= this.TextBoxVer_nclpKeyUp;
+                this.textBoxVer_ds.TextChanged -= this.TextBoxVer_dsTextChanged;
+                this.textBoxVer_ds.KeyUp -= this.TextBoxVer_dsKeyUp;
+                this.textBoxUzivatel.TextChanged -= this.TextBoxUzivatelTextChanged;
+                this.textBoxUzivatel.KeyUp -= this.TextBoxUzivatelKeyUp;
+                this.checkBox_textBoxUzivatel.CheckedChanged -= this.CheckBoxUzivatelCheckedChanged;
+                this.textBoxCis_klic.TextChanged -= this.TextBoxCis_klicTextChanged;
+                this.textBoxCis_klic.KeyUp -= this.TextBoxCis_klicKeyUp;
+                this.checkBox_textBoxCis_klic.CheckedChanged -= this.CheckBoxCis_klicCheckedChanged;
+                this.textBoxUzis_verze.TextChanged -= this.TextBoxUzis_verzeTextChanged;
+                this.textBoxUzis_verze.KeyUp -= this.TextBoxUzis_verzeKeyUp;
+                this.textBoxZkratka.TextChanged -= this.TextBoxZkratkaTextChanged;
+                this.textBoxZkratka.KeyUp -= this.TextBoxZkratkaKeyUp;
+                this.checkBox_textBoxZkratka.CheckedChanged -= this.CheckBoxZkratkaCheckedChanged;
+                this.nullableDatePickerU_plati_od.ValueChanged -= this.NullableDatePickerU_plati_odValueChanged;
+                this.checkBox_nullableDatePickerU_plati_od.CheckedChanged -= this.CheckBoxU_plati_odCheckedChanged;
+                this.textBoxNazev.TextChanged -= this.TextBoxNazevTextChanged;
+                this.textBoxNazev.KeyUp -= this.TextBoxNazevKeyUp;
+                this.textBoxPopis.TextChanged -= this.TextBoxPopisTextChanged;
+                this.textBoxPopis.KeyUp -= this.TextBoxPopisKeyUp;
+                this.textBoxPopis_eng.TextChanged -= this.TextBoxPopis_engTextChanged;
+                this.textBoxPopis_eng.KeyUp -= this.TextBoxPopis_engKeyUp;
+                this.checkBox_textBoxPopis_eng.CheckedChanged -= this.CheckBoxPopis_engCheckedChanged;
+                this.textBoxSpravce.TextChanged -= this.TextBoxSpravceTextChanged;
+                this.textBoxSpravce.KeyUp -= this.TextBoxSpravceKeyUp;
+                this.Model.VETA.ListChanged -= this.VETAListChanged;
+                ((INotifyPropertyChanged)(this.Model)).PropertyChanged -= this.ModelPropertyChanged;
+            }
             this.Model = model;
             this.linkLabelEx.Click += this.LinkLabelExClick;
             this.dataGridViewExVETA.DataSource = this.Model.VETA;
