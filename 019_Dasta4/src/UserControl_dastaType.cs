@@ -66,6 +66,8 @@ namespace Dasta4
 		public System.Windows.Forms.Label                labelDat_vbError;
 		public UserControl_choice_0 userControl_choice_0;
 		urn_cz__mzcr_ns_dasta_ds4_ds_dasta._dastaType dastaModel;
+		bool handlersAttached;
+		bool binding;
 		public urn_cz__mzcr_ns_dasta_ds4_ds_dasta._dastaType Model
 		{
 			get{return dastaModel;}
@@ -106,10 +108,14 @@ namespace Dasta4
 		public void BindExact(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta._dastaType model)
 		{
 			// Binding the same instance again returns here, so its event handlers are not
-			// subscribed a second time. A different instance goes through the whole method and
-			// subscribes a new set.
+			// subscribed a second time. A different instance refreshes the controls; control
+			// handlers are subscribed only on the first bind.
 			if(Model==model) return;
+			if(Model!=null) (Model as INotifyPropertyChanged).PropertyChanged-=dastaType_PropertyChanged;
 			Model=model;
+			binding=true;
+			if(!handlersAttached)
+			{
 			linkLabelExZdroj_is.Click+=(o,e)=>
 			{
 				// No dialog opens while the sub-block is null. The dialog edits the same instance
@@ -170,6 +176,7 @@ namespace Dasta4
 				var dg=new FormDialog(uc){Text="typ odesílajícího místa"};
 				dg.ShowDialog();
 			}; // linkLabelTyp_odesm_RefResolver.Click+=(o,e)=>
+			}
 			linkLabelExZdroj_is.BindExact(Model.zdroj_is);
 			linkLabelExPm.BindExact(Model.pm);
 			if (Model.garant_dat!=null)
@@ -179,7 +186,7 @@ namespace Dasta4
 			// Set before CheckedChanged is subscribed, so the initial state does not run the
 			// handler and cannot replace or null Model.garant_dat.
 			linkLabelExGarant_dat.Visible=checkBox_linkLabelExGarant_dat.Checked=Model.garant_dat!=null;
-			checkBox_linkLabelExGarant_dat.CheckedChanged+=(o,e)=>
+			if(!handlersAttached) checkBox_linkLabelExGarant_dat.CheckedChanged+=(o,e)=>
 			{
 				if(checkBox_linkLabelExGarant_dat.Checked)
 				{
@@ -202,7 +209,7 @@ namespace Dasta4
 				linkLabelExDastaAny.BindExact(Model.dastaAny);
 			}
 			linkLabelExDastaAny.Visible=checkBox_linkLabelExDastaAny.Checked=Model.dastaAny!=null;
-			checkBox_linkLabelExDastaAny.CheckedChanged+=(o,e)=>
+			if(!handlersAttached) checkBox_linkLabelExDastaAny.CheckedChanged+=(o,e)=>
 			{
 				if(checkBox_linkLabelExDastaAny.Checked)
 				{
@@ -223,40 +230,40 @@ namespace Dasta4
 			textBoxId_soubor.Text=Model.id_soubor;
 			// KeyUp re-runs the same update as TextChanged. The handler is idempotent: it only
 			// copies the text and revalidates.
-			textBoxId_soubor.TextChanged+=(o,e)=>TextBoxId_souborChanged();
-			textBoxId_soubor.KeyUp+=(o,e)=>TextBoxId_souborChanged();
+			if(!handlersAttached) textBoxId_soubor.TextChanged+=(o,e)=>TextBoxId_souborChanged();
+			if(!handlersAttached) textBoxId_soubor.KeyUp+=(o,e)=>TextBoxId_souborChanged();
 
 			SetValidationResult(Model.ValidateVerze_ds,labelVerze_dsError);
 			// Items come from the model's value set: klic is the stored value and n55 is the shown
 			// text. A code that is not in the set cannot be shown in this DropDownList.
 			comboBoxTypedVerze_ds.DataSource=Model.verze_ds_ValueSet.Select(o=>new TextValue{Value=o.klic,Text=o.n55}).ToArray();
 			comboBoxTypedVerze_ds.SetValue(Model.verze_ds);
-			comboBoxTypedVerze_ds.TextChanged+=(o,e)=>ComboBoxTypedVerze_dsChanged();
-			comboBoxTypedVerze_ds.SelectedValueChanged+=(o,e)=>ComboBoxTypedVerze_dsChanged();
+			if(!handlersAttached) comboBoxTypedVerze_ds.TextChanged+=(o,e)=>ComboBoxTypedVerze_dsChanged();
+			if(!handlersAttached) comboBoxTypedVerze_ds.SelectedValueChanged+=(o,e)=>ComboBoxTypedVerze_dsChanged();
 
 			SetValidationResult(Model.ValidateVerze_nclp,labelVerze_nclpError);
 			comboBoxTypedVerze_nclp.DataSource=Model.verze_nclp_ValueSet.Select(o=>new TextValue{Value=o.klic,Text=o.n55}).ToArray();
 			comboBoxTypedVerze_nclp.SetValue(Model.verze_nclp);
-			comboBoxTypedVerze_nclp.TextChanged+=(o,e)=>ComboBoxTypedVerze_nclpChanged();
-			comboBoxTypedVerze_nclp.SelectedValueChanged+=(o,e)=>ComboBoxTypedVerze_nclpChanged();
+			if(!handlersAttached) comboBoxTypedVerze_nclp.TextChanged+=(o,e)=>ComboBoxTypedVerze_nclpChanged();
+			if(!handlersAttached) comboBoxTypedVerze_nclp.SelectedValueChanged+=(o,e)=>ComboBoxTypedVerze_nclpChanged();
 
 			SetValidationResult(Model.ValidateBin_priloha,labelBin_prilohaError);
 			// Unlike verze_ds, this list is fixed in InitializeComponent (T/B), so only Value is
 			// set here.
 			comboBoxTypedBin_priloha.Value=Model.bin_priloha;
-			comboBoxTypedBin_priloha.TextChanged+=(o,e)=>ComboBoxTypedBin_prilohaChanged();
-			comboBoxTypedBin_priloha.SelectedValueChanged+=(o,e)=>ComboBoxTypedBin_prilohaChanged();
+			if(!handlersAttached) comboBoxTypedBin_priloha.TextChanged+=(o,e)=>ComboBoxTypedBin_prilohaChanged();
+			if(!handlersAttached) comboBoxTypedBin_priloha.SelectedValueChanged+=(o,e)=>ComboBoxTypedBin_prilohaChanged();
 
 			SetValidationResult(Model.ValidateUr,labelUrError);
 			comboBoxTypedUr.Value=Model.ur;
-			comboBoxTypedUr.TextChanged+=(o,e)=>ComboBoxTypedUrChanged();
-			comboBoxTypedUr.SelectedValueChanged+=(o,e)=>ComboBoxTypedUrChanged();
+			if(!handlersAttached) comboBoxTypedUr.TextChanged+=(o,e)=>ComboBoxTypedUrChanged();
+			if(!handlersAttached) comboBoxTypedUr.SelectedValueChanged+=(o,e)=>ComboBoxTypedUrChanged();
 
 			SetValidationResult(Model.ValidateTyp_odesm,labelTyp_odesmError);
 			comboBoxTypedTyp_odesm.DataSource=Model.typ_odesm_ValueSet.Select(o=>new TextValue{Value=o.klic,Text=o.n55}).ToArray();
 			comboBoxTypedTyp_odesm.SetValue(Model.typ_odesm);
-			comboBoxTypedTyp_odesm.TextChanged+=(o,e)=>ComboBoxTypedTyp_odesmChanged();
-			comboBoxTypedTyp_odesm.SelectedValueChanged+=(o,e)=>ComboBoxTypedTyp_odesmChanged();
+			if(!handlersAttached) comboBoxTypedTyp_odesm.TextChanged+=(o,e)=>ComboBoxTypedTyp_odesmChanged();
+			if(!handlersAttached) comboBoxTypedTyp_odesm.SelectedValueChanged+=(o,e)=>ComboBoxTypedTyp_odesmChanged();
 
 			SetValidationResult(Model.ValidateOzn_soub,labelOzn_soubError);
 			textBoxOzn_soub.Text=Model.ozn_soub;
@@ -264,9 +271,9 @@ namespace Dasta4
 			// value is already equal, that second assignment raises no event and does not
 			// overwrite the model.
 			checkBox_textBoxOzn_soub.Checked=textBoxOzn_soub.Enabled=Model.ozn_soub!=null;
-			textBoxOzn_soub.TextChanged+=(o,e)=>TextBoxOzn_soubChanged();
-			textBoxOzn_soub.KeyUp+=(o,e)=>TextBoxOzn_soubChanged();
-			checkBox_textBoxOzn_soub.CheckedChanged+=(e,o)=>
+			if(!handlersAttached) textBoxOzn_soub.TextChanged+=(o,e)=>TextBoxOzn_soubChanged();
+			if(!handlersAttached) textBoxOzn_soub.KeyUp+=(o,e)=>TextBoxOzn_soubChanged();
+			if(!handlersAttached) checkBox_textBoxOzn_soub.CheckedChanged+=(e,o)=>
 			                        {
 			                        	labelOzn_soubError.Visible=textBoxOzn_soub.Enabled=checkBox_textBoxOzn_soub.Checked;
 			                        	// Re-checking copies the text still in the box back into
@@ -279,9 +286,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidatePotvrzeni,labelPotvrzeniError);
 			comboBoxTypedPotvrzeni.Value=Model.potvrzeni;
 			checkBox_comboBoxTypedPotvrzeni.Checked=comboBoxTypedPotvrzeni.Visible=Model.potvrzeni!=null;
-			comboBoxTypedPotvrzeni.TextChanged+=(o,e)=>ComboBoxTypedPotvrzeniChanged();
-			comboBoxTypedPotvrzeni.SelectedValueChanged+=(o,e)=>ComboBoxTypedPotvrzeniChanged();
-			checkBox_comboBoxTypedPotvrzeni.CheckedChanged+=(e,o)=>
+			if(!handlersAttached) comboBoxTypedPotvrzeni.TextChanged+=(o,e)=>ComboBoxTypedPotvrzeniChanged();
+			if(!handlersAttached) comboBoxTypedPotvrzeni.SelectedValueChanged+=(o,e)=>ComboBoxTypedPotvrzeniChanged();
+			if(!handlersAttached) checkBox_comboBoxTypedPotvrzeni.CheckedChanged+=(e,o)=>
 			                        {
 			                        	labelPotvrzeniError.Visible=comboBoxTypedPotvrzeni.Visible=checkBox_comboBoxTypedPotvrzeni.Checked;
 			                        	// Re-checking takes the combo's current value, which may
@@ -296,8 +303,8 @@ namespace Dasta4
 			// picker's own value while it is hidden.
 			if (Model.dat_vb!=null) nullableDateTimePickerExDat_vb.Value=Model.dat_vb;
 			checkBox_nullableDateTimePickerExDat_vb.Checked=nullableDateTimePickerExDat_vb.Visible=Model.dat_vb!=null;
-			nullableDateTimePickerExDat_vb.ValueChanged+=(o,e)=>NullableDateTimePickerExDat_vbChanged();
-			checkBox_nullableDateTimePickerExDat_vb.CheckedChanged+=(e,o)=>
+			if(!handlersAttached) nullableDateTimePickerExDat_vb.ValueChanged+=(o,e)=>NullableDateTimePickerExDat_vbChanged();
+			if(!handlersAttached) checkBox_nullableDateTimePickerExDat_vb.CheckedChanged+=(e,o)=>
 			                        {
 			                        	labelDat_vbError.Visible=nullableDateTimePickerExDat_vb.Visible=checkBox_nullableDateTimePickerExDat_vb.Checked;
 			                        	// The picker's current value becomes dat_vb as soon as the
@@ -308,6 +315,8 @@ namespace Dasta4
 			nullableDateTimePickerExDat_vb.Visible=checkBox_nullableDateTimePickerExDat_vb.Checked=Model.dat_vb!=null;
 			
 			(model as INotifyPropertyChanged).PropertyChanged+=dastaType_PropertyChanged;
+			handlersAttached=true;
+			binding=false;
 			// Runs after the visibility changes above, because optional rows are hidden or shown
 			// during binding and the vertical layout must skip the hidden ones.
 			VerticalFlowLayout.DoLayout(this);
@@ -324,6 +333,7 @@ namespace Dasta4
 			} // public void TextBoxId_souborChanged()
 			public void ComboBoxTypedVerze_dsChanged()
 			{
+				if(binding) return;
 				// The "" to null mapping matches the empty entry (Value=null) at the top of the
 				// value lists.
 				Model.verze_ds=comboBoxTypedVerze_ds.Value==""?null:comboBoxTypedVerze_ds.Value;
@@ -331,6 +341,7 @@ namespace Dasta4
 			} // public void ComboBoxTypedVerze_dsChanged()
 			public void ComboBoxTypedVerze_nclpChanged()
 			{
+				if(binding) return;
 				Model.verze_nclp=comboBoxTypedVerze_nclp.Value==""?null:comboBoxTypedVerze_nclp.Value;
 				SetValidationResult(Model.ValidateVerze_nclp,labelVerze_nclpError);
 			} // public void ComboBoxTypedVerze_nclpChanged()
@@ -346,6 +357,7 @@ namespace Dasta4
 			} // public void ComboBoxTypedUrChanged()
 			public void ComboBoxTypedTyp_odesmChanged()
 			{
+				if(binding) return;
 				Model.typ_odesm=comboBoxTypedTyp_odesm.Value==""?null:comboBoxTypedTyp_odesm.Value;
 				SetValidationResult(Model.ValidateTyp_odesm,labelTyp_odesmError);
 			} // public void ComboBoxTypedTyp_odesmChanged()
