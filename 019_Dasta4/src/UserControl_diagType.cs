@@ -80,9 +80,8 @@ namespace Dasta4
 
 
       SetValidationResult(Model.ValidatePoradi, labelPoradiError);
-      // Value is only assigned when poradi has a value; a null poradi leaves the box showing
-      // whatever it held before.
-      if (Model.poradi != null) nullableBigIntegerTextBoxPoradi.Value = (BigInteger)Model.poradi;
+      // Value is always assigned, so a null poradi clears the box.
+      nullableBigIntegerTextBoxPoradi.Value = Model.poradi;
       nullableBigIntegerTextBoxPoradi.Enabled = enabled = Model.poradi != null;
       checkBox_nullableBigIntegerTextBoxPoradi.Checked = enabled;
 
