@@ -38,6 +38,8 @@ namespace Dasta4 {
 			if(this.Model._choice_0 != null) {
 				if(this.userControl_choice_0 == null) this.Init_userControl_choice_0();
 				this.userControl_choice_0.BindExact(this.Model._choice_0);
+			} else if(this.userControl_choice_0 != null) {
+				this.userControl_choice_0.BindExact(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido._idoType.__choiceType_0());
 			}
 			// Assigning Checked here raises CheckedChanged only if the value changes, and the
 			// handler is attached after this line, so the initial state never runs it.
