@@ -16,6 +16,7 @@ namespace Dasta4 {
 		public Label labelNrError;
 		
 		urn_cz__mzcr_ns_dasta_ds4_ds_idu._iduType model;
+		bool nrClickHooked;
 		public urn_cz__mzcr_ns_dasta_ds4_ds_idu._iduType Model { get { return this.model; } set { this.model = value; } }
 		public override IValidatable Validatable { get { return this.Model; } }
 		ValidationProfile profile;
@@ -32,7 +33,7 @@ namespace Dasta4 {
 			if(this.Model == model) return;
 			this.Model = model;
 			
-			this.linkLabelExNr.Click += delegate {
+			if(!this.nrClickHooked) this.linkLabelExNr.Click += delegate {
 				// A null nr leaves the link inert instead of opening an empty dialog.
 				if(this.Model.nr == null) return;
 				// Each click builds a new editor bound to the same nr object, so dialog edits go
@@ -41,6 +42,7 @@ namespace Dasta4 {
 				userControlNrType.BindExact(this.Model.nr);
 				new FormDialog(userControlNrType) { Text = "nĂˇrodnĂ\u00AD registry" }.ShowDialog();
 			};
+			this.nrClickHooked = true;
 			// Bound even when nr is null, unlike the optional links in the other panels, which
 			// bind only when a value exists.
 			this.linkLabelExNr.BindExact(this.Model.nr);
