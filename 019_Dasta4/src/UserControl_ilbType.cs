@@ -26,6 +26,7 @@ namespace Dasta4 {
 		public urn_cz__mzcr_ns_dasta_ds4_ds_ilb._ilbType Model { get { return this.model; } set { this.model = value; } }
 		public override IValidatable Validatable { get { return this.Model; } }
 		ValidationProfile profile;
+		bool clickHandlersAttached;
 		public override ValidationProfile Profile { get { return this.profile; } set { this.profile = value; } }
 		
 		public UserControl_ilbType() {
@@ -38,6 +39,8 @@ namespace Dasta4 {
 		public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ilb._ilbType model) {
 			if(this.Model == model) return;
 			this.Model = model;
+			if(!this.clickHandlersAttached) {
+			this.clickHandlersAttached = true;
 			
 			this.linkLabelExLp.Click += delegate {
 				if(this.Model.lp == null) return;
@@ -57,6 +60,7 @@ namespace Dasta4 {
 				userControlUserControlEhkType.BindExact(this.Model.ehk);
 				new FormDialog(userControlUserControlEhkType) { Text = "hodnocení kontrolního cyklu EQA" }.ShowDialog();
 			};
+			}
 			if(this.Model.lp != null) {
 				this.linkLabelExLp.BindExact(this.Model.lp);
 			}
