@@ -31,9 +31,10 @@ namespace Dasta4 {
 					dg.ShowDialog();
 				}
 			};
-			// These handlers are attached each time this button is clicked and are never detached
-			// in this method.
-			this.dataGridViewExFyznal.DoubleClick += (o,e) => edit();
+			// These handlers are attached each time this button is clicked. Only the grid's
+			// double-click handler is detached, once the list dialog closes.
+			EventHandler doubleClick = (o,e) => edit();
+			this.dataGridViewExFyznal.DoubleClick += doubleClick;
 			uc.ButtonEdit.Click += (o, e) => edit();
 			uc.ButtonAdd.Click += (o, e) => {
 				var lc = new UserControlFyznalType {
@@ -66,6 +67,7 @@ namespace Dasta4 {
 
 			// The dialog is modal, so this method returns only after the list dialog closes.
 			new FormDialog(uc) {Text= "fyzikální nález"}.ShowDialog();
+			this.dataGridViewExFyznal.DoubleClick -= doubleClick;
 
 
 		}
@@ -113,7 +115,8 @@ namespace Dasta4 {
 					dg.ShowDialog();
 				}
 			};
-			this.dataGridViewExP.DoubleClick += (o,e) => edit();
+			EventHandler doubleClick = (o,e) => edit();
+			this.dataGridViewExP.DoubleClick += doubleClick;
 			uc.ButtonEdit.Click += (o, e) => edit();
 			uc.ButtonAdd.Click += (o, e) => {
 				var lc = new UserControlPType {
@@ -139,6 +142,7 @@ namespace Dasta4 {
 			uc.PanelDgv.Controls.Add(this.dataGridViewExP);
 
 			new FormDialog(uc) {Text= "údaje o zdravotní pojišťovně (zdravotních pojišťovnách)"}.ShowDialog();
+			this.dataGridViewExP.DoubleClick -= doubleClick;
 
 
 		}
@@ -258,7 +262,8 @@ namespace Dasta4 {
 					dg.ShowDialog();
 				}
 			};
-			this.dataGridViewExChv.DoubleClick += (o,e) => edit();
+			EventHandler doubleClick = (o,e) => edit();
+			this.dataGridViewExChv.DoubleClick += doubleClick;
 			uc.ButtonEdit.Click += (o, e) => edit();
 			uc.ButtonAdd.Click += (o, e) => {
 				var lc = new UserControlChvType {
@@ -284,6 +289,7 @@ namespace Dasta4 {
 			uc.PanelDgv.Controls.Add(this.dataGridViewExChv);
 
 			new FormDialog(uc) {Text= "chirurgické a jiné výkony"}.ShowDialog();
+			this.dataGridViewExChv.DoubleClick -= doubleClick;
 
 
 		}
