@@ -18,6 +18,7 @@ namespace Dasta4
 
 		public override IValidatable Validatable { get { return Model; } } 
 		ValidationProfile profile;
+		_ipType._kuType choice_0Owner;
 		public override ValidationProfile Profile { get { return this.profile; } set { this.profile = value; } }
 
 		public UserControl_kuType()
@@ -42,6 +43,7 @@ namespace Dasta4
 			{
 				if (this.userControl_choice_0 == null) this.Init_userControl_choice_0();
 				this.userControl_choice_0.BindExact(this.Model._choice_0);
+				this.choice_0Owner = this.Model;
 			}
 			// Setting Checked here can raise CheckedChanged. At this point no handler is attached
 			// yet on the first bind, so nothing is created or cleared as a side effect.
@@ -56,11 +58,12 @@ namespace Dasta4
 						{
 							this.Init_userControl_choice_0();
 						}
-						// A sub-record the child control already holds is reused, so turning the
+						// A sub-record the child control already holds for this record is reused, so turning the
 						// box off and on again restores what was entered. A new empty one is
 						// created only when the child has none.
-						if (this.Model._choice_0 == null) this.Model._choice_0 = this.userControl_choice_0.Model ?? new _ipType._kuType.__choiceType_0_d1();
+						if (this.Model._choice_0 == null) this.Model._choice_0 = (this.choice_0Owner == this.Model ? this.userControl_choice_0.Model : null) ?? new _ipType._kuType.__choiceType_0_d1();
 						this.userControl_choice_0.BindExact(this.Model._choice_0);
+						this.choice_0Owner = this.Model;
 					}
 					else
 					{
