@@ -64,6 +64,7 @@ namespace Dasta4
 		public Label labelIclError;
 		private _lek_vType _model;
 		private obvaRel.Xsd.ValidationProfile _profile;
+		private bool _handlersAttached;
 
 		public _lek_vType Model
 		{
@@ -94,8 +95,9 @@ namespace Dasta4
 		public void BindExact(_lek_vType model)
 		{
 			if (Model == model) return;
+			if (Model != null) Model.PropertyChanged -= ModelPropertyChanged;
 			Model = model;
-			linkLabelExLekvAny.Click += delegate (object o, EventArgs e)
+			if (!_handlersAttached) linkLabelExLekvAny.Click += delegate (object o, EventArgs e)
 			{
 				if (Model.lekvAny == null) return;
 				var control = new UserControlAnyType { Profile = Profile, Ctx = Ctx };
@@ -109,7 +111,7 @@ namespace Dasta4
 				dateTimePickerWithPrecisionDat_du.BindExact(Model.dat_du);
 				checkBox_dateTimePickerWithPrecisionDat_du.Checked = true;
 			}
-			checkBox_dateTimePickerWithPrecisionDat_du.CheckedChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) checkBox_dateTimePickerWithPrecisionDat_du.CheckedChanged += delegate (object o, EventArgs e)
 			{
 				if (checkBox_dateTimePickerWithPrecisionDat_du.Checked)
 				{
@@ -127,18 +129,19 @@ namespace Dasta4
 					dateTimePickerWithPrecisionDat_du.Visible = false;
 				}
 			};
+			checkBox_dateTimePickerWithPrecisionDat_du.Checked = Model.dat_du != null;
 			SetValidationResult(Model.ValidateRozpis_v, labelRozpis_vError);
 			textBoxRozpis_v.Text = Model.rozpis_v;
 			checkBox_textBoxRozpis_v.Checked = textBoxRozpis_v.Enabled = Model.rozpis_v != null;
-			textBoxRozpis_v.TextChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) textBoxRozpis_v.TextChanged += delegate (object o, EventArgs e)
 			{
 				TextBoxRozpis_vChanged();
 			};
-			textBoxRozpis_v.KeyUp += delegate (object o, KeyEventArgs e)
+			if (!_handlersAttached) textBoxRozpis_v.KeyUp += delegate (object o, KeyEventArgs e)
 			{
 				TextBoxRozpis_vChanged();
 			};
-			checkBox_textBoxRozpis_v.CheckedChanged += delegate (object e, EventArgs o)
+			if (!_handlersAttached) checkBox_textBoxRozpis_v.CheckedChanged += delegate (object e, EventArgs o)
 			{
 				labelRozpis_vError.Visible = textBoxRozpis_v.Enabled = checkBox_textBoxRozpis_v.Checked;
 				if (checkBox_textBoxRozpis_v.Checked)
@@ -152,15 +155,15 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateVydal, labelVydalError);
 			textBoxVydal.Text = Model.vydal;
 			checkBox_textBoxVydal.Checked = textBoxVydal.Enabled = Model.vydal != null;
-			textBoxVydal.TextChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) textBoxVydal.TextChanged += delegate (object o, EventArgs e)
 			{
 				TextBoxVydalChanged();
 			};
-			textBoxVydal.KeyUp += delegate (object o, KeyEventArgs e)
+			if (!_handlersAttached) textBoxVydal.KeyUp += delegate (object o, KeyEventArgs e)
 			{
 				TextBoxVydalChanged();
 			};
-			checkBox_textBoxVydal.CheckedChanged += delegate (object e, EventArgs o)
+			if (!_handlersAttached) checkBox_textBoxVydal.CheckedChanged += delegate (object e, EventArgs o)
 			{
 				labelVydalError.Visible = textBoxVydal.Enabled = checkBox_textBoxVydal.Checked;
 				if (checkBox_textBoxVydal.Checked)
@@ -174,15 +177,15 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateMagistraliter, labelMagistraliterError);
 			textBoxMagistraliter.Text = Model.magistraliter;
 			checkBox_textBoxMagistraliter.Checked = textBoxMagistraliter.Enabled = Model.magistraliter != null;
-			textBoxMagistraliter.TextChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) textBoxMagistraliter.TextChanged += delegate (object o, EventArgs e)
 			{
 				TextBoxMagistraliterChanged();
 			};
-			textBoxMagistraliter.KeyUp += delegate (object o, KeyEventArgs e)
+			if (!_handlersAttached) textBoxMagistraliter.KeyUp += delegate (object o, KeyEventArgs e)
 			{
 				TextBoxMagistraliterChanged();
 			};
-			checkBox_textBoxMagistraliter.CheckedChanged += delegate (object e, EventArgs o)
+			if (!_handlersAttached) checkBox_textBoxMagistraliter.CheckedChanged += delegate (object e, EventArgs o)
 			{
 				labelMagistraliterError.Visible = textBoxMagistraliter.Enabled = checkBox_textBoxMagistraliter.Checked;
 				if (checkBox_textBoxMagistraliter.Checked)
@@ -196,15 +199,15 @@ namespace Dasta4
 			SetValidationResult(Model.ValidatePozn, labelPoznError);
 			textBoxPozn.Text = Model.pozn;
 			checkBox_textBoxPozn.Checked = textBoxPozn.Enabled = Model.pozn != null;
-			textBoxPozn.TextChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) textBoxPozn.TextChanged += delegate (object o, EventArgs e)
 			{
 				TextBoxPoznChanged();
 			};
-			textBoxPozn.KeyUp += delegate (object o, KeyEventArgs e)
+			if (!_handlersAttached) textBoxPozn.KeyUp += delegate (object o, KeyEventArgs e)
 			{
 				TextBoxPoznChanged();
 			};
-			checkBox_textBoxPozn.CheckedChanged += delegate (object e, EventArgs o)
+			if (!_handlersAttached) checkBox_textBoxPozn.CheckedChanged += delegate (object e, EventArgs o)
 			{
 				labelPoznError.Visible = textBoxPozn.Enabled = checkBox_textBoxPozn.Checked;
 				if (checkBox_textBoxPozn.Checked)
@@ -220,7 +223,7 @@ namespace Dasta4
 				linkLabelExLekvAny.BindExact(Model.lekvAny);
 			}
 			linkLabelExLekvAny.Visible = checkBox_linkLabelExLekvAny.Checked = Model.lekvAny != null;
-			checkBox_linkLabelExLekvAny.CheckedChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) checkBox_linkLabelExLekvAny.CheckedChanged += delegate (object o, EventArgs e)
 			{
 				if (checkBox_linkLabelExLekvAny.Checked)
 				{
@@ -236,36 +239,36 @@ namespace Dasta4
 			};
 			SetValidationResult(Model.ValidateNazev_lek, labelNazev_lekError);
 			textBoxNazev_lek.Text = Model.nazev_lek;
-			textBoxNazev_lek.TextChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) textBoxNazev_lek.TextChanged += delegate (object o, EventArgs e)
 			{
 				TextBoxNazev_lekChanged();
 			};
-			textBoxNazev_lek.KeyUp += delegate (object o, KeyEventArgs e)
+			if (!_handlersAttached) textBoxNazev_lek.KeyUp += delegate (object o, KeyEventArgs e)
 			{
 				TextBoxNazev_lekChanged();
 			};
 			SetValidationResult(Model.ValidateInd_oprav_sd, labelInd_oprav_sdError);
 			comboBoxTypedInd_oprav_sd.Value = Model.ind_oprav_sd;
-			comboBoxTypedInd_oprav_sd.TextChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) comboBoxTypedInd_oprav_sd.TextChanged += delegate (object o, EventArgs e)
 			{
 				ComboBoxTypedInd_oprav_sdChanged();
 			};
-			comboBoxTypedInd_oprav_sd.SelectedValueChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) comboBoxTypedInd_oprav_sd.SelectedValueChanged += delegate (object o, EventArgs e)
 			{
 				ComboBoxTypedInd_oprav_sdChanged();
 			};
 			SetValidationResult(Model.ValidatePoc_bal, labelPoc_balError);
 			if (Model.poc_bal.HasValue) nullableBigIntegerTextBoxPoc_bal.Value = Model.poc_bal.Value;
 			nullableBigIntegerTextBoxPoc_bal.Enabled = checkBox_nullableBigIntegerTextBoxPoc_bal.Checked = Model.poc_bal.HasValue;
-			nullableBigIntegerTextBoxPoc_bal.TextChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) nullableBigIntegerTextBoxPoc_bal.TextChanged += delegate (object o, EventArgs e)
 			{
 				NullableBigIntegerTextBoxPoc_balChanged();
 			};
-			nullableBigIntegerTextBoxPoc_bal.KeyUp += delegate (object o, KeyEventArgs e)
+			if (!_handlersAttached) nullableBigIntegerTextBoxPoc_bal.KeyUp += delegate (object o, KeyEventArgs e)
 			{
 				NullableBigIntegerTextBoxPoc_balChanged();
 			};
-			checkBox_nullableBigIntegerTextBoxPoc_bal.CheckedChanged += delegate (object e, EventArgs o)
+			if (!_handlersAttached) checkBox_nullableBigIntegerTextBoxPoc_bal.CheckedChanged += delegate (object e, EventArgs o)
 			{
 				labelPoc_balError.Visible = nullableBigIntegerTextBoxPoc_bal.Enabled = checkBox_nullableBigIntegerTextBoxPoc_bal.Checked;
 				if (checkBox_nullableBigIntegerTextBoxPoc_bal.Checked)
@@ -279,15 +282,15 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateGene_lek, labelGene_lekError);
 			textBoxGene_lek.Text = Model.gene_lek;
 			checkBox_textBoxGene_lek.Checked = textBoxGene_lek.Enabled = Model.gene_lek != null;
-			textBoxGene_lek.TextChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) textBoxGene_lek.TextChanged += delegate (object o, EventArgs e)
 			{
 				TextBoxGene_lekChanged();
 			};
-			textBoxGene_lek.KeyUp += delegate (object o, KeyEventArgs e)
+			if (!_handlersAttached) textBoxGene_lek.KeyUp += delegate (object o, KeyEventArgs e)
 			{
 				TextBoxGene_lekChanged();
 			};
-			checkBox_textBoxGene_lek.CheckedChanged += delegate (object e, EventArgs o)
+			if (!_handlersAttached) checkBox_textBoxGene_lek.CheckedChanged += delegate (object e, EventArgs o)
 			{
 				labelGene_lekError.Visible = textBoxGene_lek.Enabled = checkBox_textBoxGene_lek.Checked;
 				if (checkBox_textBoxGene_lek.Checked)
@@ -301,15 +304,15 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateKod_lek, labelKod_lekError);
 			textBoxKod_lek.Text = Model.kod_lek;
 			checkBox_textBoxKod_lek.Checked = textBoxKod_lek.Enabled = Model.kod_lek != null;
-			textBoxKod_lek.TextChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) textBoxKod_lek.TextChanged += delegate (object o, EventArgs e)
 			{
 				TextBoxKod_lekChanged();
 			};
-			textBoxKod_lek.KeyUp += delegate (object o, KeyEventArgs e)
+			if (!_handlersAttached) textBoxKod_lek.KeyUp += delegate (object o, KeyEventArgs e)
 			{
 				TextBoxKod_lekChanged();
 			};
-			checkBox_textBoxKod_lek.CheckedChanged += delegate (object e, EventArgs o)
+			if (!_handlersAttached) checkBox_textBoxKod_lek.CheckedChanged += delegate (object e, EventArgs o)
 			{
 				labelKod_lekError.Visible = textBoxKod_lek.Enabled = checkBox_textBoxKod_lek.Checked;
 				if (checkBox_textBoxKod_lek.Checked)
@@ -323,15 +326,15 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateKod_atc, labelKod_atcError);
 			textBoxKod_atc.Text = Model.kod_atc;
 			checkBox_textBoxKod_atc.Checked = textBoxKod_atc.Enabled = Model.kod_atc != null;
-			textBoxKod_atc.TextChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) textBoxKod_atc.TextChanged += delegate (object o, EventArgs e)
 			{
 				TextBoxKod_atcChanged();
 			};
-			textBoxKod_atc.KeyUp += delegate (object o, KeyEventArgs e)
+			if (!_handlersAttached) textBoxKod_atc.KeyUp += delegate (object o, KeyEventArgs e)
 			{
 				TextBoxKod_atcChanged();
 			};
-			checkBox_textBoxKod_atc.CheckedChanged += delegate (object e, EventArgs o)
+			if (!_handlersAttached) checkBox_textBoxKod_atc.CheckedChanged += delegate (object e, EventArgs o)
 			{
 				labelKod_atcError.Visible = textBoxKod_atc.Enabled = checkBox_textBoxKod_atc.Checked;
 				if (checkBox_textBoxKod_atc.Checked)
@@ -345,15 +348,15 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateKod_pdk, labelKod_pdkError);
 			textBoxKod_pdk.Text = Model.kod_pdk;
 			checkBox_textBoxKod_pdk.Checked = textBoxKod_pdk.Enabled = Model.kod_pdk != null;
-			textBoxKod_pdk.TextChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) textBoxKod_pdk.TextChanged += delegate (object o, EventArgs e)
 			{
 				TextBoxKod_pdkChanged();
 			};
-			textBoxKod_pdk.KeyUp += delegate (object o, KeyEventArgs e)
+			if (!_handlersAttached) textBoxKod_pdk.KeyUp += delegate (object o, KeyEventArgs e)
 			{
 				TextBoxKod_pdkChanged();
 			};
-			checkBox_textBoxKod_pdk.CheckedChanged += delegate (object e, EventArgs o)
+			if (!_handlersAttached) checkBox_textBoxKod_pdk.CheckedChanged += delegate (object e, EventArgs o)
 			{
 				labelKod_pdkError.Visible = textBoxKod_pdk.Enabled = checkBox_textBoxKod_pdk.Checked;
 				if (checkBox_textBoxKod_pdk.Checked)
@@ -367,15 +370,15 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateId_dok_is, labelId_dok_isError);
 			textBoxId_dok_is.Text = Model.id_dok_is;
 			checkBox_textBoxId_dok_is.Checked = textBoxId_dok_is.Enabled = Model.id_dok_is != null;
-			textBoxId_dok_is.TextChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) textBoxId_dok_is.TextChanged += delegate (object o, EventArgs e)
 			{
 				TextBoxId_dok_isChanged();
 			};
-			textBoxId_dok_is.KeyUp += delegate (object o, KeyEventArgs e)
+			if (!_handlersAttached) textBoxId_dok_is.KeyUp += delegate (object o, KeyEventArgs e)
 			{
 				TextBoxId_dok_isChanged();
 			};
-			checkBox_textBoxId_dok_is.CheckedChanged += delegate (object e, EventArgs o)
+			if (!_handlersAttached) checkBox_textBoxId_dok_is.CheckedChanged += delegate (object e, EventArgs o)
 			{
 				labelId_dok_isError.Visible = textBoxId_dok_is.Enabled = checkBox_textBoxId_dok_is.Checked;
 				if (checkBox_textBoxId_dok_is.Checked)
@@ -389,15 +392,15 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateCena, labelCenaError);
 			if (Model.cena.HasValue) nullableDecimalTextBoxCena.Value = Model.cena.Value;
 			nullableDecimalTextBoxCena.Enabled = checkBox_nullableDecimalTextBoxCena.Checked = Model.cena.HasValue;
-			nullableDecimalTextBoxCena.TextChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) nullableDecimalTextBoxCena.TextChanged += delegate (object o, EventArgs e)
 			{
 				NullableDecimalTextBoxCenaChanged();
 			};
-			nullableDecimalTextBoxCena.KeyUp += delegate (object o, KeyEventArgs e)
+			if (!_handlersAttached) nullableDecimalTextBoxCena.KeyUp += delegate (object o, KeyEventArgs e)
 			{
 				NullableDecimalTextBoxCenaChanged();
 			};
-			checkBox_nullableDecimalTextBoxCena.CheckedChanged += delegate (object e, EventArgs o)
+			if (!_handlersAttached) checkBox_nullableDecimalTextBoxCena.CheckedChanged += delegate (object e, EventArgs o)
 			{
 				labelCenaError.Visible = nullableDecimalTextBoxCena.Enabled = checkBox_nullableDecimalTextBoxCena.Checked;
 				if (checkBox_nullableDecimalTextBoxCena.Checked)
@@ -411,15 +414,15 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateIcl, labelIclError);
 			textBoxIcl.Text = Model.icl;
 			checkBox_textBoxIcl.Checked = textBoxIcl.Enabled = Model.icl != null;
-			textBoxIcl.TextChanged += delegate (object o, EventArgs e)
+			if (!_handlersAttached) textBoxIcl.TextChanged += delegate (object o, EventArgs e)
 			{
 				TextBoxIclChanged();
 			};
-			textBoxIcl.KeyUp += delegate (object o, KeyEventArgs e)
+			if (!_handlersAttached) textBoxIcl.KeyUp += delegate (object o, KeyEventArgs e)
 			{
 				TextBoxIclChanged();
 			};
-			checkBox_textBoxIcl.CheckedChanged += delegate (object e, EventArgs o)
+			if (!_handlersAttached) checkBox_textBoxIcl.CheckedChanged += delegate (object e, EventArgs o)
 			{
 				labelIclError.Visible = textBoxIcl.Enabled = checkBox_textBoxIcl.Checked;
 				if (checkBox_textBoxIcl.Checked)
@@ -430,6 +433,7 @@ namespace Dasta4
 				else Model.icl = null;
 			};
 			textBoxIcl.Enabled = checkBox_textBoxIcl.Checked = Model.icl != null;
+			_handlersAttached = true;
 			model.PropertyChanged += ModelPropertyChanged;
 			this.DoLayout();
 			OnBound();
