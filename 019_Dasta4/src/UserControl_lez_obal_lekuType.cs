@@ -24,6 +24,8 @@ namespace Dasta4
 
 		private _lezType._lez_obal_lekuType _Model;
 		public _lezType._lez_obal_lekuType Model { get { return _Model; } set { _Model = value; } }
+		private bool _handlersAttached;
+		private PropertyChangedEventHandler _modelChanged;
 
 		public override IValidatable Validatable { get { return Model; } }
 		private ValidationProfile _Profile;
@@ -38,11 +40,12 @@ namespace Dasta4
 		}
 		public void BindExact(_lezType._lez_obal_lekuType model)
 		{
-			// Rebinding the same model returns early; binding a new model adds the handlers again
-			// without removing the earlier ones, so each bind stacks another copy.
+			// Rebinding the same model returns early; the control handlers are attached once and
+			// the model handler moves from the old model to the new one.
 			if (Model == model) return;
+			if (Model != null && _modelChanged != null) Model.PropertyChanged -= _modelChanged;
 			Model = model;
-			linkLabelObal_klic_RefResolver.Click +=
+			if (!_handlersAttached) linkLabelObal_klic_RefResolver.Click +=
 				(o, e) =>
 				{
 					// The link does nothing when the key has no resolved code-list entry.
@@ -57,9 +60,9 @@ namespace Dasta4
 			comboBoxTypedObal_klic.DataSource = Model.obal_klic_ValueSet.Select(o => new TextValue { Value = o.klic, Text = o.nazev }).ToArray();
 			comboBoxTypedObal_klic.SetValue(Model.obal_klic);
 			comboBoxTypedObal_klic.Visible = checkBox_comboBoxTypedObal_klic.Checked = Model.obal_klic != null;
-			comboBoxTypedObal_klic.TextChanged += (o, e) => ComboBoxTypedObal_klicChanged();
-			comboBoxTypedObal_klic.SelectedValueChanged += (o, e) => ComboBoxTypedObal_klicChanged();
-			checkBox_comboBoxTypedObal_klic.CheckedChanged +=
+			if (!_handlersAttached) comboBoxTypedObal_klic.TextChanged += (o, e) => ComboBoxTypedObal_klicChanged();
+			if (!_handlersAttached) comboBoxTypedObal_klic.SelectedValueChanged += (o, e) => ComboBoxTypedObal_klicChanged();
+			if (!_handlersAttached) checkBox_comboBoxTypedObal_klic.CheckedChanged +=
 				(e, o) =>
 				{
 					labelObal_klicError.Visible = comboBoxTypedObal_klic.Visible = checkBox_comboBoxTypedObal_klic.Checked;
@@ -73,9 +76,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateObal_text, labelObal_textError);
 			textBoxObal_text.Text = Model.obal_text;
 			textBoxObal_text.Enabled = checkBox_textBoxObal_text.Checked = Model.obal_text != null;
-			textBoxObal_text.TextChanged += (o, e) => TextBoxObal_textChanged();
-			textBoxObal_text.KeyUp += (o, e) => TextBoxObal_textChanged();
-			checkBox_textBoxObal_text.CheckedChanged +=
+			if (!_handlersAttached) textBoxObal_text.TextChanged += (o, e) => TextBoxObal_textChanged();
+			if (!_handlersAttached) textBoxObal_text.KeyUp += (o, e) => TextBoxObal_textChanged();
+			if (!_handlersAttached) checkBox_textBoxObal_text.CheckedChanged +=
 				(e, o) =>
 				{
 					labelObal_textError.Visible = textBoxObal_text.Enabled = checkBox_textBoxObal_text.Checked;
@@ -85,7 +88,7 @@ namespace Dasta4
 					else Model.obal_text = null;
 				};
 			textBoxObal_text.Enabled = checkBox_textBoxObal_text.Checked = Model.obal_text != null;
-			model.PropertyChanged +=
+			if (_modelChanged == null) _modelChanged =
 				(o, e) =>
 				{
 					// The model can change from outside, for example through the select link, so
@@ -102,6 +105,8 @@ namespace Dasta4
 					}
 				}
 			;
+			model.PropertyChanged += _modelChanged;
+			_handlersAttached = true;
 			this.DoLayout();
 			OnBound();
 		}
