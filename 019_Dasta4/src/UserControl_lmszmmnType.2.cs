@@ -38,7 +38,8 @@ namespace Dasta4
                     dg.ShowDialog();
                 }
             };
-            dataGridViewExVETA.DoubleClick += (o, e) =>  edit();
+            EventHandler doubleClickHandler = (o, e) =>  edit();
+            dataGridViewExVETA.DoubleClick += doubleClickHandler;
 
             UserControlDataGridViewLmszmmnVeta.ButtonEdit.Click += (o, e) => edit();
             UserControlDataGridViewLmszmmnVeta.ButtonAdd.Click += (o, e) =>
@@ -65,6 +66,7 @@ namespace Dasta4
             UserControlDataGridViewLmszmmnVeta.PanelDgv.Controls.Add(dataGridViewExVETA);
             // ShowDialog blocks until the list dialog closes.
             new FormDialog(UserControlDataGridViewLmszmmnVeta) { Text = "VETA" }.ShowDialog();
+            dataGridViewExVETA.DoubleClick -= doubleClickHandler;
         }
 
     }
