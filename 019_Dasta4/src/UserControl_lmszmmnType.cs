@@ -62,6 +62,9 @@ namespace Dasta4
         public _lmszmmnType Model { get; set; }
         public override IValidatable Validatable => Model;
         public override ValidationProfile Profile { get; set; }
+        private bool controlHandlersAttached;
+        private ListChangedEventHandler vetaListChanged;
+        private PropertyChangedEventHandler modelPropertyChanged;
         //============================================================================================
         public UserControl_lmszmmnType()
         {
@@ -81,27 +84,34 @@ namespace Dasta4
             // Binding the same instance again is a no-op. Without this check every rebind would
             // attach a second set of event handlers.
             if (Model == model) return;
+            if (Model != null)
+            {
+                Model.VETA.ListChanged -= vetaListChanged;
+                ((INotifyPropertyChanged)Model).PropertyChanged -= modelPropertyChanged;
+            }
+            bool attach = !controlHandlersAttached;
+            controlHandlersAttached = true;
             Model = model;
 
             // The grid stays bound to the model's own VETA list, so adding, editing and deleting
             // entries in the dialog change the model directly.
-            linkLabelEx.Click += (o2, e2) => linkLabelEx_Click(o2, e2);
+            if (attach) linkLabelEx.Click += (o2, e2) => linkLabelEx_Click(o2, e2);
             dataGridViewExVETA.DataSource = Model.VETA;
 
             // Each field follows the same order: show its validation result, copy the model value
-            // into the editor, then subscribe to events. The editors are filled before any handler
-            // exists, so loading them does not write back into the model.
+            // into the editor, then subscribe to events once. On the first bind the editors are
+            // filled before any handler exists, so loading them does not write back into the model.
             this.SetValidationResult(Model.ValidateDat_gen, labelDat_genError);
             if (Model.dat_gen.HasValue)
                 nullableDatePickerDat_gen.Value = Model.dat_gen.Value;
-            // This runs before CheckedChanged is subscribed, so the initial tick only sets
-            // visibility. It does not assign the picker's value to dat_gen.
+            // On the first bind this runs before CheckedChanged is subscribed, so the initial tick
+            // only sets visibility. It does not assign the picker's value to dat_gen.
             checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen.HasValue;
 
-            nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+            if (attach) nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
             // Ticking copies the picker's current value into dat_gen, and unticking stores null.
             // The checkbox therefore decides whether the optional date is present at all.
-            checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) => {
+            if (attach) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) => {
                 labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
                 if (checkBox_nullableDatePickerDat_gen.Checked)
                 {
@@ -118,10 +128,10 @@ namespace Dasta4
                 nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
             checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen.HasValue;
 
-            nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+            if (attach) nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
             // This works like the date checkbox. Unticking clears cas_gen to null, and ticking
             // takes the time picker's current value.
-            checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) => {
+            if (attach) checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) => {
                 labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
                 if (checkBox_nullableTimePickerCas_gen.Checked)
                 {
@@ -136,25 +146,25 @@ namespace Dasta4
             // text still stores null rather than an empty string.
             textBoxVer_nclp.Text = Model.ver_nclp;
 
-            textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
+            if (attach) textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
             // KeyUp calls the same update as TextChanged. The update only reassigns the model from
             // the text, so running it twice for one keystroke does no harm.
-            textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+            if (attach) textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
             this.SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
             textBoxVer_ds.Text = Model.ver_ds;
 
-            textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-            textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+            if (attach) textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
+            if (attach) textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
             this.SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
             textBoxUzivatel.Text = Model.uzivatel;
             // Optional text fields are enabled only when the model holds a value. An empty string
             // counts as present here, because only null unticks the box.
             textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked = !(Model.uzivatel is null);
-            textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-            textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+            if (attach) textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
+            if (attach) textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
             // Ticking writes the current text into the model, which may be empty. Unticking stores
             // null even if the box still shows text.
-            checkBox_textBoxUzivatel.CheckedChanged += (e, o) => {
+            if (attach) checkBox_textBoxUzivatel.CheckedChanged += (e, o) => {
                 labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
                 if (checkBox_textBoxUzivatel.Checked)
                 {
@@ -167,9 +177,9 @@ namespace Dasta4
             this.SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
             textBoxCis_klic.Text = Model.cis_klic;
             textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked = !(Model.cis_klic is null);
-            textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-            textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
-            checkBox_textBoxCis_klic.CheckedChanged += (e, o) => {
+            if (attach) textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
+            if (attach) textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+            if (attach) checkBox_textBoxCis_klic.CheckedChanged += (e, o) => {
                 labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
                 if (checkBox_textBoxCis_klic.Checked)
                 {
@@ -182,9 +192,9 @@ namespace Dasta4
             this.SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
             textBoxE_vsid.Text = Model.e_vsid;
             textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked = !(Model.e_vsid is null);
-            textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
-            textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
-            checkBox_textBoxE_vsid.CheckedChanged += (e, o) => {
+            if (attach) textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
+            if (attach) textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
+            if (attach) checkBox_textBoxE_vsid.CheckedChanged += (e, o) => {
                 labelE_vsidError.Visible = textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked;
                 if (checkBox_textBoxE_vsid.Checked)
                 {
@@ -197,9 +207,9 @@ namespace Dasta4
             this.SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
             textBoxE_vsname.Text = Model.e_vsname;
             textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked = !(Model.e_vsname is null);
-            textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
-            textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
-            checkBox_textBoxE_vsname.CheckedChanged += (e, o) => {
+            if (attach) textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
+            if (attach) textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
+            if (attach) checkBox_textBoxE_vsname.CheckedChanged += (e, o) => {
                 labelE_vsnameError.Visible = textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked;
                 if (checkBox_textBoxE_vsname.Checked)
                 {
@@ -212,9 +222,9 @@ namespace Dasta4
             this.SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
             textBoxE_vsverid.Text = Model.e_vsverid;
             textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked = !(Model.e_vsverid is null);
-            textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
-            textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
-            checkBox_textBoxE_vsverid.CheckedChanged += (e, o) => {
+            if (attach) textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
+            if (attach) textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
+            if (attach) checkBox_textBoxE_vsverid.CheckedChanged += (e, o) => {
                 labelE_vsveridError.Visible = textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked;
                 if (checkBox_textBoxE_vsverid.Checked)
                 {
@@ -228,8 +238,8 @@ namespace Dasta4
             linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : "");
 
             // ListChanged keeps the count current after dialog adds and grid deletions.
-            Model.VETA.ListChanged += (o, e) => linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : "");
-            ((INotifyPropertyChanged)model).PropertyChanged += (o, e) =>
+            Model.VETA.ListChanged += vetaListChanged = (o, e) => linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : "");
+            ((INotifyPropertyChanged)model).PropertyChanged += modelPropertyChanged = (o, e) =>
             {
                 if (e.PropertyName == "dat_gen")
                 {
