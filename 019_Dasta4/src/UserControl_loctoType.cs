@@ -56,6 +56,7 @@ namespace Dasta4
 		public CheckBox checkBox_textBoxE_vsverid;
 		public TextBox textBoxE_vsverid;
 		public Label labelE_vsveridError;
+		private EventHandler linkLabelExClick;
 
 		/// <summary>
 		/// These are static, so every instance of this panel shares the same delegates.
@@ -94,7 +95,8 @@ namespace Dasta4
 			#region VETA
 			// The grid is moved out of this panel into a new dialog each time the link is clicked.
 			// It is docked there to fill the dialog's grid panel.
-			linkLabelEx.Click += (o2, e2) => {
+			if (linkLabelExClick != null) linkLabelEx.Click -= linkLabelExClick;
+			linkLabelExClick = (o2, e2) => {
 				var gridView = new UserControlDataGridView {
 					Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
 				};
@@ -137,6 +139,7 @@ namespace Dasta4
 				dialog.ShowDialog();
 				dataGridViewExVETA.DoubleClick -= doubleClick;
 			};
+			linkLabelEx.Click += linkLabelExClick;
 			// The grid reads from and writes to Model.VETA directly, so rows removed or reordered
 			// in the grid act on the model's list.
 			dataGridViewExVETA.DataSource = Model.VETA;
