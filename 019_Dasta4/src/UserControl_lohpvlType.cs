@@ -118,6 +118,8 @@ namespace Dasta4
         
         private _lohpvlType model;
         
+        private EventHandler linkClick;
+        
         public _lohpvlType Model
         {
             get
@@ -173,10 +175,10 @@ namespace Dasta4
                 return;
             }
             this.Model = model;
-            // This Click handler is attached on every BindExact with a new model and is never
-            // removed. Binding a second model adds a second handler, and one click then opens the
-            // list dialog once per bound model.
-            this.linkLabelEx.Click += delegate(object o2, EventArgs e2)
+            // This Click handler replaces the one attached for the previously bound model, so one
+            // click opens the list dialog once.
+            this.linkLabelEx.Click -= this.linkClick;
+            this.linkClick = delegate(object o2, EventArgs e2)
                                           {
                                               Action edit = null;
                                               var udgv = new UserControlDataGridView
@@ -234,6 +236,7 @@ namespace Dasta4
                                               fd.ShowDialog();
                                               this.dataGridViewExVETA.DoubleClick -= doubleClick;
                                           };
+            this.linkLabelEx.Click += this.linkClick;
             // The grid is bound before the field values are loaded, so the VETA count label and
             // the grid reflect the same list instance.
             this.dataGridViewExVETA.DataSource = this.Model.VETA;
