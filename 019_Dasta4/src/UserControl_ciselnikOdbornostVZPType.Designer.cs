@@ -30,6 +30,7 @@ namespace Dasta4
 		public System.Windows.Forms.DataGridViewCheckBoxColumn dataGridViewCheckBoxColumnHospitalizace;
 
 		public DataGridViewEx dataGridViewExVETA;
+		private EventHandler linkLabelExClickHandler;
 		public System.Windows.Forms.CheckBox checkBox_nullableDatePickerDat_gen;
 		public NullableDatePicker nullableDatePickerDat_gen;
 		public System.Windows.Forms.Label labelDat_genError;
@@ -101,7 +102,8 @@ namespace Dasta4
 
 			#region DragDropVETA
 
-			linkLabelEx.Click += delegate
+			if (linkLabelExClickHandler != null) linkLabelEx.Click -= linkLabelExClickHandler;
+			linkLabelExClickHandler = delegate
 									   {
 										   var edit = new Action(delegate
 																 {
@@ -141,6 +143,7 @@ namespace Dasta4
 										   d.ShowDialog();
 										   dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 									   };
+			linkLabelEx.Click += linkLabelExClickHandler;
 
 			#endregion
 
