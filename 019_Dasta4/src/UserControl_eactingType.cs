@@ -29,6 +29,7 @@ namespace Dasta4
         public static Func<_eactingType, eactingVetaType, Task<bool>> VETARemove { get => _VETARemove; set => _VETARemove = value; }
         private _eactingType _Model;
         public _eactingType Model { get => _Model; set => _Model = value; }
+        private bool _handlersAttached;
         public override IValidatable Validatable => Model;
         private ValidationProfile _Profile;
         public override ValidationProfile Profile { get => _Profile; set => _Profile = value; }
@@ -46,16 +47,18 @@ namespace Dasta4
 
         public void BindExact(_eactingType model)
         {
-            // Binding the same instance again returns here, so the handlers below are attached
-            // only once per model. A different model reaches the subscriptions again and adds a
-            // second set alongside the first.
+            // Binding the same instance again returns here. The control handlers below are
+            // attached on the first bind only and read the current Model, so a different model
+            // reuses them.
             if (Model == model) return;
             Model = model;
+            var attachHandlers = !_handlersAttached;
+            _handlersAttached = true;
             
-            // Each call that gets past the guard adds another click handler, so after two
-            // different models one click opens two dialogs. The grid and its add, edit and delete
-            // handlers are also wired anew on every click.
-            linkLabelEx.Click += (o2, e2) =>
+            // The click handler is added on the first bind only. The grid's double-click handler
+            // lasts while the dialog is open, and the panel's add, edit and delete handlers are
+            // wired anew on every click.
+            if (attachHandlers) linkLabelEx.Click += (o2, e2) =>
             {
                 var panel = new UserControlDataGridView
                 {
@@ -113,11 +116,11 @@ namespace Dasta4
             // The picker is only given a value when one exists, so a null date keeps whatever the
             // picker already shows. The checkbox then decides whether that field is in use.
             if (Model.dat_gen != null) nullableDatePickerDat_gen.Value = Model.dat_gen;
-            // Checking the box here raises CheckedChanged before its handler is attached, so this
-            // initial state does not write back to the model.
+            // On the first bind, checking the box here raises CheckedChanged before its handler is
+            // attached, so this initial state does not write back to the model.
             checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen != null;
-            nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
-            checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
+            if (attachHandlers) nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+            if (attachHandlers) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
             {
                 labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
                 if (checkBox_nullableDatePickerDat_gen.Checked)
@@ -135,8 +138,8 @@ namespace Dasta4
             SetValidationResult(Model.ValidateCas_gen, labelCas_genError);
             if (Model.cas_gen != null) nullableTimePickerCas_gen.Value = Model.cas_gen;
             checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen != null;
-            nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
-            checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
+            if (attachHandlers) nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+            if (attachHandlers) checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
             {
                 labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
                 if (checkBox_nullableTimePickerCas_gen.Checked)
@@ -149,22 +152,22 @@ namespace Dasta4
             nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked = Model.cas_gen != null;
             SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
             textBoxVer_nclp.Text = Model.ver_nclp;
-            textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
+            if (attachHandlers) textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
             // TextChanged and KeyUp both call the same update, so every keystroke writes the model
             // and validates twice. Both calls store the same text.
-            textBoxVer_nclp.KeyUp += (o, e) => { TextBoxVer_nclpChanged(); };
+            if (attachHandlers) textBoxVer_nclp.KeyUp += (o, e) => { TextBoxVer_nclpChanged(); };
             SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
             textBoxVer_ds.Text = Model.ver_ds;
-            textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-            textBoxVer_ds.KeyUp += (o, e) => { TextBoxVer_dsChanged(); };
+            if (attachHandlers) textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
+            if (attachHandlers) textBoxVer_ds.KeyUp += (o, e) => { TextBoxVer_dsChanged(); };
             SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
             textBoxUzivatel.Text = Model.uzivatel;
             // For the optional text fields, unchecked means the box is disabled and the model
             // holds null, not an empty string.
             checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
-            textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-            textBoxUzivatel.KeyUp += (o, e) => { TextBoxUzivatelChanged(); };
-            checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
+            if (attachHandlers) textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
+            if (attachHandlers) textBoxUzivatel.KeyUp += (o, e) => { TextBoxUzivatelChanged(); };
+            if (attachHandlers) checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
             {
                 labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
                 if (checkBox_textBoxUzivatel.Checked)
@@ -180,9 +183,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
             textBoxCis_klic.Text = Model.cis_klic;
             checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
-            textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-            textBoxCis_klic.KeyUp += (o, e) => { TextBoxCis_klicChanged(); };
-            checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
+            if (attachHandlers) textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
+            if (attachHandlers) textBoxCis_klic.KeyUp += (o, e) => { TextBoxCis_klicChanged(); };
+            if (attachHandlers) checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
             {
                 labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
                 if (checkBox_textBoxCis_klic.Checked)
@@ -196,9 +199,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
             textBoxE_vsid.Text = Model.e_vsid;
             checkBox_textBoxE_vsid.Checked = textBoxE_vsid.Enabled = Model.e_vsid != null;
-            textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
-            textBoxE_vsid.KeyUp += (o, e) => { TextBoxE_vsidChanged(); };
-            checkBox_textBoxE_vsid.CheckedChanged += (e, o) =>
+            if (attachHandlers) textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
+            if (attachHandlers) textBoxE_vsid.KeyUp += (o, e) => { TextBoxE_vsidChanged(); };
+            if (attachHandlers) checkBox_textBoxE_vsid.CheckedChanged += (e, o) =>
             {
                 labelE_vsidError.Visible = textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked;
                 if (checkBox_textBoxE_vsid.Checked)
@@ -212,9 +215,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
             textBoxE_vsname.Text = Model.e_vsname;
             checkBox_textBoxE_vsname.Checked = textBoxE_vsname.Enabled = Model.e_vsname != null;
-            textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
-            textBoxE_vsname.KeyUp += (o, e) => { TextBoxE_vsnameChanged(); };
-            checkBox_textBoxE_vsname.CheckedChanged += (e, o) =>
+            if (attachHandlers) textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
+            if (attachHandlers) textBoxE_vsname.KeyUp += (o, e) => { TextBoxE_vsnameChanged(); };
+            if (attachHandlers) checkBox_textBoxE_vsname.CheckedChanged += (e, o) =>
             {
                 labelE_vsnameError.Visible = textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked;
                 if (checkBox_textBoxE_vsname.Checked)
@@ -228,9 +231,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
             textBoxE_vsverid.Text = Model.e_vsverid;
             checkBox_textBoxE_vsverid.Checked = textBoxE_vsverid.Enabled = Model.e_vsverid != null;
-            textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
-            textBoxE_vsverid.KeyUp += (o, e) => { TextBoxE_vsveridChanged(); };
-            checkBox_textBoxE_vsverid.CheckedChanged += (e, o) =>
+            if (attachHandlers) textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
+            if (attachHandlers) textBoxE_vsverid.KeyUp += (o, e) => { TextBoxE_vsveridChanged(); };
+            if (attachHandlers) checkBox_textBoxE_vsverid.CheckedChanged += (e, o) =>
             {
                 labelE_vsveridError.Visible = textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked;
                 if (checkBox_textBoxE_vsverid.Checked)
