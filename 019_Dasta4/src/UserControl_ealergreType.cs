@@ -66,6 +66,7 @@ public static Func<_ealergreType, ealergreVetaType, System.Threading.Tasks.Task<
 
 	// Strongly typed Model object.
 	private _ealergreType _Model;
+	private bool _handlersAttached;
 	public _ealergreType Model
 	{
 		get { return _Model; } 
@@ -102,7 +103,7 @@ public static Func<_ealergreType, ealergreVetaType, System.Threading.Tasks.Task<
 		Model = model;
 		
 		// Bind triggers.		
-		this.linkLabelEx.Click += (o2, e2) =>
+		if (!_handlersAttached) this.linkLabelEx.Click += (o2, e2) =>
 			{
 			UserControlDataGridView userControlDataGridView = new UserControlDataGridView
 				{
@@ -171,8 +172,8 @@ public static Func<_ealergreType, ealergreVetaType, System.Threading.Tasks.Task<
 		// repeats this after the handlers are attached.
 		checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen.HasValue;
 		
-		this.nullableDatePickerDat_gen.ValueChanged += delegate{ NullableDatePickerDat_genChanged(); };
-		this.checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) => {
+		if (!_handlersAttached) this.nullableDatePickerDat_gen.ValueChanged += delegate{ NullableDatePickerDat_genChanged(); };
+		if (!_handlersAttached) this.checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) => {
 			// Unticking hides both the picker and the error label, so an error shown for a value
 			// that has been removed disappears.
 			labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
@@ -193,8 +194,8 @@ public static Func<_ealergreType, ealergreVetaType, System.Threading.Tasks.Task<
 			this.nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
 		this.nullableTimePickerCas_gen.Visible = this.checkBox_nullableTimePickerCas_gen.Checked = Model.cas_gen.HasValue;
 		
-		this.nullableTimePickerCas_gen.ValueChanged += delegate{ NullableTimePickerCas_genChanged(); };
-		this.checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) => {
+		if (!_handlersAttached) this.nullableTimePickerCas_gen.ValueChanged += delegate{ NullableTimePickerCas_genChanged(); };
+		if (!_handlersAttached) this.checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) => {
 			labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
 			if (checkBox_nullableTimePickerCas_gen.Checked)
 			{
@@ -213,14 +214,14 @@ public static Func<_ealergreType, ealergreVetaType, System.Threading.Tasks.Task<
 		
 		// TextChanged and KeyUp both call the same handler, so most keystrokes run it twice. The
 		// handler only rewrites the same value, so the result is the same.
-		this.textBoxVer_nclp.TextChanged += delegate{ TextBoxVer_nclpChanged(); };
-		this.textBoxVer_nclp.KeyUp += delegate{ TextBoxVer_nclpChanged(); };
+		if (!_handlersAttached) this.textBoxVer_nclp.TextChanged += delegate{ TextBoxVer_nclpChanged(); };
+		if (!_handlersAttached) this.textBoxVer_nclp.KeyUp += delegate{ TextBoxVer_nclpChanged(); };
 
 		SetValidationResult(Model.ValidateVer_ds, this.labelVer_dsError);
 		this.textBoxVer_ds.Text = Model.ver_ds;
 		
-		this.textBoxVer_ds.TextChanged += delegate{ TextBoxVer_dsChanged(); };
-		this.textBoxVer_ds.KeyUp += delegate{ TextBoxVer_dsChanged(); };
+		if (!_handlersAttached) this.textBoxVer_ds.TextChanged += delegate{ TextBoxVer_dsChanged(); };
+		if (!_handlersAttached) this.textBoxVer_ds.KeyUp += delegate{ TextBoxVer_dsChanged(); };
 
 		SetValidationResult(Model.ValidateUzivatel, this.labelUzivatelError);
 		this.textBoxUzivatel.Text = Model.uzivatel;
@@ -228,9 +229,9 @@ public static Func<_ealergreType, ealergreVetaType, System.Threading.Tasks.Task<
 		// the field is off.
 		this.textBoxUzivatel.Enabled = this.checkBox_textBoxUzivatel.Checked  = (Model.uzivatel != null);
 		
-		this.textBoxUzivatel.TextChanged += delegate{ TextBoxUzivatelChanged(); };
-		this.textBoxUzivatel.KeyUp += delegate{ TextBoxUzivatelChanged(); };
-		this.checkBox_textBoxUzivatel.CheckedChanged += (e, o) => {
+		if (!_handlersAttached) this.textBoxUzivatel.TextChanged += delegate{ TextBoxUzivatelChanged(); };
+		if (!_handlersAttached) this.textBoxUzivatel.KeyUp += delegate{ TextBoxUzivatelChanged(); };
+		if (!_handlersAttached) this.checkBox_textBoxUzivatel.CheckedChanged += (e, o) => {
 			labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
 			if (checkBox_textBoxUzivatel.Checked)
 			{
@@ -246,9 +247,9 @@ public static Func<_ealergreType, ealergreVetaType, System.Threading.Tasks.Task<
 		this.textBoxCis_klic.Text = Model.cis_klic;
 		this.textBoxCis_klic.Enabled = this.checkBox_textBoxCis_klic.Checked  = (Model.cis_klic != null);
 		
-		this.textBoxCis_klic.TextChanged += delegate{ TextBoxCis_klicChanged(); };
-		this.textBoxCis_klic.KeyUp += delegate{ TextBoxCis_klicChanged(); };
-		this.checkBox_textBoxCis_klic.CheckedChanged += (e, o) => {
+		if (!_handlersAttached) this.textBoxCis_klic.TextChanged += delegate{ TextBoxCis_klicChanged(); };
+		if (!_handlersAttached) this.textBoxCis_klic.KeyUp += delegate{ TextBoxCis_klicChanged(); };
+		if (!_handlersAttached) this.checkBox_textBoxCis_klic.CheckedChanged += (e, o) => {
 			labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
 			if (checkBox_textBoxCis_klic.Checked)
 			{
@@ -264,9 +265,9 @@ public static Func<_ealergreType, ealergreVetaType, System.Threading.Tasks.Task<
 		this.textBoxE_vsid.Text = Model.e_vsid;
 		this.textBoxE_vsid.Enabled = this.checkBox_textBoxE_vsid.Checked  = (Model.e_vsid != null);
 		
-		this.textBoxE_vsid.TextChanged += delegate{ TextBoxE_vsidChanged(); };
-		this.textBoxE_vsid.KeyUp += delegate{ TextBoxE_vsidChanged(); };
-		this.checkBox_textBoxE_vsid.CheckedChanged += (e, o) => {
+		if (!_handlersAttached) this.textBoxE_vsid.TextChanged += delegate{ TextBoxE_vsidChanged(); };
+		if (!_handlersAttached) this.textBoxE_vsid.KeyUp += delegate{ TextBoxE_vsidChanged(); };
+		if (!_handlersAttached) this.checkBox_textBoxE_vsid.CheckedChanged += (e, o) => {
 			labelE_vsidError.Visible = textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked;
 			if (checkBox_textBoxE_vsid.Checked)
 			{
@@ -282,9 +283,9 @@ public static Func<_ealergreType, ealergreVetaType, System.Threading.Tasks.Task<
 		this.textBoxE_vsname.Text = Model.e_vsname;
 		this.textBoxE_vsname.Enabled = this.checkBox_textBoxE_vsname.Checked  = (Model.e_vsname != null);
 		
-		this.textBoxE_vsname.TextChanged += delegate{ TextBoxE_vsnameChanged(); };
-		this.textBoxE_vsname.KeyUp += delegate{ TextBoxE_vsnameChanged(); };
-		this.checkBox_textBoxE_vsname.CheckedChanged += (e, o) => {
+		if (!_handlersAttached) this.textBoxE_vsname.TextChanged += delegate{ TextBoxE_vsnameChanged(); };
+		if (!_handlersAttached) this.textBoxE_vsname.KeyUp += delegate{ TextBoxE_vsnameChanged(); };
+		if (!_handlersAttached) this.checkBox_textBoxE_vsname.CheckedChanged += (e, o) => {
 			labelE_vsnameError.Visible = textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked;
 			if (checkBox_textBoxE_vsname.Checked)
 			{
@@ -300,9 +301,9 @@ public static Func<_ealergreType, ealergreVetaType, System.Threading.Tasks.Task<
 		this.textBoxE_vsverid.Text = Model.e_vsverid;
 		this.textBoxE_vsverid.Enabled = this.checkBox_textBoxE_vsverid.Checked  = (Model.e_vsverid != null);
 		
-		this.textBoxE_vsverid.TextChanged += delegate{ TextBoxE_vsveridChanged(); };
-		this.textBoxE_vsverid.KeyUp += delegate{ TextBoxE_vsveridChanged(); };
-		this.checkBox_textBoxE_vsverid.CheckedChanged += (e, o) => {
+		if (!_handlersAttached) this.textBoxE_vsverid.TextChanged += delegate{ TextBoxE_vsveridChanged(); };
+		if (!_handlersAttached) this.textBoxE_vsverid.KeyUp += delegate{ TextBoxE_vsveridChanged(); };
+		if (!_handlersAttached) this.checkBox_textBoxE_vsverid.CheckedChanged += (e, o) => {
 			labelE_vsveridError.Visible = textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked;
 			if (checkBox_textBoxE_vsverid.Checked)
 			{
@@ -313,6 +314,8 @@ public static Func<_ealergreType, ealergreVetaType, System.Threading.Tasks.Task<
 				Model.e_vsverid = null;
 		};
 		this.textBoxE_vsverid.Enabled = this.checkBox_textBoxE_vsverid.Checked = (Model.e_vsverid != null);
+
+		_handlersAttached = true;
 
 		// The caption reads "VETA" with no entries and "VETA (3)" with three entries. It is
 		// refreshed on every ListChanged of the bound list.
