@@ -18,6 +18,8 @@ namespace Dasta4
     {
         private ValidationProfile profile;
 
+        private EventHandler linkLabelExClick;
+
         public _ejazykType Model { get; set; }
 
         public override IValidatable Validatable { get { return this.Model; } }
@@ -104,7 +106,8 @@ namespace Dasta4
                 return;
             this.Model = model;
 
-            this.linkLabelEx.Click += (o2, e2) => {
+            this.linkLabelEx.Click -= this.linkLabelExClick;
+            this.linkLabelExClick = (o2, e2) => {
                 UserControlDataGridView d;
                 d = new UserControlDataGridView {
                     Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
@@ -150,6 +153,7 @@ namespace Dasta4
                 new FormDialog(d) { Text = "VETA" }.ShowDialog();
                 this.dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
+            this.linkLabelEx.Click += this.linkLabelExClick;
             // The grid binds to the model's list itself. Adds and removes on Model.VETA show up in
             // the grid, and they raise the ListChanged event used below.
             this.dataGridViewExVETA.DataSource = Model.VETA;
