@@ -19,6 +19,8 @@ namespace Dasta4
     /// </summary>
     public class UserControl_epackType : UserControlBaseWithCtx<Ctx>
     {
+        EventHandler linkLabelExClick;
+        ListChangedEventHandler vetaListChanged;
         public static Action<_epackType> VETAAdd { get; set; }
         public static Func<_epackType, epackVetaType, System.Threading.Tasks.Task<bool>> VETARemove { get; set; }
         _epackType model;
@@ -78,13 +80,19 @@ namespace Dasta4
         public void BindExact(_epackType model)
         {
             // Binding the same instance twice would attach every handler below a second time, so
-            // it returns early. Binding a different model still adds new handlers on top of the
-            // old ones.
+            // it returns early. Binding a different model first detaches the previous model's
+            // handlers and the link handler; the control handlers are added again.
             if (Model == model) return;
+            if (Model != null)
+            {
+                Model.PropertyChanged -= ModelPropertyChanged;
+                Model.VETA.ListChanged -= vetaListChanged;
+            }
+            linkLabelEx.Click -= linkLabelExClick;
             Model = model;
             // Each click builds a new dialog and hooks the grid's DoubleClick and the button
             // handlers; the DoubleClick handler is unhooked when the dialog closes.
-            linkLabelEx.Click += (o2, e2) =>
+            linkLabelEx.Click += linkLabelExClick = (o2, e2) =>
             {
                 Action edit;
                 var userControlDataGridView = new UserControlDataGridView
@@ -253,7 +261,7 @@ namespace Dasta4
                 : "");
             // This handler keeps the caption in step with additions and deletions made through the
             // grid dialog.
-            Model.VETA.ListChanged += (o, e) =>
+            Model.VETA.ListChanged += vetaListChanged = (o, e) =>
                 linkLabelEx.Text = "VETA" + (Model.VETA.Any()
                     ? " (" + Model.VETA.Count + ")"
                     : "");
