@@ -95,6 +95,35 @@ namespace Dasta4
             // Bind of one model adds no duplicate subscriptions.
             if (Model == model)
                 return;
+            if (Model != null)
+            {
+                Model.VETA.ListChanged -= VetaListChanged;
+                Model.PropertyChanged -= ModelPropertyChanged;
+                linkLabelEx.Click -= LinkLabelExClick;
+                nullableDatePickerDat_gen.ValueChanged -= NullableDatePickerDat_genValueChanged;
+                checkBox_nullableDatePickerDat_gen.CheckedChanged -= CheckBoxDat_genCheckedChanged;
+                nullableTimePickerCas_gen.ValueChanged -= NullableTimePickerCas_genValueChanged;
+                checkBox_nullableTimePickerCas_gen.CheckedChanged -= CheckBoxCas_genCheckedChanged;
+                textBoxVer_nclp.TextChanged -= TextBoxVer_nclpTextChanged;
+                textBoxVer_nclp.KeyUp -= TextBoxVer_nclpKeyUp;
+                textBoxVer_ds.TextChanged -= TextBoxVer_dsTextChanged;
+                textBoxVer_ds.KeyUp -= TextBoxVer_dsKeyUp;
+                textBoxUzivatel.TextChanged -= TextBoxUzivatelTextChanged;
+                textBoxUzivatel.KeyUp -= TextBoxUzivatelKeyUp;
+                checkBox_textBoxUzivatel.CheckedChanged -= CheckBoxUzivatelCheckedChanged;
+                textBoxCis_klic.TextChanged -= TextBoxCis_klicTextChanged;
+                textBoxCis_klic.KeyUp -= TextBoxCis_klicKeyUp;
+                checkBox_textBoxCis_klic.CheckedChanged -= CheckBoxCis_klicCheckedChanged;
+                textBoxE_vsid.TextChanged -= TextBoxE_vsidTextChanged;
+                textBoxE_vsid.KeyUp -= TextBoxE_vsidKeyUp;
+                checkBox_textBoxE_vsid.CheckedChanged -= CheckBoxE_vsidCheckedChanged;
+                textBoxE_vsname.TextChanged -= TextBoxE_vsnameTextChanged;
+                textBoxE_vsname.KeyUp -= TextBoxE_vsnameKeyUp;
+                checkBox_textBoxE_vsname.CheckedChanged -= CheckBoxE_vsnameCheckedChanged;
+                textBoxE_vsverid.TextChanged -= TextBoxE_vsveridTextChanged;
+                textBoxE_vsverid.KeyUp -= TextBoxE_vsveridKeyUp;
+                checkBox_textBoxE_vsverid.CheckedChanged -= CheckBoxE_vsveridCheckedChanged;
+            }
             currentModel = model;
 
             linkLabelEx.Click += LinkLabelExClick;
@@ -212,10 +241,7 @@ namespace Dasta4
             linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : "");
             // This keeps the caption in step with any list change, whether it comes from the
             // dialog's Add button or from deleting rows in the bound grid.
-            Model.VETA.ListChanged +=
-                (o,
-                 e) => linkLabelEx.Text =
-                             "VETA" + (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : "");
+            Model.VETA.ListChanged += VetaListChanged;
 
             // Model notifications are hooked last, so the loads above do not bounce back through
             // ModelPropertyChanged.
@@ -1223,7 +1249,7 @@ namespace Dasta4
 
         private void VetaListChanged(object o, ListChangedEventArgs e)
         {
-            // This builds the same caption as the lambda in BindExact: "VETA (n)" when entries
+            // This builds the same caption as BindExact: "VETA (n)" when entries
             // exist, otherwise "VETA".
             linkLabelEx.Text = "VETA" +
                                (Model.VETA.Any()
