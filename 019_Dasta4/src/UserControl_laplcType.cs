@@ -20,6 +20,8 @@ namespace Dasta4
     public override IValidatable Validatable { get { return Model; } }
     public override ValidationProfile Profile { get; set; }
 
+    private EventHandler linkLabelExClick;
+
     public UserControl_laplcType()
     {
       InitializeComponent();
@@ -39,7 +41,8 @@ namespace Dasta4
       // The VETA grid is declared on this control, but it is shown only inside the dialog. Adding
       // it to the dialog's panel (69) moves it out of this control, because a WinForms control has
       // only one parent.
-      linkLabelEx.Click += (o2, e2) =>
+      linkLabelEx.Click -= linkLabelExClick;
+      linkLabelEx.Click += linkLabelExClick = (o2, e2) =>
       {
         Action edit = () =>
         {
