@@ -66,6 +66,7 @@ namespace Dasta4 {
 		#region Fields
 		_lmhpuvnType model;
 		ValidationProfile profile;
+		EventHandler linkLabelExClick;
 		#endregion Fields
 
 		#region Properties
@@ -108,7 +109,8 @@ namespace Dasta4 {
 			Model = model;
 
 			// VETA
-			linkLabelEx.Click += new EventHandler((o2, e2) => {
+			linkLabelEx.Click -= linkLabelExClick;
+			linkLabelExClick = new EventHandler((o2, e2) => {
 				var f = new UserControlDataGridView {
 					Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
 				};
@@ -150,6 +152,7 @@ namespace Dasta4 {
 				new FormDialog(f) { Text = "VETA" }.ShowDialog();
 				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			});
+			linkLabelEx.Click += linkLabelExClick;
 			dataGridViewExVETA.DataSource = Model.VETA;
 
 			// dat_gen
