@@ -53,6 +53,7 @@ namespace Dasta4 {
             InitializeComponent();
         }
         _lohpolType Model_;
+        private EventHandler linkLabelExClick_;
 
         public _lohpolType Model {
             get => Model_;
@@ -82,7 +83,8 @@ namespace Dasta4 {
             // Clicking the link moves dataGridViewExVETA out of this panel and into the dialog's
             // PanelDgv with Dock = Fill. That is why the grid has zero height in the panel's own
             // layout.
-            linkLabelEx.Click += (o2, e2) => {
+            linkLabelEx.Click -= linkLabelExClick_;
+            linkLabelExClick_ = (o2, e2) => {
                 var userControl = new obvaRel.Controls.UserControlDataGridView {
                     Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
                 };
@@ -125,6 +127,7 @@ namespace Dasta4 {
                 dialog_.ShowDialog();
                 dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
+            linkLabelEx.Click += linkLabelExClick_;
 
             // The grid is bound to the model's list itself. Adding to Model.VETA therefore shows
             // up in the grid and also fires the ListChanged handler further down.
