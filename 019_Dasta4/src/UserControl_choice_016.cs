@@ -620,16 +620,16 @@ public class UserControl_choice_016: obvaRel.Controls.UserControlBaseWithCtx<Ctx
         this.radioButton_groupBoxKu_z_rdg.CheckedChanged += delegate(object o, EventArgs e) { RadioButton_groupBoxKu_z_rdgCheckedChanged(); };
         this.radioButton_groupBoxVys_v_snomed.CheckedChanged += delegate(object o, EventArgs e) { RadioButton_groupBoxVys_v_snomedCheckedChanged(); };
         ((INotifyPropertyChanged)model).PropertyChanged += delegate(object o, PropertyChangedEventArgs e) {
-            if (e.PropertyName == "ku_z_lab") {
+            if (e.PropertyName == "ku_z_lab" && this.dataGridViewExKu_z_lab != null) {
                 this.dataGridViewExKu_z_lab.DataSource = this.Model.ku_z_lab;
             }
-            else if (e.PropertyName == "ku_z_pat_n") {
+            else if (e.PropertyName == "ku_z_pat_n" && this.dataGridViewExKu_z_pat_n != null) {
                 this.dataGridViewExKu_z_pat_n.DataSource = this.Model.ku_z_pat_n;
             }
-            else if (e.PropertyName == "ku_z_rdg") {
+            else if (e.PropertyName == "ku_z_rdg" && this.dataGridViewExKu_z_rdg != null) {
                 this.dataGridViewExKu_z_rdg.DataSource = this.Model.ku_z_rdg;
             }
-            else if (e.PropertyName == "vys_v_snomed") {
+            else if (e.PropertyName == "vys_v_snomed" && this.dataGridViewExVys_v_snomed != null) {
                 this.dataGridViewExVys_v_snomed.DataSource = this.Model.vys_v_snomed;
             }
         };
