@@ -118,5 +118,22 @@ namespace Dasta4.Controls.Tests
                 });
             Assert.Equal(new[] { "M3" }, vrkpa.multiplex);
         }
+
+        [Fact]
+        public void AMessageListChosenInPlaceOfTheBlockTakesAnAddedMessage()
+        {
+            var z = new urn_cz__mzcr_ns_dasta_ds4_ds_ido.zzs_vl_zType();
+            z._choice_0 = new urn_cz__mzcr_ns_dasta_ds4_ds_ido.zzs_vl_zType.__choiceType_0 { zzs_luzka = new urn_cz__mzcr_ns_dasta_ds4_ds_ido.zzs_luzkaType() };
+            var uc = Assert.IsType<UserControlZzs_vl_zType>(UserControlUtil.GetBoundUserControl(z, new Ctx()));
+            var choice = uc.userControl_choice_0;
+            choice.radioButton_groupBoxDgvWrapper.Checked = true;
+            Ui.Dialogs(() => Ui.Click(choice.button), add =>
+            {
+                Ui.Editor<UserControlZzs_chybaWrapper>(add).comboBoxTypedZzs_chyba.SelectedIndex = 1;
+                Ui.Button(add, "OK").PerformClick();
+            });
+            Assert.Null(z._choice_0.zzs_luzka);
+            Assert.Equal(new[] { "E01" }, z._choice_0.zzs_chyba);
+        }
     }
 }
