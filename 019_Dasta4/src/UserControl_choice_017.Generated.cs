@@ -18,8 +18,6 @@ namespace Dasta4
         
         private bool clickHandlersAttached;
         
-        private object staleHBlock;
-        
         /// <summary>
         /// Gets or sets the model used by this control.
         /// </summary>
@@ -66,7 +64,6 @@ namespace Dasta4
             // well, and they write to the current Model.
             if (this.Model == model) return;
             this.Model = model;
-            this.staleHBlock = this.linkLabelExH.Model;
             if (!this.clickHandlersAttached)
             {
             this.clickHandlersAttached = true;
@@ -93,10 +90,7 @@ namespace Dasta4
             };
             }
         
-            if (Model.h != null)
-            {
-                this.linkLabelExH.BindExact(Model.h);
-            }
+            this.linkLabelExH.BindExact(Model.h);
             // Each block is shown, and its radio button checked, only when the model already holds
             // it. With both null, neither is checked and neither link label shows.
             this.linkLabelExH.Visible = this.radioButton_linkLabelExH.Checked = (Model.h != null);
@@ -107,7 +101,7 @@ namespace Dasta4
                     this.linkLabelExH.Visible = true;
                     // Prefers a block the link label still holds from an earlier pick, so
                     // switching away and back keeps the data entered before.
-                    if (Model.h == null) Model.h = (hType)(linkLabelExH.Model != this.staleHBlock ? linkLabelExH.Model : null) ?? new hType();
+                    if (Model.h == null) Model.h = (hType)linkLabelExH.Model ?? new hType();
                     this.linkLabelExH.BindExact(Model.h);
                 }
                 else

@@ -23,7 +23,6 @@ namespace Dasta4
     private auzkuType.__choiceType_0 model;
     private ValidationProfile profile;
     private bool handlersAttached;
-    private bool vykonReusable;
 
     public auzkuType.__choiceType_0 Model
     {
@@ -77,29 +76,24 @@ namespace Dasta4
         dialog.ShowDialog();
       };
 
-      if (Model.vykon != null)
-      {
-        linkLabelExVykon.BindExact(Model.vykon);
-      }
+      linkLabelExVykon.BindExact(Model.vykon);
       // On the first bind, Checked is set before the CheckedChanged handlers below are attached, so loading an
       // existing block does not run them or create a new block.
       linkLabelExVykon.Visible = radioButton_linkLabelExVykon.Checked = Model.vykon != null;
-      vykonReusable = Model.vykon != null;
       if (!handlersAttached) radioButton_linkLabelExVykon.CheckedChanged += (o, e) =>
       {
         if (radioButton_linkLabelExVykon.Checked)
         {
           linkLabelExVykon.Visible = true;
-          // This reuses the block the link label still holds from an earlier selection in this model, so
+          // This reuses the block the link label still holds from an earlier selection, so
           // switching back restores the user's edits instead of starting empty.
-          if (Model.vykon == null) Model.vykon = (vykonReusable ? (vykonType)linkLabelExVykon.Model : null) ?? new vykonType();
+          if (Model.vykon == null) Model.vykon = (vykonType)linkLabelExVykon.Model ?? new vykonType();
           linkLabelExVykon.BindExact(Model.vykon);
         }
         else
         {
           // Only the model is cleared. The link label keeps its block for the restore above.
           Model.vykon = null;
-          vykonReusable = true;
           linkLabelExVykon.Visible = false;
         }
       };

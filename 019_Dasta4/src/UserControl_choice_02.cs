@@ -105,16 +105,9 @@ namespace Dasta4
             };
 
 
-            // The link is bound to the entry when one exists. For a null field, it gets a new
-            // empty entry that belongs to no record.
-            if (Model.pv_zp != null)
-            {
-                linkLabelExPv_zp.BindExact(Model.pv_zp);
-            }
-            else
-            {
-                linkLabelExPv_zp.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.pv_zpType());
-            }
+            // The link is bound to the entry, or to nothing for a null field, so it holds no entry
+            // of an earlier record.
+            linkLabelExPv_zp.BindExact(Model.pv_zp);
             // Visibility and the radio state both follow whether the record already holds this
             // option. A null field shows an unchecked radio and a hidden link.
             linkLabelExPv_zp.Visible = radioButton_linkLabelExPv_zp.Checked = (Model.pv_zp != null);
@@ -141,14 +134,7 @@ namespace Dasta4
                 }
             };
 
-            if (Model.pv_zpeu != null)
-            {
-                linkLabelExPv_zpeu.BindExact(Model.pv_zpeu);
-            }
-            else
-            {
-                linkLabelExPv_zpeu.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.pv_zpeuType());
-            }
+            linkLabelExPv_zpeu.BindExact(Model.pv_zpeu);
             linkLabelExPv_zpeu.Visible = radioButton_linkLabelExPv_zpeu.Checked = (Model.pv_zpeu != null);
             if (!handlersAttached)
             radioButton_linkLabelExPv_zpeu.CheckedChanged += (object o, EventArgs e) =>
@@ -169,14 +155,7 @@ namespace Dasta4
                 }
             };
 
-            if (Model.pv_jp != null)
-            {
-                linkLabelExPv_jp.BindExact(Model.pv_jp);
-            }
-            else
-            {
-                linkLabelExPv_jp.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.pv_jpType());
-            }
+            linkLabelExPv_jp.BindExact(Model.pv_jp);
             linkLabelExPv_jp.Visible = radioButton_linkLabelExPv_jp.Checked = (Model.pv_jp != null);
             if (!handlersAttached)
             radioButton_linkLabelExPv_jp.CheckedChanged += (object o, EventArgs e) =>
@@ -197,14 +176,7 @@ namespace Dasta4
                 }
             };
 
-            if (Model.pv_st != null)
-            {
-                linkLabelExPv_st.BindExact(Model.pv_st);
-            }
-            else
-            {
-                linkLabelExPv_st.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.studieType());
-            }
+            linkLabelExPv_st.BindExact(Model.pv_st);
             linkLabelExPv_st.Visible = radioButton_linkLabelExPv_st.Checked = (Model.pv_st != null);
             if (!handlersAttached)
             radioButton_linkLabelExPv_st.CheckedChanged += (object o, EventArgs e) =>
