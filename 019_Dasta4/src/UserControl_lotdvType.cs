@@ -60,6 +60,10 @@ namespace Dasta4
         private ValidationProfile _profile;
         public override ValidationProfile Profile { get => _profile; set => _profile = value; }
 
+        private bool _handlersAttached;
+        private System.ComponentModel.PropertyChangedEventHandler _modelPropertyChanged;
+        private System.ComponentModel.ListChangedEventHandler _vetaListChanged;
+
         public UserControl_lotdvType()
         {
             InitializeComponent();
@@ -73,16 +77,20 @@ namespace Dasta4
         public void BindExact(_lotdvType model)
         {
             // Binding the same instance again returns at once, so handlers are not attached twice.
-            // Binding a different instance attaches a second set of handlers without removing the
-            // first, and the handlers on model.PropertyChanged and Model.VETA.ListChanged keep the
-            // earlier model's events driving this control.
+            // Binding a different instance keeps the control handlers attached on the first bind
+            // and moves the model.PropertyChanged and Model.VETA.ListChanged handlers to the new model.
             if (Model == model) return;
+            if (Model != null && _modelPropertyChanged != null)
+            {
+                Model.PropertyChanged -= _modelPropertyChanged;
+                Model.VETA.ListChanged -= _vetaListChanged;
+            }
             this.Model = model;
             
             // Each click builds a fresh dialog and moves the grid control into its panel. Adding
             // the grid to PanelDgv takes it out of any container it was in before, so the grid
             // lives in whichever dialog was opened last.
-            linkLabelEx.Click += (o2, e2) =>
+            if (!_handlersAttached) linkLabelEx.Click += (o2, e2) =>
             {
                 var udv = new UserControlDataGridView()
                 {
@@ -147,8 +155,8 @@ namespace Dasta4
             // The checked state and picker visibility are set before the CheckedChanged handler
             // exists, so loading a null value does not clear a field that is already null.
             checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen != null;
-            nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
-            checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) => {
+            if (!_handlersAttached) nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+            if (!_handlersAttached) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) => {
                 // Turning the checkbox on copies the picker's current value into the model, and
                 // turning it off stores null. The error label is shown or hidden together with the
                 // picker.
@@ -167,8 +175,8 @@ namespace Dasta4
             
             if(Model.cas_gen != null) nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
             checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen != null;
-            nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
-            checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) => {
+            if (!_handlersAttached) nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+            if (!_handlersAttached) checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) => {
                 labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
                 if (checkBox_nullableTimePickerCas_gen.Checked)
                 {
@@ -184,16 +192,16 @@ namespace Dasta4
             // TextBoxVer_nclpChanged. If it did, a model value of "" would be turned into null.
             textBoxVer_nclp.Text = Model.ver_nclp;
 
-            textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
+            if (!_handlersAttached) textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
             // KeyUp calls the same method as TextChanged. The method writes the text into the
             // model and revalidates, so running it twice has no further effect.
-            textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+            if (!_handlersAttached) textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
             SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
             
             textBoxVer_ds.Text = Model.ver_ds;
 
-            textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-            textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+            if (!_handlersAttached) textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
+            if (!_handlersAttached) textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
             SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
             
             textBoxUzivatel.Text = Model.uzivatel;
@@ -202,9 +210,9 @@ namespace Dasta4
             // designer state.
             checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
 
-            textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-            textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
-            checkBox_textBoxUzivatel.CheckedChanged += (e, o) => {
+            if (!_handlersAttached) textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
+            if (!_handlersAttached) textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+            if (!_handlersAttached) checkBox_textBoxUzivatel.CheckedChanged += (e, o) => {
                 // Turning the box on stores the current text, which may be "". Turning it off
                 // stores null, and the text stays in the box.
                 labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
@@ -221,9 +229,9 @@ namespace Dasta4
             textBoxCis_klic.Text = Model.cis_klic;
             checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
 
-            textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-            textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
-            checkBox_textBoxCis_klic.CheckedChanged += (e, o) => {
+            if (!_handlersAttached) textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
+            if (!_handlersAttached) textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+            if (!_handlersAttached) checkBox_textBoxCis_klic.CheckedChanged += (e, o) => {
                 labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
                 if (checkBox_textBoxCis_klic.Checked)
                 {
@@ -238,9 +246,9 @@ namespace Dasta4
             textBoxE_vsid.Text = Model.e_vsid;
             checkBox_textBoxE_vsid.Checked = textBoxE_vsid.Enabled = Model.e_vsid != null;
 
-            textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
-            textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
-            checkBox_textBoxE_vsid.CheckedChanged += (e, o) => {
+            if (!_handlersAttached) textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
+            if (!_handlersAttached) textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
+            if (!_handlersAttached) checkBox_textBoxE_vsid.CheckedChanged += (e, o) => {
                 labelE_vsidError.Visible = textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked;
                 if (checkBox_textBoxE_vsid.Checked)
                 {
@@ -255,9 +263,9 @@ namespace Dasta4
             textBoxE_vsname.Text = Model.e_vsname;
             checkBox_textBoxE_vsname.Checked = textBoxE_vsname.Enabled = Model.e_vsname != null;
 
-            textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
-            textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
-            checkBox_textBoxE_vsname.CheckedChanged += (e, o) => {
+            if (!_handlersAttached) textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
+            if (!_handlersAttached) textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
+            if (!_handlersAttached) checkBox_textBoxE_vsname.CheckedChanged += (e, o) => {
                 labelE_vsnameError.Visible = textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked;
                 if (checkBox_textBoxE_vsname.Checked)
                 {
@@ -272,9 +280,9 @@ namespace Dasta4
             textBoxE_vsverid.Text = Model.e_vsverid;
             checkBox_textBoxE_vsverid.Checked = textBoxE_vsverid.Enabled = Model.e_vsverid != null;
 
-            textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
-            textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
-            checkBox_textBoxE_vsverid.CheckedChanged += (e, o) => {
+            if (!_handlersAttached) textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
+            if (!_handlersAttached) textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
+            if (!_handlersAttached) checkBox_textBoxE_vsverid.CheckedChanged += (e, o) => {
                 labelE_vsveridError.Visible = textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked;
                 if (checkBox_textBoxE_vsverid.Checked)
                 {
@@ -287,10 +295,11 @@ namespace Dasta4
             // The label shows the number of sub-rows, for example "VETA (3)". For an empty
             // collection it shows just "VETA".
             linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? $" ({Model.VETA.Count()})" : "");
-            Model.VETA.ListChanged += (o, e) => linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? $" ({Model.VETA.Count()})" : "");
+            _vetaListChanged = (o, e) => linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? $" ({Model.VETA.Count()})" : "");
+            Model.VETA.ListChanged += _vetaListChanged;
             // This attaches to the parameter rather than Model. At this point both refer to the
             // same object, because Model was assigned on line 80.
-            model.PropertyChanged += (o, e) => {
+            _modelPropertyChanged = (o, e) => {
                if (e.PropertyName == "dat_gen") {
                     // Writing a control here raises its changed event, which writes the value back
                     // to the model. This stops only if the model raises no event when the value is
@@ -331,6 +340,8 @@ namespace Dasta4
                     SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
                }
             };
+            model.PropertyChanged += _modelPropertyChanged;
+            _handlersAttached = true;
             // Layout runs after the visibility of every field has been set, so hidden pickers are
             // known when rows are arranged.
             VerticalFlowLayout.DoLayout(this);
