@@ -27,6 +27,8 @@ namespace Dasta4
         /// </summary>
         new _lotzdcuType model;
         public _lotzdcuType Model { get { return (_lotzdcuType)model; } set { model = value; } }
+        private bool handlersAttached;
+        private PropertyChangedEventHandler modelPropertyChanged;
         public override IValidatable Validatable { get { return Model; } }
         public UserControl_lotzdcuType()
         {
@@ -43,11 +45,12 @@ namespace Dasta4
             // Binding the same instance again returns at once, so the handlers below are not
             // attached a second time for it.
             if (Model == model) return;
+            if (Model != null) Model.PropertyChanged -= modelPropertyChanged;
             Model = model;
 
             // Each click builds a fresh dialog and moves the existing grid into its panel, so rows
             // are listed, added, edited and removed inside that dialog rather than on this panel.
-            linkLabelEx.Click += (o2, e2) =>
+            if (!handlersAttached) linkLabelEx.Click += (o2, e2) =>
             {
 
                 UserControlDataGridView ucg = new UserControlDataGridView() { Anchor = AnchorStyles.Bottom | AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right };
@@ -107,13 +110,13 @@ namespace Dasta4
             nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked = Model.dat_gen != null;
 
             
-            // Handlers are attached only after the initial value is set, so loading the model does
-            // not write back into it.
-            nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+            // On the first bind, handlers are attached only after the initial value is set, so
+            // loading the model does not write back into it.
+            if (!handlersAttached) nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
 
             // Ticking writes the picker's current value into the model and focuses the picker.
             // Unticking sets the model field to null and also hides the error label.
-            checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
+            if (!handlersAttached) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
             {
                 labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
                 if (checkBox_nullableDatePickerDat_gen.Checked)
@@ -132,9 +135,9 @@ namespace Dasta4
             nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked = Model.cas_gen != null;
 
             
-            nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+            if (!handlersAttached) nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
 
-            checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
+            if (!handlersAttached) checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
             {
                 labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
                 if (checkBox_nullableTimePickerCas_gen.Checked)
@@ -148,23 +151,23 @@ namespace Dasta4
             checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen != null;
             SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
             textBoxVer_nclp.Text = Model.ver_nclp;
-            textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
+            if (!handlersAttached) textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
             // KeyUp also triggers the update, alongside TextChanged, so the model and its
             // validation follow every keystroke.
-            textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+            if (!handlersAttached) textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
             SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
             textBoxVer_ds.Text = Model.ver_ds;
-            textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-            textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+            if (!handlersAttached) textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
+            if (!handlersAttached) textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
             SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
             textBoxUzivatel.Text = Model.uzivatel;
             // For the optional text fields, a null model value means the field is absent, shown as
             // an unticked box with the text box disabled. An empty string is never stored; see the
             // change handlers.
             checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
-            textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-            textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
-            checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
+            if (!handlersAttached) textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+            if (!handlersAttached) checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
             {
                 labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
                 if (checkBox_textBoxUzivatel.Checked)
@@ -179,9 +182,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
             textBoxCis_klic.Text = Model.cis_klic;
             checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
-            textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-            textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
-            checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
+            if (!handlersAttached) textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+            if (!handlersAttached) checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
             {
                 labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
                 if (checkBox_textBoxCis_klic.Checked)
@@ -196,9 +199,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
             textBoxE_vsid.Text = Model.e_vsid;
             checkBox_textBoxE_vsid.Checked = textBoxE_vsid.Enabled = Model.e_vsid != null;
-            textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
-            textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
-            checkBox_textBoxE_vsid.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
+            if (!handlersAttached) textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
+            if (!handlersAttached) checkBox_textBoxE_vsid.CheckedChanged += (e, o) =>
             {
                 labelE_vsidError.Visible = textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked;
                 if (checkBox_textBoxE_vsid.Checked)
@@ -213,9 +216,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
             textBoxE_vsname.Text = Model.e_vsname;
             checkBox_textBoxE_vsname.Checked = textBoxE_vsname.Enabled = Model.e_vsname != null;
-            textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
-            textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
-            checkBox_textBoxE_vsname.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
+            if (!handlersAttached) textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
+            if (!handlersAttached) checkBox_textBoxE_vsname.CheckedChanged += (e, o) =>
             {
                 labelE_vsnameError.Visible = textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked;
                 if (checkBox_textBoxE_vsname.Checked)
@@ -230,9 +233,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
             textBoxE_vsverid.Text = Model.e_vsverid;
             checkBox_textBoxE_vsverid.Checked = textBoxE_vsverid.Enabled = Model.e_vsverid != null;
-            textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
-            textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
-            checkBox_textBoxE_vsverid.CheckedChanged += (e, o) =>
+            if (!handlersAttached) textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
+            if (!handlersAttached) textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
+            if (!handlersAttached) checkBox_textBoxE_vsverid.CheckedChanged += (e, o) =>
             {
                 labelE_vsveridError.Visible = textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked;
                 if (checkBox_textBoxE_vsverid.Checked)
@@ -253,7 +256,7 @@ namespace Dasta4
 
             // Pushes model changes made elsewhere back into the matching control and revalidates
             // it. Property names not listed here are ignored.
-            model.PropertyChanged+= (o, e) => {
+            model.PropertyChanged+= modelPropertyChanged = (o, e) => {
                 if (e.PropertyName=="dat_gen")
                 {
                     // The picker accepts null here, unlike the initial load, which assigns only
@@ -311,6 +314,7 @@ namespace Dasta4
                 }
             };
 
+            handlersAttached = true;
             // Layout is done before OnBound, so anything reacting to the bind sees the final
             // layout.
             this.DoLayout(); OnBound();
