@@ -68,6 +68,8 @@ namespace Dasta4
     /// </summary>
     private _lozdsType _model;
 
+    private EventHandler linkLabelExClickHandler;
+
     public _lozdsType Model
     { get => _model;
       set => _model = value;
@@ -96,9 +98,10 @@ namespace Dasta4
       if (Model == model) return;
       Model = model;
       // The Click handler is attached only when a different model is bound, because the early
-      // return above stops a rebind of the same model. Binding a second, different model adds
-      // another handler, so one click then opens the grid dialog once per model ever bound.
-      linkLabelEx.Click += (o2, e2) =>
+      // return above stops a rebind of the same model. Binding a second, different model first
+      // detaches the previous handler, so one click opens the grid dialog once.
+      if (linkLabelExClickHandler != null) linkLabelEx.Click -= linkLabelExClickHandler;
+      linkLabelEx.Click += linkLabelExClickHandler = (o2, e2) =>
       {
         UserControlDataGridView ucDgv = new UserControlDataGridView
         {
