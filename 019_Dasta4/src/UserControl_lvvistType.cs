@@ -62,6 +62,7 @@ namespace Dasta4 {
         #endregion
 
         _lvvistType _model;
+        EventHandler _linkLabelExClick;
         public _lvvistType Model { get { return _model; } set { _model = value; } }
         public override obvaRel.Xsd.IValidatable Validatable { get { return Model; } }
         obvaRel.Xsd.ValidationProfile _profile;
@@ -81,9 +82,10 @@ namespace Dasta4 {
 
             #region VETA
 
-            // This handler is attached on every BindExact call with a new model. After two binds,
-            // one click opens the list dialog twice.
-            linkLabelEx.Click += delegate (object o2, EventArgs e2) {
+            // This handler replaces the one attached by an earlier BindExact call, so one click
+            // opens the list dialog once.
+            if(_linkLabelExClick != null) linkLabelEx.Click -= _linkLabelExClick;
+            _linkLabelExClick = delegate (object o2, EventArgs e2) {
                 var _ctlDgv = new UserControlDataGridView() {
                     Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right
                 };
@@ -138,6 +140,7 @@ namespace Dasta4 {
                 // a new UserControlDataGridView each time, so they need no removal.
                 dataGridViewExVETA.DoubleClick -= editOnDoubleClick;
             };
+            linkLabelEx.Click += _linkLabelExClick;
 
             // The grid binds directly to Model.VETA, so the columns show the entry properties
             // named in their DataPropertyName settings.
