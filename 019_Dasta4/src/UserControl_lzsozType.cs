@@ -63,6 +63,7 @@ namespace Dasta4
         public static System.Action<_lzsozType> VETAAdd {get;set;}
         public static System.Func<_lzsozType, lzsozVetaType, System.Threading.Tasks.Task<bool>> VETARemove {get;set;}
         _lzsozType _model;
+        EventHandler _linkLabelExClick;
         public _lzsozType Model {
             get {
                 return _model;
@@ -101,7 +102,8 @@ namespace Dasta4
             // The grid is shown only inside a modal dialog that is built fresh on every click. The
             // dialog's buttons therefore get new handlers each time, and only the grid's own
             // events need undoing afterwards.
-            this.linkLabelEx.Click += (o2, e2) =>
+            this.linkLabelEx.Click -= _linkLabelExClick;
+            this.linkLabelEx.Click += _linkLabelExClick = (o2, e2) =>
             {
                 // show datagrid form
                 var dgContainer = new obvaRel.Controls.UserControlDataGridView() {
