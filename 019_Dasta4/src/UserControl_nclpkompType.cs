@@ -67,6 +67,8 @@ namespace Dasta4
 
         public Nclp._nclpkompType Model { get; set; }
 
+        private bool handlersAttached;
+
         public override IValidatable Validatable
         {
             get
@@ -94,11 +96,15 @@ namespace Dasta4
             // this method, so without this guard a repeat bind would attach each handler a second
             // time.
             if (Model == model) return;
+            if (Model != null) {
+                ((INotifyPropertyChanged)Model).PropertyChanged -= ModelPropertyChanged;
+                Model.VETA.ListChanged -= VETAListChanged;
+            }
             Model = model;
 
             // The grid is not among this control's children. Clicking the link moves the grid into
             // a fresh dialog panel, docked to fill it, for as long as that dialog is open.
-            linkLabelEx.Click += (o2, e2) => {
+            if (!handlersAttached) linkLabelEx.Click += (o2, e2) => {
                 var dgv = new UserControlDataGridView();
                 dgv.Anchor = (AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) 
                                              | AnchorStyles.Left) 
@@ -157,11 +163,11 @@ namespace Dasta4
             checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible
          = Model.dat_gen != null;
 
-            nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+            if (!handlersAttached) nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
             // Ticking the checkbox copies the picker's current value into the model. Unticking
             // sets the model field to null. The checkbox alone decides whether the optional date
             // is present.
-            checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) => {
                 labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
                 if (checkBox_nullableDatePickerDat_gen.Checked) {
                     Model.dat_gen = nullableDatePickerDat_gen.Value;
@@ -180,10 +186,10 @@ namespace Dasta4
             checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible
          = Model.cas_gen != null;
 
-            nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+            if (!handlersAttached) nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
             // Same rule as for the date: ticked copies the picker value into the model, unticked
             // stores null.
-            checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) => {
                 labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
                 if (checkBox_nullableTimePickerCas_gen.Checked) {
                     Model.cas_gen = nullableTimePickerCas_gen.Value;
@@ -200,16 +206,16 @@ namespace Dasta4
             // a write-back.
             textBoxVer_nclp.Text = (string)Model.ver_nclp;
 
-            textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
+            if (!handlersAttached) textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
             // TextChanged and KeyUp both run the same handler. It only copies the text and
             // revalidates, so running it twice per keystroke gives the same result.
-            textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+            if (!handlersAttached) textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
 
             SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
             textBoxVer_ds.Text = (string)Model.ver_ds;
 
-            textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-            textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+            if (!handlersAttached) textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
+            if (!handlersAttached) textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
 
             SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
             textBoxUzivatel.Text = (string)Model.uzivatel;
@@ -220,12 +226,12 @@ namespace Dasta4
          = textBoxUzivatel.Enabled
          = Model.uzivatel != null;
 
-            textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-            textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+            if (!handlersAttached) textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
+            if (!handlersAttached) textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
 
             // Ticking stores the current text as it stands, even if that text is empty. Unticking
             // stores null regardless of the text.
-            checkBox_textBoxUzivatel.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_textBoxUzivatel.CheckedChanged += (e, o) => {
                 labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
                 if (checkBox_textBoxUzivatel.Checked) {
                     Model.uzivatel = (string)textBoxUzivatel.Text;
@@ -244,10 +250,10 @@ namespace Dasta4
          = textBoxCis_klic.Enabled
          = Model.cis_klic != null;
 
-            textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-            textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+            if (!handlersAttached) textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
+            if (!handlersAttached) textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
 
-            checkBox_textBoxCis_klic.CheckedChanged += (e, o) => {
+            if (!handlersAttached) checkBox_textBoxCis_klic.CheckedChanged += (e, o) => {
                 labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
                 if (checkBox_textBoxCis_klic.Checked) {
                     Model.cis_klic = (string)textBoxCis_klic.Text;
@@ -265,14 +271,18 @@ namespace Dasta4
                 (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : "");
             // The caption is kept in sync with the list through ListChanged, so adds and removals
             // made anywhere update it.
-            Model.VETA.ListChanged += (o, e) =>
-                linkLabelEx.Text = "VETA" +
-                (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : "");
+            Model.VETA.ListChanged += VETAListChanged;
 
             ((INotifyPropertyChanged)model).PropertyChanged += ModelPropertyChanged;
+            handlersAttached = true;
             // Layout runs only after every control has its value and visibility, so the flow
             // layout sees the final set of visible controls.
             VerticalFlowLayout.DoLayout(this); this.OnBound();
+        }
+        private void VETAListChanged(object o, ListChangedEventArgs e)
+        {
+            linkLabelEx.Text = "VETA" +
+                (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : "");
         }
         /// <summary>
         /// Pushes model changes made outside this panel into the matching control and refreshes
