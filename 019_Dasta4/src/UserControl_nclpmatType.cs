@@ -41,6 +41,9 @@ namespace Dasta4
       }
     }
     obvaRel.Xsd.ValidationProfile profile;
+    bool handlersAttached;
+    ListChangedEventHandler vetaChanged;
+    PropertyChangedEventHandler modelChanged;
 
     public UserControl_nclpmatType ()
     {
@@ -59,10 +62,14 @@ namespace Dasta4
       // Rebinding the same instance returns here, before any handler is attached, so event
       // subscriptions are not stacked for that model.
       if (this.Model == model) return;
+      if (this.Model != null) {
+        this.Model.VETA.ListChanged -= vetaChanged;
+        this.Model.PropertyChanged -= modelChanged;
+      }
       this.Model = model;
       
       // The link opens a dialog that hosts the entry grid plus Add, Edit and Delete buttons.
-      linkLabelEx.Click += (o2, e2) => {
+      if (!handlersAttached) linkLabelEx.Click += (o2, e2) => {
                 UserControlDataGridView frm;
 
                 frm = new UserControlDataGridView {
@@ -127,8 +134,8 @@ namespace Dasta4
         nullableDatePickerDat_gen.Value = this.Model.dat_gen;
       }
       checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = this.Model.dat_gen != null;
-      nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
-      checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) => {
+      if (!handlersAttached) nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+      if (!handlersAttached) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) => {
         labelDat_genError.Visible 
           = nullableDatePickerDat_gen.Visible 
           = checkBox_nullableDatePickerDat_gen.Checked;
@@ -155,8 +162,8 @@ namespace Dasta4
         nullableTimePickerCas_gen.Value = this.Model.cas_gen;
       }
       checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = this.Model.cas_gen != null;
-      nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
-      checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) => {
+      if (!handlersAttached) nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+      if (!handlersAttached) checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) => {
         labelCas_genError.Visible 
           = nullableTimePickerCas_gen.Visible 
           = checkBox_nullableTimePickerCas_gen.Checked;
@@ -178,22 +185,22 @@ namespace Dasta4
       SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
       
       textBoxVer_nclp.Text = Model.ver_nclp;
-      textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
+      if (!handlersAttached) textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
       // KeyUp and TextChanged both run the same handler, so one keystroke updates the model twice.
       // The handler only copies and validates, so repeating it has no further effect.
-      textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+      if (!handlersAttached) textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
       SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
       
       textBoxVer_ds.Text = Model.ver_ds;
-      textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-      textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+      if (!handlersAttached) textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
+      if (!handlersAttached) textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
       SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
       
       textBoxUzivatel.Text = Model.uzivatel;
       checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
-      textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-      textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
-      checkBox_textBoxUzivatel.CheckedChanged += (e, o) => {
+      if (!handlersAttached) textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
+      if (!handlersAttached) textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+      if (!handlersAttached) checkBox_textBoxUzivatel.CheckedChanged += (e, o) => {
         labelUzivatelError.Visible 
           = textBoxUzivatel.Enabled 
           = checkBox_textBoxUzivatel.Checked;
@@ -217,9 +224,9 @@ namespace Dasta4
       
       textBoxCis_klic.Text = Model.cis_klic;
       checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
-      textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-      textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
-      checkBox_textBoxCis_klic.CheckedChanged += (e, o) => {
+      if (!handlersAttached) textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
+      if (!handlersAttached) textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+      if (!handlersAttached) checkBox_textBoxCis_klic.CheckedChanged += (e, o) => {
         labelCis_klicError.Visible 
           = textBoxCis_klic.Enabled 
           = checkBox_textBoxCis_klic.Checked;
@@ -243,12 +250,12 @@ namespace Dasta4
       
       // The caption follows the entry list. For example, 3 entries show "VETA (3)" and an empty
       // list shows plain "VETA". Other handlers on the same list may also run.
-      Model.VETA.ListChanged += (o, e) => linkLabelEx.Text = "VETA" + (Model.VETA.Any () ? " (" + Model.VETA.Count () + ")" : "");
+      Model.VETA.ListChanged += vetaChanged = (o, e) => linkLabelEx.Text = "VETA" + (Model.VETA.Any () ? " (" + Model.VETA.Count () + ")" : "");
       
       // Model changes made elsewhere are pushed back to the controls and revalidated. A write that
       // comes from a text box returns here with an equal string; assigning an equal Text does not
       // raise TextChanged, which ends the round trip.
-      model.PropertyChanged += (o, e) => {
+      model.PropertyChanged += modelChanged = (o, e) => {
         if (e.PropertyName == "dat_gen") {
           nullableDatePickerDat_gen.Value = Model.dat_gen;
           SetValidationResult(Model.ValidateDat_gen, labelDat_genError);
@@ -270,6 +277,7 @@ namespace Dasta4
         }
       };
       
+      handlersAttached = true;
       // Layout runs after all visibility has been set, so hidden pickers take no space.
       VerticalFlowLayout.DoLayout (this);
       OnBound ();
