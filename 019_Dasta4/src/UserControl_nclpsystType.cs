@@ -57,6 +57,7 @@ namespace Dasta4
 		public System.Windows.Forms.CheckBox checkBox_textBoxCis_klic;
 		public System.Windows.Forms.TextBox textBoxCis_klic;
 		public System.Windows.Forms.Label labelCis_klicError;
+		private bool linkClickAttached;
 		/// <summary>
 		/// Static, so one value is shared by every instance of this panel.
 		/// </summary>
@@ -97,6 +98,7 @@ namespace Dasta4
 			
 			// The grid is never added to this panel's own controls. Each click moves it into a
 			// fresh UserControlDataGridView and shows that in a modal dialog.
+			if (!linkClickAttached)
 			linkLabelEx.Click += (o2, e2) =>
 			{
 				obvaRel.Controls.UserControlDataGridView dg;
@@ -165,6 +167,7 @@ namespace Dasta4
 				d.ShowDialog();
 				dataGridViewExVETA.DoubleClick -= editOnDoubleClick;
 			};
+			linkClickAttached = true;
 			// The grid binds straight to the model list, so rows added to Model.VETA appear
 			// without any refresh.
 			dataGridViewExVETA.DataSource = Model.VETA;
