@@ -41,8 +41,8 @@ namespace Dasta4
         public void BindExact(_nclpuvisType model)
         {
             // Binding the same instance again returns here, so the handlers below are attached
-            // only once per model. Binding a different model attaches a second set without
-            // removing the first.
+            // only once per model. Binding a different model attaches a second set; the earlier
+            // handlers stay attached but do nothing once their model is no longer the bound one.
             if (Model == model)
                 return;
             Model = model;
@@ -52,6 +52,7 @@ namespace Dasta4
             // dialog's Edit, Add and Delete buttons act on it.
             linkLabelEx.Click += (o2, e2) =>
             {
+                if (model != Model) return;
                 var udgv = new UserControlDataGridView()
                 {
                     Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
@@ -119,9 +120,10 @@ namespace Dasta4
             // handler exists, so this first assignment does not write back into the model.
             checkBox_nullableDatePickerDat_gen.Checked =
             nullableDatePickerDat_gen.Visible = Model.dat_gen != null;
-            nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+            nullableDatePickerDat_gen.ValueChanged += (o, e) => { if (model == Model) NullableDatePickerDat_genChanged(); };
             checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
             {
+                if (model != Model) return;
                 labelDat_genError.Visible =
                 nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
                 if (checkBox_nullableDatePickerDat_gen.Checked)
@@ -148,9 +150,10 @@ namespace Dasta4
                 nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
             checkBox_nullableTimePickerCas_gen.Checked =
             nullableTimePickerCas_gen.Visible = Model.cas_gen != null;
-            nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+            nullableTimePickerCas_gen.ValueChanged += (o, e) => { if (model == Model) NullableTimePickerCas_genChanged(); };
             checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
             {
+                if (model != Model) return;
                 labelCas_genError.Visible =
                 nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
                 if (checkBox_nullableTimePickerCas_gen.Checked)
@@ -170,15 +173,15 @@ namespace Dasta4
             #region ver_nclp [n1..1] : Datatype100 value = @ver_dl / obvaRel
             SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
             textBoxVer_nclp.Text = Model.ver_nclp;
-            textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
-            textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+            textBoxVer_nclp.TextChanged += (o, e) => { if (model == Model) TextBoxVer_nclpChanged(); };
+            textBoxVer_nclp.KeyUp += (o, e) => { if (model == Model) TextBoxVer_nclpChanged(); };
             #endregion
 
             #region ver_ds [n1..1] : Datatype100 value = @ver_dl / obvaRel
             SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
             textBoxVer_ds.Text = Model.ver_ds;
-            textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-            textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+            textBoxVer_ds.TextChanged += (o, e) => { if (model == Model) TextBoxVer_dsChanged(); };
+            textBoxVer_ds.KeyUp += (o, e) => { if (model == Model) TextBoxVer_dsChanged(); };
             #endregion
 
             #region uzivatel [n0..1] : Datatype100 value = @ver_dl (Model)
@@ -188,10 +191,11 @@ namespace Dasta4
             // while the value is excluded (null).
             checkBox_textBoxUzivatel.Checked =
             textBoxUzivatel.Enabled = Model.uzivatel != null;
-            textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-            textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+            textBoxUzivatel.TextChanged += (o, e) => { if (model == Model) TextBoxUzivatelChanged(); };
+            textBoxUzivatel.KeyUp += (o, e) => { if (model == Model) TextBoxUzivatelChanged(); };
             checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
             {
+                if (model != Model) return;
                 labelUzivatelError.Visible =
                 textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
                 if (checkBox_textBoxUzivatel.Checked)
@@ -215,10 +219,11 @@ namespace Dasta4
             textBoxCis_klic.Text = Model.cis_klic;
             checkBox_textBoxCis_klic.Checked =
             textBoxCis_klic.Enabled = Model.cis_klic != null;
-            textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-            textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+            textBoxCis_klic.TextChanged += (o, e) => { if (model == Model) TextBoxCis_klicChanged(); };
+            textBoxCis_klic.KeyUp += (o, e) => { if (model == Model) TextBoxCis_klicChanged(); };
             checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
             {
+                if (model != Model) return;
                 labelCis_klicError.Visible =
                 textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
                 if (checkBox_textBoxCis_klic.Checked)
@@ -240,13 +245,14 @@ namespace Dasta4
             linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : "");
             // This keeps the label in step with adds and deletes made through the grid or the
             // dialog.
-            Model.VETA.ListChanged += (o, e) => linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : "");
+            Model.VETA.ListChanged += (o, e) => { if (model == Model) linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : ""); };
             #endregion
             // Model-side changes are pushed back into the controls. Setting a control raises its
             // change event, which writes the same value into the model. The loop only ends if the
             // model stops raising PropertyChanged for an unchanged value.
             model.PropertyChanged += (o, e) =>
             {
+                if (model != Model) return;
                 if (e.PropertyName == "dat_gen")
                 {
                     nullableDatePickerDat_gen.Value = Model.dat_gen;
