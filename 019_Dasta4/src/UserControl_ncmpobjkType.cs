@@ -20,6 +20,8 @@ namespace Dasta4
 
         public Nclp._ncmpobjkType Model { get; set; }
 
+        private bool handlersAttached;
+
         public override obvaRel.Xsd.IValidatable Validatable
         {
             get
@@ -58,9 +60,10 @@ namespace Dasta4
             // would be attached a second time and each change would run twice.
             if (this.Model == model) return;
             this.Model = model;
+            if (!this.handlersAttached)
             {
-            // This Click handler is attached on every bind to a different model. Binding twice
-            // therefore opens the list dialog twice per click.
+            // This Click handler is attached on the first bind only. Later binds reuse it, since it
+            // reads the current model through this.Model.
             this.linkLabelEx.Click += (object o2, EventArgs e2) =>
             {
                 UserControlDataGridView userControlDataGridView = new UserControlDataGridView
@@ -163,9 +166,9 @@ namespace Dasta4
             if (this.Model.dat_gen.HasValue) this.nullableDatePickerDat_gen.Value = this.Model.dat_gen.Value;
             this.checkBox_nullableDatePickerDat_gen.Checked = this.nullableDatePickerDat_gen.Visible = this.Model.dat_gen.HasValue;
 
-            this.nullableDatePickerDat_gen.ValueChanged += (object o, EventArgs e) => this.NullableDatePickerDat_genChanged();
+            if (!this.handlersAttached) this.nullableDatePickerDat_gen.ValueChanged += (object o, EventArgs e) => this.NullableDatePickerDat_genChanged();
 
-            this.checkBox_nullableDatePickerDat_gen.CheckedChanged += (object e, EventArgs o) =>
+            if (!this.handlersAttached) this.checkBox_nullableDatePickerDat_gen.CheckedChanged += (object e, EventArgs o) =>
             {
                 this.labelDat_genError.Visible = this.nullableDatePickerDat_gen.Visible = this.checkBox_nullableDatePickerDat_gen.Checked;
                 if (this.checkBox_nullableDatePickerDat_gen.Checked)
@@ -190,9 +193,9 @@ namespace Dasta4
             if (this.Model.cas_gen.HasValue) this.nullableTimePickerCas_gen.Value = this.Model.cas_gen.Value;
             this.checkBox_nullableTimePickerCas_gen.Checked = this.nullableTimePickerCas_gen.Visible = this.Model.cas_gen.HasValue;
 
-            this.nullableTimePickerCas_gen.ValueChanged += (object o, EventArgs e) => this.NullableTimePickerCas_genChanged();
+            if (!this.handlersAttached) this.nullableTimePickerCas_gen.ValueChanged += (object o, EventArgs e) => this.NullableTimePickerCas_genChanged();
 
-            this.checkBox_nullableTimePickerCas_gen.CheckedChanged += (object e, EventArgs o) =>
+            if (!this.handlersAttached) this.checkBox_nullableTimePickerCas_gen.CheckedChanged += (object e, EventArgs o) =>
             {
                 this.labelCas_genError.Visible = this.nullableTimePickerCas_gen.Visible = this.checkBox_nullableTimePickerCas_gen.Checked;
                 if (this.checkBox_nullableTimePickerCas_gen.Checked)
@@ -212,8 +215,8 @@ namespace Dasta4
             this.SetValidationResult(this.Model.ValidateVer_nclp, this.labelVer_nclpError);
             this.textBoxVer_nclp.Text = this.Model.ver_nclp;
 
-            this.textBoxVer_nclp.TextChanged += (object o, EventArgs e) => this.TextBoxVer_nclpChanged();
-            this.textBoxVer_nclp.KeyUp += (object o, KeyEventArgs e) => this.TextBoxVer_nclpChanged();
+            if (!this.handlersAttached) this.textBoxVer_nclp.TextChanged += (object o, EventArgs e) => this.TextBoxVer_nclpChanged();
+            if (!this.handlersAttached) this.textBoxVer_nclp.KeyUp += (object o, KeyEventArgs e) => this.TextBoxVer_nclpChanged();
 
             }
             {
@@ -221,8 +224,8 @@ namespace Dasta4
             this.SetValidationResult(this.Model.ValidateVer_ds, this.labelVer_dsError);
             this.textBoxVer_ds.Text = this.Model.ver_ds;
 
-            this.textBoxVer_ds.TextChanged += (object o, EventArgs e) => this.TextBoxVer_dsChanged();
-            this.textBoxVer_ds.KeyUp += (object o, KeyEventArgs e) => this.TextBoxVer_dsChanged();
+            if (!this.handlersAttached) this.textBoxVer_ds.TextChanged += (object o, EventArgs e) => this.TextBoxVer_dsChanged();
+            if (!this.handlersAttached) this.textBoxVer_ds.KeyUp += (object o, KeyEventArgs e) => this.TextBoxVer_dsChanged();
 
             }
             {
@@ -232,10 +235,10 @@ namespace Dasta4
             // A null field disables the text box and clears the checkbox. An empty string is still
             // counted as present at this point.
             this.checkBox_textBoxUzivatel.Checked = this.textBoxUzivatel.Enabled = (this.Model.uzivatel != null);
-            this.textBoxUzivatel.TextChanged += (object o, EventArgs e) => this.TextBoxUzivatelChanged();
-            this.textBoxUzivatel.KeyUp += (object o, KeyEventArgs e) => this.TextBoxUzivatelChanged();
+            if (!this.handlersAttached) this.textBoxUzivatel.TextChanged += (object o, EventArgs e) => this.TextBoxUzivatelChanged();
+            if (!this.handlersAttached) this.textBoxUzivatel.KeyUp += (object o, KeyEventArgs e) => this.TextBoxUzivatelChanged();
 
-            this.checkBox_textBoxUzivatel.CheckedChanged += (object e, EventArgs o) =>
+            if (!this.handlersAttached) this.checkBox_textBoxUzivatel.CheckedChanged += (object e, EventArgs o) =>
             {
                 this.labelUzivatelError.Visible = this.textBoxUzivatel.Enabled = this.checkBox_textBoxUzivatel.Checked;
                 if (this.checkBox_textBoxUzivatel.Checked)
@@ -257,10 +260,10 @@ namespace Dasta4
             this.SetValidationResult(this.Model.ValidateCis_klic, this.labelCis_klicError);
             this.textBoxCis_klic.Text = this.Model.cis_klic;
             this.checkBox_textBoxCis_klic.Checked = this.textBoxCis_klic.Enabled = (this.Model.cis_klic != null);
-            this.textBoxCis_klic.TextChanged += (object o, EventArgs e) => this.TextBoxCis_klicChanged();
-            this.textBoxCis_klic.KeyUp += (object o, KeyEventArgs e) => this.TextBoxCis_klicChanged();
+            if (!this.handlersAttached) this.textBoxCis_klic.TextChanged += (object o, EventArgs e) => this.TextBoxCis_klicChanged();
+            if (!this.handlersAttached) this.textBoxCis_klic.KeyUp += (object o, KeyEventArgs e) => this.TextBoxCis_klicChanged();
 
-            this.checkBox_textBoxCis_klic.CheckedChanged += (object e, EventArgs o) =>
+            if (!this.handlersAttached) this.checkBox_textBoxCis_klic.CheckedChanged += (object e, EventArgs o) =>
             {
                 this.labelCis_klicError.Visible = this.textBoxCis_klic.Enabled = this.checkBox_textBoxCis_klic.Checked;
                 if (this.checkBox_textBoxCis_klic.Checked)
@@ -285,6 +288,7 @@ namespace Dasta4
 			// Model changes made elsewhere are pushed back into the editors through
 			// PropertyChanged below. This subscription is never removed on rebind.
 			model.PropertyChanged += this.PropertyChanged;
+            this.handlersAttached = true;
             // Layout runs after all visibility is set, so hidden pickers are not given space.
             VerticalFlowLayout.DoLayout(this);
             this.OnBound();
