@@ -39,6 +39,7 @@ namespace Dasta4
 
         /// <summary>type:_reakceType</summary>
         private _reakceType model;
+        private bool handlersAttached;
         public _reakceType Model
         {
             get { return model; }
@@ -70,14 +71,13 @@ namespace Dasta4
 
         public void BindExact(_reakceType model)
         {
-            // Rebinding the same instance returns early; a different instance falls through and
-            // subscribes every handler below again, so the old handlers stay attached and fire
-            // against whatever Model now holds.
+            // Rebinding the same instance returns early; a different instance falls through, but
+            // the control handlers below are subscribed only once and act on whatever Model now holds.
             if (this.Model == model) return;
 
             this.Model = model;
 
-            linkLabelExAutor.Click += (o, e) => {
+            if (!handlersAttached) linkLabelExAutor.Click += (o, e) => {
                 // The link is hidden while the author is null, but the guard keeps a stray click
                 // from opening a dialog on nothing.
                 if (this.Model.autor == null) return;
@@ -91,7 +91,7 @@ namespace Dasta4
                 formDialog.ShowDialog();
             };
 
-            linkLabelExReakceAny.Click += (o, e) => {
+            if (!handlersAttached) linkLabelExReakceAny.Click += (o, e) => {
                 if (this.Model.reakceAny == null) return;
                 UserControlAnyType userControl = new UserControlAnyType()
                     { Profile = this.Profile,
@@ -112,13 +112,13 @@ namespace Dasta4
 
             // Both TextChanged and KeyUp call the same update, so one keystroke may write and
             // validate the same value twice.
-            textBoxVys_or.TextChanged += (o, e) => TextBoxVys_orChanged();
-            textBoxVys_or.KeyUp += (o, e) => TextBoxVys_orChanged();
+            if (!handlersAttached) textBoxVys_or.TextChanged += (o, e) => TextBoxVys_orChanged();
+            if (!handlersAttached) textBoxVys_or.KeyUp += (o, e) => TextBoxVys_orChanged();
 
             // Ticking the box copies the current text into the model, so an empty box stores ""
             // here, unlike typing, which stores null for empty text. Unticking clears the model
             // value and hides the error label.
-            checkBox_textBoxVys_or.CheckedChanged += (o, e) => {
+            if (!handlersAttached) checkBox_textBoxVys_or.CheckedChanged += (o, e) => {
                 labelVys_orError.Visible = textBoxVys_or.Enabled = checkBox_textBoxVys_or.Checked;
                 if (checkBox_textBoxVys_or.Checked) { this.Model.vys_or = textBoxVys_or.Text; textBoxVys_or.Select(); }
                 else this.Model.vys_or = null;
@@ -132,7 +132,7 @@ namespace Dasta4
                 linkLabelExAutor.BindExact(this.Model.autor);
             }
             linkLabelExAutor.Visible = checkBox_linkLabelExAutor.Checked = this.Model.autor != null;
-            checkBox_linkLabelExAutor.CheckedChanged += (o, e) => {
+            if (!handlersAttached) checkBox_linkLabelExAutor.CheckedChanged += (o, e) => {
                 if (checkBox_linkLabelExAutor.Checked)
                 {
                     linkLabelExAutor.Visible = true;
@@ -153,7 +153,7 @@ namespace Dasta4
                 linkLabelExReakceAny.BindExact(this.Model.reakceAny);
             }
             linkLabelExReakceAny.Visible = checkBox_linkLabelExReakceAny.Checked = this.Model.reakceAny != null;
-            checkBox_linkLabelExReakceAny.CheckedChanged += (o, e) => {
+            if (!handlersAttached) checkBox_linkLabelExReakceAny.CheckedChanged += (o, e) => {
                 if (checkBox_linkLabelExReakceAny.Checked)
                 {
                     linkLabelExReakceAny.Visible = true;
@@ -171,8 +171,9 @@ namespace Dasta4
 
             this.SetValidationResult(Model.ValidateTyp, labelTypError);
             comboBoxTypedTyp.Value = Model.typ;
-            comboBoxTypedTyp.TextChanged += (o, e) => ComboBoxTypedTypChanged();
-            comboBoxTypedTyp.SelectedValueChanged += (o, e) => ComboBoxTypedTypChanged();
+            if (!handlersAttached) comboBoxTypedTyp.TextChanged += (o, e) => ComboBoxTypedTypChanged();
+            if (!handlersAttached) comboBoxTypedTyp.SelectedValueChanged += (o, e) => ComboBoxTypedTypChanged();
+            handlersAttached = true;
 
             // Keeps the controls in step when the model changes from elsewhere, for example in a
             // sub-dialog. Setting the text or checkbox here fires the control handlers, which
