@@ -1,6 +1,7 @@
 using obvaRel.Controls;
 using obvaRel.Util;
 using obvaRel.Xsd;
+using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
@@ -27,6 +28,14 @@ namespace Dasta4
 		private urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_zType.__choiceType_0.__sequenceType_0_d1 _model;
 
 		private ValidationProfile _profile;
+
+		private EventHandler _pacClick;
+
+		private EventHandler _patsumdatClick;
+
+		private EventHandler _patsumdatCheckedChanged;
+
+		private PropertyChangedEventHandler _modelPropertyChanged;
 
 		public urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_zType.__choiceType_0.__sequenceType_0_d1 Model
 		{
@@ -57,11 +66,18 @@ namespace Dasta4
 
 		public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_zType.__choiceType_0.__sequenceType_0_d1 model)
 		{
-			// Rebinding the same instance is a no-op; binding a different model adds every handler
-			// again without removing the old ones.
+			// Rebinding the same instance is a no-op; binding a different model removes the
+			// previous handlers before adding new ones.
 			if (Model == model) return;
+			if (_pacClick != null)
+			{
+				linkLabelExKu_pac.Click -= _pacClick;
+				linkLabelExKu_z_patsumdat.Click -= _patsumdatClick;
+				checkBox_linkLabelExKu_z_patsumdat.CheckedChanged -= _patsumdatCheckedChanged;
+				if (Model != null) Model.PropertyChanged -= _modelPropertyChanged;
+			}
 			Model = model;
-			linkLabelExKu_pac.Click += (o, e) =>
+			linkLabelExKu_pac.Click += _pacClick = (o, e) =>
 			{
 				// Nothing opens while the block is null.
 				if (Model.ku_pac == null) return;
@@ -70,7 +86,7 @@ namespace Dasta4
 				var fd = new FormDialog(ucb) { Text = "blok pro k. u. PATSUM.DAT a jiné datové bloky vyžadující sdělení identifikačních údajů" };
 				fd.ShowDialog();
 			};
-			linkLabelExKu_z_patsumdat.Click += (o, e) =>
+			linkLabelExKu_z_patsumdat.Click += _patsumdatClick = (o, e) =>
 			{
 				if (Model.ku_z_patsumdat == null) return;
 				var ucb = new UserControlKu_z_patsumdatType { Profile = Profile, Ctx = Ctx };
@@ -79,14 +95,11 @@ namespace Dasta4
 				fd.ShowDialog();
 			};
 			linkLabelExKu_pac.BindExact(Model.ku_pac);
-			if (Model.ku_z_patsumdat != null)
-			{
-				linkLabelExKu_z_patsumdat.BindExact(Model.ku_z_patsumdat);
-			}
+			linkLabelExKu_z_patsumdat.BindExact(Model.ku_z_patsumdat);
 			// Visibility and the checkbox follow whether the optional block exists; this is set
 			// before CheckedChanged is subscribed, so it does not run the handler.
 			linkLabelExKu_z_patsumdat.Visible = checkBox_linkLabelExKu_z_patsumdat.Checked = Model.ku_z_patsumdat != null;
-			checkBox_linkLabelExKu_z_patsumdat.CheckedChanged += (o, e) =>
+			checkBox_linkLabelExKu_z_patsumdat.CheckedChanged += _patsumdatCheckedChanged = (o, e) =>
 			{
 				if (checkBox_linkLabelExKu_z_patsumdat.Checked)
 				{
@@ -105,7 +118,7 @@ namespace Dasta4
 					linkLabelExKu_z_patsumdat.Visible = false;
 				}
 			};
-			model.PropertyChanged += (o, e) =>
+			model.PropertyChanged += _modelPropertyChanged = (o, e) =>
 			{
 				if (e.PropertyName == "ku_z_patsumdat")
 				{
