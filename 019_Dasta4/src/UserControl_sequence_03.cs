@@ -106,6 +106,7 @@ namespace Dasta4 {
         public static System.Action<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip._ipType._kuType.__choiceType_0_d1.__sequenceType_0_d2> ku_aAdd { get; set; }
         public static System.Func<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip._ipType._kuType.__choiceType_0_d1.__sequenceType_0_d2, Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_aType, System.Threading.Tasks.Task<bool>> ku_aRemove { get; set; }
         Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip._ipType._kuType.__choiceType_0_d1.__sequenceType_0_d2 _model;
+        bool _handlersAttached;
 
         public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip._ipType._kuType.__choiceType_0_d1.__sequenceType_0_d2 Model { get => _model; set => _model = value; }
         /// <summary>
@@ -127,13 +128,16 @@ namespace Dasta4 {
         public void BindExact(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip._ipType._kuType.__choiceType_0_d1.__sequenceType_0_d2 model) {
 
             // Binding the same instance twice is a no-op, so handlers are not attached a second
-            // time. Binding a different model, though, adds every handler below again while the
-            // earlier ones stay attached, so one click then opens one dialog per bind.
+            // time. The control handlers read Model when they run, so they are attached on the
+            // first bind only.
             if (Model == model) return;
             Model = model;
+            var attachHandlers = !_handlersAttached;
+            _handlersAttached = true;
 
             // events binding
 
+            if (attachHandlers) {
             linkLabelEx.Click += (o2, e2) => { //LinkLabel
                 var form = new obvaRel.Controls.UserControlDataGridView() { Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right };
                 var edit = new Action(() => {
@@ -247,6 +251,7 @@ namespace Dasta4 {
                 var form = new obvaRel.Controls.FormDialog(userControl) { Text = "firemní blok" };
                 form.ShowDialog();
             };
+            }
 
 
             // The grids bind to the model's lists directly, so edits in the grid and in the
@@ -256,15 +261,13 @@ namespace Dasta4 {
             dataGridViewExKu_a.DataSource = Model.ku_a;
 
 
-            // The link label is bound only when a block exists. With no block it keeps whatever it
-            // had, or nothing.
-            if(Model.kuAny != null) {
-                this.linkLabelExKuAny.BindExact(Model.kuAny);
-            }
-            // The checkbox state is set here, before the CheckedChanged handler below is attached.
-            // Setting it therefore never creates or clears kuAny during binding.
+            // The link label is bound to this record's block, or to nothing, so a second record
+            // never takes the first one's block.
+            this.linkLabelExKuAny.BindExact(Model.kuAny);
+            // On the first bind the checkbox state is set here, before the CheckedChanged handler
+            // below is attached. Setting it therefore never creates or clears kuAny during binding.
             this.linkLabelExKuAny.Visible = this.checkBox_linkLabelExKuAny.Checked = Model.kuAny == null ? false : true;
-            this.checkBox_linkLabelExKuAny.CheckedChanged += (o, e) => {
+            if (attachHandlers) this.checkBox_linkLabelExKuAny.CheckedChanged += (o, e) => {
                 if (this.checkBox_linkLabelExKuAny.Checked) {
                     this.linkLabelExKuAny.Visible = true;
                     // When the box is re-ticked, the block the link label still holds is reused,
