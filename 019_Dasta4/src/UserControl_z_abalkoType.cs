@@ -72,6 +72,8 @@ namespace Dasta4
 
 		_z_abalkoType _model;
 		ValidationProfile _profile;
+		// Control handlers read Model, so they are attached on the first bind only.
+		bool _controlHandlersAttached;
 
 		public _z_abalkoType Model
 		{ get { return _model; } set { _model = value; } }
@@ -104,11 +106,13 @@ namespace Dasta4
 			if (Model == model) return;
 
 			Model = model;
+			bool attach = !_controlHandlersAttached;
+			_controlHandlersAttached = true;
 
 			#region VETA
 			// Each click builds a new grid dialog, so the Add, Edit and Delete handlers belong to
 			// that dialog's buttons and go away with it.
-			linkLabelEx.Click += (o2, e2) =>
+			if (attach) linkLabelEx.Click += (o2, e2) =>
 			{
 				UserControlDataGridView ucdgv = new UserControlDataGridView
 				{
@@ -180,8 +184,8 @@ namespace Dasta4
 			// The checkbox state comes from whether the model value exists. It is set before the
 			// handler is attached, so this first assignment does not write back to the model.
 			nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked = Model.dat_gen != null;
-			nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
-			checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
+			if (attach) nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+			if (attach) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
 			{
 				// When the field is unchecked, its error label is hidden together with the picker.
 				labelDat_genError.Visible =
@@ -206,8 +210,8 @@ namespace Dasta4
 				nullableTimePickerCas_gen.Value = (Time)Model.cas_gen;
 
 			nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked = Model.cas_gen != null;
-			nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
-			checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
+			if (attach) nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+			if (attach) checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
 			{
 				labelCas_genError.Visible =
 				nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
@@ -224,24 +228,24 @@ namespace Dasta4
 
 			SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
 			textBoxVer_nclp.Text = Model.ver_nclp;
-			textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
+			if (attach) textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
 			// KeyUp triggers the same update as TextChanged, so validation also runs on keys that
 			// do not change the text.
-			textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+			if (attach) textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
 
 			SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
 			textBoxVer_ds.Text = Model.ver_ds;
-			textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-			textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+			if (attach) textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
+			if (attach) textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
 
 			SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
 			textBoxUzivatel.Text = Model.uzivatel;
 			// The text box is enabled only while the model holds a value. A null value shows as an
 			// empty, disabled box.
 			textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked = (Model.uzivatel != null);
-			textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-			textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
-			checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
+			if (attach) textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
+			if (attach) textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+			if (attach) checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
 			{
 				labelUzivatelError.Visible =
 				textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
@@ -260,9 +264,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
 			textBoxCis_klic.Text = Model.cis_klic;
 			textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked = (Model.cis_klic != null);
-			textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-			textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
-			checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
+			if (attach) textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
+			if (attach) textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+			if (attach) checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
 			{
 				labelCis_klicError.Visible =
 				textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
@@ -279,9 +283,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
 			textBoxE_vsid.Text = Model.e_vsid;
 			textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked = (Model.e_vsid != null);
-			textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
-			textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
-			checkBox_textBoxE_vsid.CheckedChanged += (e, o) =>
+			if (attach) textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
+			if (attach) textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
+			if (attach) checkBox_textBoxE_vsid.CheckedChanged += (e, o) =>
 			{
 				labelE_vsidError.Visible =
 				textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked;
@@ -298,9 +302,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
 			textBoxE_vsname.Text = Model.e_vsname;
 			textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked = (Model.e_vsname != null);
-			textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
-			textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
-			checkBox_textBoxE_vsname.CheckedChanged += (e, o) =>
+			if (attach) textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
+			if (attach) textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
+			if (attach) checkBox_textBoxE_vsname.CheckedChanged += (e, o) =>
 			{
 				labelE_vsnameError.Visible =
 				textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked;
@@ -317,9 +321,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
 			textBoxE_vsverid.Text = Model.e_vsverid;
 			textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked = (Model.e_vsverid != null);
-			textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
-			textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
-			checkBox_textBoxE_vsverid.CheckedChanged += (e, o) =>
+			if (attach) textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
+			if (attach) textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
+			if (attach) checkBox_textBoxE_vsverid.CheckedChanged += (e, o) =>
 			{
 				labelE_vsveridError.Visible =
 				textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked;
