@@ -2,6 +2,7 @@ using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using Xs = obvaRel.Xsd.AtomicTypes;
 
 namespace obvaRel.Controls {
     /// <summary>
@@ -44,20 +45,38 @@ namespace obvaRel.Controls {
                 if (_value != null) ((dateFormatMultiType)_value).PropertyChanged -= OnValueChanged;
                 _value = value;
                 ((dateFormatMultiType)_value).PropertyChanged += OnValueChanged;
+                loading = true;
                 // Without a value the picker keeps whatever date it showed before.
                 if ( _value.HasValue) dateTimePicker1.Value = _value.Value.Value;
                 // Setting Text selects the matching precision entry, which reformats the picker
                 // through the SelectedIndexChanged handler.
                 comboBoxPrecision.Text = _value.format;
+                loading = false;
             }
         }
         private void OnValueChanged(object sender, PropertyChangedEventArgs e) {
+        }
+        bool loading;
+        /// <summary>
+        /// Writes the picked date into the model's slot for the chosen precision and clears the others.
+        /// </summary>
+        void Store() {
+            if (_value == null || loading) return;
+            var d = dateTimePicker1.Value;
+            var f = comboBoxPrecision.Text;
+            _value.format = f;
+            _value.xs_date = f == "D" ? new Xs.Date(d) : (Xs.Date?)null;
+            _value.dsComm_dateHourMin = f == "DT" ? d.ToString("yyyy-MM-dd'T'HH:mm", System.Globalization.CultureInfo.InvariantCulture) : null;
+            _value.xs_dateTime = f == "DTS" ? d : (System.DateTime?)null;
+            _value.xs_gYearMonth = f == "MR" ? new Xs.YearMonth(d) : (Xs.YearMonth?)null;
+            _value.xs_gYear = f == "R" ? new Xs.Year(d) : (Xs.Year?)null;
         }
         public DatXxPicker() {
             InitializeComponent();
             // These codes are the only precisions offered and must match the cases in the handler
             // below.
             comboBoxPrecision.DataSource = new string[] { "D", "DT", "DTS", "MR", "R" };            
+            dateTimePicker1.ValueChanged += (o, e) => Store();
             comboBoxPrecision.SelectedIndexChanged += (o, e) => {
                 switch (comboBoxPrecision.Text) {
                     case "D":
@@ -79,6 +98,7 @@ namespace obvaRel.Controls {
                     default:
                         break;
                 }
+                Store();
             }
             ;
         }
