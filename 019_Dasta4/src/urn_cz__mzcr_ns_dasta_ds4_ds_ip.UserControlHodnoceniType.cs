@@ -12,6 +12,8 @@ namespace Dasta4 {
     public override IValidatable Validatable { get { return Model; } }
     public override ValidationProfile Profile { get; set; }
 
+    private bool controlHandlersAttached;
+
     public UserControlHodnoceniType() {
       InitializeComponent();
     }
@@ -22,13 +24,13 @@ namespace Dasta4 {
 
     public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.hodnoceniType model) {
 
-      // Binding the same model again returns here, so the handlers below are attached only once
-      // per model. Binding a different model attaches a second set of handlers to the same
-      // controls.
+      // Binding the same model again returns here. The control handlers below read the current
+      // Model, so they are attached only once; only the model's change handler is attached per
+      // model.
       if (Model == model) { return; }
       Model = model;
 
-      linkLabelExAutor.Click += (o, e) =>
+      if (!controlHandlersAttached) linkLabelExAutor.Click += (o, e) =>
         {
           // With the section unchecked the author is null, and the link is hidden, so a click does
           // nothing.
@@ -39,7 +41,7 @@ namespace Dasta4 {
           f.ShowDialog();
         };
 
-      linkLabelExHodnoceniAny.Click += (o, e) =>
+      if (!controlHandlersAttached) linkLabelExHodnoceniAny.Click += (o, e) =>
         {
           if (Model.hodnoceniAny == null) { return; }
           var uc = new UserControlAnyType { Profile = this.Profile, Ctx = this.Ctx };
@@ -53,7 +55,7 @@ namespace Dasta4 {
         linkLabelExAutor.BindExact(Model.autor);
       }
       linkLabelExAutor.Visible = checkBox_linkLabelExAutor.Checked = !(Model.autor == null);
-      checkBox_linkLabelExAutor.CheckedChanged += (o, e) =>
+      if (!controlHandlersAttached) checkBox_linkLabelExAutor.CheckedChanged += (o, e) =>
         {
           if (checkBox_linkLabelExAutor.Checked) {
             linkLabelExAutor.Visible = true;
@@ -73,9 +75,9 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateHodn_vysl_lok, labelHodn_vysl_lokError);
       textBoxHodn_vysl_lok.Text = Model.hodn_vysl_lok;
       textBoxHodn_vysl_lok.Enabled = checkBox_textBoxHodn_vysl_lok.Checked = !(Model.hodn_vysl_lok == null);
-      textBoxHodn_vysl_lok.TextChanged += (o, e) => TextBoxHodn_vysl_lokChanged();
-      textBoxHodn_vysl_lok.KeyUp += (o, e) => TextBoxHodn_vysl_lokChanged();
-      checkBox_textBoxHodn_vysl_lok.CheckedChanged += (e, o) =>
+      if (!controlHandlersAttached) textBoxHodn_vysl_lok.TextChanged += (o, e) => TextBoxHodn_vysl_lokChanged();
+      if (!controlHandlersAttached) textBoxHodn_vysl_lok.KeyUp += (o, e) => TextBoxHodn_vysl_lokChanged();
+      if (!controlHandlersAttached) checkBox_textBoxHodn_vysl_lok.CheckedChanged += (e, o) =>
         {
           // The error label follows the checkbox, so an unchecked optional field shows no stale
           // validation message.
@@ -97,7 +99,7 @@ namespace Dasta4 {
         linkLabelExHodnoceniAny.BindExact(Model.hodnoceniAny);
       }
       linkLabelExHodnoceniAny.Visible = checkBox_linkLabelExHodnoceniAny.Checked = !(Model.hodnoceniAny == null);
-      checkBox_linkLabelExHodnoceniAny.CheckedChanged += (o, e) =>
+      if (!controlHandlersAttached) checkBox_linkLabelExHodnoceniAny.CheckedChanged += (o, e) =>
         {
           if (checkBox_linkLabelExHodnoceniAny.Checked) {
             linkLabelExHodnoceniAny.Visible = true;
@@ -115,8 +117,9 @@ namespace Dasta4 {
       // section: hodnocení výsledku
       SetValidationResult(Model.ValidateHodn_vysl, labelHodn_vyslError);
       comboBoxTypedHodn_vysl.Value = Model.hodn_vysl;
-      comboBoxTypedHodn_vysl.TextChanged += (o, e) => ComboBoxTypedHodn_vyslChanged();
-      comboBoxTypedHodn_vysl.SelectedValueChanged += (o, e) => ComboBoxTypedHodn_vyslChanged();
+      if (!controlHandlersAttached) comboBoxTypedHodn_vysl.TextChanged += (o, e) => ComboBoxTypedHodn_vyslChanged();
+      if (!controlHandlersAttached) comboBoxTypedHodn_vysl.SelectedValueChanged += (o, e) => ComboBoxTypedHodn_vyslChanged();
+      controlHandlersAttached = true;
 
       // Keeps the controls in step when the model is changed from outside this panel. Writes made
       // by the panel itself come back through here too, so each branch only sets state the
