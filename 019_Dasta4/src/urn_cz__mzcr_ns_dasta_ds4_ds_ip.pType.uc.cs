@@ -49,8 +49,8 @@ namespace Dasta4
             // Hook events:
             linkLabelExCispoj.Click += delegate(Object o, EventArgs e) {
                 // The dialog edits the child object in place, so no copy back into the model is
-                // needed after it closes. A null child opens nothing.
-                if (this.Model.cispoj == null) return;
+                // needed after it closes. A null child is first created empty.
+                if (this.Model.cispoj == null) { this.Model.cispoj = new cisloPojistenceType(); this.linkLabelExCispoj.BindExact(this.Model.cispoj as INotifyPropertyChanged); }
                 var uc = new UserControlCisloPojistenceType() {Profile = this.Profile, Ctx = this.Ctx}; uc.BindExact(this.Model.cispoj);
                 FormDialog dg = new FormDialog(uc); dg.Text = @"číslo pojištěnce (z průkazu pojištěnce vydaného českou zdravotní pojišťovnou)"; ((Form)dg).ShowDialog();};
             linkLabelExA.Click += delegate(Object o, EventArgs e) {
