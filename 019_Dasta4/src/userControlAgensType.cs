@@ -196,7 +196,8 @@ namespace Dasta4
             }
             else if (e.PropertyName == "agens_text")
             {
-                textBoxAgens_text.Text = Model.agens_text;
+                if (Model.agens_text != null || checkBox_textBoxAgens_text.Checked)
+                    textBoxAgens_text.Text = Model.agens_text;
                 SetValidationResult(Model.ValidateAgens_text, labelAgens_textError);
             }
         }
