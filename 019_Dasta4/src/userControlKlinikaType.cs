@@ -131,9 +131,9 @@ namespace Dasta4
 			// druh_lecby.
 			{
 				this.SetValidationResult(this.Model.ValidateDruh_lecby, labelDruh_lecbyError);
-				// The numeric box is written only when the field has a value. An absent field
-				// leaves the box's current content as it is.
-				if (Model.druh_lecby.HasValue) nullableBigIntegerTextBoxDruh_lecby.Value = Model.druh_lecby.Value;
+				// The numeric box always receives the nullable value, so an absent field clears
+				// the box's current content.
+				nullableBigIntegerTextBoxDruh_lecby.Value = Model.druh_lecby;
 				checkBox_nullableBigIntegerTextBoxDruh_lecby.Checked = this.nullableBigIntegerTextBoxDruh_lecby.Enabled = Model.druh_lecby != null;
 				nullableBigIntegerTextBoxDruh_lecby.TextChanged += (o, e) => this.NullableBigIntegerTextBoxDruh_lecbyChanged();
 				nullableBigIntegerTextBoxDruh_lecby.KeyUp += (o, e) => this.NullableBigIntegerTextBoxDruh_lecbyChanged();
@@ -195,7 +195,7 @@ namespace Dasta4
 			// nyha.
 			{
 				this.SetValidationResult(this.Model.ValidateNyha, labelNyhaError);
-				if (Model.nyha.HasValue) nullableBigIntegerTextBoxNyha.Value = Model.nyha.Value;
+				nullableBigIntegerTextBoxNyha.Value = Model.nyha;
 				checkBox_nullableBigIntegerTextBoxNyha.Checked = this.nullableBigIntegerTextBoxNyha.Enabled = Model.nyha != null;
 				nullableBigIntegerTextBoxNyha.TextChanged += (o, e) => this.NullableBigIntegerTextBoxNyhaChanged();
 				nullableBigIntegerTextBoxNyha.KeyUp += (o, e) => this.NullableBigIntegerTextBoxNyhaChanged();
@@ -255,7 +255,7 @@ namespace Dasta4
 			// tabak.
 			{
 				this.SetValidationResult(this.Model.ValidateTabak, labelTabakError);
-				if (Model.tabak.HasValue) nullableBigIntegerTextBoxTabak.Value = Model.tabak.Value;
+				nullableBigIntegerTextBoxTabak.Value = Model.tabak;
 				checkBox_nullableBigIntegerTextBoxTabak.Checked = this.nullableBigIntegerTextBoxTabak.Enabled = Model.tabak != null;
 				nullableBigIntegerTextBoxTabak.TextChanged += (o, e) => this.NullableBigIntegerTextBoxTabakChanged();
 				nullableBigIntegerTextBoxTabak.KeyUp += (o, e) => this.NullableBigIntegerTextBoxTabakChanged();
@@ -295,7 +295,7 @@ namespace Dasta4
 			// s_kreatinin.
 			{
 				this.SetValidationResult(this.Model.ValidateS_kreatinin, labelS_kreatininError);
-				if (Model.s_kreatinin.HasValue) nullableBigIntegerTextBoxS_kreatinin.Value = Model.s_kreatinin.Value;
+				nullableBigIntegerTextBoxS_kreatinin.Value = Model.s_kreatinin;
 				checkBox_nullableBigIntegerTextBoxS_kreatinin.Checked = this.nullableBigIntegerTextBoxS_kreatinin.Enabled = Model.s_kreatinin != null;
 				nullableBigIntegerTextBoxS_kreatinin.TextChanged += (o, e) => this.NullableBigIntegerTextBoxS_kreatininChanged();
 				nullableBigIntegerTextBoxS_kreatinin.KeyUp += (o, e) => this.NullableBigIntegerTextBoxS_kreatininChanged();
@@ -395,7 +395,7 @@ namespace Dasta4
 			// ccs.
 			{
 				this.SetValidationResult(this.Model.ValidateCcs, labelCcsError);
-				if (Model.ccs.HasValue) nullableBigIntegerTextBoxCcs.Value = Model.ccs.Value;
+				nullableBigIntegerTextBoxCcs.Value = Model.ccs;
 				checkBox_nullableBigIntegerTextBoxCcs.Checked = this.nullableBigIntegerTextBoxCcs.Enabled = Model.ccs != null;
 				nullableBigIntegerTextBoxCcs.TextChanged += (o, e) => this.NullableBigIntegerTextBoxCcsChanged();
 				nullableBigIntegerTextBoxCcs.KeyUp += (o, e) => this.NullableBigIntegerTextBoxCcsChanged();
@@ -435,7 +435,7 @@ namespace Dasta4
 			// rytmus.
 			{
 				this.SetValidationResult(this.Model.ValidateRytmus, labelRytmusError);
-				if (Model.rytmus.HasValue) nullableBigIntegerTextBoxRytmus.Value = Model.rytmus.Value;
+				nullableBigIntegerTextBoxRytmus.Value = Model.rytmus;
 				checkBox_nullableBigIntegerTextBoxRytmus.Checked = this.nullableBigIntegerTextBoxRytmus.Enabled = Model.rytmus != null;
 				nullableBigIntegerTextBoxRytmus.TextChanged += (o, e) => this.NullableBigIntegerTextBoxRytmusChanged();
 				nullableBigIntegerTextBoxRytmus.KeyUp += (o, e) => this.NullableBigIntegerTextBoxRytmusChanged();
@@ -475,7 +475,7 @@ namespace Dasta4
 			// pacemaker_d.
 			{
 				this.SetValidationResult(this.Model.ValidatePacemaker_d, labelPacemaker_dError);
-				if (Model.pacemaker_d.HasValue) nullableDatePickerPacemaker_d.Value = Model.pacemaker_d.Value;
+				nullableDatePickerPacemaker_d.Value = Model.pacemaker_d;
 				// Unlike the other rows, the date row shows and hides the picker through Visible
 				// instead of Enabled, so an absent date takes no room on screen.
 				checkBox_nullableDatePickerPacemaker_d.Checked = this.nullableDatePickerPacemaker_d.Visible = Model.pacemaker_d != null;
@@ -499,7 +499,7 @@ namespace Dasta4
 			// qrs_komplex.
 			{
 				this.SetValidationResult(this.Model.ValidateQrs_komplex, labelQrs_komplexError);
-				if (Model.qrs_komplex.HasValue) nullableBigIntegerTextBoxQrs_komplex.Value = Model.qrs_komplex.Value;
+				nullableBigIntegerTextBoxQrs_komplex.Value = Model.qrs_komplex;
 				checkBox_nullableBigIntegerTextBoxQrs_komplex.Checked = this.nullableBigIntegerTextBoxQrs_komplex.Enabled = Model.qrs_komplex != null;
 				nullableBigIntegerTextBoxQrs_komplex.TextChanged += (o, e) => this.NullableBigIntegerTextBoxQrs_komplexChanged();
 				nullableBigIntegerTextBoxQrs_komplex.KeyUp += (o, e) => this.NullableBigIntegerTextBoxQrs_komplexChanged();
