@@ -79,6 +79,7 @@ namespace Dasta4
 		public System.Windows.Forms.TextBox textBoxNahr_pol;
 		public System.Windows.Forms.Label labelNahr_polError;
 		Nclp.nclppolrVetaType njo;
+		bool refResolversHooked;
 
 		public Nclp.nclppolrVetaType Model {
 			get => njo;
@@ -107,6 +108,8 @@ namespace Dasta4
 			if (Model == model) return;
 			Model = model;
 
+			if (!refResolversHooked) {
+			refResolversHooked = true;
 			linkLabelKlicproc_RefResolver.Click += (o, e) => {
 				if(Model.klicproc_RefResolver == null) return;
 				 var ucErv = new UserControlNclpprocVetaType { Profile = Profile, Ctx = Ctx };
@@ -122,6 +125,7 @@ namespace Dasta4
 				 var form = new FormDialog(ucErv){ Text = "klicmat" };
 				 form.ShowDialog();
 			};
+			}
 			SetValidationResult(Model.ValidateKlic, labelKlicError);
     		textBoxKlic.Text = Model.klic;
 			textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
