@@ -65,9 +65,9 @@ namespace Dasta4
   
       linkLabelExCispoj.Click += (o, e) =>
         {
-          // With no number in the model the link does nothing; the dialog edits the existing
-          // cispoj object in place and never creates one.
-          if (Model.cispoj == null) return;
+          // With no number in the model a new cispoj object is created first; the dialog then
+          // edits the cispoj object in place.
+          if (Model.cispoj == null) Model.cispoj = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.cisloPojistenceType();
           var f = new UserControlCisloPojistenceType { Profile = Profile, Ctx = this.Ctx };
           f.BindExact(Model.cispoj);
           new FormDialog(f) { Text = "číslo pojištěnce (z průkazu pojištěnce vydaného tuzemskou zdravotní pojišťovnou)" }
