@@ -50,6 +50,7 @@ namespace Dasta4 {
     /// </summary>
     public override IValidatable Validatable { get { return Model; } }
     private ValidationProfile profile;
+    private PropertyChangedEventHandler modelChanged;
     public override ValidationProfile Profile { get { return profile; } set { profile = value; } }
     public UserControlVrs_hType() {
       InitializeComponent();
@@ -62,39 +63,40 @@ namespace Dasta4 {
       // Every event handler below is attached on each call, so binding the same model again must
       // return here or each handler would run twice.
       if (Model == model) return;
+      if (Model != null && modelChanged != null) Model.PropertyChanged -= modelChanged;
       Model = model;
       // The dialog edits the object held by the model in place. Nothing is copied back after
       // ShowDialog returns.
       linkLabelExVrshAny.Click += (o, e) => {
-        if (Model.vrshAny == null) return;
+        if (model != Model || Model.vrshAny == null) return;
         var c = new UserControlAnyType { Profile = Profile, Ctx = Ctx };
         c.BindExact(Model.vrshAny);
         var d = new FormDialog(c) { Text = "firemní blok" };
         d.ShowDialog();
       };
       linkLabelHodnota1_klic_RefResolver.Click += (o, e) => {
-        if (Model.hodnota1_klic_RefResolver == null) return;
+        if (model != Model || Model.hodnota1_klic_RefResolver == null) return;
         var c = new UserControlNclpmtvVetaType { Profile = Profile, Ctx = Ctx };
         c.BindExact(Model.hodnota1_klic_RefResolver);
         var d = new FormDialog(c) { Text = "hodnota výsledku I. kódem" };
         d.ShowDialog();
       };
       linkLabelPriznak2_kvant_RefResolver.Click += (o, e) => {
-        if (Model.priznak2_kvant_RefResolver == null) return;
+        if (model != Model || Model.priznak2_kvant_RefResolver == null) return;
         var c = new UserControlLvphknVetaType { Profile = Profile, Ctx = Ctx };
         c.BindExact(Model.priznak2_kvant_RefResolver);
         var d = new FormDialog(c) { Text = "příznak kvantity výsledku II. (ve vazbě na hodnotu II.)" };
         d.ShowDialog();
       };
       linkLabelExHodnota2_cislo.Click += (o, e) => {
-        if (Model.hodnota2_cislo == null) return;
+        if (model != Model || Model.hodnota2_cislo == null) return;
         var c = new UserControlNumber6_6semilog { Profile = Profile, Ctx = Ctx };
         c.BindExact(Model.hodnota2_cislo);
         var d = new FormDialog(c) { Text = "hodnota výsledku II. číslem" };
         d.ShowDialog();
       };
       linkLabelHodnota2_klic_RefResolver.Click += (o, e) => {
-        if (Model.hodnota2_klic_RefResolver == null) return;
+        if (model != Model || Model.hodnota2_klic_RefResolver == null) return;
         var c = new UserControlNclpmtvVetaType { Profile = Profile, Ctx = Ctx };
         c.BindExact(Model.hodnota2_klic_RefResolver);
         var d = new FormDialog(c) { Text = "hodnota výsledku II. kódem" };
@@ -106,6 +108,7 @@ namespace Dasta4 {
       }
       linkLabelExVrshAny.Visible = checkBox_linkLabelExVrshAny.Checked = Model.vrshAny != null;
       checkBox_linkLabelExVrshAny.CheckedChanged += (o, e) => {
+        if (model != Model) return;
         if (checkBox_linkLabelExVrshAny.Checked) {
           linkLabelExVrshAny.Visible = true;
           // When the box is checked again, the block shown before unchecking is reused, so
@@ -129,17 +132,18 @@ namespace Dasta4 {
       comboBoxTypedHodnota1_klic.SetValue(Model.hodnota1_klic);
       // Both events route to one handler, because text and selection can change separately in a
       // typed combo box.
-      comboBoxTypedHodnota1_klic.TextChanged += (o, e) => { ComboBoxTypedHodnota1_klicChanged(); };
-      comboBoxTypedHodnota1_klic.SelectedValueChanged += (o, e) => { ComboBoxTypedHodnota1_klicChanged(); };
+      comboBoxTypedHodnota1_klic.TextChanged += (o, e) => { if (model == Model) ComboBoxTypedHodnota1_klicChanged(); };
+      comboBoxTypedHodnota1_klic.SelectedValueChanged += (o, e) => { if (model == Model) ComboBoxTypedHodnota1_klicChanged(); };
       SetValidationResult(Model.ValidateHodnota1_text, labelHodnota1_textError);
       textBoxHodnota1_text.Text = Model.hodnota1_text;
       // This runs before the CheckedChanged handler is attached, so setting the initial state does
       // not write back to the model.
       checkBox_textBoxHodnota1_text.Checked = textBoxHodnota1_text.Enabled = Model.hodnota1_text != null;
-      textBoxHodnota1_text.TextChanged += (o, e) => { TextBoxHodnota1_textChanged(); };
+      textBoxHodnota1_text.TextChanged += (o, e) => { if (model == Model) TextBoxHodnota1_textChanged(); };
       // KeyUp re-reads the box as well, so the model follows keys that may not raise TextChanged.
-      textBoxHodnota1_text.KeyUp += (o, e) => { TextBoxHodnota1_textChanged(); };
+      textBoxHodnota1_text.KeyUp += (o, e) => { if (model == Model) TextBoxHodnota1_textChanged(); };
       checkBox_textBoxHodnota1_text.CheckedChanged += (o, e) => {
+        if (model != Model) return;
         labelHodnota1_textError.Visible = textBoxHodnota1_text.Enabled = checkBox_textBoxHodnota1_text.Checked;
         if (checkBox_textBoxHodnota1_text.Checked) {
           // Checking the box again copies the text still in the box back into the model, so text
@@ -154,9 +158,10 @@ namespace Dasta4 {
       comboBoxTypedPriznak2_kvant.DataSource = Model.priznak2_kvant_ValueSet.Select(o => new TextValue { Value = o.klic, Text = o.n55 }).ToArray();
       comboBoxTypedPriznak2_kvant.SetValue(Model.priznak2_kvant);
       checkBox_comboBoxTypedPriznak2_kvant.Checked = comboBoxTypedPriznak2_kvant.Visible = Model.priznak2_kvant != null;
-      comboBoxTypedPriznak2_kvant.TextChanged += (o, e) => { ComboBoxTypedPriznak2_kvantChanged(); };
-      comboBoxTypedPriznak2_kvant.SelectedValueChanged += (o, e) => { ComboBoxTypedPriznak2_kvantChanged(); };
+      comboBoxTypedPriznak2_kvant.TextChanged += (o, e) => { if (model == Model) ComboBoxTypedPriznak2_kvantChanged(); };
+      comboBoxTypedPriznak2_kvant.SelectedValueChanged += (o, e) => { if (model == Model) ComboBoxTypedPriznak2_kvantChanged(); };
       checkBox_comboBoxTypedPriznak2_kvant.CheckedChanged += (o, e) => {
+        if (model != Model) return;
         labelPriznak2_kvantError.Visible = comboBoxTypedPriznak2_kvant.Visible = checkBox_comboBoxTypedPriznak2_kvant.Checked;
         if (checkBox_comboBoxTypedPriznak2_kvant.Checked) {
           // Re-checking puts the combo's current value back, which may be null if nothing was ever
@@ -171,6 +176,7 @@ namespace Dasta4 {
       }
       linkLabelExHodnota2_cislo.Visible = checkBox_linkLabelExHodnota2_cislo.Checked = Model.hodnota2_cislo != null;
       checkBox_linkLabelExHodnota2_cislo.CheckedChanged += (o, e) => {
+        if (model != Model) return;
         if (checkBox_linkLabelExHodnota2_cislo.Checked) {
           linkLabelExHodnota2_cislo.Visible = true;
           // The same reuse rule as the vendor block applies: the earlier number object is kept
@@ -186,9 +192,10 @@ namespace Dasta4 {
       comboBoxTypedHodnota2_klic.DataSource = Model.hodnota2_klic_ValueSet.Select(o => new TextValue { Value = o.klic16, Text = o.n55 }).ToArray();
       comboBoxTypedHodnota2_klic.SetValue(Model.hodnota2_klic);
       checkBox_comboBoxTypedHodnota2_klic.Checked = comboBoxTypedHodnota2_klic.Visible = Model.hodnota2_klic != null;
-      comboBoxTypedHodnota2_klic.TextChanged += (o, e) => { ComboBoxTypedHodnota2_klicChanged(); };
-      comboBoxTypedHodnota2_klic.SelectedValueChanged += (o, e) => { ComboBoxTypedHodnota2_klicChanged(); };
+      comboBoxTypedHodnota2_klic.TextChanged += (o, e) => { if (model == Model) ComboBoxTypedHodnota2_klicChanged(); };
+      comboBoxTypedHodnota2_klic.SelectedValueChanged += (o, e) => { if (model == Model) ComboBoxTypedHodnota2_klicChanged(); };
       checkBox_comboBoxTypedHodnota2_klic.CheckedChanged += (o, e) => {
+        if (model != Model) return;
         labelHodnota2_klicError.Visible = comboBoxTypedHodnota2_klic.Visible = checkBox_comboBoxTypedHodnota2_klic.Checked;
         if (checkBox_comboBoxTypedHodnota2_klic.Checked) {
           Model.hodnota2_klic = comboBoxTypedHodnota2_klic.Value;
@@ -199,9 +206,10 @@ namespace Dasta4 {
       SetValidationResult(Model.ValidateHodnota2_text, labelHodnota2_textError);
       textBoxHodnota2_text.Text = Model.hodnota2_text;
       checkBox_textBoxHodnota2_text.Checked = textBoxHodnota2_text.Enabled = Model.hodnota2_text != null;
-      textBoxHodnota2_text.TextChanged += (o, e) => { TextBoxHodnota2_textChanged(); };
-      textBoxHodnota2_text.KeyUp += (o, e) => { TextBoxHodnota2_textChanged(); };
+      textBoxHodnota2_text.TextChanged += (o, e) => { if (model == Model) TextBoxHodnota2_textChanged(); };
+      textBoxHodnota2_text.KeyUp += (o, e) => { if (model == Model) TextBoxHodnota2_textChanged(); };
       checkBox_textBoxHodnota2_text.CheckedChanged += (o, e) => {
+        if (model != Model) return;
         labelHodnota2_textError.Visible = textBoxHodnota2_text.Enabled = checkBox_textBoxHodnota2_text.Checked;
         if (checkBox_textBoxHodnota2_text.Checked) {
           Model.hodnota2_text = textBoxHodnota2_text.Text;
@@ -212,7 +220,7 @@ namespace Dasta4 {
       // This keeps the controls in step when the model changes elsewhere, such as from the
       // "Vybrat" selector links, which set the model and not the control. The number and vendor
       // block branches set no validation label.
-      model.PropertyChanged += (o, e) => {
+      model.PropertyChanged += modelChanged = (o, e) => {
         if (e.PropertyName == nameof(Model.vrshAny)) {
           checkBox_linkLabelExVrshAny.Checked = Model.vrshAny != null;
           if (Model.vrshAny != null) linkLabelExVrshAny.BindExact(Model.vrshAny);
