@@ -126,6 +126,8 @@ namespace Dasta4
 
 		public override IValidatable Validatable { get { return Model; } }
 
+		EventHandler linkLabelExClick;
+
 		ValidationProfile profile; 
 		public override ValidationProfile Profile { get { return profile; } set { profile = value; } }
 
@@ -149,7 +151,8 @@ namespace Dasta4
 			Model = model;
 
 			// VETA
-			linkLabelEx.Click += (o2, e2) =>
+			linkLabelEx.Click -= linkLabelExClick;
+			linkLabelExClick = (o2, e2) =>
 			{
 				UserControlDataGridView userControlDataGridView = new UserControlDataGridView()
 				{
@@ -221,6 +224,7 @@ namespace Dasta4
 				fd.ShowDialog();
 				dataGridViewExVETA.DoubleClick -= doubleClick;
 			};
+			linkLabelEx.Click += linkLabelExClick;
 			
 			dataGridViewExVETA.DataSource = Model.VETA;
 			
