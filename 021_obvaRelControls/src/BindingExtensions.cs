@@ -333,7 +333,8 @@ namespace obvaRel.Controls
                 // ReplaceWith throws when the control has no parent, so the placeholder must
                 // already be in a container.
                 control = control.ReplaceWith(tb);
-                BindChildView(piView, child, tb);
+                if (child != null)
+                    BindChildView(piView, child, tb);
 
                 var link = new LinkLabel();
                 AddLabel(control, pi, link);
