@@ -429,7 +429,11 @@ namespace obvaRel.Controls
             // the result.
             if (FormatCell != null && e.RowIndex > -1 && e.ColumnIndex > -1)
             {
-                var item = GetItem<object>(e.RowIndex);
+                var drv = Rows[e.RowIndex].DataBoundItem as DataRowView;
+                object item = (drv != null && _itemColumnName != null && drv.Row.Table.Columns.Contains(_itemColumnName))
+                    ? drv.Row[_itemColumnName] : GetItem<object>(e.RowIndex);
+                if (item is DBNull)
+                    item = null;
                 var prop = Columns[e.ColumnIndex].DataPropertyName;
                 FormatCell(item, prop, e);
             }
@@ -443,6 +447,8 @@ namespace obvaRel.Controls
         /// Metoda na formátování buňky
         /// </summary>
         public FormatCellDlg FormatCell;
+
+        private string _itemColumnName;
 
         protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
         {
@@ -655,11 +661,12 @@ namespace obvaRel.Controls
                     row[s] = o2;
                 }
                 // Keeps the object itself in the hidden last column so GetBoundItem can return it.
-                row[o.GetType().Name] = o;
+                row[typeof(T).Name] = o;
                 dt.Rows.Add(row);
             }
             AutoGenerateColumns = true;
 
+            _itemColumnName = typeof(T).Name;
             DataSource = dt;
 
             // Labels apply by position: first the cols order, then the key if it was not among
