@@ -267,6 +267,7 @@ namespace obvaRel.Controls
                                 for (int j = i + 1; j < adjustments.Count; ++j)
                                 {
                                     if (adjustments[j].HeightDelta != 0) adjustments[j].HeightDelta = origin;
+                                    if (adjustments[j].TopDelta != 0) adjustments[j].TopDelta = origin;
                                 }
                             }
                             else
@@ -405,7 +406,7 @@ namespace obvaRel.Controls
                         // A hidden box gives back its height and margins, adjusted by any extra
                         // gap beyond them. For example, height 100, margin 6 and gap 106 give
                         // -106.
-                        int heightDeltaStep = 0 - (child.Height + child.Margin.Vertical) + (gap - (child.Height + child.Margin.Vertical)); 
+                        int heightDeltaStep = 0 - (child.Height + child.Margin.Vertical) - (gap - (child.Height + child.Margin.Vertical)); 
 
                         heightDelta += heightDeltaStep;
 
