@@ -17,17 +17,24 @@ namespace obvaRel.Controls
             _dataSource = list;                                                         
             list.ListChanged += new ListChangedEventHandler((o, e) =>
             {
-                // A reset clears the editors but renders none back.
+                // A reset clears the editors and renders the current items back.
                 if (e.ListChangedType == ListChangedType.Reset)
+                {
                     ClearItems();
+                    RenderItems(ctx);
+                }
 
                 if (e.ListChangedType == ListChangedType.ItemAdded)
                     RenderItem(_dataSource[e.NewIndex], ctx);
 
-                // A deleted item is no longer in the list at OldIndex, so this lookup reads
-                // whatever item now sits there.
+                // A deleted item is no longer in the list, so editors whose item is gone
+                // are removed.
                 if (e.ListChangedType == ListChangedType.ItemDeleted)
-                    RemoveItem(_dataSource[e.OldIndex]);
+                {
+                    foreach (var item in new List<object>(ControlByItem.Keys))
+                        if (!_dataSource.Contains(item))
+                            RemoveItem(item);
+                }
             });
             RenderItems(ctx);
         }
@@ -59,6 +66,7 @@ namespace obvaRel.Controls
         private void RemoveItem(object item)
         {
             Controls.Remove(ControlByItem[item]);
+            ControlByItem.Remove(item);
         }
     }
 }
