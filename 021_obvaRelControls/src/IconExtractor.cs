@@ -63,11 +63,13 @@ namespace obvaRel.Controls
                 if (smallIcons.ContainsKey(extension)) return smallIcons[extension];
 
                 // The icon is looked up for an empty temporary file with that extension.
-                // GetTempFileName already creates a file, and that file is left behind.
-                string temp = Path.Combine(Path.GetTempPath(), Path.GetTempFileName() + extension);
+                // GetTempFileName already creates a file, and that file is deleted as well.
+                string tempBase = Path.GetTempFileName();
+                string temp = Path.Combine(Path.GetTempPath(), tempBase + extension);
                 File.Create(temp).Close();
                 ic = Extract(temp, 0x1);
                 File.Delete(temp);
+                File.Delete(tempBase);
             }
 
             if (suffix == "green")
