@@ -148,7 +148,12 @@ namespace obvaRel.Controls
                             // that raised the list event.
                             var model1 = (INotifyPropertyChanged)list[e.NewIndex];
                             Util.Property property = Util.Property.FromArrayItem(model1, parent, ArrayItemToString, e.NewIndex, p.Ctx);
-                            CreateNodeForProperty(property, treeNode.Nodes, parent, true);
+                            var added = CreateNodeForProperty(property, treeNode.Nodes, parent, true);
+                            if (added != null && added.Index != e.NewIndex && e.NewIndex < treeNode.Nodes.Count)
+                            {
+                                added.Remove();
+                                treeNode.Nodes.Insert(e.NewIndex, added);
+                            }
                         }
                         else if (e.ListChangedType == ListChangedType.ItemDeleted)
                         {
@@ -250,7 +255,10 @@ namespace obvaRel.Controls
                             // If no option was set when the node was created, the node was never
                             // added, so it is added here once an option gets a value.
                             if (treeNode.Parent == null)
+                            {
+                                treeNode.Tag = p;
                                 nodes.Add(treeNode);
+                            }
 
                             treeNode.Nodes.Clear();
 
@@ -288,7 +296,11 @@ namespace obvaRel.Controls
                         // An unchanged value, including a list with the same items, leaves the
                         // subtree and its expansion state untouched.
                         if (AreEqual(prevValue, p.Value))
+                        {
+                            if (p.TypeInfo.IsArray && !ReferenceEquals(prevValue, p.Value))
+                                BindList(p, p.Value, treeNode, parent);
                             return;
+                        }
 
                         if (HideEmptyValues && p.Value == null)
                         {
@@ -495,7 +507,7 @@ namespace obvaRel.Controls
             NavigatingInHistory = true;
 
             CurrentPositionInHistory--;
-            this.TreeView.SelectedNode = NavigationHistory[CurrentPositionInHistory];
+            SelectFromHistory();
         }
 
         /// <summary>
@@ -507,7 +519,26 @@ namespace obvaRel.Controls
             NavigatingInHistory = true;
 
             CurrentPositionInHistory++;
-            this.TreeView.SelectedNode = NavigationHistory[CurrentPositionInHistory];
+            SelectFromHistory();
+        }
+
+        private void SelectFromHistory()
+        {
+            var target = NavigationHistory[CurrentPositionInHistory];
+            if (target.TreeView == this.TreeView)
+            {
+                this.TreeView.SelectedNode = target;
+            }
+            else
+            {
+                // The node was removed when its subtree was rebuilt; a node now showing the same
+                // value is selected instead.
+                var prop = target.Tag as Util.Property;
+                if (prop != null && prop.Value != null && Select(this.TreeView.Nodes, prop.Value))
+                    NavigationHistory[CurrentPositionInHistory] = this.TreeView.SelectedNode;
+            }
+
+            NavigatingInHistory = false;
         }
 
         protected override void Dispose(bool disposing)
