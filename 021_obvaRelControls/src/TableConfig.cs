@@ -22,8 +22,8 @@ namespace obvaRel.Controls
         public Func<string> GetWhere;
 
         /// <summary>
-        /// Builds "select Cols from TableName where Where"; Where is appended as is, so an empty
-        /// Where produces an incomplete clause.
+        /// Builds "select Cols from TableName where Where"; Where is appended as is, and the
+        /// where clause is omitted when Where is empty.
         /// </summary>
         public string Query
         {
@@ -31,7 +31,7 @@ namespace obvaRel.Controls
             {
                 if (String.IsNullOrEmpty(TableName))
                     throw new Exception("TableName is null");
-                return "select " + Cols + " from " + TableName + " where " + Where;
+                return "select " + Cols + " from " + TableName + (String.IsNullOrEmpty(Where) ? "" : " where " + Where);
             }
         }
         public TableConfig()
