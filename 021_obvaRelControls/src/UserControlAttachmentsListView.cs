@@ -408,7 +408,7 @@ namespace obvaRel.Controls {
             bool flag = selectedIndices.Count > 0;
             if (flag) {
                 // When every item is selected, both collections are cleared in one step.
-                bool flag2 = selectedIndices.Count == this.listViewAttachments.Items.Count;
+                bool flag2 = selectedIndices.Count == this.listViewAttachments.Items.Count && this.listViewAttachments.Items.Count == this._prilohy.Count;
                 if (flag2) {
                     this.listViewAttachments.Items.Clear();
                     this._prilohy.Clear();
@@ -454,11 +454,16 @@ namespace obvaRel.Controls {
                     if (flag) {
                         bool addItemOnDragDrop = this.AddItemOnDragDrop;
                         if (addItemOnDragDrop) {
-                            // With AddItemOnDragDrop false, the tile is still shown but the item
-                            // is not added to the bound list.
+                            // With AddItemOnDragDrop false, the item is not added to the bound
+                            // list.
                             this._prilohy.Add(t);
                         }
-                        list.Add(this.RenderItem(t));
+                        // A tile is shown only when the item directly follows the shown tiles
+                        // in the bound list, so tile and list indices stay the same.
+                        int index = this.listViewAttachments.Items.Count + list.Count;
+                        if (index == this._prilohy.Count - 1 && EqualityComparer<T>.Default.Equals(this._prilohy[index], t)) {
+                            list.Add(this.RenderItem(t));
+                        }
                     }
                 }
                 this.listViewAttachments.Items.AddRange(list.ToArray());
