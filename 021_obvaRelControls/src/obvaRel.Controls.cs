@@ -413,7 +413,7 @@ namespace obvaRel.Controls
 				string text = hasGetWhere ? fldr.GetWhere() : fldr.Where;
 				// Turns SQL Server-style text into DataView syntax. For example, "Name = N'x' AND
 				// Id != 3" becomes "Name = 'x' AND Id <> 3".
-				string text2 = text.Replace("N'", "'");
+				string text2 = System.Text.RegularExpressions.Regex.Replace(text, @"(?<!\w)N?'(?:[^']|'')*'", m => m.Value.StartsWith("N") ? m.Value.Substring(1) : m.Value);
 				string rowFilter = text2.Replace("!=", "<>");
 				dv.RowFilter = rowFilter;
 			}
