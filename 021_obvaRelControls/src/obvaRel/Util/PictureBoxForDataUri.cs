@@ -69,7 +69,7 @@ namespace obvaRel.Util
                 {
                     // Only the right button pastes. A clipboard without an image is reported to
                     // the user through MessageBoxEx.
-                    if (e.Button==MouseButtons.Right)
+                    if (e.Button==MouseButtons.Right && !ReadOnly)
                     {
                         if (Clipboard.ContainsImage())
                         {
