@@ -42,7 +42,7 @@ namespace obvaRel.Crypto
             var asn1 = Asn1Object.FromByteArray(derEncoded);
             // Dispatches to the static GetInstance of T by reflection, since a generic constraint
             // cannot require a static method.
-            return (T)typeof(T).GetMethod("GetInstance").Invoke(null, new object[] { asn1 });
+            return (T)typeof(T).GetMethod("GetInstance", new[] { asn1.GetType() }).Invoke(null, new object[] { asn1 });
         }
 
         /// <summary>
