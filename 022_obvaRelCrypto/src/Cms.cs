@@ -444,13 +444,24 @@ namespace obvaRel.Crypto
 
         public static byte[] AddTimestampToCms(TsaClient tsa, byte[] cmsBytes)
         {
-            byte[] signatureField = GetSignatureField(cmsBytes);
-
-            byte[] toSignHash = GetSha256(signatureField);
-
-            ContentInfo cia = tsa.GetTimestamp(toSignHash, Org.BouncyCastle.Asn1.Nist.NistObjectIdentifiers.IdSha256);
+            CmsSignedData cms = new CmsSignedData(cmsBytes);
             var id = Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.IdAASignatureTimeStampToken;
-            return AddUnsignedAttribute(cmsBytes, id, (Asn1Encodable)cia);
+            List<SignerInformation> newSigners = new List<SignerInformation>();
+
+            foreach (SignerInformation signer in cms.GetSignerInfos().GetSigners())
+            {
+                byte[] signatureField = signer.GetSignature();
+
+                byte[] toSignHash = GetSha256(signatureField);
+
+                ContentInfo cia = tsa.GetTimestamp(toSignHash, Org.BouncyCastle.Asn1.Nist.NistObjectIdentifiers.IdSha256);
+
+                Hashtable map = signer.UnsignedAttributes != null ? new Hashtable(signer.UnsignedAttributes.ToDictionary()) : new Hashtable();
+                map.Add(id, new Org.BouncyCastle.Asn1.Cms.Attribute(id, new DerSet((Asn1Encodable)cia)));
+                newSigners.Add(SignerInformation.ReplaceUnsignedAttributes(signer, new AttributeTable(map)));
+            }
+
+            return CmsSignedData.ReplaceSigners(cms, new SignerInformationStore(newSigners)).GetEncoded();
         }
         
         public static string GetOcspUrl(Org.BouncyCastle.X509.X509Certificate cert)
@@ -819,7 +830,13 @@ namespace obvaRel.Crypto
             foreach (RecipientInformation rcp in c.GetRecipientInfos().GetRecipients())
             {
                 AsymmetricKeyParameter privateKey = DotNetUtilities.GetKeyPair(recipient.PrivateKey).Private;
-                return rcp.GetContent(privateKey);
+                try
+                {
+                    return rcp.GetContent(privateKey);
+                }
+                catch
+                {
+                }
             }
             throw new Exception("Decryption key not found.");
         }
