@@ -98,7 +98,7 @@ namespace obvaRel.Crypto
 
                 // Multipart bodies are never folded, because inserted CRLFs would break boundary
                 // lines and alter the bytes of signed parts.
-                if (fold && !contentType.Contains("multipart/"))
+                if (fold && contentTransferEncoding != "quoted-printable" && !contentType.Contains("multipart/"))
                     content = Fold(content);
 
                 Write(ms, content);
