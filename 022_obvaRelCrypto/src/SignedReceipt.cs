@@ -240,6 +240,16 @@ namespace obvaRel.Crypto
             // being turned into a dotted string.
             ret.ContentType = Asn1Object.FromByteArray(contentType).ToString();
             ret.OriginatorSignatureValue = GetSignedValue(signerInfo);
+            // The digest covers the DER of the whole signed-attribute set, hashed with the
+            // signer's own digest algorithm.
+            Asn1EncodableVector attrs = new Asn1EncodableVector();
+            foreach (CryptographicAttributeObject a in signerInfo.SignedAttributes)
+            {
+                Asn1EncodableVector values = new Asn1EncodableVector();
+                foreach (AsnEncodedData v in a.Values) values.Add(Asn1Object.FromByteArray(v.RawData));
+                attrs.Add(new DerSequence(new DerObjectIdentifier(a.Oid.Value), new DerSet(values)));
+            }
+            ret.MsgSigDigest = DigestUtilities.CalculateDigest(DigestUtilities.GetAlgorithmName(new DerObjectIdentifier(signerInfo.DigestAlgorithm.Value)), new DerSet(attrs).GetEncoded());
             return ret;
         }
         private static SignedReceiptRequest ParseDer(byte[] data)
