@@ -405,38 +405,61 @@ namespace Owl2.http___www_w3_org_2002_07_owl_
                 // Declaration, ClassAxiom, ObjectPropertyAxiom, DataPropertyAxiom,
                 // DatatypeDefinition, HasKey, Assertion, AnnotationAxiom.
                 if (ret.Declaration != null)
+                {
+                    xr.ObjectParsingEnd(ret);
                     return ret;
+                }
                 if (ClassAxiom_group.CanDeserialize(xr, "ClassAxiom", "http://www.w3.org/2002/07/owl#"))
                     ret.owl_ClassAxiom = ClassAxiom_group.Deserialize(xr) as ClassAxiom_group;
                 if (ret.owl_ClassAxiom != null)
+                {
+                    xr.ObjectParsingEnd(ret);
                     return ret;
+                }
                 if (ObjectPropertyAxiom_group.CanDeserialize(xr, "ObjectPropertyAxiom", "http://www.w3.org/2002/07/owl#"))
                     ret.owl_ObjectPropertyAxiom = ObjectPropertyAxiom_group.Deserialize(xr) as ObjectPropertyAxiom_group;
                 if (ret.owl_ObjectPropertyAxiom != null)
+                {
+                    xr.ObjectParsingEnd(ret);
                     return ret;
+                }
                 if (DataPropertyAxiom_group.CanDeserialize(xr, "DataPropertyAxiom", "http://www.w3.org/2002/07/owl#"))
                     ret.owl_DataPropertyAxiom = DataPropertyAxiom_group.Deserialize(xr) as DataPropertyAxiom_group;
                 if (ret.owl_DataPropertyAxiom != null)
+                {
+                    xr.ObjectParsingEnd(ret);
                     return ret;
+                }
                 if (Owl2.http___www_w3_org_2002_07_owl_.DatatypeDefinition.CanDeserialize(xr, "DatatypeDefinition", "http://www.w3.org/2002/07/owl#"))
                     ret.DatatypeDefinition = Owl2.http___www_w3_org_2002_07_owl_.DatatypeDefinition.Deserialize(xr) as Owl2.http___www_w3_org_2002_07_owl_.DatatypeDefinition;
                 if (ret.DatatypeDefinition != null)
+                {
+                    xr.ObjectParsingEnd(ret);
                     return ret;
+                }
                 if (Owl2.http___www_w3_org_2002_07_owl_.HasKey.CanDeserialize(xr, "HasKey", "http://www.w3.org/2002/07/owl#"))
                     ret.HasKey = Owl2.http___www_w3_org_2002_07_owl_.HasKey.Deserialize(xr) as Owl2.http___www_w3_org_2002_07_owl_.HasKey;
                 if (ret.HasKey != null)
+                {
+                    xr.ObjectParsingEnd(ret);
                     return ret;
+                }
                 if (Assertion_group.CanDeserialize(xr, "Assertion", "http://www.w3.org/2002/07/owl#"))
                     ret.owl_Assertion = Assertion_group.Deserialize(xr) as Assertion_group;
                 if (ret.owl_Assertion != null)
+                {
+                    xr.ObjectParsingEnd(ret);
                     return ret;
+                }
                 if (AnnotationAxiom_group.CanDeserialize(xr, "AnnotationAxiom", "http://www.w3.org/2002/07/owl#"))
                     ret.owl_AnnotationAxiom = AnnotationAxiom_group.Deserialize(xr) as AnnotationAxiom_group;
                 if (ret.owl_AnnotationAxiom != null)
+                {
+                    xr.ObjectParsingEnd(ret);
                     return ret;
-                // ObjectParsingEnd is reached only when no alternative matched; each successful
-                // branch above returns early and skips it, so start/end calls are unbalanced for
-                // every non-empty choice.
+                }
+                // Reached only when no alternative matched; each successful branch above calls
+                // ObjectParsingEnd before returning.
                 xr.ObjectParsingEnd(ret);
                 return ret;
             }
