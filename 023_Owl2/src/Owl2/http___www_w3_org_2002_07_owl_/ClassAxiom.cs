@@ -306,13 +306,13 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
         // properties is set after reading, matching the schema's single choice. The alternatives
         // are tried in declaration order: SubClassOf, EquivalentClasses, DisjointClasses,
         // DisjointUnion.
-        if (o.SubClassOf != null) return o;
+        if (o.SubClassOf != null) { xr.ObjectParsingEnd(o); return o; }
         if (EquivalentClasses.CanDeserialize(xr, "EquivalentClasses", "http://www.w3.org/2002/07/owl#")) o.EquivalentClasses = EquivalentClasses.Deserialize(xr);
-        if (o.EquivalentClasses != null) return o;
+        if (o.EquivalentClasses != null) { xr.ObjectParsingEnd(o); return o; }
         if (DisjointClasses.CanDeserialize(xr, "DisjointClasses", "http://www.w3.org/2002/07/owl#")) o.DisjointClasses = DisjointClasses.Deserialize(xr);
-        if (o.DisjointClasses != null) return o;
+        if (o.DisjointClasses != null) { xr.ObjectParsingEnd(o); return o; }
         if (DisjointUnion.CanDeserialize(xr, "DisjointUnion", "http://www.w3.org/2002/07/owl#")) o.DisjointUnion = DisjointUnion.Deserialize(xr);
-        if (o.DisjointUnion != null) return o;
+        if (o.DisjointUnion != null) { xr.ObjectParsingEnd(o); return o; }
         // This point is reached only when no alternative matched; the returned object then has all
         // four properties null and fails validation with "NonEmptyChoiceRequired".
         xr.ObjectParsingEnd(o);
