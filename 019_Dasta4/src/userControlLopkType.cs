@@ -283,7 +283,7 @@ namespace Dasta4
             comboBoxTypedUrg.Visible = checkBox_comboBoxTypedUrg.Checked = Model.urg != null;
             SetValidationResult(Model.ValidateSystspec_kod, labelSystspec_kodError);
             comboBoxTypedSystspec_kod.DataSource =
-                Model.systspec_kod_ValueSet.Select(o => new TextValue {Value = o.klic, Text = o.n55}).ToArray();
+                Model.systspec_kod_ValueSet.Select(o => new TextValue {Value = o.klic16, Text = o.n55}).ToArray();
             ControlUtil.SetValue(comboBoxTypedSystspec_kod, Model.systspec_kod);
             checkBox_comboBoxTypedSystspec_kod.Checked = comboBoxTypedSystspec_kod.Visible = Model.systspec_kod != null;
             comboBoxTypedSystspec_kod.TextChanged += (o, e) => ComboBoxTypedSystspec_kodChanged();
