@@ -60,6 +60,7 @@ namespace Dasta4
         public static Func<_lotplipType, lotplipVetaType, Task<bool>> VETARemove { get; set; }
 
         public _lotplipType Model { get; set; }
+        private EventHandler linkLabelExClick;
         public override IValidatable Validatable { get { return Model; } } 
         public override ValidationProfile Profile { get; set; }
         public UserControl_lotplipType(){ InitializeComponent(); }
@@ -70,10 +71,11 @@ namespace Dasta4
             if (Model == model) return;
             Model = model;
 
-            // The handler is attached only once per bound model because of the early return above.
+            // The handler from an earlier bind is removed first, so only one is attached at a time.
             // The grid is reparented into the dialog's panel, so after the first click it no
             // longer sits on this control.
-            linkLabelEx.Click += (o2, e2) =>
+            linkLabelEx.Click -= linkLabelExClick;
+            linkLabelExClick = (o2, e2) =>
             { 
                 var uc = new UserControlDataGridView 
                    {  
@@ -126,6 +128,7 @@ namespace Dasta4
                 new FormDialog(uc) { Text = "VETA" }.ShowDialog();
                 dataGridViewExVETA.DoubleClick -= gridDoubleClick;
             };
+            linkLabelEx.Click += linkLabelExClick;
 
             // Binding the live list lets the ListChanged handler below keep the link text's count
             // in step with adds and deletes.
