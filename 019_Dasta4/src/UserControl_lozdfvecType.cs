@@ -29,6 +29,8 @@ namespace Dasta4
 
         private _lozdfvecType boundModel;
 
+        private bool controlHandlersAttached;
+
         public _lozdfvecType Model
         {
             get { return boundModel; }
@@ -70,6 +72,7 @@ namespace Dasta4
             Model = model;
             // Each click builds a new list dialog. The grid from this control is moved into that
             // dialog's panel and set to fill it.
+            if (!controlHandlersAttached)
             this.linkLabelEx.Click += new System.EventHandler((object o2, System.EventArgs e2) => {
                 obvaRel.Controls.UserControlDataGridView ucDgv;
 
@@ -138,10 +141,12 @@ namespace Dasta4
             // checkbox below mark the field as absent instead.
             if (Model.dat_gen != null) nullableDatePickerDat_gen.Value = Model.dat_gen.Value;
 
-            // This runs before the CheckedChanged handler is attached, so loading the checkbox
-            // state does not write back to the model.
+            // On the first bind this runs before the CheckedChanged handler is attached, so loading
+            // the checkbox state does not write back to the model.
             checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen != null;
-            nullableDatePickerDat_gen.ValueChanged += (object o, System.EventArgs e) => NullableDatePickerDat_genChanged();
+            if (!controlHandlersAttached)
+                nullableDatePickerDat_gen.ValueChanged += (object o, System.EventArgs e) => NullableDatePickerDat_genChanged();
+            if (!controlHandlersAttached)
             checkBox_nullableDatePickerDat_gen.CheckedChanged += (object e, System.EventArgs o) => {
                 // The error label is hidden together with the picker, so an absent field shows no
                 // stale error.
@@ -165,7 +170,9 @@ namespace Dasta4
             if (Model.cas_gen != null) nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
 
             checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen != null;
-            nullableTimePickerCas_gen.ValueChanged += (object o, System.EventArgs e) => NullableTimePickerCas_genChanged();
+            if (!controlHandlersAttached)
+                nullableTimePickerCas_gen.ValueChanged += (object o, System.EventArgs e) => NullableTimePickerCas_genChanged();
+            if (!controlHandlersAttached)
             checkBox_nullableTimePickerCas_gen.CheckedChanged += (object e, System.EventArgs o) => {
                 labelCas_genError.Visible =  nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
 
@@ -182,22 +189,29 @@ namespace Dasta4
             // Text is loaded before TextChanged is hooked, so the initial load does not push the
             // value back into the model. A null model value shows as an empty box.
             textBoxVer_nclp.Text = Model.ver_nclp;
-            textBoxVer_nclp.TextChanged += (object o, System.EventArgs e) => TextBoxVer_nclpChanged();
+            if (!controlHandlersAttached)
+                textBoxVer_nclp.TextChanged += (object o, System.EventArgs e) => TextBoxVer_nclpChanged();
             // KeyUp also re-runs the change handler, so validation is refreshed on every key
             // release as well as on text changes.
-            textBoxVer_nclp.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxVer_nclpChanged();
+            if (!controlHandlersAttached)
+                textBoxVer_nclp.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxVer_nclpChanged();
             this.SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
             textBoxVer_ds.Text = Model.ver_ds;
-            textBoxVer_ds.TextChanged += (object o, System.EventArgs e) => TextBoxVer_dsChanged();
-            textBoxVer_ds.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxVer_dsChanged();
+            if (!controlHandlersAttached)
+                textBoxVer_ds.TextChanged += (object o, System.EventArgs e) => TextBoxVer_dsChanged();
+            if (!controlHandlersAttached)
+                textBoxVer_ds.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxVer_dsChanged();
             this.SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
             textBoxUzivatel.Text = Model.uzivatel;
             // For optional text fields, the checkbox and the box's Enabled state follow whether
             // the model value is non-null. They are set before the handler is attached, for the
             // same reason as the date field.
             checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
-            textBoxUzivatel.TextChanged += (object o, System.EventArgs e) => TextBoxUzivatelChanged();
-            textBoxUzivatel.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxUzivatelChanged();
+            if (!controlHandlersAttached)
+                textBoxUzivatel.TextChanged += (object o, System.EventArgs e) => TextBoxUzivatelChanged();
+            if (!controlHandlersAttached)
+                textBoxUzivatel.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxUzivatelChanged();
+            if (!controlHandlersAttached)
             checkBox_textBoxUzivatel.CheckedChanged += (object e, System.EventArgs o) =>
             {
                 labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
@@ -216,8 +230,11 @@ namespace Dasta4
             this.SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
             textBoxCis_klic.Text = Model.cis_klic;
             checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
-            textBoxCis_klic.TextChanged += (object o, System.EventArgs e) => TextBoxCis_klicChanged();
-            textBoxCis_klic.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxCis_klicChanged();
+            if (!controlHandlersAttached)
+                textBoxCis_klic.TextChanged += (object o, System.EventArgs e) => TextBoxCis_klicChanged();
+            if (!controlHandlersAttached)
+                textBoxCis_klic.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxCis_klicChanged();
+            if (!controlHandlersAttached)
             checkBox_textBoxCis_klic.CheckedChanged += (object e, System.EventArgs o) =>
             {
                 labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
@@ -234,8 +251,11 @@ namespace Dasta4
             this.SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
             textBoxE_vsid.Text = Model.e_vsid;
             checkBox_textBoxE_vsid.Checked = textBoxE_vsid.Enabled = Model.e_vsid != null;
-            textBoxE_vsid.TextChanged += (object o, System.EventArgs e) => TextBoxE_vsidChanged();
-            textBoxE_vsid.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxE_vsidChanged();
+            if (!controlHandlersAttached)
+                textBoxE_vsid.TextChanged += (object o, System.EventArgs e) => TextBoxE_vsidChanged();
+            if (!controlHandlersAttached)
+                textBoxE_vsid.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxE_vsidChanged();
+            if (!controlHandlersAttached)
             checkBox_textBoxE_vsid.CheckedChanged += (object e, System.EventArgs o) =>
             {
                 labelE_vsidError.Visible = textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked;
@@ -252,8 +272,11 @@ namespace Dasta4
             this.SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
             textBoxE_vsname.Text = Model.e_vsname;
             checkBox_textBoxE_vsname.Checked = textBoxE_vsname.Enabled = Model.e_vsname != null;
-            textBoxE_vsname.TextChanged += (object o, System.EventArgs e) => TextBoxE_vsnameChanged();
-            textBoxE_vsname.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxE_vsnameChanged();
+            if (!controlHandlersAttached)
+                textBoxE_vsname.TextChanged += (object o, System.EventArgs e) => TextBoxE_vsnameChanged();
+            if (!controlHandlersAttached)
+                textBoxE_vsname.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxE_vsnameChanged();
+            if (!controlHandlersAttached)
             checkBox_textBoxE_vsname.CheckedChanged += (object e, System.EventArgs o) =>
             {
                 labelE_vsnameError.Visible = textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked;
@@ -270,8 +293,11 @@ namespace Dasta4
             this.SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
             textBoxE_vsverid.Text = Model.e_vsverid;
             checkBox_textBoxE_vsverid.Checked = textBoxE_vsverid.Enabled = Model.e_vsverid != null;
-            textBoxE_vsverid.TextChanged += (object o, System.EventArgs e) => TextBoxE_vsveridChanged();
-            textBoxE_vsverid.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxE_vsveridChanged();
+            if (!controlHandlersAttached)
+                textBoxE_vsverid.TextChanged += (object o, System.EventArgs e) => TextBoxE_vsveridChanged();
+            if (!controlHandlersAttached)
+                textBoxE_vsverid.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxE_vsveridChanged();
+            if (!controlHandlersAttached)
             checkBox_textBoxE_vsverid.CheckedChanged += (object e, System.EventArgs o) =>
             {
                 labelE_vsveridError.Visible = textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked;
@@ -355,6 +381,7 @@ namespace Dasta4
             // Layout runs only after visibility has been set for every field, so hidden pickers
             // are placed correctly. OnBound is called last, when the control is fully populated.
             obvaRel.Controls.VerticalFlowLayout.DoLayout(this);
+            controlHandlersAttached = true;
             OnBound();
         }
 
