@@ -44,6 +44,7 @@ namespace Dasta4
 				profile = value;
 			}
 		}
+		EventHandler linkLabelExClick;
 		public override void Bind(Xsd.IValidatable model)
 		{
 			// A model of any other type throws InvalidCastException here.
@@ -58,9 +59,10 @@ namespace Dasta4
 				return;
 			Model = model;
 
-			// Each time this handler runs, it builds the grid dialog anew and adds its edit, add
-			// and delete handlers to the same grid again.
-			linkLabelEx.Click += (o2, e2) =>
+			// Each time this handler runs, it builds the grid dialog anew and replaces the
+			// double-click handler on the grid.
+			linkLabelEx.Click -= linkLabelExClick;
+			linkLabelExClick = (o2, e2) =>
                                  {
                                      var userControlDataGridView = new obvaRel.Controls.UserControlDataGridView
                                                                    {
@@ -129,6 +131,7 @@ namespace Dasta4
                                      gridDialog.ShowDialog();
                                      dataGridViewExVETA.DoubleClick -= gridDoubleClick;
                                  };
+			linkLabelEx.Click += linkLabelExClick;
 			
 			// The grid binds to the live VETA list, not a copy, so add and delete act on the model
 			// directly.
