@@ -24,6 +24,7 @@ namespace Dasta4
         public static Func<_lviosnType, lviosnVetaType, System.Threading.Tasks.Task<bool>> VETARemove { get; set; }
         private _lviosnType model;
         public _lviosnType Model { get { return model; } set { model = value; } }
+        private bool handlersAttached;
 
         /// <summary>
         /// Validation runs against the bound model, so it is null until Bind has been called.
@@ -51,13 +52,15 @@ namespace Dasta4
         public void BindExact(_lviosnType model)
         {
             // Binding the instance that is already bound does nothing, so its handlers are not
-            // attached a second time. Every other call attaches a new set of handlers to the
-            // controls.
+            // attached a second time. Control handlers are attached on the first call only, and
+            // later calls reuse them for the new model.
             if (this.Model == model) return;
             Model = model;
+            var attach = !handlersAttached;
+            handlersAttached = true;
             // Each click builds a new dialog and moves the VETA grid out of this panel into that
             // dialog's panel. The edit, add and delete handlers are attached again on every click.
-            linkLabelEx.Click += (o2, e2) =>
+            if (attach) linkLabelEx.Click += (o2, e2) =>
             {
                 var f = new UserControlDataGridView();
                 f.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -116,8 +119,8 @@ namespace Dasta4
             // The checkbox state is set before its CheckedChanged handler is attached, so loading
             // the model does not write back into it.
             nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked = Model.dat_gen != null;
-            nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
-            checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
+            if (attach) nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+            if (attach) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
             {
               // Unchecking hides the picker and its error label together.
               labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
@@ -130,8 +133,8 @@ namespace Dasta4
             SetValidationResult(Model.ValidateCas_gen, labelCas_genError);
             if (Model.cas_gen != null) nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
             nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked = Model.cas_gen != null;
-            nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
-            checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
+            if (attach) nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+            if (attach) checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
             {
               labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
               // Same rule as dat_gen: checking takes the picker's time, and unchecking clears
@@ -143,22 +146,22 @@ namespace Dasta4
             SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
             // ver_nclp has no checkbox, so its box is always enabled and an empty box means null.
             textBoxVer_nclp.Text = Model.ver_nclp;
-            textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
+            if (attach) textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
             // KeyUp also pushes the text, which runs the same handler a second time for each
             // keystroke.
-            textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+            if (attach) textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
             SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
             textBoxVer_ds.Text = Model.ver_ds;
-            textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-            textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+            if (attach) textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
+            if (attach) textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
             SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
             textBoxUzivatel.Text = Model.uzivatel;
             // Optional text fields are disabled rather than hidden when switched off, so the typed
             // text stays visible.
             textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked = !(Model.uzivatel == null);
-            textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-            textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
-            checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
+            if (attach) textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
+            if (attach) textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+            if (attach) checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
             {
               labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
               // Re-checking takes whatever text is in the box, including an empty string, before
@@ -170,9 +173,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
             textBoxCis_klic.Text = Model.cis_klic;
             textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked = !(Model.cis_klic == null);
-            textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-            textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
-            checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
+            if (attach) textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
+            if (attach) textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+            if (attach) checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
             {
               labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
               if (checkBox_textBoxCis_klic.Checked) { Model.cis_klic = textBoxCis_klic.Text; textBoxCis_klic.Select(); }
@@ -182,9 +185,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
             textBoxE_vsid.Text = Model.e_vsid;
             textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked = !(Model.e_vsid == null);
-            textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
-            textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
-            checkBox_textBoxE_vsid.CheckedChanged += (e, o) =>
+            if (attach) textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
+            if (attach) textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
+            if (attach) checkBox_textBoxE_vsid.CheckedChanged += (e, o) =>
             {
               labelE_vsidError.Visible = textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked;
               if (checkBox_textBoxE_vsid.Checked) { Model.e_vsid = textBoxE_vsid.Text; textBoxE_vsid.Select(); }
@@ -194,9 +197,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
             textBoxE_vsname.Text = Model.e_vsname;
             textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked = !(Model.e_vsname == null);
-            textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
-            textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
-            checkBox_textBoxE_vsname.CheckedChanged += (e, o) =>
+            if (attach) textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
+            if (attach) textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
+            if (attach) checkBox_textBoxE_vsname.CheckedChanged += (e, o) =>
             {
               labelE_vsnameError.Visible = textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked;
               if (checkBox_textBoxE_vsname.Checked) { Model.e_vsname = textBoxE_vsname.Text; textBoxE_vsname.Select(); }
@@ -206,9 +209,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
             textBoxE_vsverid.Text = Model.e_vsverid;
             textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked = !(Model.e_vsverid == null);
-            textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
-            textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
-            checkBox_textBoxE_vsverid.CheckedChanged += (e, o) =>
+            if (attach) textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
+            if (attach) textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
+            if (attach) checkBox_textBoxE_vsverid.CheckedChanged += (e, o) =>
             {
               labelE_vsveridError.Visible = textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked;
               if (checkBox_textBoxE_vsverid.Checked) { Model.e_vsverid = textBoxE_vsverid.Text; textBoxE_vsverid.Select(); }
@@ -225,6 +228,7 @@ namespace Dasta4
             // model.
             model.PropertyChanged += (o, e) =>
             {
+            if (Model != model) return;
             if (e.PropertyName == "dat_gen") { nullableDatePickerDat_gen.Value = Model.dat_gen; SetValidationResult(Model.ValidateDat_gen, labelDat_genError); }
             else if (e.PropertyName == "cas_gen") { nullableTimePickerCas_gen.Value = Model.cas_gen; SetValidationResult(Model.ValidateCas_gen, labelCas_genError); }
             else if (e.PropertyName == "ver_nclp") { textBoxVer_nclp.Text = Model.ver_nclp; SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError); }
