@@ -53,6 +53,9 @@ namespace Dasta4
         public System.Windows.Forms.TextBox textBoxE_vsverid;
         public System.Windows.Forms.Label labelE_vsveridError;
 
+        private bool eventsAttached;
+
+
         static public Action<_lvphknType> VETAAdd { get; set; }
         
         static public Func<_lvphknType, lvphknVetaType, System.Threading.Tasks.Task<bool>> VETARemove { get; set; }
@@ -86,11 +89,14 @@ namespace Dasta4
                 return;
             
             this.Model = model;
+            // Control handlers read Model when they run, so they are attached on the first bind only.
+            bool attach = !eventsAttached;
+            eventsAttached = true;
 
             // Each click builds a new list dialog and moves dataGridViewExVETA into its panel. A
             // control has only one parent, so the grid leaves this panel while it sits in the
             // dialog.
-            linkLabelEx.Click += (o2, e2) =>
+            if (attach) linkLabelEx.Click += (o2, e2) =>
             {
                 Action edit = () =>
                     {
@@ -163,9 +169,9 @@ namespace Dasta4
                 nullableDatePickerDat_gen.Value = Model.dat_gen;
             nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked =
                 Model.dat_gen != null;
-            nullableDatePickerDat_gen.ValueChanged += (o, e) =>
+            if (attach) nullableDatePickerDat_gen.ValueChanged += (o, e) =>
                 NullableDatePickerDat_genChanged();
-            checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
+            if (attach) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
                 {
                     // The error label is shown and hidden together with the picker, so a hidden
                     // optional field shows no message.
@@ -190,9 +196,9 @@ namespace Dasta4
                 nullableTimePickerCas_gen.Value = Model.cas_gen;
             nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked =
                 Model.cas_gen != null;
-            nullableTimePickerCas_gen.ValueChanged += (o, e) =>
+            if (attach) nullableTimePickerCas_gen.ValueChanged += (o, e) =>
                 NullableTimePickerCas_genChanged();
-            checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
+            if (attach) checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
                 {
                     labelCas_genError.Visible = nullableTimePickerCas_gen.Visible =
                         checkBox_nullableTimePickerCas_gen.Checked;
@@ -211,16 +217,16 @@ namespace Dasta4
             textBoxVer_nclp.Text = Model.ver_nclp;
             // TextChanged and KeyUp both push the text into the model and revalidate. Validation
             // therefore runs at least once per keystroke.
-            textBoxVer_nclp.TextChanged += (o, e) =>
+            if (attach) textBoxVer_nclp.TextChanged += (o, e) =>
                 TextBoxVer_nclpChanged();
-            textBoxVer_nclp.KeyUp += (o, e) =>
+            if (attach) textBoxVer_nclp.KeyUp += (o, e) =>
                 TextBoxVer_nclpChanged();
 
             SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
             textBoxVer_ds.Text = Model.ver_ds;
-            textBoxVer_ds.TextChanged += (o, e) =>
+            if (attach) textBoxVer_ds.TextChanged += (o, e) =>
                 TextBoxVer_dsChanged();
-            textBoxVer_ds.KeyUp += (o, e) =>
+            if (attach) textBoxVer_ds.KeyUp += (o, e) =>
                 TextBoxVer_dsChanged();
 
             SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
@@ -228,11 +234,11 @@ namespace Dasta4
             // An optional text field is editable only while its value is non-null. Its checkbox
             // mirrors that state.
             textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked = Model.uzivatel != null;
-            textBoxUzivatel.TextChanged += (o, e) =>
+            if (attach) textBoxUzivatel.TextChanged += (o, e) =>
                 TextBoxUzivatelChanged();
-            textBoxUzivatel.KeyUp += (o, e) =>
+            if (attach) textBoxUzivatel.KeyUp += (o, e) =>
                 TextBoxUzivatelChanged();
-            checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
                 {
                     labelUzivatelError.Visible = textBoxUzivatel.Enabled =
                         checkBox_textBoxUzivatel.Checked;
@@ -250,11 +256,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
             textBoxCis_klic.Text = Model.cis_klic;
             textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked = Model.cis_klic != null;
-            textBoxCis_klic.TextChanged += (o, e) =>
+            if (attach) textBoxCis_klic.TextChanged += (o, e) =>
                 TextBoxCis_klicChanged();
-            textBoxCis_klic.KeyUp += (o, e) =>
+            if (attach) textBoxCis_klic.KeyUp += (o, e) =>
                 TextBoxCis_klicChanged();
-            checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
                 {
                     labelCis_klicError.Visible = textBoxCis_klic.Enabled =
                         checkBox_textBoxCis_klic.Checked;
@@ -272,11 +278,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
             textBoxE_vsid.Text = Model.e_vsid;
             textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked = Model.e_vsid != null;
-            textBoxE_vsid.TextChanged += (o, e) =>
+            if (attach) textBoxE_vsid.TextChanged += (o, e) =>
                 TextBoxE_vsidChanged();
-            textBoxE_vsid.KeyUp += (o, e) =>
+            if (attach) textBoxE_vsid.KeyUp += (o, e) =>
                 TextBoxE_vsidChanged();
-            checkBox_textBoxE_vsid.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxE_vsid.CheckedChanged += (e, o) =>
                 {
                     labelE_vsidError.Visible = textBoxE_vsid.Enabled =
                         checkBox_textBoxE_vsid.Checked;
@@ -294,11 +300,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
             textBoxE_vsname.Text = Model.e_vsname;
             textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked = Model.e_vsname != null;
-            textBoxE_vsname.TextChanged += (o, e) =>
+            if (attach) textBoxE_vsname.TextChanged += (o, e) =>
                 TextBoxE_vsnameChanged();
-            textBoxE_vsname.KeyUp += (o, e) =>
+            if (attach) textBoxE_vsname.KeyUp += (o, e) =>
                 TextBoxE_vsnameChanged();
-            checkBox_textBoxE_vsname.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxE_vsname.CheckedChanged += (e, o) =>
                 {
                     labelE_vsnameError.Visible = textBoxE_vsname.Enabled =
                         checkBox_textBoxE_vsname.Checked;
@@ -316,11 +322,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
             textBoxE_vsverid.Text = Model.e_vsverid;
             textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked = Model.e_vsverid != null;
-            textBoxE_vsverid.TextChanged += (o, e) =>
+            if (attach) textBoxE_vsverid.TextChanged += (o, e) =>
                 TextBoxE_vsveridChanged();
-            textBoxE_vsverid.KeyUp += (o, e) =>
+            if (attach) textBoxE_vsverid.KeyUp += (o, e) =>
                 TextBoxE_vsveridChanged();
-            checkBox_textBoxE_vsverid.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxE_vsverid.CheckedChanged += (e, o) =>
                 {
                     labelE_vsveridError.Visible = textBoxE_vsverid.Enabled =
                         checkBox_textBoxE_vsverid.Checked;
