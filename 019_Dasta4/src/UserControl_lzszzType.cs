@@ -64,6 +64,7 @@ public System.Windows.Forms.TextBox textBoxE_vsverid;
 public System.Windows.Forms.Label labelE_vsveridError;
 
 public _lzszzType Model { get; set; }
+private bool handlersAttached;
 /// <summary>
 /// The base class validates through this property, so it follows Model and is null until a model is
 /// bound.
@@ -84,15 +85,21 @@ public override IValidatable Validatable {
     }
 
     public void BindExact(_lzszzType model) {
-        // Rebinding the same model returns early, so the Click and change handlers below are
-        // attached only once per model. Binding a different model attaches a further set on top of
-        // the existing ones.
+        // Rebinding the same model returns early. The Click and change handlers below are
+        // attached on the first bind only, and binding a different model moves the model
+        // subscriptions to it.
         if (Model == model)
             return;
 
+        if (Model != null)
+        {
+            Model.PropertyChanged -= Model_PropertyChanged;
+            Model.VETA.ListChanged -= VETA_ListChanged;
+        }
         Model = model;
         // The sub-entry editor is built on each click. The same grid instance is moved into the
         // dialog's panel rather than copied, so selection and the data source carry over.
+        if (!handlersAttached)
         this.linkLabelEx.Click += (o2, e2) =>
         {
             UserControlDataGridView uc = new UserControlDataGridView { Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right | AnchorStyles.Bottom };
@@ -159,7 +166,9 @@ public override IValidatable Validatable {
         // filled only when a value exists, so an empty field keeps the picker's own default until
         // it is checked.
         checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen.HasValue;
-        this.nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+        if (!handlersAttached)
+            this.nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+        if (!handlersAttached)
         this.checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
         {
             // Checking the box copies the picker's current value into the model. Unchecking it
@@ -179,7 +188,9 @@ public override IValidatable Validatable {
         if (Model.cas_gen.HasValue)
             this.nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
         checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen.HasValue;
-        this.nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+        if (!handlersAttached)
+            this.nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+        if (!handlersAttached)
         this.checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
         {
             this.labelCas_genError.Visible = this.nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
@@ -194,20 +205,27 @@ public override IValidatable Validatable {
         this.nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked = Model.cas_gen.HasValue;
         SetValidationResult(Model.ValidateVer_nclp, this.labelVer_nclpError);
         this.textBoxVer_nclp.Text = Model.ver_nclp;
-        this.textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
+        if (!handlersAttached)
+            this.textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
         // KeyUp also triggers the update, so validation is refreshed on every keystroke as well as
         // on TextChanged.
-        this.textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+        if (!handlersAttached)
+            this.textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
         SetValidationResult(Model.ValidateVer_ds, this.labelVer_dsError);
         this.textBoxVer_ds.Text = Model.ver_ds;
-        this.textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-        this.textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+        if (!handlersAttached)
+            this.textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
+        if (!handlersAttached)
+            this.textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
         // The model is validated before the box is filled. Filling it raises TextChanged only if
-        // the text actually changes, and the handler is attached after this line.
+        // the text actually changes, and on the first bind the handler is attached after this line.
         SetValidationResult(Model.ValidateUzivatel, this.labelUzivatelError); this.textBoxUzivatel.Text = Model.uzivatel;
         checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
-        this.textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-        this.textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+        if (!handlersAttached)
+            this.textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
+        if (!handlersAttached)
+            this.textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+        if (!handlersAttached)
         this.checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
         {
             this.labelUzivatelError.Visible = this.textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
@@ -222,8 +240,11 @@ public override IValidatable Validatable {
         this.textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked = Model.uzivatel != null;
         SetValidationResult(Model.ValidateCis_klic, this.labelCis_klicError); this.textBoxCis_klic.Text = Model.cis_klic;
         checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
-        this.textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-        this.textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+        if (!handlersAttached)
+            this.textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
+        if (!handlersAttached)
+            this.textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+        if (!handlersAttached)
         this.checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
         {
             this.labelCis_klicError.Visible = this.textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
@@ -238,8 +259,11 @@ public override IValidatable Validatable {
         this.textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked = Model.cis_klic != null;
         SetValidationResult(Model.ValidateE_vsid, this.labelE_vsidError); this.textBoxE_vsid.Text = Model.e_vsid;
         checkBox_textBoxE_vsid.Checked = textBoxE_vsid.Enabled = Model.e_vsid != null;
-        this.textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
-        this.textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
+        if (!handlersAttached)
+            this.textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
+        if (!handlersAttached)
+            this.textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
+        if (!handlersAttached)
         this.checkBox_textBoxE_vsid.CheckedChanged += (e, o) =>
         {
             this.labelE_vsidError.Visible = this.textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked;
@@ -254,8 +278,11 @@ public override IValidatable Validatable {
         this.textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked = Model.e_vsid != null;
         SetValidationResult(Model.ValidateE_vsname, this.labelE_vsnameError); this.textBoxE_vsname.Text = Model.e_vsname;
         checkBox_textBoxE_vsname.Checked = textBoxE_vsname.Enabled = Model.e_vsname != null;
-        this.textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
-        this.textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
+        if (!handlersAttached)
+            this.textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
+        if (!handlersAttached)
+            this.textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
+        if (!handlersAttached)
         this.checkBox_textBoxE_vsname.CheckedChanged += (e, o) =>
         {
             this.labelE_vsnameError.Visible = this.textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked;
@@ -270,8 +297,11 @@ public override IValidatable Validatable {
         this.textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked = Model.e_vsname != null;
         SetValidationResult(Model.ValidateE_vsverid, this.labelE_vsveridError); this.textBoxE_vsverid.Text = Model.e_vsverid;
         checkBox_textBoxE_vsverid.Checked = textBoxE_vsverid.Enabled = Model.e_vsverid != null;
-        this.textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
-        this.textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
+        if (!handlersAttached)
+            this.textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
+        if (!handlersAttached)
+            this.textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
+        if (!handlersAttached)
         this.checkBox_textBoxE_vsverid.CheckedChanged += (e, o) =>
         {
             this.labelE_vsveridError.Visible = this.textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked;
@@ -287,11 +317,12 @@ public override IValidatable Validatable {
         this.linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? $" ({Model.VETA.Count()})" : "");
         // The caption shows the entry count only when VETA is non-empty. For example, 3 entries
         // give "VETA (3)", and 0 entries give just "VETA".
-        Model.VETA.ListChanged += (o, e) => this.linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? $" ({Model.VETA.Count()})" : "");
+        Model.VETA.ListChanged += VETA_ListChanged;
         // Model changes made elsewhere are pushed back into the controls. Writing the text back
         // triggers TextChanged only when the text differs, so an edit does not loop between the
         // model and the box.
         Model.PropertyChanged += Model_PropertyChanged;
+        handlersAttached = true;
 
         // Layout runs after every binding step, since checkboxes above have toggled visibility and
         // enablement that the vertical flow must account for.
@@ -299,6 +330,10 @@ public override IValidatable Validatable {
         // OnBound runs last, once all handlers and values are in place.
         OnBound();
 
+    }
+    private void VETA_ListChanged(object o, ListChangedEventArgs e)
+    {
+        this.linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? $" ({Model.VETA.Count()})" : "");
     }
     public void NullableDatePickerDat_genChanged()
     {
