@@ -122,9 +122,9 @@ namespace Dasta4 {
 					var dialog = new obvaRel.Controls.FormDialog(uc) { Text = "VETA" };
 					if(dialog.ShowDialog() == DialogResult.OK) Model.VETA.Add(uc.Model);
 				};
-				dataGridView.ButtonDelete.Click += (o, e) => {
+				dataGridView.ButtonDelete.Click += async (o, e) => {
 					foreach(DataGridViewRow item in dataGridViewExVETA.SelectedRows) {
-						dataGridViewExVETA.Rows.Remove(item);
+						if(VETARemove == null || await VETARemove(Model, (nclpdrzVetaType)item.DataBoundItem)) dataGridViewExVETA.Rows.Remove(item);
 					}
 				};
 				this.dataGridViewExVETA.Dock = DockStyle.Fill;
