@@ -51,6 +51,7 @@ public class UserControl_nclpjvpType : obvaRel.Controls.UserControlBaseWithCtx<C
   public static Func<_nclpjvpType, nclpjvpVetaType,Task<bool>> VETARemove { get; set; }
 
   _nclpjvpType model;
+  EventHandler linkLabelExClick;
   public _nclpjvpType Model
   {
     get
@@ -103,16 +104,16 @@ public class UserControl_nclpjvpType : obvaRel.Controls.UserControlBaseWithCtx<C
   public void BindExact(_nclpjvpType model)
   {
     // Rebinding the same instance returns early, so the handlers wired below are not attached
-    // twice; binding a different model does attach another full set alongside the old ones.
+    // twice; binding a different model does attach another set of field handlers alongside the old ones.
     if (Model==model)
       return;
 
     Model=model;
 
-		// Each bind adds another Click handler, and each click wires new DoubleClick handlers onto
-		// the shared grid, so repeated opens make one double-click run the edit action once per
-		// open so far.
-		linkLabelEx.Click+=(o2,e2)=>
+		// Each bind replaces the previous Click handler, and each click's DoubleClick handler
+		// leaves the shared grid when its dialog closes, so one double-click runs the edit action once.
+		linkLabelEx.Click-=linkLabelExClick;
+		linkLabelEx.Click+=linkLabelExClick=(o2,e2)=>
 		{
 			UserControlDataGridView ps1=new UserControlDataGridView()                           
 			{
