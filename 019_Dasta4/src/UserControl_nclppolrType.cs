@@ -79,6 +79,7 @@ namespace Dasta4
             get { return _VETARemove; }
             set { _VETARemove = value; }
         }
+        private bool _handlersAttached;
         private _nclppolrType _Model;
         public _nclppolrType Model
         {
@@ -112,7 +113,7 @@ namespace Dasta4
             Model = model;
             // The row grid is never added to this control's Controls. It is seen only inside the
             // dialog built here, and it is moved into dgv.PanelDgv each time the label is clicked.
-            linkLabelEx.Click += (o2, e2) =>
+            if (!_handlersAttached) linkLabelEx.Click += (o2, e2) =>
             {
                 Action edit = () =>
                 {
@@ -170,10 +171,10 @@ namespace Dasta4
             if (Model.dat_gen != null) nullableDatePickerDat_gen.Value = Model.dat_gen;
             // The check box and the picker's visibility both reflect whether dat_gen is present.
             checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen != null;
-            nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+            if (!_handlersAttached) nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
             // Ticking the box copies the picker's current value into the model. Unticking it sets
             // dat_gen to null, so the field is left out rather than cleared to a default.
-            checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
+            if (!_handlersAttached) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
             {
                 labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
                 if (checkBox_nullableDatePickerDat_gen.Checked)
@@ -189,8 +190,8 @@ namespace Dasta4
             SetValidationResult(Model.ValidateCas_gen, labelCas_genError);
             if (Model.cas_gen != null) nullableTimePickerCas_gen.Value = Model.cas_gen;
             checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen != null;
-            nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
-            checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
+            if (!_handlersAttached) nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+            if (!_handlersAttached) checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
             {
                 labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
                 if (checkBox_nullableTimePickerCas_gen.Checked)
@@ -203,22 +204,22 @@ namespace Dasta4
             checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen != null;
             SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
             textBoxVer_nclp.Text = Model.ver_nclp;
-            textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
+            if (!_handlersAttached) textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
             // KeyUp is handled as well as TextChanged. Both call the same method, which writes the
             // same value, so a repeat call has no further effect.
-            textBoxVer_nclp.KeyUp += (o, e) => { TextBoxVer_nclpChanged(); };
+            if (!_handlersAttached) textBoxVer_nclp.KeyUp += (o, e) => { TextBoxVer_nclpChanged(); };
             SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
             textBoxVer_ds.Text = Model.ver_ds;
-            textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-            textBoxVer_ds.KeyUp += (o, e) => { TextBoxVer_dsChanged(); };
+            if (!_handlersAttached) textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
+            if (!_handlersAttached) textBoxVer_ds.KeyUp += (o, e) => { TextBoxVer_dsChanged(); };
             SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
             textBoxUzivatel.Text = Model.uzivatel;
             // The optional text fields are enabled and disabled rather than hidden, unlike the
             // optional date and time pickers.
             checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
-            textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-            textBoxUzivatel.KeyUp += (o, e) => { TextBoxUzivatelChanged(); };
-            checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
+            if (!_handlersAttached) textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
+            if (!_handlersAttached) textBoxUzivatel.KeyUp += (o, e) => { TextBoxUzivatelChanged(); };
+            if (!_handlersAttached) checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
             {
                 labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
                 if (checkBox_textBoxUzivatel.Checked)
@@ -232,9 +233,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
             textBoxCis_klic.Text = Model.cis_klic;
             checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
-            textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-            textBoxCis_klic.KeyUp += (o, e) => { TextBoxCis_klicChanged(); };
-            checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
+            if (!_handlersAttached) textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
+            if (!_handlersAttached) textBoxCis_klic.KeyUp += (o, e) => { TextBoxCis_klicChanged(); };
+            if (!_handlersAttached) checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
             {
                 labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
                 if (checkBox_textBoxCis_klic.Checked)
@@ -286,6 +287,7 @@ namespace Dasta4
                     SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
                 }
             };
+            _handlersAttached = true;
             // Runs after every control has its value and visibility, so hidden pickers are laid
             // out as they are.
             VerticalFlowLayout.DoLayout(this);
