@@ -90,6 +90,7 @@ namespace Dasta4
     private static Func<Nclp._nclpskalType, Nclp.nclpskalVetaType, Task<bool>
       > _vetaRemove;
     private Nclp._nclpskalType _model;
+    private bool _handlersWired;
     public static Action<Nclp._nclpskalType> VETAAdd { get { return _vetaAdd; } set { _vetaAdd = value; } }
     
     public static Func<Nclp._nclpskalType, Nclp.nclpskalVetaType, Task<bool>
@@ -122,7 +123,7 @@ namespace Dasta4
     public void BindExact(Nclp._nclpskalType model)
     {
       // Binding the same instance again returns here, so its handlers are not subscribed a second
-      // time. A different model goes through the full wiring below.
+      // time. A different model is wired below; control handlers are subscribed on the first bind only.
       if (Model == model)
         return ;
       
@@ -131,6 +132,7 @@ namespace Dasta4
       // The row grid is never added to this control's Controls; it lives only inside the dialog
       // built here. Each click moves it into a fresh UserControlDataGridView panel, docked to
       // fill.
+      if (!_handlersWired)
       linkLabelEx.Click += (o2, e2) => {
         var gridView = new UserControlDataGridView() {Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right};
         Action edit = delegate() {
@@ -192,10 +194,12 @@ namespace Dasta4
       
       checkBox_nullableDatePickerDat_gen.Checked = dat_genVisible;
       
-      nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+      if (!_handlersWired)
+        nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
       // Ticking writes the picker's current value into the model, even if the user never picked
       // one. Unticking stores null, so the date is left out of the record rather than kept as a
       // stale value.
+      if (!_handlersWired)
       checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) => {
         labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
         if (checkBox_nullableDatePickerDat_gen.Checked)
@@ -226,7 +230,9 @@ namespace Dasta4
       
       checkBox_nullableTimePickerCas_gen.Checked = cas_genVisible;
       
-      nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+      if (!_handlersWired)
+        nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+      if (!_handlersWired)
       checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) => {
         labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
         if (checkBox_nullableTimePickerCas_gen.Checked)
@@ -246,19 +252,23 @@ namespace Dasta4
       
       textBoxVer_nclp.Text = Model.ver_nclp;
       
-      textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
+      if (!_handlersWired)
+        textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
       
       // KeyUp calls the same handler that TextChanged already ran with the same text, so the
       // handler must give the same result when it is repeated.
-      textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+      if (!_handlersWired)
+        textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
       
       SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
       
       textBoxVer_ds.Text = Model.ver_ds;
       
-      textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
+      if (!_handlersWired)
+        textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
       
-      textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+      if (!_handlersWired)
+        textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
       
       // uzivatel and cis_klic use an enabled text box behind a checkbox, not a hidden picker. Null
       // in the model means unchecked and disabled.
@@ -271,12 +281,15 @@ namespace Dasta4
       
       checkBox_textBoxUzivatel.Checked = uzivatelEnabled;
       
-      textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
+      if (!_handlersWired)
+        textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
       
-      textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+      if (!_handlersWired)
+        textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
       
       // Ticking copies the box's text into the model. An empty box still yields an empty string
       // here, because the empty-to-null mapping exists only in TextBoxUzivatelChanged.
+      if (!_handlersWired)
       checkBox_textBoxUzivatel.CheckedChanged += (e, o) => {
         labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
         if (checkBox_textBoxUzivatel.Checked)
@@ -302,10 +315,13 @@ namespace Dasta4
       
       checkBox_textBoxCis_klic.Checked = cis_klicEnabled;
       
-      textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
+      if (!_handlersWired)
+        textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
       
-      textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+      if (!_handlersWired)
+        textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
       
+      if (!_handlersWired)
       checkBox_textBoxCis_klic.CheckedChanged += (e, o) => {
         labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
         if (checkBox_textBoxCis_klic.Checked)
@@ -358,6 +374,7 @@ namespace Dasta4
           SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
         }
       };
+      _handlersWired = true;
       // Layout runs last, after every visibility and enabled state above has been set, so hidden
       // pickers are accounted for.
       VerticalFlowLayout.DoLayout(this);
