@@ -25,6 +25,8 @@ namespace Dasta4
 
         public override ValidationProfile Profile { get; set; }
 
+        private PropertyChangedEventHandler modelPropertyChanged;
+
         public UserControl_ncmpagtkType()
         {
             this.InitializeComponent();
@@ -38,10 +40,12 @@ namespace Dasta4
         public void BindExact(Dasta4.Nclp._ncmpagtkType model)
         {
             if (object.ReferenceEquals(this.Model, model)) return;
+            if (this.Model != null) this.Model.PropertyChanged -= this.modelPropertyChanged;
             this.Model = model;
 
             this.linkLabelEx.Click += delegate(object o2, System.EventArgs e2)
             {
+                if (!object.ReferenceEquals(this.Model, model)) return;
                 {
                     System.Action action = delegate()
                     {
@@ -110,10 +114,12 @@ namespace Dasta4
             this.checkBox_nullableDatePickerDat_gen.Checked = this.nullableDatePickerDat_gen.Visible = this.Model.dat_gen != null;
             this.nullableDatePickerDat_gen.ValueChanged += delegate(object o, System.EventArgs e)
             {
+                if (!object.ReferenceEquals(this.Model, model)) return;
                 this.NullableDatePickerDat_genChanged();
             };
             this.checkBox_nullableDatePickerDat_gen.CheckedChanged += delegate(object e, System.EventArgs o)
             {
+                if (!object.ReferenceEquals(this.Model, model)) return;
                 this.labelDat_genError.Visible = this.nullableDatePickerDat_gen.Visible = this.checkBox_nullableDatePickerDat_gen.Checked;
                 if (this.checkBox_nullableDatePickerDat_gen.Checked)
                 {
@@ -131,10 +137,12 @@ namespace Dasta4
             this.checkBox_nullableTimePickerCas_gen.Checked = this.nullableTimePickerCas_gen.Visible = this.Model.cas_gen != null;
             this.nullableTimePickerCas_gen.ValueChanged += delegate(object o, System.EventArgs e)
             {
+                if (!object.ReferenceEquals(this.Model, model)) return;
                 this.NullableTimePickerCas_genChanged();
             };
             this.checkBox_nullableTimePickerCas_gen.CheckedChanged += delegate(object e, System.EventArgs o)
             {
+                if (!object.ReferenceEquals(this.Model, model)) return;
                 this.labelCas_genError.Visible = this.nullableTimePickerCas_gen.Visible = this.checkBox_nullableTimePickerCas_gen.Checked;
                 if (this.checkBox_nullableTimePickerCas_gen.Checked)
                 {
@@ -150,10 +158,12 @@ namespace Dasta4
             this.textBoxVer_nclp.Text = this.Model.ver_nclp;
             this.textBoxVer_nclp.TextChanged += delegate(object o, System.EventArgs e)
             {
+                if (!object.ReferenceEquals(this.Model, model)) return;
                 this.TextBoxVer_nclpChanged();
             };
             this.textBoxVer_nclp.KeyUp += delegate(object o, System.Windows.Forms.KeyEventArgs e)
             {
+                if (!object.ReferenceEquals(this.Model, model)) return;
                 this.TextBoxVer_nclpChanged();
             };
 
@@ -161,10 +171,12 @@ namespace Dasta4
             this.textBoxVer_ds.Text = this.Model.ver_ds;
             this.textBoxVer_ds.TextChanged += delegate(object o, System.EventArgs e)
             {
+                if (!object.ReferenceEquals(this.Model, model)) return;
                 this.TextBoxVer_dsChanged();
             };
             this.textBoxVer_ds.KeyUp += delegate(object o, System.Windows.Forms.KeyEventArgs e)
             {
+                if (!object.ReferenceEquals(this.Model, model)) return;
                 this.TextBoxVer_dsChanged();
             };
 
@@ -173,14 +185,17 @@ namespace Dasta4
             this.checkBox_textBoxUzivatel.Checked = this.textBoxUzivatel.Enabled = this.Model.uzivatel != null;
             this.textBoxUzivatel.TextChanged += delegate(object o, System.EventArgs e)
             {
+                if (!object.ReferenceEquals(this.Model, model)) return;
                 this.TextBoxUzivatelChanged();
             };
             this.textBoxUzivatel.KeyUp += delegate(object o, System.Windows.Forms.KeyEventArgs e)
             {
+                if (!object.ReferenceEquals(this.Model, model)) return;
                 this.TextBoxUzivatelChanged();
             };
             this.checkBox_textBoxUzivatel.CheckedChanged += delegate(object e, System.EventArgs o)
             {
+                if (!object.ReferenceEquals(this.Model, model)) return;
                 this.labelUzivatelError.Visible = this.textBoxUzivatel.Enabled = this.checkBox_textBoxUzivatel.Checked;
                 if (this.checkBox_textBoxUzivatel.Checked)
                 {
@@ -197,14 +212,17 @@ namespace Dasta4
             this.checkBox_textBoxCis_klic.Checked = this.textBoxCis_klic.Enabled = this.Model.cis_klic != null;
             this.textBoxCis_klic.TextChanged += delegate(object o, System.EventArgs e)
             {
+                if (!object.ReferenceEquals(this.Model, model)) return;
                 this.TextBoxCis_klicChanged();
             };
             this.textBoxCis_klic.KeyUp += delegate(object o, System.Windows.Forms.KeyEventArgs e)
             {
+                if (!object.ReferenceEquals(this.Model, model)) return;
                 this.TextBoxCis_klicChanged();
             };
             this.checkBox_textBoxCis_klic.CheckedChanged += delegate(object e, System.EventArgs o)
             {
+                if (!object.ReferenceEquals(this.Model, model)) return;
                 this.labelCis_klicError.Visible = this.textBoxCis_klic.Enabled = this.checkBox_textBoxCis_klic.Checked;
                 if (this.checkBox_textBoxCis_klic.Checked)
                 {
@@ -219,10 +237,11 @@ namespace Dasta4
             this.linkLabelEx.Text = "VETA" + (this.Model.VETA.Any() ? " (" + this.Model.VETA.Count() + ")" : "");
             this.Model.VETA.ListChanged += delegate(object o, ListChangedEventArgs e)
             {
+                if (!object.ReferenceEquals(this.Model, model)) return;
                 this.linkLabelEx.Text = "VETA" + (this.Model.VETA.Any() ? " (" + this.Model.VETA.Count() + ")" : "");
             };
 
-            model.PropertyChanged += delegate(object o, PropertyChangedEventArgs e)
+            model.PropertyChanged += this.modelPropertyChanged = delegate(object o, PropertyChangedEventArgs e)
             {
                 if (e.PropertyName == "dat_gen"
                 )
