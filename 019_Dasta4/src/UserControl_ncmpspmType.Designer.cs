@@ -38,6 +38,7 @@ namespace Dasta4
         private static System.Func<global::Dasta4.Nclp._ncmpspmType, global::Dasta4.Nclp.ncmpspmVetaType, System.Threading.Tasks.Task<bool>> vetaRemove;
         private global::Dasta4.Nclp._ncmpspmType currentModel;
         private obvaRel.Xsd.ValidationProfile profile;
+        private bool handlersAttached;
         public static System.Action<global::Dasta4.Nclp._ncmpspmType> VETAAdd
         {
             get
@@ -100,8 +101,9 @@ namespace Dasta4
         public void BindExact(global::Dasta4.Nclp._ncmpspmType model)
         {
             if (Model == model) return;
+            if (Model != null) Model.PropertyChanged -= ModelPropertyChanged;
             Model = model;
-            linkLabelEx.Click += new System.EventHandler((object o2, System.EventArgs e2) =>
+            if (!handlersAttached) linkLabelEx.Click += new System.EventHandler((object o2, System.EventArgs e2) =>
             {
                 obvaRel.Controls.UserControlDataGridView userControlDataGridView;
                 var edit = (System.Action)(() =>
@@ -143,36 +145,37 @@ namespace Dasta4
             SetValidationResult(Model.ValidateDat_gen, labelDat_genError);
             if (Model.dat_gen.HasValue) nullableDatePickerDat_gen.Value = Model.dat_gen.Value;
             checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen.HasValue;
-            nullableDatePickerDat_gen.ValueChanged += (object o, System.EventArgs e) => NullableDatePickerDat_genChanged();
-            checkBox_nullableDatePickerDat_gen.CheckedChanged += (object e, System.EventArgs o) => { labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked; if (checkBox_nullableDatePickerDat_gen.Checked) { Model.dat_gen = nullableDatePickerDat_gen.Value; nullableDatePickerDat_gen.Select(); } else Model.dat_gen = null; };
+            if (!handlersAttached) nullableDatePickerDat_gen.ValueChanged += (object o, System.EventArgs e) => NullableDatePickerDat_genChanged();
+            if (!handlersAttached) checkBox_nullableDatePickerDat_gen.CheckedChanged += (object e, System.EventArgs o) => { labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked; if (checkBox_nullableDatePickerDat_gen.Checked) { Model.dat_gen = nullableDatePickerDat_gen.Value; nullableDatePickerDat_gen.Select(); } else Model.dat_gen = null; };
             nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked = Model.dat_gen.HasValue;
             SetValidationResult(Model.ValidateCas_gen, labelCas_genError);
             if (Model.cas_gen.HasValue) nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
             checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen.HasValue;
-            nullableTimePickerCas_gen.ValueChanged += (object o, System.EventArgs e) => NullableTimePickerCas_genChanged();
-            checkBox_nullableTimePickerCas_gen.CheckedChanged += (object e, System.EventArgs o) => { labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked; if (checkBox_nullableTimePickerCas_gen.Checked) { Model.cas_gen = nullableTimePickerCas_gen.Value; nullableTimePickerCas_gen.Select(); } else Model.cas_gen = null; };
+            if (!handlersAttached) nullableTimePickerCas_gen.ValueChanged += (object o, System.EventArgs e) => NullableTimePickerCas_genChanged();
+            if (!handlersAttached) checkBox_nullableTimePickerCas_gen.CheckedChanged += (object e, System.EventArgs o) => { labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked; if (checkBox_nullableTimePickerCas_gen.Checked) { Model.cas_gen = nullableTimePickerCas_gen.Value; nullableTimePickerCas_gen.Select(); } else Model.cas_gen = null; };
             nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked = Model.cas_gen.HasValue;
             SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
             textBoxVer_nclp.Text = Model.ver_nclp;
-            textBoxVer_nclp.TextChanged += (object o, System.EventArgs e) => TextBoxVer_nclpChanged();
-            textBoxVer_nclp.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxVer_nclpChanged();
+            if (!handlersAttached) textBoxVer_nclp.TextChanged += (object o, System.EventArgs e) => TextBoxVer_nclpChanged();
+            if (!handlersAttached) textBoxVer_nclp.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxVer_nclpChanged();
             SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
             textBoxVer_ds.Text = Model.ver_ds;
-            textBoxVer_ds.TextChanged += (object o, System.EventArgs e) => TextBoxVer_dsChanged();
-            textBoxVer_ds.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxVer_dsChanged();
+            if (!handlersAttached) textBoxVer_ds.TextChanged += (object o, System.EventArgs e) => TextBoxVer_dsChanged();
+            if (!handlersAttached) textBoxVer_ds.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxVer_dsChanged();
             SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
             textBoxUzivatel.Text = Model.uzivatel;
             checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
-            textBoxUzivatel.TextChanged += (object o, System.EventArgs e) => TextBoxUzivatelChanged();
-            textBoxUzivatel.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxUzivatelChanged();
-            checkBox_textBoxUzivatel.CheckedChanged += (object e, System.EventArgs o) => { labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked; if (checkBox_textBoxUzivatel.Checked) { Model.uzivatel = textBoxUzivatel.Text; textBoxUzivatel.Select(); } else Model.uzivatel = null; };
+            if (!handlersAttached) textBoxUzivatel.TextChanged += (object o, System.EventArgs e) => TextBoxUzivatelChanged();
+            if (!handlersAttached) textBoxUzivatel.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxUzivatelChanged();
+            if (!handlersAttached) checkBox_textBoxUzivatel.CheckedChanged += (object e, System.EventArgs o) => { labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked; if (checkBox_textBoxUzivatel.Checked) { Model.uzivatel = textBoxUzivatel.Text; textBoxUzivatel.Select(); } else Model.uzivatel = null; };
             checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
             SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
             textBoxCis_klic.Text = Model.cis_klic;
             checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
-            textBoxCis_klic.TextChanged += (object o, System.EventArgs e) => TextBoxCis_klicChanged();
-            textBoxCis_klic.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxCis_klicChanged();
-            checkBox_textBoxCis_klic.CheckedChanged += (object e, System.EventArgs o) => { labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked; if (checkBox_textBoxCis_klic.Checked) { Model.cis_klic = textBoxCis_klic.Text; textBoxCis_klic.Select(); } else Model.cis_klic = null; };
+            if (!handlersAttached) textBoxCis_klic.TextChanged += (object o, System.EventArgs e) => TextBoxCis_klicChanged();
+            if (!handlersAttached) textBoxCis_klic.KeyUp += (object o, System.Windows.Forms.KeyEventArgs e) => TextBoxCis_klicChanged();
+            if (!handlersAttached) checkBox_textBoxCis_klic.CheckedChanged += (object e, System.EventArgs o) => { labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked; if (checkBox_textBoxCis_klic.Checked) { Model.cis_klic = textBoxCis_klic.Text; textBoxCis_klic.Select(); } else Model.cis_klic = null; };
+            handlersAttached = true;
             checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
             linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : "");
             Model.VETA.ListChanged += (object o, System.ComponentModel.ListChangedEventArgs e) => linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : "");
