@@ -39,6 +39,11 @@ namespace Dasta4
         public static Func<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu._iduType._nrType, Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzType, Task<bool>> nrzRemove { get; set; }
         
         public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu._iduType._nrType Model { get; set; }
+
+        private bool linksAttached;
+        private ListChangedEventHandler nrhListChanged;
+        private ListChangedEventHandler nrzListChanged;
+        private ListChangedEventHandler anyListChanged;
         
         /// <summary>
         /// Validation runs against the bound model, which is null until Bind is called.
@@ -63,7 +68,16 @@ namespace Dasta4
             // Reference comparison: binding the same model instance again returns here, so its
             // click and list handlers are not attached a second time.
             if ((object)Model == (object)model) return;
+            if (Model != null)
+            {
+                Model.nrh.ListChanged -= nrhListChanged;
+                Model.nrz.ListChanged -= nrzListChanged;
+                Model.any.ListChanged -= anyListChanged;
+            }
             Model = model;
+            if (!linksAttached)
+            {
+            linksAttached = true;
             linkLabelEx.Click += (o2, e2) =>
             {
                 UserControlDataGridView vh = new UserControlDataGridView
@@ -180,6 +194,7 @@ namespace Dasta4
                 new FormDialog(vh) { Text = "any" }.ShowDialog();
                 dataGridViewExAny.DoubleClick -= gridDoubleClick;
             };
+            }
             // The grids show the model's lists directly, so additions and removals through them
             // reach the model.
             dataGridViewExNrh.DataSource = Model.nrh;
@@ -188,11 +203,14 @@ namespace Dasta4
             linkLabelEx.Text = "nrh" + (Model.nrh.Any() ? " (" + Model.nrh.Count() + ")" : "");
             // Keeps the link text matched to the list size: three entries give "nrh (3)", an empty
             // list gives plain "nrh".
-            Model.nrh.ListChanged += (o, e) => linkLabelEx.Text = "nrh" + (Model.nrh.Any() ? " (" + Model.nrh.Count() + ")" : "");
+            nrhListChanged = (o, e) => linkLabelEx.Text = "nrh" + (Model.nrh.Any() ? " (" + Model.nrh.Count() + ")" : "");
+            Model.nrh.ListChanged += nrhListChanged;
             linkLabelEx2.Text = "nrz" + (Model.nrz.Any() ? " (" + Model.nrz.Count() + ")" : "");
-            Model.nrz.ListChanged += (o, e) => linkLabelEx2.Text = "nrz" + (Model.nrz.Any() ? " (" + Model.nrz.Count() + ")" : "");
+            nrzListChanged = (o, e) => linkLabelEx2.Text = "nrz" + (Model.nrz.Any() ? " (" + Model.nrz.Count() + ")" : "");
+            Model.nrz.ListChanged += nrzListChanged;
             linkLabelEx3.Text = "any" + (Model.any.Any() ? " (" + Model.any.Count() + ")" : "");
-            Model.any.ListChanged += (o, e) => linkLabelEx3.Text = "any" + (Model.any.Any() ? " (" + Model.any.Count() + ")" : "");
+            anyListChanged = (o, e) => linkLabelEx3.Text = "any" + (Model.any.Any() ? " (" + Model.any.Count() + ")" : "");
+            Model.any.ListChanged += anyListChanged;
             model.PropertyChanged += (o, e) =>
             {
             };
