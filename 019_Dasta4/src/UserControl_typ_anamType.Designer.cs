@@ -63,6 +63,7 @@ namespace Dasta4
 		public CheckBox checkBox_textBoxE_vsverid;
 		public TextBox textBoxE_vsverid;
 		public Label labelE_vsveridError;
+		private EventHandler linkLabelExClickHandler;
 
 		#endregion
 
@@ -106,7 +107,9 @@ namespace Dasta4
 			
 			Model = model;
 
-			linkLabelEx.Click += (o2, e2) =>
+			if (linkLabelExClickHandler != null)
+				linkLabelEx.Click -= linkLabelExClickHandler;
+			linkLabelExClickHandler = (o2, e2) =>
 			{
 				var userControlDataGridView = new UserControlDataGridView
 				{
@@ -176,6 +179,7 @@ namespace Dasta4
 				formDialog2.ShowDialog();
 				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
+			linkLabelEx.Click += linkLabelExClickHandler;
 
 			dataGridViewExVETA.DataSource = Model.VETA;
 
