@@ -67,6 +67,7 @@ namespace Dasta4
 
 
 		private _typ_kuType _model; public _typ_kuType Model { get { return _model; } set { _model = value; } }
+		private bool _handlersAttached;
 		public override IValidatable Validatable { get { return Model; } }
 		private static Func<String, bool> isRegexOk;
 		private ValidationProfile _profile; public override ValidationProfile Profile { get { return _profile; } set { _profile = value; } }
@@ -91,9 +92,11 @@ namespace Dasta4
 		{
 			if (Model == model) return;
 			Model = model;
+			var attach = !_handlersAttached;
+			_handlersAttached = true;
 
 			// konkrétní VETA
-			linkLabelEx.Click += (o2, e2) =>
+			if (attach) linkLabelEx.Click += (o2, e2) =>
 			{
 				// clicked VETA
 				UserControlDataGridView userControlDataGridView;
@@ -142,8 +145,8 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateDat_gen, labelDat_genError);
 			if (Model.dat_gen != null) nullableDatePickerDat_gen.Value = Model.dat_gen;
 			checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen != null;
-			nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
-			checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
+			if (attach) nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+			if (attach) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
 			{
 				labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
 				if (checkBox_nullableDatePickerDat_gen.Checked) { Model.dat_gen = nullableDatePickerDat_gen.Value; nullableDatePickerDat_gen.Select(); }
@@ -155,8 +158,8 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateCas_gen, labelCas_genError);
 			if (Model.cas_gen != null) nullableTimePickerCas_gen.Value = Model.cas_gen;
 			checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen != null;
-			nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
-			checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
+			if (attach) nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
+			if (attach) checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
 			{
 				labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
 				if (checkBox_nullableTimePickerCas_gen.Checked) { Model.cas_gen = nullableTimePickerCas_gen.Value; nullableTimePickerCas_gen.Select(); }
@@ -167,22 +170,22 @@ namespace Dasta4
 			// ver_nclp
 			SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
 			textBoxVer_nclp.Text = Model.ver_nclp;
-			textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
-			textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+			if (attach) textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
+			if (attach) textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
 
 			// ver_ds
 			SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
 			textBoxVer_ds.Text = Model.ver_ds;
-			textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-			textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+			if (attach) textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
+			if (attach) textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
 
 			// uzivatel
 			SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
 			textBoxUzivatel.Text = Model.uzivatel;
 			checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
-			textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-			textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
-			checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
+			if (attach) textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
+			if (attach) textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+			if (attach) checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
 			{
 				labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked; if (checkBox_textBoxUzivatel.Checked) { Model.uzivatel = textBoxUzivatel.Text; textBoxUzivatel.Select(); } else Model.uzivatel = null;
 			};
@@ -192,9 +195,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
 			textBoxCis_klic.Text = Model.cis_klic;
 			checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
-			textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-			textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
-			checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
+			if (attach) textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
+			if (attach) textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+			if (attach) checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
 			{
 				labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked; if (checkBox_textBoxCis_klic.Checked) { Model.cis_klic = textBoxCis_klic.Text; textBoxCis_klic.Select(); } else Model.cis_klic = null;
 			};
@@ -204,9 +207,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
 			textBoxE_vsid.Text = Model.e_vsid;
 			checkBox_textBoxE_vsid.Checked = textBoxE_vsid.Enabled = Model.e_vsid != null;
-			textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
-			textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
-			checkBox_textBoxE_vsid.CheckedChanged += (e, o) =>
+			if (attach) textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
+			if (attach) textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
+			if (attach) checkBox_textBoxE_vsid.CheckedChanged += (e, o) =>
 			{
 				labelE_vsidError.Visible = textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked; if (checkBox_textBoxE_vsid.Checked) { Model.e_vsid = textBoxE_vsid.Text; textBoxE_vsid.Select(); } else Model.e_vsid = null;
 			};
@@ -216,9 +219,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
 			textBoxE_vsname.Text = Model.e_vsname;
 			checkBox_textBoxE_vsname.Checked = textBoxE_vsname.Enabled = Model.e_vsname != null;
-			textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
-			textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
-			checkBox_textBoxE_vsname.CheckedChanged += (e, o) =>
+			if (attach) textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
+			if (attach) textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
+			if (attach) checkBox_textBoxE_vsname.CheckedChanged += (e, o) =>
 			{
 				labelE_vsnameError.Visible = textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked; if (checkBox_textBoxE_vsname.Checked) { Model.e_vsname = textBoxE_vsname.Text; textBoxE_vsname.Select(); } else Model.e_vsname = null;
 			};
@@ -228,9 +231,9 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
 			textBoxE_vsverid.Text = Model.e_vsverid;
 			checkBox_textBoxE_vsverid.Checked = textBoxE_vsverid.Enabled = Model.e_vsverid != null;
-			textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
-			textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
-			checkBox_textBoxE_vsverid.CheckedChanged += (e, o) =>
+			if (attach) textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
+			if (attach) textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
+			if (attach) checkBox_textBoxE_vsverid.CheckedChanged += (e, o) =>
 			{
 				labelE_vsveridError.Visible = textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked; if (checkBox_textBoxE_vsverid.Checked) { Model.e_vsverid = textBoxE_vsverid.Text; textBoxE_vsverid.Select(); } else Model.e_vsverid = null;
 			};
