@@ -13,6 +13,9 @@ namespace Dasta4 {
 		
 		public IContainer components;
 		
+		private EventHandler linkLabelExClick;
+		
+		
 		// GUI
 public LinkLabelEx linkLabelEx;
 
@@ -143,7 +146,8 @@ public Label labelE_vsveridError;
 		public void BindExact(_z_abkurType model) {
 			if (Model==model) return;
 			Model = model;
-			linkLabelEx.Click += (o2,e2) => {
+			linkLabelEx.Click -= linkLabelExClick;
+			linkLabelExClick = (o2,e2) => {
 				UserControlDataGridView gridView;
 				Action edit = () => {
 					if (dataGridViewExVETA.SelectedRows.Count>0) {
@@ -175,6 +179,7 @@ public Label labelE_vsveridError;
 				d.ShowDialog();
 				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
+			linkLabelEx.Click += linkLabelExClick;
 			dataGridViewExVETA.DataSource = Model.VETA;
 			SetValidationResult(Model.ValidateDat_gen, labelDat_genError);
 			if (Model.dat_gen.HasValue) nullableDatePickerDat_gen.Value = Model.dat_gen.Value;
