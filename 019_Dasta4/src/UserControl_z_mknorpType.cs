@@ -32,6 +32,8 @@ namespace Dasta4
     _z_mknorpType                  modelValue;
     public _z_mknorpType Model { get { return modelValue; } set { modelValue = value; } }
     
+    EventHandler                   linkLabelExClick;
+    
     /// <summary>
     /// Validation goes through the bound model, so this is null until Bind has run.
     /// </summary>
@@ -91,8 +93,8 @@ namespace Dasta4
     public void BindExact(_z_mknorpType model)
     {
       // Rebinding the same model is a no-op, which keeps the handlers below from being attached
-      // twice. Binding a different model attaches every handler again, so old handlers stay
-      // attached and also fire.
+      // twice. Binding a different model replaces the link click handler but attaches every other
+      // handler again, so those old handlers stay attached and also fire.
       if (Model == model)
         return;
       Model = model;
@@ -100,7 +102,8 @@ namespace Dasta4
       {
         // Each click builds a fresh grid dialog and adds DoubleClick and button handlers; the
         // DoubleClick handler leaves dataGridViewExVETA when the dialog closes.
-        linkLabelEx.Click += (o2, e2) =>
+        linkLabelEx.Click -= linkLabelExClick;
+        linkLabelExClick = (o2, e2) =>
         {
           var udgv = new UserControlDataGridView
           {
@@ -161,6 +164,7 @@ namespace Dasta4
           d2.ShowDialog();
           dataGridViewExVETA.DoubleClick -= gridDoubleClick;
         };
+        linkLabelEx.Click += linkLabelExClick;
       }
       // The grid is bound directly to Model.VETA, so rows added, edited or removed through the
       // grid act on the model's list and raise its ListChanged.
