@@ -75,6 +75,8 @@ namespace Dasta4
 
       private _z_prizpType model;
 
+      private EventHandler linkLabelExClick;
+
       /// <summary>
       /// Objekt <see cref="_z_prizpType"/> pro prvek z_prizpType
       /// </summary>
@@ -129,7 +131,8 @@ namespace Dasta4
          // This handler is attached at bind time but only runs when the link is clicked. The grid
          // is never added to this control's own Controls, so it is only seen inside the dialog
          // built here.
-         linkLabelEx.Click += (o2, e2) =>
+         if (linkLabelExClick != null) linkLabelEx.Click -= linkLabelExClick;
+         linkLabelExClick = (o2, e2) =>
          {
             var form = new UserControlDataGridView()
             {
@@ -195,6 +198,7 @@ namespace Dasta4
             dlg.ShowDialog();
             this.dataGridViewExVETA.DoubleClick -= gridDoubleClick;
          };
+         linkLabelEx.Click += linkLabelExClick;
          // The grid is bound to the live list, so adding or removing rows in either place shows up
          // in the other.
          this.dataGridViewExVETA.DataSource = Model.VETA;
