@@ -312,11 +312,12 @@ namespace Dasta4
                 /*
                  * Nastavení akce pro pokus o smazání položky "VETA".
                  */
-                w1.ButtonDelete.Click += (o, e) =>
+                w1.ButtonDelete.Click += async (o, e) =>
                 {
                     foreach (System.Windows.Forms.DataGridViewRow row in dataGridViewExVETA.SelectedRows.Cast<System.Windows.Forms.DataGridViewRow>())
                     {
-                        dataGridViewExVETA.Rows.Remove(row);
+                        if (VETARemove == null || await VETARemove(Model, (ciselnikDgProKontroluLpzVetaType)row.DataBoundItem))
+                            dataGridViewExVETA.Rows.Remove(row);
                     }
                 };
                 dataGridViewExVETA.Dock = System.Windows.Forms.DockStyle.Fill;
