@@ -72,6 +72,7 @@ namespace Dasta4
 		public override IValidatable Validatable { get { return Model; } }
 
 		private ValidationProfile _profile;
+		private EventHandler _linkLabelExClick;
 		public override ValidationProfile Profile { get { return _profile; } set { _profile=value; } }
 
 		public UserControl_eroutadmType()
@@ -92,7 +93,8 @@ namespace Dasta4
 			if(Model==model) return;
 			Model=model;
 
-				linkLabelEx.Click += delegate(object o2,EventArgs e2)
+				linkLabelEx.Click -= _linkLabelExClick;
+				linkLabelEx.Click += _linkLabelExClick = delegate(object o2,EventArgs e2)
 				{
 					Action edit=delegate()
 					{
