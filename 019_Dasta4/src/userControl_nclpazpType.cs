@@ -46,6 +46,8 @@ namespace Dasta4
 
 		public _nclpazpType Model {get;set;}
 
+		private EventHandler linkLabelExClick;
+
 		public override IValidatable Validatable { get { return Model; } }
 
         public override ValidationProfile Profile { get; set; }
@@ -70,14 +72,15 @@ namespace Dasta4
         /// <summary>Typ nabídkového listu.</summary>
 		public void BindExact(_nclpazpType model)
         {
-            // Binding the same model twice is a no-op; the handlers below are attached on every
-            // bind to a new model and never detached, so each rebind adds another click and change
-            // subscription.
+            // Binding the same model twice is a no-op; the link click handler is replaced on each
+            // bind, while the change handlers below are attached on every bind to a new model and
+            // never detached, so each rebind adds another change subscription.
             if (Model==model) return;
 			Model = model;
 			// Clicking the link opens a separate dialog that reparents the grid into it; the grid
 			// keeps its data source, so rows stay tied to Model.VETA while the dialog is open.
-			linkLabelEx.Click += (o2, e2) =>
+			linkLabelEx.Click -= linkLabelExClick;
+			linkLabelExClick = (o2, e2) =>
 			{
                 var dgv = new UserControlDataGridView()
                 {
@@ -133,6 +136,7 @@ namespace Dasta4
 				w.ShowDialog();
 				dataGridViewExVETA.DoubleClick -= gridDoubleClick;
 			};
+			linkLabelEx.Click += linkLabelExClick;
 			// The grid binds straight to the model's list, so additions and removals show without
 			// manual refresh.
 			dataGridViewExVETA.DataSource = Model.VETA;
