@@ -632,43 +632,41 @@ namespace Owl2.http___www_w3_org_2002_07_owl_
                 // node. The null test on the next line therefore covers both a rejected node and a
                 // Deserialize call that yields null.
                 if (Class.CanDeserialize(xr, "Class", "http://www.w3.org/2002/07/owl#")) obj.Class = Class.Deserialize(xr);
-                // Every successful branch returns here, before ObjectParsingEnd. That closing call
-                // is reached only when no alternative matched.
-                if (obj.Class != null) return obj;
+                if (obj.Class != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (ObjectIntersectionOf.CanDeserialize(xr, "ObjectIntersectionOf", "http://www.w3.org/2002/07/owl#")) obj.ObjectIntersectionOf = ObjectIntersectionOf.Deserialize(xr);
-                if (obj.ObjectIntersectionOf != null) return obj;
+                if (obj.ObjectIntersectionOf != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (ObjectUnionOf.CanDeserialize(xr, "ObjectUnionOf", "http://www.w3.org/2002/07/owl#")) obj.ObjectUnionOf = ObjectUnionOf.Deserialize(xr);
-                if (obj.ObjectUnionOf != null) return obj;
+                if (obj.ObjectUnionOf != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (ObjectComplementOf.CanDeserialize(xr, "ObjectComplementOf", "http://www.w3.org/2002/07/owl#")) obj.ObjectComplementOf = ObjectComplementOf.Deserialize(xr);
-                if (obj.ObjectComplementOf != null) return obj;
+                if (obj.ObjectComplementOf != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (ObjectOneOf.CanDeserialize(xr, "ObjectOneOf", "http://www.w3.org/2002/07/owl#")) obj.ObjectOneOf = ObjectOneOf.Deserialize(xr);
-                if (obj.ObjectOneOf != null) return obj;
+                if (obj.ObjectOneOf != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (ObjectSomeValuesFrom.CanDeserialize(xr, "ObjectSomeValuesFrom", "http://www.w3.org/2002/07/owl#")) obj.ObjectSomeValuesFrom = ObjectSomeValuesFrom.Deserialize(xr);
-                if (obj.ObjectSomeValuesFrom != null) return obj;
+                if (obj.ObjectSomeValuesFrom != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (ObjectAllValuesFrom.CanDeserialize(xr, "ObjectAllValuesFrom", "http://www.w3.org/2002/07/owl#")) obj.ObjectAllValuesFrom = ObjectAllValuesFrom.Deserialize(xr);
-                if (obj.ObjectAllValuesFrom != null) return obj;
+                if (obj.ObjectAllValuesFrom != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (ObjectHasValue.CanDeserialize(xr, "ObjectHasValue", "http://www.w3.org/2002/07/owl#")) obj.ObjectHasValue = ObjectHasValue.Deserialize(xr);
-                if (obj.ObjectHasValue != null) return obj;
+                if (obj.ObjectHasValue != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (ObjectHasSelf.CanDeserialize(xr, "ObjectHasSelf", "http://www.w3.org/2002/07/owl#")) obj.ObjectHasSelf = ObjectHasSelf.Deserialize(xr);
-                if (obj.ObjectHasSelf != null) return obj;
+                if (obj.ObjectHasSelf != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (ObjectMinCardinality.CanDeserialize(xr, "ObjectMinCardinality", "http://www.w3.org/2002/07/owl#")) obj.ObjectMinCardinality = ObjectMinCardinality.Deserialize(xr);
-                if (obj.ObjectMinCardinality != null) return obj;
+                if (obj.ObjectMinCardinality != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (ObjectMaxCardinality.CanDeserialize(xr, "ObjectMaxCardinality", "http://www.w3.org/2002/07/owl#")) obj.ObjectMaxCardinality = ObjectMaxCardinality.Deserialize(xr);
-                if (obj.ObjectMaxCardinality != null) return obj;
+                if (obj.ObjectMaxCardinality != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (ObjectExactCardinality.CanDeserialize(xr, "ObjectExactCardinality", "http://www.w3.org/2002/07/owl#")) obj.ObjectExactCardinality = ObjectExactCardinality.Deserialize(xr);
-                if (obj.ObjectExactCardinality != null) return obj;
+                if (obj.ObjectExactCardinality != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (DataSomeValuesFrom.CanDeserialize(xr, "DataSomeValuesFrom", "http://www.w3.org/2002/07/owl#")) obj.DataSomeValuesFrom = DataSomeValuesFrom.Deserialize(xr);
-                if (obj.DataSomeValuesFrom != null) return obj;
+                if (obj.DataSomeValuesFrom != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (DataAllValuesFrom.CanDeserialize(xr, "DataAllValuesFrom", "http://www.w3.org/2002/07/owl#")) obj.DataAllValuesFrom = DataAllValuesFrom.Deserialize(xr);
-                if (obj.DataAllValuesFrom != null) return obj;
+                if (obj.DataAllValuesFrom != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (DataHasValue.CanDeserialize(xr, "DataHasValue", "http://www.w3.org/2002/07/owl#")) obj.DataHasValue = DataHasValue.Deserialize(xr);
-                if (obj.DataHasValue != null) return obj;
+                if (obj.DataHasValue != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (DataMinCardinality.CanDeserialize(xr, "DataMinCardinality", "http://www.w3.org/2002/07/owl#")) obj.DataMinCardinality = DataMinCardinality.Deserialize(xr);
-                if (obj.DataMinCardinality != null) return obj;
+                if (obj.DataMinCardinality != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (DataMaxCardinality.CanDeserialize(xr, "DataMaxCardinality", "http://www.w3.org/2002/07/owl#")) obj.DataMaxCardinality = DataMaxCardinality.Deserialize(xr);
-                if (obj.DataMaxCardinality != null) return obj;
+                if (obj.DataMaxCardinality != null) { xr.ObjectParsingEnd(obj); return obj; }
                 if (DataExactCardinality.CanDeserialize(xr, "DataExactCardinality", "http://www.w3.org/2002/07/owl#")) obj.DataExactCardinality = DataExactCardinality.Deserialize(xr);
-                if (obj.DataExactCardinality != null) return obj;
+                if (obj.DataExactCardinality != null) { xr.ObjectParsingEnd(obj); return obj; }
                 // Reached only when all eighteen alternatives were rejected or yielded null. The
                 // returned choice has every field null.
                 xr.ObjectParsingEnd(obj);

@@ -228,35 +228,51 @@ namespace Owl2.http___www_w3_org_2002_07_owl_
                 // for the caller.
                 if (Class.CanDeserialize(xr, "Class", "http://www.w3.org/2002/07/owl#"))
                     result.Class = Class.Deserialize(xr);
-                // The early returns skip ObjectParsingEnd, so that call is made only when no
-                // branch matched.
                 if (result.Class != null)
+                {
+                    xr.ObjectParsingEnd(result);
                     return result;
+                }
 
                 if (Datatype.CanDeserialize(xr, "Datatype", "http://www.w3.org/2002/07/owl#"))
                     result.Datatype = Datatype.Deserialize(xr);
                 if (result.Datatype != null)
+                {
+                    xr.ObjectParsingEnd(result);
                     return result;
+                }
 
                 if (ObjectProperty.CanDeserialize(xr, "ObjectProperty", "http://www.w3.org/2002/07/owl#"))
                     result.ObjectProperty = ObjectProperty.Deserialize(xr);
                 if (result.ObjectProperty != null)
+                {
+                    xr.ObjectParsingEnd(result);
                     return result;
+                }
 
                 if (DataProperty.CanDeserialize(xr, "DataProperty", "http://www.w3.org/2002/07/owl#"))
                     result.DataProperty = DataProperty.Deserialize(xr);
                 if (result.DataProperty != null)
+                {
+                    xr.ObjectParsingEnd(result);
                     return result;
+                }
 
                 if (AnnotationProperty.CanDeserialize(xr, "AnnotationProperty", "http://www.w3.org/2002/07/owl#"))
                     result.AnnotationProperty = AnnotationProperty.Deserialize(xr);
                 if (result.AnnotationProperty != null)
+                {
+                    xr.ObjectParsingEnd(result);
                     return result;
+                }
 
                 if (NamedIndividual.CanDeserialize(xr, "NamedIndividual", "http://www.w3.org/2002/07/owl#"))
                     result.NamedIndividual = NamedIndividual.Deserialize(xr);
                 if (result.NamedIndividual != null)
+                {
+                    xr.ObjectParsingEnd(result);
                     return result;
+                }
 
                 // Reached only when the current element matches none of the six names; the result
                 // is then an empty choice and fails NonEmptyChoiceRequired when validated.

@@ -302,8 +302,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
 			}
 
 			/// <summary>
-			/// The first matching branch wins and returns early, so ObjectParsingEnd is only called
-			/// when neither element matched.
+			/// The first matching branch wins and returns early, after its ObjectParsingEnd.
 			/// </summary>
 			public static __choiceType_0 Deserialize(XmlReaderEx xr) {
 				__choiceType_0 result = new __choiceType_0();
@@ -312,9 +311,9 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
 				if (Owl2.http___www_w3_org_2002_07_owl_.NamedIndividual.CanDeserialize(xr, "NamedIndividual", "http://www.w3.org/2002/07/owl#")) result.NamedIndividual = Owl2.http___www_w3_org_2002_07_owl_.NamedIndividual.Deserialize(xr);
 				// Deserialize on a match is assumed to return non-null; a null result would fall
 				// through to try the other branch.
-				if (result.NamedIndividual != null) return result;
+				if (result.NamedIndividual != null) { xr.ObjectParsingEnd(result); return result; }
 				if (Owl2.http___www_w3_org_2002_07_owl_.AnonymousIndividual.CanDeserialize(xr, "AnonymousIndividual", "http://www.w3.org/2002/07/owl#")) result.AnonymousIndividual = Owl2.http___www_w3_org_2002_07_owl_.AnonymousIndividual.Deserialize(xr);
-				if (result.AnonymousIndividual != null) return result;
+				if (result.AnonymousIndividual != null) { xr.ObjectParsingEnd(result); return result; }
 				xr.ObjectParsingEnd(result);
 				return result;
 			}

@@ -199,13 +199,11 @@ namespace Owl2.http___www_w3_org_2002_07_owl_
 
                 // Only the first matching branch is read, with ObjectProperty tried first.
                 if (ObjectProperty.CanDeserialize(xr,"ObjectProperty","http://www.w3.org/2002/07/owl#")) ret.ObjectProperty = ObjectProperty.Deserialize(xr);
-                // Early returns skip ObjectParsingEnd when a branch matched; only an empty result
-                // gets the end call.
-                if (ret.ObjectProperty != null) return ret;
+                if (ret.ObjectProperty != null) { xr.ObjectParsingEnd(ret); return ret; }
                 else
                 {
                     if (ObjectInverseOf.CanDeserialize(xr,"ObjectInverseOf","http://www.w3.org/2002/07/owl#")) ret.ObjectInverseOf = ObjectInverseOf.Deserialize(xr);
-                    if (ret.ObjectInverseOf != null) return ret;
+                    if (ret.ObjectInverseOf != null) { xr.ObjectParsingEnd(ret); return ret; }
                     else
                     {
                         xr.ObjectParsingEnd(ret);

@@ -297,25 +297,24 @@ namespace Owl2.http___www_w3_org_2002_07_owl_
 				// The first branch whose reader accepts the current element wins, and the method
 				// returns at once; later members are never tried, so member order here decides
 				// which axiom a shared element maps to.
-				if (obj.SubDataPropertyOf != null) return obj;
+				if (obj.SubDataPropertyOf != null) { xr.ObjectParsingEnd(obj); return obj; }
 				if (Owl2.http___www_w3_org_2002_07_owl_.EquivalentDataProperties.CanDeserialize(xr, "EquivalentDataProperties", "http://www.w3.org/2002/07/owl#"))
 					obj.EquivalentDataProperties = Owl2.http___www_w3_org_2002_07_owl_.EquivalentDataProperties.Deserialize(xr);
-				if (obj.EquivalentDataProperties != null) return obj;
+				if (obj.EquivalentDataProperties != null) { xr.ObjectParsingEnd(obj); return obj; }
 				if (Owl2.http___www_w3_org_2002_07_owl_.DisjointDataProperties.CanDeserialize(xr, "DisjointDataProperties", "http://www.w3.org/2002/07/owl#"))
 					obj.DisjointDataProperties = Owl2.http___www_w3_org_2002_07_owl_.DisjointDataProperties.Deserialize(xr);
-				if (obj.DisjointDataProperties != null) return obj;
+				if (obj.DisjointDataProperties != null) { xr.ObjectParsingEnd(obj); return obj; }
 				if (Owl2.http___www_w3_org_2002_07_owl_.DataPropertyDomain.CanDeserialize(xr, "DataPropertyDomain", "http://www.w3.org/2002/07/owl#"))
 					obj.DataPropertyDomain = Owl2.http___www_w3_org_2002_07_owl_.DataPropertyDomain.Deserialize(xr);
-				if (obj.DataPropertyDomain != null) return obj;
+				if (obj.DataPropertyDomain != null) { xr.ObjectParsingEnd(obj); return obj; }
 				if (Owl2.http___www_w3_org_2002_07_owl_.DataPropertyRange.CanDeserialize(xr, "DataPropertyRange", "http://www.w3.org/2002/07/owl#"))
 					obj.DataPropertyRange = Owl2.http___www_w3_org_2002_07_owl_.DataPropertyRange.Deserialize(xr);
-				if (obj.DataPropertyRange != null) return obj;
+				if (obj.DataPropertyRange != null) { xr.ObjectParsingEnd(obj); return obj; }
 				if (Owl2.http___www_w3_org_2002_07_owl_.FunctionalDataProperty.CanDeserialize(xr, "FunctionalDataProperty", "http://www.w3.org/2002/07/owl#"))
 					obj.FunctionalDataProperty = Owl2.http___www_w3_org_2002_07_owl_.FunctionalDataProperty.Deserialize(xr);
-				if (obj.FunctionalDataProperty != null) return obj;
-				// ObjectParsingEnd is reached only when no member was read; every early return
-				// above skips it, so the reader sees the start call without the matching end call
-				// for a successful read.
+				if (obj.FunctionalDataProperty != null) { xr.ObjectParsingEnd(obj); return obj; }
+				// Reached only when no member was read; every early return above calls
+				// ObjectParsingEnd first.
 				xr.ObjectParsingEnd(obj);
 				return obj;
 			}
