@@ -787,7 +787,7 @@ UserControlNclponpVetaType userControl = new UserControlNclponpVetaType{ Profile
       // IValidationNotify
       this.SetValidationResult(Model.ValidateKolize, this.labelKolizeError);
       // string
-      this.comboBoxTypedKolize.DataSource = Model.kolize_ValueSet.Select(o => new TextValue { Value = o.klic, Text = o.n55}).ToArray();
+      this.comboBoxTypedKolize.DataSource = Model.kolize_ValueSet.Select(o => new TextValue { Value = o.klic16, Text = o.n55}).ToArray();
       // Optional code, set after its DataSource.
       ControlUtil.SetValue(this.comboBoxTypedKolize, Model.kolize);
       this.checkBox_comboBoxTypedKolize.Checked =
