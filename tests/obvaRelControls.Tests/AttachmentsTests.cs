@@ -60,6 +60,23 @@ namespace obvaRel.Controls.Tests
         }
 
         [Fact]
+        public void DeletingAllShownTilesKeepsTheAttachmentsBeyondTheDisplayLimit()
+        {
+            var attachments = Enumerable.Range(1, 30).Select(i => new Attachment { Name = i + ".txt", Data = new byte[] { (byte)i } }).ToList();
+            using (var form = new Form())
+            {
+                var view = new UserControlAttachmentsListView<Attachment> { AllowUserToDeleteAttachments = true };
+                form.Controls.Add(view);
+                form.Show();
+                view.BindAttachments(attachments, ToFileView);
+                Assert.Equal(24, view.InnerListView.Items.Count);
+                foreach (ListViewItem item in view.InnerListView.Items) item.Selected = true;
+                Ui.Raise(view.InnerListView, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                Assert.Equal(new[] { "25.txt", "26.txt", "27.txt", "28.txt", "29.txt", "30.txt" }, attachments.Select(a => a.Name));
+            }
+        }
+
+        [Fact]
         public void SplashScreenRunsWorkAwayFromTheUiThreadThenCompletes()
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
