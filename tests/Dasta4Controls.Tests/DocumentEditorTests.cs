@@ -70,13 +70,22 @@ namespace Dasta4.Controls.Tests
         }
 
         [Fact]
-        public void ARecordsOptionalDateShowsTickedAndUntickingClearsIt()
+        public void ARecordsOptionalDateShowsTickedUntickingClearsItAndAPickedDateReachesIt()
         {
             var ip = new urn_cz__mzcr_ns_dasta_ds4_ds_ip._ipType { dat_dn = urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType.DeserializeFromString("1980-05-17") };
             var uc = Assert.IsType<UserControl_ipType>(UserControlUtil.GetBoundUserControl(ip, new Ctx()));
             Assert.True(uc.checkBox_dateTimePickerWithPrecisionDat_dn.Checked);
             uc.checkBox_dateTimePickerWithPrecisionDat_dn.Checked = false;
             Assert.Null(ip.dat_dn);
+
+            // ticked again, a date picked at the year's precision reaches the model
+            uc.checkBox_dateTimePickerWithPrecisionDat_dn.Checked = true;
+            var picker = uc.dateTimePickerWithPrecisionDat_dn;
+            picker.Controls.OfType<DateTimePicker>().Single().Value = new System.DateTime(1981, 6, 18);
+            Assert.Equal(new System.DateTime(1981, 6, 18), ip.dat_dn.Value);
+            picker.Controls.OfType<ComboBox>().Single().Text = "R";
+            Assert.Equal("1981", ip.dat_dn.SerializeToString());
+            Assert.Equal("R", ip.dat_dn.format);
         }
 
         [Fact]
