@@ -374,7 +374,7 @@ namespace eZpravaWindowsServiceGui
                     // are shown.
                     foreach (var ex in exes)
                     {
-                        CertUtil.VerifyBinaryFileSignature(ex, "eZprava.net");
+                        obvaRel.Crypto.CertUtil.VerifyBinaryFileSignature(ex, "eZprava.net");
                     }
 
                     Process.Start(tempDir);
