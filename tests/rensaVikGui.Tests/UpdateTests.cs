@@ -48,31 +48,38 @@ namespace rensaVikGui.Tests
 			Sh("certmgr -del -c Trust " + _caThumbprint + "; for f in ~/.config/.mono/certs/CA/*.crl; do cmp -s \"$f\" ca.crl && rm -f \"$f\" || true; done", _dir);
 		}
 
-		/// <summary>A package with one folder holding a copy of this program, signed or not.</summary>
-		void Publish(bool signed)
+		/// <summary>A package with one folder holding a copy of this program, signed or not, or signed and then altered.</summary>
+		void Publish(bool signed, bool altered = false)
 		{
-			var pkg = Path.Combine(_dir, signed ? "signed" : "unsigned");
+			var pkg = Path.Combine(_dir, altered ? "altered" : signed ? "signed" : "unsigned");
 			var app = Directory.CreateDirectory(Path.Combine(pkg, "eZpravaWindowsService")).FullName;
 			var exe = Path.Combine(app, "eZpravaWindowsServiceGui.exe");
 			if (signed) Sh("osslsigncode sign -certs cs.pem -key cs.key -h sha256 -in '" + typeof(MainForm).Assembly.Location + "' -out '" + exe + "'", _dir);
 			else File.Copy(typeof(MainForm).Assembly.Location, exe);
+			if (altered)
+			{
+				var bytes = File.ReadAllBytes(exe);
+				bytes[0x2A0] ^= 1;
+				File.WriteAllBytes(exe, bytes);
+			}
 			var tmp = Path.Combine(_dir, "package.zip");
 			File.Delete(tmp);
 			ZipFile.CreateFromDirectory(pkg, tmp, CompressionLevel.Fastest, false);
 			File.Copy(tmp, Zip, true);
 			// a new package is newer than the copy already downloaded
-			File.SetLastWriteTime(Zip, DateTime.Now.AddSeconds(signed ? 1 : 2));
+			File.SetLastWriteTime(Zip, DateTime.Now.AddSeconds(altered ? 3 : signed ? 1 : 2));
 		}
 
 		/// <summary>
 		/// A signed package is downloaded, unpacked into the update folder and passes the check
 		/// (the folder is then handed to the shell, which Mono here cannot open); clicking again
-		/// finds the copy current (304); an unsigned package is refused by the signature check.
+		/// finds the copy current (304); an unsigned package, and a signed one whose program was
+		/// altered after signing, are refused by the signature check.
 		/// </summary>
 		[Fact]
-		public void StahnoutAktualizaci_TakesASignedPackage_AndRefusesAnUnsignedOne()
+		public void StahnoutAktualizaci_TakesASignedPackage_AndRefusesAnUnsignedOrAlteredOne()
 		{
-			string signed = null, again = null, unsigned = null;
+			string signed = null, again = null, unsigned = null, altered = null;
 			Publish(true);
 			Ui.RunMain(async f =>
 			{
@@ -83,6 +90,9 @@ namespace rensaVikGui.Tests
 				Publish(false);
 				Ui.Click(Ui.Menu(f, "O programu", "Stáhnout aktualizaci..."));
 				unsigned = await Ui.Answer("Chyba");
+				Publish(true, true);
+				Ui.Click(Ui.Menu(f, "O programu", "Stáhnout aktualizaci..."));
+				altered = await Ui.Answer("Chyba");
 				f.Close();
 			});
 			var updateDir = Path.Combine(CommonApplicationData.CustomBaseSharedFolder, "eZpravaService", "update");
@@ -91,6 +101,7 @@ namespace rensaVikGui.Tests
 			Assert.True(File.Exists(Path.Combine(updateDir, "eZpravaWindowsService", "eZpravaWindowsServiceGui.exe")));
 			Assert.Contains("Process.Start", again);
 			Assert.Contains("Unable to decode certificate", unsigned);
+			Assert.Contains("Invalid signature: ", altered);
 		}
 	}
 }
