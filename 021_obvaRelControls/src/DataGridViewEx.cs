@@ -429,9 +429,9 @@ namespace obvaRel.Controls
             // the result.
             if (FormatCell != null && e.RowIndex > -1 && e.ColumnIndex > -1)
             {
+                // A grid filled by Bind<T> keeps the item in its table's last column.
                 var drv = Rows[e.RowIndex].DataBoundItem as DataRowView;
-                object item = (drv != null && _itemColumnName != null && drv.Row.Table.Columns.Contains(_itemColumnName))
-                    ? drv.Row[_itemColumnName] : GetItem<object>(e.RowIndex);
+                object item = drv != null ? drv.Row[drv.Row.Table.Columns.Count - 1] : GetItem<object>(e.RowIndex);
                 if (item is DBNull)
                     item = null;
                 var prop = Columns[e.ColumnIndex].DataPropertyName;
@@ -447,8 +447,6 @@ namespace obvaRel.Controls
         /// Metoda na formátování buňky
         /// </summary>
         public FormatCellDlg FormatCell;
-
-        private string _itemColumnName;
 
         protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
         {
@@ -666,7 +664,6 @@ namespace obvaRel.Controls
             }
             AutoGenerateColumns = true;
 
-            _itemColumnName = typeof(T).Name;
             DataSource = dt;
 
             // Labels apply by position: first the cols order, then the key if it was not among

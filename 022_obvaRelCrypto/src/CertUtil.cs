@@ -106,8 +106,8 @@ namespace obvaRel.Crypto
 			if(!Arrays.ConstantTimeAreEqual(DigestUtilities.DoFinal(digest), digestInfo.GetDigest()))
 				return false;
 			// The signed attributes hold the digest of the SpcIndirectDataContent's contents
-			var der=indirect.GetDerEncoded();
-			var signed=new CmsSignedData(new CmsProcessableByteArray(der.Skip(der.Length-indirect.Cast<Asn1Encodable>().Sum(o => o.GetDerEncoded().Length)).ToArray()), contentInfo);
+			var contents=indirect.Cast<Asn1Encodable>().SelectMany(o => o.GetDerEncoded()).ToArray();
+			var signed=new CmsSignedData(new CmsProcessableByteArray(contents), contentInfo);
 			return signed.GetSignerInfos().GetSigners().Cast<SignerInformation>().All(o => o.Verify(DotNetUtilities.FromX509Certificate(cert)));
 		}
 

@@ -444,24 +444,15 @@ namespace obvaRel.Crypto
 
         public static byte[] AddTimestampToCms(TsaClient tsa, byte[] cmsBytes)
         {
-            CmsSignedData cms = new CmsSignedData(cmsBytes);
             var id = Org.BouncyCastle.Asn1.Pkcs.PkcsObjectIdentifiers.IdAASignatureTimeStampToken;
-            List<SignerInformation> newSigners = new List<SignerInformation>();
-
-            foreach (SignerInformation signer in cms.GetSignerInfos().GetSigners())
+            // Each signer gets a token over its own signature.
+            return AddUnsignedAttribute(cmsBytes, id, signer =>
             {
-                byte[] signatureField = signer.GetSignature();
-
-                byte[] toSignHash = GetSha256(signatureField);
+                byte[] toSignHash = GetSha256(signer.GetSignature());
 
                 ContentInfo cia = tsa.GetTimestamp(toSignHash, Org.BouncyCastle.Asn1.Nist.NistObjectIdentifiers.IdSha256);
-
-                Hashtable map = signer.UnsignedAttributes != null ? new Hashtable(signer.UnsignedAttributes.ToDictionary()) : new Hashtable();
-                map.Add(id, new Org.BouncyCastle.Asn1.Cms.Attribute(id, new DerSet((Asn1Encodable)cia)));
-                newSigners.Add(SignerInformation.ReplaceUnsignedAttributes(signer, new AttributeTable(map)));
-            }
-
-            return CmsSignedData.ReplaceSigners(cms, new SignerInformationStore(newSigners)).GetEncoded();
+                return (Asn1Encodable)cia;
+            });
         }
         
         public static string GetOcspUrl(Org.BouncyCastle.X509.X509Certificate cert)
@@ -703,6 +694,12 @@ namespace obvaRel.Crypto
 
         public static byte[] AddUnsignedAttribute(byte[] encodedCms, DerObjectIdentifier derObjectIdentifier, Asn1Encodable attrValue)
         {
+            return AddUnsignedAttribute(encodedCms, derObjectIdentifier, signer => attrValue);
+        }
+
+        /// <summary>Adds to each signer the attribute with the value that attrValue gives for that signer.</summary>
+        public static byte[] AddUnsignedAttribute(byte[] encodedCms, DerObjectIdentifier derObjectIdentifier, Func<SignerInformation, Asn1Encodable> attrValue)
+        {
             CmsSignedData cms = new CmsSignedData(encodedCms);
             
             List<SignerInformation> newSigners = new List<SignerInformation>();
@@ -717,7 +714,7 @@ namespace obvaRel.Crypto
                     map = new Hashtable();
 
                 Org.BouncyCastle.Asn1.Cms.Attribute attr = new Org.BouncyCastle.Asn1.Cms.Attribute(derObjectIdentifier,
-                                                            new DerSet(attrValue));
+                                                            new DerSet(attrValue(signer)));
 
 
                 map.Add(derObjectIdentifier, attr);

@@ -86,6 +86,19 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type
         }
 
         /// <summary>
+        /// Puts d into the slot of the precision code (D date, DT date-hour-minute, DTS date-time,
+        /// MR year-month, R year) and clears the others.
+        /// </summary>
+        public void SetValue(DateTime d, string format)
+        {
+            xs_date = format == "D" ? new Xs.Date(d) : (Xs.Date?)null;
+            dsComm_dateHourMin = format == "DT" ? d.ToString("yyyy-MM-dd'T'HH:mm", System.Globalization.CultureInfo.InvariantCulture) : null;
+            xs_dateTime = format == "DTS" ? d : (DateTime?)null;
+            xs_gYearMonth = format == "MR" ? new Xs.YearMonth(d) : (Xs.YearMonth?)null;
+            xs_gYear = format == "R" ? new Xs.Year(d) : (Xs.Year?)null;
+        }
+
+        /// <summary>
         /// The element content: the first filled slot in declaration order.
         /// </summary>
         public virtual string SerializeToString()

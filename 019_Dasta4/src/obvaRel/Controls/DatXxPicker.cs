@@ -2,7 +2,6 @@ using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Xs = obvaRel.Xsd.AtomicTypes;
 
 namespace obvaRel.Controls {
     /// <summary>
@@ -62,14 +61,8 @@ namespace obvaRel.Controls {
         /// </summary>
         void Store() {
             if (_value == null || loading) return;
-            var d = dateTimePicker1.Value;
-            var f = comboBoxPrecision.Text;
-            _value.format = f;
-            _value.xs_date = f == "D" ? new Xs.Date(d) : (Xs.Date?)null;
-            _value.dsComm_dateHourMin = f == "DT" ? d.ToString("yyyy-MM-dd'T'HH:mm", System.Globalization.CultureInfo.InvariantCulture) : null;
-            _value.xs_dateTime = f == "DTS" ? d : (System.DateTime?)null;
-            _value.xs_gYearMonth = f == "MR" ? new Xs.YearMonth(d) : (Xs.YearMonth?)null;
-            _value.xs_gYear = f == "R" ? new Xs.Year(d) : (Xs.Year?)null;
+            _value.format = comboBoxPrecision.Text;
+            _value.SetValue(dateTimePicker1.Value, comboBoxPrecision.Text);
         }
         public DatXxPicker() {
             InitializeComponent();
