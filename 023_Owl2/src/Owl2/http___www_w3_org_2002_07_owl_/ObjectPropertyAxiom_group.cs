@@ -527,78 +527,91 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
 				}
 				// Each early return hands back the object with exactly one alternative set.
 				if ((obj.SubObjectPropertyOf != null)) {
+					xr.ObjectParsingEnd(obj);
 					return obj;
 				}
 				if (EquivalentObjectProperties.CanDeserialize(xr, "EquivalentObjectProperties", "http://www.w3.org/2002/07/owl#")) {
 					obj.EquivalentObjectProperties = EquivalentObjectProperties.Deserialize(xr);
 				}
 				if ((obj.EquivalentObjectProperties != null)) {
+					xr.ObjectParsingEnd(obj);
 					return obj;
 				}
 				if (DisjointObjectProperties.CanDeserialize(xr, "DisjointObjectProperties", "http://www.w3.org/2002/07/owl#")) {
 					obj.DisjointObjectProperties = DisjointObjectProperties.Deserialize(xr);
 				}
 				if ((obj.DisjointObjectProperties != null)) {
+					xr.ObjectParsingEnd(obj);
 					return obj;
 				}
 				if (InverseObjectProperties.CanDeserialize(xr, "InverseObjectProperties", "http://www.w3.org/2002/07/owl#")) {
 					obj.InverseObjectProperties = InverseObjectProperties.Deserialize(xr);
 				}
 				if ((obj.InverseObjectProperties != null)) {
+					xr.ObjectParsingEnd(obj);
 					return obj;
 				}
 				if (ObjectPropertyDomain.CanDeserialize(xr, "ObjectPropertyDomain", "http://www.w3.org/2002/07/owl#")) {
 					obj.ObjectPropertyDomain = ObjectPropertyDomain.Deserialize(xr);
 				}
 				if ((obj.ObjectPropertyDomain != null)) {
+					xr.ObjectParsingEnd(obj);
 					return obj;
 				}
 				if (ObjectPropertyRange.CanDeserialize(xr, "ObjectPropertyRange", "http://www.w3.org/2002/07/owl#")) {
 					obj.ObjectPropertyRange = ObjectPropertyRange.Deserialize(xr);
 				}
 				if ((obj.ObjectPropertyRange != null)) {
+					xr.ObjectParsingEnd(obj);
 					return obj;
 				}
 				if (FunctionalObjectProperty.CanDeserialize(xr, "FunctionalObjectProperty", "http://www.w3.org/2002/07/owl#")) {
 					obj.FunctionalObjectProperty = FunctionalObjectProperty.Deserialize(xr);
 				}
 				if ((obj.FunctionalObjectProperty != null)) {
+					xr.ObjectParsingEnd(obj);
 					return obj;
 				}
 				if (InverseFunctionalObjectProperty.CanDeserialize(xr, "InverseFunctionalObjectProperty", "http://www.w3.org/2002/07/owl#")) {
 					obj.InverseFunctionalObjectProperty = InverseFunctionalObjectProperty.Deserialize(xr);
 				}
 				if ((obj.InverseFunctionalObjectProperty != null)) {
+					xr.ObjectParsingEnd(obj);
 					return obj;
 				}
 				if (ReflexiveObjectProperty.CanDeserialize(xr, "ReflexiveObjectProperty", "http://www.w3.org/2002/07/owl#")) {
 					obj.ReflexiveObjectProperty = ReflexiveObjectProperty.Deserialize(xr);
 				}
 				if ((obj.ReflexiveObjectProperty != null)) {
+					xr.ObjectParsingEnd(obj);
 					return obj;
 				}
 				if (IrreflexiveObjectProperty.CanDeserialize(xr, "IrreflexiveObjectProperty", "http://www.w3.org/2002/07/owl#")) {
 					obj.IrreflexiveObjectProperty = IrreflexiveObjectProperty.Deserialize(xr);
 				}
 				if ((obj.IrreflexiveObjectProperty != null)) {
+					xr.ObjectParsingEnd(obj);
 					return obj;
 				}
 				if (SymmetricObjectProperty.CanDeserialize(xr, "SymmetricObjectProperty", "http://www.w3.org/2002/07/owl#")) {
 					obj.SymmetricObjectProperty = SymmetricObjectProperty.Deserialize(xr);
 				}
 				if ((obj.SymmetricObjectProperty != null)) {
+					xr.ObjectParsingEnd(obj);
 					return obj;
 				}
 				if (AsymmetricObjectProperty.CanDeserialize(xr, "AsymmetricObjectProperty", "http://www.w3.org/2002/07/owl#")) {
 					obj.AsymmetricObjectProperty = AsymmetricObjectProperty.Deserialize(xr);
 				}
 				if ((obj.AsymmetricObjectProperty != null)) {
+					xr.ObjectParsingEnd(obj);
 					return obj;
 				}
 				if (TransitiveObjectProperty.CanDeserialize(xr, "TransitiveObjectProperty", "http://www.w3.org/2002/07/owl#")) {
 					obj.TransitiveObjectProperty = TransitiveObjectProperty.Deserialize(xr);
 				}
 				if ((obj.TransitiveObjectProperty != null)) {
+					xr.ObjectParsingEnd(obj);
 					return obj;
 				}
 				// Reached only when no alternative matched, so the returned object has every
