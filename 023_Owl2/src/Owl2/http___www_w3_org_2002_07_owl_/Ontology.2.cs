@@ -424,7 +424,13 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
                 var f = iris.First();
                 // Finds the set that shares at least one IRI with this axiom, so chained axioms
                 // merge. For example, {a,b} then {b,c} end up as one set {a,b,c}.
-                var set = iriSets.SingleOrDefault(o => iris.Any(o.Contains));
+                var matches = iriSets.Where(o => iris.Any(o.Contains)).ToList();
+                var set = matches.FirstOrDefault();
+                foreach (var m in matches.Skip(1))
+                {
+                    set.UnionWith(m);
+                    iriSets.Remove(m);
+                }
                 if(set == null)
                 {
                     set = new System.Collections.Generic.HashSet<string>();
