@@ -52,9 +52,8 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
 				if (axiomAnnotations_group.CanDeserialize(xr, "axiomAnnotations", "http://www.w3.org/2002/07/owl#")) obj__.owl_axiomAnnotations = axiomAnnotations_group.Deserialize(xr);
 				// The first property is matched by element name AnnotationProperty.
 				if (AnnotationProperty.CanDeserialize(xr, "AnnotationProperty", "http://www.w3.org/2002/07/owl#")) obj__.AnnotationProperty = AnnotationProperty.Deserialize(xr);
-				// The second slot is matched only by the element name AnnotationProperty_2; a
-				// second AnnotationProperty element is not taken here and fails the end check.
-				if (AnnotationProperty.CanDeserialize(xr, "AnnotationProperty_2", "http://www.w3.org/2002/07/owl#")) obj__.AnnotationProperty_2 = AnnotationProperty.Deserialize(xr);
+				// The second slot is matched by a second element named AnnotationProperty.
+				if (AnnotationProperty.CanDeserialize(xr, "AnnotationProperty", "http://www.w3.org/2002/07/owl#")) obj__.AnnotationProperty_2 = AnnotationProperty.Deserialize(xr);
 				if (xr.NodeType != XmlNodeType.EndElement) throw new UnexpectedNodeException(xr);
 			}
 			else { xr.ObjectParsingStart(obj__); }
