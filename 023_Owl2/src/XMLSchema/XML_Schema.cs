@@ -621,11 +621,10 @@ namespace XMLSchema
                     dest.annotation = this.annotation;
                 else
                     dest.annotation = null;
-                // Only the list is new. The narrowMaxMin items themselves are the same instances
-                // as in the source, and assigning them to the new list moves their parent to the
-                // destination.
+                // Each narrowMaxMin item is copied into an instance supplied by the mapping
+                // context, so the source items keep their own parent.
                 if (this.element != null && this.element.Any())
-                    dest.element = this.element.Select(o=>o).ToBindingList();
+                    dest.element = this.element.Select(o=>o.CopyTo(ctx.GetInstance<narrowMaxMin>(o), ctx)).ToBindingList();
                 else
                     if (dest.element != null) dest.element.Clear();
                 ctx.AfterCopy(this, dest);
