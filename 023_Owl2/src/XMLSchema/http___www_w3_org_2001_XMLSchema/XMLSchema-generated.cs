@@ -42,10 +42,10 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 		#nullable enable
 		public static NMTOKENS_2 DeserializeFromString(string val,NMTOKENS_2? o=null,IExceptionTracker? xr=null,object? src=null) {
 			if(o==null) o=new NMTOKENS_2();
-			// Only the space character separates tokens; tabs and line breaks stay inside tokens.
+			// Spaces, tabs, carriage returns and line feeds all separate tokens.
 			// Runs of spaces give no empty entries, so "a  b " yields two values and an empty
 			// string yields an empty list. The list is always replaced, never appended to.
-			o.Values=new(val.Split(new char[]{' '},StringSplitOptions.RemoveEmptyEntries));
+			o.Values=new(val.Split(new char[]{' ','\t','\r','\n'},StringSplitOptions.RemoveEmptyEntries));
 			return o;
 		}
 		public static NMTOKENS_2 Deserialize(XmlReaderEx xr) {
