@@ -536,22 +536,21 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
             
             public identityConstraint_group.__choiceType_0 CopyTo(identityConstraint_group.__choiceType_0 dest, MappingContext ctx) {
                 if ((this.unique != null)) {
-                    // Unlike the group's CopyTo, this copies the reference. The source and
-                    // destination then share the same unique, and the setter re-points that
-                    // object's __Parent to dest.
-                    dest.unique = this.unique;
+                    // Like the group's CopyTo, the unique is deep-copied into the instance that
+                    // ctx maps for this source.
+                    dest.unique = (unique)this.unique.CopyTo(ctx.GetInstance<unique>(this.unique), ctx);
                 }
                 else {
                     dest.unique = null;
                 }
                 if ((this.key != null)) {
-                    dest.key = this.key;
+                    dest.key = this.key.CopyTo(ctx.GetInstance<key>(this.key), ctx);
                 }
                 else {
                     dest.key = null;
                 }
                 if ((this.keyref != null)) {
-                    dest.keyref = this.keyref;
+                    dest.keyref = (keyref)this.keyref.CopyTo(ctx.GetInstance<keyref>(this.keyref), ctx);
                 }
                 else {
                     dest.keyref = null;
