@@ -572,29 +572,28 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
             /// </summary>
             /// <param name="dest">The destination object to copy this object's properties into.</param>
             public __choiceType_0 CopyTo(__choiceType_0 dest, MappingContext ctx) {
-                // The setters are used, so source and destination share the same child objects.
-                // Each shared child's __Parent is re-pointed to dest, and a change event is raised
-                // for every property that differs.
+                // Each child is deep copied into a new object, and the setters give
+                // every copy dest as its parent and raise a change event for every property that differs.
                 if ( (this.group != null) ) {
-                    dest.group = this.group;
+                    dest.group = (groupRef)this.group.Clone();
                 }
                 else {
                     dest.group = null;
                 }
                 if ( (this.all != null) ) {
-                    dest.all = this.all;
+                    dest.all = (all)this.all.CopyTo(new all(), new XMLSchema.MappingContext());
                 }
                 else {
                     dest.all = null;
                 }
                 if ( (this.choice != null) ) {
-                    dest.choice = this.choice;
+                    dest.choice = (choice)this.choice.Clone();
                 }
                 else {
                     dest.choice = null;
                 }
                 if ( (this.sequence != null) ) {
-                    dest.sequence = this.sequence;
+                    dest.sequence = (sequence)this.sequence.Clone();
                 }
                 else {
                     dest.sequence = null;
@@ -607,8 +606,8 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
             /// Clone this object into a new instance.
             /// </summary>
             public object Clone() {
-                // The clone gets a fresh mapping context, and its branch references are shared
-                // with this instance.
+                // The clone gets a fresh mapping context, and its branches are deep copies of
+                // this instance's branches.
                 return this.CopyTo(new __choiceType_0(), new MappingContext());
             }
             
