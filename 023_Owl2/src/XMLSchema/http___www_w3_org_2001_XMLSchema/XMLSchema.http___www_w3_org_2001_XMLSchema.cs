@@ -318,7 +318,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                 dest.maxOccurs = null;
             }
             if ((this.annotation != null)) {
-                dest.annotation = this.annotation;
+                dest.annotation = this.annotation.CopyTo(ctx.GetInstance<XMLSchema.http___www_w3_org_2001_XMLSchema.annotation>(this.annotation), ctx);
             }
             else {
                 dest.annotation = null;
