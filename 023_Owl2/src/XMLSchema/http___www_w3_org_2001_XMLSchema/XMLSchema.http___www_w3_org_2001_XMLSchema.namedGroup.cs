@@ -348,15 +348,14 @@ public class namedGroup: INativeSerializable, IValidatable, ITree, INotifyProper
     [NotMapped]
     public Object __Parent { get; set; }
     /// <summary>
-    /// The annotation is shared with the destination, not copied. Because the setter reassigns
-    /// __Parent, the source's annotation ends up pointing at dest. The choice holder, by contrast,
-    /// gets a new or mapped instance from ctx.
+    /// The annotation and the choice holder each get a new or mapped instance from ctx, so the
+    /// source's children keep their own __Parent.
     /// </summary>
     public namedGroup CopyTo(namedGroup dest, MappingContext ctx)
     {
         CopyToAtomic(dest);
         if (annotation != null)
-            dest.annotation = annotation;
+            dest.annotation = annotation.CopyTo(ctx.GetInstance<http___www_w3_org_2001_XMLSchema.annotation>(annotation), ctx);
         else
             dest.annotation = null;
         if (_choice_0 != null)
@@ -577,21 +576,21 @@ public class namedGroup: INativeSerializable, IValidatable, ITree, INotifyProper
         [XmlIgnore]
         public Object __Parent { get; set; }
         /// <summary>
-        /// The branch objects are shared with dest, not copied, and each setter moves that branch's
-        /// __Parent to dest.
+        /// Each branch gets a new or mapped instance from ctx, so the source's branches keep their
+        /// own __Parent.
         /// </summary>
         public namedGroup.__choiceType_0 CopyTo(namedGroup.__choiceType_0 dest, MappingContext ctx)
         {
             if (all != null)
-                dest.all = all;
+                dest.all = all.CopyTo(ctx.GetInstance<namedGroup.__choiceType_0._allType>(all), ctx);
             else
                 dest.all = null;
             if (choice != null)
-                dest.choice = choice;
+                dest.choice = choice.CopyTo(ctx.GetInstance<simpleExplicitGroup>(choice), ctx);
             else
                 dest.choice = null;
             if (sequence != null)
-                dest.sequence = sequence;
+                dest.sequence = sequence.CopyTo(ctx.GetInstance<simpleExplicitGroup>(sequence), ctx);
             else
                 dest.sequence = null;
             ctx.AfterCopy(this, dest);
@@ -805,7 +804,7 @@ public class namedGroup: INativeSerializable, IValidatable, ITree, INotifyProper
             [FieldAttribute(Required=true, Optional=false, NodeUri="http://www.w3.org/2001/XMLSchema:namedGroup:_choice_0:_allType:__Parent")]
             public Object __Parent { get; set; }
             /// <summary>
-            /// Unlike annotation in namedGroup, xs_allModel is copied through ctx, so the
+            /// Like annotation in namedGroup, xs_allModel is copied through ctx, so the
             /// destination gets its own or mapped instance. id and anyAttribute are still shared
             /// through CopyToAtomic.
             /// </summary>
