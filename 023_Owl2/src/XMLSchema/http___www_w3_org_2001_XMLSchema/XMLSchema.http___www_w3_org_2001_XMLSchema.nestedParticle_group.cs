@@ -555,22 +555,21 @@ if (!calledFromDerived)
 
 			public nestedParticle_group.__choiceType_0 CopyTo(nestedParticle_group.__choiceType_0 dest, MappingContext ctx)
 			{
-				// Each alternative is assigned by reference, not copied through ctx, so source and
-				// destination share the same child objects, and each setter then sets that shared
-				// child's __Parent to dest.
-				if (this.element != null) dest.element = this.element;
+				// Each alternative is copied, through ctx or, where its CopyTo takes XMLSchema's
+				// context, by its own Clone, so source and destination do not share child objects.
+				if (this.element != null) dest.element = (localElement)this.element.Clone();
 						else dest.element = null;
 				
-				if (this.group != null) dest.group = this.group;
+				if (this.group != null) dest.group = (groupRef)this.group.Clone();
 						else dest.group = null;
 				
-				if (this.choice != null) dest.choice = this.choice;
+				if (this.choice != null) dest.choice = (XMLSchema.http___www_w3_org_2001_XMLSchema.choice)this.choice.Clone();
 						else dest.choice = null;
 				
-				if (this.sequence != null) dest.sequence = this.sequence;
+				if (this.sequence != null) dest.sequence = (XMLSchema.http___www_w3_org_2001_XMLSchema.sequence)this.sequence.Clone();
 						else dest.sequence = null;
 				
-				if (this.any != null) dest.any = this.any;
+				if (this.any != null) dest.any = (XMLSchema.http___www_w3_org_2001_XMLSchema.any)this.any.CopyTo(ctx.GetInstance<XMLSchema.http___www_w3_org_2001_XMLSchema.any>(this.any), ctx);
 						else dest.any = null;
 				
 				// AfterCopy runs only after all five alternatives are assigned, so anything it
