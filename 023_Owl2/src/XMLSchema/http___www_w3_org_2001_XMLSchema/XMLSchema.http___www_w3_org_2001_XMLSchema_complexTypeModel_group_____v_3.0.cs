@@ -501,13 +501,13 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema{
 			
 			public __choiceType_0 CopyTo(__choiceType_0 dest, MappingContext ctx) {
 				if ((this.simpleContent != null)) {
-					dest.simpleContent = this.simpleContent;
+					dest.simpleContent = this.simpleContent.CopyTo(ctx.GetInstance<global::XMLSchema.http___www_w3_org_2001_XMLSchema.simpleContent>(this.simpleContent), ctx);
 				}
 				else {
 					dest.simpleContent = null;
 				}
 				if ((this.complexContent != null)) {
-					dest.complexContent = this.complexContent;
+					dest.complexContent = this.complexContent.CopyTo(ctx.GetInstance<global::XMLSchema.http___www_w3_org_2001_XMLSchema.complexContent>(this.complexContent), ctx);
 				}
 				else {
 					dest.complexContent = null;
