@@ -483,12 +483,12 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
         ///</returns>
         /// <param name="ctx">Context containing already copied objects within single copy operation.</param>
         public _totalDigitsType CopyTo(_totalDigitsType dest, MappingContext ctx) {
-            // Simple properties go first, then the annotation. The annotation is assigned by
-            // reference, so source and destination share one instance, and that instance's parent
+            // Simple properties go first, then the annotation. The annotation is cloned, so
+            // source and destination each own a separate instance, and the copy's parent
             // becomes dest.
             this.CopyToAtomic(dest);
             if ((this.annotation != null)) {
-                dest.annotation = ((XMLSchema.http___www_w3_org_2001_XMLSchema.annotation)(this.annotation));
+                dest.annotation = ((XMLSchema.http___www_w3_org_2001_XMLSchema.annotation)(this.annotation.Clone()));
             }
             else {
                 dest.annotation = null;
