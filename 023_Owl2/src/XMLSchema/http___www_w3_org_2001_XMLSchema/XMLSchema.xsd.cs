@@ -429,7 +429,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 
             #region Objects
             // object
-            if (annotation != null) dest.annotation = annotation; else dest.annotation = null;
+            if (annotation != null) dest.annotation = (XMLSchema.http___www_w3_org_2001_XMLSchema.annotation)annotation.Clone(); else dest.annotation = null;
             #endregion
 
             #region Collections
