@@ -187,9 +187,9 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
         public attributeGroupType CopyTo(attributeGroupType dest, MappingContext ctx)
         {
             CopyToAtomic(dest);
-            // The annotation is shared between source and dest, and the setter re-points its
-            // __Parent to dest.
-            if (this.annotation != null) dest.annotation = this.annotation;else dest.annotation = null;
+            // The annotation is copied into the instance the mapping context supplies, and the
+            // setter points the copy's __Parent to dest.
+            if (this.annotation != null) dest.annotation = this.annotation.CopyTo(ctx.GetInstance<global::XMLSchema.http___www_w3_org_2001_XMLSchema.annotation>(this.annotation), ctx);else dest.annotation = null;
             if (xs_attrDecls != null) dest.xs_attrDecls = xs_attrDecls.CopyTo(ctx.GetInstance<attrDecls_group>(xs_attrDecls), ctx); else dest.xs_attrDecls = null;
             ctx.AfterCopy(this, dest);
             return dest;
@@ -553,9 +553,9 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
         public namedAttributeGroup CopyTo(namedAttributeGroup dest, MappingContext ctx)
         {
             CopyToAtomic(dest);
-            // The annotation instance is shared, not copied. Assigning it through the setter moves
+            // The annotation is copied, not shared. Assigning the copy through the setter sets
             // its __Parent to dest.
-            if (this.annotation != null) dest.annotation = this.annotation;else dest.annotation = null;
+            if (this.annotation != null) dest.annotation = this.annotation.CopyTo(ctx.GetInstance<global::XMLSchema.http___www_w3_org_2001_XMLSchema.annotation>(this.annotation), ctx);else dest.annotation = null;
             // The target comes from ctx.GetInstance, so the copy goes into whatever instance the
             // mapping context supplies for this source.
             if (xs_attrDecls != null) dest.xs_attrDecls = xs_attrDecls.CopyTo(ctx.GetInstance<attrDecls_group>(xs_attrDecls), ctx); else dest.xs_attrDecls = null;
