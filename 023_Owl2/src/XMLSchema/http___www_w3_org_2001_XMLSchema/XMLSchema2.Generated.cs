@@ -304,9 +304,9 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 		public _patternType CopyTo(_patternType dest, MappingContext ctx)
 		{
 			CopyToAtomic(dest);
-			// The annotation instance is shared by reference, not copied, and its parent link
-			// moves to dest through the setter.
-			if(this.annotation != null) dest.annotation = this.annotation;
+			// The annotation is deep copied through ctx, and the copy's parent link is set to dest
+			// through the setter.
+			if(this.annotation != null) dest.annotation = this.annotation.CopyTo(ctx.GetInstance<annotation>(this.annotation), ctx);
 			else dest.annotation = null;
 			ctx.AfterCopy(this, dest);
 			return dest;
