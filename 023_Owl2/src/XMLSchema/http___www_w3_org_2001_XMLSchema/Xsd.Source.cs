@@ -174,14 +174,13 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 		public string form { get { return _form; } set { if (value != _form) { _form = value; NotifyPropertyChanged("form"); } } }
 
 		/// <summary>
-		/// A shallow copy: dest shares this object's annotation and simpleType. Setting simpleType
-		/// also makes dest its __Parent, so the child's parent no longer points back to this
-		/// object.
+		/// dest shares this object's annotation. simpleType is cloned when it supports ICloneable,
+		/// so the copy becomes dest's child and this object's child keeps its __Parent.
 		/// </summary>
 		public attributeType CopyTo(attributeType dest, MappingContext ctx) {
 			CopyToAtomic(dest);
 			if (this.annotation != null) dest.annotation = this.annotation; else dest.annotation = null;
-			if (this.simpleType != null) dest.simpleType = this.simpleType; else dest.simpleType = null;
+			if (this.simpleType != null) dest.simpleType = (this.simpleType as ICloneable) != null ? (localSimpleType)((ICloneable)this.simpleType).Clone() : this.simpleType; else dest.simpleType = null;
 			ctx.AfterCopy(this, dest);
 			return dest;
 		}
