@@ -285,13 +285,12 @@ private object _Parent;
 	}
 	/** Deep copy an instance of this type 'complexRestrictionType' (invokes Clone() on all properties) */
 	public complexRestrictionType CopyTo (complexRestrictionType dest, MappingContext ctx) {
-		// The atomic fields are copied first. The annotation is shared by reference, not
-		// deep-copied, while both groups are cloned through ctx.GetInstance so the context can
-		// reuse instances it has already copied.
+		// The atomic fields are copied first. The annotation and both groups are cloned through
+		// ctx.GetInstance so the context can reuse instances it has already copied.
 		CopyToAtomic(dest);
 		if(this.annotation != null)
 			dest.annotation
-			 = this.annotation;
+			 = this.annotation.CopyTo(ctx.GetInstance(this.annotation), ctx);
 		else dest.annotation = null;
 		if(xs_typeDefParticle != null)
 			dest.xs_typeDefParticle
@@ -509,12 +508,12 @@ protected string __base;
 	}		
 	/** Deep copy an instance of this type 'extensionType' (invokes Clone() on all properties) */
 	public extensionType CopyTo (extensionType dest, MappingContext ctx) {
-		// The copy order and sharing match complexRestrictionType: atomic fields first, the
-		// annotation by reference, and the groups deep-copied through ctx.
+		// The copy order matches complexRestrictionType: atomic fields first, then the
+		// annotation and the groups deep-copied through ctx.
 		CopyToAtomic(dest);
 		if(this.annotation != null)
 			dest.annotation
-			 = this.annotation;
+			 = this.annotation.CopyTo(ctx.GetInstance(this.annotation), ctx);
 		else dest.annotation = null;
 		if(xs_typeDefParticle != null)
 			dest.xs_typeDefParticle
