@@ -733,12 +733,12 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 			}
 			public __choiceType_0 CopyTo(__choiceType_0 dest, MappingContext ctx)
 			{
-				// Members are copied by reference, so the copy shares the include, import,
-				// redefine and annotation objects with the source.
-				if (include != null) dest.include = include; else dest.include = null;
-				if (import != null) dest.import = import; else dest.import = null;
-				if (redefine != null) dest.redefine = redefine; else dest.redefine = null;
-				if (annotation != null) dest.annotation = annotation; else dest.annotation = null;
+				// Members are copied through ctx, so the copy gets its own include, import,
+				// redefine and annotation objects.
+				if (include != null) dest.include = include.CopyTo(ctx.GetInstance<global::XMLSchema.http___www_w3_org_2001_XMLSchema.include>(include), ctx); else dest.include = null;
+				if (import != null) dest.import = import.CopyTo(ctx.GetInstance<global::XMLSchema.http___www_w3_org_2001_XMLSchema.import>(import), ctx); else dest.import = null;
+				if (redefine != null) dest.redefine = redefine.CopyTo(ctx.GetInstance<global::XMLSchema.http___www_w3_org_2001_XMLSchema.redefine>(redefine), ctx); else dest.redefine = null;
+				if (annotation != null) dest.annotation = annotation.CopyTo(ctx.GetInstance<global::XMLSchema.http___www_w3_org_2001_XMLSchema.annotation>(annotation), ctx); else dest.annotation = null;
 				ctx.AfterCopy(this, dest);
 				return dest;
 			}
@@ -964,9 +964,9 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 			{
 				if (xs_schemaTop != null) dest.xs_schemaTop = xs_schemaTop.CopyTo(ctx.GetInstance<schemaTop_group>(xs_schemaTop), ctx);
 				else dest.xs_schemaTop = null;
-				// Annotations go into a new list but are the same objects as in the source, so the
-				// copy shares them.
-				if (annotation != null && annotation.Any()) dest.annotation = obvaRel.Util.LinqUtil.ToBindingList<global::XMLSchema.http___www_w3_org_2001_XMLSchema.annotation>(annotation.Select(o => o));
+				// Annotations are copied through ctx into a new list, so the copy has its own
+				// annotation objects.
+				if (annotation != null && annotation.Any()) dest.annotation = obvaRel.Util.LinqUtil.ToBindingList<global::XMLSchema.http___www_w3_org_2001_XMLSchema.annotation>(annotation.Select(o => o.CopyTo(ctx.GetInstance<global::XMLSchema.http___www_w3_org_2001_XMLSchema.annotation>(o), ctx)));
 				else if (dest.annotation != null) dest.annotation.Clear();
 				ctx.AfterCopy(this, dest);
 				return dest;
