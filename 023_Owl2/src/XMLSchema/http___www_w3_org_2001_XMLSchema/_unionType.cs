@@ -335,10 +335,10 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 			CopyToAtomic(dest);
 			// The annotation is shared by reference, not copied.
 			if (annotation != null) dest.annotation = annotation; else dest.annotation = null;
-			// Items are shared, not cloned, so both objects point at the same localSimpleType
-			// instances; an empty or null source clears the destination's existing list instead of
+			// Items are cloned, so the source's localSimpleType instances keep this object as their
+			// parent; an empty or null source clears the destination's existing list instead of
 			// replacing it.
-			if (this.simpleType != null && this.simpleType.Any()) dest.simpleType = this.simpleType.Select(o => o).ToBindingList(); else if (dest.simpleType != null) dest.simpleType.Clear();
+			if (this.simpleType != null && this.simpleType.Any()) dest.simpleType = this.simpleType.Select(o => (localSimpleType)o.Clone()).ToBindingList(); else if (dest.simpleType != null) dest.simpleType.Clear();
 			// The mapping context chooses the destination instance, which lets one source map to a
 			// single copy when it is reached more than once.
 			if (memberTypes != null) dest.memberTypes = memberTypes.CopyTo(ctx.GetInstance<_memberTypesType>(memberTypes), ctx);  else dest.memberTypes = null;
