@@ -717,9 +717,8 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
             }
             
             /// <summary>
-            /// Only xs_redefinable is copied in depth through the mapping context. The element,
-            /// attribute and notation references are assigned as they stand, so the source and the
-            /// copy share those objects, and assigning them also resets their __Parent to the copy.
+            /// Every branch is copied in depth (through the mapping context, or by its own Clone where its CopyTo takes XMLSchema's), so the source and the
+            /// copy share no branch objects.
             /// </summary>
             public __choiceType_0 CopyTo(__choiceType_0 dest, MappingContext ctx)
             {
@@ -730,15 +729,15 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
                 else
                     dest.xs_redefinable = null;
                 if ((this.element != null))
-                    dest.element = this.element;
+                    dest.element = (XMLSchema.http___www_w3_org_2001_XMLSchema.element)this.element.Clone();
                 else
                     dest.element = null;
                 if ((this.attribute != null))
-                    dest.attribute = this.attribute;
+                    dest.attribute = (XMLSchema.http___www_w3_org_2001_XMLSchema.attribute)this.attribute.Clone();
                 else
                     dest.attribute = null;
                 if ((this.notation != null))
-                    dest.notation = this.notation;
+                    dest.notation = (XMLSchema.http___www_w3_org_2001_XMLSchema.notation)this.notation.CopyTo(ctx.GetInstance<XMLSchema.http___www_w3_org_2001_XMLSchema.notation>(this.notation), ctx);
                 else
                     dest.notation = null;
                 // AfterCopy runs only after every member has been assigned, so a hook registered
