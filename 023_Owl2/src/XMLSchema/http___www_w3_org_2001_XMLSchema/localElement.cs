@@ -118,8 +118,9 @@ public void ProcessFieldAttribute(FieldAttribute fieldAttr)
     if(fieldAttr.Description!=null)
     {
         documentation documentation= new documentation{ __MixedContent = fieldAttr.Description}; 
-        // Assumes an annotation with a choice list already exists; with no annotation this throws
-        // before any facet is added.
+        // An annotation is created first when the element has none yet.
+        if(annotation==null)
+            annotation=new annotation();
         annotation._choice_0.Add(new _annotationType.__choiceType_0{documentation=documentation});
     }
     if(fieldAttr.Enumeration!=null)
