@@ -279,7 +279,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
         {
             this.CopyToAtomic(dest);
             if (this.annotation != null)
-                dest.annotation = this.annotation;
+                dest.annotation = this.annotation.CopyTo(ctx.GetInstance<annotation>(this.annotation), ctx);
             else
                 dest.annotation = null;
             if (this.xs_simpleDerivation != null)
