@@ -158,9 +158,9 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
             // reference, so both objects share it.
             this.CopyToAtomic(dest);
 
-            // The annotation is assigned by reference, not copied. The source and the copy share
-            // one annotation object.
-            if (this.annotation != null) dest.annotation = (XMLSchema.http___www_w3_org_2001_XMLSchema.annotation)this.annotation; else dest.annotation = null;
+            // The annotation is copied through the same context, so the copy gets its own
+            // annotation object.
+            if (this.annotation != null) dest.annotation = this.annotation.CopyTo(new XMLSchema.http___www_w3_org_2001_XMLSchema.annotation(), ctx); else dest.annotation = null;
 
             // Tells the context that this pair was copied, after every field on dest has been set.
             ctx.AfterCopy(this, dest);
@@ -328,7 +328,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
         {
             this.CopyToAtomic(dest);
 
-            // Shared by reference, as in maxLength.
+            // Shared by reference.
             if (this.annotation != null) dest.annotation = (XMLSchema.http___www_w3_org_2001_XMLSchema.annotation)this.annotation; else dest.annotation = null;
 
             ctx.AfterCopy(this, dest);
@@ -491,7 +491,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
         {
             this.CopyToAtomic(dest);
 
-            // The annotation is shared by reference, as in the other facets.
+            // The annotation is shared by reference, as in enumeration.
             if (this.annotation != null) dest.annotation = (XMLSchema.http___www_w3_org_2001_XMLSchema.annotation)this.annotation; else dest.annotation = null;
 
             ctx.AfterCopy(this, dest);
