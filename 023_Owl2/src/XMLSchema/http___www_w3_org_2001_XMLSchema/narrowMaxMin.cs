@@ -350,9 +350,8 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
       // destination instance.
       if (maxOccurs != null) dest.maxOccurs = this.maxOccurs.CopyTo(ctx.GetInstance<_maxOccursType>(maxOccurs), ctx); else dest.maxOccurs = null;
       if (block != null) dest.block = this.block.CopyTo(ctx.GetInstance<blockSet>(block), ctx); else dest.block = null;
-      // The annotation is assigned by reference, so source and copy share one instance. Its
-      // __Parent then points to the copy.
-      if (annotation != null) dest.annotation = this.annotation; else dest.annotation = null;
+      // The annotation is copied through the context, so the copy gets its own instance.
+      if (annotation != null) dest.annotation = this.annotation.CopyTo(ctx.GetInstance<annotation>(annotation), ctx); else dest.annotation = null;
       if (_choice_0 != null) dest._choice_0 = this._choice_0.CopyTo(ctx.GetInstance<__choiceType_0>(_choice_0), ctx); else dest._choice_0 = null;
       // An empty or null source list keeps the destination's list object and clears it, so it does
       // not assign null.
