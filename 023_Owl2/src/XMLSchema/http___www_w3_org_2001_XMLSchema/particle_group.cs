@@ -499,31 +499,31 @@ public class particle_group: INativeSerializable, IValidatable, ITree, INotifyPr
 
 		public particle_group.__choiceType_0 CopyTo(particle_group.__choiceType_0 dest, MappingContext ctx)
 		{
-			// Members are assigned by reference, so the copy shares the same element, group, all,
-			// choice, sequence and any objects with the source, and each setter re-parents the
-			// shared member to dest.
+			// Each member is copied into a target fetched from ctx keyed on the source member, so
+			// the copy does not share element, group, all, choice, sequence or any objects with
+			// the source.
 			if (this.element != null)
-				dest.element = this.element;
+				dest.element = this.element.CopyTo(ctx.GetInstance<localElement>(this.element), ctx);
 			else
 				dest.element = null;
 			if (this.group != null)
-				dest.group = this.group;
+				dest.group = this.group.CopyTo(ctx.GetInstance<groupRef>(this.group), ctx);
 			else
 				dest.group = null;
 			if (this.all != null)
-				dest.all = this.all;
+				dest.all = this.all.CopyTo(ctx.GetInstance<XMLSchema.http___www_w3_org_2001_XMLSchema.all>(this.all), ctx);
 			else
 				dest.all = null;
 			if (this.choice != null)
-				dest.choice = this.choice;
+				dest.choice = this.choice.CopyTo(ctx.GetInstance<XMLSchema.http___www_w3_org_2001_XMLSchema.choice>(this.choice), ctx);
 			else
 				dest.choice = null;
 			if (this.sequence != null)
-				dest.sequence = this.sequence;
+				dest.sequence = this.sequence.CopyTo(ctx.GetInstance<XMLSchema.http___www_w3_org_2001_XMLSchema.sequence>(this.sequence), ctx);
 			else
 				dest.sequence = null;
 			if (this.any != null)
-				dest.any = this.any;
+				dest.any = this.any.CopyTo(ctx.GetInstance<XMLSchema.http___www_w3_org_2001_XMLSchema.any>(this.any), ctx);
 			else
 				dest.any = null;
 			ctx.AfterCopy(this, dest);
