@@ -130,7 +130,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 		public redefinable_group CopyTo(redefinable_group dest, MappingContext ctx) {
 			
 			// The child choice is copied through ctx.GetInstance, so the dest gets its own
-			// __choiceType_0, while its members are shared by reference as in
+			// __choiceType_0, and its members are copied the same way in
 			// __choiceType_0.CopyTo.
 			if (_choice_0 != null) dest._choice_0 = _choice_0.CopyTo(ctx.GetInstance<__choiceType_0>(_choice_0), ctx);
 			else dest._choice_0 = null;
@@ -356,17 +356,16 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 			
 			public __choiceType_0 CopyTo(__choiceType_0 dest, MappingContext ctx) {
 				
-				// Copies the reference, not the object: the source and dest then share one
-				// simpleType, and the setter re-points that object's __Parent at dest, so the
-				// source child's __Parent no longer names the source. The same holds for the three
-				// branches below.
-				if (this.simpleType != null) dest.simpleType = this.simpleType;
+				// Each member is copied into a new object, so the dest gets its own object
+				// and the source child's __Parent still names the source. The same holds for the
+				// three branches below.
+				if (this.simpleType != null) dest.simpleType = (simpleType)this.simpleType.Clone();
 				else dest.simpleType = null;
-				if (this.complexType != null) dest.complexType = this.complexType;
+				if (this.complexType != null) dest.complexType = (complexType)this.complexType.CopyTo(new complexType(), new XMLSchema.MappingContext());
 				else dest.complexType = null;
-				if (this.group != null) dest.group = this.group;
+				if (this.group != null) dest.group = (group)this.group.Clone();
 				else dest.group = null;
-				if (this.attributeGroup != null) dest.attributeGroup = this.attributeGroup;
+				if (this.attributeGroup != null) dest.attributeGroup = (attributeGroup)this.attributeGroup.Clone();
 				else dest.attributeGroup = null;
 				ctx.AfterCopy(this, dest);
 				return dest;
