@@ -174,9 +174,9 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
         public restriction CopyTo(restriction dest, MappingContext ctx) {
             this.CopyToAtomic(dest);
             if ((this.annotation != null)) {
-                // The annotation reference is shared with the source and is not cloned, so
-                // changing it affects both objects.
-                dest.annotation = this.annotation;
+                // The annotation is copied through the context, so the copy does not share it
+                // with the source.
+                dest.annotation = this.annotation.CopyTo(ctx.GetInstance<XMLSchema.http___www_w3_org_2001_XMLSchema.annotation>(this.annotation), ctx);
             }
             else {
                 dest.annotation = null;
