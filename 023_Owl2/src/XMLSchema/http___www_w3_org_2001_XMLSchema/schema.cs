@@ -368,7 +368,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
         /// <summary>
         /// Forward slashes become the platform's separator. A path that is missing relative to the working
         /// directory is resolved against the directory of the including schema. The full path is
-        /// the de-duplication key, and each schema instance keeps its own ProcessedSchemas.
+        /// the de-duplication key, and a linked schema shares the ProcessedSchemas of the schema that loads it.
         /// </summary>
         private void ProccessLinkedSchema(string currentDir, string path, string ns)
         {
@@ -382,11 +382,12 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
                 return;
             schema s = DeserializeFromFile(path);
             string dir = Path.GetDirectoryName(path);
-            // A linked schema builds its own types, resolving its links against its own directory,
-            // before it is recorded.
+            // A linked schema is recorded in the shared map first, then builds its own types,
+            // resolving its links against its own directory.
+            s.ProcessedSchemas = ProcessedSchemas;
+            ProcessedSchemas.Add(path, s);
             s.BuildTypes(dir);
             LinkedSchemas.Add(s);
-            ProcessedSchemas.Add(path, s);
         }
 
         /// <summary>
