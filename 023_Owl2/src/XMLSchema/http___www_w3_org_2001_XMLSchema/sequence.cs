@@ -126,8 +126,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
         }
         
         /// <summary>
-        /// Deep-copies maxOccurs and every particle through ctx; annotation stays shared with the
-        /// source.
+        /// Deep-copies maxOccurs, annotation and every particle through ctx.
         /// </summary>
         public sequence CopyTo(sequence dest, MappingContext ctx) {
             this.CopyToAtomic(dest);
@@ -138,7 +137,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                 dest.maxOccurs = null;
             }
             if ((this.annotation != null)) {
-                dest.annotation = this.annotation;
+                dest.annotation = this.annotation.CopyTo(ctx.GetInstance<XMLSchema.http___www_w3_org_2001_XMLSchema.annotation>(this.annotation), ctx);
             }
             else {
                 dest.annotation = null;
