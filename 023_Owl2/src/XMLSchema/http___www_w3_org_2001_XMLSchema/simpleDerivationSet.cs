@@ -735,10 +735,10 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
     public simpleTypeType CopyTo(simpleTypeType dest, MappingContext ctx)
     { 
       CopyToAtomic(dest);
-      // The annotation is shared by reference rather than copied, so source and copy point to the
-      // same annotation object.
+      // The annotation is copied into an instance from the mapping context, so source and copy
+      // each have their own annotation object.
       if (this.annotation != null)
-        dest.annotation = this.annotation;
+        dest.annotation = this.annotation.CopyTo(ctx.GetInstance<annotation>(this.annotation), ctx);
       else
         dest.annotation = null;
       if (xs_simpleDerivation != null)
