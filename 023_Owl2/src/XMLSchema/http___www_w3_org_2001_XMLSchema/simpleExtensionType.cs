@@ -282,14 +282,14 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 		}
 		
 		/// <summary>
-		/// Scalars and annotation are shared by reference. xs_attrDecls is copied through ctx so
+		/// Scalars are shared by reference. annotation and xs_attrDecls are copied through ctx so
 		/// that repeated references map to one copy.
 		/// </summary>
 		public simpleExtensionType CopyTo(simpleExtensionType dest, MappingContext ctx)
 		{
 			CopyToAtomic(dest);
 			
-			if(this.annotation != null) dest.annotation = this.annotation; else dest.annotation = null;
+			if(this.annotation != null) dest.annotation = this.annotation.CopyTo(ctx.GetInstance(this.annotation), ctx); else dest.annotation = null;
 			if(xs_attrDecls != null) dest.xs_attrDecls = xs_attrDecls.CopyTo(ctx.GetInstance(xs_attrDecls), ctx); else dest.xs_attrDecls = null;
 			
 			ctx.AfterCopy(this, dest);
