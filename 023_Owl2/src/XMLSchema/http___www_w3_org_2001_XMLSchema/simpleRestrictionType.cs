@@ -324,7 +324,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 		}
 		
 		/// <summary>
-		/// id, base and anyAttribute are copied by reference, as is annotation. The two group
+		/// id, base and anyAttribute are copied by reference. The annotation and the two group
 		/// children are copied through the mapping context, so shared instances stay shared within
 		/// one copy. If a child is null, the destination's child is set to null as well.
 		/// </summary>
@@ -332,7 +332,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 		{
 			CopyToAtomic(dest);
 			
-			if(this.annotation != null) dest.annotation = this.annotation; else dest.annotation = null;
+			if(this.annotation != null) dest.annotation = this.annotation.CopyTo(ctx.GetInstance(this.annotation), ctx); else dest.annotation = null;
 			if(xs_simpleRestrictionModel != null) dest.xs_simpleRestrictionModel = xs_simpleRestrictionModel.CopyTo(ctx.GetInstance(xs_simpleRestrictionModel), ctx); else dest.xs_simpleRestrictionModel = null;
 			if(xs_attrDecls != null) dest.xs_attrDecls = xs_attrDecls.CopyTo(ctx.GetInstance(xs_attrDecls), ctx); else dest.xs_attrDecls = null;
 			
