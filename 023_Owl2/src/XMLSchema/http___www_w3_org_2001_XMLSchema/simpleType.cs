@@ -159,9 +159,9 @@ if(final != null)
 else
 	dest.final = null;}
 {{
-    // The annotation is shared by reference, not cloned, so changes to it show in both copies.
+    // The annotation is copied through ctx.GetInstance like the other children.
     if (this.annotation != null)
-        dest.annotation = annotation;
+        dest.annotation = annotation.CopyTo(ctx.GetInstance<XMLSchema.http___www_w3_org_2001_XMLSchema.annotation>(annotation), ctx);
     else
         dest.annotation = null;
 }}
