@@ -694,9 +694,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
             	dest.block = null;
             }
             if ((this.annotation != null)) {
-                // The annotation is assigned rather than copied, so the source and the copy share
-                // one annotation instance. Its setter also sets that instance's __Parent to dest.
-                dest.annotation = this.annotation;
+                dest.annotation = this.annotation.CopyTo(ctx.GetInstance<global::XMLSchema.http___www_w3_org_2001_XMLSchema.annotation>(this.annotation), ctx);
             }
             else {
                 dest.annotation = null;
