@@ -523,9 +523,8 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
       // the same destination.
       if (this.final != null) dest.final = this.final.CopyTo(ctx.GetInstance<XMLSchema.http___www_w3_org_2001_XMLSchema.derivationSet>(this.final), ctx); else dest.final = null;
       if (this.block != null) dest.block = this.block.CopyTo(ctx.GetInstance<XMLSchema.http___www_w3_org_2001_XMLSchema.blockSet>(this.block), ctx); else dest.block = null;
-      // The annotation is shared, not copied; the setter re-parents it to dest, so the source's
-      // annotation then names dest as its parent.
-      if (this.annotation != null) dest.annotation = this.annotation; else dest.annotation = null;
+      // The annotation is copied through the mapping context like the other nested objects.
+      if (this.annotation != null) dest.annotation = this.annotation.CopyTo(ctx.GetInstance<XMLSchema.http___www_w3_org_2001_XMLSchema.annotation>(this.annotation), ctx); else dest.annotation = null;
       if (this._choice_0 != null) dest._choice_0 = this._choice_0.CopyTo(ctx.GetInstance<XMLSchema.http___www_w3_org_2001_XMLSchema.topLevelElement.__choiceType_0>(this._choice_0), ctx); else dest._choice_0 = null;
       // An empty source list clears dest's own list in place instead of replacing it, keeping its
       // ListChanged handler.
