@@ -162,9 +162,9 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 
       public topLevelElement.__choiceType_0 CopyTo(topLevelElement.__choiceType_0 dest, MappingContext ctx)
       {
-        // Both alternatives are shared, not copied; the setters re-parent them to dest.
-        if (this.simpleType != null) dest.simpleType = this.simpleType; else dest.simpleType = null;
-        if (this.complexType != null) dest.complexType = this.complexType; else dest.complexType = null;
+        // Both alternatives are copied; the setters parent the copies to dest.
+        if (this.simpleType != null) dest.simpleType = (localSimpleType)this.simpleType.Clone(); else dest.simpleType = null;
+        if (this.complexType != null) dest.complexType = (localComplexType)this.complexType.Clone(); else dest.complexType = null;
         ctx.AfterCopy(this, dest);
         return dest;
       }
