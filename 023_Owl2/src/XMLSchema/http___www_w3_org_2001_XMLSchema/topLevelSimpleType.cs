@@ -415,10 +415,9 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 				dest.final = this.final.CopyTo(ctx.GetInstance<simpleDerivationSet>(this.final), ctx);
 			else
 				dest.final = null;
-			// annotation is not copied: dest takes the same instance, and its setter re-points
-			// that instance's __Parent to dest.
+			// annotation is copied into an instance the mapping context supplies, like final.
 			if(this.annotation != null)
-				dest.annotation = this.annotation;
+				dest.annotation = this.annotation.CopyTo(ctx.GetInstance<XMLSchema.http___www_w3_org_2001_XMLSchema.annotation>(this.annotation), ctx);
 			else
 				dest.annotation = null;
 			if(this.xs_simpleDerivation != null)
