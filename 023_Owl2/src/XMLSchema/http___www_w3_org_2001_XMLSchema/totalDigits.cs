@@ -186,9 +186,8 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
         public new totalDigits CopyTo(totalDigits dest, MappingContext ctx) {
             this.CopyToAtomic(dest);
             if ((this.annotation != null)) {
-                // The annotation reference is shared, not cloned, so the copy and the original
-                // point to the same annotation object.
-                dest.annotation = this.annotation;
+                // The annotation is copied too, so the copy and the original do not share it.
+                dest.annotation = (annotation)this.annotation.Clone();
             }
             else {
                 dest.annotation = null;
