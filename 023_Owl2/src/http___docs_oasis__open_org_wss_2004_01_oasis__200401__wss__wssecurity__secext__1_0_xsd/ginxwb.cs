@@ -91,10 +91,9 @@ namespace http___docs_oasis__open_org_wss_2004_01_oasis__200401__wss__wssecurity
             SecurityTokenReferenceType zz = new SecurityTokenReferenceType();
 
             if (xr.MoveToAttribute("Id", @"http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-utility-1.0.xsd")) zz.Id = xr.ReadContentAsString();
-            // Usage is looked up with an empty namespace here, while Serialize writes it in the
-            // secext namespace, so a value written by Serialize is only read back if the reader
-            // resolves it the same way.
-            if (xr.MoveToAttribute("Usage", @"")) zz.Usage = tUsage.DeserializeFromString(xr.ReadContentAsString(), null);
+            // Usage is looked up in the secext namespace, as Serialize writes it, and then with an
+            // empty namespace.
+            if (xr.MoveToAttribute("Usage", @"http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd") || xr.MoveToAttribute("Usage", @"")) zz.Usage = tUsage.DeserializeFromString(xr.ReadContentAsString(), null);
 
             // Attribute reads leave the reader on an attribute node; it must move back to the
             // element before IsEmptyElement and Depth describe the element itself.
