@@ -32,9 +32,9 @@ namespace http___docs_oasis__open_org_wss_2004_01_oasis__200401__wss__wssecurity
             if (!CanDeserialize(xr, "Timestamp", "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-utility-1.0.xsd"))
                 throw new obvaRel.Xsd.UnexpectedNodeException("'http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-utility-1.0.xsd:Timestamp'", xr);
             var instance = new Timestamp();
-            // The Id attribute is looked up here in no namespace. AttributedString looks its Id up
-            // in the utility namespace instead.
-            if (xr.MoveToAttribute("Id", ""))
+            // The Id attribute is looked up in the utility namespace, as AttributedString does, and
+            // then in no namespace, as TimestampType writes it.
+            if (xr.MoveToAttribute("Id", "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-utility-1.0.xsd") || xr.MoveToAttribute("Id", ""))
                 instance.Id = xr.ReadContentAsString();
             xr.MoveToElement();
             if (!xr.IsEmptyElement)
@@ -475,12 +475,13 @@ namespace http___docs_oasis__open_org_wss_2004_01_oasis__200401__wss__wssecurity
             return xr.NamespaceURI == ns && xr.LocalName == localName && xr.NodeType == XmlNodeType.Element;
         }
         /// <summary>
-        /// The base checks run first, with their hooks suppressed. This method's own hooks then
-        /// fire once.
+        /// The base's Id and attribute checks run first; its Value check is left to this type, which
+        /// hides Value. This method's own hooks then fire once.
         /// </summary>
         public override void Validate(obvaRel.Xsd.ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, int? index = 0)
         {
-            base.Validate(ctx, path, anonymous, true, 0);
+            ValidateId(ctx, path);
+            ValidateAnyAttribute(ctx, path);
             if (!calledFromDerived)
                 ctx.OnBeforeValidate(this, path, anonymous);
             // For an anonymous instance, the path gains a Password step. A null path becomes
