@@ -158,6 +158,7 @@ public class Envelope: INativeSerializable,IValidatable, System.ComponentModel.I
 		if(!CanDeserialize(xr, "Envelope", "http://schemas.xmlsoap.org/soap/envelope/"))
 			throw new obvaRel.Xsd.UnexpectedNodeException("'http://schemas.xmlsoap.org/soap/envelope/:Envelope'", xr);
 		var res = new Envelope(); 
+		res.Body = null;
 		xr.MoveToElement();
 		if(!xr.IsEmptyElement)
 		{
@@ -168,8 +169,7 @@ public class Envelope: INativeSerializable,IValidatable, System.ComponentModel.I
 			// placed before Header is not read as Body and the closing-tag check then fails.
 			if(http___schemas_xmlsoap_org_soap_envelope_.Header.CanDeserialize(xr, "Header", "http://schemas.xmlsoap.org/soap/envelope/"))
 				res.Header = http___schemas_xmlsoap_org_soap_envelope_.Header.Deserialize(xr);
-			// A missing Body element leaves the empty Body created by the constructor in place
-			// rather than null, so ValidateBody will not report it as Required.
+			// A missing Body element leaves Body null, so ValidateBody reports it as Required.
 			if(http___schemas_xmlsoap_org_soap_envelope_.Body.CanDeserialize(xr, "Body", "http://schemas.xmlsoap.org/soap/envelope/"))
 				res.Body = http___schemas_xmlsoap_org_soap_envelope_.Body.Deserialize(xr);
 			{
