@@ -54,7 +54,7 @@ namespace http___schemas_xmlsoap_org_soap_envelope_ {
         
        public virtual void Serialize(System.Xml.XmlWriter xw) {
            
-           XmlUtil.WriteElement(xw, Values, "Values", "");
+           xw.WriteString(SerializeToString());
        } /// Serialize
 
        public static void RegisterDeserializer() {
