@@ -102,10 +102,7 @@ namespace http___schemas_xmlsoap_org_wsdl_soap12_
 			// Collection
 			if (Values != null)
 			{
-				foreach (var it in Values)
-				{
-					xw.WriteElement(it, "Values");
-				}
+				xw.WriteString(SerializeToString());
 			}
 		}
 
@@ -119,9 +116,9 @@ namespace http___schemas_xmlsoap_org_wsdl_soap12_
 		public static tParts DeserializeFromString(string val, tParts o = null, XmlReaderEx xr = null)
 		{
 			if (o == null) o = new tParts();
-			// Splits on single spaces only: repeated or leading spaces yield empty entries, and an
-			// empty string gives one empty entry. val must not be null.
-			o.Values = new BindingList<string>(val.Split(' '));
+			// Splits on any run of whitespace; empty entries are dropped, so an empty string gives
+			// an empty list. val must not be null.
+			o.Values = new BindingList<string>(val.Split((char[])null, StringSplitOptions.RemoveEmptyEntries));
 			return o;
 		}
 
