@@ -39,7 +39,7 @@ namespace obvaRel.Util
         {
             public ListChangedEventArgsEx(ListChangedType listChangedType,int newIndex,IList list):base(listChangedType,newIndex)
             {
-                if (newIndex < list.Count)
+                if (newIndex >= 0 && newIndex < list.Count)
                     this.Value = list[newIndex];
             }
             public object Value;
