@@ -17,9 +17,9 @@ namespace obvaRel.Xsd.AtomicTypes
         public static string ToString(Day? d)
         {
             if (!d.HasValue) return null;
-            // The "d" pattern on its own is the short date pattern and follows the current
-            // culture, unlike the patterns below.
-            return d.Value.Value.ToString("d"); }
+            // The "dd" pattern gives the two-digit day alone and, like the patterns below,
+            // does not follow the current culture.
+            return d.Value.Value.ToString("dd"); }
         public static string ToString(Date? d)
         {
             if (!d.HasValue) return null;
