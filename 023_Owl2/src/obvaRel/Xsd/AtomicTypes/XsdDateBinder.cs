@@ -8,7 +8,8 @@ namespace obvaRel.Xsd.AtomicTypes
     {
         public bool AllowNull;
         /// <summary>
-        /// Missing or empty input yields null; otherwise Date.Parse runs and a failing parse throws
+        /// Missing or empty input yields null, or a model error and the type's default when AllowNull is false;
+        /// otherwise Date.Parse runs and a failing parse throws
         /// out of the binder.
         /// </summary>
         public object BindModel(ControllerContext controllerContext, ModelBindingContext bindingContext)
@@ -16,6 +17,11 @@ namespace obvaRel.Xsd.AtomicTypes
             var v = bindingContext.ValueProvider.GetValue(bindingContext.ModelName);
             var y = v == null ? null : v.AttemptedValue;
             if (!string.IsNullOrEmpty(y)) return Date.Parse(y);
+            if (!AllowNull)
+            {
+                bindingContext.ModelState.AddModelError(bindingContext.ModelName, "A value is required.");
+                if (bindingContext.ModelType.IsValueType) return System.Activator.CreateInstance(bindingContext.ModelType);
+            }
             return null;
         }
     }
