@@ -360,7 +360,7 @@ namespace obvaRel.Xsd
             if (expectedNamespace == "##any" || string.IsNullOrEmpty(expectedNamespace))
                 return true;
             else if (expectedNamespace == "##local")
-                return string.IsNullOrEmpty(targetNamespace);
+                return string.IsNullOrEmpty(xr.NamespaceURI);
             else if (expectedNamespace == "##targetNamespace")
                 return string.Equals(xr.NamespaceURI, targetNamespace, StringComparison.OrdinalIgnoreCase);
             else if (string.IsNullOrEmpty(expectedNamespace))
