@@ -539,7 +539,7 @@ namespace obvaRel.Xsd
 				if (TypeNode != null || Parent == null || Parent.CSharpNodeType != CSharpNodeType.Namespace)
 					return false;
 				
-				return ElementsOfThisType.All(o => o.Parent == null || Parent.CSharpNodeType == CSharpNodeType.Namespace);
+				return ElementsOfThisType.All(o => o.Parent == null || o.Parent.CSharpNodeType == CSharpNodeType.Namespace);
 			}
 		}
 		bool _isElementClass;
@@ -689,13 +689,22 @@ namespace obvaRel.Xsd
 		public string BaseTypeString;
 		public string XmlTypeString;
 		public bool GenerateControl;
+		private void CollectFieldTypeNodes(HashSet<Node> visited, List<Node> order)
+		{
+			if (!visited.Add(this))
+				return;
+			order.Add(this);
+			foreach (var field in AllFields.Where(o => !o.IsSystemType))
+				field.TypeNode.CollectFieldTypeNodes(visited, order);
+		}
 		public Node[] ReferencedComplexArrayTypes
 		{
 			get
 			{
-				var result = AllFields.Where(o => o.MaxOccurs > 1 && !o.IsSystemType && o.TypeNode.IsCSharpType(CSharpNodeType.Class))
-				.Select(o => o.TypeNode)
-				.Union(AllFields.Where(o => !o.IsSystemType).SelectMany(o => o.TypeNode.ReferencedComplexArrayTypes)).Distinct();
+				var types = new List<Node>();
+				CollectFieldTypeNodes(new HashSet<Node>(), types);
+				var result = types.SelectMany(t => t.AllFields.Where(o => o.MaxOccurs > 1 && !o.IsSystemType && o.TypeNode.IsCSharpType(CSharpNodeType.Class)))
+				.Select(o => o.TypeNode).Distinct();
 				return result.ToArray();
 				
 			}	
@@ -704,9 +713,10 @@ namespace obvaRel.Xsd
 		{
 			get
 			{
-				var result = AllFields.Where(o => o.MaxOccurs > 1 && o.IsSystemType)
-				.Select(o => o.Type)
-				.Union(AllFields.Where(o => !o.IsSystemType).SelectMany(o => o.TypeNode.ReferencedAtomicArrayTypes)).Distinct();
+				var types = new List<Node>();
+				CollectFieldTypeNodes(new HashSet<Node>(), types);
+				var result = types.SelectMany(t => t.AllFields.Where(o => o.MaxOccurs > 1 && o.IsSystemType))
+				.Select(o => o.Type).Distinct();
 				return result.ToArray();
 			}	
 		}
@@ -2290,7 +2300,7 @@ namespace obvaRel.Xsd
 				while (true)
 				{
 					if (s.Name == "schema")
-						return GetChildValue("targetNamespace");
+						return s.GetChildValue("targetNamespace");
 					
 					if (s.Parent != null)
 						s = s.Parent;
