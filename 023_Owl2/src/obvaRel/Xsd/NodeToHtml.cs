@@ -20,6 +20,7 @@ namespace obvaRel.Xsd
         private static HashSet<string> LabeNodeNames2 = new HashSet<string>() { "popis", "n20", "nazob" };
 
         public string Dir;
+        private int ktextCount;
 
         public string ToHtmlTable(Node n)
         {
@@ -120,7 +121,7 @@ namespace obvaRel.Xsd
                     var encode = child.GetChildValue("encode") ?? "base64";
                     var data = child.GetChildValue("Value");
                     var ext = MimeTypes.GetExtensionFromMimeType(mimeType);
-                    var fileName = "ktext." + ext;
+                    var fileName = "ktext" + (ktextCount++ > 0 ? ktextCount.ToString() : "") + "." + ext;
 
                     if (Dir == null)
                     {
@@ -489,7 +490,7 @@ namespace obvaRel.Xsd
                 FindColsOfNodes();
                 FindRowSpanOfNodes();
 
-                System.IO.File.WriteAllLines("visited.txt", Processed.ToArray());
+                Trace.WriteLine(Processed.Join(", "));
             }
 
             public void FlattenNodeInner(Node n, Val parentVal, NodeToHtml.FlatTransformer ft, string path, string pathWithIndex)
@@ -497,7 +498,7 @@ namespace obvaRel.Xsd
                 var cellVals = ft.GetCellVals(n, path);
                 foreach (var cellVal in cellVals)
                 {
-                    parentVal.Parent.AddChild(cellVal, cellVal.N.Name);
+                    (parentVal.Parent ?? parentVal).AddChild(cellVal, cellVal.N.Name);
                     AddToCol(cellVal);
                 }
 
