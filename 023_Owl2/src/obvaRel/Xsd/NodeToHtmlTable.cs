@@ -143,13 +143,10 @@ namespace obvaRel.Xsd
                     }
                 }
 
-                // Child nodes start at consecutive row offsets, in the same order as the stacking
-                // above.
-                var startIdx = parentRowIndex;
+                // Child nodes start at the row index their values received in the stacking above.
                 foreach (var child in Children)
                 {
-                    child.ComputeRowIndex(startIdx);
-                    startIdx += child.RowSpan;
+                    child.ComputeRowIndex(child.Values[0].RowIndex);
                 }
             }
 
@@ -297,7 +294,7 @@ namespace obvaRel.Xsd
             var cols = cd.GetCols();
 
             //dimensions
-            int colCount = cols.Max(o => o.Values.Max(x => x.RowIndex)) + 1;
+            int colCount = cols.Select(o => o.Values.Max(x => x.RowIndex)).DefaultIfEmpty(-1).Max() + 1;
 
             HtmlUtil.HtmlTable tbl = new HtmlUtil.HtmlTable(cols.Select(o => o.Name).ToArray(), colCount, 1);
 
