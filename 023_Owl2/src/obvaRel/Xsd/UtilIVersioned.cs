@@ -609,8 +609,8 @@ namespace obvaRel.Xsd
 
         /// <summary>
         /// Actions that have child blocks are moved into a second block chained after the first.
-        /// The first block then holds only plain field values. If every action is plain, a
-        /// one-element list is returned.
+        /// The first block then holds only plain field values. If every action is plain, or the
+        /// block is signed and so must stay as it is, a one-element list is returned.
         /// </summary>
         public static BindingList<BlockType> GetCreateBlockSplitted<T>(ActionsContext ctx, T o)
             where T : class, IVersioned
@@ -618,7 +618,7 @@ namespace obvaRel.Xsd
             BlockType block = GetCreateBlock(ctx, o);
 
             BindingList<BlockType> list = new BindingList<BlockType>() {block};
-            if (block.DocumentAction.All(IsValidCreateAction))
+            if (block.CmsSignature != null || block.DocumentAction.All(IsValidCreateAction))
                 return list;
             BindingList<DocumentActionType> arr = block.DocumentAction;
             block.DocumentAction = arr.Where(IsValidCreateAction).ToBindingList();
