@@ -307,7 +307,7 @@ namespace obvaRel.Xsd
                 // Stops at the root's own EndElement, matched by name and depth so nested elements
                 // with the same name do not end it. For an empty root the loop ends on the first
                 // pass after that root is added.
-                if ((reader.Name == rootName && rootDepth == reader.Depth && reader.NodeType == XmlNodeType.EndElement) || (isEmptyNode && reader.Name != rootName))
+                if ((reader.Name == rootName && rootDepth == reader.Depth && reader.NodeType == XmlNodeType.EndElement) || (isEmptyNode && root.ChildNodes.Count > 0))
                 {
                     // Moves past the root's EndElement, leaving the reader on the node after the
                     // subtree. An empty root has no EndElement, so the do-while's Read already
