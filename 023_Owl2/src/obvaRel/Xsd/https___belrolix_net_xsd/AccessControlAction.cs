@@ -164,8 +164,8 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
 
 			else {
 				if (_n == null) _n = new Node {Name = "AccessControlAction"};
-				// The base call receives null as its context.
-				return base.ToNode(_n, null);
+				// The base call receives the same context.
+				return base.ToNode(_n, ctx);
 			}
 		}
 	}
