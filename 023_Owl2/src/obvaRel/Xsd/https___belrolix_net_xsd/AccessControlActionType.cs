@@ -391,14 +391,15 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
         }
 
         /// <summary>
-        /// Each certificate's simple name must be at least 8 characters, or Substring throws. Deny
+        /// Each certificate's address is the first eight characters of its simple name, or the
+        /// whole name when it is shorter. Deny
         /// is left unset, so Summary reports the result as "grant".
         /// </summary>
         public static AccessControlActionType FromCerts(params X509Certificate2[] certs) {
             return new AccessControlActionType {
                 Identity = certs.Select(
                     cert => new IdentityType {
-                        Address = cert.GetNameInfo(X509NameType.SimpleName, false).Substring(0, 8)
+                        Address = new string(cert.GetNameInfo(X509NameType.SimpleName, false).Take(8).ToArray())
                     }
                 ).ToBindingList()
             };
