@@ -920,9 +920,9 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
 
             public object GetValue()
             {
-                // A non-null but empty list is still returned here, so typed fields behind it are
-                // never reached.
-                if (AnyValue != null) return AnyValue;
+                // An empty list counts as no value here, so the typed fields behind it are
+                // checked next.
+                if (AnyValue != null && AnyValue.Count > 0) return AnyValue;
                 if (Base64BinaryValue != null) return Base64BinaryValue;
                 if (BooleanValue != null) return BooleanValue;
                 if (IntValue != null) return IntValue;
@@ -945,7 +945,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
             {
                 // Gives the list's type name, not its contents; likewise the byte array branch
                 // gives the array type name.
-                if (AnyValue != null) return AnyValue.ToString();
+                if (AnyValue != null && AnyValue.Count > 0) return AnyValue.ToString();
                 if (Base64BinaryValue != null) return Base64BinaryValue.ToString();
                 if (BooleanValue != null) return BooleanValue.ToString();
                 if (IntValue != null) return IntValue.ToString();
@@ -977,7 +977,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
                 // For a typed value this node is replaced by a leaf node, and it is kept only for
                 // a list or when nothing is set.
                 _n.ValueObj = this;
-                if (AnyValue != null)
+                if (AnyValue != null && AnyValue.Count > 0)
                 {
                     int _i = 0;
                     // Each entry must implement ITree, or this cast throws; a null entry throws
@@ -987,7 +987,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
                         _n.Add(item.ToNode(new Node() { Name = "AnyValue" , Label = "AnyValue", ValueObj = item, Index = _i,  MinOccurs = 0, MaxOccurs = int.MaxValue }, ctx) );
                         _i++;
                     }
-                    // A non-null list ends here even when empty, so the typed fields are not
+                    // A non-empty list ends here, so the typed fields are not
                     // shown.
                     return ctx.AddNode(this, _n);
                 }
