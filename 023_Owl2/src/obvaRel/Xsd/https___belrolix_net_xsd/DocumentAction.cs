@@ -144,11 +144,12 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
         }
         public Node ToNode(Node _n = null, INodeMap ctx = null) {
             Node _o;
-            // Needs a non-null ctx despite the optional parameter.
+            // Without a node map a new one is used, as BlockType does.
+            if (ctx == null) ctx = new MappingContextBase();
             if (ctx.TryGetNode(this, out _o))
                 return _o;
             if (_n == null) _n = new Node() { Name = "DocumentAction" };
-            return base.ToNode(_n, null);
+            return base.ToNode(_n, ctx);
         }
     }
 }
