@@ -165,7 +165,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
                 return node;
 
             node = _n ?? new Node { Name = "Identity" };
-            return base.ToNode(node, null);
+            return base.ToNode(node, ctx);
         }
 
 
