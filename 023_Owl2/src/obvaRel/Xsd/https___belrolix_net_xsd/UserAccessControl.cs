@@ -167,7 +167,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
                 return node;
 
             node = _n ?? new Node { Name = "UserAccessControl" };
-            return base.ToNode(node, null);
+            return base.ToNode(node, ctx);
         }
 
         #endregion
