@@ -368,10 +368,10 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
 		#region ITree
 		public Node ToNode(Node _n = null, INodeMap ctx=null) {
 			Node result;
-			// ctx has no null check despite its default, so a call without a node map throws here.
+			// Without a node map nothing is shared or recorded.
 			// A node already built for this object is reused, which keeps shared objects as one
 			// node.
-			if (ctx.TryGetNode(this, out result))
+			if (ctx != null && ctx.TryGetNode(this, out result))
 				return (result);
 			
 			if (_n == null)
@@ -386,7 +386,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
 			_n.ValueObj = this;
 			
 
-			return (ctx.AddNode(this, _n));
+			return (ctx != null ? ctx.AddNode(this, _n) : _n);
 			}
 
 		public object Object;		
@@ -448,14 +448,14 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
 					if (t.IsSystemType())
 						{
 						// Uses the full Path, virtual suffix included; for "A/B/C" the field name
-						// is "C" and the owner is looked up at "A/B". A path with no '/' makes
-						// LastIndexOf return -1 and Substring throws.
+						// is "C" and the owner is looked up at "A/B". A path with no '/' takes
+						// the search node itself as the owner.
 						int lastSlash = Path.LastIndexOf('/');
-						var path2 = Path.Substring(0, lastSlash);
+						var path2 = lastSlash < 0 ? null : Path.Substring(0, lastSlash);
 						FieldName = Path.Substring(lastSlash+1);
 
 						// find parrent object
-						n = searchNode.GetChildNodeEx(path2);
+						n = path2 == null ? searchNode : searchNode.GetChildNodeEx(path2);
 						}
 					}
 				// Holds the owning object when the path ends on a primitive field, otherwise the
