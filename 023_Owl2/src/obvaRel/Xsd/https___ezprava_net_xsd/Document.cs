@@ -151,9 +151,10 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
             else if(block.PrevBlocks.Any()) {
                 if(block.PrevBlocks.Count > 1)
                     throw new Exception("Multiple PrevBlocks for " + block);
-                // FindBlockByHashOrNull may return null here, and the recursion then dereferences
-                // it.
-                return GetParentAction(FindBlockByHashOrNull(block.PrevBlocks.Single().Hash));
+                // An unsigned prev block, or one not found by hash, yields no parent action.
+                var prevHash = block.PrevBlocks.Single().Hash;
+                var prev = prevHash == null ? null : FindBlockByHashOrNull(prevHash);
+                return prev == null ? null : GetParentAction(prev);
             }
             else
                 return null;
@@ -548,11 +549,12 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
         /// Returns new document - union of the current and parameter.
         /// </summary>
         public Document MergeDocuments(Document docB) {
-            // Only documents sharing the same first block can merge. Skip(1) assumes docB's first
-            // listed block is that shared root and that the two documents don't otherwise overlap.
+            // Only documents sharing the same first block can merge. docB's shared root is left
+            // out, and the two documents are assumed not to otherwise overlap.
             if(FirstBlock.Id != docB.FirstBlock.Id) throw new Exception();
             var newDoc = CopyTo(new Document(), new MappingContext());
-            newDoc.Block.AddRange(docB.Block.Skip(1));
+            var rootB = docB.FirstBlock;
+            newDoc.Block.AddRange(docB.Block.Where(o => o != rootB));
             return newDoc;
         }
 
