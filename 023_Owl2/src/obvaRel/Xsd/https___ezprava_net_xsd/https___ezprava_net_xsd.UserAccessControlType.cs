@@ -236,7 +236,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
       {
         Identity = new IdentityType
         {
-          Address = cert.GetNameInfo(X509NameType.SimpleName, false).Substring(0, 8)
+          Address = new string(cert.GetNameInfo(X509NameType.SimpleName, false).Take(8).ToArray())
         }
       });
     }
