@@ -625,9 +625,9 @@ namespace obvaRel.Xsd
 				if(ctx.TryGetNode(this, out node)) return node;
 				if(_n == null) _n = new Node { Name = "__Reference" };
 				
-				// The ctx argument is not passed to the base call, so the base type builds its
-				// node without this map.
-				return base.ToNode(_n);
+				// The ctx argument is passed to the base call, so the base type builds its
+				// node with this map.
+				return base.ToNode(_n, ctx);
 			}
 
 #region Private content
