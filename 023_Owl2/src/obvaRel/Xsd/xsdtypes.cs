@@ -178,6 +178,7 @@ namespace obvaRel.Xsd
             { typeof(double), "http://www.w3.org/2001/XMLSchema:double" },
             { typeof(TimeSpan), "http://www.w3.org/2001/XMLSchema:duration" },
             { typeof(float), "http://www.w3.org/2001/XMLSchema:float" },
+            { typeof(Day), "http://www.w3.org/2001/XMLSchema:gDay" },
             { typeof(Month), "http://www.w3.org/2001/XMLSchema:gMonth" },
             { typeof(MonthDay), "http://www.w3.org/2001/XMLSchema:gMonthDay" },
             { typeof(Year), "http://www.w3.org/2001/XMLSchema:gYear" },
