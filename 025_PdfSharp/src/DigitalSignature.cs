@@ -67,8 +67,8 @@ namespace PdfSharp
         public static void ReplaceSignature(byte[] signedPdfBytes, byte[] cmsBytes, byte[] cmsBytesWithAttrs)
         {
             var cmsBytesHex = ToHexBytes(cmsBytesWithAttrs);
-            // The limit is on hex characters, so at most 15000 DER bytes fit here.
-            if (cmsBytesHex.Length > MaxSignatureContentSize)
+            // The limit is on hex characters, so at most 14999 DER bytes fit here.
+            if (cmsBytesHex.Length > MaxSignatureContentSize - 2)
             {
                 throw new Exception("CMS too big: " + cmsBytesHex.Length);
             }
