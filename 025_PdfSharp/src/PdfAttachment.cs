@@ -81,8 +81,8 @@ namespace PdfSharp
                 pdf.Internals.Catalog.Elements.Add("/Names", catalogNames.Reference);
             }
 
-            // /EmbeddedFiles is read as an indirect reference, matching how it is created below.
-            var embeddedFiles = (PdfReference)catalogNames.Elements["/EmbeddedFiles"];
+            // /EmbeddedFiles may be a direct or an indirect object; it is created as a reference below.
+            var embeddedFiles = catalogNames.Elements["/EmbeddedFiles"];
             PdfDictionary embedded = null;
             if (embeddedFiles == null)
             {
@@ -92,7 +92,7 @@ namespace PdfSharp
             }
             else
             {
-                embedded = (PdfDictionary)embeddedFiles.Value;
+                embedded = (PdfDictionary)GetValue(embeddedFiles);
             }
 
             var namesArray = (PdfArray)embedded.Elements["/Names"];
