@@ -46,6 +46,8 @@ namespace CYDEVEX
     public override IValidatable Validatable { get { return Model; } }
     private ValidationProfile profile;
     public override ValidationProfile Profile { get { return profile; } set { profile = value; } }
+    private bool handlersAttached;
+    private bool binding;
     public UserControlPolozkaOdbornostiTyp()
     {
       InitializeComponent();
@@ -60,57 +62,72 @@ namespace CYDEVEX
       // Binding the same instance again returns at once, leaving labels and handlers untouched.
       if (Model == model) return;
       Model = model;
+      binding = true;
 
       // The message for the stored value is shown before any editing.
       this.SetValidationResult(Model.ValidateICZ, labelICZError);
-      // Text and tick state are set before any handler is attached, so filling the controls does
-      // not write back into the model.
+      // Text and tick state are set while handlers are not yet attached or are held off by the
+      // binding flag, so filling the controls does not write back into the model.
       this.textBoxICZ.Text = Model.ICZ; this.textBoxICZ.Enabled = this.checkBox_textBoxICZ.Checked = Model.ICZ != null;
       // TextChanged and KeyUp both run the same handler. It only copies and revalidates, so
       // running it twice per keystroke gives the same result.
-      this.textBoxICZ.TextChanged += (o, e) => TextBoxICZChanged();
+      if (!handlersAttached)
+      {
+      this.textBoxICZ.TextChanged += (o, e) => { if (!binding) TextBoxICZChanged(); };
       this.textBoxICZ.KeyUp += (o, e) => TextBoxICZChanged();
       // Unticking stores null in the model while leaving the typed text in the box. Ticking copies
       // the box text back as it is, so an empty box stores an empty string here, not null.
-      this.checkBox_textBoxICZ.CheckedChanged += (e, o) => { if (this.checkBox_textBoxICZ.Checked) Model.ICZ = this.textBoxICZ.Text; else Model.ICZ = null; this.labelICZError.Visible = this.textBoxICZ.Enabled = this.checkBox_textBoxICZ.Checked; };
+      this.checkBox_textBoxICZ.CheckedChanged += (e, o) => { if (binding) return; if (this.checkBox_textBoxICZ.Checked) Model.ICZ = this.textBoxICZ.Text; else Model.ICZ = null; this.labelICZError.Visible = this.textBoxICZ.Enabled = this.checkBox_textBoxICZ.Checked; };
+      }
       // The check box already holds this value from the earlier line, so CheckedChanged does not
       // fire here.
       this.textBoxICZ.Enabled = this.checkBox_textBoxICZ.Checked = Model.ICZ != null;
 
       this.SetValidationResult(Model.ValidateICP, labelICPError);
       this.textBoxICP.Text = Model.ICP; this.textBoxICP.Enabled = this.checkBox_textBoxICP.Checked = Model.ICP != null;
-      this.textBoxICP.TextChanged += (o, e) => TextBoxICPChanged();
+      if (!handlersAttached)
+      {
+      this.textBoxICP.TextChanged += (o, e) => { if (!binding) TextBoxICPChanged(); };
       this.textBoxICP.KeyUp += (o, e) => TextBoxICPChanged();
-      this.checkBox_textBoxICP.CheckedChanged += (e, o) => { if (this.checkBox_textBoxICP.Checked) Model.ICP = this.textBoxICP.Text; else Model.ICP = null; this.labelICPError.Visible = this.textBoxICP.Enabled = this.checkBox_textBoxICP.Checked; };
+      this.checkBox_textBoxICP.CheckedChanged += (e, o) => { if (binding) return; if (this.checkBox_textBoxICP.Checked) Model.ICP = this.textBoxICP.Text; else Model.ICP = null; this.labelICPError.Visible = this.textBoxICP.Enabled = this.checkBox_textBoxICP.Checked; };
+      }
       this.textBoxICP.Enabled = this.checkBox_textBoxICP.Checked = Model.ICP != null;
 
       this.SetValidationResult(Model.ValidateNazevICP, labelNazevICPError);
       this.textBoxNazevICP.Text = Model.nazevICP; this.textBoxNazevICP.Enabled = this.checkBox_textBoxNazevICP.Checked = Model.nazevICP != null;
-      this.textBoxNazevICP.TextChanged += (o, e) => TextBoxNazevICPChanged();
+      if (!handlersAttached)
+      {
+      this.textBoxNazevICP.TextChanged += (o, e) => { if (!binding) TextBoxNazevICPChanged(); };
       this.textBoxNazevICP.KeyUp += (o, e) => TextBoxNazevICPChanged();
-      this.checkBox_textBoxNazevICP.CheckedChanged += (e, o) => { if (this.checkBox_textBoxNazevICP.Checked) Model.nazevICP = this.textBoxNazevICP.Text; else Model.nazevICP = null; this.labelNazevICPError.Visible = this.textBoxNazevICP.Enabled = this.checkBox_textBoxNazevICP.Checked; };
+      this.checkBox_textBoxNazevICP.CheckedChanged += (e, o) => { if (binding) return; if (this.checkBox_textBoxNazevICP.Checked) Model.nazevICP = this.textBoxNazevICP.Text; else Model.nazevICP = null; this.labelNazevICPError.Visible = this.textBoxNazevICP.Enabled = this.checkBox_textBoxNazevICP.Checked; };
+      }
       this.textBoxNazevICP.Enabled = this.checkBox_textBoxNazevICP.Checked = Model.nazevICP != null;
 
       this.SetValidationResult(Model.ValidateNazevSZZ, labelNazevSZZError);
       this.textBoxNazevSZZ.Text = Model.nazevSZZ; this.textBoxNazevSZZ.Enabled = this.checkBox_textBoxNazevSZZ.Checked = Model.nazevSZZ != null;
-      this.textBoxNazevSZZ.TextChanged += (o, e) => TextBoxNazevSZZChanged();
+      if (!handlersAttached)
+      {
+      this.textBoxNazevSZZ.TextChanged += (o, e) => { if (!binding) TextBoxNazevSZZChanged(); };
       this.textBoxNazevSZZ.KeyUp += (o, e) => TextBoxNazevSZZChanged();
-      this.checkBox_textBoxNazevSZZ.CheckedChanged += (e, o) => { if (this.checkBox_textBoxNazevSZZ.Checked) Model.nazevSZZ = this.textBoxNazevSZZ.Text; else Model.nazevSZZ = null; this.labelNazevSZZError.Visible = this.textBoxNazevSZZ.Enabled = this.checkBox_textBoxNazevSZZ.Checked; };
+      this.checkBox_textBoxNazevSZZ.CheckedChanged += (e, o) => { if (binding) return; if (this.checkBox_textBoxNazevSZZ.Checked) Model.nazevSZZ = this.textBoxNazevSZZ.Text; else Model.nazevSZZ = null; this.labelNazevSZZError.Visible = this.textBoxNazevSZZ.Enabled = this.checkBox_textBoxNazevSZZ.Checked; };
+      }
       this.textBoxNazevSZZ.Enabled = this.checkBox_textBoxNazevSZZ.Checked = Model.nazevSZZ != null;
 
       userControlZdravotniPojistovna.BindExact(Model.zdravotniPojistovna);
       userControlOdbornost.BindExact(Model.odbornost);
       this.SetValidationResult(Model.ValidateDatumRegistrace, labelDatumRegistraceError);
-      // The value is set before ValueChanged is attached, so showing the stored date does not
-      // write it back.
+      // The value is set before ValueChanged is attached or while it is held off by the binding
+      // flag, so showing the stored date does not write it back.
       this.datePickerDatumRegistrace.Value = Model.datumRegistrace;
-      this.datePickerDatumRegistrace.ValueChanged += (o, e) => DatePickerDatumRegistraceChanged();
+      if (!handlersAttached) this.datePickerDatumRegistrace.ValueChanged += (o, e) => { if (!binding) DatePickerDatumRegistraceChanged(); };
       this.SetValidationResult(Model.ValidateDatumZahajeni, labelDatumZahajeniError);
       this.datePickerDatumZahajeni.Value = Model.datumZahajeni;
-      this.datePickerDatumZahajeni.ValueChanged += (o, e) => DatePickerDatumZahajeniChanged();
+      if (!handlersAttached) this.datePickerDatumZahajeni.ValueChanged += (o, e) => { if (!binding) DatePickerDatumZahajeniChanged(); };
       this.SetValidationResult(Model.ValidateDatumUkonceni, labelDatumUkonceniError);
       this.datePickerDatumUkonceni.Value = Model.datumUkonceni;
-      this.datePickerDatumUkonceni.ValueChanged += (o, e) => DatePickerDatumUkonceniChanged();
+      if (!handlersAttached) this.datePickerDatumUkonceni.ValueChanged += (o, e) => { if (!binding) DatePickerDatumUkonceniChanged(); };
+      handlersAttached = true;
+      binding = false;
       // Layout runs after all values are set, so it sees the final content.
       VerticalFlowLayout.DoLayout(this);
       this.OnBound();
