@@ -102,6 +102,12 @@ namespace CYDEVEX
                 if (userControlSeznamOdbornosti == null) Init_userControlSeznamOdbornosti();
                 userControlSeznamOdbornosti.BindExact(Model.seznamOdbornosti);
             }
+            else if (userControlSeznamOdbornosti != null)
+            {
+                groupBoxSeznamOdbornosti.Controls.Remove(userControlSeznamOdbornosti);
+                userControlSeznamOdbornosti.Dispose();
+                userControlSeznamOdbornosti = null;
+            }
             // The checkbox is set before its handler is attached, so loading a response with no
             // list does not create one.
             groupBoxSeznamOdbornosti.Visible = checkBox_userControlSeznamOdbornosti.Checked = Model.seznamOdbornosti != null;
