@@ -98,6 +98,7 @@ namespace CYDEVEX
 		
 		public void StahniZpravu(Message m)
 		{
+			if (m.files == null) return;
 			foreach (var a in m.files) {
 				var url2 = "https://point.vzp.cz/inbox/messageattachment/download?id=" + m.id + "&fileid=" + a.id;
 				a.data = _wc.DownloadData(url2);
@@ -115,13 +116,14 @@ namespace CYDEVEX
 			Directory.CreateDirectory(dir);
 			
 			foreach (var m in normalMessages) {
-				var url = "https://point.vzp.cz/inbox/messageattachment/download?id=" + m.id + "&fileid=" + m.files[0].id;
-				var path = CombineInDir(dir, m.files[0].name);
+				var txtFile = m.files.First(x => x.name.EndsWith(".txt"));
+				var url = "https://point.vzp.cz/inbox/messageattachment/download?id=" + m.id + "&fileid=" + txtFile.id;
+				var path = CombineInDir(dir, txtFile.name);
 				// The file name decides what is already downloaded, so reruns fetch only new
 				// reports.
 				if (!File.Exists(path)) {
-					m.files[0].data = _wc.DownloadData(url);
-					File.WriteAllBytes(path, m.files[0].data);
+					txtFile.data = _wc.DownloadData(url);
+					File.WriteAllBytes(path, txtFile.data);
 				}
 			}
 		}
