@@ -29,6 +29,7 @@ namespace CYDEVEX
 		public static Action<_seznamOdbornostiType> odbornostAdd { get; set; }
 		public static Func<_seznamOdbornostiType, polozkaOdbornostiTyp, System.Threading.Tasks.Task<bool>> odbornostRemove { get; set; }
 		_seznamOdbornostiType _model;
+		bool _handlersAttached;
 		public _seznamOdbornostiType Model
 		{
 			get { return _model; }
@@ -66,6 +67,9 @@ namespace CYDEVEX
 		    if (Model == model)
 		        return;
 			Model = model;
+			if (!_handlersAttached)
+			{
+			_handlersAttached = true;
 			
 								
 			button.Click += (o, e) =>
@@ -122,6 +126,7 @@ namespace CYDEVEX
 					}
 				};
 			
+			}
 			// The grid is bound straight to Model.odbornost, so additions and removals made
 			// through it change that list.
 			dataGridViewExOdbornost.DataSource = Model.odbornost;
