@@ -152,9 +152,9 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
         public new import CopyTo(import dest, MappingContext ctx)
         {
             CopyToAtomic(dest);
-            // The annotation reference is shared between source and copy.
+            // The annotation is cloned, so source and copy do not share it.
             if (annotation != null)
-                dest.annotation = (this.annotation);
+                dest.annotation = (annotation)this.annotation.Clone();
             else
                 dest.annotation = null;
             ctx.AfterCopy(this, dest);

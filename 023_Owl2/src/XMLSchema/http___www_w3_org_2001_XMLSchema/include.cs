@@ -155,10 +155,9 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
         public new include CopyTo(include dest, MappingContext ctx)
         {
             CopyToAtomic(dest);
-            // The annotation is assigned by reference, so source and copy share the same
-            // annotation object.
+            // The annotation is cloned, so source and copy do not share it.
             if (annotation != null)
-                dest.annotation = (this.annotation);
+                dest.annotation = (annotation)this.annotation.Clone();
             else
                 dest.annotation = null;
             ctx.AfterCopy(this, dest);

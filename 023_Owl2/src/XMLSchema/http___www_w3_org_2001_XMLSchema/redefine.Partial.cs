@@ -571,13 +571,13 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
             public object __Parent { get => __parent; set => __parent = value; }
 
             /// <summary>
-            /// The annotation is shared with the source, not copied. The setter then makes dest its
-            /// parent. xs_redefinable is copied deeply through ctx.
+            /// The annotation is cloned, and xs_redefinable is copied deeply through ctx, so dest
+            /// shares neither with the source.
             /// </summary>
             public __choiceType_0 CopyTo(__choiceType_0 dest, MappingContext ctx)
             {
                 if (annotation != null)
-                    dest.annotation = annotation;
+                    dest.annotation = (annotation)annotation.Clone();
                 else
                     dest.annotation = null;
 
