@@ -144,13 +144,14 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
         }
 
         public Node ToNode(Node _n = null, INodeMap ctx = null) {
-            // ctx is dereferenced without a null check, so calling with the default null throws.
+            // Without a node map a new one is used, as BlockType does.
+            if (ctx == null) ctx = new MappingContextBase();
             if (ctx.TryGetNode(this, out var __n))
                 return __n;
             if (_n == null)
                 _n = new Node { Name = "SegmentInfo" };
 
-            return base.ToNode(_n, null);
+            return base.ToNode(_n, ctx);
         }
     }
 }
@@ -264,12 +265,13 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
         }
 
         public Node ToNode(Node _n = null, INodeMap ctx = null) {
+            if (ctx == null) ctx = new MappingContextBase();
             if (ctx.TryGetNode(this, out var __n))
                 return __n;
             if (_n == null)
                 _n = new Node { Name = "SegmentsMapping" };
 
-            return base.ToNode(_n, null);
+            return base.ToNode(_n, ctx);
         }
     }
 }

@@ -188,13 +188,13 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
         {
             Node node;
 
-            // The node map is dereferenced without a null check, so a null context throws here
-            // despite the default.
+            // Without a node map a new one is used, as BlockType does.
+            if (ctx == null) ctx = new MappingContextBase();
             if (ctx.TryGetNode(this, out node))
                 return node;
 
             node = _n ?? new Node { Name = "AccessControl" };
-            return base.ToNode(node, null);
+            return base.ToNode(node, ctx);
         }
 
 

@@ -136,7 +136,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
                 return node;
             }
             if(_n == null) _n = new Node { Name = "Document" };
-            return base.ToNode(_n, null);
+            return base.ToNode(_n, ctx);
         }
 
         // returns parentAction (of a parent block)
