@@ -35,5 +35,30 @@ namespace Owl2.Tests
             Assert.Single(back.SubClasses);
             Assert.Equal(xml, Encoding.UTF8.GetString(back.ToByteArray()));
         }
+
+        [Fact]
+        public void ChainedEquivalencesAreMergedIntoOneAxiom()
+        {
+            var o = new Ontology { ontologyIRI = "http://example.org/shop" };
+            o.AddEquivalentDataPropertiesAxiom("#a", "#b");
+            o.AddEquivalentDataPropertiesAxiom("#c", "#d");
+            o.AddEquivalentDataPropertiesAxiom("#b", "#c");
+            o.Build();
+            var axiom = Assert.Single(o.owl_Axiom);
+            var iris = axiom._choice_0.owl_DataPropertyAxiom._choice_0.EquivalentDataProperties.owl_DataPropertyExpression.Select(e => e.DataProperty.IRI);
+            Assert.Equal(new[] { "#a", "#b", "#c", "#d" }, iris.OrderBy(i => i));
+        }
+
+        [Fact]
+        public void SubAnnotationPropertyOfIsReadWithBothProperties()
+        {
+            var xml = @"<Ontology xmlns=""http://www.w3.org/2002/07/owl#"" ontologyIRI=""http://example.org/shop"">
+  <SubAnnotationPropertyOf><AnnotationProperty IRI=""#note""/><AnnotationProperty IRI=""#comment""/></SubAnnotationPropertyOf>
+</Ontology>";
+            var back = Assert.IsType<Ontology>(DeserializerMapper.DeserializeFromString(xml));
+            var text = Encoding.UTF8.GetString(back.ToByteArray());
+            Assert.Contains(@"IRI=""#note""", text);
+            Assert.Contains(@"IRI=""#comment""", text);
+        }
     }
 }

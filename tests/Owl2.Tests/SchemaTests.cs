@@ -127,5 +127,21 @@ namespace Owl2.Tests
             s.WriteSchema(written);
             Assert.Equal("Customer", schema.DeserializeFromFile(written).ComplexTypes.Single().name);
         }
+
+        [Fact]
+        public void SchemasThatImportEachOtherAreBuilt()
+        {
+            var a = Write("a.xsd", @"<xs:schema xmlns:xs=""http://www.w3.org/2001/XMLSchema"" targetNamespace=""urn:a"">
+  <xs:import namespace=""urn:b"" schemaLocation=""b.xsd""/>
+  <xs:complexType name=""A""><xs:sequence><xs:element name=""Name"" type=""xs:string""/></xs:sequence></xs:complexType>
+</xs:schema>");
+            Write("b.xsd", @"<xs:schema xmlns:xs=""http://www.w3.org/2001/XMLSchema"" targetNamespace=""urn:b"">
+  <xs:import namespace=""urn:a"" schemaLocation=""a.xsd""/>
+  <xs:complexType name=""B""><xs:sequence><xs:element name=""Name"" type=""xs:string""/></xs:sequence></xs:complexType>
+</xs:schema>");
+            var s = schema.DeserializeFromFile(a);
+            s.BuildTypes(dir);
+            Assert.Equal("B", s.FindType("urn:b:B").complexType.name);
+        }
     }
 }

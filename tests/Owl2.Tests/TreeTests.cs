@@ -21,6 +21,24 @@ namespace Owl2.Tests
             Assert.Contains("urn:tree", html);
             Assert.Contains("Person", new NodeToHtml().ToHtml(n));
         }
+
+        [Fact]
+        public void EachTextAttachmentIsWrittenToItsOwnFile()
+        {
+            var dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+            System.IO.Directory.CreateDirectory(dir);
+            var root = new Node { Name = "zprava" };
+            foreach (var text in new[] { "first", "second" })
+            {
+                var ktext = root.Add(new Node { Name = "ktext" });
+                ktext.Add(new Node { Name = "typ", Value = "text/plain" });
+                ktext.Add(new Node { Name = "Value", Value = System.Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(text)) });
+            }
+            new NodeToHtml { Dir = dir }.ToHtml(root);
+            var files = System.IO.Directory.GetFiles(dir).Select(System.IO.File.ReadAllText).OrderBy(o => o);
+            Assert.Equal(new[] { "first", "second" }, files);
+            System.IO.Directory.Delete(dir, true);
+        }
     
         [Fact]
         public void NestedNodesBecomeTableWithRowSpans()
