@@ -159,6 +159,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
 		/// </summary>
 		public new Node ToNode(Node _n = null, INodeMap ctx = null) {
 			Node n;
+			if (ctx == null) ctx = new MappingContextBase();
 			if (ctx.TryGetNode(this, out n))
 				return n;
 

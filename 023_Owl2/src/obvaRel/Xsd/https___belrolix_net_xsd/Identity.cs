@@ -160,7 +160,9 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
         {
             Node node;
 
-            // Reuses a node already mapped for this instance, which requires a non-null map.
+            // Reuses a node already mapped for this instance; without a map a new one is used, as
+            // BlockType does.
+            if (ctx == null) ctx = new MappingContextBase();
             if (ctx.TryGetNode(this, out node))
                 return node;
 

@@ -162,7 +162,9 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
         {
             Node node;
 
-            // Returns the node already built for this instance, if any; a null map throws here.
+            // Returns the node already built for this instance, if any; without a map a new one is
+            // used, as BlockType does.
+            if (ctx == null) ctx = new MappingContextBase();
             if (ctx.TryGetNode(this, out node))
                 return node;
 

@@ -132,7 +132,9 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
 
         public Node ToNode(Node _n = null, INodeMap ctx = null) {
             Node node;
-            if(ctx != null && ctx.TryGetNode(this, out node)) {
+            // Without a node map a new one is used, as BlockType does.
+            if(ctx == null) ctx = new MappingContextBase();
+            if(ctx.TryGetNode(this, out node)) {
                 return node;
             }
             if(_n == null) _n = new Node { Name = "Document" };
