@@ -8,7 +8,7 @@ namespace obvaRel.Xsd.AtomicTypes
     {
         public bool AllowNull;
         /// <summary>
-        /// Missing or empty input yields null, or a model error and the type's default when AllowNull is false;
+        /// Missing or empty input yields null, or a model error and an empty Date when AllowNull is false;
         /// otherwise Date.Parse runs and a failing parse throws
         /// out of the binder.
         /// </summary>
@@ -17,12 +17,9 @@ namespace obvaRel.Xsd.AtomicTypes
             var v = bindingContext.ValueProvider.GetValue(bindingContext.ModelName);
             var y = v == null ? null : v.AttemptedValue;
             if (!string.IsNullOrEmpty(y)) return Date.Parse(y);
-            if (!AllowNull)
-            {
-                bindingContext.ModelState.AddModelError(bindingContext.ModelName, "A value is required.");
-                if (bindingContext.ModelType.IsValueType) return System.Activator.CreateInstance(bindingContext.ModelType);
-            }
-            return null;
+            if (AllowNull) return null;
+            bindingContext.ModelState.AddModelError(bindingContext.ModelName, "A value is required.");
+            return default(Date);
         }
     }
 }

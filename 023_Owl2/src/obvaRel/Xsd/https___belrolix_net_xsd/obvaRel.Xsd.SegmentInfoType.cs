@@ -368,10 +368,11 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
 		#region ITree
 		public Node ToNode(Node _n = null, INodeMap ctx=null) {
 			Node result;
-			// Without a node map nothing is shared or recorded.
+			// Without a node map a new one is used, as BlockType does.
 			// A node already built for this object is reused, which keeps shared objects as one
 			// node.
-			if (ctx != null && ctx.TryGetNode(this, out result))
+			if (ctx == null) ctx = new MappingContextBase();
+			if (ctx.TryGetNode(this, out result))
 				return (result);
 			
 			if (_n == null)
@@ -386,7 +387,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
 			_n.ValueObj = this;
 			
 
-			return (ctx != null ? ctx.AddNode(this, _n) : _n);
+			return (ctx.AddNode(this, _n));
 			}
 
 		public object Object;		
