@@ -35,8 +35,8 @@ namespace XmlDSig
 		#endregion
 		#region properties
 
-        DSAKeyValue fo = null;
-		public DSAKeyValue Model { get { return fo; } set { fo = value; } }
+        DSAKeyValue _model = null;
+		public DSAKeyValue Model { get { return _model; } set { _model = value; } }
 		public override IValidatable Validatable // should be redefined in a subclass to act as a polymorphic method
 		{
 			get
@@ -44,8 +44,8 @@ namespace XmlDSig
 				return Model;
 			}
 		}
-		ValidationProfile fp = null;
-		public override ValidationProfile Profile { get { return fp; } set { fp = value; } }
+		ValidationProfile _profile = null;
+		public override ValidationProfile Profile { get { return _profile; } set { _profile = value; } }
 		#endregion
 		#region constructors
 		public UserControlDSAKeyValue()

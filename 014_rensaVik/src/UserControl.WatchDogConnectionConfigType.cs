@@ -20,14 +20,14 @@ namespace rensaVik
 		public Int32TextBox int32TextBoxWaitBeforeAlarm_minutes;
 		public System.Windows.Forms.Label labelWaitBeforeAlarm_minutesError;
 
-		private https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConnectionConfigType vn = null;
-		public https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConnectionConfigType Model { get { return vn; } set { vn = value; } }
+		private https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConnectionConfigType _model = null;
+		public https___ezprava_net_eZpravaWindowsServiceGui.WatchDogConnectionConfigType Model { get { return _model; } set { _model = value; } }
 		public override obvaRel.Xsd.IValidatable Validatable
 		{
 			get { return Model; }
 		}
-		private obvaRel.Xsd.ValidationProfile vo;
-		public override obvaRel.Xsd.ValidationProfile Profile { get { return vo; } set { vo = value; } }
+		private obvaRel.Xsd.ValidationProfile _profile;
+		public override obvaRel.Xsd.ValidationProfile Profile { get { return _profile; } set { _profile = value; } }
 
 		public UserControlWatchDogConnectionConfigType()
 		{

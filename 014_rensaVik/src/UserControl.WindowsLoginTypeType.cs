@@ -20,14 +20,14 @@ namespace rensaVik
 		public System.Windows.Forms.TextBox textBoxPassword;
 		public System.Windows.Forms.Label labelPasswordError;
 
-		private https___ezprava_net_eZpravaWindowsServiceGui.WindowsLoginTypeType vy = null;
-		public https___ezprava_net_eZpravaWindowsServiceGui.WindowsLoginTypeType Model { get { return vy; } set { vy = value; } }
+		private https___ezprava_net_eZpravaWindowsServiceGui.WindowsLoginTypeType _model = null;
+		public https___ezprava_net_eZpravaWindowsServiceGui.WindowsLoginTypeType Model { get { return _model; } set { _model = value; } }
 		public override obvaRel.Xsd.IValidatable Validatable
 		{
 			get { return Model; }
 		}
-		private obvaRel.Xsd.ValidationProfile vz;
-		public override obvaRel.Xsd.ValidationProfile Profile { get { return vz; } set { vz = value; } }
+		private obvaRel.Xsd.ValidationProfile _profile;
+		public override obvaRel.Xsd.ValidationProfile Profile { get { return _profile; } set { _profile = value; } }
 
 		public UserControlWindowsLoginTypeType()
 		{

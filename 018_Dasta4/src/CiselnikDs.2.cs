@@ -7,8 +7,8 @@ namespace Dasta4
     public partial class CiselnikDs
     {
         /// <summary>
-        /// Exposes the field cyg as the root folder for loading code-list data.
+        /// Exposes the field rootDir as the root folder for loading code-list data.
         /// </summary>
-        public string RootDir { get => cyg; set => cyg = value; }
+        public string RootDir { get => rootDir; set => rootDir = value; }
     }
 }

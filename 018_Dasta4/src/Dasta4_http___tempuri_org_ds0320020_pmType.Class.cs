@@ -694,7 +694,7 @@ namespace Dasta4
 				}
 			}
 
-			private object msn;
+			private object _parent;
 
 			/// <summary>
 			/// Back-reference to the owning object. It is excluded from persistence and XML, so it
@@ -705,8 +705,8 @@ namespace Dasta4
 			[global::System.Xml.Serialization.XmlIgnore]
 			public object __Parent
 			{
-				get { return this.msn; }
-				set { this.msn = value; }
+				get { return this._parent; }
+				set { this._parent = value; }
 			}
 
 			/// <summary>

@@ -730,7 +730,7 @@ namespace Dasta4
 			return list;
 		}
 
-		object eht;
+		object _parent;
 		#region XML
 			[FieldAttribute(Optional = false, Required = true, NodeUri = "_evztahType:__Parent")]
 			[XmlElement(ElementName = "__Parent")]
@@ -740,8 +740,8 @@ namespace Dasta4
 		[System.ComponentModel.DataAnnotations.Schema.NotMapped]
 		public object __Parent 
 		{ 
-			get { return eht; } 
-			set { eht = value; } 
+			get { return _parent; } 
+			set { _parent = value; } 
 		}
 
 		/// <summary>

@@ -14,11 +14,11 @@ namespace urn_cz__mzcr_ns_dasta_ds4_ds_ip {
   public partial class _ipType  : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.IVersioned<_ipType>, obvaRel.Xsd.IProcessActions, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable
   {
     /// <summary>
-    /// Block is a pass-through to the kds field and is excluded from both XML serialization and
+    /// Block is a pass-through to the _block field and is excluded from both XML serialization and
     /// persistence mapping.
     /// </summary>
-    [XmlIgnore][NotMapped] public obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block { get { return kds; } set { kds = value; } }
-    private obvaRel.Xsd.https___ezprava_net_xsd.BlockType kds;
+    [XmlIgnore][NotMapped] public obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block { get { return _block; } set { _block = value; } }
+    private obvaRel.Xsd.https___ezprava_net_xsd.BlockType _block;
     /// <summary>
     /// Created lazily on first read, so the getter never returns null; the instance is kept for
     /// later reads.

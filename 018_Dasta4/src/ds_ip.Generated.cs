@@ -202,8 +202,8 @@ namespace Dasta4
 
 				[global::System.Xml.Serialization.XmlIgnore]
 				[global::System.ComponentModel.DataAnnotations.Schema.NotMapped]
-				public obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block { get { return mhm; } set { mhm = value; } }
-				private obvaRel.Xsd.https___ezprava_net_xsd.BlockType mhm;
+				public obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block { get { return _block; } set { _block = value; } }
+				private obvaRel.Xsd.https___ezprava_net_xsd.BlockType _block;
 				[global::System.Xml.Serialization.XmlIgnore]
 				[global::System.ComponentModel.DataAnnotations.Schema.NotMapped]
 				public global::obvaRel.Xsd.https___ezprava_net_xsd.AccessControl AccessControl
@@ -445,8 +445,8 @@ namespace Dasta4
 				[global::System.Xml.Serialization.XmlElement(ElementName = "__Parent")]
 				[global::System.Runtime.Serialization.DataMemberAttribute(Name=@"__Parent")]
 				[global::obvaRel.Util.FieldAttribute(Required=true,Optional=false,NodeUri=@"urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrkpaType:_vravType:__Parent")]
-				public object __Parent { get { return mhn; } set { mhn = value; } }
-				private object mhn;
+				public object __Parent { get { return _parent; } set { _parent = value; } }
+				private object _parent;
 				// Mapping
 				/// <remarks>
 				/// This method exists in the semantically opposite XxxType part of the partial XxxType. Use changes there too!

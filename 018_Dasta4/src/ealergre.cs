@@ -30,7 +30,7 @@ namespace Dasta4
 	   #region Atrributes
 
       #region Type __Parent uri='ealergre:__Parent' ns=''
-		private object dyg;
+		private object _parent;
 
       [FieldAttribute(Required=true, Optional=false, NodeUri="ealergre:__Parent")]
       [XmlElement(ElementName="__Parent")]
@@ -39,8 +39,8 @@ namespace Dasta4
       [NotMapped]
       public object __Parent
       {
-         get { return dyg; }
-         set { dyg = value; }
+         get { return _parent; }
+         set { _parent = value; }
       }
       #endregion
 

@@ -197,15 +197,15 @@ namespace Dasta4
         {
             get
             {
-                return this.eao;
+                return this._parent;
             }
             set
             {
-                this.eao = value;
+                this._parent = value;
             }
         }
 
-        private object eao;
+        private object _parent;
         public new eld CopyTo(eld dest, MappingContext ctx)
         {
             // DestInstances records destinations already filled; returning at once stops shared or

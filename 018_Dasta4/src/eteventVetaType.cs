@@ -321,20 +321,20 @@ namespace Dasta4 {
         [Field(Required=true, Optional=false, NodeUri=@"eteventVetaType:__Parent")]
         public object __Parent {
             get {
-                return this.eho;
+                return this._parent;
             }
             set {
-                this.eho = value;
+                this._parent = value;
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.DataAnnotations.Schema.NotMappedAttribute()]
         public https___ezprava_net_xsd.BlockType Block {
             get {
-                return this.ehn;
+                return this._block;
             }
             set {
-                this.ehn = value;
+                this._block = value;
             }
         }
         /// <summary>
@@ -742,8 +742,8 @@ namespace Dasta4 {
         protected String _poradi;
         protected Nullable<BigInteger> _ne_epscis;
         protected Nullable<BigInteger> _ne_dasta;
-        private https___ezprava_net_xsd.BlockType ehn;
-        private object eho;
+        private https___ezprava_net_xsd.BlockType _block;
+        private object _parent;
 #pragma warning restore 649
 
                 /// <summary>

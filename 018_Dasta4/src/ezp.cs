@@ -18,7 +18,7 @@ namespace Dasta4{
     [DataContract(Name = "ezp", Namespace = "")]
     public class ezp : _ezpType, INativeSerializable, IValidatable, IVersioned<Dasta4.ezp>, IVersioned, IProcessActions, INotifyPropertyChanged, ITree, ICloneable 
     {
-        private object ele;
+        private object _parent;
 
         ///<summary>Serialize the object into XmlWriter which must be set in a state to accept element.</summary>
         public override void Serialize(XmlWriter xw) {
@@ -165,7 +165,7 @@ namespace Dasta4{
         [NotMapped]
         [XmlIgnore]
         [XmlElement(ElementName = "__Parent")]
-        public object __Parent {get=>ele; set=>ele=value;}
+        public object __Parent {get=>_parent; set=>_parent=value;}
 
         public new Dasta4.ezp CopyTo(Dasta4.ezp dest, MappingContext ctx) {
             // The destination is registered first, so a cycle or shared reference that leads back

@@ -15,7 +15,7 @@ namespace Dasta4 {
 	[System.Runtime.Serialization.DataContract(Name = "laplm", Namespace = "")]
 	public class laplm: _laplmType, INativeSerializable, IValidatable, IVersioned <Dasta4.laplm>, IVersioned, IProcessActions, ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable {
 		#region Attributes
-		private object epk;
+		private object _parent;
 		#endregion
 		#region Sequence
 		#endregion
@@ -167,7 +167,7 @@ namespace Dasta4 {
 		[System.Runtime.Serialization.DataMember(Name = "__Parent")]
 		[System.Xml.Serialization.XmlElement(ElementName = "__Parent")]
 		[System.ComponentModel.DataAnnotations.Schema.NotMapped]
-		public object __Parent { get => epk; set => epk = value; }
+		public object __Parent { get => _parent; set => _parent = value; }
 		#endregion
 		#endregion
 		#region Copy ops.

@@ -20,7 +20,7 @@ namespace Dasta4
 	[DataContract(Name="lmhcn", Namespace="")]
 	public class lmhcn : _lmhcnType, INativeSerializable, IVersioned<lmhcn>
 	{
-		object esd;
+		object _parent;
 		public override void Serialize(XmlWriter xw)
 		{
 			base.Serialize(xw);
@@ -163,7 +163,7 @@ namespace Dasta4
 		[XmlElement("__Parent")]
 		[XmlIgnore]
 		[NotMapped]
-		public object __Parent { get { return esd; } set { esd = value; } }
+		public object __Parent { get { return _parent; } set { _parent = value; } }
 		public lmhcn CopyTo(lmhcn dest, MappingContext ctx)
 		{
 			// A destination already in the set is returned as is; this stops shared or cyclic

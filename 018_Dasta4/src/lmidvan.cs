@@ -21,10 +21,10 @@ namespace Dasta4 {
         [DataMember(Name="__Parent")]
         public object __Parent {
             get {
-                return this.etv;
+                return this._parent;
             }
             set {
-                this.etv = value;
+                this._parent = value;
             }
         }
 
@@ -198,6 +198,6 @@ namespace Dasta4 {
             return base.ToNode(_n,ctx);
         }
 
-        private object etv;
+        private object _parent;
     }
 }

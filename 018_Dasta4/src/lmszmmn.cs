@@ -23,7 +23,7 @@ namespace Dasta4
     [Field(NodeUri = "lmszmmn", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
     [DataContract(Name="lmszmmn", Namespace="")]
     public class lmszmmn : _lmszmmnType, INativeSerializable, IValidatable, IVersioned<lmszmmn>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged, ICloneable {
-        private object ewj;
+        private object _parent;
         public override void Serialize(XmlWriter xw)
         {
             base.Serialize(xw);
@@ -175,10 +175,10 @@ namespace Dasta4
         public object __Parent
         {
             get {
-                return this.ewj;
+                return this._parent;
             }
             set {
-                this.ewj = value;
+                this._parent = value;
             }
         }
         

@@ -7,7 +7,7 @@ namespace Dasta4 {
     [System.Runtime.Serialization.DataContractAttribute(Name="lohpvl", Namespace="")]
     public class lohpvl : _lohpvlType, obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.IVersioned<lohpvl> {
         
-        private object ezr;
+        private object _parent;
         
         /// <summary>
         /// Pomocná proměnná pro serializaci do XML o instanci třídy, která obsahuje atribut.
@@ -19,10 +19,10 @@ namespace Dasta4 {
         [obvaRel.Util.FieldAttribute(Required=true, Optional=false, NodeUri="lohpvl:__Parent")]
         public object __Parent {
             get {
-                return this.ezr;
+                return this._parent;
             }
             set {
-                this.ezr = value;
+                this._parent = value;
             }
         }
         

@@ -14,7 +14,7 @@ namespace Dasta4
     [global::System.Runtime.Serialization.DataContractAttribute(Name="loppp", Namespace="")]
     public class loppp : global::Dasta4._lopppType, global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.IValidatable, global::obvaRel.Xsd.IVersioned<loppp>, global::obvaRel.Xsd.IProcessActions, global::obvaRel.Xsd.ITree
     {
-        private object fan;
+        private object _parent;
 
         public override void Serialize(global::System.Xml.XmlWriter xw)
         {
@@ -182,10 +182,10 @@ namespace Dasta4
         [global::System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public object __Parent {
             get {
-                return this.fan;
+                return this._parent;
             }
             set {
-                this.fan = value;
+                this._parent = value;
             }
         }
 

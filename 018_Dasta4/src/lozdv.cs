@@ -164,8 +164,8 @@ namespace Dasta4
 		[System.ComponentModel.DataAnnotations.Schema.NotMapped]
         [System.Xml.Serialization.XmlIgnore]
         [System.Runtime.Serialization.DataMember(Name="__Parent")]
-        public object __Parent { get {return flg;} set {flg = value;} }
-        private object flg;
+        public object __Parent { get {return _parent;} set {_parent = value;} }
+        private object _parent;
 		
 		public lozdv CopyTo(lozdv dest, MappingContext ctx)
 		{

@@ -20,7 +20,7 @@ namespace Dasta4
 	[DataContract(Name = "luksab0", Namespace = "")]
 	public class luksab0: _luksab0Type, INativeSerializable, IValidatable, IVersioned<luksab0>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged, ICloneable
 	{
-		private Object foo;
+		private Object _parent;
 		public override void Serialize(XmlWriter xw)
 		{
 			base.Serialize(xw);
@@ -207,8 +207,8 @@ namespace Dasta4
 		[XmlIgnore()]
 		public Object __Parent
 		{
-			get { return foo; }
-			set { foo = value; }
+			get { return _parent; }
+			set { _parent = value; }
 		}
 
 		public luksab0 CopyTo(luksab0 dest, MappingContext ctx)

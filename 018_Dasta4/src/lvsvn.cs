@@ -219,8 +219,8 @@ namespace Dasta4
 		[DataMember(Name ="__Parent")]
 		[XmlElement(ElementName="__Parent")]
 		[System.ComponentModel.DataAnnotations.Schema.NotMapped]
-		public object __Parent { get => fsd;  set => fsd=value; }
-		private object fsd;
+		public object __Parent { get => _parent;  set => _parent=value; }
+		private object _parent;
 
 	#endregion
 		public lvsvn CopyTo(lvsvn dest,MappingContext ctx){

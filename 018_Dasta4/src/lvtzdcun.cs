@@ -7,7 +7,7 @@ namespace Dasta4 {
     [obvaRel.Util.FieldAttribute(NodeUri="lvtzdcun", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd")]
     public class lvtzdcun : _lvtzdcunType, obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.IVersioned<lvtzdcun>, obvaRel.Xsd.IVersioned, obvaRel.Xsd.IProcessActions, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable {
         
-        private object ftn;
+        private object _parent;
         
         public override void Serialize(System.Xml.XmlWriter xw) {
             base.Serialize(xw);
@@ -157,10 +157,10 @@ namespace Dasta4 {
         [obvaRel.Util.FieldAttribute(Required=true, Optional=false, NodeUri="lvtzdcun:__Parent")]
         public object __Parent {
             get {
-                return this.ftn;
+                return this._parent;
             }
             set {
-                this.ftn = value;
+                this._parent = value;
             }
         }
         

@@ -26,7 +26,7 @@ namespace Dasta4 {
     /// <summary>
     /// Holds the value of __Parent, which is ignored by XmlSerializer and marked NotMapped.
     /// </summary>
-    object fun;
+    object _parent;
     
     public lvuin() { }
     
@@ -164,8 +164,8 @@ namespace Dasta4 {
     [Util.FieldAttribute(Required = true, Optional = false, NodeUri = "lvuin:__Parent")]
     [NotMapped, XmlIgnore, DataMember(Name="__Parent"), XmlElement(ElementName="__Parent")]
     public object __Parent {
-      get {return this.fun;}
-      set {this.fun = value; }
+      get {return this._parent;}
+      set {this._parent = value; }
     }
     
     public lvuin CopyTo(lvuin dest, MappingContext ctx) {

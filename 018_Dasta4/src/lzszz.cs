@@ -13,7 +13,7 @@ namespace Dasta4 {
                 
         #region Attributes
         
-        private object fxv;
+        private object _parent;
         
         #endregion
         
@@ -222,10 +222,10 @@ namespace Dasta4 {
         [obvaRel.Util.FieldAttribute(Required=true, Optional=false, NodeUri="lzszz:__Parent")]
         public object __Parent {
             get {
-                return this.fxv;
+                return this._parent;
             }
             set {
-                this.fxv = value;
+                this._parent = value;
             }
         }
         #endregion

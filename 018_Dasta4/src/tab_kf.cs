@@ -194,7 +194,7 @@ namespace Dasta4
 		{
 			return base.GetActions(ctx, newVersion);
 		}
-        object gbv; [DataMember(Name = "__Parent")] [XmlElement(ElementName = "__Parent")] [XmlIgnore] [global::System.ComponentModel.DataAnnotations.Schema.NotMapped] [Field(Required = true, Optional = false, NodeUri = "tab_kf:__Parent")] public object __Parent { get { return gbv; } set { gbv = value; } }
+        object _parent; [DataMember(Name = "__Parent")] [XmlElement(ElementName = "__Parent")] [XmlIgnore] [global::System.ComponentModel.DataAnnotations.Schema.NotMapped] [Field(Required = true, Optional = false, NodeUri = "tab_kf:__Parent")] public object __Parent { get { return _parent; } set { _parent = value; } }
     
         public new tab_kf CopyTo(tab_kf dest, MappingContext ctx)
         {

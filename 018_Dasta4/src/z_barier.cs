@@ -142,12 +142,12 @@ namespace Dasta4 {
       return base.GetActions(ctx, newVersion as _z_barierType);
     }
     #region Navigation properties
-    object gnk;
+    object _parent;
     [XmlElement( ElementName="__Parent" ), XmlIgnore, NotMapped, DataMember(Name="__Parent"), Field(Required=true, Optional=false, NodeUri="z_barier:__Parent"  )]
     public object __Parent
     {
-      get { return gnk; }
-      set { gnk = value; }
+      get { return _parent; }
+      set { _parent = value; }
     }
     #endregion
     public z_barier CopyTo(z_barier dest, MappingContext ctx)

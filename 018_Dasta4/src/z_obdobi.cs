@@ -136,7 +136,7 @@ namespace Dasta4 {
             return base.GetActions(ctx, newVersion);
         }
 
-        private object grh;
+        private object _parent;
         [Field(Required=true, Optional=false, NodeUri="z_obdobi:__Parent")]
         [XmlElement(ElementName = "__Parent")]
         [NotMapped]
@@ -144,10 +144,10 @@ namespace Dasta4 {
         [DataMember(Name="__Parent")]
         public object __Parent {
             get {
-                return grh;
+                return _parent;
             }
             set {
-                grh = value;
+                _parent = value;
             }
         }
         public z_obdobi CopyTo(z_obdobi dest, MappingContext ctx) {

@@ -28,11 +28,11 @@ namespace Dasta4
         public System.Windows.Forms.CheckBox checkBox_textBoxZkratka;
         public System.Windows.Forms.TextBox textBoxZkratka;
         public System.Windows.Forms.Label labelZkratkaError;
-        Dasta4.Uzis.ciselnikZkratkaVetaType dts;
-        public Dasta4.Uzis.ciselnikZkratkaVetaType Model { get { return dts; } set { dts = value; } }
-        obvaRel.Xsd.ValidationProfile dtt;
+        Dasta4.Uzis.ciselnikZkratkaVetaType _model;
+        public Dasta4.Uzis.ciselnikZkratkaVetaType Model { get { return _model; } set { _model = value; } }
+        obvaRel.Xsd.ValidationProfile _profile;
         public override obvaRel.Xsd.IValidatable Validatable { get { return Model; } }
-        public override obvaRel.Xsd.ValidationProfile Profile { get { return dtt; } set { dtt = value; } }
+        public override obvaRel.Xsd.ValidationProfile Profile { get { return _profile; } set { _profile = value; } }
         public UserControlCiselnikZkratkaVetaType () {
             InitializeComponent();
         }

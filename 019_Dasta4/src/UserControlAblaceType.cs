@@ -23,12 +23,12 @@ namespace Dasta4
 		public LinkLabelEx linkLabelExVykon_abl;
 		public Label labelVykon_ablError;
 		
-		public urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.ablaceType Model { get { return wo; } set { wo = value; } }
-		private urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.ablaceType wo;
+		public urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.ablaceType Model { get { return _model; } set { _model = value; } }
+		private urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.ablaceType _model;
 		
 		public override IValidatable Validatable { get { return Model; } }
-		public override ValidationProfile Profile { get { return wp; } set { wp = value; } }
-		private ValidationProfile wp;
+		public override ValidationProfile Profile { get { return _profile; } set { _profile = value; } }
+		private ValidationProfile _profile;
 		
 		public UserControlAblaceType()
 		{

@@ -56,12 +56,12 @@ namespace Dasta4
     public CheckBox checkBox_textBoxAbd_koment;
     public System.Windows.Forms.TextBox textBoxAbd_koment;
     public System.Windows.Forms.Label labelAbd_komentError;
-    private anam_abdType ael;
+    private anam_abdType _model;
     private bool handlersBound;
     public anam_abdType Model
     {
-      get => ael;
-      set => ael =  value;
+      get => _model;
+      set => _model =  value;
     }
     
     public override IValidatable Validatable
@@ -71,11 +71,11 @@ namespace Dasta4
         return Model;
       }
     }
-    private ValidationProfile aem;
+    private ValidationProfile _profile;
     public override ValidationProfile Profile
     {
-      get => aem;
-      set => aem =  value;
+      get => _profile;
+      set => _profile =  value;
     }
     
     public UserControlAnam_abdType()

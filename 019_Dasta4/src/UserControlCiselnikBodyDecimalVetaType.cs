@@ -32,11 +32,11 @@ public Label labelPoradiError;
 public CheckBox checkBox_nullableDecimalTextBoxBody;
 public NullableDecimalTextBox nullableDecimalTextBoxBody;
 public Label labelBodyError;
-ciselnikBodyDecimalVetaType bom;
-public ciselnikBodyDecimalVetaType Model { get=>bom; set=>bom=value; }
+ciselnikBodyDecimalVetaType _model;
+public ciselnikBodyDecimalVetaType Model { get=>_model; set=>_model=value; }
 public override IValidatable Validatable => Model;
-ValidationProfile bon;
-public override ValidationProfile Profile { get=>bon; set=>bon=value; }
+ValidationProfile _profile;
+public override ValidationProfile Profile { get=>_profile; set=>_profile=value; }
 
 public UserControlCiselnikBodyDecimalVetaType():base(){
 InitializeComponent();

@@ -75,14 +75,14 @@ namespace Dasta4 {
 		public NullableDatePicker nullableDatePickerPlati_do;
 		public System.Windows.Forms.Label labelPlati_doError;
 
-		ciselnikObecVetaType cho;
-		public ciselnikObecVetaType Model { get { return cho; } set { cho = value; } }
+		ciselnikObecVetaType _model;
+		public ciselnikObecVetaType Model { get { return _model; } set { _model = value; } }
 		/// <summary>
 		/// Validation is run against the bound record, so it is null until a bind has happened.
 		/// </summary>
 		public override obvaRel.Xsd.IValidatable Validatable => Model;
-		ValidationProfile chp;
-		public override ValidationProfile Profile { get { return chp; } set { chp = value; } }
+		ValidationProfile _profile;
+		public override ValidationProfile Profile { get { return _profile; } set { _profile = value; } }
 
 
 		/// <summary>

@@ -10,7 +10,7 @@ namespace Dasta4
 {
     public partial class UserControlCiselnikUzis : UserControlBaseWithCtx<Ctx>
     {
-        public CiselnikUzis Model { get { return this.csl; } set { this.csl = value; } }
+        public CiselnikUzis Model { get { return this._model; } set { this._model = value; } }
 
         public override IValidatable Validatable
         {
@@ -21,7 +21,7 @@ namespace Dasta4
             }
         }
 
-        public override ValidationProfile Profile { get => this.csm; set => this.csm = value; }
+        public override ValidationProfile Profile { get => this._profile; set => this._profile = value; }
 
 
 

@@ -5,7 +5,7 @@ namespace Dasta4
 {
 	public partial class UserControlCiselnikUzis
 	{
-		ValidationProfile csm;
+		ValidationProfile _profile;
 
 		/// <summary>
 		/// Each link shows its code list and opens it in a dialog (EditorBinder.BindCodeLists).

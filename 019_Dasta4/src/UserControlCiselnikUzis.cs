@@ -1431,7 +1431,7 @@ namespace Dasta4
         /// This field holds the code table loaded for the panel. It is private and is not
         /// initialized here, so it is null until it is assigned.
         /// </summary>
-        Uzis.CiselnikUzis csl;
+        Uzis.CiselnikUzis _model;
         /// <summary>
         /// This field holds the validation profile in use. It is null until assigned, so any code
         /// that fills the error labels must check it first.

@@ -13,13 +13,13 @@ namespace Dasta4
 {
     public class UserControlCiselnikZakladniUzemniJednotkyLpzVetaType : UserControlBaseWithCtx<Ctx>
     {
-        ciselnikZakladniUzemniJednotkyLpzVetaType dlr;
+        ciselnikZakladniUzemniJednotkyLpzVetaType _model;
         PropertyChangedEventHandler modelChangedHandler;
         bool controlHandlersAttached;
         public ciselnikZakladniUzemniJednotkyLpzVetaType Model
         {
-            get { return dlr; }
-            set { dlr = value; }
+            get { return _model; }
+            set { _model = value; }
         }
 public IContainer components;
 
@@ -63,11 +63,11 @@ public Label labelPlati_doError;
             }
         }
 
-        ValidationProfile dls;
+        ValidationProfile _profile;
         public override ValidationProfile Profile
         {
-            get { return dls; }
-            set { dls = value; }
+            get { return _profile; }
+            set { _profile = value; }
         }
 
         public UserControlCiselnikZakladniUzemniJednotkyLpzVetaType()

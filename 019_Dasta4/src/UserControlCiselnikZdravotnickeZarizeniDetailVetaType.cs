@@ -99,20 +99,20 @@ public class UserControlCiselnikZdravotnickeZarizeniDetailVetaType : UserControl
   public obvaRel.Controls.NullableDatePicker nullableDatePickerPlati_do;
   public System.Windows.Forms.Label labelPlati_doError;
 
-  Uzis.ciselnikZdravotnickeZarizeniDetailVetaType dnz;
+  Uzis.ciselnikZdravotnickeZarizeniDetailVetaType _model;
   /// <summary>
   /// The bound record. Bind/BindExact assign it, and every handler reads it through this property,
   /// not through a captured reference.
   /// </summary>
-  public Uzis.ciselnikZdravotnickeZarizeniDetailVetaType Model { get => dnz; set => dnz = value; }
+  public Uzis.ciselnikZdravotnickeZarizeniDetailVetaType Model { get => _model; set => _model = value; }
   /// <summary>
   /// The validation base works on the same object the panel edits, so field changes show up in
   /// validation without copying anything.
   /// </summary>
   public override IValidatable Validatable { get { return Model; } }
 
-  ValidationProfile doa;
-  public override ValidationProfile Profile { get => doa; set => doa = value; }
+  ValidationProfile _profile;
+  public override ValidationProfile Profile { get => _profile; set => _profile = value; }
 
   public UserControlCiselnikZdravotnickeZarizeniDetailVetaType()
   {

@@ -164,19 +164,19 @@ namespace Dasta4
         public System.Windows.Forms.Label labelPlati_doError;
 
 		/// <summary>Datový model uživatelského prvku</summary>
-		private Uzis.ciselnikZdravotnickeZarizeniVetaType dqm;
+		private Uzis.ciselnikZdravotnickeZarizeniVetaType _model;
         /// <summary>Datový model uživatelského prvku</summary>
         /// <value>Datový model uživatelského prvku</value>
-        public Uzis.ciselnikZdravotnickeZarizeniVetaType Model { get { return dqm; } set { dqm = value; } }
+        public Uzis.ciselnikZdravotnickeZarizeniVetaType Model { get { return _model; } set { _model = value; } }
         /// <summary>Datový model uživatelského prvku</summary>
         /// <returns>Datový model uživatelského prvku</returns>
         public override IValidatable Validatable { get { return Model; } }
 
         /// <summary>Testovaný profil</summary>
-        private ValidationProfile dqn;
+        private ValidationProfile _profile;
         /// <summary>Testovaný profil</summary>
         /// <value>Testovaný profil</value>
-        public override ValidationProfile Profile { get { return dqn; } set { dqn = value; } }
+        public override ValidationProfile Profile { get { return _profile; } set { _profile = value; } }
 
 		/// <summary>Konstruktor třídy</summary>
 		public UserControlCiselnikZdravotnickeZarizeniVetaType()

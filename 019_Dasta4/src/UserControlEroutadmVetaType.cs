@@ -54,15 +54,15 @@ namespace Dasta4
 
 		#endregion
 
-		private eroutadmVetaType fio;
+		private eroutadmVetaType _model;
         /// <summary>
         /// Setting Model directly attaches no handlers and refreshes no control; BindExact does
         /// both.
         /// </summary>
-        public eroutadmVetaType Model { get { return fio; } set { fio = value; } }
+        public eroutadmVetaType Model { get { return _model; } set { _model = value; } }
 		public override obvaRel.Xsd.IValidatable Validatable { get { return Model; } }
-        private obvaRel.Xsd.ValidationProfile fip;
-        public override obvaRel.Xsd.ValidationProfile Profile { get { return fip; } set { fip = value; } }
+        private obvaRel.Xsd.ValidationProfile _profile;
+        public override obvaRel.Xsd.ValidationProfile Profile { get { return _profile; } set { _profile = value; } }
         public UserControlEroutadmVetaType()
         {
             InitializeComponent();

@@ -105,9 +105,9 @@ return Model;
 }
 }
 public override obvaRel.Xsd.ValidationProfile Profile {
-get {return itm;}
-set {itm = value;}}
-private obvaRel.Xsd.ValidationProfile itm;
+get {return _profile;}
+set {_profile = value;}}
+private obvaRel.Xsd.ValidationProfile _profile;
 #endregion
 #region Constructors
 public UserControlKu_z_pat_nType() {

@@ -15,12 +15,12 @@ namespace Dasta4
 /// </summary>
 public class UserControlLmipanVetaType : UserControlBaseWithCtx<Ctx> {
 
- public lmipanVetaType Model { get { return mv;} set { mv = value;} }
- lmipanVetaType mv;
+ public lmipanVetaType Model { get { return _model;} set { _model = value;} }
+ lmipanVetaType _model;
 
  public override IValidatable Validatable { get { return this.Model;} }
- public override ValidationProfile Profile { get { return this.vpr;} set { this.vpr = value;} }
- ValidationProfile vpr;
+ public override ValidationProfile Profile { get { return this._profile;} set { this._profile = value;} }
+ ValidationProfile _profile;
 
 
  public UserControlLmipanVetaType () {

@@ -35,21 +35,21 @@ public class UserControlLmphknVetaType: UserControlBaseWithCtx<Ctx> {
   public NullableDatePicker nullableDatePickerPlati_do;
   public System.Windows.Forms.Label labelPlati_doError;
 
-  lmphknVetaType kmt;
+  lmphknVetaType _model;
   bool binding;
   bool handlersAttached;
   System.ComponentModel.PropertyChangedEventHandler modelChanged;
   
   public lmphknVetaType Model {
-    get=>kmt; set=>kmt=value; }
+    get=>_model; set=>_model=value; }
   
   public override IValidatable Validatable {
     get {
       return Model; } }
   
-  ValidationProfile kmu;
+  ValidationProfile _profile;
   public override ValidationProfile Profile {
-    get=>kmu; set=>kmu=value; }
+    get=>_profile; set=>_profile=value; }
   
   public UserControlLmphknVetaType() {
     InitializeComponent();

@@ -16,13 +16,13 @@ namespace Dasta4
     /// <summary>
     /// This field backs Model. It is null until the first bind.
     /// </summary>
-    Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopzType lgk;
+    Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopzType _model;
 
-    public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopzType Model { get => lgk; set => lgk = value; }
+    public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopzType Model { get => _model; set => _model = value; }
 
-    obvaRel.Xsd.ValidationProfile lgl;
+    obvaRel.Xsd.ValidationProfile _profile;
 
-    public override obvaRel.Xsd.ValidationProfile Profile { get => lgl; set => lgl = value; }
+    public override obvaRel.Xsd.ValidationProfile Profile { get => _profile; set => _profile = value; }
 
     public UserControlLopzType()
     {

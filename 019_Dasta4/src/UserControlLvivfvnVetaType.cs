@@ -13,11 +13,11 @@ namespace Dasta4 {
   /// clear, the model value is null, the input is off and its error label is hidden.
   /// </summary>
   public class UserControlLvivfvnVetaType : UserControlBaseWithCtx<Ctx> {
-    lvivfvnVetaType mcw;
-    public lvivfvnVetaType Model { get { return mcw; } set { mcw = value; } }
+    lvivfvnVetaType _model;
+    public lvivfvnVetaType Model { get { return _model; } set { _model = value; } }
     public override IValidatable Validatable { get { return Model; } }
-    ValidationProfile mcx;
-    public override ValidationProfile Profile { get { return mcx; } set { mcx = value; } }
+    ValidationProfile _profile;
+    public override ValidationProfile Profile { get { return _profile; } set { _profile = value; } }
     
     public UserControlLvivfvnVetaType() {
       InitializeComponent();

@@ -100,15 +100,15 @@
             ///  <summary>
             ///  Model to which is UserControl binded
             ///  </summary>
-            private Dasta4.lzsozVetaType mju;
+            private Dasta4.lzsozVetaType _model;
             
             ///  <summary>
             ///  Property of typed model to which is UserControl binded
             ///  </summary>
             public Dasta4.lzsozVetaType Model
             {
-                get => mju;
-                set => mju = value;
+                get => _model;
+                set => _model = value;
             }
 
             /// <summary>
@@ -122,11 +122,11 @@
                   }
             }
             
-            private obvaRel.Xsd.ValidationProfile mjv;
+            private obvaRel.Xsd.ValidationProfile _profile;
             public override obvaRel.Xsd.ValidationProfile Profile
             {
-                get => mjv;
-                set => mjv = value;
+                get => _profile;
+                set => _profile = value;
             }
 
             /// <summary>

@@ -36,10 +36,10 @@ namespace Dasta4 {
         public NullableDatePicker nullableDatePickerPlati_do;
         public Label labelPlati_doError;
         // --- Designer variables end here.
-        private lztzovVetaType mmc;
+        private lztzovVetaType _model;
         public lztzovVetaType Model {
-            get => mmc;
-            set => mmc = value;
+            get => _model;
+            set => _model = value;
         }
 
         // Called by update mechanism (Bind method in a panel) to see wether this
@@ -50,10 +50,10 @@ namespace Dasta4 {
             }
         }
 
-        private ValidationProfile mmd;
+        private ValidationProfile _profile;
         public override ValidationProfile Profile {
-            get => mmd;
-            set => mmd = value;
+            get => _profile;
+            set => _profile = value;
         }
 
         // Let's initialize components and layout

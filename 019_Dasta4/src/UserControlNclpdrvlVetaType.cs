@@ -68,21 +68,21 @@ namespace Dasta4 {
         public NullableDatePicker nullableDatePickerPlati_do;
         public Label labelPlati_doError;
 
-        nclpdrvlVetaType msq;
+        nclpdrvlVetaType _model;
 
         /// <summary>
         /// The record being edited; null until the first bind, and the change handlers assume it is
         /// set.
         /// </summary>
-        public new nclpdrvlVetaType Model { get => msq; set => msq = value; }
+        public new nclpdrvlVetaType Model { get => _model; set => _model = value; }
         /// <summary>
         /// Validation runs against the bound record, not the controls.
         /// </summary>
         public override IValidatable Validatable { get { return Model; } }
 
-        ValidationProfile msr;
+        ValidationProfile _profile;
 
-        public override ValidationProfile Profile { get => msr; set => msr = value; }
+        public override ValidationProfile Profile { get => _profile; set => _profile = value; }
 
         public UserControlNclpdrvlVetaType() {
             InitializeComponent();

@@ -37,13 +37,13 @@ namespace Dasta4
 		public NullableDatePicker nullableDatePickerPlati_do;
 		public Label labelPlati_doError;
 
-		private Model myn;
-		private ValidationProfile myo;
+		private Model _model;
+		private ValidationProfile _profile;
 
 		public Model Model
 		{
-			get => myn;
-			set => myn = value;
+			get => _model;
+			set => _model = value;
 		}
 
 		public override IValidatable Validatable
@@ -56,8 +56,8 @@ namespace Dasta4
 
 		public override ValidationProfile Profile
 		{
-			get => myo;
-			set => myo = value;
+			get => _profile;
+			set => _profile = value;
 		}
 
 		public UserControlNclpjvpVetaType() =>

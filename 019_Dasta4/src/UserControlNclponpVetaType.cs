@@ -53,11 +53,11 @@ namespace Dasta4
         public System.Windows.Forms.Label labelPlati_doError;
         #region UserControlBaseWithObject
 
-        Nclp.nclponpVetaType nif;
+        Nclp.nclponpVetaType _model;
         public Nclp.nclponpVetaType Model
         {
-            get { return nif; }
-            set { nif = value; }
+            get { return _model; }
+            set { _model = value; }
         }
 
         public override IValidatable Validatable
@@ -65,11 +65,11 @@ namespace Dasta4
             get { return Model; }
         }
 
-        ValidationProfile nig;
+        ValidationProfile _profile;
         public override ValidationProfile Profile
         {
-            get { return nig; }
-            set { nig = value; }
+            get { return _profile; }
+            set { _profile = value; }
         }
         #endregion
 

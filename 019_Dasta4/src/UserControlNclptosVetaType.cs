@@ -39,29 +39,29 @@ namespace Dasta4
         public NullableDatePicker nullableDatePickerPlati_do;
         public Label labelPlati_doError;
 
-        private nclptosVetaType orl;
+        private nclptosVetaType _model;
         public nclptosVetaType Model
         {
             get
             {
-                return orl;
+                return _model;
             }
             set
             {
-                orl = value;
+                _model = value;
             }
         }
         public override obvaRel.Xsd.IValidatable Validatable => Model;
-        private obvaRel.Xsd.ValidationProfile orm;
+        private obvaRel.Xsd.ValidationProfile _profile;
         public override obvaRel.Xsd.ValidationProfile Profile
         {
             get
             {
-                return orm;
+                return _profile;
             }
             set
             {
-                orm = value;
+                _profile = value;
             }
         }
 

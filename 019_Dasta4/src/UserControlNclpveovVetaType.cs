@@ -20,16 +20,16 @@ namespace Dasta4
 		}
 
 
-		Nclp.nclpveovVetaType owl; // model
-		public Nclp.nclpveovVetaType Model { get => owl; set => owl=value; }
+		Nclp.nclpveovVetaType _model; // model
+		public Nclp.nclpveovVetaType Model { get => _model; set => _model=value; }
 		/// <summary>
 		/// The bound model is what the base class validates.
 		/// </summary>
 		public override IValidatable Validatable{get { return Model; }}
 
-		ValidationProfile owm;
+		ValidationProfile _profile;
 		public override ValidationProfile Profile
-			{ get { return owm; } set { owm = value; } }
+			{ get { return _profile; } set { _profile = value; } }
 
 		/// <summary>
 		/// This throws InvalidCastException unless the model is a Nclp.nclpveovVetaType. The model

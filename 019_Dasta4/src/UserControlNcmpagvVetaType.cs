@@ -28,11 +28,11 @@ namespace Dasta4
         public obvaRel.Controls.NullableDatePicker nullableDatePickerPlati_do;
         public Label labelPlati_doError;
 
-        Dasta4.Nclp.ncmpagvVetaType par;
+        Dasta4.Nclp.ncmpagvVetaType _model;
         public Dasta4.Nclp.ncmpagvVetaType Model
         {
-            get { return par; }
-            set { par = value; }
+            get { return _model; }
+            set { _model = value; }
         }
         public override obvaRel.Xsd.IValidatable Validatable
         {
@@ -42,11 +42,11 @@ namespace Dasta4
             }
         }
 
-        obvaRel.Xsd.ValidationProfile pas;
+        obvaRel.Xsd.ValidationProfile _profile;
         public override obvaRel.Xsd.ValidationProfile Profile
         {
-            get { return pas; }
-            set { pas = value; }
+            get { return _profile; }
+            set { _profile = value; }
         }
 
         public UserControlNcmpagvVetaType()

@@ -23,13 +23,13 @@ namespace Dasta4 {
 		public System.Windows.Forms.LinkLabel linkLabelKod_vykonu_RefResolver2;
 		public System.Windows.Forms.Label labelKod_vykonuError;
 
-		private nrkiJinyVykonType rdm;
+		private nrkiJinyVykonType _model;
 		private EventHandler kodVykonuRefResolverClick;
 		private EventHandler kodVykonuChanged;
 		private PropertyChangedEventHandler modelPropertyChanged;
 		public nrkiJinyVykonType Model {
-			get { return rdm; }
-			set { rdm = value; }
+			get { return _model; }
+			set { _model = value; }
 		}
 
 		public override IValidatable Validatable {
@@ -38,10 +38,10 @@ namespace Dasta4 {
 			}
 		}
 	
-		private ValidationProfile rdn;
+		private ValidationProfile _profile;
 		public override ValidationProfile Profile {
-			get { return rdn; }
-			set { rdn = value; }
+			get { return _profile; }
+			set { _profile = value; }
 		}
 	
 		public UserControlNrkiJinyVykonType() {

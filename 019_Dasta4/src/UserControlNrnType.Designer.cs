@@ -723,28 +723,28 @@ namespace Dasta4 {
             this.ResumeLayout(false);
         }
 
-        static Action<nrnType> sbe;
+        static Action<nrnType> _nrnarAdd;
         public static Action<nrnType> nrnarAdd {
-            get=> sbe;
-            set=> sbe=value;
+            get=> _nrnarAdd;
+            set=> _nrnarAdd=value;
         }
-        static Func<nrnType, nrnarType, Task<bool>> sbf;
+        static Func<nrnType, nrnarType, Task<bool>> _nrnarRemove;
         public static Func<nrnType, nrnarType, Task<bool>> nrnarRemove {
-            get=> sbf;
-            set=> sbf=value;
+            get=> _nrnarRemove;
+            set=> _nrnarRemove=value;
         }
-        nrnType sbg;
+        nrnType _model;
         public nrnType Model {
-            get=> sbg;
-            set=> sbg=value;
+            get=> _model;
+            set=> _model=value;
         }
         public override IValidatable Validatable {
             get=> Model;
         }
-        ValidationProfile sbh;
+        ValidationProfile _profile;
         public override ValidationProfile Profile {
-            get=> sbh;
-            set=> sbh=value;
+            get=> _profile;
+            set=> _profile=value;
         }
         EventHandler nrnarDoubleClick;
         EventHandler linkLabelExClick, textBoxNicoTextChanged, textBoxNpczTextChanged, textBoxNpcpdTextChanged, textBoxNoddTextChanged;

@@ -16,8 +16,8 @@ namespace Dasta4 {
         /// Holds the record being edited. It stays null until BindExact runs, so nothing that reads
         /// Model may run before binding.
         /// </summary>
-        nrpotType scy;
-        public nrpotType Model { get { return scy; } set { scy = value; } }
+        nrpotType _model;
+        public nrpotType Model { get { return _model; } set { _model = value; } }
         bool handlersAttached;
 
         /// <summary>
@@ -25,8 +25,8 @@ namespace Dasta4 {
         /// bound.
         /// </summary>
         public override IValidatable Validatable { get { return Model; } }
-        ValidationProfile scz;
-        public override ValidationProfile Profile { get { return scz; } set { scz = value; } }
+        ValidationProfile _profile;
+        public override ValidationProfile Profile { get { return _profile; } set { _profile = value; } }
 
         public UserControlNrpotType() {
             InitializeComponent();

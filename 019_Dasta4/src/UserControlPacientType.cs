@@ -88,10 +88,10 @@ namespace Dasta4
         public NullableDatePicker nullableDatePickerDatum_indikace;
         public Label labelDatum_indikaceError;
         
-        private pacientType vsb;
+        private pacientType _model;
         public pacientType Model {
-            get { return vsb; }
-            set { vsb = value; }
+            get { return _model; }
+            set { _model = value; }
         }
         
         /// <summary>
@@ -101,10 +101,10 @@ namespace Dasta4
             get { return Model; }
         }
         
-        private ValidationProfile vsc;
+        private ValidationProfile _profile;
         public override ValidationProfile Profile {
-            get { return vsc; }
-            set { vsc = value; }
+            get { return _profile; }
+            set { _profile = value; }
         }
         
         public UserControlPacientType()

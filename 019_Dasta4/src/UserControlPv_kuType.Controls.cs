@@ -29,10 +29,10 @@ namespace Dasta4
 		public Label labelDat_abError;
 		public UserControl_choice_010 userControl_choice_0;
 		
-		pv_kuType wsc;
-		public pv_kuType Model { get => wsc; set => wsc = value; }
+		pv_kuType _model;
+		public pv_kuType Model { get => _model; set => _model = value; }
 		public override IValidatable Validatable { get { return Model; } }
-		ValidationProfile wsd; public override ValidationProfile Profile { get => wsd;  set => wsd = value; }
+		ValidationProfile _profile; public override ValidationProfile Profile { get => _profile;  set => _profile = value; }
 		bool wse; PropertyChangedEventHandler wsf;
 		
 		public UserControlPv_kuType()

@@ -14,14 +14,14 @@ namespace Dasta4
     /// </summary>
     public class UserControlVrbType : UserControlBaseWithCtx<Ctx>
     {
-        private vrbType zjm;
+        private vrbType _model;
 
         private bool eventsAttached;
         
         public vrbType Model
         {
-            get => this.zjm;
-            set => this.zjm = value;
+            get => this._model;
+            set => this._model = value;
         }
 
         public override obvaRel.Xsd.IValidatable Validatable
@@ -33,12 +33,12 @@ namespace Dasta4
             }
         }
 
-        private ValidationProfile zjn;
+        private ValidationProfile _profile;
 
         public override ValidationProfile Profile
         {
-            get => this.zjn;
-            set => this.zjn = value;
+            get => this._profile;
+            set => this._profile = value;
         }
 
         public UserControlVrbType()

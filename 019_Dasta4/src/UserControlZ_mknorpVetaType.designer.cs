@@ -12,13 +12,13 @@ namespace Dasta4
 	{
 		#region Model
 
-		z_mknorpVetaType aazk;
+		z_mknorpVetaType _model;
 		public z_mknorpVetaType Model
 		{
-			get { return aazk; }
+			get { return _model; }
 
 			
-			set { aazk = value; }
+			set { _model = value; }
 		}
 
 		#endregion
@@ -50,12 +50,12 @@ namespace Dasta4
 	        get { return Model; }        
 	    }
 
-	    ValidationProfile aazl;
+	    ValidationProfile _profile;
 
 	    public override ValidationProfile Profile
 	    {
-	        get { return aazl; }
-	        set { aazl = value; }
+	        get { return _profile; }
+	        set { _profile = value; }
 	    }
 
 	    #endregion

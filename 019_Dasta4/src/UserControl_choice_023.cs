@@ -29,19 +29,19 @@ namespace Dasta4
         public System.Windows.Forms.Button button2;
         public System.Windows.Forms.Button button3;
 
-        private urn_cz__mzcr_ns_dasta_ds4_ds_ido.zzs_vl_zType.__choiceType_0 absa;
-        private obvaRel.Xsd.ValidationProfile absb;
+        private urn_cz__mzcr_ns_dasta_ds4_ds_ido.zzs_vl_zType.__choiceType_0 _model;
+        private obvaRel.Xsd.ValidationProfile _profile;
         private bool absc;
 
         public urn_cz__mzcr_ns_dasta_ds4_ds_ido.zzs_vl_zType.__choiceType_0 Model
         {
             get
             {
-                return absa;
+                return _model;
             }
             set
             {
-                absa = value;
+                _model = value;
             }
         }
 
@@ -57,11 +57,11 @@ namespace Dasta4
         {
             get
             {
-                return absb;
+                return _profile;
             }
             set
             {
-                absb = value;
+                _profile = value;
             }
         }
 

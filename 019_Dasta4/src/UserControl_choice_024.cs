@@ -28,16 +28,16 @@ namespace Dasta4 {
       { get; set; }
     public static System.Func<_idoType.__choiceType_0, zzs_vl_zType, System.Threading.Tasks.Task<bool>> zzs_vl_zRemove
       { get; set; }
-    _idoType.__choiceType_0 absr;
+    _idoType.__choiceType_0 _model;
     public _idoType.__choiceType_0 Model {
-      get => absr;
-      set => absr = value;
+      get => _model;
+      set => _model = value;
     }
     public override IValidatable Validatable { get { return Model; } }
-      ValidationProfile abss;
+      ValidationProfile _profile;
       public override ValidationProfile Profile {
-        get => abss;
-        set => abss = value;
+        get => _profile;
+        set => _profile = value;
       }
 
     public UserControl_choice_024() {

@@ -52,18 +52,18 @@ public class UserControlEactingVetaType : UserControlBaseWithCtx<Ctx>
   public obvaRel.Controls.NullableBigIntegerTextBox nullableBigIntegerTextBoxNe_dasta = null;
   public System.Windows.Forms.Label labelNe_dastaError = null;
 
-  private eactingVetaType erk = null;
+  private eactingVetaType _model = null;
   public eactingVetaType Model 
   { 
-    get => erk; 
-    set => erk = value;
+    get => _model; 
+    set => _model = value;
   }
   public override IValidatable Validatable { get { return Model; } }
-  private ValidationProfile erl = null;
+  private ValidationProfile _profile = null;
   public override ValidationProfile Profile 
   { 
-    get => erl; 
-    set => erl = value;
+    get => _profile; 
+    set => _profile = value;
   }
   public UserControlEactingVetaType()
     : base() 

@@ -28,12 +28,12 @@ namespace Dasta4
     public obvaRel.Controls.NullableDatePicker nullableDatePickerPlati_do;
     public System.Windows.Forms.Label labelPlati_doError;
 
-        Uzis.ciselnikZdrpojVetaType dtb;
-        public Uzis.ciselnikZdrpojVetaType Model { get => dtb; set => dtb = value; }
+        Uzis.ciselnikZdrpojVetaType _model;
+        public Uzis.ciselnikZdrpojVetaType Model { get => _model; set => _model = value; }
 
-        ValidationProfile dtc;
+        ValidationProfile _profile;
         public override IValidatable Validatable { get { return Model; } }
-        public override ValidationProfile Profile { get => dtc; set => dtc = value;  }
+        public override ValidationProfile Profile { get => _profile; set => _profile = value;  }
 
         public UserControlCiselnikZdrpojVetaType()
     {

@@ -78,19 +78,19 @@ namespace Dasta4
 		public System.Windows.Forms.CheckBox checkBox_textBoxNahr_pol;
 		public System.Windows.Forms.TextBox textBoxNahr_pol;
 		public System.Windows.Forms.Label labelNahr_polError;
-		Nclp.nclppolrVetaType njo;
+		Nclp.nclppolrVetaType _model;
 		bool refResolversHooked;
 
 		public Nclp.nclppolrVetaType Model {
-			get => njo;
-			set => njo = value;
+			get => _model;
+			set => _model = value;
 		}
 		    public override IValidatable Validatable {get{ return Model;}}
-		ValidationProfile njp;
+		ValidationProfile _profile;
 
 		public override obvaRel.Xsd.ValidationProfile Profile {
-			get => njp;
-			set => njp = value;
+			get => _profile;
+			set => _profile = value;
 		}
 
 		public UserControlNclppolrVetaType()

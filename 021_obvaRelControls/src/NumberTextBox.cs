@@ -100,11 +100,11 @@ namespace obvaRel.Controls
 		{
 			this.NewText = newText;
 		}
-		string go;
+		string newText;
 		public string NewText
 		{
-			get { return go; }
-			set { go = value; }
+			get { return newText; }
+			set { newText = value; }
 		}
 	}
 

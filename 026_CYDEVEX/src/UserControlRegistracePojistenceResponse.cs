@@ -32,13 +32,13 @@ namespace CYDEVEX
         public Label labelStavVyrizeniPozadavkuError;
         public UserControl_seznamOdbornostiType2 userControlSeznamOdbornosti;
         
-        private registracePojistenceResponse dt;
-        public registracePojistenceResponse Model { get => dt; set => dt = value; }
+        private registracePojistenceResponse _model;
+        public registracePojistenceResponse Model { get => _model; set => _model = value; }
 
         public override IValidatable Validatable { get { return Model; } }
 
-        private ValidationProfile du;
-        public override ValidationProfile Profile { get => du; set => du = value; }
+        private ValidationProfile _profile;
+        public override ValidationProfile Profile { get => _profile; set => _profile = value; }
 
         public UserControlRegistracePojistenceResponse()
         {

@@ -2,7 +2,7 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
 
 	[obvaRel.Util.FieldAttribute(XsdFile = @"C:\git\ezprava\eZpravaWindowsServiceGui\generated\eZpravaWindowsService.xsd", NodeUri = @"https://ezprava.net/eZpravaWindowsServiceGui:WindowsLoginType")]
 	public class WindowsLoginType : WindowsLoginTypeType, obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable {
-		private object jb;
+		private object _parent;
 
 
 
@@ -102,9 +102,9 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
 		[System.Xml.Serialization.XmlIgnore()]
 		[obvaRel.Util.FieldAttribute(Required=true, Optional=false, NodeUri="https://ezprava.net/eZpravaWindowsServiceGui:WindowsLoginType:__Parent")]
 		public new object __Parent {
-			get { return this.jb; }
+			get { return this._parent; }
 			set {
-				this.jb = value;
+				this._parent = value;
 			}
 		}
 		public rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.WindowsLoginType CopyTo(rensaVik.https___ezprava_net_eZpravaWindowsServiceGui.WindowsLoginType dest, rensaVik.MappingContext ctx) {

@@ -7,7 +7,7 @@ namespace Dasta4.Nclp {
     [System.Runtime.Serialization.DataContractAttribute(Name="nclpsts", Namespace="")]
     [obvaRel.Util.Field(NodeUri="nclpsts", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\nclp-4.01.18.xsd")]
     public class nclpsts : _nclpstsType, obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.IVersioned<nclpsts>, obvaRel.Xsd.IVersioned, obvaRel.Xsd.IProcessActions, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged {
-        object pul;
+        object _parent;
         
         public override void Serialize(System.Xml.XmlWriter xw) {
             base.Serialize(xw);
@@ -146,10 +146,10 @@ namespace Dasta4.Nclp {
         [System.Runtime.Serialization.DataMemberAttribute(Name="__Parent")]
         public object __Parent {
             get {
-                return this.pul;
+                return this._parent;
             }
             set {
-                this.pul = value;
+                this._parent = value;
             }
         }
         
@@ -180,7 +180,7 @@ namespace Dasta4.Nclp {
     [System.Runtime.Serialization.DataContractAttribute(Name="nclpsvs", Namespace="")]
     [obvaRel.Util.Field(NodeUri="nclpsvs", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\nclp-4.01.18.xsd")]
     public class nclpsvs : _nclpsvsType, obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.IVersioned<nclpsvs>, obvaRel.Xsd.IVersioned, obvaRel.Xsd.IProcessActions, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged {
-        object pum;
+        object __parent;
         
         public override void Serialize(System.Xml.XmlWriter xw) {
             base.Serialize(xw);
@@ -297,10 +297,10 @@ namespace Dasta4.Nclp {
         [System.Xml.Serialization.XmlElement(ElementName="__Parent")]
         public object __Parent {
             get {
-                return this.pum;
+                return this.__parent;
             }
             set {
-                this.pum = value;
+                this.__parent = value;
             }
         }
         

@@ -572,7 +572,7 @@ namespace Dasta4.Nclp {
 		} // npuprepf
 
 		/// <summary>
-		/// The back-reference to the owning node is stored in qed. XmlIgnore keeps it out of XML
+		/// The back-reference to the owning node is stored in _parent. XmlIgnore keeps it out of XML
 		/// output, which prevents the parent from being written inside its child, even though an
 		/// element name is declared. NotMapped keeps it out of the persistence mapping. It is still
 		/// marked Required for field validation and is still a DataMember.
@@ -582,8 +582,8 @@ namespace Dasta4.Nclp {
 		[XmlIgnore]
 		[Field(Required=true, Optional=false, NodeUri="lclppolVetaType:__Parent")]
 		[DataMember( Name="__Parent")]
-		public object __Parent { get { return qed; } set { qed = value; } } // __Parent
-		private object qed;
+		public object __Parent { get { return _parent; } set { _parent = value; } } // __Parent
+		private object _parent;
 		/// <summary>
 		/// Builds the display text from every field of the record, including those declared in
 		/// other parts of this partial class, in a fixed order. An empty or unset field drops out,

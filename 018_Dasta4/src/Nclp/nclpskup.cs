@@ -25,7 +25,7 @@ namespace Dasta4.Nclp
     [DataContract(Name = "nclpskup", Namespace = "")]
     public class nclpskup : _nclpskupType, INativeSerializable, IValidatable, IVersioned<nclpskup>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged
     {
-        private object puj;
+        private object _parent;
 
         #region NativeSerialization
 
@@ -186,8 +186,8 @@ namespace Dasta4.Nclp
         [NotMapped, FieldAttribute(Required = true, Optional = false, NodeUri = "nclpskup:__Parent")]
         public object __Parent
         {
-            get { return puj; }
-            set { puj = value; }
+            get { return _parent; }
+            set { _parent = value; }
         }
 
         /// <summary>

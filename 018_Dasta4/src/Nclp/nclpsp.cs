@@ -25,7 +25,7 @@ namespace Dasta4.Nclp
     [DataContract(Name = "nclpsp", Namespace = "")]
     public class nclpsp : _nclpspType, INativeSerializable, IValidatable, IVersioned<nclpsp>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged
     {
-        private object puk;
+        private object _parent;
 
         #region NativeSerialization
 
@@ -178,8 +178,8 @@ namespace Dasta4.Nclp
         [NotMapped, FieldAttribute(Required = true, Optional = false, NodeUri = "nclpsp:__Parent")]
         public object __Parent
         {
-            get { return puk; }
-            set { puk = value; }
+            get { return _parent; }
+            set { _parent = value; }
         }
 
         /// <summary>

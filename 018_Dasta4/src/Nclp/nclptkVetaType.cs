@@ -432,13 +432,13 @@ using System.Threading;
 					}
 				}
 			} 	
-			object ppp;
+			object _parent;
 			[DataMemberAttribute(Name="__Parent")]
 			[XmlElementAttribute(ElementName="__Parent")]
 			[NotMapped]
 			[XmlIgnore]
 			[obvaRel.Util.Field(Required = true, Optional = false, NodeUri = "nclptkVetaType:__Parent")]
- public object __Parent { get {return ppp;} set {ppp = value;} }
+ public object __Parent { get {return _parent;} set {_parent = value;} }
 				public override string ToString()
 				{
 					// Null or empty fields are left out of the list. Example: klic "A1", no n32,

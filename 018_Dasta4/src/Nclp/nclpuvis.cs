@@ -19,7 +19,7 @@ namespace Dasta4.Nclp
     [Field(XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\nclp-4.01.18.xsd", NodeUri="nclpuvis")]
     public class nclpuvis: _nclpuvisType, INativeSerializable, IValidatable, IVersioned<nclpuvis>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged
     {
-        private object puv;
+        private object _parent;
 
         public override void Serialize(System.Xml.XmlWriter xw)
         {
@@ -166,8 +166,8 @@ namespace Dasta4.Nclp
         [System.Xml.Serialization.XmlIgnore]
         [System.Xml.Serialization.XmlElement(ElementName="__Parent")]
         public Object __Parent {
-            get { return this.puv; }
-            set { this.puv = value; }
+            get { return this._parent; }
+            set { this._parent = value; }
         }
 
 

@@ -19,7 +19,7 @@ namespace Dasta4.Nclp
     [Field(XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\nclp-4.01.18.xsd", NodeUri="nclpvazb")]
     public class nclpvazb: _nclpvazbType, INativeSerializable, IValidatable, IVersioned<nclpvazb>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged
     {
-        private object puw;
+        private object _parent;
 
         public override void Serialize(System.Xml.XmlWriter xw)
         {
@@ -162,8 +162,8 @@ namespace Dasta4.Nclp
         [System.Xml.Serialization.XmlIgnore]
         [System.Xml.Serialization.XmlElement(ElementName="__Parent")]
         public Object __Parent {
-            get { return this.puw; }
-            set { this.puw = value; }
+            get { return this._parent; }
+            set { this._parent = value; }
         }
 
 

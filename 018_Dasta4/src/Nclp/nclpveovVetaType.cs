@@ -259,11 +259,11 @@ namespace Dasta4.Nclp
         {
             get
             {
-                return this.prc;
+                return this._block;
             }
             set
             {
-                this.prc = value;
+                this._block = value;
             }
         }
 
@@ -292,7 +292,7 @@ namespace Dasta4.Nclp
                 return this._AccessControlPrev ?? (this._AccessControlPrev = new AccessControl());
             }
         }
-        private BlockType prc;
+        private BlockType _block;
         private AccessControl _AccessControl;
         private AccessControl _AccessControlPrev;
         protected string _klic;
@@ -522,15 +522,15 @@ namespace Dasta4.Nclp
         {
             get
             {
-                return this.prd;
+                return this._parent;
             }
             set
             {
-                this.prd = value;
+                this._parent = value;
             }
         }
 
-        private object prd;
+        private object _parent;
         #endregion
         #region ToString()
         /// <summary>

@@ -22,9 +22,9 @@ namespace Dasta4.Nclp
   [XmlDocumentation(NodeUri="ncmpstmVetaType", XsdFile=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd")]
   public class ncmpstmVetaType : INativeSerializable, IValidatable, IVersioned<ncmpstmVetaType>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged
   {
-    private obvaRel.Xsd.https___ezprava_net_xsd.BlockType pst;
+    private obvaRel.Xsd.https___ezprava_net_xsd.BlockType _block;
     #region netValue-370116852
-    private object psv;
+    private object _parent;
     #endregion
     public ncmpstmVetaType()
     {
@@ -241,11 +241,11 @@ namespace Dasta4.Nclp
     {
       get
       {
-        return this.pst;
+        return this._block;
       }
       set
       {
-        this.pst = value;
+        this._block = value;
       }
     }
 
@@ -482,11 +482,11 @@ namespace Dasta4.Nclp
     {
       get
       {
-        return this.psv;
+        return this._parent;
       }
       set
       {
-        this.psv = value;
+        this._parent = value;
       }
     }
     #endregion

@@ -300,10 +300,10 @@ namespace Dasta4.Nclp
 		[NotMapped]
 		[XmlIgnore]
 		public BlockType Block {
-			get { return psz; }
-			set { psz = value; }
+			get { return _block; }
+			set { _block = value; }
 		}
-		BlockType psz;
+		BlockType _block;
 
 		/// <summary>
 		/// Created lazily on first read, so the getter never returns null.
@@ -608,8 +608,8 @@ namespace Dasta4.Nclp
 		[DataMember(Name="__Parent")]
 		[XmlElement(ElementName="__Parent")]
 		[Field(Required=true, Optional=false, NodeUri="ncmpsystVetaType:__Parent")]
-		public Object __Parent { get { return pta; } set { pta = value; } }
-		object pta;
+		public Object __Parent { get { return _parent; } set { _parent = value; } }
+		object _parent;
 
 		#endregion
 

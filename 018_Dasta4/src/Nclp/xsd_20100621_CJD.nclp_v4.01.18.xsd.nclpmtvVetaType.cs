@@ -1599,7 +1599,7 @@ namespace Dasta4.Nclp
             /// <summary>
             /// Predek v grafu dokumentu
             /// </summary>
-        	private object pkg;
+        	private object _parent;
             /// <summary>
             /// The parent link is ignored by XML serialization and by the database mapping, yet it
             /// is still a data member. Its setter raises no change notification, unlike the field
@@ -1610,7 +1610,7 @@ namespace Dasta4.Nclp
             [System.Xml.Serialization.XmlIgnore()]
             [System.Xml.Serialization.XmlElementAttribute(ElementName="__Parent")]
             [System.ComponentModel.DataAnnotations.Schema.NotMapped()]
-            public object __Parent { get { return pkg; } set { pkg = value; } }
+            public object __Parent { get { return _parent; } set { _parent = value; } }
 
             /// <summary>
             /// Joins the non-empty field texts with ", " in attribute order. Null fields and empty

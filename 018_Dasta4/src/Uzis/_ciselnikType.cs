@@ -52,14 +52,14 @@ namespace Dasta4.Uzis
         {
             get
             {
-                return this.qlo;
+                return this._parent;
             }
 
             set
             {
-                this.qlo = value;
+                this._parent = value;
             }
         }
-        private object qlo;
+        private object _parent;
     }
 }

@@ -174,12 +174,12 @@ public static bool CanDeserialize(XmlReaderEx xr, string localName, string ns)
     public new List<https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, ciselnikBodyDecimal newVersion)
     { return base.GetActions(ctx, newVersion);}
 
-object rli;
+object _parent;
 [System.Xml.Serialization.XmlIgnore, DataMember(Name = "__Parent"), NotMapped, System.Xml.Serialization.XmlElement(ElementName = "__Parent"), Field(Required=true, Optional=false, NodeUri="ciselnikBodyDecimal:__Parent")]
 public object __Parent
 {
-    get { return rli;}
-    set { rli = value;}
+    get { return _parent;}
+    set { _parent = value;}
 }
 public override Node ToNode(Node _n = null, INodeMap ctx = null)
 {

@@ -179,14 +179,14 @@ namespace Dasta4.Uzis
             return base.GetActions(ctx, newVersion);
         }
 
-        private object rlf;
+        private object _parent;
         [DataMember(Name = "__Parent"), System.Xml.Serialization.XmlElement(ElementName = "__Parent")]
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         [System.Xml.Serialization.XmlIgnore]
         [Field(Required = true, Optional = false, NodeUri = "ciselnikDroga:__Parent")]
         public new object __Parent {
-            get { return rlf; }
-            set { rlf = value; }
+            get { return _parent; }
+            set { _parent = value; }
         }
 
         public override Node ToNode(Node _n = null, INodeMap ctx = null)

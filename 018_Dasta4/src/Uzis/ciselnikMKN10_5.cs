@@ -42,13 +42,13 @@ namespace Dasta4.Uzis
         #region Fields
 
 
-        object rlc;
+        object _parent;
         [System.Xml.Serialization.XmlIgnore]
         [Field(NodeUri="ciselnikMKN10_5:__Parent", Required=true, Optional=false)]
         [DataMember(Name="__Parent")]
         [NotMapped]
         [System.Xml.Serialization.XmlElement(ElementName="__Parent")]
-        public object __Parent { get { return rlc; } set { rlc = value; } }
+        public object __Parent { get { return _parent; } set { _parent = value; } }
         #endregion
 
         //---------------------------------------
@@ -249,13 +249,13 @@ namespace Dasta4.Uzis
         #region Fields
 
 
-        object rld;
+        object __parent;
         [System.Xml.Serialization.XmlIgnore]
         [Field(NodeUri="ciselnikDgProKontroluLpz:__Parent", Required=true, Optional=false)]
         [DataMember(Name="__Parent")]
         [NotMapped]
         [System.Xml.Serialization.XmlElement(ElementName="__Parent")]
-        public object __Parent { get { return rld; } set { rld = value; } }
+        public object __Parent { get { return __parent; } set { __parent = value; } }
         #endregion
 
         //---------------------------------------

@@ -200,13 +200,13 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 }
             }
         }
-        object mvo;
+        object _parent;
         [NotMapped()]
         [System.Xml.Serialization.XmlIgnore()]
         [FieldAttribute(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:_dat_osType:__Parent")]
         public object __Parent {
-            get => this.mvo;
-            set => this.mvo = value;
+            get => this._parent;
+            set => this._parent = value;
         }
         #endregion
         #region Copy Support & misc

@@ -506,13 +506,13 @@ namespace Dasta4.http___tempuri_org_ds032002
                 }
             }
         }
-        private object nde;
+        private object _parent;
         [System.Xml.Serialization.XmlIgnore]
         [obvaRel.Util.FieldAttribute(Required = true, Optional = false,NodeUri="http://tempuri.org/ds032002:_davkaType:__Parent")]
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public object __Parent {
-            get => nde; 
-            set => nde=value;
+            get => _parent; 
+            set => _parent=value;
         }
         /// <summary>
         /// Maps into the newer schema's model. cis_davky becomes a BigInteger there, so a

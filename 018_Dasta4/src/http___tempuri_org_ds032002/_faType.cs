@@ -14,7 +14,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         protected string _stav;
         protected string _cislo;
         protected string _dat_ab;
-        private object nfz;
+        private object _parent;
         
         public _faType() {
             this.faz = new System.ComponentModel.BindingList<faz>();
@@ -538,10 +538,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [obvaRel.Util.FieldAttribute(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:_faType:__Parent")]
         public object __Parent {
             get {
-                return this.nfz;
+                return this._parent;
             }
             set {
-                this.nfz = value;
+                this._parent = value;
             }
         }
         

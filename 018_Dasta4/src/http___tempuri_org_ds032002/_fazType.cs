@@ -847,11 +847,11 @@ namespace Dasta4.http___tempuri_org_ds032002
 		/// Back-reference set by a parent's setter; excluded from XML and persistence to avoid
 		/// cycles.
 		/// </summary>
-		object ngg;
+		object _parent;
 		[XmlIgnore]
 		[NotMapped]
 		[Field(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:_fazType:__Parent")]
-		public object __Parent { get { return this.ngg; } set { this.ngg = value; } }
+		public object __Parent { get { return this._parent; } set { this._parent = value; } }
 													
 		#region Copy methods
 

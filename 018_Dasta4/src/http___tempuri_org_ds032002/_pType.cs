@@ -37,7 +37,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 		
 		protected string _dat_ab;
 		
-		private object nan;
+		private object _parent;
 
 		public _pType(
 		)
@@ -473,8 +473,8 @@ namespace Dasta4.http___tempuri_org_ds032002
 		[System.ComponentModel.DataAnnotations.Schema.NotMapped]
 		public object __Parent
 		{
-			get { return nan; }
-			set { nan = value; }
+			get { return _parent; }
+			set { _parent = value; }
 		}
 
 		public global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pv_zpType CopyTo(global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pv_zpType dest, MappingContext ctx)

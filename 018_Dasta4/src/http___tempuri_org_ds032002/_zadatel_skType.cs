@@ -111,13 +111,13 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 		/// This is a back-reference to the owning object. It is kept out of XML serialization and
 		/// mapping, and setting it raises no change event.
 		/// </summary>
-		private object niv;
+		private object _parent;
 		[System.Xml.Serialization.XmlIgnore]
 		[FieldAttribute(Required = true, Optional = false, NodeUri = @"http://tempuri.org/ds032002:_zadatel_skType:__Parent")]
 		[NotMapped]
 		public object __Parent {
-			get { return niv; }
-			set { niv = value; }
+			get { return _parent; }
+			set { _parent = value; }
 		}
 		public event PropertyChangedEventHandler PropertyChanged;
 

@@ -23,7 +23,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 	[obvaRel.Util.FieldAttribute(NodeUri="http://tempuri.org/ds032002:ahpn", XsdFile=@"C:\hg\dasta4\ds032002.xsd")]
 	public class ahpn: _ahpnType, INativeSerializable, IValidatable, ITree, System.ComponentModel.INotifyPropertyChanged, ICloneable
 	{
-        private  object   oav;
+        private  object   _parent;
 	
 		/// <summary>
 		/// Serializes content of current instance to an XML transport stream.
@@ -142,7 +142,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [System.Xml.Serialization.XmlIgnore]
         [obvaRel.Util.Field(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:ahpn:__Parent")]
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
-        public object __Parent { get => oav; set=> oav = value; }
+        public object __Parent { get => _parent; set=> _parent = value; }
 		public ahpn CopyTo(ahpn dest, MappingContext ctx)
 		{
 		    // If dest is already in the set, it has been filled or is being filled in this copy,

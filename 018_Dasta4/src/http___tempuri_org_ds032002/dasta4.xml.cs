@@ -18,7 +18,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 	[Field(NodeUri="http://tempuri.org/ds032002:faz", XsdFile=@"C:\hg\dasta4\ds032002.xsd")]
 	public class faz: _fazType, INativeSerializable, ICloneable
 	{
-		private object obu;
+		private object _parent;
 
 		public override void Serialize(XmlWriter xw)
 		{
@@ -201,8 +201,8 @@ namespace Dasta4.http___tempuri_org_ds032002
 		[obvaRel.Util.Field(NodeUri = "http://tempuri.org/ds032002:faz:__Parent", Required = true, Optional = false)]
 		public object __Parent
 		{
-			get { return obu; }
-			set { obu = value; }
+			get { return _parent; }
+			set { _parent = value; }
 		}
 
 		public faz CopyTo(faz dest, MappingContext ctx)

@@ -16,7 +16,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 
     [FieldAttribute(NodeUri = "http://tempuri.org/ds032002:dat_za", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
     public class dat_za : _dat_zaType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
-        object obp;
+        object _parent;
 
         public override void Serialize(XmlWriter xw) {
             base.Serialize(xw);
@@ -128,10 +128,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [NotMapped]
         public object __Parent {
             get {
-                return obp;
+                return _parent;
             }
             set {
-                this.obp = value;
+                this._parent = value;
             }
         }
 

@@ -21,7 +21,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 	[obvaRel.Util.FieldAttribute(NodeUri="http://tempuri.org/ds032002:dath_od", XsdFile=@"C:\hg\dasta4\ds032002.xsd")]
 	public class dath_od: _dath_odType, INativeSerializable, IValidatable, ITree, System.ComponentModel.INotifyPropertyChanged, ICloneable
 	{
-        private  object   oaw;
+        private  object   _parent;
 	
 		/// <summary>
 		/// Serializes content of current instance to an XML transport stream.
@@ -129,7 +129,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [System.Xml.Serialization.XmlIgnore]
         [obvaRel.Util.Field(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:dath_od:__Parent")]
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
-        public object __Parent { get => oaw; set=> oaw = value; }
+        public object __Parent { get => _parent; set=> _parent = value; }
 		public dath_od CopyTo(dath_od dest, MappingContext ctx)
 		{
 		    // A dest that was already visited is returned unchanged, which keeps repeated copies

@@ -154,10 +154,10 @@ namespace Dasta4.http___tempuri_org_ds032002
 		[System.ComponentModel.DataAnnotations.Schema.NotMapped]
 		public object __Parent
 		{
-			get { return oad; } 
-			set { oad = value;}
+			get { return _parent; } 
+			set { _parent = value;}
 		}
-		object oad = null;
+		object _parent = null;
 		public davka CopyTo(davka dest, MappingContext/*!*/ ctx)
 		{	
 			// A destination that is already registered returns at once, which stops endless

@@ -17,17 +17,17 @@ namespace Dasta4.http___tempuri_org_ds032002 {
   
 [FieldAttribute(NodeUri="http://tempuri.org/ds032002:fa", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
 public partial class fa : Dasta4.http___tempuri_org_ds032002._faType {
-    private object obs;
+    private object _parent;
 
     [XmlIgnore]
     [obvaRel.Util.FieldAttribute(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:fa:__Parent")]
     [NotMapped]
     public object __Parent {
         get {
-            return this.obs;
+            return this._parent;
         }
         set {
-            obs = value;
+            _parent = value;
           }
     }
 
@@ -230,17 +230,17 @@ _o.dat_ds = Dasta4.http___tempuri_org_ds032002.dat_ds.Deserialize(xr);
   
 [FieldAttribute(NodeUri="http://tempuri.org/ds032002:dat_ds", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
 public partial class dat_ds : Dasta4.http___tempuri_org_ds032002._dat_dsType {
-    private object obt;
+    private object __parent;
 
     [XmlIgnore]
     [obvaRel.Util.FieldAttribute(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:dat_ds:__Parent")]
     [NotMapped]
     public object __Parent {
         get {
-            return this.obt;
+            return this.__parent;
         }
         set {
-            obt = value;
+            __parent = value;
           }
     }
 

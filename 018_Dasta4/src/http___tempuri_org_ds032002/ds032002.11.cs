@@ -18,7 +18,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
   
   [FieldAttribute(NodeUri="http://tempuri.org/ds032002:odeslal", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
   public class odeslal : _odeslalType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
-    private object ocd; 
+    private object _parent; 
     public override void Serialize(XmlWriter xw) {
       base.Serialize(xw);
     }
@@ -99,10 +99,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     [FieldAttribute(NodeUri = "http://tempuri.org/ds032002:odeslal:__Parent", Required = true, Optional = false)]
     public object __Parent {
       get {
-        return this.ocd;
+        return this._parent;
       }
       set {
-        this.ocd = value;
+        this._parent = value;
       }
     }
     public odeslal CopyTo(odeslal dest, MappingContext ctx) {
@@ -133,7 +133,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
   }
   [FieldAttribute(NodeUri = "http://tempuri.org/ds032002:sci", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
   public class sci : _sciType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
-    private object oce; 
+    private object __parent; 
     public override void Serialize(XmlWriter xw) {
       base.Serialize(xw);
     }
@@ -236,10 +236,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     [NotMapped]
     public object __Parent {
       get {
-        return this.oce;
+        return this.__parent;
       }
       set {
-        this.oce = value;
+        this.__parent = value;
       }
     }
     public sci CopyTo(sci dest, MappingContext ctx) {

@@ -148,13 +148,13 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [Field(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:dat_poc_hosp:__Parent")]
         public object __Parent {
             get {
-                return odo;
+                return _parent;
             }
             set {
-                odo = value;
+                _parent = value;
             }
         }
-        private  object odo;
+        private  object _parent;
 
         #region Copying
         public dat_poc_hosp CopyTo( dat_poc_hosp dest, MappingContext ctx) {
@@ -341,13 +341,13 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [Field(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:los:__Parent")]
         public object __Parent {
             get {
-                return odp;
+                return __parent;
             }
             set {
-                odp = value;
+                __parent = value;
             }
         }
-        private  object odp;
+        private  object __parent;
 
         #region Copying
         public los CopyTo( los dest, MappingContext ctx) {

@@ -123,13 +123,13 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 		}
 		#endregion
 		#region Vlastnosti
-		object oen;
+		object _parent;
 		[Field(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:lph:__Parent")]
 		[XmlIgnore()]
 		[NotMapped()]
 		public object __Parent {
-			get { return oen; }
-			set { oen = value; }
+			get { return _parent; }
+			set { _parent = value; }
 		}
 		#endregion
 		public lph CopyTo(lph dest, MappingContext ctx) {
@@ -262,13 +262,13 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 		}
 		#endregion
 		#region Vlastnosti
-		object oeo;
+		object __parent;
 		[NotMapped()]
 		[Field(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:lphsb:__Parent")]
 		[XmlIgnore()]
 		public object __Parent {
-			get { return oeo; }
-			set { oeo = value; }
+			get { return __parent; }
+			set { __parent = value; }
 		}
 		#endregion
 		public lphsb CopyTo(lphsb dest, MappingContext ctx) {

@@ -159,10 +159,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [FieldAttribute(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:lc:__Parent")]
         public object __Parent {
             get {
-                return oer;
+                return _parent;
             }
             set {
-                oer = value;
+                _parent = value;
             }
         }
         
@@ -206,7 +206,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             return dest;
         }
         
-        object oer;
+        object _parent;
         
         /// <summary>
         /// If ctx already holds a node for this instance, its children are reused instead of being
@@ -322,17 +322,17 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                         && (xr.NodeType == System.Xml.XmlNodeType.Element)));
         }
 
-        object oes;
+        object __parent;
 
         [XmlIgnore()]
         [System.ComponentModel.DataAnnotations.Schema.NotMapped()]
         [FieldAttribute(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:ihe:__Parent")]
         public object __Parent{
             get {
-                return oes;
+                return __parent;
             }
             set {
-                oes = value;
+                __parent = value;
             }
         }
         

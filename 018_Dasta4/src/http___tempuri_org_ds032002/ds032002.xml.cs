@@ -159,13 +159,13 @@ namespace Dasta4.http___tempuri_org_ds032002
         public object __Parent
         {
             get{
-            return this.och;}
+            return this._parent;}
             set{
-            this.och = value;}
+            this._parent = value;}
         }
     
         
-        private object och;
+        private object _parent;
         
         public prepocet CopyTo(prepocet dest, MappingContext ctx)
         {
@@ -381,13 +381,13 @@ namespace Dasta4.http___tempuri_org_ds032002
         public object __Parent
         {
             get{
-            return this.oci;}
+            return this.__parent;}
             set{
-            this.oci = value;}
+            this.__parent = value;}
         }
 
         
-        private object oci;
+        private object __parent;
         
         public skala_lok CopyTo(skala_lok dest, MappingContext ctx)
         {

@@ -176,7 +176,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     [Field(NodeUri="http://tempuri.org/ds032002:lez",XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
     public class lez : _lezType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
 
-        object oam ;
+        object _parent ;
         public override void Serialize(XmlWriter xw) {
             base.Serialize(xw);
         }
@@ -299,8 +299,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 		[Field(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:lez:__Parent")]
 		[NotMapped]
         public object __Parent {
-            get { return oam; }
-            set { oam=value; }
+            get { return _parent; }
+            set { _parent=value; }
         }
         public lez CopyTo(lez dest, MappingContext ctx) {
             // The destination set stops revisiting: a destination already filled in this context

@@ -15,7 +15,7 @@ namespace Dasta4.http___tempuri_org_ds032002
     [FieldAttribute(NodeUri  = "http://tempuri.org/ds032002:pn", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
   public class   pn  : _pnType  , INativeSerializable , IValidatable , ITree , INotifyPropertyChanged , ICloneable 
       {
-      private  Object  oap  ;
+      private  Object  _parent  ;
     
       
       /// <summary>
@@ -145,7 +145,7 @@ namespace Dasta4.http___tempuri_org_ds032002
       [Field(Required = true, Optional = false , NodeUri = "http://tempuri.org/ds032002:pn:__Parent" )]
       [NotMapped]
       [System.Xml.Serialization.XmlIgnore]
-      public  Object __Parent { get => oap; set => oap = value; }
+      public  Object __Parent { get => _parent; set => _parent = value; }
     
       #region IMergable
       
@@ -210,7 +210,7 @@ namespace Dasta4.http___tempuri_org_ds032002
     [FieldAttribute(NodeUri  = "http://tempuri.org/ds032002:pnz", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
   public class   pnz  : _pnzType  , INativeSerializable , IValidatable , ITree , INotifyPropertyChanged , ICloneable 
       {
-      private  Object  oaq  ;
+      private  Object  __parent  ;
     
       
       public override   void Serialize(System.Xml.XmlWriter xw)
@@ -348,7 +348,7 @@ namespace Dasta4.http___tempuri_org_ds032002
       [Field(Required = true, Optional = false , NodeUri = "http://tempuri.org/ds032002:pnz:__Parent" )]
       [NotMapped]
       [System.Xml.Serialization.XmlIgnore]
-      public  Object __Parent { get => oaq; set => oaq = value; }
+      public  Object __Parent { get => __parent; set => __parent = value; }
     
       #region IMergable
       

@@ -10,7 +10,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     [obvaRel.Util.FieldAttribute(NodeUri="http://tempuri.org/ds032002:ehk", XsdFile=@"C:\hg\dasta4\ds032002.xsd")]
     public class ehk : _ehkType, obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable {
         
-        private object oep;
+        private object _parent;
         
         public override void Serialize(System.Xml.XmlWriter xw) {
             base.Serialize(xw);
@@ -177,10 +177,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [System.Xml.Serialization.XmlIgnore()]
         public object __Parent {
             get {
-                return this.oep;
+                return this._parent;
             }
             set {
-                this.oep = value;
+                this._parent = value;
             }
         }
         

@@ -109,10 +109,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 		[Field(Required = true, Optional = false, NodeUri = "http://tempuri.org/ds032002:garant_dat:__Parent")]
 		public object __Parent
 		{
-			get => this.nzb;
-			set => this.nzb = value;
+			get => this._parent;
+			set => this._parent = value;
 		}
-		private object nzb;
+		private object _parent;
 		public new garant_dat CopyTo(garant_dat dest, MappingContext ctx)
 		{
 			// A destination already in the set was copied before, which stops repeat copying and

@@ -19,7 +19,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 
     [Field(NodeUri = "http://tempuri.org/ds032002:vrx", XsdFile = "C:\\hg\\dasta4\\ds032002.xsd")]
     public class vrx : _vrxType, INativeSerializable {
-        private object ocr;
+        private object _parent;
 
         public override void Serialize(System.Xml.XmlWriter xw) {
             base.Serialize(xw);
@@ -131,8 +131,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [XmlIgnore]
         [Field(Required = true, Optional = false, NodeUri = "http://tempuri.org/ds032002:vrx:__Parent")]
         public object __Parent {
-            get { return ocr; }
-            set { ocr = value; }
+            get { return _parent; }
+            set { _parent = value; }
         }
         #endregion
         public new vrx CopyTo(vrx dest, MappingContext ctx) {
@@ -175,7 +175,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     }
     [Field(NodeUri = "http://tempuri.org/ds032002:vrk", XsdFile = "C:\\hg\\dasta4\\ds032002.xsd")]
     public class vrk : _vrkType, INativeSerializable {
-        private object ocs;
+        private object __parent;
 
         public override void Serialize(System.Xml.XmlWriter xw) {
             base.Serialize(xw);
@@ -327,8 +327,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [XmlIgnore]
         [Field(Required = true, Optional = false, NodeUri = "http://tempuri.org/ds032002:vrk:__Parent")]
         public object __Parent {
-            get { return ocs; }
-            set { ocs = value; }
+            get { return __parent; }
+            set { __parent = value; }
         }
         #endregion
         public new vrk CopyTo(vrk dest, MappingContext ctx) {

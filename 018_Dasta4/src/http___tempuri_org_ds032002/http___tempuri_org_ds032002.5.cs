@@ -14,7 +14,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
   
   [obvaRel.Util.FieldAttribute(NodeUri="http://tempuri.org/ds032002:oc", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
   public class oc : _ocType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
-    private object oab;
+    private object _parent;
     public override void Serialize(XmlWriter xw) {
       base.Serialize(xw);
     }
@@ -161,10 +161,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     [NotMapped]
     public object __Parent {
       get {
-        return this.oab;
+        return this._parent;
       }
       set {
-        this.oab = value;
+        this._parent = value;
       }
     }
     
@@ -227,7 +227,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
   
   [obvaRel.Util.FieldAttribute(NodeUri="http://tempuri.org/ds032002:ocz", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
   public class ocz : _oczType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
-    private object oac;
+    private object __parent;
     public override void Serialize(XmlWriter xw) {
       base.Serialize(xw);
     }
@@ -365,10 +365,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     [NotMapped]
     public object __Parent {
       get {
-        return this.oac;
+        return this.__parent;
       }
       set {
-        this.oac = value;
+        this.__parent = value;
       }
     }
     

@@ -189,7 +189,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     [global::obvaRel.Util.FieldAttribute(NodeUri="http://tempuri.org/ds032002:dat_dv", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
     public class dat_dv : _dat_dvType, global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.IValidatable, global::obvaRel.Xsd.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::System.ICloneable {
         
-        private object odh;
+        private object _parent;
         
         public override void Serialize(global::System.Xml.XmlWriter xw) {
             base.Serialize(xw);
@@ -292,10 +292,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [global::obvaRel.Util.FieldAttribute(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:dat_dv:__Parent")]
         public object __Parent {
             get {
-                return this.odh;
+                return this._parent;
             }
             set {
-                this.odh = value;
+                this._parent = value;
             }
         }
         
@@ -337,7 +337,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     [global::obvaRel.Util.FieldAttribute(NodeUri="http://tempuri.org/ds032002:vrp", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
     public class vrp : _vrpType, global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.IValidatable, global::obvaRel.Xsd.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::System.ICloneable {
         
-        private object odi;
+        private object __parent;
         
         public override void Serialize(global::System.Xml.XmlWriter xw) {
             base.Serialize(xw);
@@ -431,10 +431,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [global::obvaRel.Util.FieldAttribute(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:vrp:__Parent")]
         public object __Parent {
             get {
-                return this.odi;
+                return this.__parent;
             }
             set {
-                this.odi = value;
+                this.__parent = value;
             }
         }
         

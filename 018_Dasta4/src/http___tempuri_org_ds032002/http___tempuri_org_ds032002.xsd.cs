@@ -467,7 +467,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     [FieldAttribute(NodeUri="http://tempuri.org/ds032002:chpn", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
     public class chpn : _chpnType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
         
-        private object oas;
+        private object _parent;
         
         /// <summary>
         /// Serialize complexType.
@@ -609,10 +609,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [NotMapped()]
         public object __Parent {
             get {
-                return this.oas;
+                return this._parent;
             }
             set {
-                this.oas = value;
+                this._parent = value;
             }
         }
         

@@ -10,7 +10,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     [obvaRel.Util.FieldAttribute(NodeUri="http://tempuri.org/ds032002:ilc", XsdFile=@"C:\hg\dasta4\ds032002.xsd")]
     public class ilc : _ilcType, obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable {
         
-        private object oeq;
+        private object _parent;
         
         public override void Serialize(System.Xml.XmlWriter xw) {
             base.Serialize(xw);
@@ -139,10 +139,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [System.Xml.Serialization.XmlIgnore()]
         public object __Parent {
             get {
-                return this.oeq;
+                return this._parent;
             }
             set {
-                this.oeq = value;
+                this._parent = value;
             }
         }
         

@@ -5,7 +5,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 
     [obvaRel.Util.FieldAttribute(NodeUri="http://tempuri.org/ds032002:ip", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
     public class ip : _ipType, obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable {
-        private object nze;
+        private object _parent;
 
         public override void Serialize(System.Xml.XmlWriter xw) {
             base.Serialize(xw);
@@ -276,10 +276,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [System.ComponentModel.DataAnnotations.Schema.NotMapped()]
         public object __Parent {
             get {
-                return this.nze;
+                return this._parent;
             }
             set {
-                this.nze = value;
+                this._parent = value;
             }
         }
 

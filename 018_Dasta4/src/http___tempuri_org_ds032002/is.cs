@@ -121,10 +121,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 		[Field(Required = true, Optional = false, NodeUri = "http://tempuri.org/ds032002:@is:__Parent")]
 		public object __Parent
 		{
-			get => this.nzc;
-			set => this.nzc = value;
+			get => this._parent;
+			set => this._parent = value;
 		}
-		private object nzc;
+		private object _parent;
 		public new @is CopyTo(@is dest, MappingContext ctx)
 		{
 			// A destination already registered was filled before; returning it at once keeps

@@ -9,7 +9,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// <summary>
         /// PropertyValue field
         /// </summary>
-        private object ods;
+        private object _parent;
         
         /// <summary>
         /// Corresponds to UML class element lod
@@ -137,10 +137,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [global::System.ComponentModel.DataAnnotations.Schema.NotMapped()]
         public object __Parent {
             get {
-                return this.ods;
+                return this._parent;
             }
             set {
-                this.ods = value;
+                this._parent = value;
             }
         }
         /// <summary>

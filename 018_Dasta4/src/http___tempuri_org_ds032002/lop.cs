@@ -18,7 +18,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// <summary>
         /// PropertyValue field
         /// </summary>
-        private object odt;
+        private object _parent;
         
         /// <summary>
         /// Corresponds to UML class element lop
@@ -137,10 +137,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [global::System.ComponentModel.DataAnnotations.Schema.NotMapped()]
         public object __Parent {
             get {
-                return this.odt;
+                return this._parent;
             }
             set {
-                this.odt = value;
+                this._parent = value;
             }
         }
         /// <summary>

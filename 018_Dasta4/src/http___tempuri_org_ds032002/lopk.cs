@@ -166,11 +166,11 @@ namespace Dasta4.http___tempuri_org_ds032002
         [System.Xml.Serialization.XmlIgnore()]
         [Field(Required = true, Optional = false, NodeUri = "http://tempuri.org/ds032002:lopk:__Parent")]
         public object __Parent {
-            get => odu;
-            set => odu = value;
+            get => _parent;
+            set => _parent = value;
         }
 
-        private object odu;
+        private object _parent;
         /// <summary>
         /// Adding to DestInstances guards against cycles and shared references. A destination
         /// already filled by this context is returned unchanged.

@@ -143,11 +143,11 @@ namespace Dasta4.http___tempuri_org_ds032002
         [System.Xml.Serialization.XmlIgnore()]
         [Field(Required = true, Optional = false, NodeUri = "http://tempuri.org/ds032002:lopz:__Parent")]
         public object __Parent {
-            get => odv;
-            set => odv = value;
+            get => _parent;
+            set => _parent = value;
         }
 
-        private object odv;
+        private object _parent;
         public lopz CopyTo(lopz dest, MappingContext ctx)
         {
             // A destination that is already registered is returned as it is, which keeps cyclic or

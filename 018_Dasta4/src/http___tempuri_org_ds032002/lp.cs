@@ -20,7 +20,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 	[FieldAttribute(NodeUri="http://tempuri.org/ds032002:lp", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
 	public class lp : _lpType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable
 	{
-		private object oel;
+		private object _parent;
 
 		public override void Serialize(System.Xml.XmlWriter xw)
 		{
@@ -156,11 +156,11 @@ namespace Dasta4.http___tempuri_org_ds032002
 		{
 			get
 			{
-				return this.oel;
+				return this._parent;
 			}
 			set
 			{
-				this.oel = value;
+				this._parent = value;
 			}
 		}
 

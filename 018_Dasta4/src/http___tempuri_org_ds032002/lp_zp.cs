@@ -14,7 +14,7 @@ namespace Dasta4.http___tempuri_org_ds032002
     [FieldAttribute(NodeUri = "http://tempuri.org/ds032002:lp_zp", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
     public class lp_zp : _lp_zpType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable
     {
-        private System.Object oem;
+        private System.Object _parent;
         public override void Serialize(System.Xml.XmlWriter xw)
         {
             base.Serialize(xw);
@@ -192,11 +192,11 @@ namespace Dasta4.http___tempuri_org_ds032002
         {
             get
             {
-                return this.oem;
+                return this._parent;
             }
             set
             {
-                this.oem = value;
+                this._parent = value;
             }
         }
 

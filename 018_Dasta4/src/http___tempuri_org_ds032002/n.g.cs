@@ -5,7 +5,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 	/// <para>Údaje o zaměstnání</para></summary>
 	[global::obvaRel.Util.FieldAttribute(NodeUri="http://tempuri.org/ds032002:n", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
 	public class n : global::Dasta4.http___tempuri_org_ds032002._nType {
-		private object nzm;
+		private object _parent;
 		public override void Serialize(global::System.Xml.XmlWriter xw) {
 			base.Serialize(xw);
 		}
@@ -117,8 +117,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 		[global::System.ComponentModel.DataAnnotations.Schema.NotMapped]
 		[global::System.Xml.Serialization.XmlIgnore()]
 		public object __Parent {
-			get { return nzm; }
-			set { nzm = value; }
+			get { return _parent; }
+			set { _parent = value; }
 		}
 		#endregion
 		#region COPY

@@ -131,11 +131,11 @@ namespace Dasta4.http___tempuri_org_ds032002
               [System.ComponentModel.DataAnnotations.Schema.NotMapped]
               public object __Parent
                   {
-                  get {return this.nzd; }
-                  set { this.nzd=value;
+                  get {return this._parent; }
+                  set { this._parent=value;
                 }
               }
-              private object nzd;
+              private object _parent;
 
 
 

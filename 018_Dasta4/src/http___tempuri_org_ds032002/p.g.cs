@@ -5,7 +5,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 	/// <para>Pojištěnec</para></summary>
 	[global::obvaRel.Util.FieldAttribute(NodeUri="http://tempuri.org/ds032002:p", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
 	public class p : global::Dasta4.http___tempuri_org_ds032002._pType {
-		private object nzl;
+		private object _parent;
 		public override void Serialize(global::System.Xml.XmlWriter xw) {
 			base.Serialize(xw);
 		}
@@ -126,8 +126,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 		[global::System.ComponentModel.DataAnnotations.Schema.NotMapped]
 		[global::System.Xml.Serialization.XmlIgnore()]
 		public object __Parent {
-			get { return nzl; }
-			set { nzl = value; }
+			get { return _parent; }
+			set { _parent = value; }
 		}
 		#endregion
 		#region COPY

@@ -127,10 +127,10 @@ namespace Dasta4.http___tempuri_org_ds032002
 		[System.ComponentModel.DataAnnotations.Schema.NotMapped]
 		public object __Parent
 		{
-			get { return oae; } 
-			set { oae = value;}
+			get { return _parent; } 
+			set { _parent = value;}
 		}
-		object oae = null;
+		object _parent = null;
 		public reakce CopyTo(reakce dest, MappingContext/*!*/ ctx)
 		{	
 			// Stops at once when this destination is already in the context, which keeps shared

@@ -134,10 +134,10 @@ public  class  text : _textType, INativeSerializable, IValidatable, ITree, INoti
 	[NotMapped]
 	[XmlIgnore]
 	public new object __Parent {
-		get { return nzx; }
-		set { nzx = value; }
+		get { return _parent; }
+		set { _parent = value; }
 	}
-	private object nzx;
+	private object _parent;
 
 	public new text CopyTo(text dest, MappingContext ctx) {
 		// DestInstances marks each destination once. A destination reached again through a shared
@@ -287,10 +287,10 @@ public  class  ptext : _ptextType, INativeSerializable, IValidatable, ITree, INo
 	[Field(Required=true, Optional=false, NodeUri="http://tempuri.org/ds032002:ptext:__Parent")]
 	[XmlIgnore]
 	public new object __Parent {
-		get { return nzy; }
-		set { nzy = value; }
+		get { return __parent; }
+		set { __parent = value; }
 	}
-	private object nzy;
+	private object __parent;
 
 	public new ptext CopyTo(ptext dest, MappingContext ctx) {
 		if (!ctx.DestInstances.Add(dest)) return dest;

@@ -15,7 +15,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 	/// <summary>XsdPath = <strong>C:\hg\dasta4\ds032002.xsd</strong>, XsdLineNr = <strong>2504</strong>, SchemaElement = <i><xsd:element name="vrc" type="vrc" minOccurs="0"></xsd:element></i></summary>
 	[Field(NodeUri="http://tempuri.org/ds032002:vrc", XsdFile=@"C:\hg\dasta4\ds032002.xsd")]
 	public class vrc: _vrcType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
-		object odk;
+		object _parent;
 		
 		public override void Serialize(XmlWriter xw) {
 			base.Serialize(xw);
@@ -102,11 +102,11 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 		[NotMapped]
 		public object __Parent {
 			get {
-				return odk;
+				return _parent;
 			}
 			
 			set {
-				odk = value;
+				_parent = value;
 			}
 		}
 		

@@ -15,7 +15,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 	/// <summary>XsdPath = <strong>C:\hg\dasta4\ds032002.xsd</strong>, XsdLineNr = <strong>2507</strong>, SchemaElement = <i><xsd:element name="vrg" type="vrg" minOccurs="0"></xsd:element></i></summary>
 	[Field(NodeUri="http://tempuri.org/ds032002:vrg", XsdFile=@"C:\hg\dasta4\ds032002.xsd")]
 	public class vrg: _vrgType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
-		object odl;
+		object _parent;
 		
 		public override void Serialize(XmlWriter xw) {
 			base.Serialize(xw);
@@ -104,11 +104,11 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 		[NotMapped]
 		public object __Parent {
 			get {
-				return odl;
+				return _parent;
 			}
 			
 			set {
-				odl = value;
+				_parent = value;
 			}
 		}
 		

@@ -17,7 +17,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 	/// <summary>XsdPath = <strong>C:\hg\dasta4\ds032002.xsd</strong>, XsdLineNr = <strong>2517</strong>, SchemaElement = <i><xsd:element name="vro" type="vro" minOccurs="0"></xsd:element></i></summary>
 	[Field(NodeUri="http://tempuri.org/ds032002:vro", XsdFile=@"C:\hg\dasta4\ds032002.xsd")]
 	public class vro: _vroType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
-		object odj;
+		object _parent;
 		
 		public override void Serialize(XmlWriter xw) {
 			base.Serialize(xw);
@@ -120,11 +120,11 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 		[NotMapped]
 		public object __Parent {
 			get {
-				return odj;
+				return _parent;
 			}
 			
 			set {
-				odj = value;
+				_parent = value;
 			}
 		}
 		

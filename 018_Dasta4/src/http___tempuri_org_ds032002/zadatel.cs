@@ -16,7 +16,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 
     [FieldAttribute(NodeUri = "http://tempuri.org/ds032002:zadatel", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
     public class zadatel : _zadatelType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
-        object obo;
+        object _parent;
 
         public override void Serialize(XmlWriter xw) {
             base.Serialize(xw);
@@ -145,10 +145,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         [NotMapped, XmlIgnore]
         public object __Parent {
             get {
-                return obo;
+                return _parent;
             }
             set {
-                this.obo = value;
+                this._parent = value;
             }
         }
 

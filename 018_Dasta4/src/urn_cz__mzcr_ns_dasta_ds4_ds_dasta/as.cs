@@ -130,7 +130,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 
 
 
-        private object gvp;
+        private object _parent;
 
         /// <summary>
         /// Reference na parent.
@@ -141,8 +141,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
         [DataMember(Name = "__Parent")]
         [XmlElement(ElementName = "__Parent")]
         public object __Parent {
-            get { return gvp; }
-            set { gvp = value; }
+            get { return _parent; }
+            set { _parent = value; }
         }
 
 

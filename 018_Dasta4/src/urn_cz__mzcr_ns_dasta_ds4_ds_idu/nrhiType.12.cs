@@ -19,12 +19,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
                     ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@hdgv]", "Required", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu-4.11.03.xsd", XsdLineNr = 53 });
             }
 
-            private obvaRel.Xsd.https___ezprava_net_xsd.BlockType hfd;
+            private obvaRel.Xsd.https___ezprava_net_xsd.BlockType _block;
             [System.Xml.Serialization.XmlIgnore]
             [System.ComponentModel.DataAnnotations.Schema.NotMapped]
             public obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block {
-                get { return hfd; }
-                set { hfd = value; }
+                get { return _block; }
+                set { _block = value; }
             }
 
             [System.Xml.Serialization.XmlIgnore]
@@ -128,15 +128,15 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
                 }
             }
 
-            private object hfe;
+            private object _parent;
             [obvaRel.Util.FieldAttribute(Required = true, Optional = false, NodeUri = @"urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:_nrhdgvType:__Parent")]
             [System.Runtime.Serialization.DataMember(Name = "__Parent")]
             [System.Xml.Serialization.XmlElement(ElementName = "__Parent")]
             [System.Xml.Serialization.XmlIgnore]
             [System.ComponentModel.DataAnnotations.Schema.NotMapped]
             public object __Parent {
-                get { return hfe; }
-                set { hfe = value; }
+                get { return _parent; }
+                set { _parent = value; }
             }
 
             public nrhiType._nrhdgvType CopyTo(nrhiType._nrhdgvType dest, MappingContext ctx) {

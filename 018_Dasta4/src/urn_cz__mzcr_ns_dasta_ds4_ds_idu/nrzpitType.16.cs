@@ -299,9 +299,9 @@ get {return Dasta4.DataProvider.CiselnikUzis.ZAKLADNIUZEMNIJEDNOTKYLPZ.VETA;}}
 #endregion
 #region Virtual Stuff
 #pragma warning disable 0169, 0414  // @eZprávaSOAP5G (HF for 0169/0414 warnings)
-private object hfl;
+private object _parent;
 /// <summary>
-/// __Parent only reads and writes the hfl field. It is marked XmlIgnore, so XmlSerializer does not
+/// __Parent only reads and writes the _parent field. It is marked XmlIgnore, so XmlSerializer does not
 /// write it even though it also carries an XmlElement name.
 /// </summary>
 [global::obvaRel.Util.Field(Required=true, Optional=false, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzpitType:__Parent")]
@@ -310,8 +310,8 @@ private object hfl;
 [global::System.Runtime.Serialization.DataMember(Name="__Parent")]
 [global::System.Xml.Serialization.XmlIgnore]
 public object __Parent { 
-get { return hfl; }
-set { hfl = value; }}
+get { return _parent; }
+set { _parent = value; }}
 #pragma warning restore 0169, 0414  // @eZprávaSOAP5G (HF for 0169/0414 warnings)
 #endregion
 #region Clone, CopyTo

@@ -298,9 +298,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
                 ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@zmispit]", "MaxLength", "6",  zmispit.Length, zmispit){ XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu-4.11.03.xsd", XsdLineNr = 2453 });
         }
 
-        private obvaRel.Xsd.https___ezprava_net_xsd.BlockType hfk;
+        private obvaRel.Xsd.https___ezprava_net_xsd.BlockType _block;
         /// <summary>
-        /// This is the processing block, stored in hfk. XmlIgnore keeps it out of the serialized
+        /// This is the processing block, stored in _block. XmlIgnore keeps it out of the serialized
         /// report, and NotMapped keeps it out of the database mapping. The setter accepts null, and
         /// the getter then returns null.
         /// </summary>
@@ -308,10 +308,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
         [XmlIgnore()]
         public obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block {
             get {
-                return this.hfk;
+                return this._block;
             }
             set {
-                this.hfk = value;
+                this._block = value;
             }
         }
 

@@ -16,7 +16,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr{
 	[DataContract(Name="nkr",Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nkr")]
 	[Field(NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nkr:nkr",XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd")]
 	public class nkr : nkrType, INativeSerializable, IValidatable, IVersioned<nkr>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged, ICloneable{
-		private object hkd;
+		private object _parent;
 		public override void Serialize(XmlWriter xw){
 			base.Serialize(xw);
 		}
@@ -148,10 +148,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr{
 		[XmlIgnore]
 		public object __Parent {
 			get {
-				return this.hkd;
+				return this._parent;
 			}
 			set {
-				this.hkd=value;
+				this._parent=value;
 			}
 		}
 		public nkr CopyTo(nkr dest,MappingContext ctx){

@@ -214,12 +214,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor{
     #region Properties
 
     /// <summary>
-    /// Block is another name for huo, so setting either changes both.
+    /// Block is another name for _block, so setting either changes both.
     /// </summary>
     [NotMapped]
     [XmlIgnore]
-    public HBB.BlockType Block {get{ return huo; } set {huo = value;}}
-    private HBB.BlockType huo;
+    public HBB.BlockType Block {get{ return _block; } set {_block = value;}}
+    private HBB.BlockType _block;
 
     /// <summary>
     /// Created on first read and kept, so this getter never returns null and every read gets the

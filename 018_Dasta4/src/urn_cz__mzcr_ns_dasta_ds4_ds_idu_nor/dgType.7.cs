@@ -124,7 +124,7 @@ public global::Dasta4.Uzis.ciselnikVetaType odpoved_RefResolver {
 		return LinqUtil.GetValue(DataProvider.CiselnikUzis.LECBAODPOVED.VETA, odpoved, (x) => StringUtil.TrimOrNull(x.kod));
 	}
 }
-private object hup;
+private object _parent;
 [FieldAttribute(Optional = false,  NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:odpoved_ValueSet", MaxOccurs=2147483647)]
 [NotMapped]
 [DataMember(Name = "odpoved_ValueSet")]
@@ -136,14 +136,14 @@ public BindingList<global::Dasta4.Uzis.ciselnikVetaType>  odpoved_ValueSet {
 	}
 }
 /// <summary>
-/// __Parent is an alias for hup; setting either changes both.
+/// __Parent is an alias for _parent; setting either changes both.
 /// </summary>
 [FieldAttribute(Required = true, Optional = false,  NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:__Parent")]
 [NotMapped]
 [DataMember(Name = "__Parent")]
 [XmlElement(ElementName = "__Parent")]
 [XmlIgnore]
-public object __Parent { get { return hup; } set { hup = value; } }
+public object __Parent { get { return _parent; } set { _parent = value; } }
 public dgType CopyTo(dgType dest, MappingContext ctx) {
 	// Registering dest first stops cycles: if this destination was already copied in this context,
 	// it is returned as is, so shared or circular references copy once and keep their shared

@@ -191,7 +191,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar
 		[XmlElement(ElementName = "__Parent")]
 		[FieldAttribute(Required = true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrar:nrarType:__Parent")]
 		[System.ComponentModel.DataAnnotations.Schema.NotMapped]
-		public object __Parent { get { return hxt; }     set { hxt = value; } }
+		public object __Parent { get { return _parent; }     set { _parent = value; } }
 		public nrarType CopyTo(nrarType dest, MappingContext ctx)
 		{
 			// A destination seen before in this context is handed back as it is. This keeps a

@@ -38,7 +38,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar {
 			this.NotifyListener(new PropertyChangedEventArgs(propertyName));
 		}
 
-		private object hxt;
+		private object _parent;
 		protected System.Numerics.BigInteger? _cy_vnitrni_cislo_zz;
 		protected string _cy_kontrolni_koncovka;
 		protected string _cy_poznamka;

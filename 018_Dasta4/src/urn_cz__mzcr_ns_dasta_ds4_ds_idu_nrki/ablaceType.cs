@@ -76,16 +76,16 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		protected avykonType _vykon_abl;
 
 
-		private BlockType ian;
+		private BlockType _block;
 
 		[XmlIgnore]
 		[NotMapped]
 		public BlockType Block {
 			get {
-				return ian;
+				return _block;
 			}
 			set {
-				ian = value;
+				_block = value;
 			}
 		}
 
@@ -391,7 +391,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 
 
 
-		private object iao;
+		private object _parent;
 
 		[FieldAttribute(Required=true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:ablaceType:__Parent")]
 		[DataMemberAttribute(Name="__Parent")]
@@ -400,10 +400,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		[NotMapped]
 		public object __Parent {
 			get {
-				return iao;
+				return _parent;
 			}
 			set {
-				iao = value;
+				_parent = value;
 			}
 		}
 

@@ -563,16 +563,16 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
         /// <summary>
         /// Holder for the Block property, which is not written to XML or mapped.
         /// </summary>
-        private global::obvaRel.Xsd.https___ezprava_net_xsd.BlockType isf;
+        private global::obvaRel.Xsd.https___ezprava_net_xsd.BlockType _block;
         
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.ComponentModel.DataAnnotations.Schema.NotMapped()]
         public global::obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block {
             get {
-                return this.isf;
+                return this._block;
             }
             set {
-                this.isf = value;
+                this._block = value;
             }
         }
         /// <summary>
@@ -1137,7 +1137,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
         /// Holder for __Parent, the owning object. Serialization and mapping ignore it, and CopyTo
         /// does not copy it.
         /// </summary>
-        private object isg;
+        private object _parent;
         
         [global::System.Xml.Serialization.XmlElementAttribute(ElementName = "__Parent")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
@@ -1146,10 +1146,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
         [global::obvaRel.Util.FieldAttribute(Required = true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:tmvrpoopType:__Parent")]
         public object __Parent {
             get {
-                return this.isg;
+                return this._parent;
             }
             set {
-                this.isg = value;
+                this._parent = value;
             }
         }
         

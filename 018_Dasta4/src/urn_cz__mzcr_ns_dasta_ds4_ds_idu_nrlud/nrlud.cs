@@ -176,10 +176,10 @@ public class nrlud : nrludType, INativeSerializable, IValidatable, IVersioned<nr
 [Field(NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrlud:nrlud:__Parent", Required=true, Optional=false)]
 public object __Parent
 {
-	get { return ivt; }
-	set { ivt = value; }
+	get { return _parent; }
+	set { _parent = value; }
 }
-private object ivt;
+private object _parent;
 	//
 	// COPY
 	//

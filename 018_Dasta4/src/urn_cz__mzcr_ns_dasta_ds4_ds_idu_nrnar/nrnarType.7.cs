@@ -11,12 +11,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
 	public partial class nrnarType : INativeSerializable, IValidatable {
 		/// <summary>
 		/// This is excluded from XML serialization and from storage mapping, and it reads and
-		/// writes the iwx field directly.
+		/// writes the _block field directly.
 		/// </summary>
 		[XmlIgnore()]
 		[NotMapped()]
-		public BlockType Block { get { return iwx; } set { iwx = value; } }
-		private BlockType iwx;
+		public BlockType Block { get { return _block; } set { _block = value; } }
+		private BlockType _block;
 
 		/// <seealso cref="XsdPath=&quot;C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrnar-4.03.07.xsd&quot;, XsdLineNr=555"/>
 		public void ValidateNivf(ValidationContext ctx, string path = null) {

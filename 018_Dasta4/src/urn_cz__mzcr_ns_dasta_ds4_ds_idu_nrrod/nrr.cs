@@ -18,7 +18,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
     [System.Runtime.Serialization.DataContractAttribute(Name="nrr", Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrrod")]
     public class nrr : Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod.nrrType, INativeSerializable, IValidatable, IVersioned<nrr>, System.ComponentModel.INotifyPropertyChanged, System.ICloneable {
         
-        private object jcr;
+        private object _parent;
         
         #pragma warning disable 219, 162
 
@@ -185,10 +185,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
         [System.Xml.Serialization.XmlElement(ElementName="__Parent")]
         public object __Parent {
             get {
-                return jcr;
+                return _parent;
             }
             set {
-                jcr = value;
+                _parent = value;
             }
         }
         

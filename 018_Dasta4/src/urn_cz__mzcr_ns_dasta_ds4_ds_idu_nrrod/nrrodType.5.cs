@@ -293,7 +293,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
                     ctx.AddViolation(new SchemaViolation(path + "[@rinvdiag]", "TotalDigits", "2", Regex.Replace(rinvdiag.ToString(), "\\D", string.Empty).Length, rinvdiag) { XsdLineNr=482, XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrrod-4.02.01.xsd" });
             }
         }
-        private BlockType jcy;
+        private BlockType _block;
         /// <summary>
         /// This property is kept out of XML serialization and database mapping. It only passes the
         /// stored block value through.
@@ -304,11 +304,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
         {
             get
             {
-                return this.jcy;
+                return this._block;
             }
             set
             {
-                this.jcy = value;
+                this._block = value;
             }
         }
         /// <summary>

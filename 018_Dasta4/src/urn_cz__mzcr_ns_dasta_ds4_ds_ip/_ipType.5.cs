@@ -13,8 +13,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         [System.Xml.Serialization.XmlIgnore]
         [obvaRel.Util.Field(Required = true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:_ipType:__Parent")]
         [System.Runtime.Serialization.DataMember(Name = "__Parent")]
-        public object __Parent { get => kdt; set => kdt = value; }
-        private object kdt;
+        public object __Parent { get => __parent; set => __parent = value; }
+        private object __parent;
 
         public Dasta4.http___tempuri_org_ds032002.ip CopyTo(Dasta4.http___tempuri_org_ds032002.ip dest, obvaRel.Util.MappingContext ctx)
         {

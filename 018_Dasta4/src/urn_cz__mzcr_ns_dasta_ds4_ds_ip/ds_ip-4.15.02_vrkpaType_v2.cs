@@ -638,7 +638,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 		}
 
 		#region __Parent	
-		private object mgd;
+		private object __parent;
 		/// <summary>
 		/// Back-reference to the owning object, set by the parent's setters. It is excluded from
 		/// XML and storage, so it never appears in output and avoids a cycle in the serialized
@@ -651,8 +651,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 		[NotMapped ]
 		public object __Parent
 		{
-			get { return mgd; }
-			set { mgd = value; }
+			get { return __parent; }
+			set { __parent = value; }
 		}
 		#endregion
 

@@ -69,7 +69,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 }
             }
 
-            private obvaRel.Xsd.https___ezprava_net_xsd.BlockType kqd;
+            private obvaRel.Xsd.https___ezprava_net_xsd.BlockType _block;
             /// <summary>
             /// Kept out of XML and out of the mapped model. It only exposes the backing field as it
             /// stands.
@@ -80,11 +80,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             {
                 get
                 {
-                    return this.kqd;
+                    return this._block;
                 }
                 set
                 {
-                    this.kqd = value;
+                    this._block = value;
                 }
             }
 
@@ -585,7 +585,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 }
             }
 
-            private object kqe;
+            private object __parent;
             /// <summary>
             /// The parent is a back-reference excluded from XML, so serialising does not loop back
             /// up the tree.
@@ -597,10 +597,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             [System.Runtime.Serialization.DataMemberAttribute(Name="__Parent")]
             public object __Parent {
                 get {
-                    return this.kqe;
+                    return this.__parent;
                 }
                 set {
-                    this.kqe = value;
+                    this.__parent = value;
                 }
             }
 

@@ -150,17 +150,17 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             }
         }
 
-		private obvaRel.Xsd.https___ezprava_net_xsd.BlockType kqr;
+		private obvaRel.Xsd.https___ezprava_net_xsd.BlockType _block;
 		/// <summary>
-		/// Excluded from both XML serialization and database mapping; it only exposes the kqr
+		/// Excluded from both XML serialization and database mapping; it only exposes the _block
 		/// field.
 		/// </summary>
 		[XmlIgnore]
 		[NotMapped]
 		public obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block
 		{
-			get { return kqr; }
-			set { kqr = value; }
+			get { return _block; }
+			set { _block = value; }
 		}
 
 		[NotMapped]

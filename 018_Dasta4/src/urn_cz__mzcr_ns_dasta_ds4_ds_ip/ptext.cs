@@ -16,7 +16,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
     [Field(Label="*ptext - vlastní prostý text", Description="Blok pro textové zprávy prosté.", NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:ptext", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd")]
     public class ptext : _ptextType, INativeSerializable, IValidatable, IVersioned<ptext>, IVersioned, IProcessActions, ITree, System.ComponentModel.INotifyPropertyChanged, ICloneable {
         
-        private object lvp;
+        private object _parent;
         
         [XmlElementAttribute(ElementName="__Parent")]
         [Field(Required=true, Optional=false, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:ptext:__Parent")]
@@ -25,10 +25,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         [XmlIgnoreAttribute()]
         public object @__Parent {
             get {
-                return this.lvp;
+                return this._parent;
             }
             set {
-                this.lvp = value;
+                this._parent = value;
             }
         }
         

@@ -23,8 +23,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         protected string _typ;
         protected global::System.Nullable<global::System.DateTime> _dat_ab;
         protected string _ind_oprav_sd;
-        private global::obvaRel.Xsd.https___ezprava_net_xsd.BlockType mdp;
-        private object mdq;
+        private global::obvaRel.Xsd.https___ezprava_net_xsd.BlockType _block;
+        private object _parent;
         /// <summary>
         /// Class constructor.
         /// </summary>
@@ -273,10 +273,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         [global::System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public global::obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block {
             get {
-                return this.mdp;
+                return this._block;
             }
             set {
-                this.mdp = value;
+                this._block = value;
             }
         }
         [global::System.Xml.Serialization.XmlIgnore]
@@ -638,10 +638,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         [global::obvaRel.Util.FieldAttribute(Required=true, Optional=false, NodeUri=@"urn:cz-mzcr:ns:dasta:ds4:ds_ip:urfType:__Parent")]
         public object __Parent {
             get {
-                return this.mdq;
+                return this._parent;
             }
             set {
-                this.mdq = value;
+                this._parent = value;
             }
         }
 
@@ -791,8 +791,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             private global::obvaRel.Xsd.https___ezprava_net_xsd.AccessControl _AccessControlPrev;
             protected string _u_rf;
             protected global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urffType _urff;
-            private global::obvaRel.Xsd.https___ezprava_net_xsd.BlockType mdu;
-            private object mdv;
+            private global::obvaRel.Xsd.https___ezprava_net_xsd.BlockType _block;
+            private object _parent;
             public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
                 add {
                     global::System.ComponentModel.PropertyChangedEventHandler a = mdt;
@@ -895,10 +895,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             [global::System.ComponentModel.DataAnnotations.Schema.NotMapped]
             public global::obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block {
                 get {
-                    return this.mdu;
+                    return this._block;
                 }
                 set {
-                    this.mdu = value;
+                    this._block = value;
                 }
             }
             [global::System.Xml.Serialization.XmlIgnore]
@@ -1005,10 +1005,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             [global::obvaRel.Util.FieldAttribute(Optional=false, NodeUri=@"urn:cz-mzcr:ns:dasta:ds4:ds_ip:urfType:_choice_0:__Parent")]
             public object __Parent {
                 get {
-                    return this.mdv;
+                    return this._parent;
                 }
                 set {
-                    this.mdv = value;
+                    this._parent = value;
                 }
             }
             public global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType.__choiceType_0 CopyTo(global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType.__choiceType_0 dest, global::obvaRel.Util.MappingContext ctx) {

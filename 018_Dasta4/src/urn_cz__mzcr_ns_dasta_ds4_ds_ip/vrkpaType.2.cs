@@ -239,19 +239,19 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         /// </summary>
         public void ValidateSez(obvaRel.Xsd.ValidationContext ctx, string path = null) {
         }
-        private obvaRel.Xsd.https___ezprava_net_xsd.BlockType mgc;
+        private obvaRel.Xsd.https___ezprava_net_xsd.BlockType _block;
         /// <summary>
         /// Block is kept out of XML serialization and out of database mapping and reads and writes
-        /// the mgc field directly.
+        /// the _block field directly.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         [System.ComponentModel.DataAnnotations.Schema.NotMappedAttribute()]
         public obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block {
             get {
-                return this.mgc;
+                return this._block;
             }
             set {
-                this.mgc = value;
+                this._block = value;
             }
         }
         [System.Xml.Serialization.XmlIgnoreAttribute()]

@@ -192,12 +192,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			}
 		}
 		
-		private BlockType mma;
+		private BlockType _block;
 		[XmlIgnore]
 		[NotMapped]
 		public BlockType Block {
-			get { return mma; }
-			set { mma = value; }
+			get { return _block; }
+			set { _block = value; }
 		}
 
 		#region AccessControl
@@ -334,7 +334,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				}
 			}
 		}
-		private object mmb;
+		private object __parent;
 		/// <summary>
 		/// [Private instance data]
 		/// </summary>
@@ -344,8 +344,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		[NotMapped]
 		[XmlIgnore]
 		public object __Parent {
-			get { return mmb; }
-			set { mmb = value; }
+			get { return __parent; }
+			set { __parent = value; }
 		}
 
 		#region Copying

@@ -285,10 +285,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         [System.ComponentModel.DataAnnotations.Schema.NotMapped()]
         public https___ezprava_net_xsd.BlockType Block {
             get {
-                return this.mmf;
+                return this._block;
             }
             set {
-                this.mmf = value;
+                this._block = value;
             }
         }
         
@@ -717,7 +717,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 
         protected string _typ_omezeni;
         
-        private https___ezprava_net_xsd.BlockType mmf;
+        private https___ezprava_net_xsd.BlockType _block;
         
         public void ProcessDocumentAction(https___ezprava_net_xsd.DocumentActionType action) {
             string path = action.Path ?? "";

@@ -31,7 +31,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
         protected identityConstraint_group.__choiceType_0 __choice_0;
         
         [NonSerialized()]
-        private object cht;
+        private object _parent;
         
         public event PropertyChangedEventHandler PropertyChanged {
             add {
@@ -173,10 +173,10 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
         )]
         public object __Parent {
             get {
-                return this.cht;
+                return this._parent;
             }
             set {
-                this.cht = value;
+                this._parent = value;
             }
         }
         
@@ -271,7 +271,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
             protected keyref _keyref;
             
             [NonSerialized()]
-            private object chx;
+            private object _parent;
             
             public event PropertyChangedEventHandler PropertyChanged {
                 add {
@@ -527,10 +527,10 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
             [XmlIgnore()]
             public object __Parent {
                 get {
-                    return this.chx;
+                    return this._parent;
                 }
                 set {
-                    this.chx = value;
+                    this._parent = value;
                 }
             }
             

@@ -395,13 +395,13 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 			}
 		}
 		
-		private object com;
+		private object _parent;
 		[NotMapped]
         [XmlIgnore]
 		[global::obvaRel.Util.FieldAttribute(Required = true, Optional = false, NodeUri = @"http://www.w3.org/2001/XMLSchema:topLevelSimpleType:__Parent")]
 		public object __Parent { 
-			get { return this.com; } 
-			set { this.com = value; } 
+			get { return this._parent; } 
+			set { this._parent = value; } 
 		}
 		
 		
