@@ -15,7 +15,7 @@ namespace Dasta4
 		/// Opens a modal dialog for the _NCMPATML sub-list; the six handlers below follow the same
 		/// pattern for their own part. A null part means nothing is open, so no dialog appears.
 		/// </summary>
-		private void cgi(object o, EventArgs e) { 
+		private void linkLabelEx_NCMPATML_Click(object o, EventArgs e) { 
 			if (Model._NCMPATML == null) return;
 			// Profile and Ctx are copied from this panel so the child editor validates against the
 			// same active profile and shares its context.
@@ -28,7 +28,7 @@ namespace Dasta4
 			// ShowDialog blocks until the dialog closes; only one part can be open at a time.
 			dlg.ShowDialog();
 		}
-		private void cgj(object o, EventArgs e) { 
+		private void linkLabelEx_NCMPOBJK_Click(object o, EventArgs e) { 
 			if (Model._NCMPOBJK == null) return;
 			UserControl_ncmpobjkType u = new UserControl_ncmpobjkType {Profile = this.Profile, Ctx=Ctx};
 			u.BindExact(Model._NCMPOBJK);
@@ -36,7 +36,7 @@ namespace Dasta4
 			dlg.Text = "_NCMPOBJK";
 			dlg.ShowDialog();
 		}
-		private void cgk(object o, EventArgs e) { 
+		private void linkLabelEx_NCMPSPM_Click(object o, EventArgs e) { 
 			if (Model._NCMPSPM == null) return;
 			UserControl_ncmpspmType u = new UserControl_ncmpspmType {Profile = this.Profile, Ctx=Ctx};
 			u.BindExact(Model._NCMPSPM);
@@ -44,7 +44,7 @@ namespace Dasta4
 			dlg.Text = "_NCMPSPM";
 			dlg.ShowDialog();
 		}
-		private void cgl(object o, EventArgs e) { 
+		private void linkLabelEx_NCMPSTM_Click(object o, EventArgs e) { 
 			if (Model._NCMPSTM == null) return;
 			UserControl_ncmpstmType u = new UserControl_ncmpstmType {Profile = this.Profile, Ctx=Ctx};
 			u.BindExact(Model._NCMPSTM);
@@ -52,7 +52,7 @@ namespace Dasta4
 			dlg.Text = "_NCMPSTM";
 			dlg.ShowDialog();
 		}
-		private void cgm(object o, EventArgs e) { 
+		private void linkLabelEx_NCMPSYST_Click(object o, EventArgs e) { 
 			if (Model._NCMPSYST == null) return;
 			UserControl_ncmpsystType u = new UserControl_ncmpsystType {Profile = this.Profile, Ctx=Ctx};
 			u.BindExact(Model._NCMPSYST);
@@ -60,7 +60,7 @@ namespace Dasta4
 			dlg.Text = "_NCMPSYST";
 			dlg.ShowDialog();
 		}
-		private void cgn(object o, EventArgs e) { 
+		private void linkLabelEx_NCMPZZM_Click(object o, EventArgs e) { 
 			if (Model._NCMPZZM == null) return;
 			UserControl_ncmpzzmType u = new UserControl_ncmpzzmType {Profile = this.Profile, Ctx=Ctx};
 			u.BindExact(Model._NCMPZZM);
@@ -68,7 +68,7 @@ namespace Dasta4
 			dlg.Text = "_NCMPZZM";
 			dlg.ShowDialog();
 		}
-		private void cgo(object o, EventArgs e) { 
+		private void linkLabelEx__NCLPVER_Click(object o, EventArgs e) { 
 			// The version record follows the same null check and binding as the sub-lists.
 			if (Model.__NCLPVER == null) return;
 			UserControl__nclpverType u = new UserControl__nclpverType {Profile = this.Profile, Ctx=Ctx};
@@ -77,7 +77,7 @@ namespace Dasta4
 			dlg.Text = "__NCLPVER";
 			dlg.ShowDialog();
 		}
-		private static void cgp(object o, PropertyChangedEventArgs e) { 
+		private static void ModelPropertyChanged(object o, PropertyChangedEventArgs e) { 
 		
 		}
 		

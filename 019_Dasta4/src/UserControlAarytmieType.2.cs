@@ -741,7 +741,7 @@ namespace Dasta4
         Model.ablace_bradyarytmie.ListChanged +=new ListChangedEventHandler(( o, e) => linkLabelEx5.Text = "ablace_bradyarytmie" +( (Model.ablace_bradyarytmie.Any())?" (" +   Model.ablace_bradyarytmie.Count() + ")":""));
 
 
-        ((INotifyPropertyChanged)(Model)).PropertyChanged +=new PropertyChangedEventHandler(this.vx);
+        ((INotifyPropertyChanged)(Model)).PropertyChanged +=new PropertyChangedEventHandler(this.OnPropertyChanged);
         // Layout runs after every checkbox, text box and link text has its final value, so the
         // field sizes and visibility are already settled when it runs.
         VerticalFlowLayout.DoLayout(this);

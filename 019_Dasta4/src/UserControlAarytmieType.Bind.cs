@@ -5,7 +5,7 @@ namespace Dasta4
 		/// <summary>
 		/// A value changed elsewhere in the model gets its field's validation message refreshed.
 		/// </summary>
-		void vx(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+		void OnPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
 		{
 			EditorBinder.Revalidate(this, Model, e.PropertyName);
 		}

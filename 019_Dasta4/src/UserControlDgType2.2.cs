@@ -607,7 +607,7 @@ namespace Dasta4
             };
             comboBoxTypedOdpoved.Visible = checkBox_comboBoxTypedOdpoved.Checked = Model.odpoved != null;
 
-            ((INotifyPropertyChanged)model).PropertyChanged += elo;
+            ((INotifyPropertyChanged)model).PropertyChanged += ModelPropertyChanged;
             // Layout runs only after every optional field's visibility is final, so hidden combos
             // and pickers collapse out of the flow.
             VerticalFlowLayout.DoLayout(this);

@@ -15,7 +15,7 @@ namespace Dasta4
         /// beside it. A property name with no branch here, such as an empty or null name, leaves
         /// every control unchanged.
         /// </summary>
-        private void elo(object o, PropertyChangedEventArgs e)
+        private void ModelPropertyChanged(object o, PropertyChangedEventArgs e)
         {
             // Events can still arrive while no record is attached; without this check every branch
             // below would dereference a null Model.

@@ -13,7 +13,7 @@ namespace Dasta4
         /// into its control and then re-shows that property's validation message. The method
         /// signature matches PropertyChangedEventHandler.
         /// </summary>
-        private void gop(object o, PropertyChangedEventArgs e)
+        private void ModelPropertyChanged(object o, PropertyChangedEventArgs e)
         {
             // Names are matched exactly as strings, so renaming a model property without updating
             // its case label silently stops that control from refreshing. Unlisted names, and a

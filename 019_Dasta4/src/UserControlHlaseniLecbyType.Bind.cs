@@ -3,7 +3,7 @@ namespace Dasta4
 	public partial class UserControlHlaseniLecbyType
 	{
 		/// <summary>
-		/// Binds the designed controls to the model by their names (EditorBinder). gop keeps them
+		/// Binds the designed controls to the model by their names (EditorBinder). ModelPropertyChanged keeps them
 		/// in step with changes made elsewhere. Binding the same instance again does nothing.
 		/// </summary>
 		public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud.hlaseniLecbyType model)
@@ -11,7 +11,7 @@ namespace Dasta4
 			if (Model == model) return;
 			Model = model;
 			EditorBinder.Bind(this, model);
-			((System.ComponentModel.INotifyPropertyChanged)model).PropertyChanged += gop;
+			((System.ComponentModel.INotifyPropertyChanged)model).PropertyChanged += ModelPropertyChanged;
 			OnBound();
 		}
 	}

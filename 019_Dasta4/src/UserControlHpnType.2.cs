@@ -643,7 +643,7 @@ namespace Dasta4 {
             comboBoxTypedInd_porus_rzm.Visible = checkBox_comboBoxTypedInd_porus_rzm.Checked = Model.ind_porus_rzm != null;           
             // The method-name parameter is used here, not Model; after line 15 they are the same
             // object. Each bind to a new model adds this subscription, and none is removed here.
-            model.PropertyChanged += gth;
+            model.PropertyChanged += OnPropertyChanged;
             // Layout runs after every Visible change above, so hidden links and lists do not leave
             // gaps.
             VerticalFlowLayout.DoLayout(this);

@@ -10,7 +10,7 @@ namespace Dasta4
         /// Model into its input control and refreshes that field's error label. Each branch touches
         /// only one control and one label, so the other fields keep whatever they showed before.
         /// </summary>
-        void nxw(object o, PropertyChangedEventArgs e)
+        void ModelPropertyChanged(object o, PropertyChangedEventArgs e)
         {
             // Names are compared as exact, case-sensitive strings against the model's field names,
             // so renaming a field means changing its literal here too. A null name, or one that

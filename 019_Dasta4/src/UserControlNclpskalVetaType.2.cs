@@ -843,7 +843,7 @@ namespace Dasta4 {
             };
             this.textBoxHoddo.Enabled=checkBox_textBoxHoddo.Checked=(this.Model.hoddo!=null);
 
-            ((INotifyPropertyChanged)model).PropertyChanged+=ohv;
+            ((INotifyPropertyChanged)model).PropertyChanged+=OnPropertyChanged;
 
             // Layout runs after every value's visibility has been set, so hidden editors take no
             // space in the vertical flow.

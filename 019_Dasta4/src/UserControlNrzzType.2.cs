@@ -12,7 +12,7 @@ namespace Dasta4 {
         /// case-sensitive strings, so each literal must match the model property name. A renamed
         /// property, or a name with no branch, leaves the form unchanged without any error.
         /// </summary>
-        private void vhj(object o, PropertyChangedEventArgs e) {
+        private void ModelPropertyChanged(object o, PropertyChangedEventArgs e) {
             // A null or empty PropertyName matches no branch here, so nothing is refreshed for
             // that event, including the "every property changed" case. The chain is checked top to
             // bottom, so the later cause-of-death names cost the most comparisons.

@@ -33,7 +33,7 @@ namespace Dasta4
 		public pv_kuType Model { get => _model; set => _model = value; }
 		public override IValidatable Validatable { get { return Model; } }
 		ValidationProfile _profile; public override ValidationProfile Profile { get => _profile;  set => _profile = value; }
-		bool wse; PropertyChangedEventHandler wsf;
+		bool handlersAttached; PropertyChangedEventHandler modelChangedHandler;
 		
 		public UserControlPv_kuType()
 		{
@@ -47,17 +47,17 @@ namespace Dasta4
 			// Binding the model already bound is a no-op. The control handlers below are attached on
 			// the first bind only, and the change listener moves from the previous model to the new one.
 			if (Model == model) return; 
-			if (Model != null) Model.PropertyChanged -= wsf;
+			if (Model != null) Model.PropertyChanged -= modelChangedHandler;
 			Model = model;
 	
-			if (!wse) linkLabelExA.Click += (o, e) => { //. show editable model
+			if (!handlersAttached) linkLabelExA.Click += (o, e) => { //. show editable model
 				if (Model.a == null) return;
 				var dialogueUserControl = new UserControlAType { Profile = Profile, Ctx = Ctx };
 				dialogueUserControl.BindExact(Model.a);
 				var dg = new FormDialog(dialogueUserControl) { Text = "adresa plátce" };
 				dg.ShowDialog();
 			}; 
-			if (!wse) linkLabelExPv_kuAny.Click += (o, e) => { //. show editable model
+			if (!handlersAttached) linkLabelExPv_kuAny.Click += (o, e) => { //. show editable model
 				if (Model.pv_kuAny == null) return;
 				var dialogueUserControl = new UserControlAnyType { Profile = Profile, Ctx = Ctx };
 				dialogueUserControl.BindExact(Model.pv_kuAny);
@@ -75,7 +75,7 @@ namespace Dasta4
 			// state here does not create or clear the model's choice.
 			checkBox_userControl_choice_0.Checked = groupBox_choice_0.Visible = Model._choice_0 != null;
 
-			if (!wse) checkBox_userControl_choice_0.CheckedChanged += (o, e) => 
+			if (!handlersAttached) checkBox_userControl_choice_0.CheckedChanged += (o, e) => 
 			{
 				if (checkBox_userControl_choice_0.Checked)
 				{
@@ -103,7 +103,7 @@ namespace Dasta4
 			}
 			linkLabelExA.Visible = checkBox_linkLabelExA.Checked = Model.a != null;
 
-			if (!wse) checkBox_linkLabelExA.CheckedChanged += (o, e) => 
+			if (!handlersAttached) checkBox_linkLabelExA.CheckedChanged += (o, e) => 
 			{
 				if (checkBox_linkLabelExA.Checked)
 				{
@@ -127,7 +127,7 @@ namespace Dasta4
 			}
 			linkLabelExPv_kuAny.Visible = checkBox_linkLabelExPv_kuAny.Checked = Model.pv_kuAny != null;
 
-			if (!wse) checkBox_linkLabelExPv_kuAny.CheckedChanged += (o, e) => 
+			if (!handlersAttached) checkBox_linkLabelExPv_kuAny.CheckedChanged += (o, e) => 
 			{
 				if (checkBox_linkLabelExPv_kuAny.Checked)
 				{
@@ -147,8 +147,8 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateTyp_pv, labelTyp_pvError);
 
 			comboBoxTypedTyp_pv.Value = Model.typ_pv;
-			if (!wse) comboBoxTypedTyp_pv.TextChanged += (o, e) => ComboBoxTypedTyp_pvChanged();
-			if (!wse) comboBoxTypedTyp_pv.SelectedValueChanged += (o, e) => ComboBoxTypedTyp_pvChanged();
+			if (!handlersAttached) comboBoxTypedTyp_pv.TextChanged += (o, e) => ComboBoxTypedTyp_pvChanged();
+			if (!handlersAttached) comboBoxTypedTyp_pv.SelectedValueChanged += (o, e) => ComboBoxTypedTyp_pvChanged();
 		 
 			SetValidationResult(Model.ValidateDat_ab, labelDat_abError);
 
@@ -156,8 +156,8 @@ namespace Dasta4
 				nullableDateTimePickerExDat_ab.Value = Model.dat_ab.Value;
 
 			nullableDateTimePickerExDat_ab.Visible = checkBox_nullableDateTimePickerExDat_ab.Checked = Model.dat_ab != null;
-			if (!wse) nullableDateTimePickerExDat_ab.ValueChanged += (o, e) => NullableDateTimePickerExDat_abChanged();
-			if (!wse) checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (e, o) => {
+			if (!handlersAttached) nullableDateTimePickerExDat_ab.ValueChanged += (o, e) => NullableDateTimePickerExDat_abChanged();
+			if (!handlersAttached) checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (e, o) => {
 
 				labelDat_abError.Visible = nullableDateTimePickerExDat_ab.Visible = checkBox_nullableDateTimePickerExDat_ab.Checked;
 				if (checkBox_nullableDateTimePickerExDat_ab.Checked)
@@ -179,7 +179,7 @@ namespace Dasta4
 			// Refreshes the editors when the model is changed elsewhere, for example from one of
 			// the dialogs. Property names are compared as literal strings, so renaming a model
 			// property needs a matching change here.
-			if (wsf == null) wsf = (o, e) =>
+			if (modelChangedHandler == null) modelChangedHandler = (o, e) =>
 			{
 				if (e.PropertyName == "a")
 				{
@@ -209,8 +209,8 @@ namespace Dasta4
 					if (Model._choice_0 != null) userControl_choice_0.BindExact(Model._choice_0);
 				}
 			};
-			model.PropertyChanged += wsf;
-			wse = true;
+			model.PropertyChanged += modelChangedHandler;
+			handlersAttached = true;
 			VerticalFlowLayout.DoLayout(this);
 			OnBound();
 		}

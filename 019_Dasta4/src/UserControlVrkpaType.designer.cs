@@ -524,7 +524,7 @@ linkLabelEx4.Text = "vrac" + (Model.vrac.Any() ? " (" + Model.vrac.Count() + ")"
 Model.vrac.ListChanged += (o, e) => linkLabelEx4.Text = "vrac" + (Model.vrac.Any() ? " (" + Model.vrac.Count() + ")" : "");
 linkLabelEx5.Text = "autor" + (Model.autor.Any() ? " (" + Model.autor.Count() + ")" : "");
 Model.autor.ListChanged += (o, e) => linkLabelEx5.Text = "autor" + (Model.autor.Any() ? " (" + Model.autor.Count() + ")" : "");
-((System.ComponentModel.INotifyPropertyChanged)model).PropertyChanged += zpi;
+((System.ComponentModel.INotifyPropertyChanged)model).PropertyChanged += ModelPropertyChanged;
 obvaRel.Controls.VerticalFlowLayout.DoLayout(this);;
 OnBound();
 }

@@ -18,7 +18,7 @@ namespace Dasta4
 		/// this screen. Property names are compared as literal strings. Renaming a record property
 		/// without also changing its string here silently stops that field from refreshing.
 		/// </summary>
-		void afes(object o, PropertyChangedEventArgs e)
+		void ModelPropertyChanged(object o, PropertyChangedEventArgs e)
 		{
 			// Text and combo fields follow the same pattern. The control takes the new value, then
 			// the field's validator is run again so the error label beside it matches the value

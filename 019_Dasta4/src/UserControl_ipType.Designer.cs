@@ -1079,7 +1079,7 @@ linkLabelExIpAny.Click += (o,e)=> {
 			linkLabelEx7.Text = "chv" + ( Model.chv.Any() ? $" ({Model.chv.Count()})" : "");
 			Model.chv.ListChanged += (o,e) => linkLabelEx7.Text = "chv" + ( Model.chv.Any() ? $" ({Model.chv.Count()})" : "");
 
-			model.PropertyChanged += afes;
+			model.PropertyChanged += ModelPropertyChanged;
 			obvaRel.Controls.VerticalFlowLayout.DoLayout(this);
 			OnBound();
 		}
