@@ -17,7 +17,7 @@ namespace Dasta4
         /// <summary>
         /// laplm.plati_od.
         /// </summary>
-        private static System.DateTime? dmm(laplmVetaType o)
+        private static System.DateTime? laplm_plati_od(laplmVetaType o)
         {
             // The explicit cast fixes the return type as a nullable date whatever type the
             // generated record declares for plati_od. If the field is already a DateTime, the cast
@@ -30,7 +30,7 @@ namespace Dasta4
         /// <summary>
         /// laplm.plati_do.
         /// </summary>
-        private static System.DateTime? dmn(laplmVetaType o)
+        private static System.DateTime? laplm_plati_do(laplmVetaType o)
         {
             // This mirrors the plati_od accessor above for the end of the validity interval. Start
             // and end are read separately, so nothing here checks that plati_do falls on or after
@@ -42,7 +42,7 @@ namespace Dasta4
         /// <summary>
         /// lgcesn.klic.
         /// </summary>
-        private static string dmo(lgcesnVetaType o)
+        private static string lgcesn_klic(lgcesnVetaType o)
         {
             // The key is returned exactly as stored on the record. It is not trimmed, case-folded
             // or checked for being empty. A null klic reaches the caller as null, so lookups that
@@ -53,7 +53,7 @@ namespace Dasta4
         /// <summary>
         /// lgcesn.plati_od.
         /// </summary>
-        private static System.DateTime? dmp(lgcesnVetaType o)
+        private static System.DateTime? lgcesn_plati_od(lgcesnVetaType o)
         {
             // This uses the same cast pattern as the other plati_od readers. Every code-list
             // record type in this class gets its own static accessor because the generated Veta
@@ -65,7 +65,7 @@ namespace Dasta4
         /// <summary>
         /// lgcesn.plati_do.
         /// </summary>
-        private static System.DateTime? dmq(lgcesnVetaType o)
+        private static System.DateTime? lgcesn_plati_do(lgcesnVetaType o)
         {
             // The end of validity uses the same conversion as the start, so both dates of one
             // record come back with the same nullable type and can be compared directly.
@@ -75,7 +75,7 @@ namespace Dasta4
         /// <summary>
         /// lgkbn.klic.
         /// </summary>
-        private static string dmr(lgkbnVetaType o)
+        private static string lgkbn_klic(lgkbnVetaType o)
         {
             // This reads the key of a different record type through an identical body. The method
             // is static and has no side effects, so it can be passed as a delegate wherever a key
@@ -86,7 +86,7 @@ namespace Dasta4
         /// <summary>
         /// lgkbn.plati_od.
         /// </summary>
-        private static System.DateTime? dms(lgkbnVetaType o)
+        private static System.DateTime? lgkbn_plati_od(lgkbnVetaType o)
         {
             // The accessor order in this file is key, valid-from, valid-to for each code list. The
             // generated names follow that sequence, so inserting a new accessor in the middle
@@ -97,7 +97,7 @@ namespace Dasta4
         /// <summary>
         /// lgkbn.plati_do.
         /// </summary>
-        private static System.DateTime? dmt(lgkbnVetaType o)
+        private static System.DateTime? lgkbn_plati_do(lgkbnVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -105,7 +105,7 @@ namespace Dasta4
         /// <summary>
         /// lkkolize.klic.
         /// </summary>
-        private static string dmu(lkkolizeVetaType o)
+        private static string lkkolize_klic(lkkolizeVetaType o)
         {
             return o.klic;
         }
@@ -113,7 +113,7 @@ namespace Dasta4
         /// <summary>
         /// lkkolize.plati_od.
         /// </summary>
-        private static System.DateTime? dmv(lkkolizeVetaType o)
+        private static System.DateTime? lkkolize_plati_od(lkkolizeVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -121,7 +121,7 @@ namespace Dasta4
         /// <summary>
         /// lkkolize.plati_do.
         /// </summary>
-        private static System.DateTime? dmw(lkkolizeVetaType o)
+        private static System.DateTime? lkkolize_plati_do(lkkolizeVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -129,7 +129,7 @@ namespace Dasta4
         /// <summary>
         /// lmhcn.klic.
         /// </summary>
-        private static string dmx(lmhcnVetaType o)
+        private static string lmhcn_klic(lmhcnVetaType o)
         {
             return o.klic;
         }
@@ -137,7 +137,7 @@ namespace Dasta4
         /// <summary>
         /// lmhcn.plati_od.
         /// </summary>
-        private static System.DateTime? dmy(lmhcnVetaType o)
+        private static System.DateTime? lmhcn_plati_od(lmhcnVetaType o)
         {
             // This is a pure read: it touches no shared state. It is therefore safe to call
             // repeatedly or from several threads on records that are not being modified at the
@@ -148,7 +148,7 @@ namespace Dasta4
         /// <summary>
         /// lmhcn.plati_do.
         /// </summary>
-        private static System.DateTime? dmz(lmhcnVetaType o)
+        private static System.DateTime? lmhcn_plati_do(lmhcnVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -156,7 +156,7 @@ namespace Dasta4
         /// <summary>
         /// lmhpuvn.klic.
         /// </summary>
-        private static string dna(lmhpuvnVetaType o)
+        private static string lmhpuvn_klic(lmhpuvnVetaType o)
         {
             // Only the key is exposed for this list, not any descriptive text fields. A record is
             // therefore identified solely by klic plus its validity dates.
@@ -166,7 +166,7 @@ namespace Dasta4
         /// <summary>
         /// lmhpuvn.plati_od.
         /// </summary>
-        private static System.DateTime? dnb(lmhpuvnVetaType o)
+        private static System.DateTime? lmhpuvn_plati_od(lmhpuvnVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -174,7 +174,7 @@ namespace Dasta4
         /// <summary>
         /// lmhpuvn.plati_do.
         /// </summary>
-        private static System.DateTime? dnc(lmhpuvnVetaType o)
+        private static System.DateTime? lmhpuvn_plati_do(lmhpuvnVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -182,7 +182,7 @@ namespace Dasta4
         /// <summary>
         /// lmidvan.klic.
         /// </summary>
-        private static string dnd(lmidvanVetaType o)
+        private static string lmidvan_klic(lmidvanVetaType o)
         {
             return o.klic;
         }
@@ -190,7 +190,7 @@ namespace Dasta4
         /// <summary>
         /// lmidvan.plati_od.
         /// </summary>
-        private static System.DateTime? dne(lmidvanVetaType o)
+        private static System.DateTime? lmidvan_plati_od(lmidvanVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -198,7 +198,7 @@ namespace Dasta4
         /// <summary>
         /// lmidvan.plati_do.
         /// </summary>
-        private static System.DateTime? dnf(lmidvanVetaType o)
+        private static System.DateTime? lmidvan_plati_do(lmidvanVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -206,7 +206,7 @@ namespace Dasta4
         /// <summary>
         /// lmipan.klic.
         /// </summary>
-        private static string dng(lmipanVetaType o)
+        private static string lmipan_klic(lmipanVetaType o)
         {
             return o.klic;
         }
@@ -214,7 +214,7 @@ namespace Dasta4
         /// <summary>
         /// lmipan.plati_od.
         /// </summary>
-        private static System.DateTime? dnh(lmipanVetaType o)
+        private static System.DateTime? lmipan_plati_od(lmipanVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -222,7 +222,7 @@ namespace Dasta4
         /// <summary>
         /// lmipan.plati_do.
         /// </summary>
-        private static System.DateTime? dni(lmipanVetaType o)
+        private static System.DateTime? lmipan_plati_do(lmipanVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -230,7 +230,7 @@ namespace Dasta4
         /// <summary>
         /// lmphkn.klic.
         /// </summary>
-        private static string dnj(lmphknVetaType o)
+        private static string lmphkn_klic(lmphknVetaType o)
         {
             return o.klic;
         }
@@ -238,7 +238,7 @@ namespace Dasta4
         /// <summary>
         /// lmphkn.plati_od.
         /// </summary>
-        private static System.DateTime? dnk(lmphknVetaType o)
+        private static System.DateTime? lmphkn_plati_od(lmphknVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -246,7 +246,7 @@ namespace Dasta4
         /// <summary>
         /// lmphkn.plati_do.
         /// </summary>
-        private static System.DateTime? dnl(lmphknVetaType o)
+        private static System.DateTime? lmphkn_plati_do(lmphknVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -254,7 +254,7 @@ namespace Dasta4
         /// <summary>
         /// lmszmmn.klic.
         /// </summary>
-        private static string dnm(lmszmmnVetaType o)
+        private static string lmszmmn_klic(lmszmmnVetaType o)
         {
             return o.klic;
         }
@@ -262,7 +262,7 @@ namespace Dasta4
         /// <summary>
         /// lmszmmn.plati_od.
         /// </summary>
-        private static System.DateTime? dnn(lmszmmnVetaType o)
+        private static System.DateTime? lmszmmn_plati_od(lmszmmnVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -270,7 +270,7 @@ namespace Dasta4
         /// <summary>
         /// lmszmmn.plati_do.
         /// </summary>
-        private static System.DateTime? dno(lmszmmnVetaType o)
+        private static System.DateTime? lmszmmn_plati_do(lmszmmnVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -278,7 +278,7 @@ namespace Dasta4
         /// <summary>
         /// lockol.klic.
         /// </summary>
-        private static string dnp(lockolVetaType o)
+        private static string lockol_klic(lockolVetaType o)
         {
             return o.klic;
         }
@@ -286,7 +286,7 @@ namespace Dasta4
         /// <summary>
         /// lockol.plati_od.
         /// </summary>
-        private static System.DateTime? dnq(lockolVetaType o)
+        private static System.DateTime? lockol_plati_od(lockolVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -294,7 +294,7 @@ namespace Dasta4
         /// <summary>
         /// lockol.plati_do.
         /// </summary>
-        private static System.DateTime? dnr(lockolVetaType o)
+        private static System.DateTime? lockol_plati_do(lockolVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -302,7 +302,7 @@ namespace Dasta4
         /// <summary>
         /// loctoV.klic.
         /// </summary>
-        private static string dns(loctoVetaType o)
+        private static string locto_klic(loctoVetaType o)
         {
             return o.klic;
         }
@@ -310,7 +310,7 @@ namespace Dasta4
         /// <summary>
         /// loctoV.plati_od.
         /// </summary>
-        private static System.DateTime? dnt(loctoVetaType o)
+        private static System.DateTime? locto_plati_od(loctoVetaType o)
         {
             // This keeps the same conversion as every other valid-from reader. If one code list
             // changed plati_od to another schema type, only this accessor's cast would need to
@@ -321,7 +321,7 @@ namespace Dasta4
         /// <summary>
         /// loctoV.plati_do.
         /// </summary>
-        private static System.DateTime? dnu(loctoVetaType o)
+        private static System.DateTime? locto_plati_do(loctoVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -329,7 +329,7 @@ namespace Dasta4
         /// <summary>
         /// lodo.klic.
         /// </summary>
-        private static string dnv(lodoVetaType o)
+        private static string lodo_klic(lodoVetaType o)
         {
             return o.klic;
         }
@@ -337,7 +337,7 @@ namespace Dasta4
         /// <summary>
         /// lodo.plati_od.
         /// </summary>
-        private static System.DateTime? dnw(lodoVetaType o)
+        private static System.DateTime? lodo_plati_od(lodoVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -345,7 +345,7 @@ namespace Dasta4
         /// <summary>
         /// lodo.plati_do.
         /// </summary>
-        private static System.DateTime? dnx(lodoVetaType o)
+        private static System.DateTime? lodo_plati_do(lodoVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -353,7 +353,7 @@ namespace Dasta4
         /// <summary>
         /// lohpol.klic.
         /// </summary>
-        private static string dny(lohpolVetaType o)
+        private static string lohpol_klic(lohpolVetaType o)
         {
             return o.klic;
         }
@@ -361,7 +361,7 @@ namespace Dasta4
         /// <summary>
         /// lohpol.plati_od.
         /// </summary>
-        private static System.DateTime? dnz(lohpolVetaType o)
+        private static System.DateTime? lohpol_plati_od(lohpolVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -369,7 +369,7 @@ namespace Dasta4
         /// <summary>
         /// lohpol.plati_do.
         /// </summary>
-        private static System.DateTime? doa(lohpolVetaType o)
+        private static System.DateTime? lohpol_plati_do(lohpolVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -377,7 +377,7 @@ namespace Dasta4
         /// <summary>
         /// lohpvl.klic.
         /// </summary>
-        private static string dob(lohpvlVetaType o)
+        private static string lohpvl_klic(lohpvlVetaType o)
         {
             return o.klic;
         }
@@ -385,7 +385,7 @@ namespace Dasta4
         /// <summary>
         /// lohpvl.plati_od.
         /// </summary>
-        private static System.DateTime? doc(lohpvlVetaType o)
+        private static System.DateTime? lohpvl_plati_od(lohpvlVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -393,7 +393,7 @@ namespace Dasta4
         /// <summary>
         /// lohpvl.plati_do.
         /// </summary>
-        private static System.DateTime? dod(lohpvlVetaType o)
+        private static System.DateTime? lohpvl_plati_do(lohpvlVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -401,7 +401,7 @@ namespace Dasta4
         /// <summary>
         /// lopppV.klic.
         /// </summary>
-        private static string doe(lopppVetaType o)
+        private static string loppp_klic(lopppVetaType o)
         {
             return o.klic;
         }
@@ -409,7 +409,7 @@ namespace Dasta4
         /// <summary>
         /// lopppV.plati_od.
         /// </summary>
-        private static System.DateTime? dof(lopppVetaType o)
+        private static System.DateTime? loppp_plati_od(lopppVetaType o)
         {
             // This reads the start of validity for one record. Deciding whether a record is
             // currently valid means combining this value with the matching plati_do accessor and
@@ -420,7 +420,7 @@ namespace Dasta4
         /// <summary>
         /// lopppV.plati_do.
         /// </summary>
-        private static System.DateTime? dog(lopppVetaType o)
+        private static System.DateTime? loppp_plati_do(lopppVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -428,7 +428,7 @@ namespace Dasta4
         /// <summary>
         /// lotdv.klic.
         /// </summary>
-        private static string doh(lotdvVetaType o)
+        private static string lotdv_klic(lotdvVetaType o)
         {
             return o.klic;
         }
@@ -436,7 +436,7 @@ namespace Dasta4
         /// <summary>
         /// lotdv.plati_od.
         /// </summary>
-        private static System.DateTime? doi(lotdvVetaType o)
+        private static System.DateTime? lotdv_plati_od(lotdvVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -444,7 +444,7 @@ namespace Dasta4
         /// <summary>
         /// lotdv.plati_do.
         /// </summary>
-        private static System.DateTime? doj(lotdvVetaType o)
+        private static System.DateTime? lotdv_plati_do(lotdvVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -452,7 +452,7 @@ namespace Dasta4
         /// <summary>
         /// lotoz.klic.
         /// </summary>
-        private static string dok(lotozVetaType o)
+        private static string lotoz_klic(lotozVetaType o)
         {
             return o.klic;
         }
@@ -460,7 +460,7 @@ namespace Dasta4
         /// <summary>
         /// lotoz.plati_od.
         /// </summary>
-        private static System.DateTime? dol(lotozVetaType o)
+        private static System.DateTime? lotoz_plati_od(lotozVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -468,7 +468,7 @@ namespace Dasta4
         /// <summary>
         /// lotoz.plati_do.
         /// </summary>
-        private static System.DateTime? dom(lotozVetaType o)
+        private static System.DateTime? lotoz_plati_do(lotozVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -476,7 +476,7 @@ namespace Dasta4
         /// <summary>
         /// lotplip.klic.
         /// </summary>
-        private static string don(lotplipVetaType o)
+        private static string lotplip_klic(lotplipVetaType o)
         {
             return o.klic;
         }
@@ -484,7 +484,7 @@ namespace Dasta4
         /// <summary>
         /// lotplip.plati_od.
         /// </summary>
-        private static System.DateTime? doo(lotplipVetaType o)
+        private static System.DateTime? lotplip_plati_od(lotplipVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -492,7 +492,7 @@ namespace Dasta4
         /// <summary>
         /// lotplip.plati_do.
         /// </summary>
-        private static System.DateTime? dop(lotplipVetaType o)
+        private static System.DateTime? lotplip_plati_do(lotplipVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -500,7 +500,7 @@ namespace Dasta4
         /// <summary>
         /// lotplop.klic.
         /// </summary>
-        private static string doq(lotplopVetaType o)
+        private static string lotplop_klic(lotplopVetaType o)
         {
             return o.klic;
         }
@@ -508,7 +508,7 @@ namespace Dasta4
         /// <summary>
         /// lotplop.plati_od.
         /// </summary>
-        private static System.DateTime? dor(lotplopVetaType o)
+        private static System.DateTime? lotplop_plati_od(lotplopVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -516,7 +516,7 @@ namespace Dasta4
         /// <summary>
         /// lotplop.plati_do.
         /// </summary>
-        private static System.DateTime? dos(lotplopVetaType o)
+        private static System.DateTime? lotplop_plati_do(lotplopVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -524,7 +524,7 @@ namespace Dasta4
         /// <summary>
         /// lotzdcu.klic.
         /// </summary>
-        private static string dot(lotzdcuVetaType o)
+        private static string lotzdcu_klic(lotzdcuVetaType o)
         {
             return o.klic;
         }
@@ -532,7 +532,7 @@ namespace Dasta4
         /// <summary>
         /// lotzdcu.plati_od.
         /// </summary>
-        private static System.DateTime? dou(lotzdcuVetaType o)
+        private static System.DateTime? lotzdcu_plati_od(lotzdcuVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -540,7 +540,7 @@ namespace Dasta4
         /// <summary>
         /// lotzdcu.plati_do.
         /// </summary>
-        private static System.DateTime? dov(lotzdcuVetaType o)
+        private static System.DateTime? lotzdcu_plati_do(lotzdcuVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -548,7 +548,7 @@ namespace Dasta4
         /// <summary>
         /// loup.klic.
         /// </summary>
-        private static string dow(loupVetaType o)
+        private static string loup_klic(loupVetaType o)
         {
             // The key value is passed through unchanged. Comparisons on it are ordinal or
             // culture-sensitive depending on the caller, not on this method.
@@ -558,7 +558,7 @@ namespace Dasta4
         /// <summary>
         /// loup.plati_od.
         /// </summary>
-        private static System.DateTime? dox(loupVetaType o)
+        private static System.DateTime? loup_plati_od(loupVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -566,7 +566,7 @@ namespace Dasta4
         /// <summary>
         /// loup.plati_do.
         /// </summary>
-        private static System.DateTime? doy(loupVetaType o)
+        private static System.DateTime? loup_plati_do(loupVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -574,7 +574,7 @@ namespace Dasta4
         /// <summary>
         /// lozdfvec.klic.
         /// </summary>
-        private static string doz(lozdfvecVetaType o)
+        private static string lozdfvec_klic(lozdfvecVetaType o)
         {
             return o.klic;
         }
@@ -582,7 +582,7 @@ namespace Dasta4
         /// <summary>
         /// lozdfvec.plati_od.
         /// </summary>
-        private static System.DateTime? dpa(lozdfvecVetaType o)
+        private static System.DateTime? lozdfvec_plati_od(lozdfvecVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -590,7 +590,7 @@ namespace Dasta4
         /// <summary>
         /// lozdfvec.plati_do.
         /// </summary>
-        private static System.DateTime? dpb(lozdfvecVetaType o)
+        private static System.DateTime? lozdfvec_plati_do(lozdfvecVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -598,7 +598,7 @@ namespace Dasta4
         /// <summary>
         /// lozdg.klic.
         /// </summary>
-        private static string dpc(lozdgVetaType o)
+        private static string lozdg_klic(lozdgVetaType o)
         {
             return o.klic;
         }
@@ -606,7 +606,7 @@ namespace Dasta4
         /// <summary>
         /// lozdg.plati_od.
         /// </summary>
-        private static System.DateTime? dpd(lozdgVetaType o)
+        private static System.DateTime? lozdg_plati_od(lozdgVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -614,7 +614,7 @@ namespace Dasta4
         /// <summary>
         /// lozdg.plati_do.
         /// </summary>
-        private static System.DateTime? dpe(lozdgVetaType o)
+        private static System.DateTime? lozdg_plati_do(lozdgVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -622,7 +622,7 @@ namespace Dasta4
         /// <summary>
         /// lozdk.klic.
         /// </summary>
-        private static string dpf(lozdkVetaType o)
+        private static string lozdk_klic(lozdkVetaType o)
         {
             return o.klic;
         }
@@ -630,7 +630,7 @@ namespace Dasta4
         /// <summary>
         /// lozdk.plati_od.
         /// </summary>
-        private static System.DateTime? dpg(lozdkVetaType o)
+        private static System.DateTime? lozdk_plati_od(lozdkVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -638,7 +638,7 @@ namespace Dasta4
         /// <summary>
         /// lozdk.plati_do.
         /// </summary>
-        private static System.DateTime? dph(lozdkVetaType o)
+        private static System.DateTime? lozdk_plati_do(lozdkVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -646,7 +646,7 @@ namespace Dasta4
         /// <summary>
         /// lozdn.klic.
         /// </summary>
-        private static string dpi(lozdnVetaType o)
+        private static string lozdn_klic(lozdnVetaType o)
         {
             return o.klic;
         }
@@ -654,7 +654,7 @@ namespace Dasta4
         /// <summary>
         /// lozdn.plati_od.
         /// </summary>
-        private static System.DateTime? dpj(lozdnVetaType o)
+        private static System.DateTime? lozdn_plati_od(lozdnVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -662,7 +662,7 @@ namespace Dasta4
         /// <summary>
         /// lozdn.plati_do.
         /// </summary>
-        private static System.DateTime? dpk(lozdnVetaType o)
+        private static System.DateTime? lozdn_plati_do(lozdnVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -670,7 +670,7 @@ namespace Dasta4
         /// <summary>
         /// lozds.klic.
         /// </summary>
-        private static string dpl(lozdsVetaType o)
+        private static string lozds_klic(lozdsVetaType o)
         {
             return o.klic;
         }
@@ -678,7 +678,7 @@ namespace Dasta4
         /// <summary>
         /// lozds.plati_od.
         /// </summary>
-        private static System.DateTime? dpm(lozdsVetaType o)
+        private static System.DateTime? lozds_plati_od(lozdsVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -686,7 +686,7 @@ namespace Dasta4
         /// <summary>
         /// lozds.plati_do.
         /// </summary>
-        private static System.DateTime? dpn(lozdsVetaType o)
+        private static System.DateTime? lozds_plati_do(lozdsVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -694,7 +694,7 @@ namespace Dasta4
         /// <summary>
         /// lozdsec.klic.
         /// </summary>
-        private static string dpo(lozdsecVetaType o)
+        private static string lozdsec_klic(lozdsecVetaType o)
         {
             return o.klic;
         }
@@ -702,7 +702,7 @@ namespace Dasta4
         /// <summary>
         /// lozdsec.plati_od.
         /// </summary>
-        private static System.DateTime? dpp(lozdsecVetaType o)
+        private static System.DateTime? lozdsec_plati_od(lozdsecVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -710,7 +710,7 @@ namespace Dasta4
         /// <summary>
         /// lozdsec.plati_do.
         /// </summary>
-        private static System.DateTime? dpq(lozdsecVetaType o)
+        private static System.DateTime? lozdsec_plati_do(lozdsecVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -718,7 +718,7 @@ namespace Dasta4
         /// <summary>
         /// lozdv.klic.
         /// </summary>
-        private static string dpr(lozdvVetaType o)
+        private static string lozdv_klic(lozdvVetaType o)
         {
             return o.klic;
         }
@@ -726,7 +726,7 @@ namespace Dasta4
         /// <summary>
         /// lozdv.plati_od.
         /// </summary>
-        private static System.DateTime? dps(lozdvVetaType o)
+        private static System.DateTime? lozdv_plati_od(lozdvVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -734,7 +734,7 @@ namespace Dasta4
         /// <summary>
         /// lozdv.plati_do.
         /// </summary>
-        private static System.DateTime? dpt(lozdvVetaType o)
+        private static System.DateTime? lozdv_plati_do(lozdvVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -742,7 +742,7 @@ namespace Dasta4
         /// <summary>
         /// lozdve.klic.
         /// </summary>
-        private static string dpu(lozdveVetaType o)
+        private static string lozdve_klic(lozdveVetaType o)
         {
             return o.klic;
         }
@@ -750,7 +750,7 @@ namespace Dasta4
         /// <summary>
         /// lozdve.plati_od.
         /// </summary>
-        private static System.DateTime? dpv(lozdveVetaType o)
+        private static System.DateTime? lozdve_plati_od(lozdveVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -758,7 +758,7 @@ namespace Dasta4
         /// <summary>
         /// lozdve.plati_do.
         /// </summary>
-        private static System.DateTime? dpw(lozdveVetaType o)
+        private static System.DateTime? lozdve_plati_do(lozdveVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -766,7 +766,7 @@ namespace Dasta4
         /// <summary>
         /// lozrk.klic.
         /// </summary>
-        private static string dpx(lozrkVetaType o)
+        private static string lozrk_klic(lozrkVetaType o)
         {
             return o.klic;
         }
@@ -774,7 +774,7 @@ namespace Dasta4
         /// <summary>
         /// lozrk.plati_od.
         /// </summary>
-        private static System.DateTime? dpy(lozrkVetaType o)
+        private static System.DateTime? lozrk_plati_od(lozrkVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -782,7 +782,7 @@ namespace Dasta4
         /// <summary>
         /// lozrk.plati_do.
         /// </summary>
-        private static System.DateTime? dpz(lozrkVetaType o)
+        private static System.DateTime? lozrk_plati_do(lozrkVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -790,7 +790,7 @@ namespace Dasta4
         /// <summary>
         /// lozts.klic.
         /// </summary>
-        private static string dqa(loztsVetaType o)
+        private static string lozts_klic(loztsVetaType o)
         {
             return o.klic;
         }
@@ -798,7 +798,7 @@ namespace Dasta4
         /// <summary>
         /// lozts.plati_od.
         /// </summary>
-        private static System.DateTime? dqb(loztsVetaType o)
+        private static System.DateTime? lozts_plati_od(loztsVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -806,7 +806,7 @@ namespace Dasta4
         /// <summary>
         /// lozts.plati_do.
         /// </summary>
-        private static System.DateTime? dqc(loztsVetaType o)
+        private static System.DateTime? lozts_plati_do(loztsVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -814,7 +814,7 @@ namespace Dasta4
         /// <summary>
         /// luksab0.klic.
         /// </summary>
-        private static string dqd(luksab0VetaType o)
+        private static string luksab0_klic(luksab0VetaType o)
         {
             // The digit in this record type's name is part of the generated type name and is used
             // as it stands.
@@ -824,7 +824,7 @@ namespace Dasta4
         /// <summary>
         /// luksab0.plati_od.
         /// </summary>
-        private static System.DateTime? dqe(luksab0VetaType o)
+        private static System.DateTime? luksab0_plati_od(luksab0VetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -832,7 +832,7 @@ namespace Dasta4
         /// <summary>
         /// luksab0.plati_do.
         /// </summary>
-        private static System.DateTime? dqf(luksab0VetaType o)
+        private static System.DateTime? luksab0_plati_do(luksab0VetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -840,7 +840,7 @@ namespace Dasta4
         /// <summary>
         /// lviosn.klic.
         /// </summary>
-        private static string dqg(lviosnVetaType o)
+        private static string lviosn_klic(lviosnVetaType o)
         {
             return o.klic;
         }
@@ -848,7 +848,7 @@ namespace Dasta4
         /// <summary>
         /// lviosn.plati_od.
         /// </summary>
-        private static System.DateTime? dqh(lviosnVetaType o)
+        private static System.DateTime? lviosn_plati_od(lviosnVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -856,7 +856,7 @@ namespace Dasta4
         /// <summary>
         /// lviosn.plati_do.
         /// </summary>
-        private static System.DateTime? dqi(lviosnVetaType o)
+        private static System.DateTime? lviosn_plati_do(lviosnVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -864,7 +864,7 @@ namespace Dasta4
         /// <summary>
         /// lvivfvn.klic.
         /// </summary>
-        private static string dqj(lvivfvnVetaType o)
+        private static string lvivfvn_klic(lvivfvnVetaType o)
         {
             return o.klic;
         }
@@ -872,7 +872,7 @@ namespace Dasta4
         /// <summary>
         /// lvivfvn.plati_od.
         /// </summary>
-        private static System.DateTime? dqk(lvivfvnVetaType o)
+        private static System.DateTime? lvivfvn_plati_od(lvivfvnVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -880,7 +880,7 @@ namespace Dasta4
         /// <summary>
         /// lvivfvn.plati_do.
         /// </summary>
-        private static System.DateTime? dql(lvivfvnVetaType o)
+        private static System.DateTime? lvivfvn_plati_do(lvivfvnVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -888,7 +888,7 @@ namespace Dasta4
         /// <summary>
         /// lvphkn.klic.
         /// </summary>
-        private static string dqm(lvphknVetaType o)
+        private static string lvphkn_klic(lvphknVetaType o)
         {
             return o.klic;
         }
@@ -896,7 +896,7 @@ namespace Dasta4
         /// <summary>
         /// lvphkn.plati_od.
         /// </summary>
-        private static System.DateTime? dqn(lvphknVetaType o)
+        private static System.DateTime? lvphkn_plati_od(lvphknVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -904,7 +904,7 @@ namespace Dasta4
         /// <summary>
         /// lvphkn.plati_do.
         /// </summary>
-        private static System.DateTime? dqo(lvphknVetaType o)
+        private static System.DateTime? lvphkn_plati_do(lvphknVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -912,7 +912,7 @@ namespace Dasta4
         /// <summary>
         /// lvsvn.klic.
         /// </summary>
-        private static string dqp(lvsvnVetaType o)
+        private static string lvsvn_klic(lvsvnVetaType o)
         {
             return o.klic;
         }
@@ -920,7 +920,7 @@ namespace Dasta4
         /// <summary>
         /// lvsvn.plati_od.
         /// </summary>
-        private static System.DateTime? dqq(lvsvnVetaType o)
+        private static System.DateTime? lvsvn_plati_od(lvsvnVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -928,7 +928,7 @@ namespace Dasta4
         /// <summary>
         /// lvsvn.plati_do.
         /// </summary>
-        private static System.DateTime? dqr(lvsvnVetaType o)
+        private static System.DateTime? lvsvn_plati_do(lvsvnVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -936,7 +936,7 @@ namespace Dasta4
         /// <summary>
         /// lvtsvn.klic.
         /// </summary>
-        private static string dqs(lvtsvnVetaType o)
+        private static string lvtsvn_klic(lvtsvnVetaType o)
         {
             return o.klic;
         }
@@ -944,7 +944,7 @@ namespace Dasta4
         /// <summary>
         /// lvtsvn.plati_od.
         /// </summary>
-        private static System.DateTime? dqt(lvtsvnVetaType o)
+        private static System.DateTime? lvtsvn_plati_od(lvtsvnVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -952,7 +952,7 @@ namespace Dasta4
         /// <summary>
         /// lvtsvn.plati_do.
         /// </summary>
-        private static System.DateTime? dqu(lvtsvnVetaType o)
+        private static System.DateTime? lvtsvn_plati_do(lvtsvnVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -960,7 +960,7 @@ namespace Dasta4
         /// <summary>
         /// lvtzdcun.klic.
         /// </summary>
-        private static string dqv(lvtzdcunVetaType o)
+        private static string lvtzdcun_klic(lvtzdcunVetaType o)
         {
             return o.klic;
         }
@@ -968,7 +968,7 @@ namespace Dasta4
         /// <summary>
         /// lvtzdcun.plati_od.
         /// </summary>
-        private static System.DateTime? dqw(lvtzdcunVetaType o)
+        private static System.DateTime? lvtzdcun_plati_od(lvtzdcunVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -976,7 +976,7 @@ namespace Dasta4
         /// <summary>
         /// lvtzdcun.plati_do.
         /// </summary>
-        private static System.DateTime? dqx(lvtzdcunVetaType o)
+        private static System.DateTime? lvtzdcun_plati_do(lvtzdcunVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -984,7 +984,7 @@ namespace Dasta4
         /// <summary>
         /// lvuin.klic.
         /// </summary>
-        private static string dqy(lvuinVetaType o)
+        private static string lvuin_klic(lvuinVetaType o)
         {
             return o.klic;
         }
@@ -992,7 +992,7 @@ namespace Dasta4
         /// <summary>
         /// lvuin.plati_od.
         /// </summary>
-        private static System.DateTime? dqz(lvuinVetaType o)
+        private static System.DateTime? lvuin_plati_od(lvuinVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -1000,7 +1000,7 @@ namespace Dasta4
         /// <summary>
         /// lvuin.plati_do.
         /// </summary>
-        private static System.DateTime? dra(lvuinVetaType o)
+        private static System.DateTime? lvuin_plati_do(lvuinVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -1008,7 +1008,7 @@ namespace Dasta4
         /// <summary>
         /// lvuzn.klic.
         /// </summary>
-        private static string drb(lvuznVetaType o)
+        private static string lvuzn_klic(lvuznVetaType o)
         {
             return o.klic;
         }
@@ -1016,7 +1016,7 @@ namespace Dasta4
         /// <summary>
         /// lvuzn.plati_od.
         /// </summary>
-        private static System.DateTime? drc(lvuznVetaType o)
+        private static System.DateTime? lvuzn_plati_od(lvuznVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -1024,7 +1024,7 @@ namespace Dasta4
         /// <summary>
         /// lvuzn.plati_do.
         /// </summary>
-        private static System.DateTime? drd(lvuznVetaType o)
+        private static System.DateTime? lvuzn_plati_do(lvuznVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -1032,7 +1032,7 @@ namespace Dasta4
         /// <summary>
         /// lvvisa.klic.
         /// </summary>
-        private static string dre(lvvisaVetaType o)
+        private static string lvvisa_klic(lvvisaVetaType o)
         {
             return o.klic;
         }
@@ -1040,7 +1040,7 @@ namespace Dasta4
         /// <summary>
         /// lvvisa.plati_od.
         /// </summary>
-        private static System.DateTime? drf(lvvisaVetaType o)
+        private static System.DateTime? lvvisa_plati_od(lvvisaVetaType o)
         {
             // This follows the same nullable-date contract as the rest of the file. A caller that
             // needs a non-nullable date must decide its own fallback, for example treating a
@@ -1051,7 +1051,7 @@ namespace Dasta4
         /// <summary>
         /// lvvisa.plati_do.
         /// </summary>
-        private static System.DateTime? drg(lvvisaVetaType o)
+        private static System.DateTime? lvvisa_plati_do(lvvisaVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -1059,7 +1059,7 @@ namespace Dasta4
         /// <summary>
         /// lvvist.klic.
         /// </summary>
-        private static string drh(lvvistVetaType o)
+        private static string lvvist_klic(lvvistVetaType o)
         {
             return o.klic;
         }
@@ -1067,7 +1067,7 @@ namespace Dasta4
         /// <summary>
         /// lvvist.plati_od.
         /// </summary>
-        private static System.DateTime? dri(lvvistVetaType o)
+        private static System.DateTime? lvvist_plati_od(lvvistVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -1075,7 +1075,7 @@ namespace Dasta4
         /// <summary>
         /// lvvist.plati_do.
         /// </summary>
-        private static System.DateTime? drj(lvvistVetaType o)
+        private static System.DateTime? lvvist_plati_do(lvvistVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -1083,7 +1083,7 @@ namespace Dasta4
         /// <summary>
         /// lzsoz.klic.
         /// </summary>
-        private static string drk(lzsozVetaType o)
+        private static string lzsoz_klic(lzsozVetaType o)
         {
             return o.klic;
         }
@@ -1091,7 +1091,7 @@ namespace Dasta4
         /// <summary>
         /// lzsoz.plati_od.
         /// </summary>
-        private static System.DateTime? drl(lzsozVetaType o)
+        private static System.DateTime? lzsoz_plati_od(lzsozVetaType o)
         {
             return (System.DateTime?)o.plati_od;
         }
@@ -1099,7 +1099,7 @@ namespace Dasta4
         /// <summary>
         /// lzsoz.plati_do.
         /// </summary>
-        private static System.DateTime? drm(lzsozVetaType o)
+        private static System.DateTime? lzsoz_plati_do(lzsozVetaType o)
         {
             return (System.DateTime?)o.plati_do;
         }
@@ -1107,7 +1107,7 @@ namespace Dasta4
         /// <summary>
         /// lzszz.klic.
         /// </summary>
-        private static string drn(lzszzVetaType o)
+        private static string lzszz_klic(lzszzVetaType o)
         {
             // This is the key reader for the last code list in this part of the class. Its shape
             // matches all earlier klic accessors, returning the stored string without change.
@@ -1117,7 +1117,7 @@ namespace Dasta4
         /// <summary>
         /// lzszz.plati_od.
         /// </summary>
-        private static System.DateTime? dro(lzszzVetaType o)
+        private static System.DateTime? lzszz_plati_od(lzszzVetaType o)
         {
             // This is the valid-from reader for the last code list here, using the same explicit
             // cast to a nullable date as every other plati_od accessor.

@@ -102,7 +102,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                       /// </summary>
                       public static tmvrdiagType Deserialize(XmlReaderEx xr)
               {
-                  var all = new all(){ xr=xr};
+                  var all = new ParseState(){ xr=xr};
                   if(all.xr.MoveToFirstAttribute()) {
                       // Keys are namespace URI, colon, local name. The attributes carry no
                       // namespace, so each key starts with a bare colon. An attribute with the
@@ -901,7 +901,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
         /// Holds the reader and the object being built, so the parse lambdas in Deserialize can
         /// reach both.
         /// </summary>
-        private sealed class all
+        private sealed class ParseState
         {
             public tmvrdiagType o;
             public XmlReaderEx xr;
