@@ -90,12 +90,12 @@ public System.Windows.Forms.Label labelGleason2Error;
 public urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_pat_nType Model {
 // Assigning Model directly attaches no handlers and refreshes no controls. BindExact is the entry
 // point that does both.
-get {return itl;}
+get {return _model;}
 set {
-itl = value;
+_model = value;
 }
 }
-private urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_pat_nType itl;
+private urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_pat_nType _model;
 /// <summary>
 /// Validation runs against the bound model itself, so this is null until BindExact has run.
 /// </summary>

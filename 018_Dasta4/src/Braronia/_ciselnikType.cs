@@ -123,12 +123,12 @@ namespace Dasta4.Uzis
                     [XmlIgnore]
             	    [NotMapped]
                     public obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block{ 
-                        // Block is not serialized (XmlIgnore, NotMapped); it only exposes the qln
+                        // Block is not serialized (XmlIgnore, NotMapped); it only exposes the _block
                         // field.
-                        get { return qln; } 
-                        set { qln = value; }
+                        get { return _block; } 
+                        set { _block = value; }
                     }
-                    private obvaRel.Xsd.https___ezprava_net_xsd.BlockType qln;
+                    private obvaRel.Xsd.https___ezprava_net_xsd.BlockType _block;
             	[NotMapped]
             	[XmlIgnore]
             	public obvaRel.Xsd.https___ezprava_net_xsd.AccessControl AccessControl { 

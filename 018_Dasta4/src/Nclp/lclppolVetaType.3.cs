@@ -255,13 +255,13 @@ namespace Dasta4.Nclp
         [XmlIgnore()]
         [NotMapped]
         public https___ezprava_net_xsd.BlockType Block {
-            // Block reads and writes the qec field directly, with no validation and no change
+            // Block reads and writes the _block field directly, with no validation and no change
             // notification. It is excluded from XML serialization and from database mapping, so it
             // has to be set again after the record is deserialized.
-            get { return qec; }
-            set { qec = value; }
+            get { return _block; }
+            set { _block = value; }
         }
-        private https___ezprava_net_xsd.BlockType qec;
+        private https___ezprava_net_xsd.BlockType _block;
 
         /// <remarks/>
         [XmlIgnore()]

@@ -15,7 +15,7 @@ namespace Dasta4.Nclp
 		/// Backing store for __Parent. It is typed object, so any node can be the parent, and a
 		/// wrong type is not caught here.
 		/// </summary>
-		object pkv;
+		object _parent;
 		
 		/// <summary>
         /// Strukturovaný odkaz na formh
@@ -449,14 +449,14 @@ namespace Dasta4.Nclp
             get
             {
                 // Returns whatever was last assigned; null until a parent is set.
-                return this.pkv;
+                return this._parent;
             }
 
             set
             {
                 // Plain assignment: no PropertyChanged event is raised and no check is made on the
                 // value.
-                this.pkv = value;
+                this._parent = value;
             }
         }
         

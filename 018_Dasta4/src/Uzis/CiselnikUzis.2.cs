@@ -10,9 +10,9 @@ namespace Dasta4.Uzis
         /// </summary>
         public string RootDir
         {
-            // Reads the shared field rmd with no check or default.
-            get { return rmd; }
-            set { rmd = value; }
+            // Reads the shared field rootDir with no check or default.
+            get { return rootDir; }
+            set { rootDir = value; }
         }
     }
 }

@@ -10,7 +10,7 @@ namespace Dasta4.Uzis
         /// <summary>
         /// Backing field of RootDir.
         /// </summary>
-        string rmd;
+        string rootDir;
 
         /// <summary>
         /// Backing fields of the code-list properties; null until the list is first read.

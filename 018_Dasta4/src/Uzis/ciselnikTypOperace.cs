@@ -189,15 +189,15 @@ namespace Dasta4.Uzis
             return base.GetActions(ctx, newVersion);
         }
 
-        private object rle;
+        private object _parent;
         [DataMember(Name = "__Parent"), System.Xml.Serialization.XmlElement(ElementName = "__Parent")]
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         [System.Xml.Serialization.XmlIgnore]
         [Field(Required = true, Optional = false, NodeUri = "ciselnikTypOperace:__Parent")]
         public new object __Parent {
             // Plain backing field with no change notification.
-            get { return rle; }
-            set { rle = value; }
+            get { return _parent; }
+            set { _parent = value; }
         }
 
         public override Node ToNode(Node _n = null, INodeMap ctx = null)

@@ -16,7 +16,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     [Field(NodeUri="http://tempuri.org/ds032002:le",XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
     public class le : _leType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
 
-        object oal ;
+        object __parent ;
         public override void Serialize(XmlWriter xw) {
             base.Serialize(xw);
         }
@@ -128,8 +128,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         public object __Parent {
             // The parent link is not serialized (XmlIgnore) nor mapped (NotMapped), and is not
             // copied by CopyTo.
-            get { return oal; }
-            set { oal=value; }
+            get { return __parent; }
+            set { __parent=value; }
         }
         public le CopyTo(le dest, MappingContext ctx) {
             // The destination set stops revisiting: a destination already filled in this context

@@ -6,7 +6,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     [global::obvaRel.Util.FieldAttribute(NodeUri="http://tempuri.org/ds032002:vrd", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
     public class vrd : _vrdType, global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.IValidatable, global::obvaRel.Xsd.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::System.ICloneable {
         
-        private object odg;
+        private object _parent;
         
         /// <summary>
         /// Writes only the content; SerializeAsElement adds the surrounding element.
@@ -130,10 +130,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             // Parent link kept outside XML and data mapping; it is neither serialized nor copied
             // by CopyTo.
             get {
-                return this.odg;
+                return this._parent;
             }
             set {
-                this.odg = value;
+                this._parent = value;
             }
         }
         

@@ -20,7 +20,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     [FieldAttribute(NodeUri="http://tempuri.org/ds032002:hpn", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
     public class hpn : _hpnType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
         
-        private object oar;
+        private object __parent;
         
         /// <summary>
         /// Serialize complexType.
@@ -453,10 +453,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             // Marked XmlIgnore and NotMapped, so the owner link is never written to XML or stored.
             // It is not set while parsing, and CopyTo does not copy it.
             get {
-                return this.oar;
+                return this.__parent;
             }
             set {
-                this.oar = value;
+                this.__parent = value;
             }
         }
     }

@@ -97,17 +97,17 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 
     //#region obvaRel.Xsd.IVersioned Members
 
-      private https___ezprava_net_xsd.BlockType hcf;
+      private https___ezprava_net_xsd.BlockType _block;
       [NotMapped]
       [XmlIgnore]
       public https___ezprava_net_xsd.BlockType Block {
-        // Block is the versioning view of hcf; reading and writing it goes straight through to
+        // Block is the versioning view of _block; reading and writing it goes straight through to
         // that field.
         get {
-          return this.hcf;
+          return this._block;
         }
         set {
-          hcf = value;
+          _block = value;
         }
       }
       [NotMapped]

@@ -97,9 +97,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu
             get { return Dasta4.DataProvider.CiselnikUzis.POHLAVI.VETA; }
         }
 
-        private object hcg;
+        private object __parent;
         /// <summary>
-        /// Alias of hcg so tree-walking code can reach the parent through one common name; setting
+        /// Alias of __parent so tree-walking code can reach the parent through one common name; setting
         /// either changes both.
         /// </summary>
         [XmlElement(ElementName = "__Parent"), DataMember(Name = "__Parent"), NotMapped, XmlIgnore, FieldAttribute(NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:__Parent", Required = true, Optional = false)]
@@ -108,11 +108,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu
             get
             {
                 // The parent is kept untyped, so any node kind can own this record.
-                return this.hcg;
+                return this.__parent;
             }
             set
             {
-                this.hcg = value;
+                this.__parent = value;
             }
         }
 

@@ -272,14 +272,14 @@ public void ValidateZvpdg(obvaRel.Xsd.ValidationContext ctx, string path = null)
 }
 
 		#endregion
-		private obvaRel.Xsd.https___ezprava_net_xsd.BlockType hgt;
+		private obvaRel.Xsd.https___ezprava_net_xsd.BlockType _block;
 		[NotMapped]
 		[XmlIgnore]
 		public obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block
 		{
-			// Block is excluded from XML and mapping, and reads and writes the hgt field directly.
-			get { return this.hgt; }
-			set { this.hgt = value; }
+			// Block is excluded from XML and mapping, and reads and writes the _block field directly.
+			get { return this._block; }
+			set { this._block = value; }
 		}
 
 		[XmlIgnore]

@@ -289,13 +289,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar
 					ctx.AddViolation(new SchemaViolation(path + "[@prijmeni]", "MaxLength", "50", this.prijmeni.Length, this.prijmeni) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd", XsdLineNr = 409});
 			}
 		}
-		private BlockType hxs;
+		private BlockType _block;
 		[NotMapped]
 		[XmlIgnore]
 		public BlockType Block {
-			// Block is stored in the hxs field; this property only exposes it and is excluded from
+			// Block is stored in the _block field; this property only exposes it and is excluded from
 			// both XML serialization and database mapping.
-			get { return this.hxs; } set { this.hxs = value; }
+			get { return this._block; } set { this._block = value; }
 		}
 		private obvaRel.Xsd.https___ezprava_net_xsd.AccessControl _AccessControl;
 		[XmlIgnore]

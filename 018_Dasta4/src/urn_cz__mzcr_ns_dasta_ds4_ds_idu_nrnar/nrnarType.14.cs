@@ -616,7 +616,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             }
         }
         
-        private Object iwy;
+        private Object __parent;
         /// <summary>
         /// __Parent links this node to the object above it. XmlIgnore overrides the XmlElement
         /// above, so XmlSerializer never writes this property. It is still a data-contract member
@@ -629,13 +629,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
         [System.ComponentModel.DataAnnotations.Schema.NotMapped()]
         public Object __Parent {
             get {
-                // The parent reference is kept in iwy. The setter raises no PropertyChanged,
+                // The parent reference is kept in __parent. The setter raises no PropertyChanged,
                 // unlike every other property here, so bindings are not told when the parent
                 // changes.
-                return this.iwy;
+                return this.__parent;
             }
             set {
-                this.iwy = value;
+                this.__parent = value;
             }
         }
     }

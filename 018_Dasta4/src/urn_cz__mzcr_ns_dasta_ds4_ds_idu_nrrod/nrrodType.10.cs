@@ -476,7 +476,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
             }
         }
 
-        private object jcz;
+        private object __parent;
         /// <summary>
         /// __Parent is marked both XmlElement and XmlIgnore, so XML serialization skips it while
         /// data contract serialization still emits it; it is also excluded from database mapping.
@@ -489,13 +489,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
         [System.Runtime.Serialization.DataMemberAttribute(Name="__Parent")]
         [obvaRel.Util.FieldAttribute(Required=true, Optional=false, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrrod:nrrodType:__Parent")]
         public object __Parent {
-            // The parent is held in the field jcz rather than a field named after the property, so
-            // any code reading or writing jcz directly changes __Parent as well.
+            // The parent is held in the field __parent rather than a field named after the property, so
+            // any code reading or writing __parent directly changes __Parent as well.
             get {
-                return this.jcz;
+                return this.__parent;
             }
             set {
-                this.jcz = value;
+                this.__parent = value;
             }
         }
     }

@@ -303,7 +303,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			[System.Xml.Serialization.XmlElement(ElementName = "forma_text_ValueSet")]
 			[System.Runtime.Serialization.DataMember(Name = "forma_text_ValueSet")]
 			public System.ComponentModel.BindingList<edosformVetaType> forma_text_ValueSet { get { return DataProvider.CiselnikDs.EDOSFORM.VETA; } }
-			private object ljc;
+			private object __parent;
 			[obvaRel.Util.Field(Required = true, Optional = false, NodeUri = @"urn:cz-mzcr:ns:dasta:ds4:ds_ip:leType:_lezType:__Parent")]
 			[System.Xml.Serialization.XmlIgnore]
 			[System.Xml.Serialization.XmlElement(ElementName = "__Parent")]
@@ -311,10 +311,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			[System.Runtime.Serialization.DataMember(Name = "__Parent")]
 			public object __Parent
 			{
-				// The parent link is held in ljc and is not serialized, so it must be set again
+				// The parent link is held in __parent and is not serialized, so it must be set again
 				// after loading.
-				get { return ljc; }
-				set { ljc = value; }
+				get { return __parent; }
+				set { __parent = value; }
 			}
 
 			public Dasta4.http___tempuri_org_ds032002.lez CopyTo(Dasta4.http___tempuri_org_ds032002.lez dest, MappingContext ctx)

@@ -67,15 +67,15 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     }
                 }
 
-                private BlockType ljy;
+                private BlockType _block;
                 [XmlIgnore()]
                 [NotMapped()]
                 public BlockType Block { // *lez_obal_leku - obal léku
                     get {
-                        return this.ljy;
+                        return this._block;
                     }
                     set {
-                        this.ljy = value;
+                        this._block = value;
                     }
                 }
 
@@ -251,7 +251,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     }
                 }
                 
-                private object ljz;
+                private object _parent;
                 [NotMapped()]
                 [XmlElement(ElementName="__Parent")]
                 [XmlIgnore()]
@@ -259,10 +259,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 [FieldAttribute(Required=true, Optional=false, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_ip:leType:_lezType:_lez_obal_lekuType:__Parent")]
                 public object __Parent { // *lez_obal_leku - obal léku
                     get {
-                        return this.ljz;
+                        return this._parent;
                     }
                     set {
-                        this.ljz = value;
+                        this._parent = value;
                     }
                 }
                 

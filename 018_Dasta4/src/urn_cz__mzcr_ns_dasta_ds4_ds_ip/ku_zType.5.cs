@@ -15,7 +15,7 @@
              }
          }
 
-         private object kok;
+         private object _parent;
          /// <summary>
          /// Marked XmlIgnore, so the parent link is not written to or read from XML. It exists only
          /// in memory.
@@ -27,12 +27,12 @@
          [System.ComponentModel.DataAnnotations.Schema.NotMapped()]
          public object __Parent {
              get {
-                 // __Parent is backed by kok. CopyTo does not copy it, so a clone or copy keeps
+                 // __Parent is backed by _parent. CopyTo does not copy it, so a clone or copy keeps
                  // whatever parent dest already had.
-                 return this.kok;
+                 return this._parent;
              }
              set {
-                 this.kok = value;
+                 this._parent = value;
              }
          }
         /// <summary>

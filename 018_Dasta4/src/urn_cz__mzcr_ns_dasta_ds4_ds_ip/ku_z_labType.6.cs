@@ -40,7 +40,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         [Field(MaxOccurs = Int32.MaxValue, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_z_labType:typ_obalu_ValueSet")]
         public BindingList<Dasta4.Nclp.nclponpVetaType> typ_obalu_ValueSet { get { return Dasta4.DataProvider.CiselnikNclp.NCLPONP.VETA; } }
 
-        private object kqs;
+        private object _parent;
         [Field(Required = true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_z_labType:__Parent")]
         [DataMember(Name = "__Parent")]
         [XmlElement(ElementName = "__Parent")]
@@ -50,12 +50,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         {
             get
             {
-                // __Parent is stored in kqs, so setting one changes the other.
-                return kqs;
+                // __Parent is stored in _parent, so setting one changes the other.
+                return _parent;
             }
             set
             {
-                kqs = value;
+                _parent = value;
             }
         }
         #endregion

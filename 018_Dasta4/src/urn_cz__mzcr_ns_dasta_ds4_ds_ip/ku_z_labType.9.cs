@@ -232,7 +232,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 }
             }
             
-            private object ksi;
+            private object _parent;
             /// <summary>
             /// Odkaz na zprůchodněný objekt.
             /// &lt;p&gt;Není atribut, ale je to vlastně hodnota atributu uvedeného v XSD schématu.
@@ -248,10 +248,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 // XmlElement, so it never appears in the document. It is still marked DataMember
                 // and NotMapped.
                 get {
-                    return this.ksi;
+                    return this._parent;
                 }
                 set {
-                    this.ksi = value;
+                    this._parent = value;
                 }
             }
             

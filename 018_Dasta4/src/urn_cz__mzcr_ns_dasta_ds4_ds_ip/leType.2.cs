@@ -38,18 +38,18 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 		public partial class _lezType
 			: INativeSerializable, IValidatable, IVersioned<leType._lezType>
 		{
-			private BlockType ljb;
+			private BlockType _block;
 			/// <summary>
 			/// Block is excluded from both the XML serializer and the persistence mapping, so it is
-			/// never read or written a second time beside the underlying ljb value.
+			/// never read or written a second time beside the underlying _block value.
 			/// </summary>
 			[NotMapped]
 			[XmlIgnore]
 			public BlockType Block { 
-			    // Reads and writes ljb directly, with no copy or check, so a change through Block
-			    // is a change to ljb.
-			    get { return ljb; }
-			    set { ljb = value; }
+			    // Reads and writes _block directly, with no copy or check, so a change through Block
+			    // is a change to _block.
+			    get { return _block; }
+			    set { _block = value; }
 			}
 
 			/// <summary>
