@@ -1,75 +1,81 @@
 using System;
-using System.Collections;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace FastGraphDB
 {
-    public class ColumnMapping<T>
+    /// <summary>
+    /// Builds and caches objects of type T from DB nodes, indexed by DB node index.
+    /// </summary>
+    public abstract class ObjectMapper<T> where T : class
     {
-        public Func<T, string> GetStringValue;
-        public string ColName;
-        public string TypeString;
+        public int Count;
+        public int[] ArrayIndexToDbIndex;
+        protected T[] _items;
+        protected DB _db;
 
-        private Type _type;
+        protected ColumnMapping<T>[] _columnMappings;
 
-        public Type Type {
-            // Falls back to resolving TypeString on every read while _type is unset; nothing shown
-            // assigns _type, and Type.GetType returns null when the name cannot be resolved.
-            get { return _type ?? Type.GetType(TypeString); }
-        }
-        public bool IsLiteralValue {
-          // Every column that is not a foreign key counts as a literal value, so a primary key
-          // column is literal too.
-          get { return !IsForeignKey; }
-        }
+        protected List<string> ids;
+        protected List<string> names;
 
-        public int ColIndex;
-
-        public bool IsForeignKey;
-        public bool IsPrimaryKey;
-        public bool IsPrimaryName {
-            get { return IsLiteralValue && IsName; }
-        }
-        public bool IsName;
-        public ulong EdgeLabel;
-
-        public List<string> Values;
-        public List<string> LiteralStoreValues;
-        public Dictionary<string, int> ValueToIndex;
-    }
-
-    public class MapperProxy<T> : IReadOnlyList<T>
-        where T : class
-    {
-        private ObjectMapper<T> _mapper;
-
-        public MapperProxy(ObjectMapper<T> mapper) {
-            _mapper = mapper;
-        }
-
-        IEnumerator<T> IEnumerable<T>.GetEnumerator() {
-            for (var i = 0; i < _mapper.Count; i++) {
-                // Positions 0 to Count-1 are translated through ArrayIndexToDbIndex, so order
-                // follows that array rather than database indices.
-                yield return _mapper.GetInstance(_mapper.ArrayIndexToDbIndex[i]);
+        public T[] Items
+        {
+            get
+            {
+                if (_items == null) LoadItems();
+                return _items;
             }
         }
+        private T[] _cache;
 
-        IEnumerator IEnumerable.GetEnumerator() {
-            for (var i = 0; i < _mapper.Count; i++) {
-                yield return _mapper.GetInstance(_mapper.ArrayIndexToDbIndex[i]);
+        protected abstract T GetInstanceInternal(int index);
+
+        /// <summary>
+        /// Each node index is built at most once and then served from the cache, so callers share
+        /// instances.
+        /// </summary>
+        public T GetInstance(int index)
+        {
+            T result = default(T);
+            // Init must have run, or _cache is null here.
+            if (_cache[index] == null)
+            {
+                result = _cache[index] = GetInstanceInternal(index);
             }
+            else result = _cache[index];
+            return result;
         }
 
-        T IReadOnlyList<T>.this[int index] {
-            // An index outside the array throws from ArrayIndexToDbIndex rather than returning
-            // null.
-            get { return _mapper.GetInstance(_mapper.ArrayIndexToDbIndex[index]); }
+        /// <summary>
+        /// Items are ordered by DB node index, holding only nodes whose Type is T.
+        /// </summary>
+        protected void LoadItems()
+        {
+            _items = new T[Count];
+            for (var i = 0; i < ArrayIndexToDbIndex.Length; i++)
+                _items[i] = GetInstance(ArrayIndexToDbIndex[i]);
         }
 
-        int IReadOnlyCollection<T>.Count {
-            get { return _mapper.Count; }
+        public void Init(DB db, ColumnMapping<T>[] columnMappings)
+        {
+            _db = db;
+            // Sized to every node, not just those of type T, because GetInstance takes DB node
+            // indexes.
+            _cache = new T[_db.Nodes.Count];
+            _columnMappings = columnMappings;
+            // Exactly one primary-key and one name mapping must exist, or Single throws.
+            ids = columnMappings.Single(o => o.IsPrimaryKey).LiteralStoreValues;
+            names = columnMappings.Single(o => o.IsName).LiteralStoreValues;
+
+            var list = new List<int>();
+            for (var i = 0; i < _db.Nodes.Count; i++)
+            {
+                if (_db.Nodes[i].Type == typeof(T))
+                    list.Add(i);
+            }
+            ArrayIndexToDbIndex = list.ToArray();
+            Count = ArrayIndexToDbIndex.Length;
         }
     }
 }
