@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# The insurer's B2B SOAP services and its portal (026 CYDEVEX: the B2B console, VzpPoint,
+# The insurer's B2B SOAP services and its portal (CYDEVEX: the B2B console, VzpPoint,
 # TestUtil) are played by the stand-in stubs/B2B (mono) on 127.0.0.2:443 over TLS (127.0.0.1:443
 # is taken by the DASTA file server). Made here at
 # run time in /tmp/obvaRel/b2b: a test CA that Mono trusts (user BTLS store), the server

@@ -1,9 +1,9 @@
 #!/usr/bin/env bash
 # The DASTA file servers that the code names by fixed HTTPS URLs, played by Debian's nginx on
 # 127.0.0.1:443 serving the files that ship with the parts:
-#   https://medarchive.example/ds3/dtd/          DS3 DTDs (001 DastaDTDResolver)      <- 001_Dasta/data/*.dtd
-#   https://ciselniky.dasta.mzcr.cz/xmlschema/   XSDs (001 DastaDTDResolver)          <- 001_Dasta/data/*.xsd
-#   https://data.example/ds4/data/               code-list zips (002 DownloadFiles)   <- filled below
+#   https://medarchive.example/ds3/dtd/          DS3 DTDs (Dasta DastaDTDResolver)      <- Dasta/data/*.dtd
+#   https://ciselniky.dasta.mzcr.cz/xmlschema/   XSDs (Dasta DastaDTDResolver)          <- Dasta/data/*.xsd
+#   https://data.example/ds4/data/               code-list zips (DastaValidator DownloadFiles)   <- filled below
 # The host names are mapped to 127.0.0.1 in /etc/hosts; the server certificate comes from a test CA
 # made here (/tmp/obvaRel/dasta-files) and trusted system-wide and by Mono (cert-sync).
 # Idempotent; returns when the server answers.
@@ -47,14 +47,14 @@ fi
 # web roots: one folder per host name, the paths below it as in the URLs
 www="$dir/www"
 mkdir -p "$www/medarchive.example/ds3" "$www/ciselniky.dasta.mzcr.cz" "$www/data.example/ds4/data"
-ln -sfn "$repo/001_Dasta/data" "$www/medarchive.example/ds3/dtd"
-ln -sfn "$repo/001_Dasta/data" "$www/ciselniky.dasta.mzcr.cz/xmlschema"
-# 018's code lists: each folder 018_Dasta4/data/ciselniky_ds0<version> as <folder>.zip holding that folder
-# (002 AbstractDasta4ValidationProfile.DownloadFiles unpacks it into its data folder)
-for d in "$repo"/018_Dasta4/data/ciselniky_*/; do
+ln -sfn "$repo/Dasta/data" "$www/medarchive.example/ds3/dtd"
+ln -sfn "$repo/Dasta/data" "$www/ciselniky.dasta.mzcr.cz/xmlschema"
+# Dasta4's code lists: each folder Dasta4/data/ciselniky_ds0<version> as <folder>.zip holding that folder
+# (DastaValidator AbstractDasta4ValidationProfile.DownloadFiles unpacks it into its data folder)
+for d in "$repo"/Dasta4/data/ciselniky_*/; do
   n=$(basename "$d")
   rm -f "$www/data.example/ds4/data/$n.zip.tmp"
-  (cd "$repo/018_Dasta4/data" && zip -qr "$www/data.example/ds4/data/$n.zip.tmp" "$n")
+  (cd "$repo/Dasta4/data" && zip -qr "$www/data.example/ds4/data/$n.zip.tmp" "$n")
   mv -f "$www/data.example/ds4/data/$n.zip.tmp" "$www/data.example/ds4/data/$n.zip"
 done
 

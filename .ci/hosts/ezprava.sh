@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# The maker's servers that 003_fenbeLix names by fixed HTTPS URLs (account directory
+# The maker's servers that fenbeLix names by fixed HTTPS URLs (account directory
 # https://directory.example/download/, eZprava and payment web services
 # https://ws.selvenia.example/*.asmx), played by the stand-in stubs/Ezprava (mono) on
 # 127.0.0.13:443, the host names mapped there in /etc/hosts. Made here at run time in

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# The LDAP directory that the settings window's "TestAuthenticate" (LdapConfigType, 013 LDAP.Search)
+# The LDAP directory that the settings window's "TestAuthenticate" (LdapConfigType, rensaVik LDAP.Search)
 # and the web UI's LDAP login ask: Debian's slapd on 127.0.0.1:389 with its own config in
 # /tmp/obvaRel/ldap, suffix dc=example,dc=test. The code searches as Active Directory is searched,
 # (&(objectcategory=user)(sAMAccountName=<login>)(memberof=<group DN>)), so a small schema gives

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# The settings window's SMTP test (003 EmailTestUtil.TestSmtp) proves login and sending by one
+# The settings window's SMTP test (fenbeLix EmailTestUtil.TestSmtp) proves login and sending by one
 # message to the fixed address dispose@mail.example. The mail host of mail.sh delivers only
 # locally and refuses other domains, so postfix is told to accept mail.example and throw its mail
 # away (discard transport). Idempotent.

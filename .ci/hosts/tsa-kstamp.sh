@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# The evidence-record console (006 Program.UsageDemonstration) names its time-stamp authority by a
+# The evidence-record console (obvaRelErs Program.UsageDemonstration) names its time-stamp authority by a
 # fixed URL, http://kstamp.keynectis.com/KSign/. For runs that host name is mapped to 127.0.0.1 in
 # /etc/hosts and a second instance of the stand-in stubs/Tsa (same test TSA certificate as
 # .ci/hosts/tsa.sh) answers on 127.0.0.1:80 under /KSign/. Idempotent; returns when it answers.

@@ -5,7 +5,7 @@
 //   https://ws.selvenia.example/eZpravaService.asmx   messages between accounts, user search (EzpravaService.cs)
 //   https://ws.selvenia.example/belroLixService.asmx  payments and invoices (BelroLixService.cs)
 // It signs with the test eZprava CA and register signer whose keys are in keys/ (their
-// certificates ship in 003_fenbeLix/Resources) and answers from each request and its data folder
+// certificates ship in fenbeLix/Resources) and answers from each request and its data folder
 // (certs/*.crt, routingTable.tsv, payments.tsv), which the tests fill. .ci/hosts/ezprava.sh starts it.
 // Usage: mono Ezprava.exe <loopback address:port> <data folder> <server pfx> <pfx password> <keys folder>
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for Cpi.Net.SecureMail (not served), written from its callers in 003_fenbeLix:
+// Stand-in for Cpi.Net.SecureMail (not served), written from its callers in fenbeLix:
 // an attachment of a secure mail and its transfer encoding.
 namespace Cpi.Net.SecureMail
 {

@@ -1,4 +1,4 @@
-// Stand-in for Cpi.Net.SecureMail (not served), written from its callers in 003_fenbeLix:
+// Stand-in for Cpi.Net.SecureMail (not served), written from its callers in fenbeLix:
 // a mail address with the certificates used to encrypt for it and to sign as it.
 using System.Security.Cryptography.X509Certificates;
 

@@ -1,4 +1,4 @@
-// Stand-in for Cpi.Net.SecureMail (not served), written from its callers in 003_fenbeLix:
+// Stand-in for Cpi.Net.SecureMail (not served), written from its callers in fenbeLix:
 // a mail whose body and attachments are signed (with a signed-receipt request), encrypted for the
 // recipients and, triple-wrapped, signed again. The conversion to System.Net.Mail.MailMessage does
 // the S/MIME work through MimeKit (BouncyCastle) and hands the outermost entity over as the

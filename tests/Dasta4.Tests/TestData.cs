@@ -14,7 +14,7 @@ namespace Dasta4.Tests
     /// <summary>
     /// Test data made at test time: a DS4 message with one patient (identification, social data,
     /// medication, one laboratory report with two results) and a private copy of the code lists that
-    /// ship with 018 (018_Dasta4/data, copied next to the test assembly).
+    /// ship with Dasta4 (Dasta4/data, copied next to the test assembly).
     /// </summary>
     static class TestData
     {

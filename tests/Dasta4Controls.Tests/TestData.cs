@@ -6,7 +6,7 @@ using DastaValidator;
 namespace Dasta4.Controls.Tests
 {
     /// <summary>
-    /// The code lists that ship with 018 (018_Dasta4/data, one folder per DS version) loaded
+    /// The code lists that ship with Dasta4 (Dasta4/data, one folder per DS version) loaded
     /// through DataProvider, and a DASTA 4 document that refers to them.
     /// </summary>
     static class TestData
@@ -17,8 +17,8 @@ namespace Dasta4.Controls.Tests
         {
             if (_inited) return;
             var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(dir.FullName, "018_Dasta4", "data"))) dir = dir.Parent;
-            var dataDir = Path.Combine(dir.FullName, "018_Dasta4", "data");
+            while (!Directory.Exists(Path.Combine(dir.FullName, "Dasta4", "data"))) dir = dir.Parent;
+            var dataDir = Path.Combine(dir.FullName, "Dasta4", "data");
             DataProvider.Init(dataDir,
                 Path.Combine(dataDir, Versions.GetCiselnikyDirByDsVersion(Versions.VerzeDsLatest)),
                 Path.Combine(dataDir, Versions.GetCiselnikyDirByNclpVersion(Versions.VerzeNclpLatest)));

@@ -47,7 +47,7 @@ namespace obvaRelCrypto.Tests
             try
             {
                 // Mono keeps no key from some PKCS#12 files that BouncyCastle writes, and Mono's own
-                // export drops others when read back (003 FsAccountStore): certmgr takes Mono's export
+                // export drops others when read back (fenbeLix FsAccountStore): certmgr takes Mono's export
                 File.WriteAllBytes(p12, TestCerts.Alice.Export(X509ContentType.Pkcs12, TestCerts.Password));
                 Run("certmgr", $"-add -c -p {TestCerts.Password} My {p12}");
                 Run("cert-sync", $"--quiet --user {tmp}/ca.crt");

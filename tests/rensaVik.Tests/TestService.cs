@@ -63,7 +63,7 @@ namespace rensaVik.Tests
 			var z = new ZaznamCiselnikIcp { icp = icp, jmeno = jmeno, nazev1 = "Ordinace " + jmeno, nazev2 = "Interna", odb = "101", ulice = "Dlouhá 1", mesto = "Praha", valrivia = "11000" };
 			Ucet u;
 			// Mono's export, which certmgr (RunTests) takes, is read back without its key for a few keys
-			// in a hundred (an RSA number with a leading zero byte; 003 FsAccountStore): such a key is made again
+			// in a hundred (an RSA number with a leading zero byte; fenbeLix FsAccountStore): such a key is made again
 			do
 			{
 				var req = new CertificateApi().MakeCsr(z, Password, email, "777 123 456", "12345678");
