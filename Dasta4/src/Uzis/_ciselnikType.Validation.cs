@@ -1,1130 +1,542 @@
 namespace Dasta4.Uzis
 {
-    using System.Diagnostics;
-    using System.Linq;
+    using System;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.ComponentModel.DataAnnotations;
+    using ValidationContext = obvaRel.Xsd.ValidationContext;
+    using System.ComponentModel.DataAnnotations.Schema;
+    using System.Runtime.Serialization;
+    using System.Xml;
+    using System.Xml.Serialization;
+    using obvaRel;
     using obvaRel.Util;
     using obvaRel.Xsd;
-
-    public partial class _ciselnikType
-    {
-        /// <summary>
-        /// Checks every code list entry against the schema rule of the field it fills, and checks
-        /// that each fixed value of a closed schema enumeration exists in its code list. Results go
-        /// only to Trace listeners, and the method neither returns nor throws on a mismatch. With
-        /// no listener attached, the run has no visible effect. Each block pairs one schema field
-        /// with one code list and is independent of the others, so blocks can be added, removed or
-        /// reordered freely.
-        /// </summary>
-        public static void ValidateKeys()
-        {
-            // One instance is reused for the whole loop. Each pass overwrites only the field under
-            // test, and only that field's validator runs, so the fields left at their defaults
-            // never affect the result.
-            urn_cz__mzcr_ns_dasta_ds4_ds_ip.nType nTypeKlasZam = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.nType();
-            // An empty code list runs zero passes and traces nothing, so a silent block does not
-            // prove the list was loaded.
-            foreach (var o in DataProvider.CiselnikUzis.KLASIFIKACEZAMESTNANIJEDNOMISTNA.VETA)
-            {
-                // The raw kod is assigned as is, so the check sees exactly the string a message
-                // would carry.
-                nTypeKlasZam.klas_zam = o.kod;
-                // A fresh context per entry keeps violations from piling up. With a shared
-                // context, one bad code would be reported again for every later entry.
-                var vc = new ValidationContext();
-                // Only this one field's rule is checked, not the whole type, so violations in
-                // other fields cannot appear here.
-                nTypeKlasZam.ValidateKlas_zam(vc, null);
-                // Entries that pass leave no trace, so the output lists only mismatches.
-                if (vc.Violations.Any())
-                {
-                    // Every message has the same layout: the schema path (namespace:type:field),
-                    // then all violation messages joined by ", ", then the code list name and the
-                    // offending kod. Keeping this layout lets mismatches be grepped by field or by
-                    // list.
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_ip:nType:klas_zam: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (KlasifikaceZamestnaniJednomistna.kod: " + o.kod + ")");
-                }
-            }
-
-            // The marital status list is also checked against nrhiType.hrostav further down. Each
-            // field has its own validator and can carry a different rule, so the same list is
-            // checked once per field.
-            urn_cz__mzcr_ns_dasta_ds4_ds_ip.nType nTypeRodStav = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.nType();
-            foreach (var o in DataProvider.CiselnikUzis.STAV.VETA)
-            {
-                nTypeRodStav.rod_stav = o.kod;
-                var vc = new ValidationContext();
-                nTypeRodStav.ValidateRod_stav(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_ip:nType:rod_stav: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (Stav.kod: " + o.kod + ")");
-                }
-            }
-
-            // Same pattern as above: each entry of the nationality list is checked against
-            // nType.narodnost.
-            urn_cz__mzcr_ns_dasta_ds4_ds_ip.nType nTypeNarodnost = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.nType();
-            foreach (var o in DataProvider.CiselnikUzis.NARODNOST.VETA)
-            {
-                nTypeNarodnost.narodnost = o.kod;
-                var vc = new ValidationContext();
-                nTypeNarodnost.ValidateNarodnost(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_ip:nType:narodnost: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (Narodnost.kod: " + o.kod + ")");
-                }
-            }
-
-            // Education codes checked against nType.vzdelani. A separate education list
-            // (VZDELANILPZ) serves nrzzType.zvzdel, so the two lists are not interchangeable.
-            urn_cz__mzcr_ns_dasta_ds4_ds_ip.nType nTypeVzdelani = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.nType();
-            foreach (var o in DataProvider.CiselnikUzis.VZDELANI.VETA)
-            {
-                nTypeVzdelani.vzdelani = o.kod;
-                var vc = new ValidationContext();
-                nTypeVzdelani.ValidateVzdelani(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_ip:nType:vzdelani: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (Vzdelani.kod: " + o.kod + ")");
-                }
-            }
-
-            // The morphology list feeds ku_z_pat_nType.morfo here and dgType.morfo later. The
-            // types sit in different namespaces, so their rules may differ and both are checked.
-            urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_pat_nType ku_z_pat_nTypeMorfo = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_pat_nType();
-            foreach (var o in DataProvider.CiselnikUzis.MKNO3MORFOLOGIE.VETA)
-            {
-                ku_z_pat_nTypeMorfo.morfo = o.kod;
-                var vc = new ValidationContext();
-                ku_z_pat_nTypeMorfo.ValidateMorfo(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_z_pat_nType:morfo: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (MKNO3Morfologie.kod: " + o.kod + ")");
-                }
-            }
-
-            // TNM_R entries are checked against the rn field of ku_z_pat_nType.
-            urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_pat_nType ku_z_pat_nTypeRn = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_pat_nType();
-            foreach (var o in DataProvider.CiselnikUzis.TNM_R.VETA)
-            {
-                ku_z_pat_nTypeRn.rn = o.kod;
-                var vc = new ValidationContext();
-                ku_z_pat_nTypeRn.ValidateRn(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_z_pat_nType:rn: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TNM_R.kod: " + o.kod + ")");
-                }
-            }
-
-            // The admission list is checked here against urg_prij, and again below against
-            // nrhiType.hprij, where it is also checked against a fixed enumeration.
-            urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_propz_hospType ku_z_propz_hospTypeUrg_prij = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_propz_hospType();
-            foreach (var o in DataProvider.CiselnikUzis.PRIJETIPACIENTAKHOSPITALIZACI.VETA)
-            {
-                ku_z_propz_hospTypeUrg_prij.urg_prij = o.kod;
-                var vc = new ValidationContext();
-                ku_z_propz_hospTypeUrg_prij.ValidateUrg_prij(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_z_propz_hospType:urg_prij: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (PrijetiPacientaKHospitalizaci.kod: " + o.kod + ")");
-                }
-            }
-
-            // The hospitalization referral list serves both zdroj_prij here and nrhiType.hdophosp
-            // below.
-            urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_propz_hospType ku_z_propz_hospTypeZdroj_prij = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_propz_hospType();
-            foreach (var o in DataProvider.CiselnikUzis.DOPORUCENIHOSPITALIZACE.VETA)
-            {
-                ku_z_propz_hospTypeZdroj_prij.zdroj_prij = o.kod;
-                var vc = new ValidationContext();
-                ku_z_propz_hospTypeZdroj_prij.ValidateZdroj_prij(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_ip:ku_z_propz_hospType:zdroj_prij: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (DoporuceniHospitalizace.kod: " + o.kod + ")");
-                }
-            }
-
-            // The nrhiType blocks start here. They cover the ds_idu namespace, which differs from
-            // the ds_ip blocks above, so the same list can pass one and fail the other.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHprisleu = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.PRISLUSNOSTKEU.VETA)
-            {
-                nrhiTypeHprisleu.hprisleu = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHprisleu.ValidateHprisleu(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hprisleu: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (PrislusnostKEU.kod: " + o.kod + ")");
-                }
-            }
-
-            // This reuses the marital status list already checked against nType.rod_stav, now
-            // under nrhiType's own rule.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHrostav = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.STAV.VETA)
-            {
-                nrhiTypeHrostav.hrostav = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHrostav.ValidateHrostav(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hrostav: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (Stav.kod: " + o.kod + ")");
-                }
-            }
-
-            // This reuses the occupation classification list checked for nType.klas_zam, now under
-            // nrhiType.hkzam.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHkzam = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.KLASIFIKACEZAMESTNANIJEDNOMISTNA.VETA)
-            {
-                nrhiTypeHkzam.hkzam = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHkzam.ValidateHkzam(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hkzam: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (KlasifikaceZamestnaniJednomistna.kod: " + o.kod + ")");
-                }
-            }
-
-            // Second use of the referral list, this time for nrhiType.hdophosp.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHdophosp = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.DOPORUCENIHOSPITALIZACE.VETA)
-            {
-                nrhiTypeHdophosp.hdophosp = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHdophosp.ValidateHdophosp(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hdophosp: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (DoporuceniHospitalizace.kod: " + o.kod + ")");
-                }
-            }
-
-            // Reasons for admission checked against nrhiType.hduprij.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHduprij = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.DUVODPRIJETIKHOSPITALIZACI.VETA)
-            {
-                nrhiTypeHduprij.hduprij = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHduprij.ValidateHduprij(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hduprij: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (DuvodPrijetiKHospitalizaci.kod: " + o.kod + ")");
-                }
-            }
-
-            // Checks the reverse direction from the loops: every fixed value of the hprij
-            // enumeration must appear as a kod in the list. The per-entry loop below only catches
-            // codes the schema rejects, not schema values the list lacks. Both checks are needed
-            // to see that the list and the enumeration match exactly. The literals must be kept in
-            // step with the schema enumeration by hand, because nothing here reads them from the
-            // schema.
-            foreach (var s in new[] { "1", "2", "3" })
-            {
-                // A missing key is traced with the key itself, because there is no list entry to
-                // name.
-                if (!DataProvider.CiselnikUzis.PRIJETIPACIENTAKHOSPITALIZACI.VETA.ContainsValue(s, o => o.kod))
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hprij: key '" + s + "' from enumeration not found in PrijetiPacientaKHospitalizaci.kod");
-            }
-
-            // Runs after the enumeration check above. This loop catches list codes the schema
-            // rejects, while the check above catches schema values the list lacks.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHprij = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.PRIJETIPACIENTAKHOSPITALIZACI.VETA)
-            {
-                nrhiTypeHprij.hprij = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHprij.ValidateHprij(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hprij: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (PrijetiPacientaKHospitalizaci.kod: " + o.kod + ")");
-                }
-            }
-
-            // The first-hospitalization-for-main-diagnosis list is checked against hhosprv.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHhosprv = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.PROZAKLADNIDGHOSPITALIZOVANPOPRVE.VETA)
-            {
-                nrhiTypeHhosprv.hhosprv = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHhosprv.ValidateHhosprv(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hhosprv: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (ProZakladniDgHospitalizovanPoprve.kod: " + o.kod + ")");
-                }
-            }
-
-            // Hospital infection codes checked against hnemnak.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHnemnak = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.NEMOCNICNINAKAZA.VETA)
-            {
-                nrhiTypeHnemnak.hnemnak = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHnemnak.ValidateHnemnak(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hnemnak: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (NemocnicniNakaza.kod: " + o.kod + ")");
-                }
-            }
-
-            // Operation type codes checked against hdroper.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHdroper = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.DRUHOPERACE.VETA)
-            {
-                nrhiTypeHdroper.hdroper = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHdroper.ValidateHdroper(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hdroper: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (DruhOperace.kod: " + o.kod + ")");
-                }
-            }
-
-            // Reoperation codes checked against hreoper.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHreoper = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.REOPERACE.VETA)
-            {
-                nrhiTypeHreoper.hreoper = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHreoper.ValidateHreoper(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hreoper: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (Reoperace.kod: " + o.kod + ")");
-                }
-            }
-
-            // The post-operative complication list is checked four times, once for each of
-            // hpoopko1 to hpoopko4. Each slot has its own validator, so a code can be valid in one
-            // slot and rejected in another.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHpoopko1 = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.POOPERACNIKOMPLIKACE.VETA)
-            {
-                nrhiTypeHpoopko1.hpoopko1 = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHpoopko1.ValidateHpoopko1(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hpoopko1: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (PooperacniKomplikace.kod: " + o.kod + ")");
-                }
-            }
-
-            // Second complication slot. It uses the same list as hpoopko1 but a separate rule.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHpoopko2 = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.POOPERACNIKOMPLIKACE.VETA)
-            {
-                nrhiTypeHpoopko2.hpoopko2 = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHpoopko2.ValidateHpoopko2(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hpoopko2: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (PooperacniKomplikace.kod: " + o.kod + ")");
-                }
-            }
-
-            // Third complication slot. It uses the same list but a separate rule.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHpoopko3 = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.POOPERACNIKOMPLIKACE.VETA)
-            {
-                nrhiTypeHpoopko3.hpoopko3 = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHpoopko3.ValidateHpoopko3(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hpoopko3: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (PooperacniKomplikace.kod: " + o.kod + ")");
-                }
-            }
-
-            // Fourth complication slot. It uses the same list but a separate rule.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHpoopko4 = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.POOPERACNIKOMPLIKACE.VETA)
-            {
-                nrhiTypeHpoopko4.hpoopko4 = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHpoopko4.ValidateHpoopko4(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hpoopko4: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (PooperacniKomplikace.kod: " + o.kod + ")");
-                }
-            }
-
-            // The end-or-continuation-of-hospitalization list is checked against hukhosp.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHukhosp = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.UKONCENINEBOPOKRACOVANIHOSPITALIZACE.VETA)
-            {
-                nrhiTypeHukhosp.hukhosp = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHukhosp.ValidateHukhosp(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hukhosp: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (UkonceniNeboPokracovaniHospitalizace.kod: " + o.kod + ")");
-                }
-            }
-
-            // Post-discharge care need codes checked against hpodape.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHpodape = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.POTREBAZDRAVOTPECEPOPROPUSTENI.VETA)
-            {
-                nrhiTypeHpodape.hpodape = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHpodape.ValidateHpodape(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hpodape: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (PotrebaZdravotPecePoPropusteni.kod: " + o.kod + ")");
-                }
-            }
-
-            // Payment-for-care codes checked against huhrady.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHuhrady = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.NAHRADYZAZDRAVOTNIPECI.VETA)
-            {
-                nrhiTypeHuhrady.huhrady = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHuhrady.ValidateHuhrady(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:huhrady: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (NahradyZaZdravotniPeci.kod: " + o.kod + ")");
-                }
-            }
-
-            // The sex list is checked against hpohl.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType nrhiTypeHpohl = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhiType();
-            foreach (var o in DataProvider.CiselnikUzis.POHLAVI.VETA)
-            {
-                nrhiTypeHpohl.hpohl = o.kod;
-                var vc = new ValidationContext();
-                nrhiTypeHpohl.ValidateHpohl(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrhiType:hpohl: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (Pohlavi.kod: " + o.kod + ")");
-                }
-            }
-
-            // The nrzzType blocks start here. The yes/no list is checked against many separate
-            // flag fields of this type and of nrzpitType, one block each, because every field has
-            // its own validator.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType nrzzTypeZmrtvnar = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach (var o in DataProvider.CiselnikUzis.ANONE.VETA)
-            {
-                nrzzTypeZmrtvnar.zmrtvnar = o.kod;
-                var vc = new ValidationContext();
-                nrzzTypeZmrtvnar.ValidateZmrtvnar(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:zmrtvnar: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (AnoNe.kod: " + o.kod + ")");
-                }
-            }
-
-            // The yes/no list checked against ztotoz.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType nrzzTypeZtotoz = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach (var o in DataProvider.CiselnikUzis.ANONE.VETA)
-            {
-                nrzzTypeZtotoz.ztotoz = o.kod;
-                var vc = new ValidationContext();
-                nrzzTypeZtotoz.ValidateZtotoz(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:ztotoz: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (AnoNe.kod: " + o.kod + ")");
-                }
-            }
-
-            // The yes/no list checked against zodhad.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType nrzzTypeZodhad = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach (var o in DataProvider.CiselnikUzis.ANONE.VETA)
-            {
-                nrzzTypeZodhad.zodhad = o.kod;
-                var vc = new ValidationContext();
-                nrzzTypeZodhad.ValidateZodhad(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:zodhad: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (AnoNe.kod: " + o.kod + ")");
-                }
-            }
-
-            // This uses VZDELANILPZ, not VZDELANI, so nrzzType education is checked against its
-            // own list.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType nrzzTypeZvzdel = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach (var o in DataProvider.CiselnikUzis.VZDELANILPZ.VETA)
-            {
-                nrzzTypeZvzdel.zvzdel = o.kod;
-                var vc = new ValidationContext();
-                nrzzTypeZvzdel.ValidateZvzdel(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:zvzdel: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (VzdelaniLpz.kod: " + o.kod + ")");
-                }
-            }
-
-            // This uses RODINNYSTAVLPZ, not STAV, for nrzzType marital status.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType nrzzTypeZrodstav = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach (var o in DataProvider.CiselnikUzis.RODINNYSTAVLPZ.VETA)
-            {
-                nrzzTypeZrodstav.zrodstav = o.kod;
-                var vc = new ValidationContext();
-                nrzzTypeZrodstav.ValidateZrodstav(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:zrodstav: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (RodinnyStavLpz.kod: " + o.kod + ")");
-                }
-            }
-
-            // The yes/no list checked against znahrady.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType nrzzTypeZnahrady = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach (var o in DataProvider.CiselnikUzis.ANONE.VETA)
-            {
-                nrzzTypeZnahrady.znahrady = o.kod;
-                var vc = new ValidationContext();
-                nrzzTypeZnahrady.ValidateZnahrady(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:znahrady: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (AnoNe.kod: " + o.kod + ")");
-                }
-            }
-
-            // Place-of-death codes checked against zumrkde.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType nrzzTypeZumrkde = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach (var o in DataProvider.CiselnikUzis.KDENASTALOUMRTI.VETA)
-            {
-                nrzzTypeZumrkde.zumrkde = o.kod;
-                var vc = new ValidationContext();
-                nrzzTypeZumrkde.ValidateZumrkde(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:zumrkde: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (KdeNastaloUmrti.kod: " + o.kod + ")");
-                }
-            }
-
-            // The yes/no list checked against ztehot.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType nrzzTypeZtehot = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach (var o in DataProvider.CiselnikUzis.ANONE.VETA)
-            {
-                nrzzTypeZtehot.ztehot = o.kod;
-                var vc = new ValidationContext();
-                nrzzTypeZtehot.ValidateZtehot(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:ztehot: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (AnoNe.kod: " + o.kod + ")");
-                }
-            }
-
-            // The yes/no list checked against zporod.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType nrzzTypeZporod = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach (var o in DataProvider.CiselnikUzis.ANONE.VETA)
-            {
-                nrzzTypeZporod.zporod = o.kod;
-                var vc = new ValidationContext();
-                nrzzTypeZporod.ValidateZporod(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:zporod: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (AnoNe.kod: " + o.kod + ")");
-                }
-            }
-
-            // The yes/no list checked against zsesti.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType nrzzTypeZsesti = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach (var o in DataProvider.CiselnikUzis.ANONE.VETA)
-            {
-                nrzzTypeZsesti.zsesti = o.kod;
-                var vc = new ValidationContext();
-                nrzzTypeZsesti.ValidateZsesti(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:zsesti: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (AnoNe.kod: " + o.kod + ")");
-                }
-            }
-
-            // The yes/no list checked against zumrmat.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType nrzzTypeZumrmat = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach (var o in DataProvider.CiselnikUzis.ANONE.VETA)
-            {
-                nrzzTypeZumrmat.zumrmat = o.kod;
-                var vc = new ValidationContext();
-                nrzzTypeZumrmat.ValidateZumrmat(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:zumrmat: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (AnoNe.kod: " + o.kod + ")");
-                }
-            }
-
-            // The yes/no list checked against zdrogy.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType nrzzTypeZdrogy = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach (var o in DataProvider.CiselnikUzis.ANONE.VETA)
-            {
-                nrzzTypeZdrogy.zdrogy = o.kod;
-                var vc = new ValidationContext();
-                nrzzTypeZdrogy.ValidateZdrogy(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:zdrogy: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (AnoNe.kod: " + o.kod + ")");
-                }
-            }
-
-            // The death type list is checked here for nrzzType.ztypumr and again below for
-            // nrzpitType.zptypumr.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType nrzzTypeZtypumr = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPUMRTI.VETA)
-            {
-                nrzzTypeZtypumr.ztypumr = o.kod;
-                var vc = new ValidationContext();
-                nrzzTypeZtypumr.ValidateZtypumr(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:ztypumr: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypUmrti.kod: " + o.kod + ")");
-                }
-            }
-
-            // CISELNIK9PRO5MISTODG feeds zvpakt here and nrzpitType.zpvprakt below.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType nrzzTypeZvpakt = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach (var o in DataProvider.CiselnikUzis.CISELNIK9PRO5MISTODG.VETA)
-            {
-                nrzzTypeZvpakt.zvpakt = o.kod;
-                var vc = new ValidationContext();
-                nrzzTypeZvpakt.ValidateZvpakt(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:zvpakt: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (Ciselnik9Pro5MistoDg.kod: " + o.kod + ")");
-                }
-            }
-
-            // The event place list feeds zvpmist here and nrzpitType.zpvprmis below.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType nrzzTypeZvpmist = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
-            foreach (var o in DataProvider.CiselnikUzis.MISTOUDALOSTI.VETA)
-            {
-                nrzzTypeZvpmist.zvpmist = o.kod;
-                var vc = new ValidationContext();
-                nrzzTypeZvpmist.ValidateZvpmist(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzzType:zvpmist: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (MistoUdalosti.kod: " + o.kod + ")");
-                }
-            }
-
-            // The nrzpitType blocks start here. They repeat several nrzzType pairings under this
-            // type's own rules.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType nrzpitTypeZpitva = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType();
-            foreach (var o in DataProvider.CiselnikUzis.ANONE.VETA)
-            {
-                nrzpitTypeZpitva.zpitva = o.kod;
-                var vc = new ValidationContext();
-                nrzpitTypeZpitva.ValidateZpitva(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzpitType:zpitva: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (AnoNe.kod: " + o.kod + ")");
-                }
-            }
-
-            // The yes/no list checked against zpnahrad.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType nrzpitTypeZpnahrad = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType();
-            foreach (var o in DataProvider.CiselnikUzis.ANONE.VETA)
-            {
-                nrzpitTypeZpnahrad.zpnahrad = o.kod;
-                var vc = new ValidationContext();
-                nrzpitTypeZpnahrad.ValidateZpnahrad(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzpitType:zpnahrad: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (AnoNe.kod: " + o.kod + ")");
-                }
-            }
-
-            // The yes/no list checked against zpitodhad.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType nrzpitTypeZpitodhad = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType();
-            foreach (var o in DataProvider.CiselnikUzis.ANONE.VETA)
-            {
-                nrzpitTypeZpitodhad.zpitodhad = o.kod;
-                var vc = new ValidationContext();
-                nrzpitTypeZpitodhad.ValidateZpitodhad(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzpitType:zpitodhad: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (AnoNe.kod: " + o.kod + ")");
-                }
-            }
-
-            // The yes/no list checked against zpdrogy.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType nrzpitTypeZpdrogy = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType();
-            foreach (var o in DataProvider.CiselnikUzis.ANONE.VETA)
-            {
-                nrzpitTypeZpdrogy.zpdrogy = o.kod;
-                var vc = new ValidationContext();
-                nrzpitTypeZpdrogy.ValidateZpdrogy(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzpitType:zpdrogy: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (AnoNe.kod: " + o.kod + ")");
-                }
-            }
-
-            // Second use of the death type list, for zptypumr.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType nrzpitTypeZptypumr = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPUMRTI.VETA)
-            {
-                nrzpitTypeZptypumr.zptypumr = o.kod;
-                var vc = new ValidationContext();
-                nrzpitTypeZptypumr.ValidateZptypumr(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzpitType:zptypumr: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypUmrti.kod: " + o.kod + ")");
-                }
-            }
-
-            // Second use of CISELNIK9PRO5MISTODG, for zpvprakt.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType nrzpitTypeZpvprakt = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType();
-            foreach (var o in DataProvider.CiselnikUzis.CISELNIK9PRO5MISTODG.VETA)
-            {
-                nrzpitTypeZpvprakt.zpvprakt = o.kod;
-                var vc = new ValidationContext();
-                nrzpitTypeZpvprakt.ValidateZpvprakt(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzpitType:zpvprakt: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (Ciselnik9Pro5MistoDg.kod: " + o.kod + ")");
-                }
-            }
-
-            // Second use of the event place list, for zpvprmis.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType nrzpitTypeZpvprmis = new urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType();
-            foreach (var o in DataProvider.CiselnikUzis.MISTOUDALOSTI.VETA)
-            {
-                nrzpitTypeZpvprmis.zpvprmis = o.kod;
-                var vc = new ValidationContext();
-                nrzpitTypeZpvprmis.ValidateZpvprmis(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu:nrzpitType:zpvprmis: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (MistoUdalosti.kod: " + o.kod + ")");
-                }
-            }
-
-            // The dgType blocks start here, in the ds_idu_nor namespace. Care type codes are
-            // checked against htyp.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType dgTypeHtyp = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPPECE.VETA)
-            {
-                dgTypeHtyp.htyp = o.kod;
-                var vc = new ValidationContext();
-                dgTypeHtyp.ValidateHtyp(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:htyp: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypPece.kod: " + o.kod + ")");
-                }
-            }
-
-            // Reverse check for lateralita. All five fixed enumeration values, "1" to "4" and "9",
-            // must exist in Lateralita.kod. If the schema enumeration changes, this array must
-            // change with it, or a new value goes unchecked.
-            foreach (var s in new[] { "1", "2", "3", "4", "9" })
-            {
-                if (!DataProvider.CiselnikUzis.LATERALITA.VETA.ContainsValue(s, o => o.kod))
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:lateralita: key '" + s + "' from enumeration not found in Lateralita.kod");
-            }
-
-            // This loop runs after the enumeration check above and covers the opposite direction,
-            // list codes the schema rejects.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType dgTypeLateralita = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType();
-            foreach (var o in DataProvider.CiselnikUzis.LATERALITA.VETA)
-            {
-                dgTypeLateralita.lateralita = o.kod;
-                var vc = new ValidationContext();
-                dgTypeLateralita.ValidateLateralita(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:lateralita: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (Lateralita.kod: " + o.kod + ")");
-                }
-            }
-
-            // Second use of the morphology list, now under dgType's rule.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType dgTypeMorfo = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType();
-            foreach (var o in DataProvider.CiselnikUzis.MKNO3MORFOLOGIE.VETA)
-            {
-                dgTypeMorfo.morfo = o.kod;
-                var vc = new ValidationContext();
-                dgTypeMorfo.ValidateMorfo(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:morfo: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (MKNO3Morfologie.kod: " + o.kod + ")");
-                }
-            }
-
-            // Grading codes checked against grade.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType dgTypeGrade = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType();
-            foreach (var o in DataProvider.CiselnikUzis.GRADING.VETA)
-            {
-                dgTypeGrade.grade = o.kod;
-                var vc = new ValidationContext();
-                dgTypeGrade.ValidateGrade(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:grade: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (Grading.kod: " + o.kod + ")");
-                }
-            }
-
-            // Reverse check for psu. Unlike the digit-only arrays, this enumeration mixes "X" with
-            // digits, so the comparison goes by exact string rather than by number.
-            foreach (var s in new[] { "X", "0", "1" })
-            {
-                if (!DataProvider.CiselnikUzis.SENTINELOVAMIZNIUZLINA.VETA.ContainsValue(s, o => o.kod))
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:psu: key '" + s + "' from enumeration not found in SentinelovaMizniUzlina.kod");
-            }
-
-            // Per-entry check for psu, paired with the enumeration check above.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType dgTypePsu = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType();
-            foreach (var o in DataProvider.CiselnikUzis.SENTINELOVAMIZNIUZLINA.VETA)
-            {
-                dgTypePsu.psu = o.kod;
-                var vc = new ValidationContext();
-                dgTypePsu.ValidatePsu(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:psu: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (SentinelovaMizniUzlina.kod: " + o.kod + ")");
-                }
-            }
-
-            // Metastasis location codes checked against metastaze.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType dgTypeMetastaze = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType();
-            foreach (var o in DataProvider.CiselnikUzis.LOKALIZACEMETASTAZ.VETA)
-            {
-                dgTypeMetastaze.metastaze = o.kod;
-                var vc = new ValidationContext();
-                dgTypeMetastaze.ValidateMetastaze(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:metastaze: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (LokalizaceMetastaz.kod: " + o.kod + ")");
-                }
-            }
-
-            // Reverse check for trofoblast against the risk category list. The three values are
-            // letters, so the lookup depends on the case of the kod values in the list.
-            foreach (var s in new[] { "X", "N", "V" })
-            {
-                if (!DataProvider.CiselnikUzis.RIZIKOVAKATEGORIE.VETA.ContainsValue(s, o => o.kod))
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:trofoblast: key '" + s + "' from enumeration not found in RizikovaKategorie.kod");
-            }
-
-            // Per-entry check for trofoblast, paired with the enumeration check above.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType dgTypeTrofoblast = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType();
-            foreach (var o in DataProvider.CiselnikUzis.RIZIKOVAKATEGORIE.VETA)
-            {
-                dgTypeTrofoblast.trofoblast = o.kod;
-                var vc = new ValidationContext();
-                dgTypeTrofoblast.ValidateTrofoblast(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:trofoblast: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (RizikovaKategorie.kod: " + o.kod + ")");
-                }
-            }
-
-            // Reverse check for serove_markery. Five values must exist: "X" plus "0" to "3".
-            foreach (var s in new[] { "X", "0", "1", "2", "3" })
-            {
-                if (!DataProvider.CiselnikUzis.SEROVYNADOROVYMARKER.VETA.ContainsValue(s, o => o.kod))
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:serove_markery: key '" + s + "' from enumeration not found in SerovyNadorovyMarker.kod");
-            }
-
-            // Per-entry check for serove_markery, paired with the enumeration check above.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType dgTypeSerove_markery = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType();
-            foreach (var o in DataProvider.CiselnikUzis.SEROVYNADOROVYMARKER.VETA)
-            {
-                dgTypeSerove_markery.serove_markery = o.kod;
-                var vc = new ValidationContext();
-                dgTypeSerove_markery.ValidateSerove_markery(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:serove_markery: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (SerovyNadorovyMarker.kod: " + o.kod + ")");
-                }
-            }
-
-            // P16 codes checked against p16.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType dgTypeP16 = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType();
-            foreach (var o in DataProvider.CiselnikUzis.P16.VETA)
-            {
-                dgTypeP16.p16 = o.kod;
-                var vc = new ValidationContext();
-                dgTypeP16.ValidateP16(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:p16: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (P16.kod: " + o.kod + ")");
-                }
-            }
-
-            // Clinical stage codes checked against stadium.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType dgTypeStadium = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType();
-            foreach (var o in DataProvider.CiselnikUzis.KLINICKESTADIUMONEMOCNENI.VETA)
-            {
-                dgTypeStadium.stadium = o.kod;
-                var vc = new ValidationContext();
-                dgTypeStadium.ValidateStadium(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:stadium: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (KlinickeStadiumOnemocneni.kod: " + o.kod + ")");
-                }
-            }
-
-            // Reverse check for rozsah. Only "1", "2" and "9" are enumerated, so a list entry
-            // outside these should show up in the per-entry loop below.
-            foreach (var s in new[] { "1", "2", "9" })
-            {
-                if (!DataProvider.CiselnikUzis.ONEMOCNENI.VETA.ContainsValue(s, o => o.kod))
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:rozsah: key '" + s + "' from enumeration not found in Onemocneni.kod");
-            }
-
-            // Per-entry check for rozsah, paired with the enumeration check above.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType dgTypeRozsah = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType();
-            foreach (var o in DataProvider.CiselnikUzis.ONEMOCNENI.VETA)
-            {
-                dgTypeRozsah.rozsah = o.kod;
-                var vc = new ValidationContext();
-                dgTypeRozsah.ValidateRozsah(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:rozsah: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (Onemocneni.kod: " + o.kod + ")");
-                }
-            }
-
-            // Treatment response codes checked against odpoved.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType dgTypeOdpoved = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor.dgType();
-            foreach (var o in DataProvider.CiselnikUzis.LECBAODPOVED.VETA)
-            {
-                dgTypeOdpoved.odpoved = o.kod;
-                var vc = new ValidationContext();
-                dgTypeOdpoved.ValidateOdpoved(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:dgType:odpoved: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (LecbaOdpoved.kod: " + o.kod + ")");
-                }
-            }
-
-            // The cardiac procedure blocks start here, in the ds_idu_nrki namespace. Each
-            // pacientType indication field has its own list.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.pacientType pacientTypeTavi_indikace = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.pacientType();
-            foreach (var o in DataProvider.CiselnikUzis.TAVIINDIKACEKVYKONU.VETA)
-            {
-                pacientTypeTavi_indikace.tavi_indikace = o.kod;
-                var vc = new ValidationContext();
-                pacientTypeTavi_indikace.ValidateTavi_indikace(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:pacientType:tavi_indikace: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TaviIndikaceKVykonu.kod: " + o.kod + ")");
-                }
-            }
-
-            // The TMVR indication list checked against tmvr_indikace.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.pacientType pacientTypeTmvr_indikace = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.pacientType();
-            foreach (var o in DataProvider.CiselnikUzis.TMVRINDIKACEKVYKONU.VETA)
-            {
-                pacientTypeTmvr_indikace.tmvr_indikace = o.kod;
-                var vc = new ValidationContext();
-                pacientTypeTmvr_indikace.ValidateTmvr_indikace(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:pacientType:tmvr_indikace: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TmvrIndikaceKVykonu.kod: " + o.kod + ")");
-                }
-            }
-
-            // The TTVI indication list checked against ttvi_indikace.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.pacientType pacientTypeTtvi_indikace = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.pacientType();
-            foreach (var o in DataProvider.CiselnikUzis.TTVIINDIKACEKVYKONU.VETA)
-            {
-                pacientTypeTtvi_indikace.ttvi_indikace = o.kod;
-                var vc = new ValidationContext();
-                pacientTypeTtvi_indikace.ValidateTtvi_indikace(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:pacientType:ttvi_indikace: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TtviIndikaceKVykonu.kod: " + o.kod + ")");
-                }
-            }
-
-            // vykon_indikace is checked against TYPVYKONUABLACE, not against an indication list
-            // like its sibling fields.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.pacientType pacientTypeVykon_indikace = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.pacientType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPVYKONUABLACE.VETA)
-            {
-                pacientTypeVykon_indikace.vykon_indikace = o.kod;
-                var vc = new ValidationContext();
-                pacientTypeVykon_indikace.ValidateVykon_indikace(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:pacientType:vykon_indikace: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypVykonuAblace.kod: " + o.kod + ")");
-                }
-            }
-
-            // The nrkipintType blocks start here. The indication type list is checked against
-            // typ_indikace.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkipintType nrkipintTypeTyp_indikace = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkipintType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPINDIKACE.VETA)
-            {
-                nrkipintTypeTyp_indikace.typ_indikace = o.kod;
-                var vc = new ValidationContext();
-                nrkipintTypeTyp_indikace.ValidateTyp_indikace(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:nrkipintType:typ_indikace: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypIndikace.kod: " + o.kod + ")");
-                }
-            }
-
-            // The STEMI localization list checked against stemi_lokal.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkipintType nrkipintTypeStemi_lokal = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkipintType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPAKSSTEMILOKALIZACE.VETA)
-            {
-                nrkipintTypeStemi_lokal.stemi_lokal = o.kod;
-                var vc = new ValidationContext();
-                nrkipintTypeStemi_lokal.ValidateStemi_lokal(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:nrkipintType:stemi_lokal: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypAksStemiLokalizace.kod: " + o.kod + ")");
-                }
-            }
-
-            // The Killip class list checked against stemi_killip.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkipintType nrkipintTypeStemi_killip = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkipintType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPAKSSTEMIKILLIPTRIDA.VETA)
-            {
-                nrkipintTypeStemi_killip.stemi_killip = o.kod;
-                var vc = new ValidationContext();
-                nrkipintTypeStemi_killip.ValidateStemi_killip(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:nrkipintType:stemi_killip: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypAksStemiKillipTrida.kod: " + o.kod + ")");
-                }
-            }
-
-            // The extent-of-involvement list checked against typ_rozpostiz.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkipintType nrkipintTypeTyp_rozpostiz = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkipintType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPROZSAHUPOSTIZENI.VETA)
-            {
-                nrkipintTypeTyp_rozpostiz.typ_rozpostiz = o.kod;
-                var vc = new ValidationContext();
-                nrkipintTypeTyp_rozpostiz.ValidateTyp_rozpostiz(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:nrkipintType:typ_rozpostiz: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypRozsahuPostizeni.kod: " + o.kod + ")");
-                }
-            }
-
-            // The EF/LK angiography type list checked against typ_ang_eflk.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkipintType nrkipintTypeTyp_ang_eflk = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkipintType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPANGIOGRAFIEEFLK.VETA)
-            {
-                nrkipintTypeTyp_ang_eflk.typ_ang_eflk = o.kod;
-                var vc = new ValidationContext();
-                nrkipintTypeTyp_ang_eflk.ValidateTyp_ang_eflk(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:nrkipintType:typ_ang_eflk: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypAngiografieEFLK.kod: " + o.kod + ")");
-                }
-            }
-
-            // The access route list checked against typ_prist_cesty.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkipintType nrkipintTypeTyp_prist_cesty = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkipintType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPPRISTUPOVECESTY.VETA)
-            {
-                nrkipintTypeTyp_prist_cesty.typ_prist_cesty = o.kod;
-                var vc = new ValidationContext();
-                nrkipintTypeTyp_prist_cesty.ValidateTyp_prist_cesty(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:nrkipintType:typ_prist_cesty: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypPristupoveCesty.kod: " + o.kod + ")");
-                }
-            }
-
-            // Segment codes checked against pciType.segment.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.pciType pciTypeSegment = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.pciType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPSEGMENTU.VETA)
-            {
-                pciTypeSegment.segment = o.kod;
-                var vc = new ValidationContext();
-                pciTypeSegment.ValidateSegment(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:pciType:segment: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypSegmentu.kod: " + o.kod + ")");
-                }
-            }
-
-            // Stent type codes checked against typ_stent.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.pciType pciTypeTyp_stent = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.pciType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPSTENT.VETA)
-            {
-                pciTypeTyp_stent.typ_stent = o.kod;
-                var vc = new ValidationContext();
-                pciTypeTyp_stent.ValidateTyp_stent(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:pciType:typ_stent: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypStent.kod: " + o.kod + ")");
-                }
-            }
-
-            // Other procedure codes checked against kod_vykonu.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkiJinyVykonType nrkiJinyVykonTypeKod_vykonu = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkiJinyVykonType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPJINYVYKON.VETA)
-            {
-                nrkiJinyVykonTypeKod_vykonu.kod_vykonu = o.kod;
-                var vc = new ValidationContext();
-                nrkiJinyVykonTypeKod_vykonu.ValidateKod_vykonu(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:nrkiJinyVykonType:kod_vykonu: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypJinyVykon.kod: " + o.kod + ")");
-                }
-            }
-
-            // nrkinekiType.typ and nrkiKomplikaceType.typ share a field name but belong to
-            // different types with different lists, so the trace prefix names the type to tell
-            // them apart.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkinekiType nrkinekiTypeTyp = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkinekiType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPNEKORONARNIINTERVENCE.VETA)
-            {
-                nrkinekiTypeTyp.typ = o.kod;
-                var vc = new ValidationContext();
-                nrkinekiTypeTyp.ValidateTyp(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:nrkinekiType:typ: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypNekoronarniIntervence.kod: " + o.kod + ")");
-                }
-            }
-
-            // The fluoroscopy unit list checked against skia_jednotka.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.skiaskopieType skiaskopieTypeSkia_jednotka = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.skiaskopieType();
-            foreach (var o in DataProvider.CiselnikUzis.SKIASKOPIEJEDNOTKA.VETA)
-            {
-                skiaskopieTypeSkia_jednotka.skia_jednotka = o.kod;
-                var vc = new ValidationContext();
-                skiaskopieTypeSkia_jednotka.ValidateSkia_jednotka(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:skiaskopieType:skia_jednotka: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (SkiaskopieJednotka.kod: " + o.kod + ")");
-                }
-            }
-
-            // The electro-anatomical mapping system list checked against map_elanatom_system.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.amapovaniType amapovaniTypeMap_elanatom_system = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.amapovaniType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPELEKTROANATOMICKEHOMAPOVANI.VETA)
-            {
-                amapovaniTypeMap_elanatom_system.map_elanatom_system = o.kod;
-                var vc = new ValidationContext();
-                amapovaniTypeMap_elanatom_system.ValidateMap_elanatom_system(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:amapovaniType:map_elanatom_system: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypElektroanatomickehoMapovani.kod: " + o.kod + ")");
-                }
-            }
-
-            // The multipolar catheter type list checked against katetr_multipolar.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.aprostredkyType aprostredkyTypeKatetr_multipolar = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.aprostredkyType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPMULTIPOLARNIHOKATETRU.VETA)
-            {
-                aprostredkyTypeKatetr_multipolar.katetr_multipolar = o.kod;
-                var vc = new ValidationContext();
-                aprostredkyTypeKatetr_multipolar.ValidateKatetr_multipolar(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:aprostredkyType:katetr_multipolar: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypMultipolarnihoKatetru.kod: " + o.kod + ")");
-                }
-            }
-
-            // The last block. Procedure complication codes are checked against
-            // nrkiKomplikaceType.typ.
-            urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkiKomplikaceType nrkiKomplikaceTypeTyp = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.nrkiKomplikaceType();
-            foreach (var o in DataProvider.CiselnikUzis.TYPKOMPLIKACEVYKONU.VETA)
-            {
-                nrkiKomplikaceTypeTyp.typ = o.kod;
-                var vc = new ValidationContext();
-                nrkiKomplikaceTypeTyp.ValidateTyp(vc, null);
-                if (vc.Violations.Any())
-                {
-                    Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:nrkiKomplikaceType:typ: " + vc.Violations.Select(vo => vo.MappedStandaloneMessage).Join(", ") + " (TypKomplikaceVykonu.kod: " + o.kod + ")");
-                }
-            }
-        }
-    }
+    using obvaRel.Xsd.https___ezprava_net_xsd;
+    using obvaRel.Xsd.AtomicTypes;
+
+
+    
+    
+
+            public partial class _ciselnikType: INativeSerializable, IValidatable, IVersioned<_ciselnikType>, IVersioned,  IProcessActions, ITree, INotifyPropertyChanged{
+
+
+                #region Parent
+
+        	public void ValidateCis_klic(ValidationContext ctx, string path = null){
+        		if(this.cis_klic != null){
+        
+            			// MinLength 1 can only fail for an empty string; null is skipped here
+            			// because cis_klic is optional.
+            			if(this.cis_klic.Length < (Int32) 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@cis_klic]", "MinLength", "1", this.cis_klic.Length, this.cis_klic){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 128 });
+            			if(this.cis_klic.Length > (Int32) 50) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@cis_klic]", "MaxLength", "50", this.cis_klic.Length, this.cis_klic){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 128 });
+            
+        		}
+        	}
+        
+        	public void ValidateUzis_verze(ValidationContext ctx, string path = null){
+        		if(this.uzis_verze != null){
+        
+            			// uzis_verze is required, so null is reported as Required while an
+            			// empty string is reported as MinLength. For example, "" gives MinLength
+            			// with actual 0, and a 21-character value gives MaxLength with actual 21.
+            			if(this.uzis_verze.Length < (Int32) 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@uzis_verze]", "MinLength", "1", this.uzis_verze.Length, this.uzis_verze){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 129 });
+            			if(this.uzis_verze.Length > (Int32) 20) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@uzis_verze]", "MaxLength", "20", this.uzis_verze.Length, this.uzis_verze){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 129 });
+            
+        		}else{
+        			ctx.AddViolation(new SchemaViolation((path ?? "") + "[@uzis_verze]", "Required", null, null, null){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 129 });
+        		}
+        	}
+        
+        	public void ValidateZkratka(ValidationContext ctx, string path = null){
+        		if(this.zkratka != null){
+        
+            			if(this.zkratka.Length < (Int32) 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@zkratka]", "MinLength", "1", this.zkratka.Length, this.zkratka){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 134 });
+            			if(this.zkratka.Length > (Int32) 8) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@zkratka]", "MaxLength", "8", this.zkratka.Length, this.zkratka){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 134 });
+            
+        		}
+        	}
+        
+        	public void ValidateU_plati_od(ValidationContext ctx, string path = null){
+        		// The date has no range rule, so only its absence is reported.
+        		if(this.u_plati_od.HasValue){
+        
+        		}else{
+        			ctx.AddViolation(new SchemaViolation((path ?? "") + "[@u_plati_od]", "Required", null, null, null){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 139 });
+        		}
+        	}
+        
+        	public void ValidateNazev(ValidationContext ctx, string path = null){
+        		if(this.nazev != null){
+        
+            			if(this.nazev.Length < (Int32) 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@nazev]", "MinLength", "1", this.nazev.Length, this.nazev){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 144 });
+            			if(this.nazev.Length > (Int32) 50) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@nazev]", "MaxLength", "50", this.nazev.Length, this.nazev){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 144 });
+            
+        		}else{
+        			ctx.AddViolation(new SchemaViolation((path ?? "") + "[@nazev]", "Required", null, null, null){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 144 });
+        		}
+        	}
+        
+        	public void ValidatePopis(ValidationContext ctx, string path = null){
+        		if(this.popis != null){
+        
+            			if(this.popis.Length < (Int32) 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@popis]", "MinLength", "1", this.popis.Length, this.popis){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 149 });
+            			// The length limit counts UTF-16 code units, so a character outside the
+            			// Basic Multilingual Plane counts as 2 toward the limit of 255.
+            			if(this.popis.Length > (Int32) 255) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@popis]", "MaxLength", "255", this.popis.Length, this.popis){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 149 });
+            
+        		}else{
+        			ctx.AddViolation(new SchemaViolation((path ?? "") + "[@popis]", "Required", null, null, null){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 149 });
+        		}
+        	}
+        
+        	public void ValidatePopis_eng(ValidationContext ctx, string path = null){
+        		if(this.popis_eng != null){
+        
+            			if(this.popis_eng.Length < (Int32) 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@popis_eng]", "MinLength", "1", this.popis_eng.Length, this.popis_eng){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 154 });
+            			if(this.popis_eng.Length > (Int32) 255) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@popis_eng]", "MaxLength", "255", this.popis_eng.Length, this.popis_eng){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 154 });
+            
+        		}
+        	}
+        
+        	public void ValidateSpravce(ValidationContext ctx, string path = null){
+        		if(this.spravce != null){
+        
+            			if(this.spravce.Length < (Int32) 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@spravce]", "MinLength", "1", this.spravce.Length, this.spravce){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 159 });
+            			if(this.spravce.Length > (Int32) 20) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@spravce]", "MaxLength", "20", this.spravce.Length, this.spravce){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 159 });
+            
+        		}else{
+        			ctx.AddViolation(new SchemaViolation((path ?? "") + "[@spravce]", "Required", null, null, null){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 159 });
+        		}
+        	}
+        
+        
+                #endregion
+
+
+
+
+
+                #region properties
+
+                    [XmlIgnore]
+            	    [NotMapped]
+                    public obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block{ 
+                        // Block is not serialized (XmlIgnore, NotMapped); it only exposes the _block
+                        // field.
+                        get { return _block; } 
+                        set { _block = value; }
+                    }
+                    private obvaRel.Xsd.https___ezprava_net_xsd.BlockType _block;
+            	[NotMapped]
+            	[XmlIgnore]
+            	public obvaRel.Xsd.https___ezprava_net_xsd.AccessControl AccessControl { 
+            		// Created on first read, so this getter never returns null, and even a
+            		// read-only access allocates the object.
+            		get { 
+            			if(_AccessControl == null) {
+            				_AccessControl = new obvaRel.Xsd.https___ezprava_net_xsd.AccessControl();
+            			} 
+            			return _AccessControl;
+            		} 
+            	}
+            
+            	[XmlIgnore]
+            	[NotMapped]
+            	public obvaRel.Xsd.https___ezprava_net_xsd.AccessControl AccessControlPrev { 
+            		// Created on first read, just like AccessControl, and kept separate from it.
+            		get { 
+            			if(_AccessControlPrev == null) {
+            				_AccessControlPrev = new obvaRel.Xsd.https___ezprava_net_xsd.AccessControl();
+            			} 
+            			return _AccessControlPrev;
+            		} 
+            	}
+                    public void ProcessDocumentAction(DocumentActionType action) {
+            
+            		string apath = action.Path ?? "";
+            		// Incoming paths are matched character by character against fixed field names;
+            		// a path that matches no branch is ignored without error, so a new field needs
+            		// both a branch here and a matching comparison in GetActions.
+            		if(apath.Length == 4 && apath[0] == 'V' && apath[1] == 'E' && apath[2] == 'T' && apath[3] == 'A'){
+            			if(action.ActionKind == "insert"){
+            				// Inserted entries go through AddRange on the BindingList, so the
+            				// ListChanged handler set up in the VETA setter assigns each one's
+            				// __Parent.
+            				VETA.AddRange(action.GetValues<ciselnikVetaType>());
+            			}else if(action.ActionKind == "update"){
+            				// Updates are applied to the child blocks carried by the action, not
+            				// by looking up an entry in VETA here.
+            				action.ChildBlocks.ApplyChanges<ciselnikVetaType>();
+            			}else if(action.ActionKind == "delete"){
+            				// The delete key must be built exactly as in GetActions: kod, plati_od
+            				// and plati_do joined by single spaces. If the two key formats differ,
+            				// a delete produced on one side will not find its entry on the other.
+            				var obj = VETA.GetValue<ciselnikVetaType,string>(action.Key, x => (x.kod + " " + x.plati_od + " " + x.plati_do));
+            				VETA.Remove(obj);
+            			}
+            		}else if(apath.Length == 7 && apath[0] == 'd' && apath[1] == 'a' && apath[2] == 't' && apath[3] == '_' && apath[4] == 'g' && apath[5] == 'e' && apath[6] == 'n'){
+            			// DateValue.Value throws when the action carries no date, so a dat_gen
+            			// update cannot set the field back to null this way; the same holds for
+            			// cas_gen and u_plati_od.
+            			dat_gen = action.Value._choice_0.DateValue.Value;
+            		}else if(apath.Length >= 1 && apath[0] == 'c'){
+            			if(apath.Length == 7 && apath[1] == 'a' && apath[2] == 's' && apath[3] == '_' && apath[4] == 'g' && apath[5] == 'e' && apath[6] == 'n'){
+            				cas_gen = action.Value._choice_0.TimeValue.Value;
+            			}else if(apath.Length == 8 && apath[1] == 'i' && apath[2] == 's' && apath[3] == '_' && apath[4] == 'k' && apath[5] == 'l' && apath[6] == 'i' && apath[7] == 'c'){
+            				cis_klic = action.Value._choice_0.StringValue;
+            			}
+            		}else if(apath.Length >= 4 && apath[0] == 'v' && apath[1] == 'e' && apath[2] == 'r' && apath[3] == '_'){
+            			if(apath.Length == 8 && apath[4] == 'n' && apath[5] == 'c' && apath[6] == 'l' && apath[7] == 'p'){
+            				ver_nclp = action.Value._choice_0.StringValue;
+            			}else if(apath.Length == 6 && apath[4] == 'd' && apath[5] == 's'){
+            				ver_ds = action.Value._choice_0.StringValue;
+            			}
+            		}else if(apath.Length >= 1 && apath[0] == 'u'){
+            			// Both "uzivatel" and "uzis_verze" start with "uzi"; they are told
+            			// apart by length (8 or 10) and the characters that follow.
+            			if(apath.Length >= 3 && apath[1] == 'z' && apath[2] == 'i'){
+            				if(apath.Length == 8 && apath[3] == 'v' && apath[4] == 'a' && apath[5] == 't' && apath[6] == 'e' && apath[7] == 'l'){
+            					uzivatel = action.Value._choice_0.StringValue;
+            				}else if(apath.Length == 10 && apath[3] == 's' && apath[4] == '_' && apath[5] == 'v' && apath[6] == 'e' && apath[7] == 'r' && apath[8] == 'z' && apath[9] == 'e'){
+            					uzis_verze = action.Value._choice_0.StringValue;
+            				}
+            			}else if(apath.Length == 10 && apath[1] == '_' && apath[2] == 'p' && apath[3] == 'l' && apath[4] == 'a' && apath[5] == 't' && apath[6] == 'i' && apath[7] == '_' && apath[8] == 'o' && apath[9] == 'd'){
+            				u_plati_od = action.Value._choice_0.DateValue.Value;
+            			}
+            		}else if(apath.Length == 7 && apath[0] == 'z' && apath[1] == 'k' && apath[2] == 'r' && apath[3] == 'a' && apath[4] == 't' && apath[5] == 'k' && apath[6] == 'a'){
+            			zkratka = action.Value._choice_0.StringValue;
+            		}else if(apath.Length == 5 && apath[0] == 'n' && apath[1] == 'a' && apath[2] == 'z' && apath[3] == 'e' && apath[4] == 'v'){
+            			nazev = action.Value._choice_0.StringValue;
+            		}else if(apath.Length >= 5 && apath[0] == 'p' && apath[1] == 'o' && apath[2] == 'p' && apath[3] == 'i' && apath[4] == 's'){
+            			// "popis" and "popis_eng" share a prefix, so the exact length picks the
+            			// field: 5 for popis, 9 for popis_eng.
+            			if(apath.Length == 5){
+            				popis = action.Value._choice_0.StringValue;
+            			}else if(apath.Length == 9 && apath[5] == '_' && apath[6] == 'e' && apath[7] == 'n' && apath[8] == 'g'){
+            				popis_eng = action.Value._choice_0.StringValue;
+            			}
+            		}else if(apath.Length == 7 && apath[0] == 's' && apath[1] == 'p' && apath[2] == 'r' && apath[3] == 'a' && apath[4] == 'v' && apath[5] == 'c' && apath[6] == 'e'){
+            			spravce = action.Value._choice_0.StringValue;
+            		}
+            	}
+            	
+                    public List<DocumentAction> GetActions(ActionsContext ctx, object newVersion){
+                        // This is the untyped entry point; a newVersion of any other type fails
+                        // the cast with InvalidCastException, while null passes through and starts
+                        // the create path.
+                        return GetActions(ctx, (_ciselnikType)newVersion);
+                    }
+            
+                    public List<DocumentAction> GetActions(ActionsContext ctx, _ciselnikType newVersion) {
+                        var actions = new List<DocumentAction>();
+                        var oldVersion = this;
+                        // A null newVersion means "create": the object is compared with a fresh
+                        // empty instance, so every non-empty field and entry comes out as an
+                        // insert or update after the create action.
+                        if (newVersion == null) {
+            		// The false argument is passed to the constructor for the empty baseline; the
+            		// effect of that flag is defined in the constructor.
+            		oldVersion = new _ciselnikType(false);
+                            newVersion = this;
+                            actions.AddCreateAction(this);
+                            // The recursive call takes the non-null branch, because newVersion is
+                            // now this, so it cannot recurse again.
+                            actions.AddRange(oldVersion.GetActions(ctx, newVersion));
+                            return actions;
+                        } else {
+                                    // VETA entries are matched between versions by the key "kod
+                                    // plati_od plati_do". Two entries with the same three values
+                                    // share one key, so they cannot be told apart.
+                                    actions.AddObjectCollectionUpdate(ctx, "VETA", oldVersion.VETA, newVersion.VETA, (x) => (x.kod + " " + x.plati_od + " " + x.plati_do));
+                                // Scalar fields are compared with !=, which is ordinal equality
+                                // for strings and value equality for the nullable date and time,
+                                // so a change only in letter case still yields an update.
+                                if(oldVersion.dat_gen != newVersion.dat_gen){
+                            		actions.AddUpdate("dat_gen", oldVersion.dat_gen, newVersion.dat_gen);
+                            	}
+                            	if(oldVersion.cas_gen != newVersion.cas_gen){
+                            		actions.AddUpdate("cas_gen", oldVersion.cas_gen, newVersion.cas_gen);
+                            	}
+            
+                        	if(oldVersion.ver_nclp != newVersion.ver_nclp){
+                        		actions.AddUpdate("ver_nclp", oldVersion.ver_nclp, newVersion.ver_nclp);
+                        	}
+                        	if(oldVersion.ver_ds != newVersion.ver_ds){
+                        		actions.AddUpdate("ver_ds", oldVersion.ver_ds, newVersion.ver_ds);
+                        	}
+                        	if(oldVersion.uzivatel != newVersion.uzivatel){
+                        		actions.AddUpdate("uzivatel", oldVersion.uzivatel, newVersion.uzivatel);
+                        	}
+                        	if(oldVersion.cis_klic != newVersion.cis_klic){
+                        		actions.AddUpdate("cis_klic", oldVersion.cis_klic, newVersion.cis_klic);
+                        	}
+                        	if(oldVersion.uzis_verze != newVersion.uzis_verze){
+                        		actions.AddUpdate("uzis_verze", oldVersion.uzis_verze, newVersion.uzis_verze);
+                        	}
+                        	if(oldVersion.zkratka != newVersion.zkratka){
+                        		actions.AddUpdate("zkratka", oldVersion.zkratka, newVersion.zkratka);
+                        	}
+                        	if(oldVersion.u_plati_od != newVersion.u_plati_od){
+                        		actions.AddUpdate("u_plati_od", oldVersion.u_plati_od, newVersion.u_plati_od);
+                        	}
+                        	if(oldVersion.nazev != newVersion.nazev){
+                        		actions.AddUpdate("nazev", oldVersion.nazev, newVersion.nazev);
+                        	}
+                        	if(oldVersion.popis != newVersion.popis){
+                        		actions.AddUpdate("popis", oldVersion.popis, newVersion.popis);
+                        	}
+                        	if(oldVersion.popis_eng != newVersion.popis_eng){
+                        		actions.AddUpdate("popis_eng", oldVersion.popis_eng, newVersion.popis_eng);
+                        	}
+                        	if(oldVersion.spravce != newVersion.spravce){
+                        		actions.AddUpdate("spravce", oldVersion.spravce, newVersion.spravce);
+                        	}
+                        	
+                        	
+                            return actions;
+                        }
+                    }
+              
+            	[DataMember(Name="VETA")]
+            	[Field (Label = "VETA", MinOccurs = (Int32) 1, MaxOccurs = Int32.MaxValue, Optional = false, NodeUri="_ciselnikType:VETA", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
+            	[XmlElement(ElementName="VETA")]
+            	public BindingList<ciselnikVetaType> VETA { 
+            		get {
+            			return _VETA;
+            		}
+            		set {
+            			// Setting the same list instance again returns early. Without this, a
+            			// second ListChanged handler would be attached and every change would be
+            			// reported twice.
+            			if (object.ReferenceEquals(value, _VETA)) {
+            				return;
+            			}
+            			_VETA = value;
+            			// A null list is accepted and stored. The schema still requires at least
+            			// one VETA entry (MinOccurs 1), but that is not enforced in this setter.
+            			if (value != null) {
+            				// Existing entries get their parent here; entries added later get it
+            				// from the ListChanged handler below.
+            				foreach(ciselnikVetaType x in value) {
+            					x.__Parent = this;
+            				}
+            				// The handler is attached to the new list, but nothing removes it from
+            				// a list that is replaced, so that old list still holds a reference to
+            				// this object.
+            				VETA.ListChanged += delegate(object sender, ListChangedEventArgs e) {
+            				    // Only ItemAdded sets the parent. Replacing an item (ItemChanged)
+            				    // does not, so an entry put in by index keeps whatever parent it
+            				    // had.
+            				    if(e.ListChangedType == ListChangedType.ItemAdded && VETA[e.NewIndex] != null) {
+            					    VETA[e.NewIndex].__Parent = this;
+            				     }
+            				     this.NotifyListener(new PropertyChangedEventArgs("VETA"));
+            				};
+            			}
+            			NotifyPropertyChanged("VETA");
+            		}
+            	}
+            
+            				[DataMember(Name="dat_gen")]
+            				[Field (Label = "dat_gen", Required = true, Optional = false, NodeUri="_ciselnikType:dat_gen", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
+            				public global::obvaRel.Xsd.AtomicTypes.Date? dat_gen{
+            					get{
+            						return _dat_gen;
+            					}
+            					set{
+            						// The setters raise PropertyChanged only when the value really
+            						// changes, so assigning an equal value triggers no
+            						// notification and no change tracking.
+            						if(value != _dat_gen){
+            							_dat_gen = value;
+            							NotifyPropertyChanged("dat_gen");
+            						}
+            					}
+            				}
+            
+            				[DataMember(Name="cas_gen")]
+            				[Field (Label = "cas_gen", Required = true, Optional = false, NodeUri="_ciselnikType:cas_gen", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
+            				public global::obvaRel.Xsd.AtomicTypes.Time? cas_gen{
+            					get{
+            						return _cas_gen;
+            					}
+            					set{
+            						if(value != _cas_gen){
+            							_cas_gen = value;
+            							NotifyPropertyChanged("cas_gen");
+            						}
+            					}
+            				}
+            
+            			/// <summary>
+            			/// The limits 1 to 8 are declared in the attributes, but no validator for
+            			/// ver_nclp is shown among the Validate methods.
+            			/// </summary>
+            			[DataMember(Name="ver_nclp")]
+            			[Field(Label = "ver_nclp", MinLength = 1, MaxLength = 8, Required = true, Optional = false, NodeUri="_ciselnikType:ver_nclp", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
+            			[System.ComponentModel.DataAnnotations.MaxLength(8)]
+            			[XmlAttribute(AttributeName="ver_nclp")]
+            			public string ver_nclp{
+            				get {
+            					return _ver_nclp;
+            				} set{
+            					if(value != _ver_nclp) {
+            						_ver_nclp = value;
+            						NotifyPropertyChanged("ver_nclp");
+            					}
+            				}
+            			}
+            
+            			[DataMember(Name="ver_ds")]
+            			[Field(Label = "ver_ds", MinLength = 1, MaxLength = 8, Required = true, Optional = false, NodeUri="_ciselnikType:ver_ds", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
+            			[System.ComponentModel.DataAnnotations.MaxLength(8)]
+            			[XmlAttribute(AttributeName="ver_ds")]
+            			public string ver_ds{
+            				get {
+            					return _ver_ds;
+            				} set{
+            					if(value != _ver_ds) {
+            						_ver_ds = value;
+            						NotifyPropertyChanged("ver_ds");
+            					}
+            				}
+            			}
+            
+            			[DataMember(Name="uzivatel")]
+            			[Field(Label = "uzivatel", MinLength = 1, MaxLength = 50, Optional = true, NodeUri="_ciselnikType:uzivatel", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
+            			[System.ComponentModel.DataAnnotations.MaxLength(50)]
+            			[XmlAttribute(AttributeName="uzivatel")]
+            			public string uzivatel{
+            				get {
+            					return _uzivatel;
+            				} set{
+            					if(value != _uzivatel) {
+            						_uzivatel = value;
+            						NotifyPropertyChanged("uzivatel");
+            					}
+            				}
+            			}
+            
+            			[DataMember(Name="cis_klic")]
+            			[Field(Label = "cis_klic", MinLength = 1, MaxLength = 50, Optional = true, NodeUri="_ciselnikType:cis_klic", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
+            			[System.ComponentModel.DataAnnotations.MaxLength(50)]
+            			[XmlAttribute(AttributeName="cis_klic")]
+            			public string cis_klic{
+            				get {
+            					return _cis_klic;
+            				} set{
+            					if(value != _cis_klic) {
+            						_cis_klic = value;
+            						NotifyPropertyChanged("cis_klic");
+            					}
+            				}
+            			}
+            
+            			/// <summary>
+            			/// The Field description gives the expected format as year, zero, quarter,
+            			/// for example "201520".
+            			/// </summary>
+            			[DataMember(Name="uzis_verze")]
+            			[Field(Label = "uzis_verze", Description = "rokcilovectvrtleti 201520", MinLength = 1, MaxLength = 20, Required = true, Optional = false, NodeUri="_ciselnikType:uzis_verze", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
+            			[System.ComponentModel.DataAnnotations.MaxLength(20)]
+            			[XmlAttribute(AttributeName="uzis_verze")]
+            			public string uzis_verze{
+            				get {
+            					return _uzis_verze;
+            				} set{
+            					if(value != _uzis_verze) {
+            						_uzis_verze = value;
+            						NotifyPropertyChanged("uzis_verze");
+            					}
+            				}
+            			}
+            
+            			[DataMember(Name="zkratka")]
+            			[Field(Label = "zkratka", Description = "Původní název číselníku do 8 znaků", MinLength = 1, MaxLength = 8, Optional = true, NodeUri="_ciselnikType:zkratka", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
+            			[System.ComponentModel.DataAnnotations.MaxLength(8)]
+            			[XmlAttribute(AttributeName="zkratka")]
+            			public string zkratka{
+            				get {
+            					return _zkratka;
+            				} set{
+            					if(value != _zkratka) {
+            						_zkratka = value;
+            						NotifyPropertyChanged("zkratka");
+            					}
+            				}
+            			}
+            
+            				/// <summary>
+            				/// The description says the value should be the first day of a quarter;
+            				/// neither the setter nor ValidateU_plati_od checks that.
+            				/// </summary>
+            				[DataMember(Name="u_plati_od")]
+            				[Field (Label = "u_plati_od", Description = "první den čtvrtletí", Required = true, Optional = false, NodeUri="_ciselnikType:u_plati_od", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
+            				public global::obvaRel.Xsd.AtomicTypes.Date? u_plati_od{
+            					get{
+            						return _u_plati_od;
+            					}
+            					set{
+            						if(value != _u_plati_od){
+            							_u_plati_od = value;
+            							NotifyPropertyChanged("u_plati_od");
+            						}
+            					}
+            				}
+            
+            			[DataMember(Name="nazev")]
+            			[Field(Label = "nazev", Description = "Název číselníku v JTP", MinLength = 1, MaxLength = 50, Required = true, Optional = false, NodeUri="_ciselnikType:nazev", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
+            			[System.ComponentModel.DataAnnotations.MaxLength(50)]
+            			[XmlAttribute(AttributeName="nazev")]
+            			public string nazev{
+            				get {
+            					return _nazev;
+            				} set{
+            					if(value != _nazev) {
+            						_nazev = value;
+            						NotifyPropertyChanged("nazev");
+            					}
+            				}
+            			}
+            
+            			[DataMember(Name="popis")]
+            			[Field(Label = "popis", Description = "Popis číselníku pro zobrazení v DASTA jako vysvětlení", MinLength = 1, MaxLength = 255, Required = true, Optional = false, NodeUri="_ciselnikType:popis", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
+            			[System.ComponentModel.DataAnnotations.MaxLength(255)]
+            			[XmlAttribute(AttributeName="popis")]
+            			public string popis{
+            				get {
+            					return _popis;
+            				} set{
+            					if(value != _popis) {
+            						_popis = value;
+            						NotifyPropertyChanged("popis");
+            					}
+            				}
+            			}
+            
+            			[DataMember(Name="popis_eng")]
+            			[Field(Label = "popis_eng", Description = "Volitelně popis v angličtině", MinLength = 1, MaxLength = 255, Optional = true, NodeUri="_ciselnikType:popis_eng", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
+            			[System.ComponentModel.DataAnnotations.MaxLength(255)]
+            			[XmlAttribute(AttributeName="popis_eng")]
+            			public string popis_eng{
+            				get {
+            					return _popis_eng;
+            				} set{
+            					if(value != _popis_eng) {
+            						_popis_eng = value;
+            						NotifyPropertyChanged("popis_eng");
+            					}
+            				}
+            			}
+            
+            
+                #endregion
+
+        
+        }        
+    
+    
+    
 }
