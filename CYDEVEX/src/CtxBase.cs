@@ -34,11 +34,11 @@ namespace CYDEVEX
 		/// </summary>
 		public virtual CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1.registracePojistenceResponse._seznamOdbornostiType registracePojistenceResponse_seznamOdbornosti_Set(CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1.registracePojistenceResponse model, CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1.registracePojistenceResponse._seznamOdbornostiType value)
 		{
-			CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1.registracePojistenceResponse gr = (CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1.registracePojistenceResponse) model;
+			CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1.registracePojistenceResponse gr = model;
 			CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1.registracePojistenceResponse._seznamOdbornostiType val = value;
 			if (value == null) val = new CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1.registracePojistenceResponse._seznamOdbornostiType();
 			CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1.registracePojistenceResponse._seznamOdbornostiType base_val = val;
-			gr.seznamOdbornosti = (CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1.registracePojistenceResponse._seznamOdbornostiType) val;
+			gr.seznamOdbornosti = val;
 			return base_val;
         }
 		#endregion

@@ -61,7 +61,7 @@ namespace Dasta4 {
 			// stays null.
 			if (!xr.IsEmptyElement) {
 				int __saveDepth=xr.Depth;
-				xr.ObjectParsingStart((INativeSerializable)o);
+				xr.ObjectParsingStart(o);
 				xr.Read();
 				// The antigen element is optional while reading; when it is absent or nil the
 				// field stays null, and the error is reported later by ValidateAntigen as
@@ -73,11 +73,11 @@ namespace Dasta4 {
 					xr.AddException(new UnexpectedNodeException(xr));
 					while (xr.Read() && xr.Depth!=__saveDepth);
 				}
-			} else xr.ObjectParsingStart((INativeSerializable)o);
+			} else xr.ObjectParsingStart(o);
 			// This moves past the end tag, or past the empty element, so that the caller's reader
 			// is positioned on the next sibling.
 			xr.Read();
-			xr.ObjectParsingEnd((INativeSerializable)o);
+			xr.ObjectParsingEnd(o);
 			return o;
 		}
 		public static bool CanDeserialize(XmlReaderEx xr, string localName, string ns) {

@@ -39,10 +39,10 @@ namespace Dasta4 {
         // swap, so concurrent subscribers are never lost.
         do {
           b = a;
-          System.ComponentModel.PropertyChangedEventHandler d = (System.ComponentModel.PropertyChangedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
+          System.ComponentModel.PropertyChangedEventHandler d = (System.ComponentModel.PropertyChangedEventHandler)(object)System.Delegate.Combine(b, value);
           a = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref propertyChangedHandler,d,b);
         }
-        while ((object)a != (object)b);
+        while (a != (object)b);
       }
       remove {
         System.ComponentModel.PropertyChangedEventHandler a = propertyChangedHandler;
@@ -51,10 +51,10 @@ namespace Dasta4 {
         // list unchanged and still ends the loop.
         do {
           b = a;
-          System.ComponentModel.PropertyChangedEventHandler d = (System.ComponentModel.PropertyChangedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
+          System.ComponentModel.PropertyChangedEventHandler d = (System.ComponentModel.PropertyChangedEventHandler)(object)System.Delegate.Remove(b, value);
           a = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref propertyChangedHandler,d,b);
         }
-        while ((object)a != (object)b);
+        while (a != (object)b);
       }
     }
 

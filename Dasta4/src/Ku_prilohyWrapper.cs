@@ -138,7 +138,7 @@ namespace Dasta4 {
             }
             else
             {
-                ctx.AddViolation(new SchemaViolation((path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}ku_prilohy"), "Required", null, (object)null, (object)null)
+                ctx.AddViolation(new SchemaViolation((path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}ku_prilohy"), "Required", null, null, null)
                             {
                                 XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd",
                                 XsdLineNr = 2072});

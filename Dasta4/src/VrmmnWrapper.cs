@@ -45,7 +45,7 @@ namespace Dasta4 {
                     System.Delegate next = global::System.Delegate.Combine(prev, value) ;
                     curr = Interlocked.CompareExchange(ref this.PropertyChanged_, ((PropertyChangedEventHandler ) next), prev);
                 }
-                while ((object) curr != (object) prev);
+                while (curr != (object) prev);
             }
             remove {
                 PropertyChangedEventHandler prev;
@@ -57,7 +57,7 @@ namespace Dasta4 {
                     System.Delegate next = global::System.Delegate.Remove(prev, value) ;
                     curr = Interlocked.CompareExchange(ref this.PropertyChanged_, ((PropertyChangedEventHandler ) next), prev);
                 }
-                while ((object) curr != (object) prev);
+                while (curr != (object) prev);
             }
         }
         
@@ -69,7 +69,7 @@ namespace Dasta4 {
             } catch (Exception x) {
                 Trace.WriteLine(x.ToString());
             }
-            ((ITree) this).NotifyListener(new PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new PropertyChangedEventArgs(propertyName));
         }
         
         public virtual void Serialize(XmlWriter xw) {

@@ -45,7 +45,7 @@ namespace Dasta4 {
                     // lost.
                     curr = Interlocked.CompareExchange(ref this.PropertyChanged_, ((PropertyChangedEventHandler ) next), prev);
                 }
-                while ((object) curr != (object) prev);
+                while (curr != (object) prev);
             }
             remove {
                 PropertyChangedEventHandler prev;
@@ -56,7 +56,7 @@ namespace Dasta4 {
                     // Lock-free unsubscribe, using the same retry rule as add.
                     curr = Interlocked.CompareExchange(ref this.PropertyChanged_, ((PropertyChangedEventHandler ) next), prev);
                 }
-                while ((object) curr != (object) prev);
+                while (curr != (object) prev);
             }
         }
         
@@ -68,7 +68,7 @@ namespace Dasta4 {
             } catch (Exception x) {
                 Trace.WriteLine(x.ToString());
             }
-            ((ITree) this).NotifyListener(new PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new PropertyChangedEventArgs(propertyName));
         }
         
         public virtual void Serialize(XmlWriter xw) {

@@ -205,7 +205,7 @@ namespace Dasta4
 				await fs.CopyToAsync(ms);
 				// The position must be rewound to 0 after the copy. Otherwise the reader starts at
 				// the end of the stream and finds no content.
-				ms.Position = (long) 0;
+				ms.Position = 0;
 				return __dsverType.Deserialize(ms);
 			}
 		}
@@ -558,7 +558,7 @@ namespace Dasta4
 					// A deleted entry is located by content rather than by reference: it is the
 					// VETA entry that yields no actions against the stored previous value. Single
 					// throws if no entry matches, or if more than one matches.
-					var val = (_dsverVetaType) ((global::System.ComponentModel.BindingList<object>) action.PrevValue._choice_0.AnyValue)[0];
+					var val = (_dsverVetaType)action.PrevValue._choice_0.AnyValue[0];
 					var item = VETA.Single(o => o.GetActions(new global::obvaRel.Xsd.ActionsContext(), val).Count == 0);
 					VETA.Remove(item);
 				}
@@ -620,7 +620,7 @@ namespace Dasta4
 			// DestInstances tracks the targets already filled. When dest has been visited before,
 			// it is returned at once, which stops infinite copying through cyclic references.
 			if(!ctx.DestInstances.Add(dest)) return dest;
-			var res = (__dsverType) this.CopyToAtomic((__dsverType) dest);
+			var res = this.CopyToAtomic(dest);
 			// VETA is replaced only when the source has entries. An empty or null source VETA
 			// leaves the destination list untouched.
 			if (this.VETA != null && this.VETA.Any()) dest.VETA = this.VETA.Select(o => o.CopyTo(ctx.GetInstance<global::Dasta4._dsverVetaType>(o), ctx)).ToBindingList();

@@ -295,13 +295,13 @@ namespace Dasta4
                 // A non-null but empty string breaks MinLength 1, which is a different violation
                 // from a null value, reported as Required.
                 if (this.ver_nclp.Length < 1)
-                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@ver_nclp]", "MinLength", "1", (Int32)this.ver_nclp.Length, this.ver_nclp)
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@ver_nclp]", "MinLength", "1", ver_nclp.Length, this.ver_nclp)
                     {
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
                         XsdLineNr = 871
                     });
                 if (this.ver_nclp.Length > 8)
-                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@ver_nclp]", "MaxLength", "8", (Int32)this.ver_nclp.Length, this.ver_nclp)
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@ver_nclp]", "MaxLength", "8", ver_nclp.Length, this.ver_nclp)
                     {
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
                         XsdLineNr = 871
@@ -318,13 +318,13 @@ namespace Dasta4
             if (this.ver_ds != null)
             {
                 if (this.ver_ds.Length < 1)
-                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@ver_ds]", "MinLength", "1", (Int32)this.ver_ds.Length, this.ver_ds)
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@ver_ds]", "MinLength", "1", ver_ds.Length, this.ver_ds)
                     {
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
                         XsdLineNr = 872
                     });
                 if (this.ver_ds.Length > 8)
-                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@ver_ds]", "MaxLength", "8", (Int32)this.ver_ds.Length, this.ver_ds)
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@ver_ds]", "MaxLength", "8", ver_ds.Length, this.ver_ds)
                     {
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
                         XsdLineNr = 872
@@ -345,13 +345,13 @@ namespace Dasta4
             if (this.uzivatel != null)
             {
                 if (this.uzivatel.Length < 1)
-                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@uzivatel]", "MinLength", "1", (Int32)this.uzivatel.Length, this.uzivatel)
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@uzivatel]", "MinLength", "1", uzivatel.Length, this.uzivatel)
                     {
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
                         XsdLineNr = 873
                     });
                 if (this.uzivatel.Length > 50)
-                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@uzivatel]", "MaxLength", "50", (Int32)this.uzivatel.Length, this.uzivatel)
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@uzivatel]", "MaxLength", "50", uzivatel.Length, this.uzivatel)
                     {
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
                         XsdLineNr = 873
@@ -363,13 +363,13 @@ namespace Dasta4
             if (this.cis_klic != null)
             {
                 if (this.cis_klic.Length < 1)
-                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@cis_klic]", "MinLength", "1", (Int32)this.cis_klic.Length, this.cis_klic)
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@cis_klic]", "MinLength", "1", cis_klic.Length, this.cis_klic)
                     {
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
                         XsdLineNr = 874
                     });
                 if (this.cis_klic.Length > 50)
-                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@cis_klic]", "MaxLength", "50", (Int32)this.cis_klic.Length, this.cis_klic)
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@cis_klic]", "MaxLength", "50", cis_klic.Length, this.cis_klic)
                     {
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
                         XsdLineNr = 874
@@ -381,13 +381,13 @@ namespace Dasta4
             if (this.e_vsid != null)
             {
                 if (this.e_vsid.Length < 1)
-                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@e_vsid]", "MinLength", "1", (Int32)this.e_vsid.Length, this.e_vsid)
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@e_vsid]", "MinLength", "1", e_vsid.Length, this.e_vsid)
                     {
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
                         XsdLineNr = 875
                     });
                 if (this.e_vsid.Length > 80)
-                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@e_vsid]", "MaxLength", "80", (Int32)this.e_vsid.Length, this.e_vsid)
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@e_vsid]", "MaxLength", "80", e_vsid.Length, this.e_vsid)
                     {
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
                         XsdLineNr = 875
@@ -399,13 +399,13 @@ namespace Dasta4
             if (this.e_vsname != null)
             {
                 if (this.e_vsname.Length < 1)
-                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@e_vsname]", "MinLength", "1", (Int32)this.e_vsname.Length, this.e_vsname)
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@e_vsname]", "MinLength", "1", e_vsname.Length, this.e_vsname)
                     {
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
                         XsdLineNr = 876
                     });
                 if (this.e_vsname.Length > 80)
-                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@e_vsname]", "MaxLength", "80", (Int32)this.e_vsname.Length, this.e_vsname)
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@e_vsname]", "MaxLength", "80", e_vsname.Length, this.e_vsname)
                     {
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
                         XsdLineNr = 876
@@ -417,13 +417,13 @@ namespace Dasta4
             if (this.e_vsverid != null)
             {
                 if (this.e_vsverid.Length < 1)
-                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@e_vsverid]", "MinLength", "1", (Int32)this.e_vsverid.Length, this.e_vsverid)
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@e_vsverid]", "MinLength", "1", e_vsverid.Length, this.e_vsverid)
                     {
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
                         XsdLineNr = 877
                     });
                 if (this.e_vsverid.Length > 80)
-                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@e_vsverid]", "MaxLength", "80", (Int32)this.e_vsverid.Length, this.e_vsverid)
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@e_vsverid]", "MaxLength", "80", e_vsverid.Length, this.e_vsverid)
                     {
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
                         XsdLineNr = 877

@@ -129,7 +129,7 @@ namespace Dasta4
             {
                 foreach (var item in VETA)
                 {
-                    xw.WriteSerializableElement(item as INativeSerializable, "VETA", "");
+                    xw.WriteSerializableElement(item, "VETA", "");
                 }
             }
         }
@@ -525,7 +525,7 @@ o.VETA = __VETA;
                 oldVersion = new _assetType(false);
                 newVersion = this;
                 actions.AddCreateAction(this);
-                actions.AddRange(((_assetType)oldVersion).GetActions(ctx, newVersion));
+                actions.AddRange(oldVersion.GetActions(ctx, newVersion));
                 return actions;
             }
             // The collection diff comes first, so its actions precede the attribute updates in the

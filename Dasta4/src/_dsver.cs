@@ -184,7 +184,7 @@ namespace Dasta4
 
 		public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, _dsver newVersion)
 		{
-			return base.GetActions(ctx, (__dsverType)newVersion);
+			return base.GetActions(ctx, newVersion);
 		}
 		#endregion
 

@@ -447,7 +447,7 @@ namespace Dasta4 {
     		set {
     			 // Assigning the same list instance again returns early, so the ListChanged
     			 // handler below is never attached twice to one list.
-    			 if (((object)value) == ((object)this._VETA)) return;
+    			 if (value == _VETA) return;
     			_VETA = value;
     			if ((value != null)) {
     				foreach (var _item in value) _item.__Parent = this;
@@ -601,7 +601,7 @@ namespace Dasta4 {
     		// An empty or null source list leaves dest.VETA untouched, so the destination keeps
     		// whatever list it already had.
     		if (VETA != null && VETA.Any())
-    		    dest.VETA = VETA.Select(o => ((eactingVetaType)(o)).CopyTo(ctx.GetInstance<eactingVetaType>(o), ctx)).ToBindingList();
+    		    dest.VETA = VETA.Select(o => o.CopyTo(ctx.GetInstance<eactingVetaType>(o), ctx)).ToBindingList();
     		ctx.AfterCopy(this, dest);
     		return dest;
     	}

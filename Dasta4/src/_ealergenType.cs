@@ -106,43 +106,43 @@ namespace Dasta4 {
             }
             if (xr.MoveToAttribute("ver_nclp", "")) {
                 xr.Try(delegate () {
-                    o.ver_nclp = ((string)(xr.ReadContentAsString()));
+                    o.ver_nclp = xr.ReadContentAsString();
                 }
                 , "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 871);
             }
             if (xr.MoveToAttribute("ver_ds", "")) {
                 xr.Try(delegate () {
-                    o.ver_ds = ((string)(xr.ReadContentAsString()));
+                    o.ver_ds = xr.ReadContentAsString();
                 }
                 , "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 872);
             }
             if (xr.MoveToAttribute("uzivatel", "")) {
                 xr.Try(delegate () {
-                    o.uzivatel = ((string)(xr.ReadContentAsString()));
+                    o.uzivatel = xr.ReadContentAsString();
                 }
                 , "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 873);
             }
             if (xr.MoveToAttribute("cis_klic", "")) {
                 xr.Try(delegate () {
-                    o.cis_klic = ((string)(xr.ReadContentAsString()));
+                    o.cis_klic = xr.ReadContentAsString();
                 }
                 , "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 874);
             }
             if (xr.MoveToAttribute("e_vsid", "")) {
                 xr.Try(delegate () {
-                    o.e_vsid = ((string)(xr.ReadContentAsString()));
+                    o.e_vsid = xr.ReadContentAsString();
                 }
                 , "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 875);
             }
             if (xr.MoveToAttribute("e_vsname", "")) {
                 xr.Try(delegate () {
-                    o.e_vsname = ((string)(xr.ReadContentAsString()));
+                    o.e_vsname = xr.ReadContentAsString();
                 }
                 , "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 876);
             }
             if (xr.MoveToAttribute("e_vsverid", "")) {
                 xr.Try(delegate () {
-                    o.e_vsverid = ((string)(xr.ReadContentAsString()));
+                    o.e_vsverid = xr.ReadContentAsString();
                 }
                 , "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 877);
             }
@@ -167,7 +167,7 @@ namespace Dasta4 {
                 if ((xr.NodeType != System.Xml.XmlNodeType.EndElement)) {
                     xr.AddException(new UnexpectedNodeException(xr) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = ((int)(58)),
+                        XsdLineNr = 58,
                     }
                     );
                     // Skips the rest of the element so that parsing can continue after it. The
@@ -279,7 +279,7 @@ namespace Dasta4 {
             else {
                 ctx.AddViolation(new SchemaViolation((path + "[@dat_gen]"), "Required") {
                     XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                    XsdLineNr = ((int)(869)),
+                    XsdLineNr = 869,
                 }
                 );
             }
@@ -291,7 +291,7 @@ namespace Dasta4 {
             else {
                 ctx.AddViolation(new SchemaViolation((path + "[@cas_gen]"), "Required") {
                     XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                    XsdLineNr = ((int)(870)),
+                    XsdLineNr = 870,
                 }
                 );
             }
@@ -303,14 +303,14 @@ namespace Dasta4 {
                 if ((this.ver_nclp.Length < 1)) {
                     ctx.AddViolation(new SchemaViolation((path + "[@ver_nclp]"), "MinLength", "1", this.ver_nclp.Length, this.ver_nclp) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = ((int)(871)),
+                        XsdLineNr = 871,
                     }
                     );
                 }
                 if ((this.ver_nclp.Length > 8)) {
                     ctx.AddViolation(new SchemaViolation((path + "[@ver_nclp]"), "MaxLength", "8", this.ver_nclp.Length, this.ver_nclp) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = ((int)(871)),
+                        XsdLineNr = 871,
                     }
                     );
                 }
@@ -318,7 +318,7 @@ namespace Dasta4 {
             else {
                 ctx.AddViolation(new SchemaViolation((path + "[@ver_nclp]"), "Required") {
                     XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                    XsdLineNr = ((int)(871)),
+                    XsdLineNr = 871,
                 }
                 );
             }
@@ -328,14 +328,14 @@ namespace Dasta4 {
                 if ((this.ver_ds.Length < 1)) {
                     ctx.AddViolation(new SchemaViolation((path + "[@ver_ds]"), "MinLength", "1", this.ver_ds.Length, this.ver_ds) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = ((int)(872)),
+                        XsdLineNr = 872,
                     }
                     );
                 }
                 if ((this.ver_ds.Length > 8)) {
                     ctx.AddViolation(new SchemaViolation((path + "[@ver_ds]"), "MaxLength", "8", this.ver_ds.Length, this.ver_ds) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = ((int)(872)),
+                        XsdLineNr = 872,
                     }
                     );
                 }
@@ -343,7 +343,7 @@ namespace Dasta4 {
             else {
                 ctx.AddViolation(new SchemaViolation((path + "[@ver_ds]"), "Required") {
                     XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                    XsdLineNr = ((int)(872)),
+                    XsdLineNr = 872,
                 }
                 );
             }
@@ -355,14 +355,14 @@ namespace Dasta4 {
                 if ((this.uzivatel.Length < 1)) {
                     ctx.AddViolation(new SchemaViolation((path + "[@uzivatel]"), "MinLength", "1", this.uzivatel.Length, this.uzivatel) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = ((int)(873)),
+                        XsdLineNr = 873,
                     }
                     );
                 }
                 if ((this.uzivatel.Length > 50)) {
                     ctx.AddViolation(new SchemaViolation((path + "[@uzivatel]"), "MaxLength", "50", this.uzivatel.Length, this.uzivatel) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = ((int)(873)),
+                        XsdLineNr = 873,
                     }
                     );
                 }
@@ -373,14 +373,14 @@ namespace Dasta4 {
                 if ((this.cis_klic.Length < 1)) {
                     ctx.AddViolation(new SchemaViolation((path + "[@cis_klic]"), "MinLength", "1", this.cis_klic.Length, this.cis_klic) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = ((int)(874)),
+                        XsdLineNr = 874,
                     }
                     );
                 }
                 if ((this.cis_klic.Length > 50)) {
                     ctx.AddViolation(new SchemaViolation((path + "[@cis_klic]"), "MaxLength", "50", this.cis_klic.Length, this.cis_klic) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = ((int)(874)),
+                        XsdLineNr = 874,
                     }
                     );
                 }
@@ -393,14 +393,14 @@ namespace Dasta4 {
                 if ((this.e_vsid.Length < 1)) {
                     ctx.AddViolation(new SchemaViolation((path + "[@e_vsid]"), "MinLength", "1", this.e_vsid.Length, this.e_vsid) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = ((int)(875)),
+                        XsdLineNr = 875,
                     }
                     );
                 }
                 if ((this.e_vsid.Length > 80)) {
                     ctx.AddViolation(new SchemaViolation((path + "[@e_vsid]"), "MaxLength", "80", this.e_vsid.Length, this.e_vsid) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = ((int)(875)),
+                        XsdLineNr = 875,
                     }
                     );
                 }
@@ -411,14 +411,14 @@ namespace Dasta4 {
                 if ((this.e_vsname.Length < 1)) {
                     ctx.AddViolation(new SchemaViolation((path + "[@e_vsname]"), "MinLength", "1", this.e_vsname.Length, this.e_vsname) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = ((int)(876)),
+                        XsdLineNr = 876,
                     }
                     );
                 }
                 if ((this.e_vsname.Length > 80)) {
                     ctx.AddViolation(new SchemaViolation((path + "[@e_vsname]"), "MaxLength", "80", this.e_vsname.Length, this.e_vsname) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = ((int)(876)),
+                        XsdLineNr = 876,
                     }
                     );
                 }
@@ -429,14 +429,14 @@ namespace Dasta4 {
                 if ((this.e_vsverid.Length < 1)) {
                     ctx.AddViolation(new SchemaViolation((path + "[@e_vsverid]"), "MinLength", "1", this.e_vsverid.Length, this.e_vsverid) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = ((int)(877)),
+                        XsdLineNr = 877,
                     }
                     );
                 }
                 if ((this.e_vsverid.Length > 80)) {
                     ctx.AddViolation(new SchemaViolation((path + "[@e_vsverid]"), "MaxLength", "80", this.e_vsverid.Length, this.e_vsverid) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = ((int)(877)),
+                        XsdLineNr = 877,
                     }
                     );
                 }

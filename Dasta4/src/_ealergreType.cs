@@ -96,7 +96,7 @@ namespace Dasta4 {
           PropertyChangedEventHandler b = (PropertyChangedEventHandler)System.Delegate.Combine(a, value);
           propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange(ref PropertyChangedEvent, b, a);
         }
-        while ((object)propertyChangedEventHandler != (object)a);
+        while (propertyChangedEventHandler != (object)a);
       }
       // Removal uses the same compare-and-swap retry loop as add, so concurrent subscribe and
       // unsubscribe calls never lose a handler.
@@ -108,7 +108,7 @@ namespace Dasta4 {
           PropertyChangedEventHandler b = (PropertyChangedEventHandler)System.Delegate.Remove(a, value);
           propertyChangedEventHandler = System.Threading.Interlocked.CompareExchange(ref PropertyChangedEvent, b, a);
         }
-        while ((object)propertyChangedEventHandler != (object)a);
+        while (propertyChangedEventHandler != (object)a);
       }
     }
     
@@ -969,7 +969,7 @@ namespace Dasta4 {
     /// shared with the original.
     /// </summary>
     public object Clone() {
-      return ((_ealergreType)(this.CopyTo(new _ealergreType(), new MappingContext())));
+      return this.CopyTo(new _ealergreType(), new MappingContext());
     }
     
     /// <summary>

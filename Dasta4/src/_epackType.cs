@@ -906,7 +906,7 @@ namespace Dasta4
             if (!ctx.DestInstances.Add(dest)) return dest;
             this.CopyToAtomic(dest);
             if (VETA != null && System.Linq.Enumerable.Any(VETA))
-                dest.VETA = obvaRel.Util.LinqUtil.ToBindingList<epackVetaType>(System.Linq.Enumerable.Select(this.VETA, o => (epackVetaType)o.CopyTo(ctx.GetInstance<epackVetaType>(o), ctx)));
+                dest.VETA = obvaRel.Util.LinqUtil.ToBindingList<epackVetaType>(System.Linq.Enumerable.Select(this.VETA, o => o.CopyTo(ctx.GetInstance<epackVetaType>(o), ctx)));
             ctx.AfterCopy(this, dest);
             return dest;
         }

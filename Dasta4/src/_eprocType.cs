@@ -100,7 +100,7 @@ namespace Dasta4
                     System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Combine(handler2, value));
                     handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this._PropertyChanged, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             // Mirrors add: retries Delegate.Remove until no other thread has replaced the handler
             // in between.
@@ -114,7 +114,7 @@ namespace Dasta4
                     System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Remove(handler2, value));
                     handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this._PropertyChanged, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -136,7 +136,7 @@ namespace Dasta4
             {
                 System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
-            ((ITree)(this)).NotifyListener(new PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new PropertyChangedEventArgs(propertyName));
         }
         
         /// <summary>
@@ -924,7 +924,7 @@ namespace Dasta4
                                 {
                                     value[e.NewIndex].__Parent = this;
                                 }
-                                ((ITree)(this)).NotifyListener(new PropertyChangedEventArgs("VETA"));
+                                this.NotifyListener(new PropertyChangedEventArgs("VETA"));
                             });
                     }
                     this.NotifyPropertyChanged("VETA");

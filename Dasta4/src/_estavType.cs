@@ -143,15 +143,15 @@ namespace Dasta4
 		
 		public virtual void Serialize(XmlWriter xw)
 		{
-			obvaRel.Util.XmlUtil.WriteAttribute(xw, ((string)(XmlConvertAtomic.ToString(this.dat_gen))), "dat_gen", "");
-			obvaRel.Util.XmlUtil.WriteAttribute(xw, ((string)(XmlConvertAtomic.ToString(this.cas_gen))), "cas_gen", "");
-			obvaRel.Util.XmlUtil.WriteAttribute(xw, ((string)(this.ver_nclp)), "ver_nclp", "");
-			obvaRel.Util.XmlUtil.WriteAttribute(xw, ((string)(this.ver_ds)), "ver_ds", "");
-			obvaRel.Util.XmlUtil.WriteAttribute(xw, ((string)(this.uzivatel)), "uzivatel", "");
-			obvaRel.Util.XmlUtil.WriteAttribute(xw, ((string)(this.cis_klic)), "cis_klic", "");
-			obvaRel.Util.XmlUtil.WriteAttribute(xw, ((string)(this.e_vsid)), "e_vsid", "");
-			obvaRel.Util.XmlUtil.WriteAttribute(xw, ((string)(this.e_vsname)), "e_vsname", "");
-			obvaRel.Util.XmlUtil.WriteAttribute(xw, ((string)(this.e_vsverid)), "e_vsverid", "");
+			obvaRel.Util.XmlUtil.WriteAttribute(xw, XmlConvertAtomic.ToString(this.dat_gen), "dat_gen", "");
+			obvaRel.Util.XmlUtil.WriteAttribute(xw, XmlConvertAtomic.ToString(this.cas_gen), "cas_gen", "");
+			obvaRel.Util.XmlUtil.WriteAttribute(xw, this.ver_nclp, "ver_nclp", "");
+			obvaRel.Util.XmlUtil.WriteAttribute(xw, this.ver_ds, "ver_ds", "");
+			obvaRel.Util.XmlUtil.WriteAttribute(xw, this.uzivatel, "uzivatel", "");
+			obvaRel.Util.XmlUtil.WriteAttribute(xw, this.cis_klic, "cis_klic", "");
+			obvaRel.Util.XmlUtil.WriteAttribute(xw, this.e_vsid, "e_vsid", "");
+			obvaRel.Util.XmlUtil.WriteAttribute(xw, this.e_vsname, "e_vsname", "");
+			obvaRel.Util.XmlUtil.WriteAttribute(xw, this.e_vsverid, "e_vsverid", "");
 			if ((this.VETA != null))
 			{
 				foreach (INativeSerializable x in this.VETA)

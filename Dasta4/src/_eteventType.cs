@@ -486,7 +486,7 @@ namespace Dasta4
 				{
 					// Delete removes the item that has no differences from the recorded previous
 					// value. Single throws when no item matches, or when more than one does.
-					var val = (eteventVetaType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+					var val = (eteventVetaType)action.PrevValue._choice_0.AnyValue[0];
 					var itemToDel = VETA.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);
 					VETA.Remove(itemToDel);
 				}

@@ -115,8 +115,8 @@ namespace Dasta4 {
 			// All attributes are read while the reader is still on the start tag. A parse failure
 			// is recorded by Try against the schema location and does not stop the remaining
 			// attributes.
-			if (xr.MoveToAttribute("dat_gen", "")) xr.Try(() => o.dat_gen = (Date)Date.Parse(xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 869);
-			if (xr.MoveToAttribute("cas_gen", "")) xr.Try(() => o.cas_gen = (Time)Time.Parse(xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 870);
+			if (xr.MoveToAttribute("dat_gen", "")) xr.Try(() => o.dat_gen = Date.Parse(xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 869);
+			if (xr.MoveToAttribute("cas_gen", "")) xr.Try(() => o.cas_gen = Time.Parse(xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 870);
 			if (xr.MoveToAttribute("ver_nclp", "")) xr.Try(() => o.ver_nclp = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 871);
 			if (xr.MoveToAttribute("ver_ds", "")) xr.Try(() => o.ver_ds = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 872);
 			if (xr.MoveToAttribute("uzivatel", "")) xr.Try(() => o.uzivatel = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 873);
@@ -769,7 +769,7 @@ namespace Dasta4 {
 			Node prev;
 			// If this object is already in the map, its existing children are attached instead of
 			// being rebuilt. This keeps repeated references finite.
-			if (ctx.TryGetNode((object)this, out prev)) {
+			if (ctx.TryGetNode(this, out prev)) {
 				_n.AddChildrenFromTypeNode(prev);
 				return _n;
 			}
@@ -778,15 +778,15 @@ namespace Dasta4 {
 			
 			// Required attributes always get a node, even when unset, with an empty display value.
 			// Optional ones below appear only when non-null.
-			_n.Add(new Node() { Name = "dat_gen", Label = "dat_gen", Value = dat_gen + "", ValueObj = (object)dat_gen, MinOccurs = 1, MaxOccurs = 1 });
-			_n.Add(new Node() { Name = "cas_gen", Label = "cas_gen", Value = cas_gen + "", ValueObj = (object)cas_gen, MinOccurs = 1, MaxOccurs = 1 });
-			_n.Add(new Node() { Name = "ver_nclp", Label = "ver_nclp", Value = ver_nclp ?? "", ValueObj = (object)ver_nclp, MinOccurs = 1, MaxOccurs = 1 });
-			_n.Add(new Node() { Name = "ver_ds", Label = "ver_ds", Value = ver_ds ?? "", ValueObj = (object)ver_ds, MinOccurs = 1, MaxOccurs = 1 });
-			if (uzivatel != null) _n.Add(new Node() { Name = "uzivatel", Label = "uzivatel", Value = uzivatel ?? "", ValueObj = (object)uzivatel, MinOccurs = 0, MaxOccurs = 1 });
-			if (cis_klic != null) _n.Add(new Node() { Name = "cis_klic", Label = "cis_klic", Value = cis_klic ?? "", ValueObj = (object)cis_klic, MinOccurs = 0, MaxOccurs = 1 });
-			if (e_vsid != null) _n.Add(new Node() { Name = "e_vsid", Label = "e_vsid", Value = e_vsid ?? "", ValueObj = (object)e_vsid, MinOccurs = 0, MaxOccurs = 1 });
-			if (e_vsname != null) _n.Add(new Node() { Name = "e_vsname", Label = "e_vsname", Value = e_vsname ?? "", ValueObj = (object)e_vsname, MinOccurs = 0, MaxOccurs = 1 });
-			if (e_vsverid != null) _n.Add(new Node() { Name = "e_vsverid", Label = "e_vsverid", Value = e_vsverid ?? "", ValueObj = (object)e_vsverid, MinOccurs = 0, MaxOccurs = 1 });
+			_n.Add(new Node() { Name = "dat_gen", Label = "dat_gen", Value = dat_gen + "", ValueObj = dat_gen, MinOccurs = 1, MaxOccurs = 1 });
+			_n.Add(new Node() { Name = "cas_gen", Label = "cas_gen", Value = cas_gen + "", ValueObj = cas_gen, MinOccurs = 1, MaxOccurs = 1 });
+			_n.Add(new Node() { Name = "ver_nclp", Label = "ver_nclp", Value = ver_nclp ?? "", ValueObj = ver_nclp, MinOccurs = 1, MaxOccurs = 1 });
+			_n.Add(new Node() { Name = "ver_ds", Label = "ver_ds", Value = ver_ds ?? "", ValueObj = ver_ds, MinOccurs = 1, MaxOccurs = 1 });
+			if (uzivatel != null) _n.Add(new Node() { Name = "uzivatel", Label = "uzivatel", Value = uzivatel ?? "", ValueObj = uzivatel, MinOccurs = 0, MaxOccurs = 1 });
+			if (cis_klic != null) _n.Add(new Node() { Name = "cis_klic", Label = "cis_klic", Value = cis_klic ?? "", ValueObj = cis_klic, MinOccurs = 0, MaxOccurs = 1 });
+			if (e_vsid != null) _n.Add(new Node() { Name = "e_vsid", Label = "e_vsid", Value = e_vsid ?? "", ValueObj = e_vsid, MinOccurs = 0, MaxOccurs = 1 });
+			if (e_vsname != null) _n.Add(new Node() { Name = "e_vsname", Label = "e_vsname", Value = e_vsname ?? "", ValueObj = e_vsname, MinOccurs = 0, MaxOccurs = 1 });
+			if (e_vsverid != null) _n.Add(new Node() { Name = "e_vsverid", Label = "e_vsverid", Value = e_vsverid ?? "", ValueObj = e_vsverid, MinOccurs = 0, MaxOccurs = 1 });
 			
 			
 			if (VETA != null)
@@ -796,7 +796,7 @@ namespace Dasta4 {
 				// that get nodes, starting at 0.
 				foreach (var obj in VETA.OfType<ITree>())
 				{
-					_n.Add(obj.ToNode(new Node() { Name = "VETA", Label = "VETA", ValueObj = (object)obj, Index = idx, MinOccurs = 0, MaxOccurs = int.MaxValue }, ctx));
+					_n.Add(obj.ToNode(new Node() { Name = "VETA", Label = "VETA", ValueObj = obj, Index = idx, MinOccurs = 0, MaxOccurs = int.MaxValue }, ctx));
 					idx++;
 				}
 			}

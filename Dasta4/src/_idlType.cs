@@ -298,7 +298,7 @@ namespace Dasta4
             {
                 // non-atomic child idlp
                 if (this.idlp != null && this.idlp.Any())
-                    dest.idlp = LinqUtil.ToBindingList<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.idlpType>(this.idlp.Select(o => ((_idlpType)o).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.idlpType(), ctx)));
+                    dest.idlp = LinqUtil.ToBindingList<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.idlpType>(this.idlp.Select(o => o.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.idlpType(), ctx)));
             }
             catch (Exception e)
             {

@@ -95,7 +95,7 @@ namespace Dasta4
                     PropertyChangedEventHandler combined = (PropertyChangedEventHandler)System.Delegate.Combine(original, value);
                     current = System.Threading.Interlocked.CompareExchange(ref this._PropertyChanged, combined, original);
                 }
-                while ((object)current != (object)original);
+                while (current != (object)original);
             }
             remove
             {
@@ -109,7 +109,7 @@ namespace Dasta4
                     PropertyChangedEventHandler remaining = (PropertyChangedEventHandler)System.Delegate.Remove(original, value);
                     current = System.Threading.Interlocked.CompareExchange(ref this._PropertyChanged, remaining, original);
                 }
-                while ((object)current != (object)original);
+                while (current != (object)original);
             }
         }
 
@@ -146,7 +146,7 @@ namespace Dasta4
             // positioned on the open element tag. Swapping this order would break the output.
             if (this.VETA != null)
                 foreach (INativeSerializable nobj1 in this.VETA)
-                    xw.WriteSerializableElement(((System.Object)nobj1), "VETA", "");
+                    xw.WriteSerializableElement(nobj1, "VETA", "");
         }
 
         public virtual void SerializeAsElement(XmlWriter xw)

@@ -74,7 +74,7 @@ namespace Dasta4
 				do {
 					newHandler = handler;
 					System.ComponentModel.PropertyChangedEventHandler d = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(
-                    (System.Delegate)newHandler, (System.Delegate)value);
+                    newHandler, value);
 					handler = System.Threading.Interlocked.CompareExchange(
                     ref propertyChanged, d, newHandler);
 				} while(handler != newHandler);

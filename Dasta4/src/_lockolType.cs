@@ -863,7 +863,7 @@ namespace Dasta4 {
                         && this.VETA.Any())) {
                 // Rows are copied into instances supplied by the context, so a row reached twice
                 // maps to one copy.
-                dest.VETA = this.VETA.Select(o => ((lockolVetaType)(o.CopyTo(ctx.GetInstance<lockolVetaType>(o), ctx)))).ToBindingList();
+                dest.VETA = this.VETA.Select(o => o.CopyTo(ctx.GetInstance<lockolVetaType>(o), ctx)).ToBindingList();
             }
             ctx.AfterCopy(this, dest);
             return dest;

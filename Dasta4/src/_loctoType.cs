@@ -552,7 +552,7 @@ namespace Dasta4
             {
                 // Compared by reference, so assigning the same list again does nothing and does
                 // not subscribe a second handler.
-                if ((object)value != this._VETA)
+                if (value != this._VETA)
                 {
 					this._VETA = value;
 					if (value != null) 

@@ -444,7 +444,7 @@ namespace Dasta4
 			
 			// Records are matched between versions by klic, and a null klic counts as the empty
 			// string, so two records without a key match each other.
-			actions.AddObjectCollectionUpdate<lodoVetaType,string>( ctx, "VETA", (IEnumerable<lodoVetaType>) oldVersion.VETA, (IEnumerable<lodoVetaType>) newVersion.VETA, ( x ) => x.klic ?? "" );
+			actions.AddObjectCollectionUpdate<lodoVetaType,string>( ctx, "VETA", oldVersion.VETA, newVersion.VETA, ( x ) => x.klic ?? "" );
 			
 			// Both null checks are covered by the final inequality on the nullable values;
 			// together the test means "the values differ".
@@ -478,7 +478,7 @@ namespace Dasta4
 			{
 				// Only a different list instance is taken, so assigning the current list again
 				// neither re-parents its items nor adds a second ListChanged handler.
-				if ( ( object )this._VETA != ( object )value )
+				if (_VETA != value)
 				{
 					this._VETA = value;
 					if ( value != null )

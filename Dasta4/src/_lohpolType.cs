@@ -643,7 +643,7 @@ namespace Dasta4 {
                 if (this.VETA.Any()) {
                     // Each row is copied into the instance the context maps to the source row, so
                     // a row reached twice maps to one copy.
-                    dest.VETA = this.VETA.Select(o => (lohpolVetaType)(o.CopyTo(ctx.GetInstance<lohpolVetaType>(o), ctx))).ToBindingList();
+                    dest.VETA = this.VETA.Select(o => o.CopyTo(ctx.GetInstance<lohpolVetaType>(o), ctx)).ToBindingList();
                 }
             }
             ctx.AfterCopy(this, dest);

@@ -342,7 +342,7 @@ namespace Dasta4
 					// A delete carries the removed item inside the previous value, as the first
 					// element of its AnyValue list. The matching item is the one whose diff
 					// against that value produces no actions at all.
-					lotplopVetaType val = (lotplopVetaType)((global::System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+					lotplopVetaType val = (lotplopVetaType)action.PrevValue._choice_0.AnyValue[0];
 					// Single throws when no item matches or when two items are equal field for
 					// field, so duplicate rows cannot be deleted this way.
 					lotplopVetaType obj = VETA.Single(o => o.GetActions(new global::obvaRel.Xsd.ActionsContext(), val).Count == 0);

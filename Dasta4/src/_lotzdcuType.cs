@@ -406,7 +406,7 @@ namespace Dasta4
                     // value's list; the matching item is the one whose diff against it yields no
                     // actions. Single throws if no item, or more than one identical item, matches,
                     // so duplicate identical VETA entries make a delete fail.
-                    lotzdcuVetaType val = (lotzdcuVetaType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                    lotzdcuVetaType val = (lotzdcuVetaType)action.PrevValue._choice_0.AnyValue[0];
                     VETA.Remove(VETA.Single(o => o.GetActions(new ActionsContext(), val).Count == 0));
                 }
             }

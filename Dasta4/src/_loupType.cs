@@ -856,7 +856,7 @@ namespace Dasta4
 				{
 					// Each row becomes a child node named VETA with its zero-based position; rows
 					// that are not ITree are skipped and do not advance the index.
-					_n.Add(i.ToNode(new Node { Name = "VETA", Label = "VETA", ValueObj = (object)i, Index = __index, MinOccurs = 0, MaxOccurs = int.MaxValue }, ctx));
+					_n.Add(i.ToNode(new Node { Name = "VETA", Label = "VETA", ValueObj = i, Index = __index, MinOccurs = 0, MaxOccurs = int.MaxValue }, ctx));
 					__index++;
 				}
 			}

@@ -408,7 +408,7 @@ namespace Dasta4 {
         /// </summary>
         public List<DocumentAction> GetActions(eZ.Xsd.ActionsContext ctx, _lozdkType newVersion) {
             var res = new List<DocumentAction>();
-            var oldVersion = (_lozdkType)this;
+            var oldVersion = this;
             if(newVersion==null) {
                 // Built with initDefaults false, so VETA stays null here and every entry of this
                 // object is reported as new.

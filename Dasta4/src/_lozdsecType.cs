@@ -63,7 +63,7 @@ namespace Dasta4 {
             catch (System.Exception e) {
                 System.Diagnostics.Trace.WriteLine(e.ToString());
             }
-            ((obvaRel.Xsd.ITree)(this)).NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
         
         public virtual void Serialize(System.Xml.XmlWriter xw) {
@@ -487,7 +487,7 @@ namespace Dasta4 {
                         if ((action.ActionKind == "delete")) {
                             // Delete finds the row by klic, with a null klic compared as "". This
                             // is the same key GetActions uses, so the two sides must stay in step.
-                            Dasta4.lozdsecVetaType el = this.VETA.GetValue<Dasta4.lozdsecVetaType, string>(action.Key, ((System.Func<Dasta4.lozdsecVetaType, string>)(x => (x.klic ?? ""))));
+                            Dasta4.lozdsecVetaType el = this.VETA.GetValue<Dasta4.lozdsecVetaType, string>(action.Key, x => (x.klic ?? ""));
                             this.VETA.Remove(el);
                         }
                     }
@@ -616,7 +616,7 @@ namespace Dasta4 {
             }
             // Rows are matched by klic, with null treated as "". Two rows with the same key cannot
             // be told apart.
-            actions.AddObjectCollectionUpdate<Dasta4.lozdsecVetaType, string>(ctx, "VETA", oldVersion.VETA, newVersion.VETA, ((System.Func<Dasta4.lozdsecVetaType, string>)(x => (x.klic ?? ""))));
+            actions.AddObjectCollectionUpdate<Dasta4.lozdsecVetaType, string>(ctx, "VETA", oldVersion.VETA, newVersion.VETA, x => (x.klic ?? ""));
             // Nullable values differ when only one has a value, or when both have values that are
             // not equal. Two nulls produce no update.
             if (((oldVersion.dat_gen.HasValue != newVersion.dat_gen.HasValue) 
@@ -900,7 +900,7 @@ namespace Dasta4 {
                     "N",
                     "B"};
             foreach (string key in keys) {
-                if ((Dasta4.DataProvider.CiselnikDs.LOZDSEC.VETA.ContainsValue(key, ((System.Func<Dasta4.lozdsecVetaType, string>)(x => x.klic))) != true)) {
+                if ((Dasta4.DataProvider.CiselnikDs.LOZDSEC.VETA.ContainsValue(key, x => x.klic) != true)) {
                     System.Diagnostics.Trace.WriteLine((("urn:cz-mzcr:ns:dasta:ds4:ds_ip:losType:dodsest: key \'" + key) 
                                     + "\' from enumeration not found in LOZDSEC.klic"));
                 }

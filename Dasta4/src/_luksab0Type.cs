@@ -609,7 +609,7 @@ namespace Dasta4 {
         public static void ValidateKeys() {
             var o_0 = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.uksType.__choiceType_0.__sequenceType_0_d1();
             foreach (var v in DataProvider.CiselnikDs.LUKSAB0.VETA) {
-                var d = (luksab0VetaType)v;
+                var d = v;
                 o_0.ks_rh = d.klic;
                 // A new context per record keeps each trace line limited to that record's own
                 // violations.
@@ -620,7 +620,7 @@ namespace Dasta4 {
             }
             var o_1 = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.uksType.__choiceType_0.__sequenceType_0_d1();
             foreach (var v in DataProvider.CiselnikDs.LUKSAB0.VETA) {
-                var d = (luksab0VetaType)v;
+                var d = v;
                 o_1.ks_rh_text = d.n55;
                 var ctx = new ValidationContext();
                 o_1.ValidateKs_rh_text(ctx);

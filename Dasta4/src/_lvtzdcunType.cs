@@ -368,7 +368,7 @@ namespace Dasta4 {
                 // action and then diffs an empty object, built without defaults and so with a null
                 // VETA, against this one, so every value that is set comes out as an update.
                 oldVersion = new _lvtzdcunType(false);
-                newVersion = (_lvtzdcunType)this;
+                newVersion = this;
                 actions.AddCreateAction(this);
                 actions.AddRange(oldVersion.GetActions(ctx, newVersion));
                 return actions;

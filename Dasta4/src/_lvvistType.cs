@@ -64,7 +64,7 @@ namespace Dasta4 {
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref this._PropertyChanged, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler handler = this._PropertyChanged;
@@ -74,7 +74,7 @@ namespace Dasta4 {
                     System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref this._PropertyChanged, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
 
@@ -538,10 +538,10 @@ namespace Dasta4 {
             } else if (path.Length == 7 && path[0] == 'd' && path[1] == 'a' && path[2] == 't' && path[3] == '_' && path[4] == 'g' && path[5] == 'e' && path[6] == 'n') {
                 // The value is read from the date member of the action value, so an action
                 // carrying a different kind for this path fails on the Value access.
-                this.dat_gen = (Date)(action.Value._choice_0.@DateValue.Value); // dat_gen
+                this.dat_gen = action.Value._choice_0.@DateValue.Value; // dat_gen
             } else if (path.Length >= 1 && path[0] == 'c') {
                 if (path.Length == 7 && path[1] == 'a' && path[2] == 's' && path[3] == '_' && path[4] == 'g' && path[5] == 'e' && path[6] == 'n') {
-                    this.cas_gen = (Time)(action.Value._choice_0.@TimeValue.Value); // cas_gen
+                    this.cas_gen = action.Value._choice_0.@TimeValue.Value; // cas_gen
                 } else if (path.Length == 8 && path[1] == 'i' && path[2] == 's' && path[3] == '_' && path[4] == 'k' && path[5] == 'l' && path[6] == 'i' && path[7] == 'c') {
                     this.cis_klic = action.Value._choice_0.@StringValue; // cis_klic
                 }

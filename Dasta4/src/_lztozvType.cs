@@ -165,7 +165,7 @@ namespace Dasta4 {
 		}
 
 		public static _lztozvType Deserialize(Stream sr, string path = null) {
-			using (var reader = XmlReaderEx.Create(sr, (XmlReaderSettings)null, path)) {
+			using (var reader = XmlReaderEx.Create(sr, null, path)) {
 				_lztozvType result = null;
 				try {
 					result = Deserialize(reader);

@@ -332,7 +332,7 @@ namespace Dasta4
           // The value removed is the previous item stored in the action. The list item to drop is
           // the one whose diff against it yields no actions. Single throws if no item matches or
           // more than one does, so two identical VETA entries make a delete fail.
-          var val = (lztzovVetaType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+          var val = (lztzovVetaType)action.PrevValue._choice_0.AnyValue[0];
           VETA.Remove(VETA.Single(o => o.GetActions(new ActionsContext(), val).Count == 0));
         }
       }

@@ -385,7 +385,7 @@ namespace Dasta4
 					oldVersion = new _nclpavisType(false);
 					newVersion = this;
 					UtilIVersioned.AddCreateAction(result, this);
-					result.AddRange(oldVersion.GetActions(ctx, (_nclpavisType)newVersion));
+					result.AddRange(oldVersion.GetActions(ctx, newVersion));
 					return result;
 				}
 				// VETA entries are paired by klic (null as ""), so a changed key shows up as a

@@ -26,7 +26,7 @@ namespace Dasta4
 						oldHandler = __PropertyChanged;
 						newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(oldHandler, value);
 					}
-					while ((object)System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChanged, newHandler, oldHandler) != (object)oldHandler);
+					while (System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChanged, newHandler, oldHandler) != (object)oldHandler);
 				}
 				// Same retry loop as add, so a concurrent add and remove cannot overwrite each
 				// other's result.
@@ -37,7 +37,7 @@ namespace Dasta4
 						oldHandler = __PropertyChanged;
 						newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(oldHandler, value);
 					}
-					while ((object)System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChanged, newHandler, oldHandler) != (object)oldHandler);
+					while (System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref __PropertyChanged, newHandler, oldHandler) != (object)oldHandler);
 				}
 			}
 			
@@ -199,7 +199,7 @@ namespace Dasta4
 			/// </summary>
 			public static _nclpmtvType Deserialize(System.IO.Stream sr, string path=null)
 			{
-				using (var xr = obvaRel.Xsd.XmlReaderEx.Create(sr, (System.Xml.XmlReaderSettings)null, path))
+				using (var xr = obvaRel.Xsd.XmlReaderEx.Create(sr, null, path))
 				{
 					_nclpmtvType ret = null;
 					try {
@@ -265,7 +265,7 @@ namespace Dasta4
 				if (!calledFromDerived) ctx.OnBeforeValidate(this, path, anonymous);
 				if (anonymous) {
 					index = ctx.GetCountOfElementAndIncrement(@"nclpmtv");
-					path = (((string)path) == null ? "" : (path+"/")) + @"nclpmtv" + (index==null ? "" : ("[" + (index+1) + "]"));
+					path = (path == null ? "" : (path+"/")) + @"nclpmtv" + (index==null ? "" : ("[" + (index+1) + "]"));
 				}
 				ValidateVETA(ctx, path);
 				ValidateDat_gen(ctx, path);

@@ -696,7 +696,7 @@ namespace Dasta4
                     {
                         // Entries already in the list get this object as their parent. Entries
                         // added later are handled by the ListChanged handler below.
-                        foreach (var x in (BindingList<typ_anamVetaType>)value)
+                        foreach (var x in value)
                         { 
                             x.__Parent = this; 
                         }

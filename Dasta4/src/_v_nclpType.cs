@@ -688,7 +688,7 @@ static public void ValidateKeys()
 	var ds = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta._dastaType {};
 	foreach (var o in DataProvider.CiselnikDs.V_NCLP.VETA )
 	{
-        var vo = (Dasta4.v_nclpVetaType)o;
+        var vo = o;
         ds.verze_nclp = vo.klic;
         // A new context for each key, so every trace line lists only that key's violations.
         var ctx = new obvaRel.Xsd.ValidationContext();
@@ -701,7 +701,7 @@ static public void ValidateKeys()
     var ips = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_labType() {};
 	foreach (var o in DataProvider.CiselnikDs.V_NCLP.VETA )
 	{
-        var vo = (Dasta4.v_nclpVetaType)o;
+        var vo = o;
         ips.nclp_verze = vo.klic;
         var ctx = new obvaRel.Xsd.ValidationContext();
         ips.ValidateNclp_verze(ctx);

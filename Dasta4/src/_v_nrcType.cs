@@ -63,7 +63,7 @@ namespace Dasta4 {
             catch (Exception ___ex) {
                 Trace.WriteLine(___ex.ToString());
             }
-            ((obvaRel.Xsd.ITree)(this)).NotifyListener(new PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new PropertyChangedEventArgs(propertyName));
         }
         
         public virtual void Serialize(XmlWriter xw) {
@@ -598,7 +598,7 @@ namespace Dasta4 {
                                         && (value[e.NewIndex] != null))) {
                                 value[e.NewIndex].__Parent = this;
                             }
-                            ((obvaRel.Xsd.ITree)(this)).NotifyListener(new PropertyChangedEventArgs("VETA"));
+                            this.NotifyListener(new PropertyChangedEventArgs("VETA"));
                         };
                     }
                     NotifyPropertyChanged();

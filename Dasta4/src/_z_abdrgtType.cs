@@ -731,7 +731,7 @@ namespace Dasta4
 			// An empty or null VETA is not copied, so the destination keeps whatever list it
 			// already has.
 			if (VETA != null && VETA.Any())
-				dest.VETA = VETA.Select(o => (z_abdrgtVetaType)o.CopyTo(ctx.GetInstance<z_abdrgtVetaType>(o), ctx)).ToBindingList();
+				dest.VETA = VETA.Select(o => o.CopyTo(ctx.GetInstance<z_abdrgtVetaType>(o), ctx)).ToBindingList();
 		ctx.AfterCopy(this, dest);
 		return dest;	
 		}

@@ -51,7 +51,7 @@ namespace Dasta4 {
                 System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
 
-            ((ITree)this).NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
 
 		/// <summary>

@@ -834,7 +834,7 @@ public partial class _z_varzavType : INativeSerializable, IValidatable, IVersion
             // An empty source list leaves dest.VETA as it was, so a fresh destination keeps its
             // own empty list.
             if (this.VETA != null && this.VETA.Any())
-                dest.VETA = this.VETA.Select(o => (Dasta4.z_varzavVetaType)o.CopyTo(ctx.GetInstance<Dasta4.z_varzavVetaType>(o), ctx)).ToBindingList();
+                dest.VETA = this.VETA.Select(o => o.CopyTo(ctx.GetInstance<Dasta4.z_varzavVetaType>(o), ctx)).ToBindingList();
 
 
 

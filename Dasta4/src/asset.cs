@@ -249,7 +249,7 @@ namespace Dasta4
 
     public object Clone()
     {
-      return CopyTo(new asset() as asset, new MappingContext());
+      return CopyTo(new asset(), new MappingContext());
     }
 
     public asset CopyToAtomic(asset dest)

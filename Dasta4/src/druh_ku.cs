@@ -170,7 +170,7 @@ public List<Schema.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsCon
 
 public List<Schema.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, druh_ku newVersion) {
 
-    return base.GetActions(ctx, (_druh_kuType)newVersion);
+    return base.GetActions(ctx, newVersion);
 }
 object __Parent_value;   
 [FieldAttribute(Required=true, NodeUri="druh_ku:__Parent", Optional=false)]

@@ -112,7 +112,7 @@ namespace Dasta4 {
 
 
 		public static v_ds  Deserialize(System.IO.Stream sr, string path = null) {
-			using (var xr = XmlReaderEx.Create(sr, (XmlReaderSettings)null, path)) {
+			using (var xr = XmlReaderEx.Create(sr, null, path)) {
 				v_ds obj = null;
 				try {
 					obj = Deserialize(xr);
@@ -174,7 +174,7 @@ namespace Dasta4 {
 
 
 		public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction>  GetActions(ActionsContext ctx, v_ds newVersion) {
-			return base.GetActions(ctx, (_v_dsType)newVersion);
+			return base.GetActions(ctx, newVersion);
 		}
 
 

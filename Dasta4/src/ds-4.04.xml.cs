@@ -159,7 +159,7 @@ namespace Dasta4
 
         public List<DocumentAction> GetActions(ActionsContext ctx, lkkolize newVersion)
         {
-            return base.GetActions(ctx, (_lkkolizeType)newVersion);
+            return base.GetActions(ctx, newVersion);
         }
 
         [XmlElement(ElementName = "__Parent")]

@@ -40,7 +40,7 @@ namespace Dasta4
                 xr.AddException(new UnexpectedNodeException("':eproc'", xr)
                 {
                     XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
-                    XsdLineNr = (int?)130
+                    XsdLineNr = 130
                 });
             }
             if (xr.MoveToFirstAttribute())
@@ -57,7 +57,7 @@ namespace Dasta4
                         xr.AddException(new UnexpectedAttributeException(xr)
                         {
                             XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
-                            XsdLineNr = (int?)130
+                            XsdLineNr = 130
                         });
                 } while (xr.MoveToNextAttribute());
             }
@@ -103,7 +103,7 @@ namespace Dasta4
                     xr.AddException(new UnexpectedNodeException(xr)
                     {
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd",
-                        XsdLineNr = (int?)130
+                        XsdLineNr = 130
                     });
                     // Skip every remaining child up to the end tag of this element, so the shared
                     // final Read below always leaves the reader just past the element.
@@ -182,7 +182,7 @@ namespace Dasta4
         }
         public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, eproc newVersion)
         {
-            return base.GetActions(ctx, (_eprocType)newVersion);
+            return base.GetActions(ctx, newVersion);
         }
         [XmlElement(ElementName = "__Parent")]
         [obvaRel.Util.Field(Required = true, Optional = false, NodeUri = "eproc:__Parent")]

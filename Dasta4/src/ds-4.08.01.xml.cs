@@ -907,7 +907,7 @@ namespace Dasta4 {
             // When the source has no entries, dest keeps whatever VETA list it already had.
             if (((this.VETA != null) 
                         && System.Linq.Enumerable.Any<lmhcnVetaType>(this.VETA))) {
-                dest.VETA = System.Linq.Enumerable.Select<lmhcnVetaType, lmhcnVetaType>(this.VETA, o => ((lmhcnVetaType)(o.CopyTo(ctx.GetInstance<lmhcnVetaType>(o), ctx)))).ToBindingList();
+                dest.VETA = System.Linq.Enumerable.Select<lmhcnVetaType, lmhcnVetaType>(this.VETA, o => o.CopyTo(ctx.GetInstance<lmhcnVetaType>(o), ctx)).ToBindingList();
             }
             ctx.AfterCopy(this, dest);
             return dest;

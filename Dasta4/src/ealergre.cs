@@ -143,7 +143,7 @@ namespace Dasta4
 
 		public static ealergre Deserialize(Stream sr, string path = null)
 		{
-		   using(var xr = XmlReaderEx.Create(sr, (XmlReaderSettings)null, path))
+		   using(var xr = XmlReaderEx.Create(sr, null, path))
 			{
 				ealergre @dasta4_ealergre = null;
 				try

@@ -68,7 +68,7 @@ namespace Dasta4 {
                     System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(previous, value)));
                     current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, value2, current);
                 }
-                while (((object)current != (object)previous));
+                while ((current != (object)previous));
             }
             // This mirrors the add accessor. Removing a handler that was never added leaves the
             // delegate as it was, and the loop still ends after one pass.
@@ -80,7 +80,7 @@ namespace Dasta4 {
                     System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(previous, value)));
                     current = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedHandler, value2, current);
                 }
-                while (((object)current != (object)previous));
+                while ((current != (object)previous));
             }
         }
         

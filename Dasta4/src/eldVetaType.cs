@@ -46,7 +46,7 @@ namespace Dasta4
                     System.ComponentModel.PropertyChangedEventHandler z = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(y, value);
                     x = System.Threading.Interlocked.CompareExchange(ref mPropertyChanged, z, y);
                 }
-                while ((object)x != (object)y);
+                while (x != (object)y);
             }
 
             remove
@@ -62,7 +62,7 @@ namespace Dasta4
                     System.ComponentModel.PropertyChangedEventHandler z = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(y, value);
                     x = System.Threading.Interlocked.CompareExchange(ref mPropertyChanged, z, y);
                 }
-                while ((object)x != (object)y);
+                while (x != (object)y);
             }
         }
 

@@ -192,7 +192,7 @@ namespace Dasta4
 		}
 		public object Clone()
 		{
-			return (enahrady)CopyTo(new enahrady(), new MappingContext());
+			return CopyTo(new enahrady(), new MappingContext());
 		}
 		#endregion
 		public enahrady CopyToAtomic(enahrady dest)
@@ -212,8 +212,8 @@ namespace Dasta4
 		public override Node ToNode(Node _n = null, INodeMap ctx = null)
 		{
 			#pragma warning disable 162
-			if ((object)ctx == null) ctx = new MappingContextBase();
-			if ((object)_n == null) _n = new Node() { Name = "enahrady" };
+			if (ctx == null) ctx = new MappingContextBase();
+			if (_n == null) _n = new Node() { Name = "enahrady" };
 			Node targetNode;
 			// An object already mapped reuses its node's children instead of being converted
 			// again.

@@ -123,7 +123,7 @@ namespace Dasta4
 		
 		public static epack Deserialize(Stream sr, string path = null)
 		{
-			using (XmlReaderEx xr = (XmlReaderEx) XmlReaderEx.Create(sr, null, path))
+			using (XmlReaderEx xr = XmlReaderEx.Create(sr, null, path))
 			{
 				epack __o = null;
 				try

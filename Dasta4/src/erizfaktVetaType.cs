@@ -690,7 +690,7 @@ namespace Dasta4
                 if (newVersion == null) {
         self = new erizfaktVetaType(false);
         newVersion = this;
-        actions.AddCreateAction((erizfaktVetaType)this);
+        actions.AddCreateAction(this);
         actions.AddRange(self.GetActions(ctx, newVersion));                        
         return actions;
                 }

@@ -178,7 +178,7 @@ namespace Dasta4
         }
         public List<https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, eroutadm newVersion)
         {
-            return base.GetActions(ctx, (_eroutadmType)newVersion);
+            return base.GetActions(ctx, newVersion);
         }
         [NotMapped]
         [System.Xml.Serialization.XmlElement(ElementName = "__Parent")]

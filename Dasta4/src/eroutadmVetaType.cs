@@ -278,13 +278,13 @@ namespace Dasta4{
 				do { expected = current;
 					updated = (PropertyChangedEventHandler) Delegate.Combine(expected, value);
 					current = System.Threading.Interlocked.CompareExchange(ref propertyChangedHandler, updated, expected);
-				} while ((object)current != (object)expected); }
+				} while (current != (object)expected); }
 			remove {
 				PropertyChangedEventHandler current = propertyChangedHandler, expected, updated;
 				do { expected = current;
 					updated = (PropertyChangedEventHandler) Delegate.Remove(expected, value);
 					current = System.Threading.Interlocked.CompareExchange(ref propertyChangedHandler, updated, expected);
-				} while ((object)current != (object)expected);
+				} while (current != (object)expected);
 			}
 		}
 

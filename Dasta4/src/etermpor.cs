@@ -148,7 +148,7 @@ namespace Dasta4
     }
     
     public List<https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, etermpor newVersion) {
-      return base.GetActions(ctx, (_etermporType) newVersion);
+      return base.GetActions(ctx, newVersion);
     }
     
  

@@ -69,7 +69,7 @@ namespace Dasta4 {
             catch ( Exception exc ) {
                 System.Diagnostics.Trace.WriteLine(exc.ToString());
             }
-            ((ITree)this).NotifyListener(new PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new PropertyChangedEventArgs(propertyName));
         }
         private https___ezprava_net_xsd.AccessControl _AccessControl;
         [System.ComponentModel.DataAnnotations.Schema.NotMappedAttribute]

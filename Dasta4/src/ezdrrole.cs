@@ -188,7 +188,7 @@ public class ezdrrole : _ezdrroleType, INativeSerializable, IValidatable, IVersi
     
     public List<https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, ezdrrole newVersion)
     {
-      return base.GetActions(ctx, (_ezdrroleType)newVersion);
+      return base.GetActions(ctx, newVersion);
     }
     
     object _parent;

@@ -630,7 +630,7 @@ namespace Dasta4
                 o = new ezdrroleVetaType(false);
                 newVersion = this;
                 ret.AddCreateAction(this);
-                ret.AddRange(o.GetActions(ctx, (ezdrroleVetaType)newVersion));
+                ret.AddRange(o.GetActions(ctx, newVersion));
                 return ret;
             }
             

@@ -35,7 +35,7 @@ namespace Dasta4
             ku_lokal o = new ku_lokal();
             // Each attribute is parsed inside xr.Try, so a malformed value is recorded against its
             // schema line and leaves that property unset instead of ending the parse.
-            if (xr.MoveToAttribute("dat_gen", "")) { xr.Try(() => { o.dat_gen = (obvaRel.Xsd.AtomicTypes.Date)obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()); }, @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 869); }
+            if (xr.MoveToAttribute("dat_gen", "")) { xr.Try(() => { o.dat_gen = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()); }, @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 869); }
             if (xr.MoveToAttribute("cas_gen", "")) { xr.Try(() => { o.cas_gen = obvaRel.Xsd.AtomicTypes.Time.Parse(xr.ReadContentAsString()); }, @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 870); }
             if (xr.MoveToAttribute("ver_nclp", "")) { xr.Try(() => { o.ver_nclp = xr.ReadContentAsString(); }, @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 871); }
             if (xr.MoveToAttribute("ver_ds", "")) { xr.Try(() => { o.ver_ds = xr.ReadContentAsString(); }, @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 872); }
@@ -154,7 +154,7 @@ namespace Dasta4
         }
 
         public System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, object newVersion) { return GetActions(ctx, (ku_lokal)newVersion); }
-        public System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, ku_lokal newVersion) { return base.GetActions(ctx, (_ku_lokalType)newVersion); }
+        public System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, ku_lokal newVersion) { return base.GetActions(ctx, newVersion); }
 
 
 
@@ -187,7 +187,7 @@ namespace Dasta4
             // record reached twice maps to one copy. A null or empty VETA leaves dest.VETA
             // unchanged.
             if (this.VETA != null && this.VETA.Any())
-                dest.VETA = (System.ComponentModel.BindingList<Dasta4.ku_lokalVetaType>)(this.VETA.Select(o => o.CopyTo(ctx.GetInstance<Dasta4.ku_lokalVetaType>(o), ctx)).ToBindingList());
+                dest.VETA = this.VETA.Select(o => o.CopyTo(ctx.GetInstance<Dasta4.ku_lokalVetaType>(o), ctx)).ToBindingList();
 
             ctx.AfterCopy(this, dest);
 

@@ -59,7 +59,7 @@ public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
 /// therefore notified even when a handler fails, and a faulty handler cannot abort a property
 /// setter.
 /// </summary>
-protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = "") { try { if(propertyChanged != null) propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); } catch(System.Exception ex) { System.Diagnostics.Trace.WriteLine(ex.ToString()); } ((ITree) this).NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
+protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = "") { try { if(propertyChanged != null) propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); } catch(System.Exception ex) { System.Diagnostics.Trace.WriteLine(ex.ToString()); } this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }
 public ku_lokalVetaType() {
 InitDefaults();
 }

@@ -199,7 +199,7 @@ namespace Dasta4
 
         public new System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, ku_modal newVersion)
         {
-            return base.GetActions(ctx, (_ku_modalType)newVersion);
+            return base.GetActions(ctx, newVersion);
         }
 
         [XmlIgnore]

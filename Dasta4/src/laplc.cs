@@ -148,7 +148,7 @@ public class laplc : _laplcType, obvaRel.Util.INativeSerializable, obvaRel.Xsd.I
 
     
     new public global::System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, Dasta4.laplc newVersion) {
-        return base.GetActions(ctx, (Dasta4._laplcType) newVersion);
+        return base.GetActions(ctx, newVersion);
     }
 
 

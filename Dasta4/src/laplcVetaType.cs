@@ -197,7 +197,7 @@ namespace Dasta4
 					ctx.AddViolation(new SchemaViolation(path + @"[@klic]", @"MaxLength", "8", klic.Length, klic) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1213 });
 			}
 			else
-				ctx.AddViolation(new SchemaViolation(path + @"[@klic]", @"Required", (string)null, null, null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1213 });
+				ctx.AddViolation(new SchemaViolation(path + @"[@klic]", @"Required", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", XsdLineNr = 1213 });
 		}
 
 		#endregion

@@ -461,7 +461,7 @@ namespace Dasta4
 		public object Clone()
         {
             // A fresh MappingContext makes the copy independent of any earlier mapping state.
-            return (laplmVetaType)CopyTo(new laplmVetaType(), new MappingContext());
+            return CopyTo(new laplmVetaType(), new MappingContext());
         }
 	
 		public laplmVetaType CopyToAtomic(laplmVetaType dest)

@@ -52,7 +52,7 @@ namespace Dasta4
 					PropertyChangedEventHandler combinedValue = (PropertyChangedEventHandler)Delegate.Combine(origValue, value);
 					wrapperFunc = System.Threading.Interlocked.CompareExchange(ref _PropertyChanged, combinedValue, origValue);
 				}
-				while((object)wrapperFunc != (object)origValue);
+				while(wrapperFunc != (object)origValue);
 			}
 			remove
 			{
@@ -66,7 +66,7 @@ namespace Dasta4
 					PropertyChangedEventHandler combinedValue = (PropertyChangedEventHandler)Delegate.Remove(origValue, value);
 					wrapperFunc = System.Threading.Interlocked.CompareExchange(ref _PropertyChanged, combinedValue, origValue);
 				}
-				while((object)wrapperFunc != (object)origValue);
+				while(wrapperFunc != (object)origValue);
 			}
 		}
 

@@ -171,7 +171,7 @@ namespace Dasta4
 
         public new List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, lmhpuvn newVersion)
         {
-            return base.GetActions(ctx, (_lmhpuvnType)newVersion);
+            return base.GetActions(ctx, newVersion);
         }
 
         

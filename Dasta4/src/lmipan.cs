@@ -245,7 +245,7 @@ namespace Dasta4
 
         public List<DocumentAction> GetActions(ActionsContext ctx, lmipan newVersion)
         {
-          return base.GetActions(ctx, (_lmipanType)newVersion);
+          return base.GetActions(ctx, newVersion);
         }
 
         [XmlElement(ElementName = "__Parent")]

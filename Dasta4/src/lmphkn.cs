@@ -143,7 +143,7 @@ namespace Dasta4 {
     #pragma warning disable 465
     public new object __Parent {
       // The parent link is held in its own field and left out of XML serialization.
-      get { return ((object) (this.evn)); }
+      get { return this.evn; }
       set { this.evn = value; }
     }
     #pragma warning restore 465

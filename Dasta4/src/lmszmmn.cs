@@ -162,7 +162,7 @@ namespace Dasta4
         
         public List<https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, lmszmmn newVersion)
         {
-            return base.GetActions(ctx, (_lmszmmnType)newVersion);
+            return base.GetActions(ctx, newVersion);
         }
         ///<summary>
         ///This node is to be used in XPaths.

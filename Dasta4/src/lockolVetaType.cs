@@ -67,12 +67,12 @@ namespace Dasta4
 		/// XmlConvertAtomic for their XML text.
 		/// </summary>
 		public virtual void Serialize(XmlWriter xw) {
-			xw.WriteAttribute((object) this.klic, "klic", "");
-			xw.WriteAttribute((object) this.n32, "n32", "");
-			xw.WriteAttribute((object) this.n55, "n55", "");
-			xw.WriteAttribute((object) this.poradi, "poradi", "");
-			xw.WriteAttribute((object) AtomicTypes.XmlConvertAtomic.ToString(this.plati_od), "plati_od", "");
-			xw.WriteAttribute((object) AtomicTypes.XmlConvertAtomic.ToString(this.plati_do), "plati_do", "");
+			xw.WriteAttribute(klic, "klic", "");
+			xw.WriteAttribute(n32, "n32", "");
+			xw.WriteAttribute(n55, "n55", "");
+			xw.WriteAttribute(poradi, "poradi", "");
+			xw.WriteAttribute(AtomicTypes.XmlConvertAtomic.ToString(this.plati_od), "plati_od", "");
+			xw.WriteAttribute(AtomicTypes.XmlConvertAtomic.ToString(this.plati_do), "plati_do", "");
 		}
 		
 		public virtual void SerializeAsElement(XmlWriter xw) {

@@ -156,7 +156,7 @@ namespace Dasta4 {
     [NotMapped]
     public object __Parent {
       get { return exr; }
-      set { exr = (object)value; }
+      set { exr = value; }
     }
 
     new public locto CopyTo(locto dest, MappingContext ctx) {

@@ -135,7 +135,7 @@ namespace Dasta4 {
         
         public System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, /*IVersioned*/object newVersion) { return GetActions(ctx, (lodo)newVersion); }
         public new System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, lodo newVersion) {
-            return base.GetActions(ctx, (Dasta4._lodoType)newVersion);
+            return base.GetActions(ctx, newVersion);
         }
     
         [XmlIgnore]

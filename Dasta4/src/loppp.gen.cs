@@ -194,7 +194,7 @@ namespace Dasta4
 			// DestInstances records every target that has already been filled; when the same
 			// target turns up again, it is returned unchanged, which ends cycles and repeated
 			// copying.
-			if(!((global::System.Collections.Generic.HashSet<object>)ctx.DestInstances).Add(dest))
+			if(!ctx.DestInstances.Add(dest))
 			{
 				return dest;
 			}

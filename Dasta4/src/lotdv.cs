@@ -151,7 +151,7 @@ public static bool CanDeserialize(XmlReaderEx xr, string localName, string ns)
 	}
 public List<DocumentAction> GetActions(ActionsContext ctx, lotdv newVersion)
 {
-   return base.GetActions(ctx, newVersion as _lotdvType);
+   return base.GetActions(ctx, newVersion);
 }
 [XmlElement(ElementName="__Parent")]
 [Field(Required=true, Optional=false, NodeUri="lotdv:__Parent")][DataMember(Name="__Parent")][NotMapped][XmlIgnore]

@@ -178,7 +178,7 @@ public class lotoz : _lotozType, INativeSerializable, global::obvaRel.Xsd.IValid
 	public static bool CanDeserialize(XmlReaderEx xr, string localName, string ns)
 		=> xr.NamespaceURI == ns && xr.LocalName == localName && xr.NodeType == System.Xml.XmlNodeType.Element;
 	public List<DocumentAction> GetActions(ActionsContext ctx, object newVersion) => this.GetActions(ctx, (lotoz)newVersion);
-	public List<DocumentAction> GetActions(ActionsContext ctx, lotoz newVersion) => base.GetActions(ctx, (_lotozType)newVersion);
+	public List<DocumentAction> GetActions(ActionsContext ctx, lotoz newVersion) => base.GetActions(ctx, newVersion);
 	#region object? __Parent
 	[Field(NodeUri = @"lotoz:__Parent", Required = true, Optional = false)]
 	[NotMapped]
@@ -195,7 +195,7 @@ public class lotoz : _lotozType, INativeSerializable, global::obvaRel.Xsd.IValid
 	{
 		// DestInstances tracks objects already copied into; a destination reached a second time is
 		// returned as is, which stops endless copying when the graph loops back on itself.
-		if (!(((HashSet<object>)ctx.DestInstances).Add(dest)))
+		if (!(ctx.DestInstances.Add(dest)))
 			return dest;
 		CopyToAtomic(dest);
 		// Only copied when there are records; an empty or null VETA leaves dest.VETA unchanged.

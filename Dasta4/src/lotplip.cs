@@ -158,7 +158,7 @@ namespace Dasta4
 
 		public List<https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, object newVersion) { return GetActions(ctx, (lotplip)newVersion); }
 		public List<https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, lotplip newVersion) {
-			return base.GetActions(ctx, (_lotplipType) newVersion);
+			return base.GetActions(ctx, newVersion);
 		}
 
 		[System.Runtime.Serialization.DataMemberAttribute(Name = "__Parent")]

@@ -172,7 +172,7 @@ namespace Dasta4 {
 			// An empty element has no end tag to consume, so parsing starts without the extra
 			// Read.
 			xr.MoveToElement(); if (!xr.IsEmptyElement) {
-				System.Int32 d = (System.Int32)xr.Depth;
+				System.Int32 d = xr.Depth;
 				{
 					// INativeSerializable
 					xr.ObjectParsingStart(o);

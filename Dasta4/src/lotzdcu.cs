@@ -49,7 +49,7 @@ namespace Dasta4
             if (!CanDeserialize(xr, "lotzdcu", "")) xr.AddException(new UnexpectedNodeException("':lotzdcu'", xr)
             {
                 XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                XsdLineNr = (int?)427
+                XsdLineNr = 427
             })
             ;
             if (xr.MoveToFirstAttribute())
@@ -74,7 +74,7 @@ namespace Dasta4
                     if (xr.NamespaceURI != "http://www.w3.org/2000/xmlns/" && xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance" && !_knownAttr.Contains(xr.NamespaceURI + ":" + xr.LocalName)) xr.AddException(new UnexpectedAttributeException(xr)
                     {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = (int?)427
+                        XsdLineNr = 427
                     })
                     ;
                 }
@@ -164,7 +164,7 @@ namespace Dasta4
                     xr.AddException(new UnexpectedNodeException(xr)
                     {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd",
-                        XsdLineNr = (int?)427
+                        XsdLineNr = 427
                     });
                     // Skips forward until the reader climbs back to the depth this element started
                     // at, so the shared end-of-element Read below leaves the reader just past this

@@ -161,7 +161,7 @@ namespace Dasta4
         }
         public new List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, lozdk newVersion) 
         {
-            return base.GetActions( ctx, (_lozdkType)newVersion );
+            return base.GetActions( ctx, newVersion);
         }
 
 		

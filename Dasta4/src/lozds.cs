@@ -253,7 +253,7 @@ namespace Dasta4
 			// With a null or empty VETA the destination's own VETA stays as it was and is not
 			// cleared.
 			if(VETA != null && VETA.Any())
-				dest.VETA = LinqUtil.ToBindingList(VETA.Select(o => ((lozdsVetaType) o).CopyTo(ctx.GetInstance<lozdsVetaType>(o), ctx)));
+				dest.VETA = LinqUtil.ToBindingList(VETA.Select(o => o.CopyTo(ctx.GetInstance<lozdsVetaType>(o), ctx)));
 			
 			ctx.AfterCopy(this, dest);
 			return dest;

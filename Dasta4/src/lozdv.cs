@@ -155,7 +155,7 @@ namespace Dasta4
 		
 		public System.Collections.Generic.List<DocumentAction> GetActions(ActionsContext ctx, lozdv newVersion)
 		{
-			return base.GetActions(ctx, (_lozdvType)newVersion);
+			return base.GetActions(ctx, newVersion);
 		}
 		
 

@@ -167,7 +167,7 @@ namespace Dasta4 {
         // Gets the data for version comparison.
         public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, object newVersion) { return GetActions(ctx, (lozrk)newVersion); }
         // Gets the data for version comparison.
-        public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, lozrk newVersion) { return base.GetActions(ctx, (_lozrkType)newVersion); }
+        public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, lozrk newVersion) { return base.GetActions(ctx, newVersion); }
         
         [XmlElement(ElementName="__Parent"), XmlIgnore]
         [DataMember(Name="__Parent")]

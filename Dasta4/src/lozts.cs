@@ -159,7 +159,7 @@ namespace Dasta4
 
         public System.Collections.Generic.List<DocumentAction> GetActions(ActionsContext ctx, lozts newVersion)
         {
-            return base.GetActions(ctx, (_loztsType)newVersion);
+            return base.GetActions(ctx, newVersion);
         }
 
 		#endregion
@@ -214,7 +214,7 @@ namespace Dasta4
             // An object already mapped in this context adds the children of its existing node
             // instead of being converted again, which keeps repeated references from repeating in
             // the tree.
-            if(ctx.TryGetNode(this, out var o)){ _n.AddChildrenFromTypeNode((Node)o); return _n; } else
+            if(ctx.TryGetNode(this, out var o)){ _n.AddChildrenFromTypeNode(o); return _n; } else
             return base.ToNode(_n, ctx);
         }
     }

@@ -77,14 +77,14 @@ namespace Dasta4 {
 
              // All six values are written as attributes with no namespace. Element start and end
              // tags are left to the caller or to SerializeAsElement.
-             XmlUtil.WriteAttribute(xw, (object)this.klic, "klic", "");
-             XmlUtil.WriteAttribute(xw, (object)this.n32, "n32", "");
-             XmlUtil.WriteAttribute(xw, (object)this.n55, "n55", "");
-             XmlUtil.WriteAttribute(xw, (object)this.poradi, "poradi", "");
+             XmlUtil.WriteAttribute(xw, klic, "klic", "");
+             XmlUtil.WriteAttribute(xw, n32, "n32", "");
+             XmlUtil.WriteAttribute(xw, n55, "n55", "");
+             XmlUtil.WriteAttribute(xw, poradi, "poradi", "");
              // The dates are converted to text here, so a missing date goes through ToString the
              // same way as a present one.
-             XmlUtil.WriteAttribute(xw, (object)XmlConvertAtomic.ToString(plati_od), "plati_od", "");
-             XmlUtil.WriteAttribute(xw, (object)XmlConvertAtomic.ToString(plati_do), "plati_do", "");
+             XmlUtil.WriteAttribute(xw, XmlConvertAtomic.ToString(plati_od), "plati_od", "");
+             XmlUtil.WriteAttribute(xw, XmlConvertAtomic.ToString(plati_do), "plati_do", "");
          }
 
          public virtual void SerializeAsElement(System.Xml.XmlWriter xw)
@@ -121,17 +121,17 @@ namespace Dasta4 {
              // defaults apply only where the XML leaves an attribute out.
              var o = new loztsVetaType();
              if (xr.MoveToAttribute("klic", ""))
-                 xr.Try(() => o.klic = (System.String)xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 1503);
+                 xr.Try(() => o.klic = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 1503);
              if (xr.MoveToAttribute("n32", ""))
-                 xr.Try(() => o.n32 = (System.String)xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 1504);
+                 xr.Try(() => o.n32 = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 1504);
              if (xr.MoveToAttribute("n55", ""))
-                 xr.Try(() => o.n55 = (System.String)xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 1505);
+                 xr.Try(() => o.n55 = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 1505);
              if (xr.MoveToAttribute("poradi", ""))
-                 xr.Try(() => o.poradi = (System.String)xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 1506);
+                 xr.Try(() => o.poradi = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 1506);
              if (xr.MoveToAttribute("plati_od", ""))
-                 xr.Try(() => o.plati_od = (Date)Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 1507);
+                 xr.Try(() => o.plati_od = Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 1507);
              if (xr.MoveToAttribute("plati_do", ""))
-                 xr.Try(() => o.plati_do = (Date)Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 1508);
+                 xr.Try(() => o.plati_do = Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd", 1508);
              // The reader must return from the attributes to the element before IsEmptyElement and
              // Depth mean anything for the element itself.
              xr.MoveToElement();

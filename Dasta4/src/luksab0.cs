@@ -190,7 +190,7 @@ namespace Dasta4
 
 		public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, luksab0 newVersion)
 		{
-			return base.GetActions(ctx, (_luksab0Type)newVersion);
+			return base.GetActions(ctx, newVersion);
 		}
 
 

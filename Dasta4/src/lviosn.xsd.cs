@@ -160,7 +160,7 @@ namespace Dasta4
 		}
 		public new List<DocumentAction> GetActions(ActionsContext ctx, lviosn newVersion)
 		{
-			return base.GetActions(ctx, (_lviosnType)newVersion);
+			return base.GetActions(ctx, newVersion);
 		}
 		#endregion
 														[NonSerialized] private object __Parent__field;

@@ -208,7 +208,7 @@ namespace Dasta4
     
     public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, lvtsvn newVersion)
     {
-      return base.GetActions(ctx, (_lvtsvnType) newVersion);
+      return base.GetActions(ctx, newVersion);
     }
     
     [DataMember(Name="__Parent")]

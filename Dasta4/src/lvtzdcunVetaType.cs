@@ -189,7 +189,7 @@ namespace Dasta4
             // Moves past the end tag, or past the empty element, so the caller resumes on the next
             // sibling.
             xr.Read();
-            xr.ObjectParsingEnd((object)o);
+            xr.ObjectParsingEnd(o);
             return o;
         }
 

@@ -308,7 +308,7 @@ namespace Dasta4
         {
             var r = new List<DocumentAction>();
 
-            var o = this as Dasta4.lvvistVetaType;
+            var o = this;
             // With no newVersion, a blank instance built without defaults is compared against this
             // record. Every non-null field then shows as an update from null, which describes the
             // whole record.

@@ -83,7 +83,7 @@ namespace Dasta4
                     // so no concurrent subscription is lost.
                     handler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this._propertyChanged, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove
             {
@@ -97,7 +97,7 @@ namespace Dasta4
                     // is removed, which leaves the event empty again.
                     handler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this._propertyChanged, handler3, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         

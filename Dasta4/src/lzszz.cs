@@ -65,10 +65,10 @@ namespace Dasta4 {
             // load.
             lzszz o = new lzszz();
             if (xr.MoveToAttribute("dat_gen", "")) {
-                xr.Try(() => o.dat_gen = obvaRel.Xsd.AtomicTypes.Date.Parse(((string)(xr.ReadContentAsString()))), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 869);
+                xr.Try(() => o.dat_gen = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 869);
             }
             if (xr.MoveToAttribute("cas_gen", "")) {
-                xr.Try(() => o.cas_gen = obvaRel.Xsd.AtomicTypes.Time.Parse(((string)(xr.ReadContentAsString()))), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 870);
+                xr.Try(() => o.cas_gen = obvaRel.Xsd.AtomicTypes.Time.Parse(xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 870);
             }
             if (xr.MoveToAttribute("ver_nclp", "")) {
                 xr.Try(() => o.ver_nclp = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 871);
@@ -137,7 +137,7 @@ namespace Dasta4 {
         /// Deserialize from XML file. You should always dispose the stream after using its result!
         /// </summary>
         public static lzszz Deserialize(System.IO.Stream sr, string path = null) {
-            using (obvaRel.Xsd.XmlReaderEx xr = obvaRel.Xsd.XmlReaderEx.Create(sr, (System.Xml.XmlReaderSettings)null, path)) {
+            using (obvaRel.Xsd.XmlReaderEx xr = obvaRel.Xsd.XmlReaderEx.Create(sr, null, path)) {
                 lzszz result = null;
                 try {
                     result = Deserialize(xr);

@@ -145,7 +145,7 @@ namespace Dasta4 {
 		}
 		public new System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, lztozv newVersion)
 		{
-			return base.GetActions(ctx, (_lztozvType)newVersion);
+			return base.GetActions(ctx, newVersion);
 		}
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]

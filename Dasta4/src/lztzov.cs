@@ -24,7 +24,7 @@ namespace Dasta4 {
 	public class lztzov : _lztzovType, INativeSerializable, IValidatable, IVersioned<lztzov>, IVersioned {
 		#region IProcessActions
 		public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, Object newVersion) { return GetActions(ctx, (lztzov) newVersion); }
-		public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, lztzov newVersion) { return base.GetActions(ctx, (_lztzovType) newVersion); }
+		public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, lztzov newVersion) { return base.GetActions(ctx, newVersion); }
 		#endregion IProcessActions
 
 		#region Serialization
@@ -162,7 +162,7 @@ namespace Dasta4 {
 				return dest;
 			CopyToAtomic(dest);
 			if (VETA != null && VETA.Any())
-				dest.VETA = VETA.Select(o => (lztzovVetaType) o.CopyTo(ctx.GetInstance<lztzovVetaType>(o), ctx)).ToBindingList();
+				dest.VETA = VETA.Select(o => o.CopyTo(ctx.GetInstance<lztzovVetaType>(o), ctx)).ToBindingList();
 			ctx.AfterCopy(this, dest);
 			return dest;
 		}

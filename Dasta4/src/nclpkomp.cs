@@ -100,7 +100,7 @@ public static nclpkomp Deserialize(XmlReaderEx xr)
 }
 public static nclpkomp Deserialize(System.IO.Stream sr, string path = null)
 {
-    using (var xr = XmlReaderEx.Create((System.IO.Stream)sr, (System.Xml.XmlReaderSettings)null, path))
+    using (var xr = XmlReaderEx.Create(sr, null, path))
     {
         nclpkomp retVal = null;
         try

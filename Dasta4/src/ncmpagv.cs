@@ -169,7 +169,7 @@ namespace Dasta4
 			public override Node ToNode(Node _n = null, INodeMap ctx = null)
 			{
 				if (ctx == null) ctx = new MappingContextBase();
-				if ((object)_n == null) _n = new Node() { Name = "ncmpagv" };
+				if (_n == null) _n = new Node() { Name = "ncmpagv" };
 				Node typeNode;
 				// If the context already mapped this object, the children of that node are copied
 				// and the object is not walked again.
@@ -320,7 +320,7 @@ namespace Dasta4
 			public override Node ToNode(Node _n = null, INodeMap ctx = null)
 			{
 				if (ctx == null) ctx = new MappingContextBase();
-				if ((object)_n == null) _n = new Node() { Name = "ncmpatml" };
+				if (_n == null) _n = new Node() { Name = "ncmpatml" };
 				Node typeNode;
 				// A node the context already holds for this object is reused, not rebuilt.
 				if (ctx.TryGetNode(this, out typeNode))

@@ -157,7 +157,7 @@ namespace Dasta4 {
 			return GetActions(ctx, (typ_anam)newVersion);
 		}
 		public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, typ_anam newVersion) {
-			return base.GetActions(ctx, (_typ_anamType)newVersion);
+			return base.GetActions(ctx, newVersion);
 		}
 
 		[NotMapped]

@@ -27,7 +27,7 @@ public class typ_anamVetaType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IV
                             = ( System.ComponentModel.PropertyChangedEventHandler ) System.Delegate.Combine( b, value );
                     a = System.Threading.Interlocked.CompareExchange( ref this._PropertyChanged, d, b );
                 }
-                while( ( ( object ) a ) != ( ( object ) b ) );
+                while(a != ( ( object ) b ) );
             }
 
             remove
@@ -43,7 +43,7 @@ public class typ_anamVetaType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IV
                             = ( System.ComponentModel.PropertyChangedEventHandler ) System.Delegate.Remove( b, value );
                     a = System.Threading.Interlocked.CompareExchange( ref this._PropertyChanged, d, b );
                 }
-                while( ( ( object )a ) != ( ( object )b ) );
+                while(a != ( ( object )b ) );
             }
         }
         
@@ -53,8 +53,8 @@ public class typ_anamVetaType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IV
             {
                 // Copying the field once before the check and the call would stop a concurrent
                 // remove from nulling it in between; as written, the field is read twice.
-                if( this._PropertyChanged != ( ( System.ComponentModel.PropertyChangedEventHandler ) null ) )
-                    this._PropertyChanged( ( object ) this, new System.ComponentModel.PropertyChangedEventArgs( propertyName ) );
+                if( this._PropertyChanged != null)
+                    this._PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs( propertyName ) );
             }
             catch( System.Exception e )
             {
@@ -63,17 +63,17 @@ public class typ_anamVetaType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IV
             // Runs outside the try, so listeners registered through the tree hear about the change
             // even when a PropertyChanged handler failed, and there is nothing to catch an
             // exception from them.
-            obvaRel.Xsd.TreeExtensions.NotifyListener( ( obvaRel.Xsd.ITree ) this, new System.ComponentModel.PropertyChangedEventArgs( propertyName ) );
+            obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs( propertyName ) );
         }
         
         public virtual void Serialize( System.Xml.XmlWriter xw )
         {
-            obvaRel.Util.XmlUtil.WriteAttribute( xw, ( System.Object ) this.klic, "klic", "" );
-            obvaRel.Util.XmlUtil.WriteAttribute( xw, ( System.Object ) this.n32, "n32", "" );
-            obvaRel.Util.XmlUtil.WriteAttribute( xw, ( System.Object ) this.n55, "n55", "" );
-            obvaRel.Util.XmlUtil.WriteAttribute( xw, ( System.Object )this.poradi, "poradi", "" );
-            obvaRel.Util.XmlUtil.WriteAttribute( xw, ( System.Object ) obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString( this.plati_od ), "plati_od", "" );
-            obvaRel.Util.XmlUtil.WriteAttribute( xw, ( System.Object ) obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString( this.plati_do ), "plati_do", "" );
+            obvaRel.Util.XmlUtil.WriteAttribute( xw, klic, "klic", "" );
+            obvaRel.Util.XmlUtil.WriteAttribute( xw, n32, "n32", "" );
+            obvaRel.Util.XmlUtil.WriteAttribute( xw, n55, "n55", "" );
+            obvaRel.Util.XmlUtil.WriteAttribute( xw, poradi, "poradi", "" );
+            obvaRel.Util.XmlUtil.WriteAttribute( xw, obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(this.plati_od), "plati_od", "" );
+            obvaRel.Util.XmlUtil.WriteAttribute( xw, obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(this.plati_do), "plati_do", "" );
         }
 
         public virtual void SerializeAsElement( System.Xml.XmlWriter xw )
@@ -107,12 +107,12 @@ public class typ_anamVetaType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IV
             // Each attribute is read inside xr.Try, so a bad value, such as an unparsable date, is
             // passed to the reader with its schema line and the remaining attributes are still
             // read.
-            if( xr.MoveToAttribute( "klic", "" ) ) xr.Try( () => o.klic = ( System.String ) xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 1675 );
-            if( xr.MoveToAttribute( "n32", "" ) ) xr.Try( () => o.n32 = ( System.String ) xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 1676 );
-            if( xr.MoveToAttribute( "n55", "" ) ) xr.Try( () => o.n55 = ( System.String ) xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 1677 );
-            if( xr.MoveToAttribute( "poradi", "" ) ) xr.Try( () => o.poradi = ( System.String ) xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 1678 );
-            if( xr.MoveToAttribute( "plati_od", "" ) ) xr.Try( () => o.plati_od = obvaRel.Xsd.AtomicTypes.Date.Parse( ( System.String ) xr.ReadContentAsString() ), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 1679 );
-            if( xr.MoveToAttribute( "plati_do", "" ) ) xr.Try( () => o.plati_do = obvaRel.Xsd.AtomicTypes.Date.Parse( ( System.String ) xr.ReadContentAsString() ), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 1680 );
+            if( xr.MoveToAttribute( "klic", "" ) ) xr.Try( () => o.klic = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 1675 );
+            if( xr.MoveToAttribute( "n32", "" ) ) xr.Try( () => o.n32 = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 1676 );
+            if( xr.MoveToAttribute( "n55", "" ) ) xr.Try( () => o.n55 = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 1677 );
+            if( xr.MoveToAttribute( "poradi", "" ) ) xr.Try( () => o.poradi = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 1678 );
+            if( xr.MoveToAttribute( "plati_od", "" ) ) xr.Try( () => o.plati_od = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 1679 );
+            if( xr.MoveToAttribute( "plati_do", "" ) ) xr.Try( () => o.plati_do = obvaRel.Xsd.AtomicTypes.Date.Parse(xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", 1680 );
             // Moves back from the attribute to the element so that IsEmptyElement and Depth refer
             // to the element itself.
             xr.MoveToElement();
@@ -232,13 +232,13 @@ public class typ_anamVetaType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IV
             switch( action.Path ?? "" )
             {
                 case "klic" : 
-                    this.klic = ( System.String ) action.Value._choice_0.StringValue;
+                    this.klic = action.Value._choice_0.StringValue;
                     break;
                 case "n32" : 
-                    this.n32 = ( System.String ) action.Value._choice_0.StringValue;
+                    this.n32 = action.Value._choice_0.StringValue;
                     break;
                 case "n55" : 
-                    this.n55 = ( System.String ) action.Value._choice_0.StringValue;
+                    this.n55 = action.Value._choice_0.StringValue;
                     break;
                 case "poradi" : 
                     this.poradi = ( System.String ) action.Value._choice_0.StringValue;

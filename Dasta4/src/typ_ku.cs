@@ -159,7 +159,7 @@ namespace Dasta4
 
     public List<DocumentAction> GetActions(ActionsContext ctx, typ_ku newVersion)
     {
-      return base.GetActions(ctx, (_typ_kuType)newVersion);
+      return base.GetActions(ctx, newVersion);
     }
 
     #endregion
@@ -170,7 +170,7 @@ namespace Dasta4
     System.Xml.Serialization.XmlIgnore,
     Field(Required = true, Optional = false, NodeUri = "typ_ku:__Parent"),
     System.Runtime.Serialization.DataMember(Name = "__Parent")]
-    public object __Parent { get => __Parent_; set => __Parent_ = ((object)(value)); }
+    public object __Parent { get => __Parent_; set => __Parent_ = value; }
 
     #region IVersioned<typ_ku> Members
 

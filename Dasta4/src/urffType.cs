@@ -645,20 +645,20 @@ namespace Dasta4
         ctx.AddNode(this, _n);
         // rf_klic is always added, even when null (shown as ""), because the schema requires it
         // (MinOccurs 1). The optional attributes below are added only when they are set.
-        _n.Add (new Node() { Name = "rf_klic", Label = "rizikový faktor - klíč", DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSBGB.htm", Description = "pokyny: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSBGB.htm#spok01\">01</a> poznámky: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSBGB.htm#rf_klic_pozn\">rf_klic - poznámky</a>", Value = (rf_klic??""), ValueObj = (object)rf_klic, MinOccurs = 1, MaxOccurs = 1 });
+        _n.Add (new Node() { Name = "rf_klic", Label = "rizikový faktor - klíč", DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSBGB.htm", Description = "pokyny: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSBGB.htm#spok01\">01</a> poznámky: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSBGB.htm#rf_klic_pozn\">rf_klic - poznámky</a>", Value = (rf_klic??""), ValueObj = rf_klic, MinOccurs = 1, MaxOccurs = 1 });
         if (rf_text != null)
-          _n.Add (new Node() { Name = "rf_text", Label = "rizikový faktor - text", DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSBGB.htm", Description = "pokyny: název z číselníku odpovídající sdělovanému rf_klic", Value = (rf_text??""), ValueObj = (object)rf_text, MinOccurs = 0, MaxOccurs = 1 });
+          _n.Add (new Node() { Name = "rf_text", Label = "rizikový faktor - text", DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSBGB.htm", Description = "pokyny: název z číselníku odpovídající sdělovanému rf_klic", Value = (rf_text??""), ValueObj = rf_text, MinOccurs = 0, MaxOccurs = 1 });
         if (szrf_klic != null)
-          _n.Add (new Node() { Name = "szrf_klic", Label = "stupeň závažnosti faktoru - klíč", DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSBGB.htm", Description = "pokyny: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSBGB.htm#spok01\">01</a>", Value = (szrf_klic??""), ValueObj = (object)szrf_klic, MinOccurs = 0, MaxOccurs = 1 });
+          _n.Add (new Node() { Name = "szrf_klic", Label = "stupeň závažnosti faktoru - klíč", DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSBGB.htm", Description = "pokyny: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSBGB.htm#spok01\">01</a>", Value = (szrf_klic??""), ValueObj = szrf_klic, MinOccurs = 0, MaxOccurs = 1 });
         if (szrf_text != null)
-          _n.Add (new Node() { Name = "szrf_text", Label = "stupeň závažnosti faktoru - text", DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSBGB.htm", Description = "pokyny: název z číselníku odpovídající sdělovanému szrf_klic", Value = (szrf_text??""), ValueObj = (object)szrf_text, MinOccurs = 0, MaxOccurs = 1 });
+          _n.Add (new Node() { Name = "szrf_text", Label = "stupeň závažnosti faktoru - text", DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSBGB.htm", Description = "pokyny: název z číselníku odpovídající sdělovanému szrf_klic", Value = (szrf_text??""), ValueObj = szrf_text, MinOccurs = 0, MaxOccurs = 1 });
         if (info_text != null)
-          _n.Add (new Node() { Name = "info_text", Label = "doplňující informace a poznámky", DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSBGB.htm", Description = "pokyny: volným textem poznámky: informace je nepřeložitelná do Patient Summary", Value = (info_text??""), ValueObj = (object)info_text, MinOccurs = 0, MaxOccurs = 1 });
-        if (urffAny != null) _n.Add(((ITree)urffAny).ToNode(new Node() { Name = "urffAny", Label = "firemní blok", DocUrl = "https://www.dastacr.cz/dasta/hypertext/WWAVJ.htm", Description = "pokyny: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSBFQ.htm\">firemní bloky</a>" , ValueObj = (object)urffAny, MinOccurs = 0, MaxOccurs = 1 }, ctx));
+          _n.Add (new Node() { Name = "info_text", Label = "doplňující informace a poznámky", DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSBGB.htm", Description = "pokyny: volným textem poznámky: informace je nepřeložitelná do Patient Summary", Value = (info_text??""), ValueObj = info_text, MinOccurs = 0, MaxOccurs = 1 });
+        if (urffAny != null) _n.Add(((ITree)urffAny).ToNode(new Node() { Name = "urffAny", Label = "firemní blok", DocUrl = "https://www.dastacr.cz/dasta/hypertext/WWAVJ.htm", Description = "pokyny: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSBFQ.htm\">firemní bloky</a>" , ValueObj = urffAny, MinOccurs = 0, MaxOccurs = 1 }, ctx));
         if (rf_klic_RefResolver != null)
-          _n.Add(((ITree)rf_klic_RefResolver).ToNode(new Node() { Name = "rf_klic_RefResolver", Label="rf_klic_RefResolver", ValueObj = (object)rf_klic_RefResolver, MinOccurs = 1, MaxOccurs = 1 }, ctx));
+          _n.Add(((ITree)rf_klic_RefResolver).ToNode(new Node() { Name = "rf_klic_RefResolver", Label="rf_klic_RefResolver", ValueObj = rf_klic_RefResolver, MinOccurs = 1, MaxOccurs = 1 }, ctx));
         if (szrf_klic_RefResolver != null)
-          _n.Add(((ITree)szrf_klic_RefResolver).ToNode(new Node() { Name = "szrf_klic_RefResolver", Label="szrf_klic_RefResolver", ValueObj = (object)szrf_klic_RefResolver, MinOccurs = 0, MaxOccurs = 1 }, ctx));
+          _n.Add(((ITree)szrf_klic_RefResolver).ToNode(new Node() { Name = "szrf_klic_RefResolver", Label="szrf_klic_RefResolver", ValueObj = szrf_klic_RefResolver, MinOccurs = 0, MaxOccurs = 1 }, ctx));
         // ValueObj is set last, after the children are added, and points at this instance.
         _n.ValueObj = this;
         return _n;

@@ -246,7 +246,7 @@ namespace Dasta4
             ActionsContext ctx, 
             z_abalko newVersion
         ) {
-            return base.GetActions(ctx, (_z_abalkoType)newVersion);
+            return base.GetActions(ctx, newVersion);
         }
         
         /// <summary>

@@ -198,7 +198,7 @@ namespace Dasta4
         }
         public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, object newVersion){ return GetActions(ctx, (z_abdrg)newVersion);}
         public new List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, z_abdrg newVersion) {
-            return base.GetActions(ctx, (_z_abdrgType)newVersion);
+            return base.GetActions(ctx, newVersion);
         }    
 
         [XmlElement(ElementName = "__Parent")]

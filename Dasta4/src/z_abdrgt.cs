@@ -41,7 +41,7 @@ namespace Dasta4 {
 			// A wrong element is recorded but parsing continues, so all problems in the document
 			// are collected in one pass instead of stopping at the first.
 			if (!CanDeserialize(xr, "z_abdrgt", "")) {
-				xr.AddException(new UnexpectedNodeException("':z_abdrgt'", xr) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = (int?)769 });
+				xr.AddException(new UnexpectedNodeException("':z_abdrgt'", xr) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 769 });
 			}
 			// Any attribute outside the known set, other than namespace declarations and xsi
 			// attributes, is reported as unexpected; keys are namespace plus ":" plus local name,
@@ -50,7 +50,7 @@ namespace Dasta4 {
 				var usedAtts = new System.Collections.Generic.HashSet<string>() { ":dat_gen", ":cas_gen", ":ver_nclp", ":ver_ds", ":uzivatel", ":cis_klic", ":e_vsid", ":e_vsname", ":e_vsverid" };
 				do {
 					if (xr.NamespaceURI != "http://www.w3.org/2000/xmlns/" && xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance" && !usedAtts.Contains(xr.NamespaceURI + ":" + xr.LocalName)) {
-						xr.AddException(new UnexpectedAttributeException(xr) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = (int?)769 });
+						xr.AddException(new UnexpectedAttributeException(xr) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 769 });
 					}
 				} while (xr.MoveToNextAttribute());
 			}
@@ -84,7 +84,7 @@ namespace Dasta4 {
 				// until the reader is back at the starting depth, so the final Read lands past
 				// this element.
 				if (!(xr.NodeType == System.Xml.XmlNodeType.EndElement)) {
-					xr.AddException(new UnexpectedNodeException(xr) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = (int?)769 });
+					xr.AddException(new UnexpectedNodeException(xr) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds-4.08.01.xsd", XsdLineNr = 769 });
 					while (xr.Read() && xr.Depth != d) ;
 				}
 			} else xr.ObjectParsingStart(o);
@@ -139,7 +139,7 @@ namespace Dasta4 {
 		public static bool CanDeserialize(XmlReaderEx xr, string localName, string ns) { return xr.NamespaceURI == ns && xr.LocalName == localName && xr.NodeType == System.Xml.XmlNodeType.Element; }
 
 		public System.Collections.Generic.List<DocumentAction> GetActions(ActionsContext ctx, object newVersion) { return GetActions(ctx, (z_abdrgt)newVersion); }
-		public new System.Collections.Generic.List<DocumentAction> GetActions(ActionsContext ctx, z_abdrgt newVersion) { return base.GetActions(ctx, (_z_abdrgtType)newVersion); }
+		public new System.Collections.Generic.List<DocumentAction> GetActions(ActionsContext ctx, z_abdrgt newVersion) { return base.GetActions(ctx, newVersion); }
 
 
 		private object _parent;

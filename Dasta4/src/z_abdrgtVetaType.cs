@@ -47,7 +47,7 @@ public class z_abdrgtVetaType
 				b = a;
 				var d = b + value;
 				a = Interlocked.CompareExchange(ref this._propertyChanged, d, b);
-			} while ((object)a != (object)b);
+			} while (a != (object)b);
 		}
 		remove
 		{
@@ -60,7 +60,7 @@ public class z_abdrgtVetaType
 				b = a;
 				var d = b - value;
 				a = Interlocked.CompareExchange(ref this._propertyChanged, d, b);
-			} while ((object)a != (object)b);
+			} while (a != (object)b);
 		}
 	}
 	protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] String propertyName = "")

@@ -218,24 +218,24 @@ namespace Dasta4
 				}
 				else if(path == @"n55")
 				{
-					n55 = (string)(action.Value._choice_0.StringValue as string); // n55 = string
+					n55 = action.Value._choice_0.StringValue; // n55 = string
 				}
 			}
 			else if(path.StartsWith("p"))
 			{
 				if(path == @"poradi")
 				{
-					poradi = (string)(action.Value._choice_0.StringValue as string); // poradi = string
+					poradi = action.Value._choice_0.StringValue; // poradi = string
 				}
 				else if(path.StartsWith("plati_"))
 				{
 					if(path == @"plati_od")
 					{
-						plati_od = (obvaRel.Xsd.AtomicTypes.Date?)(action.Value._choice_0.DateValue as obvaRel.Xsd.AtomicTypes.Date?); // plati_od = nullable_date
+						plati_od = action.Value._choice_0.DateValue; // plati_od = nullable_date
 					}
 					else if(path == @"plati_do")
 					{
-						plati_do = (obvaRel.Xsd.AtomicTypes.Date?)(action.Value._choice_0.DateValue as obvaRel.Xsd.AtomicTypes.Date?); // plati_do = nullable_date
+						plati_do = action.Value._choice_0.DateValue; // plati_do = nullable_date
 					}
 				}
 			}

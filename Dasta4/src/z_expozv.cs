@@ -177,7 +177,7 @@ namespace Dasta4
 		/// </summary>
 		public new System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, z_expozv newVersion)
 		{
-			return base.GetActions(ctx, (_z_expozvType)newVersion);
+			return base.GetActions(ctx, newVersion);
 		}
 		#endregion
 

@@ -46,7 +46,7 @@ namespace Dasta4
             // below is still notified.
             try { if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs(propertyName)); }
             catch (Exception ex) { Trace.WriteLine(ex.ToString()); }
-            ((ITree)this).NotifyListener(new PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new PropertyChangedEventArgs(propertyName));
         }
         #endregion
         

@@ -200,7 +200,7 @@ namespace Dasta4
 
 		public global::System.Collections.Generic.List<global::obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(global::obvaRel.Xsd.ActionsContext ctx, global::Dasta4.z_zpbydl newVersion)
 		{
-			return base.GetActions(ctx, (global::Dasta4._z_zpbydlType)newVersion);
+			return base.GetActions(ctx, newVersion);
 		}
 		#endregion
 

@@ -54,7 +54,7 @@ public class z_zpbydlVetaType : INativeSerializable, global::obvaRel.Xsd.IValida
                 System.ComponentModel.PropertyChangedEventHandler local3 = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Combine(comparand, value);
                 origin = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, local3, comparand);
             }
-            while (((System.ComponentModel.PropertyChangedEventHandler) origin) != comparand);
+            while (origin != comparand);
       }
       remove
       {
@@ -68,7 +68,7 @@ public class z_zpbydlVetaType : INativeSerializable, global::obvaRel.Xsd.IValida
                System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Remove(handler2, value);
             	handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this._propertyChanged, value2, handler2);
             }
-            while ((( System.ComponentModel.PropertyChangedEventHandler) handler) != handler2);
+            while (handler != handler2);
       }
    }
    /// <summary>
@@ -331,7 +331,7 @@ ValidatePlati_do(ctx, path);
    /// </summary>
    public void ProcessDocumentAction(DocumentActionType action)
    {
-      switch ((string)action.Path)
+      switch (action.Path)
       {
         case "klic":
           klic = action.Value._choice_0.StringValue;

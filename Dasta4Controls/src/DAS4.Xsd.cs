@@ -68,7 +68,7 @@ public class UserControl_lozdkType : obvaRel.Controls.UserControlBaseWithCtx<Ctx
         // Re-binding the same instance returns early, so the handlers below are attached once per
         // model. Binding a different model adds another full set of handlers, and the earlier ones
         // stay attached to the controls and the previous model.
-        if ((object)Model == (object)model) return;
+        if (Model == model) return;
         Model = model;
         // Each click builds a new list dialog and attaches a fresh DoubleClick handler to the grid.
         // That handler is detached when the dialog closes, so one double-click runs edit once.

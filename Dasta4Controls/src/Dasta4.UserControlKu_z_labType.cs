@@ -71,10 +71,10 @@ UserControlPracovnikType userControl = new UserControlPracovnikType{ Profile = P
         // Only the first selected row is opened, even when several rows are selected. With no
         // selection it does nothing.
         Action edit = delegate {
-          if (((DataGridView)this.dataGridViewExSci).SelectedRows.Count > 0) {
+          if (dataGridViewExSci.SelectedRows.Count > 0) {
             // DataBoundItem is the sciType object from Model.sci itself, so the dialog edits the
             // list entry in place.
-            sciType model = (sciType)((DataGridView)this.dataGridViewExSci).SelectedRows[0].DataBoundItem;
+            sciType model = (sciType)dataGridViewExSci.SelectedRows[0].DataBoundItem;
             UserControlSciType userControl = new UserControlSciType { Profile = Profile, Ctx = this.Ctx };
             userControl.BindExact(model);
             var formDialog = new FormDialog(userControl) { Text = "specifikace příslušného sledování v časovém intervalu" };

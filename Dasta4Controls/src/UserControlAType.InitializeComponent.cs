@@ -1138,7 +1138,7 @@ namespace Dasta4
       dataGridViewEx_as.Location = new System.Drawing.Point(5, 593);
       dataGridViewEx_as.Size = new System.Drawing.Size(550, 0);
       dataGridViewEx_as.AllowUserToAddRows = false;
-      dataGridViewEx_as.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right));
+      dataGridViewEx_as.Anchor = ((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right;
       dataGridViewEx_as.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
       dataGridViewEx_as.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
       dataGridViewEx_as.InitDragDropSupport();

@@ -181,7 +181,7 @@ namespace Dasta4
       this.dataGridViewExOblast_fibrilace.Location = new System.Drawing.Point(5, 26);
       this.dataGridViewExOblast_fibrilace.Size = new System.Drawing.Size(550, 0);
       this.dataGridViewExOblast_fibrilace.AllowUserToAddRows = false;
-      this.dataGridViewExOblast_fibrilace.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
+      this.dataGridViewExOblast_fibrilace.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right;
       this.dataGridViewExOblast_fibrilace.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
       this.dataGridViewExOblast_fibrilace.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
       this.dataGridViewExOblast_fibrilace.InitDragDropSupport();
@@ -215,7 +215,7 @@ namespace Dasta4
       this.dataGridViewExPricina_kt.Location = new System.Drawing.Point(5, 47);
       this.dataGridViewExPricina_kt.Size = new System.Drawing.Size(550, 0);
       this.dataGridViewExPricina_kt.AllowUserToAddRows = false;
-      this.dataGridViewExPricina_kt.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
+      this.dataGridViewExPricina_kt.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right;
       this.dataGridViewExPricina_kt.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
       this.dataGridViewExPricina_kt.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
       this.dataGridViewExPricina_kt.InitDragDropSupport();
@@ -249,7 +249,7 @@ namespace Dasta4
       this.dataGridViewExLokal_kt.Location = new System.Drawing.Point(5, 68);
       this.dataGridViewExLokal_kt.Size = new System.Drawing.Size(550, 0);
       this.dataGridViewExLokal_kt.AllowUserToAddRows = false;
-      this.dataGridViewExLokal_kt.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
+      this.dataGridViewExLokal_kt.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right;
       this.dataGridViewExLokal_kt.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
       this.dataGridViewExLokal_kt.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
       this.dataGridViewExLokal_kt.InitDragDropSupport();
@@ -283,7 +283,7 @@ namespace Dasta4
       this.dataGridViewExTyp_s_tachykardie.Location = new System.Drawing.Point(5, 89);
       this.dataGridViewExTyp_s_tachykardie.Size = new System.Drawing.Size(550, 0);
       this.dataGridViewExTyp_s_tachykardie.AllowUserToAddRows = false;
-      this.dataGridViewExTyp_s_tachykardie.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
+      this.dataGridViewExTyp_s_tachykardie.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right;
       this.dataGridViewExTyp_s_tachykardie.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
       this.dataGridViewExTyp_s_tachykardie.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
       this.dataGridViewExTyp_s_tachykardie.InitDragDropSupport();
@@ -317,7 +317,7 @@ namespace Dasta4
       this.dataGridViewExAblace_bradyarytmie.Location = new System.Drawing.Point(5, 110);
       this.dataGridViewExAblace_bradyarytmie.Size = new System.Drawing.Size(550, 0);
       this.dataGridViewExAblace_bradyarytmie.AllowUserToAddRows = false;
-      this.dataGridViewExAblace_bradyarytmie.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
+      this.dataGridViewExAblace_bradyarytmie.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right;
       this.dataGridViewExAblace_bradyarytmie.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
       this.dataGridViewExAblace_bradyarytmie.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
       this.dataGridViewExAblace_bradyarytmie.InitDragDropSupport();

@@ -147,7 +147,7 @@ public class UserControlAhpnType : UserControlBaseWithCtx<Ctx>
             linkLabelExDath_od.BindExact(Model.dath_od);
         }
         else
-            linkLabelExDath_od.BindExact((urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType)null);
+            linkLabelExDath_od.BindExact(null);
         linkLabelExDath_od.Visible = checkBox_linkLabelExDath_od.Checked = Model.dath_od != null;
         checkBox_linkLabelExDath_od.CheckedChanged += (o, e) =>
         {

@@ -79,7 +79,7 @@ namespace Dasta4 {
     // The code list must be loaded before SetValue so the stored code can be matched. Each item
     // uses klic as its value and n55 as its display text.
     this.loadingComboDataSource = true;
-    this.comboBoxTypedAbk_stav_kod.DataSource = this.Model.abk_stav_kod_ValueSet.Select(o => new TextValue { Value = (object)o.klic, Text =o.n55 }).ToArray();
+    this.comboBoxTypedAbk_stav_kod.DataSource = this.Model.abk_stav_kod_ValueSet.Select(o => new TextValue { Value = o.klic, Text =o.n55 }).ToArray();
     this.loadingComboDataSource = false;
     this.comboBoxTypedAbk_stav_kod .SetValue(this.Model.abk_stav_kod);
     // The code field is hidden rather than disabled when unticked, unlike the text fields.

@@ -100,7 +100,7 @@ namespace Dasta4
             if (_LinkLabelExClick != null) linkLabelEx.Click -= _LinkLabelExClick;
             linkLabelEx.Click += _LinkLabelExClick = delegate(Object o2, EventArgs e2) {
                 UserControlListBox ucontrol = new UserControlListBox {
-                    Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right)
+                    Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right
                 };
 				var listbox = ucontrol.ListBox;
 				listbox.DataSource = this.Model.infc_stat_kod;
@@ -152,7 +152,7 @@ namespace Dasta4
 					// An existing picker model is reused when the box is rechecked, so a value
 					// entered before unchecking comes back; a new empty dat_xxType is used only
 					// when the picker has none.
-					if (this.Model.infc_dat_od == null) this.Model.infc_dat_od = ((dat_xxType)dateTimePickerWithPrecisionInfc_dat_od.Model) ?? new dat_xxType();
+					if (this.Model.infc_dat_od == null) this.Model.infc_dat_od = dateTimePickerWithPrecisionInfc_dat_od.Model ?? new dat_xxType();
 					dateTimePickerWithPrecisionInfc_dat_od.BindExact(this.Model.infc_dat_od);
 				} else {
 					// Unchecking clears the model field to null, which is how an absent optional
@@ -172,7 +172,7 @@ namespace Dasta4
 				if (checkBox_dateTimePickerWithPrecisionInfc_dat_do.Checked) {
 				    if (this.dateTimePickerWithPrecisionInfc_dat_do == null) { Init_dateTimePickerWithPrecisionInfc_dat_do(); }
 				    dateTimePickerWithPrecisionInfc_dat_do.Visible = true;
-					if (this.Model.infc_dat_do == null) this.Model.infc_dat_do = ((dat_xxType)dateTimePickerWithPrecisionInfc_dat_do.Model) ?? new dat_xxType();
+					if (this.Model.infc_dat_do == null) this.Model.infc_dat_do = dateTimePickerWithPrecisionInfc_dat_do.Model ?? new dat_xxType();
 					dateTimePickerWithPrecisionInfc_dat_do.BindExact(this.Model.infc_dat_do);
 				} else {
 					this.Model.infc_dat_do = null;

@@ -68,7 +68,7 @@ namespace Dasta4 { public class UserControlAnyType : UserControlBaseWithCtx<Ctx>
     };
     this.linkLabelEx.Click += this.linkLabelExClick;
       //:representace-amme:modelClassName-anyType%ModelClassAny.AnyType:Model.any=(System.ComponentModel.BindingList<object>)Model.any
-    this.dataGridViewExAny.DataSource = (System.ComponentModel.BindingList<object>)Model.any;
+    this.dataGridViewExAny.DataSource = Model.any;
       //:representace-amme:modelClassName-anyType%ModelClassAny.AnyType:Model.any="any"+(Model.any.Any()?" ("+Model.any.Count()+")":"")
     this.linkLabelEx.Text = "any"+(((System.ComponentModel.BindingList<object>)Model.any).Any()?" ("+((System.ComponentModel.BindingList<object>)Model.any).Count()+")":"");
     ((System.ComponentModel.BindingList<object>)Model.any).ListChanged += (o,e) => this.linkLabelEx.Text = "any"+(((System.ComponentModel.BindingList<object>)Model.any).Any()?" ("+((System.ComponentModel.BindingList<object>)Model.any).Count()+")":"");

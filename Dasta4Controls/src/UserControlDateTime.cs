@@ -33,7 +33,7 @@ public override ValidationProfile Profile { get => profile; set => profile = val
 public void BindExact(dateTime model) {
 // Binding the same instance again returns early, so the event handlers below are not attached a
 // second time.
-if((object)Model == (object)model) return;
+if(Model == model) return;
 Model = model;
 SetValidationResult(Model.ValidateXs_date, labelXs_dateError);
 // A null date leaves the picker at its current value; only the hidden state and unchecked radio

@@ -32,7 +32,7 @@ public override ValidationProfile Profile { get => profile; set => profile = val
         public override void Bind(IValidatable model) { BindExact((dateTimeMin)model); }
 public void BindExact(dateTimeMin model) {
 // Binding the same instance again returns early, so handlers are not attached twice.
-if((object)Model == (object)model) return;
+if(Model == model) return;
 Model = model;
 SetValidationResult(Model.ValidateXs_date, labelXs_dateError);
 if(Model.xs_date.HasValue) nullableDatePickerXs_date.Value = Model.xs_date.Value;

@@ -13,7 +13,7 @@ namespace Dasta4
 			// An empty text box is stored as null, not as an empty string, so the record treats a
 			// cleared field as absent. The model is assigned before validation so that
 			// ValidateIdzz checks the new value rather than the previous one.
-			Model.idzz = textBoxIdzz.Text == "" ? (string)null : textBoxIdzz.Text;
+			Model.idzz = textBoxIdzz.Text == "" ? null : textBoxIdzz.Text;
 			// The validation result is written to the label beside this field only, so an error on
 			// one field never clears or overwrites another field's message.
 			SetValidationResult(Model.ValidateIdzz, labelIdzzError);
@@ -24,7 +24,7 @@ namespace Dasta4
 		{
 			// As with the text boxes, an empty combo selection is stored as null, so choosing the
 			// blank entry removes the value from the record instead of storing "".
-			Model.hzz = comboBoxTypedHzz.Value == "" ? (string)null : comboBoxTypedHzz.Value;
+			Model.hzz = comboBoxTypedHzz.Value == "" ? null : comboBoxTypedHzz.Value;
 			// This field has no tick box, so an empty selection is reported only through the
 			// validation label.
 			SetValidationResult(Model.ValidateHzz, labelHzzError);
@@ -33,14 +33,14 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedHodd.</summary>
 		public void ComboBoxTypedHoddChanged()
 		{
-			Model.hodd = comboBoxTypedHodd.Value == "" ? (string)null : comboBoxTypedHodd.Value;
+			Model.hodd = comboBoxTypedHodd.Value == "" ? null : comboBoxTypedHodd.Value;
 			SetValidationResult(Model.ValidateHodd, labelHoddError);
 		}
 
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedHtyp.</summary>
 		public void ComboBoxTypedHtypChanged()
 		{
-			Model.htyp = comboBoxTypedHtyp.Value == "" ? (string)null : comboBoxTypedHtyp.Value;
+			Model.htyp = comboBoxTypedHtyp.Value == "" ? null : comboBoxTypedHtyp.Value;
 			SetValidationResult(Model.ValidateHtyp, labelHtypError);
 		}
 
@@ -59,14 +59,14 @@ namespace Dasta4
 		/// <summary>Handles TextChanged event for textBoxRodcis.</summary>
 		public void TextBoxRodcisChanged()
 		{
-			Model.rodcis = textBoxRodcis.Text == "" ? (string)null : textBoxRodcis.Text;
+			Model.rodcis = textBoxRodcis.Text == "" ? null : textBoxRodcis.Text;
 			SetValidationResult(Model.ValidateRodcis, labelRodcisError);
 		}
 
 		/// <summary>Handles TextChanged event for textBoxJmeno.</summary>
 		public void TextBoxJmenoChanged()
 		{
-			Model.jmeno = textBoxJmeno.Text == "" ? (string)null : textBoxJmeno.Text;
+			Model.jmeno = textBoxJmeno.Text == "" ? null : textBoxJmeno.Text;
 			// Only optional values have a tick box. Here the box is ticked when the name is
 			// non-empty and unticked when the text is cleared to "", because "" has just been
 			// stored as null.
@@ -77,7 +77,7 @@ namespace Dasta4
 		/// <summary>Handles TextChanged event for textBoxPrijmeni.</summary>
 		public void TextBoxPrijmeniChanged()
 		{
-			Model.prijmeni = textBoxPrijmeni.Text == "" ? (string)null : textBoxPrijmeni.Text;
+			Model.prijmeni = textBoxPrijmeni.Text == "" ? null : textBoxPrijmeni.Text;
 			checkBox_textBoxPrijmeni.Checked = Model.prijmeni != null;
 			SetValidationResult(Model.ValidatePrijmeni, labelPrijmeniError);
 		}
@@ -85,7 +85,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedPohlavi.</summary>
 		public void ComboBoxTypedPohlaviChanged()
 		{
-			Model.pohlavi = comboBoxTypedPohlavi.Value == "" ? (string)null : comboBoxTypedPohlavi.Value;
+			Model.pohlavi = comboBoxTypedPohlavi.Value == "" ? null : comboBoxTypedPohlavi.Value;
 			SetValidationResult(Model.ValidatePohlavi, labelPohlaviError);
 		}
 
@@ -100,7 +100,7 @@ namespace Dasta4
 		/// <summary>Handles TextChanged event for textBoxObec.</summary>
 		public void TextBoxObecChanged()
 		{
-			Model.obec = textBoxObec.Text == "" ? (string)null : textBoxObec.Text;
+			Model.obec = textBoxObec.Text == "" ? null : textBoxObec.Text;
 			SetValidationResult(Model.ValidateObec, labelObecError);
 		}
 
@@ -109,7 +109,7 @@ namespace Dasta4
 		{
 			// Any non-empty text, including a single character, counts as filled in and ticks the
 			// box; only the exact empty string is treated as absent.
-			Model.cizinec = textBoxCizinec.Text == "" ? (string)null : textBoxCizinec.Text;
+			Model.cizinec = textBoxCizinec.Text == "" ? null : textBoxCizinec.Text;
 			checkBox_textBoxCizinec.Checked = Model.cizinec != null;
 			SetValidationResult(Model.ValidateCizinec, labelCizinecError);
 		}
@@ -117,7 +117,7 @@ namespace Dasta4
 		/// <summary>Handles TextChanged event for textBoxBezdomovec.</summary>
 		public void TextBoxBezdomovecChanged()
 		{
-			Model.bezdomovec = textBoxBezdomovec.Text == "" ? (string)null : textBoxBezdomovec.Text;
+			Model.bezdomovec = textBoxBezdomovec.Text == "" ? null : textBoxBezdomovec.Text;
 			checkBox_textBoxBezdomovec.Checked = Model.bezdomovec != null;
 			SetValidationResult(Model.ValidateBezdomovec, labelBezdomovecError);
 		}
@@ -125,7 +125,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedZeme.</summary>
 		public void ComboBoxTypedZemeChanged()
 		{
-			Model.zeme = comboBoxTypedZeme.Value == "" ? (string)null : comboBoxTypedZeme.Value;
+			Model.zeme = comboBoxTypedZeme.Value == "" ? null : comboBoxTypedZeme.Value;
 			SetValidationResult(Model.ValidateZeme, labelZemeError);
 		}
 
@@ -143,7 +143,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedLateralita.</summary>
 		public void ComboBoxTypedLateralitaChanged()
 		{
-			Model.lateralita = comboBoxTypedLateralita.Value == "" ? (string)null : comboBoxTypedLateralita.Value;
+			Model.lateralita = comboBoxTypedLateralita.Value == "" ? null : comboBoxTypedLateralita.Value;
 			SetValidationResult(Model.ValidateLateralita, labelLateralitaError);
 		}
 
@@ -160,28 +160,28 @@ namespace Dasta4
 		/// <summary>Handles TextChanged event for textBoxDg_nov_slovne.</summary>
 		public void TextBoxDg_nov_slovneChanged()
 		{
-			Model.dg_nov_slovne = textBoxDg_nov_slovne.Text == "" ? (string)null : textBoxDg_nov_slovne.Text;
+			Model.dg_nov_slovne = textBoxDg_nov_slovne.Text == "" ? null : textBoxDg_nov_slovne.Text;
 			SetValidationResult(Model.ValidateDg_nov_slovne, labelDg_nov_slovneError);
 		}
 
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedDg_nov.</summary>
 		public void ComboBoxTypedDg_novChanged()
 		{
-			Model.dg_nov = comboBoxTypedDg_nov.Value == "" ? (string)null : comboBoxTypedDg_nov.Value;
+			Model.dg_nov = comboBoxTypedDg_nov.Value == "" ? null : comboBoxTypedDg_nov.Value;
 			SetValidationResult(Model.ValidateDg_nov, labelDg_novError);
 		}
 
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedTopo.</summary>
 		public void ComboBoxTypedTopoChanged()
 		{
-			Model.topo = comboBoxTypedTopo.Value == "" ? (string)null : comboBoxTypedTopo.Value;
+			Model.topo = comboBoxTypedTopo.Value == "" ? null : comboBoxTypedTopo.Value;
 			SetValidationResult(Model.ValidateTopo, labelTopoError);
 		}
 
 		/// <summary>Handles TextChanged event for textBoxMorfo_slovne.</summary>
 		public void TextBoxMorfo_slovneChanged()
 		{
-			Model.morfo_slovne = textBoxMorfo_slovne.Text == "" ? (string)null : textBoxMorfo_slovne.Text;
+			Model.morfo_slovne = textBoxMorfo_slovne.Text == "" ? null : textBoxMorfo_slovne.Text;
 			checkBox_textBoxMorfo_slovne.Checked = Model.morfo_slovne != null;
 			SetValidationResult(Model.ValidateMorfo_slovne, labelMorfo_slovneError);
 		}
@@ -189,7 +189,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedMorfo_metoda.</summary>
 		public void ComboBoxTypedMorfo_metodaChanged()
 		{
-			Model.morfo_metoda = comboBoxTypedMorfo_metoda.Value == "" ? (string)null : comboBoxTypedMorfo_metoda.Value;
+			Model.morfo_metoda = comboBoxTypedMorfo_metoda.Value == "" ? null : comboBoxTypedMorfo_metoda.Value;
 			// The tick box is updated before validation, so it shows that a value is present even
 			// when that value fails validation and an error appears beside it.
 			checkBox_comboBoxTypedMorfo_metoda.Checked = Model.morfo_metoda != null;
@@ -199,14 +199,14 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedMorfo.</summary>
 		public void ComboBoxTypedMorfoChanged()
 		{
-			Model.morfo = comboBoxTypedMorfo.Value == "" ? (string)null : comboBoxTypedMorfo.Value;
+			Model.morfo = comboBoxTypedMorfo.Value == "" ? null : comboBoxTypedMorfo.Value;
 			SetValidationResult(Model.ValidateMorfo, labelMorfoError);
 		}
 
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedGrade.</summary>
 		public void ComboBoxTypedGradeChanged()
 		{
-			Model.grade = comboBoxTypedGrade.Value == "" ? (string)null : comboBoxTypedGrade.Value;
+			Model.grade = comboBoxTypedGrade.Value == "" ? null : comboBoxTypedGrade.Value;
 			// The classification combo boxes from here on each set the model, mirror presence in
 			// their tick box, and validate in that fixed order; keeping the order lets each
 			// validator see the value just written.
@@ -217,7 +217,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedT.</summary>
 		public void ComboBoxTypedTChanged()
 		{
-			Model.t = comboBoxTypedT.Value == "" ? (string)null : comboBoxTypedT.Value;
+			Model.t = comboBoxTypedT.Value == "" ? null : comboBoxTypedT.Value;
 			checkBox_comboBoxTypedT.Checked = Model.t != null;
 			SetValidationResult(Model.ValidateT, labelTError);
 		}
@@ -225,7 +225,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedN.</summary>
 		public void ComboBoxTypedNChanged()
 		{
-			Model.n = comboBoxTypedN.Value == "" ? (string)null : comboBoxTypedN.Value;
+			Model.n = comboBoxTypedN.Value == "" ? null : comboBoxTypedN.Value;
 			checkBox_comboBoxTypedN.Checked = Model.n != null;
 			SetValidationResult(Model.ValidateN, labelNError);
 		}
@@ -233,7 +233,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedM.</summary>
 		public void ComboBoxTypedMChanged()
 		{
-			Model.m = comboBoxTypedM.Value == "" ? (string)null : comboBoxTypedM.Value;
+			Model.m = comboBoxTypedM.Value == "" ? null : comboBoxTypedM.Value;
 			checkBox_comboBoxTypedM.Checked = Model.m != null;
 			SetValidationResult(Model.ValidateM, labelMError);
 		}
@@ -241,7 +241,7 @@ namespace Dasta4
 		/// <summary>Handles TextChanged event for textBoxPtnmy.</summary>
 		public void TextBoxPtnmyChanged()
 		{
-			Model.ptnmy = textBoxPtnmy.Text == "" ? (string)null : textBoxPtnmy.Text;
+			Model.ptnmy = textBoxPtnmy.Text == "" ? null : textBoxPtnmy.Text;
 			checkBox_textBoxPtnmy.Checked = Model.ptnmy != null;
 			SetValidationResult(Model.ValidatePtnmy, labelPtnmyError);
 		}
@@ -249,7 +249,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedPt.</summary>
 		public void ComboBoxTypedPtChanged()
 		{
-			Model.pt = comboBoxTypedPt.Value == "" ? (string)null : comboBoxTypedPt.Value;
+			Model.pt = comboBoxTypedPt.Value == "" ? null : comboBoxTypedPt.Value;
 			checkBox_comboBoxTypedPt.Checked = Model.pt != null;
 			SetValidationResult(Model.ValidatePt, labelPtError);
 		}
@@ -257,7 +257,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedPn.</summary>
 		public void ComboBoxTypedPnChanged()
 		{
-			Model.pn = comboBoxTypedPn.Value == "" ? (string)null : comboBoxTypedPn.Value;
+			Model.pn = comboBoxTypedPn.Value == "" ? null : comboBoxTypedPn.Value;
 			checkBox_comboBoxTypedPn.Checked = Model.pn != null;
 			SetValidationResult(Model.ValidatePn, labelPnError);
 		}
@@ -285,7 +285,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedPsu.</summary>
 		public void ComboBoxTypedPsuChanged()
 		{
-			Model.psu = comboBoxTypedPsu.Value == "" ? (string)null : comboBoxTypedPsu.Value;
+			Model.psu = comboBoxTypedPsu.Value == "" ? null : comboBoxTypedPsu.Value;
 			checkBox_comboBoxTypedPsu.Checked = Model.psu != null;
 			SetValidationResult(Model.ValidatePsu, labelPsuError);
 		}
@@ -293,7 +293,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedPm.</summary>
 		public void ComboBoxTypedPmChanged()
 		{
-			Model.pm = comboBoxTypedPm.Value == "" ? (string)null : comboBoxTypedPm.Value;
+			Model.pm = comboBoxTypedPm.Value == "" ? null : comboBoxTypedPm.Value;
 			checkBox_comboBoxTypedPm.Checked = Model.pm != null;
 			SetValidationResult(Model.ValidatePm, labelPmError);
 		}
@@ -301,7 +301,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedMetastaze.</summary>
 		public void ComboBoxTypedMetastazeChanged()
 		{
-			Model.metastaze = comboBoxTypedMetastaze.Value == "" ? (string)null : comboBoxTypedMetastaze.Value;
+			Model.metastaze = comboBoxTypedMetastaze.Value == "" ? null : comboBoxTypedMetastaze.Value;
 			checkBox_comboBoxTypedMetastaze.Checked = Model.metastaze != null;
 			SetValidationResult(Model.ValidateMetastaze, labelMetastazeError);
 		}
@@ -309,7 +309,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedTrofoblast.</summary>
 		public void ComboBoxTypedTrofoblastChanged()
 		{
-			Model.trofoblast = comboBoxTypedTrofoblast.Value == "" ? (string)null : comboBoxTypedTrofoblast.Value;
+			Model.trofoblast = comboBoxTypedTrofoblast.Value == "" ? null : comboBoxTypedTrofoblast.Value;
 			checkBox_comboBoxTypedTrofoblast.Checked = Model.trofoblast != null;
 			SetValidationResult(Model.ValidateTrofoblast, labelTrofoblastError);
 		}
@@ -317,7 +317,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedSerove_markery.</summary>
 		public void ComboBoxTypedSerove_markeryChanged()
 		{
-			Model.serove_markery = comboBoxTypedSerove_markery.Value == "" ? (string)null : comboBoxTypedSerove_markery.Value;
+			Model.serove_markery = comboBoxTypedSerove_markery.Value == "" ? null : comboBoxTypedSerove_markery.Value;
 			checkBox_comboBoxTypedSerove_markery.Checked = Model.serove_markery != null;
 			SetValidationResult(Model.ValidateSerove_markery, labelSerove_markeryError);
 		}
@@ -325,7 +325,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedP16.</summary>
 		public void ComboBoxTypedP16Changed()
 		{
-			Model.p16 = comboBoxTypedP16.Value == "" ? (string)null : comboBoxTypedP16.Value;
+			Model.p16 = comboBoxTypedP16.Value == "" ? null : comboBoxTypedP16.Value;
 			checkBox_comboBoxTypedP16.Checked = Model.p16 != null;
 			SetValidationResult(Model.ValidateP16, labelP16Error);
 		}
@@ -335,14 +335,14 @@ namespace Dasta4
 		{
 			// This field has no tick box, unlike the neighbouring optional values, so only the
 			// error label changes when it is cleared.
-			Model.stadium = comboBoxTypedStadium.Value == "" ? (string)null : comboBoxTypedStadium.Value;
+			Model.stadium = comboBoxTypedStadium.Value == "" ? null : comboBoxTypedStadium.Value;
 			SetValidationResult(Model.ValidateStadium, labelStadiumError);
 		}
 
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedRozsah.</summary>
 		public void ComboBoxTypedRozsahChanged()
 		{
-			Model.rozsah = comboBoxTypedRozsah.Value == "" ? (string)null : comboBoxTypedRozsah.Value;
+			Model.rozsah = comboBoxTypedRozsah.Value == "" ? null : comboBoxTypedRozsah.Value;
 			checkBox_comboBoxTypedRozsah.Checked = Model.rozsah != null;
 			SetValidationResult(Model.ValidateRozsah, labelRozsahError);
 		}
@@ -352,7 +352,7 @@ namespace Dasta4
 		{
 			// An empty entry becomes null before validation, so the validator receives null rather
 			// than "" for a blank field.
-			Model.lekar = textBoxLekar.Text == "" ? (string)null : textBoxLekar.Text;
+			Model.lekar = textBoxLekar.Text == "" ? null : textBoxLekar.Text;
 			SetValidationResult(Model.ValidateLekar, labelLekarError);
 		}
 
@@ -361,7 +361,7 @@ namespace Dasta4
 		{
 			// A note made only of spaces is not "" and is stored unchanged, so it ticks the box
 			// and is validated as given.
-			Model.pozn = textBoxPozn.Text == "" ? (string)null : textBoxPozn.Text;
+			Model.pozn = textBoxPozn.Text == "" ? null : textBoxPozn.Text;
 			checkBox_textBoxPozn.Checked = Model.pozn != null;
 			SetValidationResult(Model.ValidatePozn, labelPoznError);
 		}
@@ -369,7 +369,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedSpecificke_stadium.</summary>
 		public void ComboBoxTypedSpecificke_stadiumChanged()
 		{
-			Model.specificke_stadium = comboBoxTypedSpecificke_stadium.Value == "" ? (string)null : comboBoxTypedSpecificke_stadium.Value;
+			Model.specificke_stadium = comboBoxTypedSpecificke_stadium.Value == "" ? null : comboBoxTypedSpecificke_stadium.Value;
 			checkBox_comboBoxTypedSpecificke_stadium.Checked = Model.specificke_stadium != null;
 			SetValidationResult(Model.ValidateSpecificke_stadium, labelSpecificke_stadiumError);
 		}
@@ -377,7 +377,7 @@ namespace Dasta4
 		/// <summary>Handles TextChanged event for textBoxLecba_novotvaru.</summary>
 		public void TextBoxLecba_novotvaruChanged()
 		{
-			Model.lecba_novotvaru = textBoxLecba_novotvaru.Text == "" ? (string)null : textBoxLecba_novotvaru.Text;
+			Model.lecba_novotvaru = textBoxLecba_novotvaru.Text == "" ? null : textBoxLecba_novotvaru.Text;
 			checkBox_textBoxLecba_novotvaru.Checked = Model.lecba_novotvaru != null;
 			SetValidationResult(Model.ValidateLecba_novotvaru, labelLecba_novotvaruError);
 		}
@@ -385,7 +385,7 @@ namespace Dasta4
 		/// <summary>Handles SelectedObjectChanged event for comboBoxTypedOdpoved.</summary>
 		public void ComboBoxTypedOdpovedChanged()
 		{
-			Model.odpoved = comboBoxTypedOdpoved.Value == "" ? (string)null : comboBoxTypedOdpoved.Value;
+			Model.odpoved = comboBoxTypedOdpoved.Value == "" ? null : comboBoxTypedOdpoved.Value;
 			checkBox_comboBoxTypedOdpoved.Checked = Model.odpoved != null;
 			SetValidationResult(Model.ValidateOdpoved, labelOdpovedError);
 		}

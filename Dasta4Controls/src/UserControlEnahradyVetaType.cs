@@ -89,7 +89,7 @@ namespace Dasta4
                 ((INotifyPropertyChanged)this.Model).PropertyChanged -= this.ModelPropertyChanged;
             bool attachHandlers = !this.controlHandlersAttached;
             this.controlHandlersAttached = true;
-            this.Model = (enahradyVetaType)model;
+            this.Model = model;
             this.SetValidationResult(this.Model.ValidateKlic, this.labelKlicError);
             this.textBoxKlic.Text = this.Model.klic;
             // TextChanged and KeyUp both call the same handler, so one keystroke can write the

@@ -294,7 +294,7 @@ namespace Dasta4
 		public void TextBoxKlicChanged()
 		{
 			// An empty box is stored as null, so clearing the key leaves it missing, not "".
-			Model.klic = textBoxKlic.Text == "" ? (string)null : textBoxKlic.Text;
+			Model.klic = textBoxKlic.Text == "" ? null : textBoxKlic.Text;
 			SetValidationResult(Model.ValidateKlic, labelKlicError);
 		}
 
@@ -303,7 +303,7 @@ namespace Dasta4
 			// Clearing the text stores null and unticks the box. The box's CheckedChanged handler
 			// then disables the text box and keeps the model at null. Typing into an empty box
 			// ticks it again.
-			Model.nazev = textBoxNazev.Text == "" ? (string)null : textBoxNazev.Text;
+			Model.nazev = textBoxNazev.Text == "" ? null : textBoxNazev.Text;
 			// The box is ticked only after the model is updated, because its handler reads the
 			// text back into the model.
 			checkBox_textBoxNazev.Checked = Model.nazev != null;
@@ -312,28 +312,28 @@ namespace Dasta4
 
 		public void TextBoxE_ccodeChanged()
 		{
-			Model.e_ccode = textBoxE_ccode.Text == "" ? (string)null : textBoxE_ccode.Text;
+			Model.e_ccode = textBoxE_ccode.Text == "" ? null : textBoxE_ccode.Text;
 			checkBox_textBoxE_ccode.Checked = Model.e_ccode != null;
 			SetValidationResult(Model.ValidateE_ccode, labelE_ccodeError);
 		}
 
 		public void TextBoxE_descChanged()
 		{
-			Model.e_desc = textBoxE_desc.Text == "" ? (string)null : textBoxE_desc.Text;
+			Model.e_desc = textBoxE_desc.Text == "" ? null : textBoxE_desc.Text;
 			checkBox_textBoxE_desc.Checked = Model.e_desc != null;
 			SetValidationResult(Model.ValidateE_desc, labelE_descError);
 		}
 
 		public void TextBoxE_csidChanged()
 		{
-			Model.e_csid = textBoxE_csid.Text == "" ? (string)null : textBoxE_csid.Text;
+			Model.e_csid = textBoxE_csid.Text == "" ? null : textBoxE_csid.Text;
 			checkBox_textBoxE_csid.Checked = Model.e_csid != null;
 			SetValidationResult(Model.ValidateE_csid, labelE_csidError);
 		}
 
 		public void TextBoxE_csverChanged()
 		{
-			Model.e_csver = textBoxE_csver.Text == "" ? (string)null : textBoxE_csver.Text;
+			Model.e_csver = textBoxE_csver.Text == "" ? null : textBoxE_csver.Text;
 			checkBox_textBoxE_csver.Checked = Model.e_csver != null;
 			SetValidationResult(Model.ValidateE_csver, labelE_csverError);
 		}
@@ -356,7 +356,7 @@ namespace Dasta4
 
 		public void TextBoxPoradiChanged()
 		{
-			Model.poradi = textBoxPoradi.Text == "" ? (string)null : textBoxPoradi.Text;
+			Model.poradi = textBoxPoradi.Text == "" ? null : textBoxPoradi.Text;
 			checkBox_textBoxPoradi.Checked = Model.poradi != null;
 			SetValidationResult(Model.ValidatePoradi, labelPoradiError);
 		}

@@ -59,7 +59,7 @@ public void BindExact(eteventVetaType model) {
 // attach a second set of TextChanged, KeyUp, CheckedChanged and PropertyChanged handlers. Handlers
 // from an earlier record are never detached, so binding a different record stacks a new set on top
 // of the old ones.
-if ((object) this.Model == (object) model) return;
+if (Model == model) return;
 this.Model = model;
 this.SetValidationResult(this.Model.ValidateKlic, labelKlicError);
 

@@ -289,7 +289,7 @@ namespace Dasta4
 					dateTimePickerWithPrecisionDat_vys.Visible = true;
 					// Same reuse rule as for the author: the picker's previous object wins over a
 					// new empty one.
-					if (Model.dat_vys == null) Model.dat_vys = (dat_xxType) dateTimePickerWithPrecisionDat_vys.Model ?? new dat_xxType();
+					if (Model.dat_vys == null) Model.dat_vys = dateTimePickerWithPrecisionDat_vys.Model ?? new dat_xxType();
 					dateTimePickerWithPrecisionDat_vys.BindExact(Model.dat_vys);
 				} else {
 					Model.dat_vys = null;
@@ -442,7 +442,7 @@ namespace Dasta4
 		{
 			// An empty box is stored as null, so clearing the text removes the value instead of
 			// sending an empty string.
-			Model.tk_syst = textBoxTk_syst.Text != "" ? textBoxTk_syst.Text : (string) null;
+			Model.tk_syst = textBoxTk_syst.Text != "" ? textBoxTk_syst.Text : null;
 
 			// Re-validated after every write so the red label matches the current model value.
 			SetValidationResult(Model.ValidateTk_syst, labelTk_systError);
@@ -450,7 +450,7 @@ namespace Dasta4
 
 		public void TextBoxTk_diastChanged()
 		{
-			Model.tk_diast = textBoxTk_diast.Text != "" ? textBoxTk_diast.Text : (string) null;
+			Model.tk_diast = textBoxTk_diast.Text != "" ? textBoxTk_diast.Text : null;
 
 			SetValidationResult(Model.ValidateTk_diast, labelTk_diastError);
 		}
@@ -459,7 +459,7 @@ namespace Dasta4
 		{
 			// Example: deleting the last character stores null and unchecks the box; typing one
 			// character into an enabled empty box stores it and checks the box again.
-			Model.pulz = textBoxPulz.Text != "" ? textBoxPulz.Text : (string) null;
+			Model.pulz = textBoxPulz.Text != "" ? textBoxPulz.Text : null;
 			// Changing Checked here raises CheckedChanged, which writes Model.pulz from the box
 			// again; the value is the same, so nothing changes.
 			checkBox_textBoxPulz.Checked = Model.pulz != null;
@@ -469,7 +469,7 @@ namespace Dasta4
 
 		public void TextBoxO2satChanged()
 		{
-			Model.o2sat = textBoxO2sat.Text != "" ? textBoxO2sat.Text : (string) null;
+			Model.o2sat = textBoxO2sat.Text != "" ? textBoxO2sat.Text : null;
 			checkBox_textBoxO2sat.Checked = Model.o2sat != null;
 
 			SetValidationResult(Model.ValidateO2sat, labelO2satError);
@@ -477,7 +477,7 @@ namespace Dasta4
 
 		public void TextBoxDechChanged()
 		{
-			Model.dech = textBoxDech.Text != "" ? textBoxDech.Text : (string) null;
+			Model.dech = textBoxDech.Text != "" ? textBoxDech.Text : null;
 			checkBox_textBoxDech.Checked = Model.dech != null;
 
 			SetValidationResult(Model.ValidateDech, labelDechError);
@@ -485,7 +485,7 @@ namespace Dasta4
 
 		public void TextBoxTeplotaChanged()
 		{
-			Model.teplota = textBoxTeplota.Text != "" ? textBoxTeplota.Text : (string) null;
+			Model.teplota = textBoxTeplota.Text != "" ? textBoxTeplota.Text : null;
 			checkBox_textBoxTeplota.Checked = Model.teplota != null;
 
 			SetValidationResult(Model.ValidateTeplota, labelTeplotaError);
@@ -493,7 +493,7 @@ namespace Dasta4
 
 		public void TextBoxPoznChanged()
 		{
-			Model.pozn = textBoxPozn.Text != "" ? textBoxPozn.Text : (string) null;
+			Model.pozn = textBoxPozn.Text != "" ? textBoxPozn.Text : null;
 			checkBox_textBoxPozn.Checked = Model.pozn != null;
 
 			SetValidationResult(Model.ValidatePozn, labelPoznError);
@@ -515,7 +515,7 @@ namespace Dasta4
 		{
 			// The blank first entry in the list has a null Value; any empty string is normalised
 			// to null too, so "no indicator" is always stored as null.
-			Model.ind_oprav_sd = comboBoxTypedInd_oprav_sd.Value != "" ? comboBoxTypedInd_oprav_sd.Value : (string) null;
+			Model.ind_oprav_sd = comboBoxTypedInd_oprav_sd.Value != "" ? comboBoxTypedInd_oprav_sd.Value : null;
 
 			SetValidationResult(Model.ValidateInd_oprav_sd, labelInd_oprav_sdError);
 		}

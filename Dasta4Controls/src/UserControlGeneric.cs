@@ -48,7 +48,7 @@ namespace Dasta4
                 input.Location = new Point(156, y);
                 input.Size = new Size(300, 21);
                 Control caption = field.Optional && !EditorBinder.IsList(pi.PropertyType)
-                    ? (Control)new CheckBox { Name = "checkBox_" + input.Name }
+                    ? new CheckBox { Name = "checkBox_" + input.Name }
                     : new Label { Name = "label_" + input.Name };
                 caption.Text = pi.Name;
                 caption.Location = new Point(5, y);

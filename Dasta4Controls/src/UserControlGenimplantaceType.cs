@@ -58,7 +58,7 @@ namespace Dasta4
         /// <summary>
         /// Validation works on the bound model. It is null until Bind has been called.
         /// </summary>
-        public override obvaRel.Xsd.IValidatable Validatable { get { return Model as genimplantaceType; } }
+        public override obvaRel.Xsd.IValidatable Validatable { get { return Model; } }
         public override obvaRel.Xsd.ValidationProfile Profile { get; set; }
 
         public UserControlGenimplantaceType ()
@@ -131,7 +131,7 @@ namespace Dasta4
                     niwa.BindExact(new polozkaCiselnikuType { __Parent = Model });
                     var dg = new FormDialog(niwa) { Text = "pozice" };
                     if (dg.ShowDialog() == DialogResult.OK)
-                        Model.pozice.Add((polozkaCiselnikuType)niwa.Model);
+                        Model.pozice.Add(niwa.Model);
                 };
                 control.ButtonDelete.Click += delegate (object o, EventArgs e)
                 {

@@ -72,7 +72,7 @@ namespace Dasta4
       // Rebinding the same instance is a no-op. Every handler below is attached with +=, so a
       // second pass over the same model would stack duplicate handlers on the links, grids, boxes
       // and model.
-      if ((object)this.Model == (object)model) return;
+      if (Model == model) return;
       this.Model = model;
       this.linkLabelEx.Click += (o2, e2) =>
       {

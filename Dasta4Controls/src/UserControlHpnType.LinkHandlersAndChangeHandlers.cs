@@ -469,7 +469,7 @@ namespace Dasta4 {
 		static TextValue ComboBoxTypedDiag_pocCreateTextValue(Uzis.ciselnikMkn10_5VetaType o) {
 			// kod is boxed to Object because TextValue holds values of any type; equality when
 			// selecting items then depends on the boxed type's Equals.
-			return new TextValue {Value = o.kod as Object, Text = o.naz};
+			return new TextValue {Value = o.kod, Text = o.naz};
 		}
 
 		/// <summary>

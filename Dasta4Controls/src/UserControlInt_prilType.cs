@@ -235,7 +235,7 @@ namespace Dasta4 {
 		public void ComboBoxTypedEncodeChanged() {
 			// The blank first entry of the drop-down has a null value; both null and an empty
 			// string are stored as null, which leaves encode absent from the record.
-			Model.encode = (string)comboBoxTypedEncode.Value == "" ? null : (string)comboBoxTypedEncode.Value;
+			Model.encode = comboBoxTypedEncode.Value == "" ? null : comboBoxTypedEncode.Value;
 			SetValidationResult(Model.ValidateEncode, labelEncodeError);
 		}
 

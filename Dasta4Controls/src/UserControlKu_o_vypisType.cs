@@ -91,7 +91,7 @@ linkLabelEx.Click += (System.EventHandler)((o2, e2) =>
     });
     lb.DoubleClick += ((o__, e__) => edit());
     inqr.ButtonEdit.Click += ((o__, e__) => edit());
-    inqr.ButtonAdd.Click += ((o__, e__) => 
+    inqr.ButtonAdd.Click += ((o__, e__) =>
 {
     UserControlTyp_kuWrapper uc = new UserControlTyp_kuWrapper();
     uc.Profile = Profile;
@@ -106,7 +106,7 @@ linkLabelEx.Click += (System.EventHandler)((o2, e2) =>
         Model.typ_ku.Add(m.typ_ku);
     }
 });
-    inqr.ButtonDelete.Click += ((o__, e__) => 
+    inqr.ButtonDelete.Click += ((o__, e__) =>
     {
         // Indices are removed from highest to lowest so each RemoveAt leaves the positions still
         // to be removed unchanged. Ascending order would delete the wrong items or run past the
@@ -144,7 +144,7 @@ linkLabelEx2.Click += (System.EventHandler)((o2, e2) =>
     });
     lb.DoubleClick += ((o__, e__) => edit());
     inqs.ButtonEdit.Click += ((o__, e__) => edit());
-    inqs.ButtonAdd.Click += ((o__, e__) => 
+    inqs.ButtonAdd.Click += ((o__, e__) =>
 {
     UserControlIdkuWrapper uc = new UserControlIdkuWrapper();
     uc.Profile = Profile;

@@ -201,7 +201,7 @@ namespace Dasta4
             }
             else
             {
-                Model.iid = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidType)null;
+                Model.iid = null;
                 linkLabelExIid.Visible = false;
             }
         }
@@ -223,7 +223,7 @@ namespace Dasta4
                 Model.nazev = textBoxNazev.Text;
                 textBoxNazev.Select();
             }
-            else Model.nazev = (string)null;
+            else Model.nazev = null;
         }
         /// <summary>
         /// Same restore-or-create toggle as iid, for jazyk_dok.
@@ -238,7 +238,7 @@ namespace Dasta4
             }
             else
             {
-                Model.jazyk_dok = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.jazyk_dokType)null;
+                Model.jazyk_dok = null;
                 linkLabelExJazyk_dok.Visible = false;
             }
         }
@@ -261,7 +261,7 @@ namespace Dasta4
             {
                 // Unchecking clears only the model. The picker keeps its value for a later
                 // re-check.
-                Model.dat_real_od = (urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType)null;
+                Model.dat_real_od = null;
                 dateTimePickerWithPrecisionDat_real_od.Visible = false;
             }
         }
@@ -279,7 +279,7 @@ namespace Dasta4
             }
             else
             {
-                Model.dat_real_do = (urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType)null;
+                Model.dat_real_do = null;
                 dateTimePickerWithPrecisionDat_real_do.Visible = false;
             }
         }
@@ -297,7 +297,7 @@ namespace Dasta4
             }
             else
             {
-                Model.dat_poz = (urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType)null;
+                Model.dat_poz = null;
                 dateTimePickerWithPrecisionDat_poz.Visible = false;
             }
         }
@@ -314,7 +314,7 @@ namespace Dasta4
             }
             else
             {
-                Model.z_pracoviste = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType)null;
+                Model.z_pracoviste = null;
                 linkLabelExZ_pracoviste.Visible = false;
             }
         }
@@ -332,7 +332,7 @@ namespace Dasta4
             }
             else
             {
-                Model.z_pracovnik = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType)null;
+                Model.z_pracovnik = null;
                 linkLabelExZ_pracovnik.Visible = false;
             }
         }
@@ -346,7 +346,7 @@ namespace Dasta4
             }
             else
             {
-                Model.p_pracovnik = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType)null;
+                Model.p_pracovnik = null;
                 linkLabelExP_pracovnik.Visible = false;
             }
         }
@@ -363,7 +363,7 @@ namespace Dasta4
             }
             else
             {
-                Model.zpo = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.zpoType)null;
+                Model.zpo = null;
                 linkLabelExZpo.Visible = false;
             }
         }
@@ -380,7 +380,7 @@ namespace Dasta4
             }
             else
             {
-                Model.pv_ku = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.pv_kuType)null;
+                Model.pv_ku = null;
                 linkLabelExPv_ku.Visible = false;
             }
         }
@@ -397,7 +397,7 @@ namespace Dasta4
             }
             else
             {
-                Model.studie = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.studieType)null;
+                Model.studie = null;
                 linkLabelExStudie.Visible = false;
             }
         }
@@ -414,7 +414,7 @@ namespace Dasta4
             }
             else
             {
-                Model.garant_dat = (urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType)null;
+                Model.garant_dat = null;
                 linkLabelExGarant_dat.Visible = false;
             }
         }
@@ -432,7 +432,7 @@ namespace Dasta4
             }
             else
             {
-                Model.lek_poz = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.leType)null;
+                Model.lek_poz = null;
                 linkLabelExLek_poz.Visible = false;
             }
         }
@@ -449,7 +449,7 @@ namespace Dasta4
             }
             else
             {
-                Model.urg_poz = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.uType)null;
+                Model.urg_poz = null;
                 linkLabelExUrg_poz.Visible = false;
             }
         }
@@ -466,7 +466,7 @@ namespace Dasta4
             }
             else
             {
-                Model.leg_vyk = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.legVykType)null;
+                Model.leg_vyk = null;
                 linkLabelExLeg_vyk.Visible = false;
             }
         }
@@ -483,7 +483,7 @@ namespace Dasta4
             }
             else
             {
-                Model.text_zaver = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType)null;
+                Model.text_zaver = null;
                 linkLabelExText_zaver.Visible = false;
             }
         }
@@ -497,7 +497,7 @@ namespace Dasta4
             }
             else
             {
-                Model.text_pp = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType)null;
+                Model.text_pp = null;
                 linkLabelExText_pp.Visible = false;
             }
         }
@@ -514,7 +514,7 @@ namespace Dasta4
             }
             else
             {
-                Model.le_vys = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.leType)null;
+                Model.le_vys = null;
                 linkLabelExLe_vys.Visible = false;
             }
         }
@@ -535,7 +535,7 @@ namespace Dasta4
             }
             else
             {
-                Model._choice_0 = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_zType.__choiceType_0)null;
+                Model._choice_0 = null;
                 groupBox_choice_0.Visible = false;
             }
             // Showing or hiding the group box changes the control's height, so the vertical layout
@@ -555,7 +555,7 @@ namespace Dasta4
             }
             else
             {
-                Model.kuzAny = (urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType)null;
+                Model.kuzAny = null;
                 linkLabelExKuzAny.Visible = false;
             }
         }
@@ -584,7 +584,7 @@ namespace Dasta4
                 Model.typkuspeclok = textBoxTypkuspeclok.Text;
                 textBoxTypkuspeclok.Select();
             }
-            else Model.typkuspeclok = (string)null;
+            else Model.typkuspeclok = null;
         }
         /// <summary>
         /// Both selection and typed text resync fazespec.
@@ -604,7 +604,7 @@ namespace Dasta4
                 Model.idku = textBoxIdku.Text;
                 textBoxIdku.Select();
             }
-            else Model.idku = (string)null;
+            else Model.idku = null;
         }
         void textBoxIdsub_TextChanged(object o, System.EventArgs e) => TextBoxIdsubChanged();
         void textBoxIdsub_KeyDown(object o, System.Windows.Forms.KeyEventArgs e) => TextBoxIdsubChanged();
@@ -619,7 +619,7 @@ namespace Dasta4
                 Model.idsub = textBoxIdsub.Text;
                 textBoxIdsub.Select();
             }
-            else Model.idsub = (string)null;
+            else Model.idsub = null;
         }
         void textBoxIdkulok_TextChanged(object o, System.EventArgs e) => TextBoxIdkulokChanged();
     }

@@ -33,7 +33,7 @@ namespace Dasta4 {
 			// Binding the same instance again returns at once, so its handlers are not attached a
 			// second time.
 			if (Model == model) return;
-			Model = (IP.ku_z_propz_admuType)model;
+			Model = model;
 
 			// Each dialog edits the referenced block object itself, with no copy. The null guard
 			// covers a link clicked after its checkbox cleared the block.

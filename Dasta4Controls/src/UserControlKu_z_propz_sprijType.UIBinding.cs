@@ -429,7 +429,7 @@ namespace Dasta4
             dataGridViewExPrij_pracovnik.DataSource = Model.prij_pracovnik;
             if (Model.vys_a_text != null)
             {
-                linkLabelExVys_a_text.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.vys_a_text);
+                linkLabelExVys_a_text.BindExact(Model.vys_a_text);
             }
             // Checked is set before CheckedChanged is subscribed below, so this initial sync never
             // runs the handler. It therefore cannot replace or clear the model's text.
@@ -444,7 +444,7 @@ namespace Dasta4
                         // holds is reused. That restores what was typed earlier instead of
                         // starting empty.
                         if (Model.vys_a_text == null) Model.vys_a_text = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType)linkLabelExVys_a_text.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType();
-                        linkLabelExVys_a_text.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.vys_a_text);
+                        linkLabelExVys_a_text.BindExact(Model.vys_a_text);
                     }
                     else
                     {
@@ -499,7 +499,7 @@ namespace Dasta4
             textBoxVys_f_typ.KeyUp += (o, e) => TextBoxVys_f_typChanged();
             if (Model.vys_f_text != null)
             {
-                linkLabelExVys_f_text.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.vys_f_text);
+                linkLabelExVys_f_text.BindExact(Model.vys_f_text);
             }
             linkLabelExVys_f_text.Visible = checkBox_linkLabelExVys_f_text.Checked = Model.vys_f_text != null;
             checkBox_linkLabelExVys_f_text.CheckedChanged +=
@@ -509,7 +509,7 @@ namespace Dasta4
                     {
                         linkLabelExVys_f_text.Visible = true;
                         if (Model.vys_f_text == null) Model.vys_f_text = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType)linkLabelExVys_f_text.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType();
-                        linkLabelExVys_f_text.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.vys_f_text);
+                        linkLabelExVys_f_text.BindExact(Model.vys_f_text);
                     }
                     else
                     {
@@ -548,7 +548,7 @@ namespace Dasta4
                     obvaRel.Controls.VerticalFlowLayout.DoLayout(this);
                 };
             dataGridViewExVys_f_pracovnik.DataSource = Model.vys_f_pracovnik;
-            linkLabelExVys_s_text.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.vys_s_text);
+            linkLabelExVys_s_text.BindExact(Model.vys_s_text);
             dataGridViewExVys_s_pracovnik.DataSource = Model.vys_s_pracovnik;
             if (Model.dat_hodn_fs != null)
             {
@@ -581,7 +581,7 @@ namespace Dasta4
                 };
             if (Model.vys_fs_text != null)
             {
-                linkLabelExVys_fs_text.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.vys_fs_text);
+                linkLabelExVys_fs_text.BindExact(Model.vys_fs_text);
             }
             linkLabelExVys_fs_text.Visible = checkBox_linkLabelExVys_fs_text.Checked = Model.vys_fs_text != null;
             checkBox_linkLabelExVys_fs_text.CheckedChanged +=
@@ -591,7 +591,7 @@ namespace Dasta4
                     {
                         linkLabelExVys_fs_text.Visible = true;
                         if (Model.vys_fs_text == null) Model.vys_fs_text = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType)linkLabelExVys_fs_text.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType();
-                        linkLabelExVys_fs_text.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.vys_fs_text);
+                        linkLabelExVys_fs_text.BindExact(Model.vys_fs_text);
                     }
                     else
                     {

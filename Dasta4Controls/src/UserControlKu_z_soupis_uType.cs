@@ -203,7 +203,7 @@ namespace Dasta4
 			linkLabelExP_pracoviste.BindExact(Model.p_pracoviste);
 			if (Model.p_pracovnik != null)
 			{
-				linkLabelExP_pracovnik.BindExact((pracovnikType)Model.p_pracovnik);
+				linkLabelExP_pracovnik.BindExact(Model.p_pracovnik);
 			}
 			// The link label is shown only while a person is attached; the checkbox drives both.
 			linkLabelExP_pracovnik.Visible = checkBox_linkLabelExP_pracovnik.Checked = Model.p_pracovnik != null;
@@ -227,7 +227,7 @@ namespace Dasta4
 			dataGridViewExDg_vys.DataSource = Model.dg_vys;
 			if (Model.kuzAny != null)
 			{
-				linkLabelExKuzAny.BindExact((AnyType)Model.kuzAny);
+				linkLabelExKuzAny.BindExact(Model.kuzAny);
 			}
 			linkLabelExKuzAny.Visible = checkBox_linkLabelExKuzAny.Checked = Model.kuzAny != null;
 			checkBox_linkLabelExKuzAny.CheckedChanged += (o,e) =>
@@ -340,7 +340,7 @@ namespace Dasta4
 					// visibility follows the model.
 					checkBox_linkLabelExP_pracovnik.Checked = Model.p_pracovnik != null;
 					if (Model.p_pracovnik != null)
-						linkLabelExP_pracovnik.BindExact((pracovnikType)Model.p_pracovnik);
+						linkLabelExP_pracovnik.BindExact(Model.p_pracovnik);
 				}
 				else if (e.PropertyName == "kuzAny")
 				{

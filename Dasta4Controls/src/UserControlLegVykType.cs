@@ -105,7 +105,7 @@ namespace Dasta4
                     Ctx = this.Ctx
                 };
                 userControlAnyType.BindExact(Model.legVykAny);
-                FormDialog formDialog = new FormDialog((UserControlBase)userControlAnyType)
+                FormDialog formDialog = new FormDialog(userControlAnyType)
                 {
                     Text = "legVykAny"
                 };

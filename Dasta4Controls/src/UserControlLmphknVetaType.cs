@@ -475,7 +475,7 @@ public class UserControlLmphknVetaType: UserControlBaseWithCtx<Ctx> {
   /// </summary>
   public override string ToString() {
     return new[] {
-      string.Concat((object)this.components),
+      string.Concat(components),
       this.label_textBoxKlic.ToString(),
       this.textBoxKlic.ToString(),
       this.labelKlicError.ToString(),

@@ -124,7 +124,7 @@ namespace Dasta4 {
           // "" if nothing is selected.
           Model.priznak_kvant = comboBoxTypedPriznak_kvant.Value;
           comboBoxTypedPriznak_kvant.Select();
-        } else Model.priznak_kvant = (string)null;
+        } else Model.priznak_kvant = null;
       };
       // Visibility and check state are set before the CheckedChanged handler is attached. Binding
       // therefore never writes the model through that handler when the values already match.
@@ -139,7 +139,7 @@ namespace Dasta4 {
         if (checkBox_textBoxHodnota.Checked) {
           Model.hodnota = textBoxHodnota.Text;
           textBoxHodnota.Select();
-        } else Model.hodnota = (string)null;
+        } else Model.hodnota = null;
       };
       // The check state mirrors whether the model holds a value; null means the element is absent,
       // not empty.
@@ -155,7 +155,7 @@ namespace Dasta4 {
         if (checkBox_comboBoxTypedMtv_klic.Checked) {
           Model.mtv_klic = comboBoxTypedMtv_klic.Value;
           comboBoxTypedMtv_klic.Select();
-        } else Model.mtv_klic = (string)null;
+        } else Model.mtv_klic = null;
       };
       comboBoxTypedMtv_klic.Visible = checkBox_comboBoxTypedMtv_klic.Checked = Model.mtv_klic != null;
       SetValidationResult(Model.ValidateText, labelTextError);
@@ -168,7 +168,7 @@ namespace Dasta4 {
         if (checkBox_textBoxText.Checked) {
           Model.text = textBoxText.Text;
           textBoxText.Select();
-        } else Model.text = (string)null;
+        } else Model.text = null;
       };
       // The model may be changed outside these controls, for example by the "Vybrat" selectors,
       // which assign the key directly. This handler pushes each named property back into its

@@ -184,7 +184,7 @@ namespace Dasta4 {
 					SetValidationResult(Model.ValidateUpresneni, labelUpresneniError);
 				}
 			};
-			boundModel_ = (System.ComponentModel.INotifyPropertyChanged)model;
+			boundModel_ = model;
 			boundModel_.PropertyChanged += modelPropertyChanged_;
 
 			// Layout runs after all values are set, so the positions reflect the final visibility

@@ -110,7 +110,7 @@ namespace Dasta4
                     textBoxN32.Select();
                 }
                 else
-                    Model.n32 = (string)null;
+                    Model.n32 = null;
             };
             // This repeats the state from above after subscribing. Nothing changes, so
             // CheckedChanged does not fire here.
@@ -130,7 +130,7 @@ namespace Dasta4
                     textBoxN55.Select();
                 }
                 else
-                    Model.n55 = (string)null;
+                    Model.n55 = null;
             };
             textBoxN55.Enabled = checkBox_textBoxN55.Checked = Model.n55 != null;
 
@@ -148,7 +148,7 @@ namespace Dasta4
                     textBoxPoradi.Select();
                 }
                 else
-                    Model.poradi = (string)null;
+                    Model.poradi = null;
             };
             textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked = Model.poradi != null;
 

@@ -243,7 +243,7 @@ namespace Dasta4 {
             this.textBoxKlic.Name = "textBoxKlic";
             this.textBoxKlic.Location = new System.Drawing.Point(156, 5);
             this.textBoxKlic.Size = new System.Drawing.Size(300, 21);
-            this.textBoxKlic.BorderStyle = ((System.Windows.Forms.BorderStyle)(System.Windows.Forms.BorderStyle.FixedSingle));
+            this.textBoxKlic.BorderStyle = BorderStyle.FixedSingle;
             this.textBoxKlic.Padding = new Padding(0, 0, 0, 0);
             this.textBoxKlic.Margin = new Padding(0, 0, 0, 0);
             this.labelKlicError.Name = "labelKlicError";
@@ -263,7 +263,7 @@ namespace Dasta4 {
             this.textBoxN32.Name = "textBoxN32";
             this.textBoxN32.Location = new System.Drawing.Point(156, 26);
             this.textBoxN32.Size = new System.Drawing.Size(300, 21);
-            this.textBoxN32.BorderStyle = ((System.Windows.Forms.BorderStyle)(System.Windows.Forms.BorderStyle.FixedSingle));
+            this.textBoxN32.BorderStyle = BorderStyle.FixedSingle;
             this.textBoxN32.Padding = new Padding(0, 0, 0, 0);
             this.textBoxN32.Margin = new Padding(0, 0, 0, 0);
             this.labelN32Error.Name = "labelN32Error";
@@ -283,7 +283,7 @@ namespace Dasta4 {
             this.textBoxN55.Name = "textBoxN55";
             this.textBoxN55.Location = new System.Drawing.Point(156, 47);
             this.textBoxN55.Size = new System.Drawing.Size(300, 21);
-            this.textBoxN55.BorderStyle = ((System.Windows.Forms.BorderStyle)(System.Windows.Forms.BorderStyle.FixedSingle));
+            this.textBoxN55.BorderStyle = BorderStyle.FixedSingle;
             this.textBoxN55.Padding = new Padding(0, 0, 0, 0);
             this.textBoxN55.Margin = new Padding(0, 0, 0, 0);
             this.labelN55Error.Name = "labelN55Error";
@@ -303,7 +303,7 @@ namespace Dasta4 {
             this.textBoxPoradi.Name = "textBoxPoradi";
             this.textBoxPoradi.Location = new System.Drawing.Point(156, 68);
             this.textBoxPoradi.Size = new System.Drawing.Size(300, 21);
-            this.textBoxPoradi.BorderStyle = ((System.Windows.Forms.BorderStyle)(System.Windows.Forms.BorderStyle.FixedSingle));
+            this.textBoxPoradi.BorderStyle = BorderStyle.FixedSingle;
             this.textBoxPoradi.Padding = new Padding(0, 0, 0, 0);
             this.textBoxPoradi.Margin = new Padding(0, 0, 0, 0);
             this.labelPoradiError.Name = "labelPoradiError";

@@ -152,7 +152,7 @@ namespace Dasta4
 			// Rebinding the same instance returns early; without this guard every field handler
 			// below would be subscribed a second time and each edit would write to the model
 			// twice.
-			if ((object) Model == (object) model) return;
+			if (Model == model) return;
 			Model = model;
 			// Binding textBoxKlic
 			SetValidationResult(Model.ValidateKlic, labelKlicError);

@@ -54,7 +54,7 @@ namespace Dasta4 {
             // Compared as object so only the same instance counts and no overloaded == runs.
             // Binding the same record again returns here, so the handlers below are not attached a
             // second time.
-            if ((object)Model == (object)model)
+            if (Model == model)
                 return;
             this.Model = model;
             SetValidationResult(Model.ValidateKlic, labelKlicError);
@@ -120,7 +120,7 @@ namespace Dasta4 {
                 nullableDatePickerPlati_od.Value = (Date)Model.plati_od;
             // Date fields are hidden rather than disabled when absent, unlike the text fields.
             checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od != null;
-            ((DateTimePicker)nullableDatePickerPlati_od).ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
+            nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
             checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
                 labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked;
                 if (checkBox_nullableDatePickerPlati_od.Checked) {
@@ -134,7 +134,7 @@ namespace Dasta4 {
             if (Model.plati_do != null)
                 nullableDatePickerPlati_do.Value = (Date)Model.plati_do;
             checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do != null;
-            ((DateTimePicker)nullableDatePickerPlati_do).ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
+            nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
             checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
                 labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked;
                 if (checkBox_nullableDatePickerPlati_do.Checked) {

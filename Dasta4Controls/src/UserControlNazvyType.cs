@@ -84,7 +84,7 @@ public partial class UserControlNazvyType : UserControlBaseWithCtx< Ctx > {
                 // re-ticking restores the earlier block instead of an empty one.
                 if (Model.nazvyAny == null) {
                     Model.nazvyAny = (urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType)
-                        linkLabelExNazvyAny.Model ?? (urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType)
+                        linkLabelExNazvyAny.Model ??
                         new urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType();
                 }
 
@@ -337,7 +337,7 @@ public partial class UserControlNazvyType : UserControlBaseWithCtx< Ctx > {
     /// the model to null and unticks the checkbox, which also disables the box.
     /// </summary>
     public void ComboBoxTypedTyp_cispolChanged() {
-        Model.typ_cispol = comboBoxTypedTyp_cispol.Value == "" ? (string)null : comboBoxTypedTyp_cispol.Value;
+        Model.typ_cispol = comboBoxTypedTyp_cispol.Value == "" ? null : comboBoxTypedTyp_cispol.Value;
         checkBox_comboBoxTypedTyp_cispol.Checked = (Model.typ_cispol != null);
         SetValidationResult(Model.ValidateTyp_cispol, labelTyp_cispolError);
     }
@@ -346,49 +346,49 @@ public partial class UserControlNazvyType : UserControlBaseWithCtx< Ctx > {
     /// Same rule as for typ_cispol: an empty box maps to null and unticks the field.
     /// </summary>
     public void TextBoxNadpis_nalChanged() {
-        Model.nadpis_nal = textBoxNadpis_nal.Text == "" ? (string)null : textBoxNadpis_nal.Text;
+        Model.nadpis_nal = textBoxNadpis_nal.Text == "" ? null : textBoxNadpis_nal.Text;
         checkBox_textBoxNadpis_nal.Checked = (Model.nadpis_nal != null);
         SetValidationResult(Model.ValidateNadpis_nal, labelNadpis_nalError);
     }
 
     public void TextBoxNadpis_nal_dopChanged() {
-        Model.nadpis_nal_dop = textBoxNadpis_nal_dop.Text == "" ? (string)null : textBoxNadpis_nal_dop.Text;
+        Model.nadpis_nal_dop = textBoxNadpis_nal_dop.Text == "" ? null : textBoxNadpis_nal_dop.Text;
         checkBox_textBoxNadpis_nal_dop.Checked = (Model.nadpis_nal_dop != null);
         SetValidationResult(Model.ValidateNadpis_nal_dop, labelNadpis_nal_dopError);
     }
 
     public void TextBoxSystemChanged() {
-        Model.system = textBoxSystem.Text == "" ? (string)null : textBoxSystem.Text;
+        Model.system = textBoxSystem.Text == "" ? null : textBoxSystem.Text;
         checkBox_textBoxSystem.Checked = (Model.system != null);
         SetValidationResult(Model.ValidateSystem, labelSystemError);
     }
 
     public void TextBoxMaterialChanged() {
-        Model.material = textBoxMaterial.Text == "" ? (string)null : textBoxMaterial.Text;
+        Model.material = textBoxMaterial.Text == "" ? null : textBoxMaterial.Text;
         checkBox_textBoxMaterial.Checked = (Model.material != null);
         SetValidationResult(Model.ValidateMaterial, labelMaterialError);
     }
 
     public void TextBoxKomponentaChanged() {
-        Model.komponenta = textBoxKomponenta.Text == "" ? (string)null : textBoxKomponenta.Text;
+        Model.komponenta = textBoxKomponenta.Text == "" ? null : textBoxKomponenta.Text;
         checkBox_textBoxKomponenta.Checked = (Model.komponenta != null);
         SetValidationResult(Model.ValidateKomponenta, labelKomponentaError);
     }
 
     public void TextBoxDruh_velicinyChanged() {
-        Model.druh_veliciny = textBoxDruh_veliciny.Text == "" ? (string)null : textBoxDruh_veliciny.Text;
+        Model.druh_veliciny = textBoxDruh_veliciny.Text == "" ? null : textBoxDruh_veliciny.Text;
         checkBox_textBoxDruh_veliciny.Checked = (Model.druh_veliciny != null);
         SetValidationResult(Model.ValidateDruh_veliciny, labelDruh_velicinyError);
     }
 
     public void TextBoxJednotkaChanged() {
-        Model.jednotka = textBoxJednotka.Text == "" ? (string)null : textBoxJednotka.Text;
+        Model.jednotka = textBoxJednotka.Text == "" ? null : textBoxJednotka.Text;
         checkBox_textBoxJednotka.Checked = (Model.jednotka != null);
         SetValidationResult(Model.ValidateJednotka, labelJednotkaError);
     }
 
     public void TextBoxProceduraChanged() {
-        Model.procedura = textBoxProcedura.Text == "" ? (string)null : textBoxProcedura.Text;
+        Model.procedura = textBoxProcedura.Text == "" ? null : textBoxProcedura.Text;
         checkBox_textBoxProcedura.Checked = (Model.procedura != null);
         SetValidationResult(Model.ValidateProcedura, labelProceduraError);
     }

@@ -14,12 +14,12 @@ public partial class UserControlNclpskalVetaType : UserControlBaseWithCtx<Ctx> {
         // The record is written before validation runs, so ValidateKlic checks the new value and
         // not the previous one; swapping these two lines would show a result that lags one edit
         // behind.
-        SetValidationResult(Model.ValidateKlic, (Control) labelKlicError);
+        SetValidationResult(Model.ValidateKlic, labelKlicError);
     }
     public void TextBoxKodskalChanged() {
         // Same empty-to-null rule as klic. No present box is updated for this field.
         Model.kodskal = (((textBoxKodskal.Text) == ("")) ? (null) : (textBoxKodskal.Text));
-        SetValidationResult(Model.ValidateKodskal, (Control) labelKodskalError);
+        SetValidationResult(Model.ValidateKodskal, labelKodskalError);
     }
     public void TextBoxKodskallChanged() {
         Model.kodskall = (((textBoxKodskall.Text) == ("")) ? (null) : (textBoxKodskall.Text));
@@ -27,99 +27,99 @@ public partial class UserControlNclpskalVetaType : UserControlBaseWithCtx<Ctx> {
         // what the record holds after the empty-to-null mapping. For example, text "" gives null
         // and the box is cleared, while "A" is stored and the box is ticked.
         checkBox_textBoxKodskall.Checked = (((Model.kodskall) != (null)));
-        SetValidationResult(Model.ValidateKodskall, (Control) labelKodskallError);
+        SetValidationResult(Model.ValidateKodskall, labelKodskallError);
     }
     public void ComboBoxTypedSexChanged() {
         // Combo fields are compared through Value, not the displayed text, so an entry whose Value
         // is "" is stored as null and counts as absent.
         Model.sex = (((comboBoxTypedSex.Value) == ("")) ? (null) : (comboBoxTypedSex.Value));
         checkBox_comboBoxTypedSex.Checked = (((Model.sex) != (null)));
-        SetValidationResult(Model.ValidateSex, (Control) labelSexError);
+        SetValidationResult(Model.ValidateSex, labelSexError);
     }
     public void TextBoxVekdChanged() {
         Model.vekd = (((textBoxVekd.Text) == ("")) ? (null) : (textBoxVekd.Text));
         checkBox_textBoxVekd.Checked = (((Model.vekd) != (null)));
-        SetValidationResult(Model.ValidateVekd, (Control) labelVekdError);
+        SetValidationResult(Model.ValidateVekd, labelVekdError);
     }
     public void TextBoxVekhChanged() {
         Model.vekh = (((textBoxVekh.Text) == ("")) ? (null) : (textBoxVekh.Text));
         checkBox_textBoxVekh.Checked = (((Model.vekh) != (null)));
-        SetValidationResult(Model.ValidateVekh, (Control) labelVekhError);
+        SetValidationResult(Model.ValidateVekh, labelVekhError);
     }
     public void TextBoxOdbtdChanged() {
         Model.odbtd = (((textBoxOdbtd.Text) == ("")) ? (null) : (textBoxOdbtd.Text));
         checkBox_textBoxOdbtd.Checked = (((Model.odbtd) != (null)));
-        SetValidationResult(Model.ValidateOdbtd, (Control) labelOdbtdError);
+        SetValidationResult(Model.ValidateOdbtd, labelOdbtdError);
     }
     public void TextBoxOdbthChanged() {
         Model.odbth = (((textBoxOdbth.Text) == ("")) ? (null) : (textBoxOdbth.Text));
         checkBox_textBoxOdbth.Checked = (((Model.odbth) != (null)));
-        SetValidationResult(Model.ValidateOdbth, (Control) labelOdbthError);
+        SetValidationResult(Model.ValidateOdbth, labelOdbthError);
     }
     public void ComboBoxTypedUdalChanged() {
         Model.udal = (((comboBoxTypedUdal.Value) == ("")) ? (null) : (comboBoxTypedUdal.Value));
         checkBox_comboBoxTypedUdal.Checked = (((Model.udal) != (null)));
-        SetValidationResult(Model.ValidateUdal, (Control) labelUdalError);
+        SetValidationResult(Model.ValidateUdal, labelUdalError);
     }
     public void TextBoxUdaljChanged() {
         Model.udalj = (((textBoxUdalj.Text) == ("")) ? (null) : (textBoxUdalj.Text));
         checkBox_textBoxUdalj.Checked = (((Model.udalj) != (null)));
-        SetValidationResult(Model.ValidateUdalj, (Control) labelUdaljError);
+        SetValidationResult(Model.ValidateUdalj, labelUdaljError);
     }
     public void TextBoxUdaltdChanged() {
         Model.udaltd = (((textBoxUdaltd.Text) == ("")) ? (null) : (textBoxUdaltd.Text));
         checkBox_textBoxUdaltd.Checked = (((Model.udaltd) != (null)));
-        SetValidationResult(Model.ValidateUdaltd, (Control) labelUdaltdError);
+        SetValidationResult(Model.ValidateUdaltd, labelUdaltdError);
     }
     public void TextBoxUdalthChanged() {
         Model.udalth = (((textBoxUdalth.Text) == ("")) ? (null) : (textBoxUdalth.Text));
         checkBox_textBoxUdalth.Checked = (((Model.udalth) != (null)));
-        SetValidationResult(Model.ValidateUdalth, (Control) labelUdalthError);
+        SetValidationResult(Model.ValidateUdalth, labelUdalthError);
     }
     public void ComboBoxTypedStavtypChanged() {
         Model.stavtyp = (((comboBoxTypedStavtyp.Value) == ("")) ? (null) : (comboBoxTypedStavtyp.Value));
         checkBox_comboBoxTypedStavtyp.Checked = (((Model.stavtyp) != (null)));
-        SetValidationResult(Model.ValidateStavtyp, (Control) labelStavtypError);
+        SetValidationResult(Model.ValidateStavtyp, labelStavtypError);
     }
     public void ComboBoxTypedOdberChanged() {
         Model.odber = (((comboBoxTypedOdber.Value) == ("")) ? (null) : (comboBoxTypedOdber.Value));
         checkBox_comboBoxTypedOdber.Checked = (((Model.odber) != (null)));
-        SetValidationResult(Model.ValidateOdber, (Control) labelOdberError);
+        SetValidationResult(Model.ValidateOdber, labelOdberError);
     }
     public void ComboBoxTypedDietaChanged() {
         Model.dieta = (((comboBoxTypedDieta.Value) == ("")) ? (null) : (comboBoxTypedDieta.Value));
         checkBox_comboBoxTypedDieta.Checked = (((Model.dieta) != (null)));
-        SetValidationResult(Model.ValidateDieta, (Control) labelDietaError);
+        SetValidationResult(Model.ValidateDieta, labelDietaError);
     }
     public void ComboBoxTypedAlgskalChanged() {
         Model.algskal = (((comboBoxTypedAlgskal.Value) == ("")) ? (null) : (comboBoxTypedAlgskal.Value));
         checkBox_comboBoxTypedAlgskal.Checked = (((Model.algskal) != (null)));
-        SetValidationResult(Model.ValidateAlgskal, (Control) labelAlgskalError);
+        SetValidationResult(Model.ValidateAlgskal, labelAlgskalError);
     }
     public void TextBoxPcassbChanged() {
         Model.pcassb = (((textBoxPcassb.Text) == ("")) ? (null) : (textBoxPcassb.Text));
         checkBox_textBoxPcassb.Checked = (((Model.pcassb) != (null)));
-        SetValidationResult(Model.ValidatePcassb, (Control) labelPcassbError);
+        SetValidationResult(Model.ValidatePcassb, labelPcassbError);
     }
     public void TextBoxPhmotChanged() {
         Model.phmot = (((textBoxPhmot.Text) == ("")) ? (null) : (textBoxPhmot.Text));
         checkBox_textBoxPhmot.Checked = (((Model.phmot) != (null)));
-        SetValidationResult(Model.ValidatePhmot, (Control) labelPhmotError);
+        SetValidationResult(Model.ValidatePhmot, labelPhmotError);
     }
     public void TextBoxPplochChanged() {
         Model.pploch = (((textBoxPploch.Text) == ("")) ? (null) : (textBoxPploch.Text));
         checkBox_textBoxPploch.Checked = (((Model.pploch) != (null)));
-        SetValidationResult(Model.ValidatePploch, (Control) labelPplochError);
+        SetValidationResult(Model.ValidatePploch, labelPplochError);
     }
     public void TextBoxVahaChanged() {
         Model.vaha = (((textBoxVaha.Text) == ("")) ? (null) : (textBoxVaha.Text));
         checkBox_textBoxVaha.Checked = (((Model.vaha) != (null)));
-        SetValidationResult(Model.ValidateVaha, (Control) labelVahaError);
+        SetValidationResult(Model.ValidateVaha, labelVahaError);
     }
     public void ComboBoxTypedDruhzChanged() {
         Model.druhz = (((comboBoxTypedDruhz.Value) == ("")) ? (null) : (comboBoxTypedDruhz.Value));
         checkBox_comboBoxTypedDruhz.Checked = (((Model.druhz) != (null)));
-        SetValidationResult(Model.ValidateDruhz, (Control) labelDruhzError);
+        SetValidationResult(Model.ValidateDruhz, labelDruhzError);
     }
     public void NullableDatePickerPlati_odChanged() {
         // The picker's Value is stored as it is, with no empty-string mapping; a null from the
@@ -128,19 +128,19 @@ public partial class UserControlNclpskalVetaType : UserControlBaseWithCtx<Ctx> {
         // The box is ticked exactly when the picker produced a date, so clearing the picker also
         // clears the box.
         checkBox_nullableDatePickerPlati_od.Checked = (Model.plati_od) != (null);
-        SetValidationResult(Model.ValidatePlati_od, (Control) labelPlati_odError);
+        SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
     }
     public void NullableDatePickerPlati_doChanged() {
         // This is a separate field from plati_od. Each handler validates only its own field, so
         // any rule involving both dates is not re-shown here when the other date changes.
         Model.plati_do = nullableDatePickerPlati_do.Value;
         checkBox_nullableDatePickerPlati_do.Checked = (Model.plati_do) != (null);
-        SetValidationResult(Model.ValidatePlati_do, (Control) labelPlati_doError);
+        SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
     }
     public void NullableDatePickerDat_zmenChanged() {
         Model.dat_zmen = nullableDatePickerDat_zmen.Value;
         checkBox_nullableDatePickerDat_zmen.Checked = (Model.dat_zmen) != (null);
-        SetValidationResult(Model.ValidateDat_zmen, (Control) labelDat_zmenError);
+        SetValidationResult(Model.ValidateDat_zmen, labelDat_zmenError);
     }
     public void NullableBigIntegerTextBoxStavChanged() {
         // The numeric box supplies a nullable value, so empty or unparsed input is stored as null
@@ -148,12 +148,12 @@ public partial class UserControlNclpskalVetaType : UserControlBaseWithCtx<Ctx> {
         Model.stav = nullableBigIntegerTextBoxStav.Value;
         // The box follows the stored value, not the raw text in the numeric box.
         checkBox_nullableBigIntegerTextBoxStav.Checked = (Model.stav) != (null);
-        SetValidationResult(Model.ValidateStav, (Control) labelStavError);
+        SetValidationResult(Model.ValidateStav, labelStavError);
     }
     public void NullableBigIntegerTextBoxAktualChanged() {
         Model.aktual = nullableBigIntegerTextBoxAktual.Value;
         checkBox_nullableBigIntegerTextBoxAktual.Checked = (Model.aktual) != (null);
-        SetValidationResult(Model.ValidateAktual, (Control) labelAktualError);
+        SetValidationResult(Model.ValidateAktual, labelAktualError);
     }
     public void TextBoxNjlChanged() {
         // This follows the same three steps as every text field: store with empty mapped to null,
@@ -161,41 +161,41 @@ public partial class UserControlNclpskalVetaType : UserControlBaseWithCtx<Ctx> {
         // and the validator see the updated record.
         Model.njl = (((textBoxNjl.Text) == ("")) ? (null) : (textBoxNjl.Text));
         checkBox_textBoxNjl.Checked = (((Model.njl) != (null)));
-        SetValidationResult(Model.ValidateNjl, (Control) labelNjlError);
+        SetValidationResult(Model.ValidateNjl, labelNjlError);
     }
     public void TextBoxPrepfakChanged() {
         Model.prepfak = (((textBoxPrepfak.Text) == ("")) ? (null) : (textBoxPrepfak.Text));
         checkBox_textBoxPrepfak.Checked = (((Model.prepfak) != (null)));
-        SetValidationResult(Model.ValidatePrepfak, (Control) labelPrepfakError);
+        SetValidationResult(Model.ValidatePrepfak, labelPrepfakError);
     }
     public void TextBoxLablChanged() {
         Model.labl = (((textBoxLabl.Text) == ("")) ? (null) : (textBoxLabl.Text));
         checkBox_textBoxLabl.Checked = (((Model.labl) != (null)));
-        SetValidationResult(Model.ValidateLabl, (Control) labelLablError);
+        SetValidationResult(Model.ValidateLabl, labelLablError);
     }
     public void ComboBoxTypedFrmlChanged() {
         // The combo field is handled the same way as the text fields, with only the Value compared
         // against empty.
         Model.frml = (((comboBoxTypedFrml.Value) == ("")) ? (null) : (comboBoxTypedFrml.Value));
         checkBox_comboBoxTypedFrml.Checked = (((Model.frml) != (null)));
-        SetValidationResult(Model.ValidateFrml, (Control) labelFrmlError);
+        SetValidationResult(Model.ValidateFrml, labelFrmlError);
     }
     public void TextBoxHodtextChanged() {
         Model.hodtext = (((textBoxHodtext.Text) == ("")) ? (null) : (textBoxHodtext.Text));
         checkBox_textBoxHodtext.Checked = (((Model.hodtext) != (null)));
-        SetValidationResult(Model.ValidateHodtext, (Control) labelHodtextError);
+        SetValidationResult(Model.ValidateHodtext, labelHodtextError);
     }
     public void TextBoxHododChanged() {
         // Each handler refreshes only its own error label. Labels for other fields keep their last
         // result until their own handler runs.
         Model.hodod = (((textBoxHodod.Text) == ("")) ? (null) : (textBoxHodod.Text));
         checkBox_textBoxHodod.Checked = (((Model.hodod) != (null)));
-        SetValidationResult(Model.ValidateHodod, (Control) labelHododError);
+        SetValidationResult(Model.ValidateHodod, labelHododError);
     }
     public void TextBoxHoddoChanged() {
         Model.hoddo = (((textBoxHoddo.Text) == ("")) ? (null) : (textBoxHoddo.Text));
         checkBox_textBoxHoddo.Checked = (((Model.hoddo) != (null)));
-        SetValidationResult(Model.ValidateHoddo, (Control) labelHoddoError);
+        SetValidationResult(Model.ValidateHoddo, labelHoddoError);
     }
 }
 }

@@ -226,7 +226,7 @@ public class UserControlNclpuvisVetaType : UserControlBaseWithCtx<Ctx>
     public void TextBoxKlicChanged()
     {
         // The key has no checkbox, so clearing the text box stores null in the model.
-        Model.klic = textBoxKlic.Text == "" ? (string)null : textBoxKlic.Text;
+        Model.klic = textBoxKlic.Text == "" ? null : textBoxKlic.Text;
         this.SetValidationResult(Model.ValidateKlic, labelKlicError);
 
 
@@ -237,7 +237,7 @@ public class UserControlNclpuvisVetaType : UserControlBaseWithCtx<Ctx>
         // Emptying the text stores null and unchecks the box. The CheckedChanged handler then
         // disables the text box and writes null again. Typing into a disabled field is impossible,
         // so the box can be re-checked only by hand.
-        Model.n32 = textBoxN32.Text == "" ? (string)null : textBoxN32.Text;
+        Model.n32 = textBoxN32.Text == "" ? null : textBoxN32.Text;
         // Typing any character checks the box again, and its handler then copies the same text
         // into the model.
         checkBox_textBoxN32.Checked = Model.n32 != null;
@@ -249,7 +249,7 @@ public class UserControlNclpuvisVetaType : UserControlBaseWithCtx<Ctx>
 
     public void TextBoxN55Changed()
     {
-        Model.n55 = textBoxN55.Text == "" ? (string)null : textBoxN55.Text;
+        Model.n55 = textBoxN55.Text == "" ? null : textBoxN55.Text;
         checkBox_textBoxN55.Checked = Model.n55 != null;
 
         this.SetValidationResult(Model.ValidateN55, labelN55Error);
@@ -259,7 +259,7 @@ public class UserControlNclpuvisVetaType : UserControlBaseWithCtx<Ctx>
 
     public void TextBoxPoradiChanged()
     {
-        Model.poradi = textBoxPoradi.Text == "" ? (string)null : textBoxPoradi.Text;
+        Model.poradi = textBoxPoradi.Text == "" ? null : textBoxPoradi.Text;
         checkBox_textBoxPoradi.Checked = Model.poradi != null;
 
         this.SetValidationResult(Model.ValidatePoradi, labelPoradiError);

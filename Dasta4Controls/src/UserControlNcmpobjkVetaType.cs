@@ -163,23 +163,23 @@ namespace Dasta4 {
 		public void TextBoxKlicChanged() {
 			// An empty box is stored as null, never as "". The key stays enabled because it has no
 			// checkbox.
-			Model.klic = textBoxKlic.Text=="" ? null : (string)textBoxKlic.Text;
+			Model.klic = textBoxKlic.Text=="" ? null : textBoxKlic.Text;
 			SetValidationResult(Model.ValidateKlic, labelKlicError);
 		}
 		public void TextBoxN32Changed() {
-			Model.n32 = textBoxN32.Text=="" ? null : (string)textBoxN32.Text;
+			Model.n32 = textBoxN32.Text=="" ? null : textBoxN32.Text;
 			// Clearing the text unticks the box, which fires CheckedChanged, sets n32 to null and
 			// disables the text box. Typing text ticks the box again.
 			checkBox_textBoxN32.Checked = Model.n32 != null;
 			SetValidationResult(Model.ValidateN32, labelN32Error);
 		}
 		public void TextBoxN55Changed() {
-			Model.n55 = textBoxN55.Text=="" ? null : (string)textBoxN55.Text;
+			Model.n55 = textBoxN55.Text=="" ? null : textBoxN55.Text;
 			checkBox_textBoxN55.Checked = Model.n55 != null;
 			SetValidationResult(Model.ValidateN55, labelN55Error);
 		}
 		public void TextBoxPoradiChanged() {
-			Model.poradi = textBoxPoradi.Text=="" ? null : (string)textBoxPoradi.Text;
+			Model.poradi = textBoxPoradi.Text=="" ? null : textBoxPoradi.Text;
 			checkBox_textBoxPoradi.Checked = Model.poradi != null;
 			SetValidationResult(Model.ValidatePoradi, labelPoradiError);
 		}

@@ -44,7 +44,7 @@ namespace Dasta4 {
 		public nejistotaType Model { get { return _model; } set { _model = value; } }
 		private bool _clickHandlersAttached;
 
-		public override IValidatable Validatable { get { return (IValidatable)Model; } }
+		public override IValidatable Validatable { get { return Model; } }
 		ValidationProfile _profile;
 		public override ValidationProfile Profile { get { return _profile; } set { _profile = value; } }
 

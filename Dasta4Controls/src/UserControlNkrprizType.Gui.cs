@@ -90,7 +90,7 @@ namespace Dasta4 {
 					// returns OK.
 					ctll.BindExact(new polozkaCiselnikaType{__Parent = Model});
 					var dgd = new FormDialog(ctll){Text = ("ledvinne")};
-					if(dgd.ShowDialog() == DialogResult.OK) Model.ledvinne.Add(ctll.Model as polozkaCiselnikaType);
+					if(dgd.ShowDialog() == DialogResult.OK) Model.ledvinne.Add(ctll.Model);
 				};
 				// Deleting rows from a grid bound to a binding list removes the matching items
 				// from the model list as well.
@@ -133,7 +133,7 @@ namespace Dasta4 {
 					var ctll = new UserControlPolozkaCiselnikaType{Profile = Profile, Ctx = Ctx};
 					ctll.BindExact(new polozkaCiselnikaType{__Parent = Model});
 					var dgd = new FormDialog(ctll){Text = ("neurologicke")};
-					if(dgd.ShowDialog() == DialogResult.OK) Model.neurologicke.Add(ctll.Model as polozkaCiselnikaType);
+					if(dgd.ShowDialog() == DialogResult.OK) Model.neurologicke.Add(ctll.Model);
 				};
 				dg.ButtonDelete.Click += (o, e) => {
 					foreach(DataGridViewRow item in dataGridViewExNeurologicke.SelectedRows) {
@@ -172,7 +172,7 @@ namespace Dasta4 {
 					var ctll = new UserControlPolozkaCiselnikaType{Profile = Profile, Ctx = Ctx};
 					ctll.BindExact(new polozkaCiselnikaType{__Parent = Model});
 					var dgd = new FormDialog(ctll){Text = ("pridruzena")};
-					if(dgd.ShowDialog() == DialogResult.OK) Model.pridruzena.Add(ctll.Model as polozkaCiselnikaType);
+					if(dgd.ShowDialog() == DialogResult.OK) Model.pridruzena.Add(ctll.Model);
 				};
 				dg.ButtonDelete.Click += (o, e) => {
 					foreach(DataGridViewRow item in dataGridViewExPridruzena.SelectedRows) {
@@ -211,7 +211,7 @@ namespace Dasta4 {
 					var ctll = new UserControlPolozkaCiselnikaType{Profile = Profile, Ctx = Ctx};
 					ctll.BindExact(new polozkaCiselnikaType{__Parent = Model});
 					var dgd = new FormDialog(ctll){Text = ("lecba_dm_kod")};
-					if(dgd.ShowDialog() == DialogResult.OK) Model.lecba_dm_kod.Add(ctll.Model as polozkaCiselnikaType);
+					if(dgd.ShowDialog() == DialogResult.OK) Model.lecba_dm_kod.Add(ctll.Model);
 				};
 				dg.ButtonDelete.Click += (o, e) => {
 					foreach(DataGridViewRow item in dataGridViewExLecba_dm_kod.SelectedRows) {

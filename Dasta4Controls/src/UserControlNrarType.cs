@@ -129,7 +129,7 @@ namespace Dasta4
 					// it.
 					uc.BindExact(new zdroj_cykluType { __Parent = this.Model });
 					var form = new FormDialog(uc) { Text = "zdroj_cyklu" };
-					if (form.ShowDialog() == DialogResult.OK) this.Model.zdroj_cyklu.Add((zdroj_cykluType)uc.Model);
+					if (form.ShowDialog() == DialogResult.OK) this.Model.zdroj_cyklu.Add(uc.Model);
 				};
 				udgv.ButtonDelete.Click += (o, e) =>
 				{
@@ -179,7 +179,7 @@ namespace Dasta4
 					// The new item gets its __Parent link to this record before editing starts.
 					uc.BindExact(new pgt_cilType { __Parent = this.Model });
 					var form = new FormDialog(uc) { Text = "pgt_cil" };
-					if (form.ShowDialog() == DialogResult.OK) this.Model.pgt_cil.Add((pgt_cilType)uc.Model);
+					if (form.ShowDialog() == DialogResult.OK) this.Model.pgt_cil.Add(uc.Model);
 				};
 				udgv.ButtonDelete.Click += (o, e) =>
 				{

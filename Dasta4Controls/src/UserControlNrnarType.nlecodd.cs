@@ -62,13 +62,13 @@ namespace Dasta4
         };
         // __Parent is set to Model before binding, so the new item points to its owning record
         // while it is being edited.
-        userControlPolozkaCiselnikaType2.BindExact( new polozkaCiselnikaType() { __Parent = ( object ) this.Model } );
-        FormDialog formDialog = new FormDialog( (UserControlBase) userControlPolozkaCiselnikaType2 ) {
+        userControlPolozkaCiselnikaType2.BindExact( new polozkaCiselnikaType() { __Parent = Model } );
+        FormDialog formDialog = new FormDialog(userControlPolozkaCiselnikaType2) {
           Text = "nlecodd"
         };
         // Any result other than OK, including closing the window, discards the new item, and Model
         // stays unchanged.
-        if ( ( (Form) formDialog ).ShowDialog() != DialogResult.OK )
+        if (formDialog.ShowDialog() != DialogResult.OK )
           return;
         // The item joins Model.nlecodd only after the dialog is accepted.
         this.Model.nlecodd.Add( userControlPolozkaCiselnikaType2.Model );
@@ -85,10 +85,10 @@ namespace Dasta4
       this.dataGridViewExNlecodd.Dock = DockStyle.Fill;
       // Adding the grid to PanelDgv moves this form's existing grid control into the dialog, where
       // its bindings and handlers are still attached.
-      userControlDataGridView.PanelDgv.Controls.Add( (Control) this.dataGridViewExNlecodd );
+      userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExNlecodd);
       // ShowDialog blocks until the user closes the list dialog. All edits happen through the
       // handlers above while it is open.
-      FormDialog formDialog1 = new FormDialog((UserControlBase) userControlDataGridView) {
+      FormDialog formDialog1 = new FormDialog(userControlDataGridView) {
         Text = "nlecodd"
       };
 
@@ -133,8 +133,8 @@ namespace Dasta4
           Ctx = this.Ctx
         };
         // The new item gets Model as __Parent before it is bound to the dialog.
-        userControlPolozkaCiselnikaType2.BindExact( new polozkaCiselnikaType() { __Parent = ( object ) this.Model } );
-        FormDialog formDialog = new FormDialog( (UserControlBase) userControlPolozkaCiselnikaType2 ) {
+        userControlPolozkaCiselnikaType2.BindExact( new polozkaCiselnikaType() { __Parent = Model } );
+        FormDialog formDialog = new FormDialog(userControlPolozkaCiselnikaType2) {
           Text = "nnem"
         };
         if ( ( (Form) formDialog ).ShowDialog() != DialogResult.OK )
@@ -207,8 +207,8 @@ namespace Dasta4
           this.dataGridViewExNskrin.Rows.Remove( selectedRow );
       } );
       this.dataGridViewExNskrin.Dock = DockStyle.Fill;
-      userControlDataGridView.PanelDgv.Controls.Add( (Control) this.dataGridViewExNskrin );
-      FormDialog formDialog1 = new FormDialog((UserControlBase) userControlDataGridView) {
+      userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExNskrin);
+      FormDialog formDialog1 = new FormDialog(userControlDataGridView) {
         Text = "nskrin"
       };
 
@@ -269,8 +269,8 @@ namespace Dasta4
           this.dataGridViewExNdgvv.Rows.Remove( selectedRow );
       } );
       this.dataGridViewExNdgvv.Dock = DockStyle.Fill;
-      userControlDataGridView.PanelDgv.Controls.Add( (Control) this.dataGridViewExNdgvv );
-      FormDialog formDialog1 = new FormDialog((UserControlBase) userControlDataGridView) {
+      userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExNdgvv);
+      FormDialog formDialog1 = new FormDialog(userControlDataGridView) {
         Text = "ndgvv"
       };
 
@@ -329,8 +329,8 @@ namespace Dasta4
           this.dataGridViewExNdgvedlejsi.Rows.Remove( selectedRow );
       } );
       this.dataGridViewExNdgvedlejsi.Dock = DockStyle.Fill;
-      userControlDataGridView.PanelDgv.Controls.Add( (Control) this.dataGridViewExNdgvedlejsi );
-      FormDialog formDialog1 = new FormDialog((UserControlBase) userControlDataGridView) {
+      userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExNdgvedlejsi);
+      FormDialog formDialog1 = new FormDialog(userControlDataGridView) {
         Text = "ndgvedlejsi"
       };
 
@@ -388,8 +388,8 @@ namespace Dasta4
           this.dataGridViewExNintervencejaka.Rows.Remove( selectedRow );
       } );
       this.dataGridViewExNintervencejaka.Dock = DockStyle.Fill;
-      userControlDataGridView.PanelDgv.Controls.Add( (Control) this.dataGridViewExNintervencejaka );
-      FormDialog formDialog1 = new FormDialog((UserControlBase) userControlDataGridView) {
+      userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExNintervencejaka);
+      FormDialog formDialog1 = new FormDialog(userControlDataGridView) {
         Text = "nintervencejaka"
       };
 
@@ -447,8 +447,8 @@ namespace Dasta4
           this.dataGridViewExNkortikobpd.Rows.Remove( selectedRow );
       } );
       this.dataGridViewExNkortikobpd.Dock = DockStyle.Fill;
-      userControlDataGridView.PanelDgv.Controls.Add( (Control) this.dataGridViewExNkortikobpd );
-      FormDialog formDialog1 = new FormDialog((UserControlBase) userControlDataGridView) {
+      userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExNkortikobpd);
+      FormDialog formDialog1 = new FormDialog(userControlDataGridView) {
         Text = "nkortikobpd"
       };
 
@@ -506,8 +506,8 @@ namespace Dasta4
           this.dataGridViewExNhspdater.Rows.Remove( selectedRow );
       } );
       this.dataGridViewExNhspdater.Dock = DockStyle.Fill;
-      userControlDataGridView.PanelDgv.Controls.Add( (Control) this.dataGridViewExNhspdater );
-      FormDialog formDialog1 = new FormDialog((UserControlBase) userControlDataGridView) {
+      userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExNhspdater);
+      FormDialog formDialog1 = new FormDialog(userControlDataGridView) {
         Text = "nhspdater"
       };
 
@@ -554,7 +554,7 @@ namespace Dasta4
         FormDialog formDialog = new FormDialog( (UserControlBase) userControlPolozkaCiselnikaType2 ) {
           Text = "nhypotenzeter"
         };
-        if ( ( (Form) formDialog ).ShowDialog() != DialogResult.OK )
+        if (formDialog.ShowDialog() != DialogResult.OK )
           return;
         // Only an accepted item is appended to Model.nhypotenzeter.
         this.Model.nhypotenzeter.Add( userControlPolozkaCiselnikaType2.Model );
@@ -565,8 +565,8 @@ namespace Dasta4
           this.dataGridViewExNhypotenzeter.Rows.Remove( selectedRow );
       } );
       this.dataGridViewExNhypotenzeter.Dock = DockStyle.Fill;
-      userControlDataGridView.PanelDgv.Controls.Add( (Control) this.dataGridViewExNhypotenzeter );
-      FormDialog formDialog1 = new FormDialog((UserControlBase) userControlDataGridView) {
+      userControlDataGridView.PanelDgv.Controls.Add(dataGridViewExNhypotenzeter);
+      FormDialog formDialog1 = new FormDialog(userControlDataGridView) {
         Text = "nhypotenzeter"
       };
 

@@ -56,41 +56,41 @@ namespace Dasta4 {
 			// Validation runs before the text box is filled, so the error label shows the stored
 			// value's state even if it was invalid when loaded.
 			SetValidationResult(Model.ValidateDg, this.labelDgError);
-			this.textBoxDg.Text = ((nrvdgType)Model).dg;
+			this.textBoxDg.Text = Model.dg;
 			// Set before any handlers are attached, so the assignments above do not write back to
 			// the model or re-run validation.
-			checkBox_textBoxDg.Checked = textBoxDg.Enabled = ((nrvdgType)Model).dg != null;
+			checkBox_textBoxDg.Checked = textBoxDg.Enabled = Model.dg != null;
 			this.textBoxDg.TextChanged += new EventHandler(TextBoxDg_TextChanged);
 			this.textBoxDg.KeyUp += new KeyEventHandler(TextBoxDg_KeyUp);
 			checkBox_textBoxDg.CheckedChanged += new EventHandler(CheckBoxDg_CheckedChanged);
 			// Re-applied after the CheckedChanged handler is attached; the handler does nothing
 			// here because the Checked value is unchanged. If the field is null the box stays
 			// disabled, and if it is not null the box is enabled and ticked.
-			textBoxDg.Enabled = checkBox_textBoxDg.Checked = ((nrvdgType)Model).dg != null;
+			textBoxDg.Enabled = checkBox_textBoxDg.Checked = Model.dg != null;
 				
 			SetValidationResult(Model.ValidateDgoro, this.labelDgoroError);
-			this.textBoxDgoro.Text = ((nrvdgType)Model).dgoro;
-			checkBox_textBoxDgoro.Checked = textBoxDgoro.Enabled = ((nrvdgType)Model).dgoro != null;
+			this.textBoxDgoro.Text = Model.dgoro;
+			checkBox_textBoxDgoro.Checked = textBoxDgoro.Enabled = Model.dgoro != null;
 			this.textBoxDgoro.TextChanged += new EventHandler(TextBoxDgoro_TextChanged);
 			this.textBoxDgoro.KeyUp += new KeyEventHandler(TextBoxDgoro_KeyUp);
 			checkBox_textBoxDgoro.CheckedChanged += new EventHandler(CheckBoxDgoro_CheckedChanged);
-			textBoxDgoro.Enabled = checkBox_textBoxDgoro.Checked = ((nrvdgType)Model).dgoro != null;
+			textBoxDgoro.Enabled = checkBox_textBoxDgoro.Checked = Model.dgoro != null;
 				
 			SetValidationResult(Model.ValidateDgomim, this.labelDgomimError);
-			this.textBoxDgomim.Text = ((nrvdgType)Model).dgomim;
-			checkBox_textBoxDgomim.Checked = textBoxDgomim.Enabled = ((nrvdgType)Model).dgomim != null;
+			this.textBoxDgomim.Text = Model.dgomim;
+			checkBox_textBoxDgomim.Checked = textBoxDgomim.Enabled = Model.dgomim != null;
 			this.textBoxDgomim.TextChanged += new EventHandler(TextBoxDgomim_TextChanged);
 			this.textBoxDgomim.KeyUp += new KeyEventHandler(TextBoxDgomim_KeyUp);
 			checkBox_textBoxDgomim.CheckedChanged += new EventHandler(CheckBoxDgomim_CheckedChanged);
-			textBoxDgomim.Enabled = checkBox_textBoxDgomim.Checked = ((nrvdgType)Model).dgomim != null;
+			textBoxDgomim.Enabled = checkBox_textBoxDgomim.Checked = Model.dgomim != null;
 				
 			SetValidationResult(Model.ValidateDgssiem, this.labelDgssiemError);
-			this.textBoxDgssiem.Text = ((nrvdgType)Model).dgssiem;
-			checkBox_textBoxDgssiem.Checked = textBoxDgssiem.Enabled = ((nrvdgType)Model).dgssiem != null;
+			this.textBoxDgssiem.Text = Model.dgssiem;
+			checkBox_textBoxDgssiem.Checked = textBoxDgssiem.Enabled = Model.dgssiem != null;
 			this.textBoxDgssiem.TextChanged += new EventHandler(TextBoxDgssiem_TextChanged);
 			this.textBoxDgssiem.KeyUp += new KeyEventHandler(TextBoxDgssiem_KeyUp);
 			checkBox_textBoxDgssiem.CheckedChanged += new EventHandler(CheckBoxDgssiem_CheckedChanged);
-			textBoxDgssiem.Enabled = checkBox_textBoxDgssiem.Checked = ((nrvdgType)Model).dgssiem != null;
+			textBoxDgssiem.Enabled = checkBox_textBoxDgssiem.Checked = Model.dgssiem != null;
 				
 			SetValidationResult(Model.ValidateKdo, this.labelKdoError);
 			this.textBoxKdo.Text = Model.kdo;
@@ -108,7 +108,7 @@ namespace Dasta4 {
 			((nrvdgType)Model).dg = textBoxDg.Text == "" ? null : textBoxDg.Text;
 			// Clearing the text unticks the box. That raises CheckedChanged, which disables the
 			// text box and sets the field to null again.
-			checkBox_textBoxDg.Checked = ((nrvdgType)Model).dg != null;
+			checkBox_textBoxDg.Checked = Model.dg != null;
 			SetValidationResult(Model.ValidateDg, this.labelDgError);
 		}
 
@@ -356,29 +356,29 @@ namespace Dasta4 {
 			labelDgError.Visible = textBoxDg.Enabled = checkBox_textBoxDg.Checked;
 			// Ticking the box writes the current text straight into the model, even an empty
 			// string. Typing afterwards replaces an empty string with null again.
-			if (checkBox_textBoxDg.Checked) { ((nrvdgType)Model).dg = textBoxDg.Text; textBoxDg.Select(); }
-			else { ((nrvdgType)Model).dg = null; }
+			if (checkBox_textBoxDg.Checked) { Model.dg = textBoxDg.Text; textBoxDg.Select(); }
+			else { Model.dg = null; }
 		}
 		void TextBoxDgoro_TextChanged(object o, EventArgs e) { TextBoxDgoroChanged(); }
 		void TextBoxDgoro_KeyUp(object o, KeyEventArgs e) { TextBoxDgoroChanged(); }
 		void CheckBoxDgoro_CheckedChanged(object e, EventArgs o) {
 			labelDgoroError.Visible = textBoxDgoro.Enabled = checkBox_textBoxDgoro.Checked;
-			if (checkBox_textBoxDgoro.Checked) { ((nrvdgType)Model).dgoro = textBoxDgoro.Text; textBoxDgoro.Select(); }
-			else { ((nrvdgType)Model).dgoro = null; }
+			if (checkBox_textBoxDgoro.Checked) { Model.dgoro = textBoxDgoro.Text; textBoxDgoro.Select(); }
+			else { Model.dgoro = null; }
 		}
 		void TextBoxDgomim_TextChanged(object o, EventArgs e) { TextBoxDgomimChanged(); }
 		void TextBoxDgomim_KeyUp(object o, KeyEventArgs e) { TextBoxDgomimChanged(); }
 		void CheckBoxDgomim_CheckedChanged(object e, EventArgs o) {
 			labelDgomimError.Visible = textBoxDgomim.Enabled = checkBox_textBoxDgomim.Checked;
-			if (checkBox_textBoxDgomim.Checked) { ((nrvdgType)Model).dgomim = textBoxDgomim.Text; textBoxDgomim.Select(); }
-			else { ((nrvdgType)Model).dgomim = null; }
+			if (checkBox_textBoxDgomim.Checked) { Model.dgomim = textBoxDgomim.Text; textBoxDgomim.Select(); }
+			else { Model.dgomim = null; }
 		}
 		void TextBoxDgssiem_TextChanged(object o, EventArgs e) { TextBoxDgssiemChanged(); }
 		void TextBoxDgssiem_KeyUp(object o, KeyEventArgs e) { TextBoxDgssiemChanged(); }
 		void CheckBoxDgssiem_CheckedChanged(object e, EventArgs o) {
 			labelDgssiemError.Visible = textBoxDgssiem.Enabled = checkBox_textBoxDgssiem.Checked;
-			if (checkBox_textBoxDgssiem.Checked) { ((nrvdgType)Model).dgssiem = textBoxDgssiem.Text; textBoxDgssiem.Select(); }
-			else { ((nrvdgType)Model).dgssiem = null; }
+			if (checkBox_textBoxDgssiem.Checked) { Model.dgssiem = textBoxDgssiem.Text; textBoxDgssiem.Select(); }
+			else { Model.dgssiem = null; }
 		}
 		void TextBoxKdo_TextChanged(object o, EventArgs e) { TextBoxKdoChanged(); }
 		void TextBoxKdo_KeyUp(object o, KeyEventArgs e) { TextBoxKdoChanged(); }
@@ -389,19 +389,19 @@ namespace Dasta4 {
 		/// </summary>
 		void Model_PropertyChanged(object o, System.ComponentModel.PropertyChangedEventArgs e) {
 			if (e.PropertyName == "dg") {
-				this.textBoxDg.Text = ((nrvdgType)Model).dg;
+				this.textBoxDg.Text = Model.dg;
 			SetValidationResult(Model.ValidateDg, this.labelDgError);
 			}
 			else if (e.PropertyName == "dgoro") {
-				this.textBoxDgoro.Text = ((nrvdgType)Model).dgoro;
+				this.textBoxDgoro.Text = Model.dgoro;
 			SetValidationResult(Model.ValidateDgoro, this.labelDgoroError);
 			}
 			else if (e.PropertyName == "dgomim") {
-				this.textBoxDgomim.Text = ((nrvdgType)Model).dgomim;
+				this.textBoxDgomim.Text = Model.dgomim;
 			SetValidationResult(Model.ValidateDgomim, this.labelDgomimError);
 			}
 			else if (e.PropertyName == "dgssiem") {
-				this.textBoxDgssiem.Text = ((nrvdgType)Model).dgssiem;
+				this.textBoxDgssiem.Text = Model.dgssiem;
 			SetValidationResult(Model.ValidateDgssiem, this.labelDgssiemError);
 			}
 			else if (e.PropertyName == "kdo") {

@@ -57,7 +57,7 @@ namespace Dasta4
             linkLabelEx.Click += (o2, e2) =>
             {
                 obvaRel.Controls.UserControlDataGridView userControlDataGridView;
-                userControlDataGridView = new obvaRel.Controls.UserControlDataGridView() { Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)) };
+                userControlDataGridView = new obvaRel.Controls.UserControlDataGridView() { Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right };
                 // Edits the first selected row in place; with no selection nothing happens.
                 System.Action edit = () =>
                 {

@@ -110,7 +110,7 @@ Init_dateTimePickerWithPrecisionDat_od();
                     dateTimePickerWithPrecisionDat_od.Visible = true;
                     // This works like the author block: the picker's previous dat_duType is reused
                     // when present, so a toggled-off date keeps its fields.
-                    if (Model.dat_od == null) Model.dat_od = (dat_duType)dateTimePickerWithPrecisionDat_od.Model ?? new dat_duType();
+                    if (Model.dat_od == null) Model.dat_od = dateTimePickerWithPrecisionDat_od.Model ?? new dat_duType();
                     dateTimePickerWithPrecisionDat_od.BindExact(Model.dat_od);
                 }
                 else
@@ -134,7 +134,7 @@ Init_dateTimePickerWithPrecisionDat_od();
 Init_dateTimePickerWithPrecisionDat_do();
  }
                     dateTimePickerWithPrecisionDat_do.Visible = true;
-                    if (Model.dat_do == null) Model.dat_do = (dat_duType)dateTimePickerWithPrecisionDat_do.Model ?? new dat_duType();
+                    if (Model.dat_do == null) Model.dat_do = dateTimePickerWithPrecisionDat_do.Model ?? new dat_duType();
                     dateTimePickerWithPrecisionDat_do.BindExact(Model.dat_do);
                 }
                 else

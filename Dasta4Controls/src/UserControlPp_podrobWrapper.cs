@@ -32,7 +32,7 @@ namespace Dasta4 {
 
     public override IValidatable Validatable {
       get {
-        return (IValidatable) this.Model;
+        return Model;
       }
     }
 
@@ -56,7 +56,7 @@ namespace Dasta4 {
     public void BindExact(Pp_podrobWrapper model) {
       // Binding the same instance again returns early, so its handlers are not attached a second
       // time and the text box is not reset.
-      if ((object) this.Model == (object) model) {
+      if (Model == model) {
         return;
       }
       this.Model = model;
@@ -81,7 +81,7 @@ namespace Dasta4 {
     public void TextBoxPp_podrobChanged() {
       // An empty box is stored as null, so clearing the field removes the value instead of saving
       // an empty string.
-      this.Model.pp_podrob = (this.textBoxPp_podrob.Text == "" ? (string) null : this.textBoxPp_podrob.Text);
+      this.Model.pp_podrob = (this.textBoxPp_podrob.Text == "" ? null : this.textBoxPp_podrob.Text);
       this.SetValidationResult(new Action<ValidationContext, string>(this.Model.ValidatePp_podrob), this.labelPp_podrobError);
     }
 
@@ -102,7 +102,7 @@ namespace Dasta4 {
       label_textBoxPp_podrob.Size = new System.Drawing.Size(150, 21);
       label_textBoxPp_podrob.Text = "další podrobnosti plánu A.2.9.1.5";
       label_textBoxPp_podrob.AutoEllipsis = true;
-      label_textBoxPp_podrob.SetToolTip("Zadá lékař, nebo vybere z definovaných šablon. (požadované)", (string) null);
+      label_textBoxPp_podrob.SetToolTip("Zadá lékař, nebo vybere z definovaných šablon. (požadované)", null);
       label_textBoxPp_podrob.Padding = new Padding(0, 0, 0, 0);
       label_textBoxPp_podrob.Margin = new Padding(0, 0, 0, 0);
 
@@ -111,7 +111,7 @@ namespace Dasta4 {
       textBoxPp_podrob.Location = new System.Drawing.Point(156, 5);
       textBoxPp_podrob.Size = new System.Drawing.Size(300, 21);
       textBoxPp_podrob.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-      textBoxPp_podrob.SetToolTip("Zadá lékař, nebo vybere z definovaných šablon. (požadované)", (string) null);
+      textBoxPp_podrob.SetToolTip("Zadá lékař, nebo vybere z definovaných šablon. (požadované)", null);
       textBoxPp_podrob.Padding = new Padding(0, 0, 0, 0);
       textBoxPp_podrob.Margin = new Padding(0, 0, 0, 0);
 

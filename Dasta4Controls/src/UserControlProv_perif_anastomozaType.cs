@@ -35,7 +35,7 @@ namespace Dasta4 {
 		}
 
 		public override IValidatable Validatable {
-			get { return Model as IValidatable; }
+			get { return Model; }
 		}
 
 		public override ValidationProfile Profile {

@@ -363,7 +363,7 @@ namespace Dasta4 {
 		public void TextBoxPo_echokardioChanged() {
 			// An empty text box is stored as null, not "", so clearing the field removes it from
 			// the record and unticks its checkbox.
-			Model.po_echokardio = (string) textBoxPo_echokardio.Text == "" ? null : textBoxPo_echokardio.Text;
+			Model.po_echokardio = textBoxPo_echokardio.Text == "" ? null : textBoxPo_echokardio.Text;
 			checkBox_textBoxPo_echokardio.Checked = Model.po_echokardio != null;
 			SetValidationResult(Model.ValidatePo_echokardio, labelPo_echokardioError);
 		}

@@ -39,12 +39,12 @@ namespace Dasta4
 
             // Binding the same instance again returns here, so the handlers below are not attached
             // a second time for it.
-            if (((object)this.Model) == ((object)model)) return;
+            if (Model == model) return;
 
             this.Model = model;
             this.m_uncheckedChoice = null;
 
-            if (((object)this.Model._choice_0) != null)
+            if (Model._choice_0 != null)
             {
                 if (this.userControl_choice_0 == null)
                     this.Init_userControl_choice_0();
@@ -52,7 +52,7 @@ namespace Dasta4
             }
             // Set before the CheckedChanged handler is attached, so this initial state does not
             // run that handler's create-or-clear logic.
-            this.groupBox_choice_0.Visible = this.checkBox_userControl_choice_0.Checked = ((object)this.Model._choice_0) != null;
+            this.groupBox_choice_0.Visible = this.checkBox_userControl_choice_0.Checked = Model._choice_0 != null;
             this.checkBox_userControl_choice_0.CheckedChanged += (o, e) =>
             {
                 if (this.checkBox_userControl_choice_0.Checked)
@@ -62,7 +62,7 @@ namespace Dasta4
                     {
                         this.Init_userControl_choice_0();
                     }
-                    if (((object)this.Model._choice_0) == null)
+                    if (Model._choice_0 == null)
                         this.Model._choice_0 = this.m_uncheckedChoice ?? new tpsType.__choiceType_0();
                     userControl_choice_0.BindExact(this.Model._choice_0);
                 }
@@ -71,7 +71,7 @@ namespace Dasta4
                     // Unchecking removes the choice from the model. The removed choice is kept
                     // for a later recheck of this record.
                     this.m_uncheckedChoice = this.Model._choice_0;
-                    this.Model._choice_0 = (tpsType.__choiceType_0)null;
+                    this.Model._choice_0 = null;
                     this.groupBox_choice_0.Visible = false;
                 }
 
@@ -86,8 +86,8 @@ namespace Dasta4
                 {
                     // Setting Checked can raise CheckedChanged, which creates and binds the
                     // sub-editor when the choice has just become non-null.
-                    this.checkBox_userControl_choice_0.Checked = ((object)this.Model._choice_0) != null;
-                    if (((object)this.Model._choice_0) != null) userControl_choice_0.BindExact(this.Model._choice_0);
+                    this.checkBox_userControl_choice_0.Checked = Model._choice_0 != null;
+                    if (Model._choice_0 != null) userControl_choice_0.BindExact(this.Model._choice_0);
                 }
             };
             VerticalFlowLayout.DoLayout(this);

@@ -37,7 +37,7 @@ namespace Dasta4
 
             // Rebinding the same instance is a no-op, so layout and OnBound run once per distinct
             // model.
-            if (((object)this.Model) == ((object)model)) return;
+            if (Model == model) return;
 
             this.Model = model;
 

@@ -358,7 +358,7 @@ namespace Dasta4 {
 			// not come back through OnModelPropertyChanged.
 			model.PropertyChanged += OnModelPropertyChanged;
 			// Layout runs last, because the visibility set above decides which rows take space.
-			obvaRel.Controls.VerticalFlowLayout.DoLayout((System.Windows.Forms.Control)this);
+			obvaRel.Controls.VerticalFlowLayout.DoLayout(this);
 			OnBound();
 		}
 		public void ComboBoxTypedFazespecChanged() {

@@ -335,7 +335,7 @@ namespace Dasta4
       this.labelDat_duError.Location = new System.Drawing.Point( 457, 5 );
       this.labelDat_duError.Size = new System.Drawing.Size( 150, 21 );
       this.labelDat_duError.AutoEllipsis = true;
-      this.labelDat_duError.ForeColor = System.Drawing.Color.FromArgb( ( ( int )( ( ( byte )( 255 ) ) ) ), ( ( int )( ( ( byte )( 0 ) ) ) ), ( ( int )( ( ( byte )( 0 ) ) ) ) );
+      this.labelDat_duError.ForeColor = System.Drawing.Color.FromArgb(((byte)(255)), ((byte)(0)), ((byte)(0)));
       this.labelDat_duError.Padding = new System.Windows.Forms.Padding( 0, 0, 0, 0 );
       this.labelDat_duError.Margin = new System.Windows.Forms.Padding( 0, 0, 0, 0 );
       // 
@@ -366,7 +366,7 @@ namespace Dasta4
       this.labelAutorError.Location = new System.Drawing.Point( 457, 26 );
       this.labelAutorError.Size = new System.Drawing.Size( 150, 21 );
       this.labelAutorError.AutoEllipsis = true;
-      this.labelAutorError.ForeColor = System.Drawing.Color.FromArgb( ( ( int )( ( ( byte )( 255 ) ) ) ), ( ( int )( ( ( byte )( 0 ) ) ) ), ( ( int )( ( ( byte )( 0 ) ) ) ) );
+      this.labelAutorError.ForeColor = System.Drawing.Color.FromArgb(((byte)(255)), ((byte)(0)), ((byte)(0)));
       this.labelAutorError.Padding = new System.Windows.Forms.Padding( 0, 0, 0, 0 );
       this.labelAutorError.Margin = new System.Windows.Forms.Padding( 0, 0, 0, 0 );
       // 
@@ -386,7 +386,7 @@ namespace Dasta4
       this.labelDat_akError.Location = new System.Drawing.Point( 457, 47 );
       this.labelDat_akError.Size = new System.Drawing.Size( 150, 21 );
       this.labelDat_akError.AutoEllipsis = true;
-      this.labelDat_akError.ForeColor = System.Drawing.Color.FromArgb( ( ( int )( ( ( byte )( 255 ) ) ) ), ( ( int )( ( ( byte )( 0 ) ) ) ), ( ( int )( ( ( byte )( 0 ) ) ) ) );
+      this.labelDat_akError.ForeColor = System.Drawing.Color.FromArgb(((byte)(255)), ((byte)(0)), ((byte)(0)));
       this.labelDat_akError.Padding = new System.Windows.Forms.Padding( 0, 0, 0, 0 );
       this.labelDat_akError.Margin = new System.Windows.Forms.Padding( 0, 0, 0, 0 );
       // 
@@ -417,7 +417,7 @@ namespace Dasta4
       this.labelIidError.Location = new System.Drawing.Point( 457, 68 );
       this.labelIidError.Size = new System.Drawing.Size( 150, 21 );
       this.labelIidError.AutoEllipsis = true;
-      this.labelIidError.ForeColor = System.Drawing.Color.FromArgb( ( ( int )( ( ( byte )( 255 ) ) ) ), ( ( int )( ( ( byte )( 0 ) ) ) ), ( ( int )( ( ( byte )( 0 ) ) ) ) );
+      this.labelIidError.ForeColor = System.Drawing.Color.FromArgb(((byte)(255)), ((byte)(0)), ((byte)(0)));
       this.labelIidError.Padding = new System.Windows.Forms.Padding( 0, 0, 0, 0 );
       this.labelIidError.Margin = new System.Windows.Forms.Padding( 0, 0, 0, 0 );
       // 
@@ -448,7 +448,7 @@ namespace Dasta4
       this.labelUotAnyError.Location = new System.Drawing.Point( 457, 89 );
       this.labelUotAnyError.Size = new System.Drawing.Size( 150, 21 );
       this.labelUotAnyError.AutoEllipsis = true;
-      this.labelUotAnyError.ForeColor = System.Drawing.Color.FromArgb( ( ( int )( ( ( byte )( 255 ) ) ) ), ( ( int )( ( ( byte )( 0 ) ) ) ), ( ( int )( ( ( byte )( 0 ) ) ) ) );
+      this.labelUotAnyError.ForeColor = System.Drawing.Color.FromArgb(((byte)(255)), ((byte)(0)), ((byte)(0)));
       this.labelUotAnyError.Padding = new System.Windows.Forms.Padding( 0, 0, 0, 0 );
       this.labelUotAnyError.Margin = new System.Windows.Forms.Padding( 0, 0, 0, 0 );
       // 
@@ -480,7 +480,7 @@ namespace Dasta4
       this.labelDat_abError.Location = new System.Drawing.Point( 457, 110 );
       this.labelDat_abError.Size = new System.Drawing.Size( 150, 21 );
       this.labelDat_abError.AutoEllipsis = true;
-      this.labelDat_abError.ForeColor = System.Drawing.Color.FromArgb( ( ( int )( ( ( byte )( 255 ) ) ) ), ( ( int )( ( ( byte )( 0 ) ) ) ), ( ( int )( ( ( byte )( 0 ) ) ) ) );
+      this.labelDat_abError.ForeColor = System.Drawing.Color.FromArgb(((byte)(255)), ((byte)(0)), ((byte)(0)));
       this.labelDat_abError.Padding = new System.Windows.Forms.Padding( 0, 0, 0, 0 );
       this.labelDat_abError.Margin = new System.Windows.Forms.Padding( 0, 0, 0, 0 );
       // 
@@ -512,7 +512,7 @@ namespace Dasta4
       this.labelInd_oprav_sdError.Location = new System.Drawing.Point( 457, 131 );
       this.labelInd_oprav_sdError.Size = new System.Drawing.Size( 150, 21 );
       this.labelInd_oprav_sdError.AutoEllipsis = true;
-      this.labelInd_oprav_sdError.ForeColor = System.Drawing.Color.FromArgb( ( ( int )( ( ( byte )( 255 ) ) ) ), ( ( int )( ( ( byte )( 0 ) ) ) ), ( ( int )( ( ( byte )( 0 ) ) ) ) );
+      this.labelInd_oprav_sdError.ForeColor = System.Drawing.Color.FromArgb(((byte)(255)), ((byte)(0)), ((byte)(0)));
       this.labelInd_oprav_sdError.Padding = new System.Windows.Forms.Padding( 0, 0, 0, 0 );
       this.labelInd_oprav_sdError.Margin = new System.Windows.Forms.Padding( 0, 0, 0, 0 );
       this.AutoScaleDimensions = new System.Drawing.SizeF( 6F, 13F );

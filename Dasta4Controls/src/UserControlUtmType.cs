@@ -255,7 +255,7 @@ checkBox_linkLabelExUtmAny.CheckedChanged+= delegate
 		{
 		    // Empty text is stored as null, so the element is omitted instead of written as an
 		    // empty string.
-		    Model.u_tm = textBoxU_tm.Text == "" ? (string)null : textBoxU_tm.Text;
+		    Model.u_tm = textBoxU_tm.Text == "" ? null : textBoxU_tm.Text;
             SetValidationResult(Model.ValidateU_tm, labelU_tmError);
 		}
 
@@ -272,7 +272,7 @@ checkBox_linkLabelExUtmAny.CheckedChanged+= delegate
 		{
 		    // The blank first combo entry maps to null, which leaves ind_oprav_sd out of the
 		    // model.
-		    Model.ind_oprav_sd = comboBoxTypedInd_oprav_sd.Value == "" ? (string)null : comboBoxTypedInd_oprav_sd.Value;
+		    Model.ind_oprav_sd = comboBoxTypedInd_oprav_sd.Value == "" ? null : comboBoxTypedInd_oprav_sd.Value;
 		    SetValidationResult(Model.ValidateInd_oprav_sd, labelInd_oprav_sdError);
 		}
 

@@ -117,13 +117,13 @@ namespace Dasta4
             // Ticking the box copies the picker's current value into the model at once, so a shown
             // date is never left out of the model; unticking sets the model field to null rather
             // than clearing the picker.
-            checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => { labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked; if (checkBox_nullableDatePickerPlati_od.Checked) { Model.plati_od = (Date?)nullableDatePickerPlati_od.Value; nullableDatePickerPlati_od.Select(); } else { Model.plati_od = null; } };
+            checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => { labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked; if (checkBox_nullableDatePickerPlati_od.Checked) { Model.plati_od = nullableDatePickerPlati_od.Value; nullableDatePickerPlati_od.Select(); } else { Model.plati_od = null; } };
             checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od != null;
             SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
             if (Model.plati_do != null) nullableDatePickerPlati_do.Value = (Date)Model.plati_do;
             checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do != null;
             nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
-            checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => { labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked; if (checkBox_nullableDatePickerPlati_do.Checked) { Model.plati_do = (Date?)nullableDatePickerPlati_do.Value; nullableDatePickerPlati_do.Select(); } else { Model.plati_do = null; } };
+            checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => { labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked; if (checkBox_nullableDatePickerPlati_do.Checked) { Model.plati_do = nullableDatePickerPlati_do.Value; nullableDatePickerPlati_do.Select(); } else { Model.plati_do = null; } };
             checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do != null;
             ((INotifyPropertyChanged)Model).PropertyChanged += Model_PropertyChanged;
 
@@ -165,12 +165,12 @@ namespace Dasta4
         public void NullableDatePickerPlati_odChanged()
         {
             // A cleared picker gives null and unticks the box, which hides the picker again.
-            Model.plati_od = (Date?)nullableDatePickerPlati_od.Value; checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od != null;
+            Model.plati_od = nullableDatePickerPlati_od.Value; checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od != null;
             SetValidationResult(Model.ValidatePlati_od, labelPlati_odError);
         }
         public void NullableDatePickerPlati_doChanged()
         {
-            Model.plati_do = (Date?)nullableDatePickerPlati_do.Value; checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do != null;
+            Model.plati_do = nullableDatePickerPlati_do.Value; checkBox_nullableDatePickerPlati_do.Checked = Model.plati_do != null;
             SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
         }
 
@@ -463,8 +463,8 @@ namespace Dasta4
             else if (e.PropertyName == "n55") { textBoxN55.Text = Model.n55; SetValidationResult(Model.ValidateN55, labelN55Error); }
             else if (e.PropertyName == "rozsah_kl") { textBoxRozsah_kl.Text = Model.rozsah_kl; SetValidationResult(Model.ValidateRozsah_kl, labelRozsah_klError); }
             else if (e.PropertyName == "poradi") { textBoxPoradi.Text = Model.poradi; SetValidationResult(Model.ValidatePoradi, labelPoradiError); }
-            else if (e.PropertyName == "plati_od") { nullableDatePickerPlati_od.Value = (Date?)Model.plati_od; SetValidationResult(Model.ValidatePlati_od, labelPlati_odError); }
-            else if (e.PropertyName == "plati_do") { nullableDatePickerPlati_do.Value = (Date?)Model.plati_do; SetValidationResult(Model.ValidatePlati_do, labelPlati_doError); }
+            else if (e.PropertyName == "plati_od") { nullableDatePickerPlati_od.Value = Model.plati_od; SetValidationResult(Model.ValidatePlati_od, labelPlati_odError); }
+            else if (e.PropertyName == "plati_do") { nullableDatePickerPlati_do.Value = Model.plati_do; SetValidationResult(Model.ValidatePlati_do, labelPlati_doError); }
         }
 
     }

@@ -146,14 +146,14 @@ namespace Dasta4 {
 		/// An empty box stores null rather than "". That unchecks the check box, whose handler then
 		/// disables the input and hides the error label.
 		/// </summary>
-		public void TextBoxRad_zahlaviChanged() { Model.rad_zahlavi = textBoxRad_zahlavi.Text == "" ? (string)null : textBoxRad_zahlavi.Text; checkBox_textBoxRad_zahlavi.Checked = Model.rad_zahlavi != null; SetValidationResult(Model.ValidateRad_zahlavi, labelRad_zahlaviError); }
-		public void TextBoxRad_patyChanged() { Model.rad_paty = textBoxRad_paty.Text == "" ? (string)null : textBoxRad_paty.Text; checkBox_textBoxRad_paty.Checked = Model.rad_paty != null; SetValidationResult(Model.ValidateRad_paty, labelRad_patyError); }
+		public void TextBoxRad_zahlaviChanged() { Model.rad_zahlavi = textBoxRad_zahlavi.Text == "" ? null : textBoxRad_zahlavi.Text; checkBox_textBoxRad_zahlavi.Checked = Model.rad_zahlavi != null; SetValidationResult(Model.ValidateRad_zahlavi, labelRad_zahlaviError); }
+		public void TextBoxRad_patyChanged() { Model.rad_paty = textBoxRad_paty.Text == "" ? null : textBoxRad_paty.Text; checkBox_textBoxRad_paty.Checked = Model.rad_paty != null; SetValidationResult(Model.ValidateRad_paty, labelRad_patyError); }
 		public void NullableBigIntegerTextBoxPoc_stranChanged() { Model.poc_stran = nullableBigIntegerTextBoxPoc_stran.Value; checkBox_nullableBigIntegerTextBoxPoc_stran.Checked = Model.poc_stran != null; SetValidationResult(Model.ValidatePoc_stran, labelPoc_stranError); }
 		/// <summary>
 		/// The blank first item in the list has a null value, so both it and "" store null.
 		/// Authorization has no check box; clearing the selection is how it is switched off.
 		/// </summary>
-		public void ComboBoxTypedAutorizaceChanged() { Model.autorizace = comboBoxTypedAutorizace.Value == "" ? (string)null : comboBoxTypedAutorizace.Value; SetValidationResult(Model.ValidateAutorizace, labelAutorizaceError); }
+		public void ComboBoxTypedAutorizaceChanged() { Model.autorizace = comboBoxTypedAutorizace.Value == "" ? null : comboBoxTypedAutorizace.Value; SetValidationResult(Model.ValidateAutorizace, labelAutorizaceError); }
 		public override string ToString() { var values = new string[] { components+"", label_linkLabelExText+"", linkLabelExText+"", labelTextError+"", checkBox_linkLabelExVrrAny+"", linkLabelExVrrAny+"", labelVrrAnyError+"", checkBox_textBoxRad_zahlavi+"", textBoxRad_zahlavi+"", labelRad_zahlaviError+"", checkBox_textBoxRad_paty+"", textBoxRad_paty+"", labelRad_patyError+"", checkBox_nullableBigIntegerTextBoxPoc_stran+"", nullableBigIntegerTextBoxPoc_stran+"", labelPoc_stranError+"", label_comboBoxTypedAutorizace+"", comboBoxTypedAutorizace+"", labelAutorizaceError+"" }; return values.Where(o => o != "").Join(", "); }
 		public void InitializeComponent() {
 			this.label_linkLabelExText = new System.Windows.Forms.Label();

@@ -99,7 +99,7 @@ namespace Dasta4 {
 			// The picker is written only when there is a date. Otherwise it keeps its current
 			// value and is hidden, and that value is what the model gets if the box is later
 			// checked.
-			if (Model.plati_od != null) nullableDatePickerPlati_od.Value = (System.Nullable<obvaRel.Xsd.AtomicTypes.Date>) Model.plati_od;
+			if (Model.plati_od != null) nullableDatePickerPlati_od.Value = Model.plati_od;
 			checkBox_nullableDatePickerPlati_od.Checked = nullableDatePickerPlati_od.Visible = Model.plati_od != null;
 			nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
 			// Date fields are hidden rather than disabled when switched off. Checking the box
@@ -113,7 +113,7 @@ namespace Dasta4 {
 			};
 			nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked = Model.plati_od != null;
 			SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
-			if (Model.plati_do != null) nullableDatePickerPlati_do.Value = (System.Nullable<obvaRel.Xsd.AtomicTypes.Date>) Model.plati_do;
+			if (Model.plati_do != null) nullableDatePickerPlati_do.Value = Model.plati_do;
 			checkBox_nullableDatePickerPlati_do.Checked = nullableDatePickerPlati_do.Visible = Model.plati_do != null;
 			nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
 			checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {

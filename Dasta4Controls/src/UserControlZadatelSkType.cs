@@ -27,7 +27,7 @@ namespace Dasta4
 
         // validation and verification model
 
-        public override IValidatable Validatable { get { return Model as IValidatable; } }
+        public override IValidatable Validatable { get { return Model; } }
 
         private ValidationProfile profile;
         public override ValidationProfile Profile { get => profile; set => profile = value; }

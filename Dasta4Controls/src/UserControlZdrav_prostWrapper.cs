@@ -38,7 +38,7 @@ namespace Dasta4
         public void BindExact(Zdrav_prostWrapper model) {
             // Rebinding the same model instance returns early, so the TextBox and PropertyChanged
             // handlers are attached only once per model.
-            if ((object)this.Model == (object)model) return;
+            if (Model == model) return;
             this.Model = model;
             SetValidationResult(Model.ValidateZdrav_prost, labelZdrav_prostError);
             textBoxZdrav_prost.Text = Model.zdrav_prost;

@@ -88,7 +88,7 @@ namespace Dasta4
     };
     if (Model.tps_z != null)
     {
-      linkLabelExTps_z.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.tps_z);
+      linkLabelExTps_z.BindExact(Model.tps_z);
     }
     // On the first bind the radio button is set before its CheckedChanged handler is attached on
     // the next line, so the initial state does not clear or create a record.
@@ -102,7 +102,7 @@ namespace Dasta4
         // comes back with its earlier content. A new empty record is made only when the label was
         // never bound.
         if (Model.tps_z == null) Model.tps_z = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.tps_zType)linkLabelExTps_z.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_ip.tps_zType();
-        linkLabelExTps_z.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.tps_z);
+        linkLabelExTps_z.BindExact(Model.tps_z);
       }
       else
       {
@@ -114,7 +114,7 @@ namespace Dasta4
     };
     if (Model.tps_o != null)
     {
-      linkLabelExTps_o.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.tps_o);
+      linkLabelExTps_o.BindExact(Model.tps_o);
     }
     linkLabelExTps_o.Visible = radioButton_linkLabelExTps_o.Checked = Model.tps_o != null;
     if (attach) radioButton_linkLabelExTps_o.CheckedChanged += (o, e) =>
@@ -123,7 +123,7 @@ namespace Dasta4
       {
         linkLabelExTps_o.Visible = true;
         if (Model.tps_o == null) Model.tps_o = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.tps_oType)linkLabelExTps_o.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_ip.tps_oType();
-        linkLabelExTps_o.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.tps_o);
+        linkLabelExTps_o.BindExact(Model.tps_o);
       }
       else
       {
@@ -133,7 +133,7 @@ namespace Dasta4
     };
     if (Model.tps_a != null)
     {
-      linkLabelExTps_a.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.tps_a);
+      linkLabelExTps_a.BindExact(Model.tps_a);
     }
     linkLabelExTps_a.Visible = radioButton_linkLabelExTps_a.Checked = Model.tps_a != null;
     if (attach) radioButton_linkLabelExTps_a.CheckedChanged += (o, e) =>
@@ -142,7 +142,7 @@ namespace Dasta4
       {
         linkLabelExTps_a.Visible = true;
         if (Model.tps_a == null) Model.tps_a = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.tps_aType)linkLabelExTps_a.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_ip.tps_aType();
-        linkLabelExTps_a.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.tps_a);
+        linkLabelExTps_a.BindExact(Model.tps_a);
       }
       else
       {
@@ -152,7 +152,7 @@ namespace Dasta4
     };
     if (Model.tps_v != null)
     {
-      linkLabelExTps_v.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.tps_v);
+      linkLabelExTps_v.BindExact(Model.tps_v);
     }
     linkLabelExTps_v.Visible = radioButton_linkLabelExTps_v.Checked = Model.tps_v != null;
     if (attach) radioButton_linkLabelExTps_v.CheckedChanged += (o, e) =>
@@ -161,7 +161,7 @@ namespace Dasta4
       {
         linkLabelExTps_v.Visible = true;
         if (Model.tps_v == null) Model.tps_v = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.tps_vType)linkLabelExTps_v.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_ip.tps_vType();
-        linkLabelExTps_v.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.tps_v);
+        linkLabelExTps_v.BindExact(Model.tps_v);
       }
       else
       {
@@ -189,7 +189,7 @@ namespace Dasta4
               // rechecking can restore it.
               if (Model.tps_z != null)
               {
-                  linkLabelExTps_z.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.tps_z);
+                  linkLabelExTps_z.BindExact(Model.tps_z);
               }
           }
           else if (e.PropertyName == "tps_o")
@@ -197,7 +197,7 @@ namespace Dasta4
               radioButton_linkLabelExTps_o.Checked = Model.tps_o != null;
               if (Model.tps_o != null)
               {
-                  linkLabelExTps_o.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.tps_o);
+                  linkLabelExTps_o.BindExact(Model.tps_o);
               }
           }
           else if (e.PropertyName == "tps_a")
@@ -205,7 +205,7 @@ namespace Dasta4
               radioButton_linkLabelExTps_a.Checked = Model.tps_a != null;
               if (Model.tps_a != null)
               {
-                  linkLabelExTps_a.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.tps_a);
+                  linkLabelExTps_a.BindExact(Model.tps_a);
               }
           }
           else if (e.PropertyName == "tps_v")
@@ -213,7 +213,7 @@ namespace Dasta4
               radioButton_linkLabelExTps_v.Checked = Model.tps_v != null;
               if (Model.tps_v != null)
               {
-                  linkLabelExTps_v.BindExact((System.ComponentModel.INotifyPropertyChanged)Model.tps_v);
+                  linkLabelExTps_v.BindExact(Model.tps_v);
               }
           }
       };

@@ -62,7 +62,7 @@ public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrnType.__choiceType_0 mod
    };
  }
  if (Model.hodnoceni != null) {
-   linkLabelExHodnoceni.BindExact((INotifyPropertyChanged)Model.hodnoceni);
+   linkLabelExHodnoceni.BindExact(Model.hodnoceni);
  }
  linkLabelExHodnoceni.Visible = radioButton_linkLabelExHodnoceni.Checked = (Model.hodnoceni != null);
  radioButton_linkLabelExHodnoceni.CheckedChanged += (o,e)=>
@@ -72,7 +72,7 @@ public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrnType.__choiceType_0 mod
        // Reuses the object the link label last held, so unchecking and rechecking brings back the
        // earlier entry instead of an empty one.
        if (Model.hodnoceni == null) Model.hodnoceni = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.hodnoceniType)linkLabelExHodnoceni.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_ip.hodnoceniType();
-       linkLabelExHodnoceni.BindExact((INotifyPropertyChanged)Model.hodnoceni);
+       linkLabelExHodnoceni.BindExact(Model.hodnoceni);
      } else {
        // Unchecking drops the field from the model, which keeps hodnoceni and skala from both
        // being set.
@@ -81,7 +81,7 @@ public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrnType.__choiceType_0 mod
      }
    };
  if (Model.skala != null) {
-   linkLabelExSkala.BindExact((INotifyPropertyChanged)Model.skala);
+   linkLabelExSkala.BindExact(Model.skala);
  }
  linkLabelExSkala.Visible = radioButton_linkLabelExSkala.Checked = (Model.skala != null);
  radioButton_linkLabelExSkala.CheckedChanged += (o,e)=>
@@ -89,7 +89,7 @@ public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrnType.__choiceType_0 mod
      if (radioButton_linkLabelExSkala.Checked) {
        linkLabelExSkala.Visible = true;
        if (Model.skala == null) Model.skala = (urn_cz__mzcr_ns_dasta_ds4_ds_ip.skalaType)linkLabelExSkala.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_ip.skalaType();
-       linkLabelExSkala.BindExact((INotifyPropertyChanged)Model.skala);
+       linkLabelExSkala.BindExact(Model.skala);
      } else {
        Model.skala = null;
        linkLabelExSkala.Visible = false;
@@ -104,12 +104,12 @@ public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrnType.__choiceType_0 mod
    if (e.PropertyName == "hodnoceni") {
      radioButton_linkLabelExHodnoceni.Checked = Model.hodnoceni != null;
      if (Model.hodnoceni != null) {
-       linkLabelExHodnoceni.BindExact((INotifyPropertyChanged)Model.hodnoceni);
+       linkLabelExHodnoceni.BindExact(Model.hodnoceni);
      }
    } else if (e.PropertyName == "skala") {
      radioButton_linkLabelExSkala.Checked = Model.skala != null;
      if (Model.skala != null) {
-       linkLabelExSkala.BindExact((INotifyPropertyChanged)Model.skala);
+       linkLabelExSkala.BindExact(Model.skala);
      }
    }
  }

@@ -1827,7 +1827,7 @@ public class UserControl_choice_016: obvaRel.Controls.UserControlBaseWithCtx<Ctx
     /// empty strings and are filtered out.
     /// </summary>
     public override string ToString() {
-        return LinqUtil.Join((IEnumerable<string>)(new[] { 
+        return LinqUtil.Join((new[] {
             "" + this.components,
             "" + this.radioButton_groupBoxKu_z_lab,
             "" + this.groupBoxKu_z_lab,

@@ -718,25 +718,25 @@ namespace Dasta4 {
             this.button6 = new System.Windows.Forms.Button();
             this.labelKu_z_pat_nError = new System.Windows.Forms.Label();
             this.SuspendLayout();
-            this.Controls.Add((System.Windows.Forms.Control)this.radioButton_linkLabelExKu_z_rdg);
-            this.Controls.Add((System.Windows.Forms.Control)this.linkLabelExKu_z_rdg);
-            this.Controls.Add((System.Windows.Forms.Control)this.labelKu_z_rdgError);
-            this.Controls.Add((System.Windows.Forms.Control)this.radioButton_groupBoxKu_z_lab);
-            this.Controls.Add((System.Windows.Forms.Control)this.groupBoxKu_z_lab);
-            this.Controls.Add((System.Windows.Forms.Control)this.radioButton_groupBoxKu_z_pat_n);
-            this.Controls.Add((System.Windows.Forms.Control)this.groupBoxKu_z_pat_n);
-            this.Controls.Add((System.Windows.Forms.Control)this.radioButton_linkLabelExKu_z_soupis);
-            this.Controls.Add((System.Windows.Forms.Control)this.linkLabelExKu_z_soupis);
-            this.Controls.Add((System.Windows.Forms.Control)this.labelKu_z_soupisError);
-            this.Controls.Add((System.Windows.Forms.Control)this.radioButton_linkLabelEx_sequence_0);
-            this.Controls.Add((System.Windows.Forms.Control)this.linkLabelEx_sequence_0);
-            this.Controls.Add((System.Windows.Forms.Control)this.label_sequence_0Error);
-            this.Controls.Add((System.Windows.Forms.Control)this.radioButton_linkLabelExKu_z_patsumsest);
-            this.Controls.Add((System.Windows.Forms.Control)this.linkLabelExKu_z_patsumsest);
-            this.Controls.Add((System.Windows.Forms.Control)this.labelKu_z_patsumsestError);
-            this.Controls.Add((System.Windows.Forms.Control)this.radioButton_linkLabelExKu_z_propz);
-            this.Controls.Add((System.Windows.Forms.Control)this.linkLabelExKu_z_propz);
-            this.Controls.Add((System.Windows.Forms.Control)this.labelKu_z_propzError);
+            this.Controls.Add(radioButton_linkLabelExKu_z_rdg);
+            this.Controls.Add(linkLabelExKu_z_rdg);
+            this.Controls.Add(labelKu_z_rdgError);
+            this.Controls.Add(radioButton_groupBoxKu_z_lab);
+            this.Controls.Add(groupBoxKu_z_lab);
+            this.Controls.Add(radioButton_groupBoxKu_z_pat_n);
+            this.Controls.Add(groupBoxKu_z_pat_n);
+            this.Controls.Add(radioButton_linkLabelExKu_z_soupis);
+            this.Controls.Add(linkLabelExKu_z_soupis);
+            this.Controls.Add(labelKu_z_soupisError);
+            this.Controls.Add(radioButton_linkLabelEx_sequence_0);
+            this.Controls.Add(linkLabelEx_sequence_0);
+            this.Controls.Add(label_sequence_0Error);
+            this.Controls.Add(radioButton_linkLabelExKu_z_patsumsest);
+            this.Controls.Add(linkLabelExKu_z_patsumsest);
+            this.Controls.Add(labelKu_z_patsumsestError);
+            this.Controls.Add(radioButton_linkLabelExKu_z_propz);
+            this.Controls.Add(linkLabelExKu_z_propz);
+            this.Controls.Add(labelKu_z_propzError);
             // 
             // radioButton_linkLabelExKu_z_rdg
             // 
@@ -783,10 +783,10 @@ namespace Dasta4 {
             this.groupBoxKu_z_lab.Text = "blok pro k. u. LAB (laboratoř)";
             this.groupBoxKu_z_lab.Padding = new System.Windows.Forms.Padding(2, 2, 2, 2);
             this.groupBoxKu_z_lab.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.groupBoxKu_z_lab.Controls.Add((System.Windows.Forms.Control)this.button);
-            this.groupBoxKu_z_lab.Controls.Add((System.Windows.Forms.Control)this.button2);
-            this.groupBoxKu_z_lab.Controls.Add((System.Windows.Forms.Control)this.button3);
-            this.groupBoxKu_z_lab.Controls.Add((System.Windows.Forms.Control)this.labelKu_z_labError);
+            this.groupBoxKu_z_lab.Controls.Add(button);
+            this.groupBoxKu_z_lab.Controls.Add(button2);
+            this.groupBoxKu_z_lab.Controls.Add(button3);
+            this.groupBoxKu_z_lab.Controls.Add(labelKu_z_labError);
             // 
             // dataGridViewTextBoxColumnDat_du
             // 
@@ -1070,10 +1070,10 @@ namespace Dasta4 {
             this.groupBoxKu_z_pat_n.Text = "blok pro k. u. PAT.HISTOLOG a PAT.CYTOLOG";
             this.groupBoxKu_z_pat_n.Padding = new System.Windows.Forms.Padding(2, 2, 2, 2);
             this.groupBoxKu_z_pat_n.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.groupBoxKu_z_pat_n.Controls.Add((System.Windows.Forms.Control)this.button4);
-            this.groupBoxKu_z_pat_n.Controls.Add((System.Windows.Forms.Control)this.button5);
-            this.groupBoxKu_z_pat_n.Controls.Add((System.Windows.Forms.Control)this.button6);
-            this.groupBoxKu_z_pat_n.Controls.Add((System.Windows.Forms.Control)this.labelKu_z_pat_nError);
+            this.groupBoxKu_z_pat_n.Controls.Add(button4);
+            this.groupBoxKu_z_pat_n.Controls.Add(button5);
+            this.groupBoxKu_z_pat_n.Controls.Add(button6);
+            this.groupBoxKu_z_pat_n.Controls.Add(labelKu_z_pat_nError);
             // 
             // dataGridViewTextBoxColumnKuzpatnAny
             // 
@@ -1414,7 +1414,7 @@ namespace Dasta4 {
         /// </summary>
         public void Init_dataGridViewExKu_z_lab() {
             dataGridViewExKu_z_lab = new obvaRel.Controls.DataGridViewEx();
-            this.groupBoxKu_z_lab.Controls.Add((System.Windows.Forms.Control)this.dataGridViewExKu_z_lab);
+            this.groupBoxKu_z_lab.Controls.Add(dataGridViewExKu_z_lab);
             this.dataGridViewExKu_z_lab.Name = "dataGridViewExKu_z_lab";
             this.dataGridViewExKu_z_lab.Location = new System.Drawing.Point(2, 15);
             this.dataGridViewExKu_z_lab.Size = new System.Drawing.Size(550, 200);
@@ -1486,7 +1486,7 @@ namespace Dasta4 {
         /// </summary>
         public void Init_dataGridViewExKu_z_pat_n() {
             dataGridViewExKu_z_pat_n = new obvaRel.Controls.DataGridViewEx();
-            this.groupBoxKu_z_pat_n.Controls.Add((System.Windows.Forms.Control)this.dataGridViewExKu_z_pat_n);
+            this.groupBoxKu_z_pat_n.Controls.Add(dataGridViewExKu_z_pat_n);
             this.dataGridViewExKu_z_pat_n.Name = "dataGridViewExKu_z_pat_n";
             this.dataGridViewExKu_z_pat_n.Location = new System.Drawing.Point(2, 15);
             this.dataGridViewExKu_z_pat_n.Size = new System.Drawing.Size(550, 200);

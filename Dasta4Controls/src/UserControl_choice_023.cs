@@ -88,7 +88,7 @@ namespace Dasta4
                 if (Model.zzs_luzka == null) return;
                 UserControlZzs_luzkaType uc = new UserControlZzs_luzkaType { Profile = Profile, Ctx = Ctx };
                 uc.BindExact(Model.zzs_luzka);
-                FormDialog f = new FormDialog((UserControlBase)uc);
+                FormDialog f = new FormDialog(uc);
                 f.Text = "celkové počty volných lůžek za pracoviště";
                 f.ShowDialog();
             };
@@ -276,7 +276,7 @@ namespace Dasta4
                     Zzs_chybaWrapper item = new Zzs_chybaWrapper();
                     item.zzs_chyba = (string)listBoxZzs_chyba.SelectedValue;
                     uc.BindExact(item);
-                    FormDialog dialog = new FormDialog((UserControlBase)uc);
+                    FormDialog dialog = new FormDialog(uc);
                     dialog.Text = "zzs_chyba";
                     if (dialog.ShowDialog() == DialogResult.OK)
                         Model.zzs_chyba[listBoxZzs_chyba.SelectedIndex] = item.zzs_chyba;
@@ -296,7 +296,7 @@ namespace Dasta4
                 UserControlZzs_chybaWrapper uc = new UserControlZzs_chybaWrapper { Profile = Profile, Ctx = Ctx };
                 Zzs_chybaWrapper item = new Zzs_chybaWrapper { __Parent = Model };
                 uc.BindExact(item);
-                FormDialog dialog = new FormDialog((UserControlBase)uc);
+                FormDialog dialog = new FormDialog(uc);
                 dialog.Text = "zzs_chyba";
                 if (dialog.ShowDialog() == DialogResult.OK)
                     Model.zzs_chyba.Add(item.zzs_chyba);
@@ -317,7 +317,7 @@ namespace Dasta4
                     Zzs_chybaWrapper item = new Zzs_chybaWrapper();
                     item.zzs_chyba = (string)listBoxZzs_chyba.SelectedValue;
                     uc.BindExact(item);
-                    FormDialog dialog = new FormDialog((UserControlBase)uc);
+                    FormDialog dialog = new FormDialog(uc);
                     dialog.Text = "zzs_chyba";
                     if (dialog.ShowDialog() == DialogResult.OK)
                         Model.zzs_chyba[listBoxZzs_chyba.SelectedIndex] = item.zzs_chyba;

@@ -375,7 +375,7 @@ namespace Dasta4 {
         this.dataGridViewExZzs_vl_z.Location = new System.Drawing.Point(2, 15);
         this.dataGridViewExZzs_vl_z.Size = new System.Drawing.Size(550, 200);
         this.dataGridViewExZzs_vl_z.AllowUserToAddRows = false;
-        this.dataGridViewExZzs_vl_z.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+        this.dataGridViewExZzs_vl_z.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right);
         this.dataGridViewExZzs_vl_z.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         this.dataGridViewExZzs_vl_z.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         this.dataGridViewExZzs_vl_z.InitDragDropSupport();

@@ -138,7 +138,7 @@ namespace Dasta4
             this.dataGridViewExVETA.Padding = new System.Windows.Forms.Padding(0);
             this.dataGridViewExVETA.Size = new System.Drawing.Size(550, 0);
             this.dataGridViewExVETA.AllowUserToAddRows = false;
-            this.dataGridViewExVETA.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.dataGridViewExVETA.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
             this.dataGridViewExVETA.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridViewExVETA.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridViewExVETA.InitDragDropSupport();

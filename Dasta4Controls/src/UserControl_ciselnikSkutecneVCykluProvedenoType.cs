@@ -64,7 +64,7 @@ namespace Dasta4
 				System.EventHandler gridDoubleClick = delegate(object o, System.EventArgs e) { edit(); };
 				this.dataGridViewExVETA.DoubleClick += gridDoubleClick;
 
-				udgv = new UserControlDataGridView() { Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right))) };
+				udgv = new UserControlDataGridView() { Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right) };
 				udgv.ButtonEdit.Click += delegate(object o, System.EventArgs e) { edit(); };
 				udgv.ButtonAdd.Click += delegate(object o, System.EventArgs e) {
 					var e1 = new UserControlCiselnikSkutecneVCykluProvedenoVetaType() { Profile = Profile, Ctx = this.Ctx };

@@ -50,7 +50,7 @@ namespace Dasta4
     {
       // Rebinding the same instance returns early; every later step adds event handlers, so
       // binding it twice would double every handler.
-      if (((object)Model) == ((object)model)) return;
+      if (Model == model) return;
       Model = model;
 
       SetValidationResult(Model.ValidateMkn_verze, labelMkn_verzeError);

@@ -605,7 +605,7 @@ public static Func<_ealergreType, ealergreVetaType, System.Threading.Tasks.Task<
 		this.dataGridViewExVETA.Location = new System.Drawing.Point(5, 26);
 		this.dataGridViewExVETA.Size = new System.Drawing.Size(550, 0);
 		this.dataGridViewExVETA.AllowUserToAddRows = false;
-		this.dataGridViewExVETA.Anchor = ((AnchorStyles)(AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Bottom));
+		this.dataGridViewExVETA.Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Bottom;
 		this.dataGridViewExVETA.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 		this.dataGridViewExVETA.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 

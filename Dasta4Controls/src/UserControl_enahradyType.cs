@@ -193,8 +193,8 @@ namespace Dasta4	 {
         textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked = Model.e_vsverid != null;
         // The link shows the entry count, for example "VETA (3)" for three entries and just "VETA"
         // for none.
-        linkLabelEx.Text = "VETA" + (((IEnumerable<enahradyVetaType>)Model.VETA).Any() ? " (" + ((IEnumerable<enahradyVetaType>)Model.VETA).Count() + ")" : "");
-        Model.VETA.ListChanged += (o, e) => linkLabelEx.Text = "VETA" + (((IEnumerable<enahradyVetaType>)Model.VETA).Any() ? " (" + ((IEnumerable<enahradyVetaType>)Model.VETA).Count() + ")" : "");
+        linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : "");
+        Model.VETA.ListChanged += (o, e) => linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : "");
         ((INotifyPropertyChanged)model).PropertyChanged += (o, e) =>
         {
             if (e.PropertyName == "dat_gen")

@@ -431,7 +431,7 @@ namespace Dasta4 {
 			} else {
 				// Clearing the model field to null drops the identity card from the record, while
 				// the link label keeps its own Model for the re-check at line 398.
-				Model.id_card = (id_cardType)null;
+				Model.id_card = null;
 				linkLabelExId_card.Visible = false;
 			}
 		}
@@ -444,7 +444,7 @@ namespace Dasta4 {
 				if (Model.passport == null) Model.passport = (passportType)(linkLabelExPassport.Model ?? new passportType());
 				linkLabelExPassport.BindExact(Model.passport);
 			} else {
-				Model.passport = (passportType)null;
+				Model.passport = null;
 				linkLabelExPassport.Visible = false;
 			}
 		}
@@ -498,10 +498,10 @@ namespace Dasta4 {
 				// If the model has no birth date yet, the picker's previous value is adopted, or a
 				// new dat_xxType when the picker never held one. An existing model value is never
 				// overwritten.
-				if (Model.dat_dn == null) Model.dat_dn = (dat_xxType)(dateTimePickerWithPrecisionDat_dn.Model ?? new dat_xxType());
+				if (Model.dat_dn == null) Model.dat_dn = dateTimePickerWithPrecisionDat_dn.Model ?? new dat_xxType();
 				dateTimePickerWithPrecisionDat_dn.BindExact(Model.dat_dn);
 			} else {
-				Model.dat_dn = (dat_xxType)null;
+				Model.dat_dn = null;
 				dateTimePickerWithPrecisionDat_dn.Visible = false;
 			}
 		}
@@ -534,10 +534,10 @@ namespace Dasta4 {
 				// property on it is touched.
 				if(dateTimePickerWithPrecisionDat_de == null) Init_dateTimePickerWithPrecisionDat_de();
 				dateTimePickerWithPrecisionDat_de.Visible = true;
-				if (Model.dat_de == null) Model.dat_de = (dat_xxType)(dateTimePickerWithPrecisionDat_de.Model ?? new dat_xxType());
+				if (Model.dat_de == null) Model.dat_de = dateTimePickerWithPrecisionDat_de.Model ?? new dat_xxType();
 				dateTimePickerWithPrecisionDat_de.BindExact(Model.dat_de);
 			} else {
-				Model.dat_de = (dat_xxType)null;
+				Model.dat_de = null;
 				dateTimePickerWithPrecisionDat_de.Visible = false;
 			}
 		}

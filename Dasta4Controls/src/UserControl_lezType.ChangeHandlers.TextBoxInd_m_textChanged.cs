@@ -18,7 +18,7 @@ namespace Dasta4
       // filled, so a blank entry never counts as a value. Whitespace is not trimmed, so " " is
       // kept as a value and ticks the box.
       Model.ind_m_text =
-        this.textBoxInd_m_text.Text == "" ? (String)null :
+        this.textBoxInd_m_text.Text == "" ? null :
         this.textBoxInd_m_text.Text;
       // The checkbox follows the model value rather than the raw text. A cleared box therefore
       // unticks it, and typing ticks it again with no separate handling.
@@ -30,7 +30,7 @@ namespace Dasta4
     public void TextBoxZmena_m_textChanged()
     {
       Model.zmena_m_text =
-        this.textBoxZmena_m_text.Text == "" ? (String)null :
+        this.textBoxZmena_m_text.Text == "" ? null :
         this.textBoxZmena_m_text.Text;
       this.checkBox_textBoxZmena_m_text.Checked = (Model.zmena_m_text != null);
       this.SetValidationResult(Model.ValidateZmena_m_text, labelZmena_m_textError);
@@ -40,7 +40,7 @@ namespace Dasta4
       // A combo box's Value is compared with "" in the same way as text, so an empty selection
       // maps to null and unticks the box.
       Model.zmena_m_kod =
-        this.comboBoxTypedZmena_m_kod.Value == "" ? (String)null :
+        this.comboBoxTypedZmena_m_kod.Value == "" ? null :
         this.comboBoxTypedZmena_m_kod.Value;
       this.checkBox_comboBoxTypedZmena_m_kod.Checked = (Model.zmena_m_kod != null);
       this.SetValidationResult(Model.ValidateZmena_m_kod, labelZmena_m_kodError);
@@ -48,7 +48,7 @@ namespace Dasta4
     public void TextBoxRozpis_vChanged()
     {
       Model.rozpis_v =
-        this.textBoxRozpis_v.Text == "" ? (String)null :
+        this.textBoxRozpis_v.Text == "" ? null :
         this.textBoxRozpis_v.Text;
       this.checkBox_textBoxRozpis_v.Checked = (Model.rozpis_v != null);
       this.SetValidationResult(Model.ValidateRozpis_v, labelRozpis_vError);
@@ -56,7 +56,7 @@ namespace Dasta4
     public void TextBoxMagistraliterChanged()
     {
       Model.magistraliter =
-        this.textBoxMagistraliter.Text == "" ? (String)null :
+        this.textBoxMagistraliter.Text == "" ? null :
         this.textBoxMagistraliter.Text;
       this.checkBox_textBoxMagistraliter.Checked = (Model.magistraliter != null);
       this.SetValidationResult(Model.ValidateMagistraliter, labelMagistraliterError);
@@ -64,7 +64,7 @@ namespace Dasta4
     public void TextBoxPoznChanged()
     {
       Model.pozn =
-        this.textBoxPozn.Text == "" ? (String)null :
+        this.textBoxPozn.Text == "" ? null :
         this.textBoxPozn.Text;
       this.checkBox_textBoxPozn.Checked = (Model.pozn != null);
       this.SetValidationResult(Model.ValidatePozn, labelPoznError);
@@ -72,7 +72,7 @@ namespace Dasta4
     public void TextBoxInstrukce_pacChanged()
     {
       Model.instrukce_pac =
-        this.textBoxInstrukce_pac.Text == "" ? (String)null :
+        this.textBoxInstrukce_pac.Text == "" ? null :
         this.textBoxInstrukce_pac.Text;
       this.checkBox_textBoxInstrukce_pac.Checked = (Model.instrukce_pac != null);
       this.SetValidationResult(Model.ValidateInstrukce_pac, labelInstrukce_pacError);
@@ -80,7 +80,7 @@ namespace Dasta4
     public void TextBoxDelka_vybChanged()
     {
       Model.delka_vyb =
-        this.textBoxDelka_vyb.Text == "" ? (String)null :
+        this.textBoxDelka_vyb.Text == "" ? null :
         this.textBoxDelka_vyb.Text;
       this.checkBox_textBoxDelka_vyb.Checked = (Model.delka_vyb != null);
       this.SetValidationResult(Model.ValidateDelka_vyb, labelDelka_vybError);
@@ -92,7 +92,7 @@ namespace Dasta4
     public void ComboBoxTypedTyp_medChanged()
     {
       Model.typ_med =
-        this.comboBoxTypedTyp_med.Value == "" ? (String)null :
+        this.comboBoxTypedTyp_med.Value == "" ? null :
         this.comboBoxTypedTyp_med.Value;
       this.SetValidationResult(Model.ValidateTyp_med, labelTyp_medError);
     }
@@ -103,7 +103,7 @@ namespace Dasta4
     public void ComboBoxTypedInd_oprav_sdChanged()
     {
       Model.ind_oprav_sd =
-        this.comboBoxTypedInd_oprav_sd.Value == "" ? (String)null :
+        this.comboBoxTypedInd_oprav_sd.Value == "" ? null :
         this.comboBoxTypedInd_oprav_sd.Value;
       this.SetValidationResult(Model.ValidateInd_oprav_sd, labelInd_oprav_sdError);
     }
@@ -114,14 +114,14 @@ namespace Dasta4
     public void TextBoxNazev_lekChanged()
     {
       Model.nazev_lek =
-        this.textBoxNazev_lek.Text == "" ? (String)null :
+        this.textBoxNazev_lek.Text == "" ? null :
         this.textBoxNazev_lek.Text;
       this.SetValidationResult(Model.ValidateNazev_lek, labelNazev_lekError);
     }
     public void TextBoxGene_lekChanged()
     {
       Model.gene_lek =
-        this.textBoxGene_lek.Text == "" ? (String)null :
+        this.textBoxGene_lek.Text == "" ? null :
         this.textBoxGene_lek.Text;
       this.checkBox_textBoxGene_lek.Checked = (Model.gene_lek != null);
       this.SetValidationResult(Model.ValidateGene_lek, labelGene_lekError);
@@ -129,7 +129,7 @@ namespace Dasta4
     public void TextBoxKod_lekChanged()
     {
       Model.kod_lek =
-        this.textBoxKod_lek.Text == "" ? (String)null :
+        this.textBoxKod_lek.Text == "" ? null :
         this.textBoxKod_lek.Text;
       this.checkBox_textBoxKod_lek.Checked = (Model.kod_lek != null);
       this.SetValidationResult(Model.ValidateKod_lek, labelKod_lekError);
@@ -137,7 +137,7 @@ namespace Dasta4
     public void ComboBoxTypedCis_kod_lekChanged()
     {
       Model.cis_kod_lek =
-        this.comboBoxTypedCis_kod_lek.Value == "" ? (String)null :
+        this.comboBoxTypedCis_kod_lek.Value == "" ? null :
         this.comboBoxTypedCis_kod_lek.Value;
       this.checkBox_comboBoxTypedCis_kod_lek.Checked = (Model.cis_kod_lek != null);
       this.SetValidationResult(Model.ValidateCis_kod_lek, labelCis_kod_lekError);
@@ -145,7 +145,7 @@ namespace Dasta4
     public void TextBoxCis_kod_lek_vChanged()
     {
       Model.cis_kod_lek_v =
-        this.textBoxCis_kod_lek_v.Text == "" ? (String)null :
+        this.textBoxCis_kod_lek_v.Text == "" ? null :
         this.textBoxCis_kod_lek_v.Text;
       // The checkbox state is set independently of the related code-list field, so either field
       // can be filled without the other.
@@ -155,7 +155,7 @@ namespace Dasta4
     public void TextBoxKod_atcChanged()
     {
       Model.kod_atc =
-        this.textBoxKod_atc.Text == "" ? (String)null :
+        this.textBoxKod_atc.Text == "" ? null :
         this.textBoxKod_atc.Text;
       this.checkBox_textBoxKod_atc.Checked = (Model.kod_atc != null);
       this.SetValidationResult(Model.ValidateKod_atc, labelKod_atcError);
@@ -163,7 +163,7 @@ namespace Dasta4
     public void ComboBoxTypedKod_atbChanged()
     {
       Model.kod_atb =
-        this.comboBoxTypedKod_atb.Value == "" ? (String)null :
+        this.comboBoxTypedKod_atb.Value == "" ? null :
         this.comboBoxTypedKod_atb.Value;
       this.checkBox_comboBoxTypedKod_atb.Checked = (Model.kod_atb != null);
       this.SetValidationResult(Model.ValidateKod_atb, labelKod_atbError);
@@ -171,7 +171,7 @@ namespace Dasta4
     public void ComboBoxTypedApl_cesta_klicChanged()
     {
       Model.apl_cesta_klic =
-        this.comboBoxTypedApl_cesta_klic.Value == "" ? (String)null :
+        this.comboBoxTypedApl_cesta_klic.Value == "" ? null :
         this.comboBoxTypedApl_cesta_klic.Value;
       this.checkBox_comboBoxTypedApl_cesta_klic.Checked = (Model.apl_cesta_klic != null);
       this.SetValidationResult(Model.ValidateApl_cesta_klic, labelApl_cesta_klicError);
@@ -179,7 +179,7 @@ namespace Dasta4
     public void TextBoxApl_cesta_textChanged()
     {
       Model.apl_cesta_text =
-        this.textBoxApl_cesta_text.Text == "" ? (String)null :
+        this.textBoxApl_cesta_text.Text == "" ? null :
         this.textBoxApl_cesta_text.Text;
       this.checkBox_textBoxApl_cesta_text.Checked = (Model.apl_cesta_text != null);
       this.SetValidationResult(Model.ValidateApl_cesta_text, labelApl_cesta_textError);
@@ -187,7 +187,7 @@ namespace Dasta4
     public void ComboBoxTypedMisto_apl_klicChanged()
     {
       Model.misto_apl_klic =
-        this.comboBoxTypedMisto_apl_klic.Value == "" ? (String)null :
+        this.comboBoxTypedMisto_apl_klic.Value == "" ? null :
         this.comboBoxTypedMisto_apl_klic.Value;
       this.checkBox_comboBoxTypedMisto_apl_klic.Checked = (Model.misto_apl_klic != null);
       this.SetValidationResult(Model.ValidateMisto_apl_klic, labelMisto_apl_klicError);
@@ -195,7 +195,7 @@ namespace Dasta4
     public void TextBoxMisto_apl_textChanged()
     {
       Model.misto_apl_text =
-        this.textBoxMisto_apl_text.Text == "" ? (String)null :
+        this.textBoxMisto_apl_text.Text == "" ? null :
         this.textBoxMisto_apl_text.Text;
       this.checkBox_textBoxMisto_apl_text.Checked = (Model.misto_apl_text != null);
       this.SetValidationResult(Model.ValidateMisto_apl_text, labelMisto_apl_textError);
@@ -203,7 +203,7 @@ namespace Dasta4
     public void ComboBoxTypedForma_klicChanged()
     {
       Model.forma_klic =
-        this.comboBoxTypedForma_klic.Value == "" ? (String)null :
+        this.comboBoxTypedForma_klic.Value == "" ? null :
         this.comboBoxTypedForma_klic.Value;
       this.checkBox_comboBoxTypedForma_klic.Checked = (Model.forma_klic != null);
       this.SetValidationResult(Model.ValidateForma_klic, labelForma_klicError);
@@ -211,7 +211,7 @@ namespace Dasta4
     public void TextBoxForma_textChanged()
     {
       Model.forma_text =
-        this.textBoxForma_text.Text == "" ? (String)null :
+        this.textBoxForma_text.Text == "" ? null :
         this.textBoxForma_text.Text;
       this.checkBox_textBoxForma_text.Checked = (Model.forma_text != null);
       this.SetValidationResult(Model.ValidateForma_text, labelForma_textError);
@@ -221,7 +221,7 @@ namespace Dasta4
       // The strength is kept as text here, not parsed. Any format checks are left to the
       // validator, whose message appears beside the field.
       Model.sila_leku =
-        this.textBoxSila_leku.Text == "" ? (String)null :
+        this.textBoxSila_leku.Text == "" ? null :
         this.textBoxSila_leku.Text;
       this.checkBox_textBoxSila_leku.Checked = (Model.sila_leku != null);
       this.SetValidationResult(Model.ValidateSila_leku, labelSila_lekuError);
@@ -229,7 +229,7 @@ namespace Dasta4
     public void TextBoxVelikost_baleniChanged()
     {
       Model.velikost_baleni =
-        this.textBoxVelikost_baleni.Text == "" ? (String)null :
+        this.textBoxVelikost_baleni.Text == "" ? null :
         this.textBoxVelikost_baleni.Text;
       this.checkBox_textBoxVelikost_baleni.Checked = (Model.velikost_baleni != null);
       this.SetValidationResult(Model.ValidateVelikost_baleni, labelVelikost_baleniError);

@@ -89,9 +89,9 @@ namespace Dasta4
         /// even if the user never tabs away.
         /// </summary>
         void textBoxNazev_lek_Leave(object o, System.EventArgs e) => TextBoxNazev_lekChanged();
-        void textBoxNazev_lek_KeyDown(object o, KeyEventArgs e) => BeginInvoke((System.Action)TextBoxNazev_lekChanged);
+        void textBoxNazev_lek_KeyDown(object o, KeyEventArgs e) => BeginInvoke(TextBoxNazev_lekChanged);
         void textBoxGene_lek_Leave(object o, System.EventArgs e) => TextBoxGene_lekChanged();
-        void textBoxGene_lek_KeyDown(object o, KeyEventArgs e) => BeginInvoke((System.Action)TextBoxGene_lekChanged);
+        void textBoxGene_lek_KeyDown(object o, KeyEventArgs e) => BeginInvoke(TextBoxGene_lekChanged);
         /// <summary>
         /// Text fields are disabled, not hidden, when unchecked. They keep their text, and the
         /// error label is shown only while the field is active.
@@ -110,7 +110,7 @@ namespace Dasta4
             else Model.gene_lek = null;
         }
         void textBoxKod_lek_Leave(object o, System.EventArgs e) => TextBoxKod_lekChanged();
-        void textBoxKod_lek_KeyDown(object o, KeyEventArgs e) => BeginInvoke((System.Action)TextBoxKod_lekChanged);
+        void textBoxKod_lek_KeyDown(object o, KeyEventArgs e) => BeginInvoke(TextBoxKod_lekChanged);
         void checkBox_textBoxKod_lek_CheckedChanged(object e, System.EventArgs o)
         {
             labelKod_lekError.Visible = textBoxKod_lek.Enabled = checkBox_textBoxKod_lek.Checked;
@@ -138,7 +138,7 @@ namespace Dasta4
             else Model.cis_kod_lek = null;
         }
         void textBoxCis_kod_lek_v_Leave(object o, System.EventArgs e) => TextBoxCis_kod_lek_vChanged();
-        void textBoxCis_kod_lek_v_KeyDown(object o, KeyEventArgs e) => BeginInvoke((System.Action)TextBoxCis_kod_lek_vChanged);
+        void textBoxCis_kod_lek_v_KeyDown(object o, KeyEventArgs e) => BeginInvoke(TextBoxCis_kod_lek_vChanged);
         void checkBox_textBoxCis_kod_lek_v_CheckedChanged(object e, System.EventArgs o)
         {
             labelCis_kod_lek_vError.Visible = textBoxCis_kod_lek_v.Enabled = checkBox_textBoxCis_kod_lek_v.Checked;
@@ -150,7 +150,7 @@ namespace Dasta4
             else Model.cis_kod_lek_v = null;
         }
         void textBoxKod_atc_Leave(object o, System.EventArgs e) => TextBoxKod_atcChanged();
-        void textBoxKod_atc_KeyDown(object o, KeyEventArgs e) => BeginInvoke((System.Action)TextBoxKod_atcChanged);
+        void textBoxKod_atc_KeyDown(object o, KeyEventArgs e) => BeginInvoke(TextBoxKod_atcChanged);
         void checkBox_textBoxKod_atc_CheckedChanged(object e, System.EventArgs o)
         {
             labelKod_atcError.Visible = textBoxKod_atc.Enabled = checkBox_textBoxKod_atc.Checked;
@@ -192,7 +192,7 @@ namespace Dasta4
             else Model.apl_cesta_klic = null;
         }
         void textBoxApl_cesta_text_Leave(object o, System.EventArgs e) => TextBoxApl_cesta_textChanged();
-        void textBoxApl_cesta_text_KeyDown(object o, KeyEventArgs e) => BeginInvoke((System.Action)TextBoxApl_cesta_textChanged);
+        void textBoxApl_cesta_text_KeyDown(object o, KeyEventArgs e) => BeginInvoke(TextBoxApl_cesta_textChanged);
         void checkBox_textBoxApl_cesta_text_CheckedChanged(object e, System.EventArgs o)
         {
             labelApl_cesta_textError.Visible = textBoxApl_cesta_text.Enabled = checkBox_textBoxApl_cesta_text.Checked;
@@ -217,7 +217,7 @@ namespace Dasta4
             else Model.misto_apl_klic = null;
         }
         void textBoxMisto_apl_text_Leave(object o, System.EventArgs e) => TextBoxMisto_apl_textChanged();
-        void textBoxMisto_apl_text_KeyDown(object o, KeyEventArgs e) => BeginInvoke((System.Action)TextBoxMisto_apl_textChanged);
+        void textBoxMisto_apl_text_KeyDown(object o, KeyEventArgs e) => BeginInvoke(TextBoxMisto_apl_textChanged);
         void checkBox_textBoxMisto_apl_text_CheckedChanged(object e, System.EventArgs o)
         {
             labelMisto_apl_textError.Visible = textBoxMisto_apl_text.Enabled = checkBox_textBoxMisto_apl_text.Checked;
@@ -246,7 +246,7 @@ namespace Dasta4
             else Model.forma_klic = null;
         }
         void textBoxForma_text_Leave(object o, System.EventArgs e) => TextBoxForma_textChanged();
-        void textBoxForma_text_KeyDown(object o, KeyEventArgs e) => BeginInvoke((System.Action)TextBoxForma_textChanged);
+        void textBoxForma_text_KeyDown(object o, KeyEventArgs e) => BeginInvoke(TextBoxForma_textChanged);
         void checkBox_textBoxForma_text_CheckedChanged(object e, System.EventArgs o)
         {
             labelForma_textError.Visible = textBoxForma_text.Enabled = checkBox_textBoxForma_text.Checked;
@@ -258,7 +258,7 @@ namespace Dasta4
             else Model.forma_text = null;
         }
         void textBoxSila_leku_Leave(object o, System.EventArgs e) => TextBoxSila_lekuChanged();
-        void textBoxSila_leku_KeyDown(object o, KeyEventArgs e) => BeginInvoke((System.Action)TextBoxSila_lekuChanged);
+        void textBoxSila_leku_KeyDown(object o, KeyEventArgs e) => BeginInvoke(TextBoxSila_lekuChanged);
         void checkBox_textBoxSila_leku_CheckedChanged(object e, System.EventArgs o)
         {
             labelSila_lekuError.Visible = textBoxSila_leku.Enabled = checkBox_textBoxSila_leku.Checked;
@@ -270,7 +270,7 @@ namespace Dasta4
             else Model.sila_leku = null;
         }
         void textBoxVelikost_baleni_Leave(object o, System.EventArgs e) => TextBoxVelikost_baleniChanged();
-        void textBoxVelikost_baleni_KeyDown(object o, KeyEventArgs e) => BeginInvoke((System.Action)TextBoxVelikost_baleniChanged);
+        void textBoxVelikost_baleni_KeyDown(object o, KeyEventArgs e) => BeginInvoke(TextBoxVelikost_baleniChanged);
         void checkBox_textBoxVelikost_baleni_CheckedChanged(object e, System.EventArgs o)
         {
             labelVelikost_baleniError.Visible = textBoxVelikost_baleni.Enabled = checkBox_textBoxVelikost_baleni.Checked;

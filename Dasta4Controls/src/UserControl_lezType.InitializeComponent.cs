@@ -192,7 +192,7 @@ namespace Dasta4 {
 			this.dataGridViewExInd_m_kod.Location = new System.Drawing.Point(5, 47);
 			this.dataGridViewExInd_m_kod.Size = new System.Drawing.Size(550, 0);
 			this.dataGridViewExInd_m_kod.AllowUserToAddRows = false;
-			this.dataGridViewExInd_m_kod.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+			this.dataGridViewExInd_m_kod.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
 			this.dataGridViewExInd_m_kod.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.dataGridViewExInd_m_kod.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			this.dataGridViewExInd_m_kod.InitDragDropSupport();
@@ -304,7 +304,7 @@ namespace Dasta4 {
 			this.dataGridViewExAktivni_latka.Location = new System.Drawing.Point(5, 110);
 			this.dataGridViewExAktivni_latka.Size = new System.Drawing.Size(550, 0);
 			this.dataGridViewExAktivni_latka.AllowUserToAddRows = false;
-			this.dataGridViewExAktivni_latka.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+			this.dataGridViewExAktivni_latka.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
 			this.dataGridViewExAktivni_latka.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.dataGridViewExAktivni_latka.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			this.dataGridViewExAktivni_latka.InitDragDropSupport();

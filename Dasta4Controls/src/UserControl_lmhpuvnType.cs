@@ -513,7 +513,7 @@ namespace Dasta4 {
 			this.dataGridViewExVETA.Location = new System.Drawing.Point(5, 26);
 			this.dataGridViewExVETA.Size = new System.Drawing.Size(550, 0);
 			this.dataGridViewExVETA.AllowUserToAddRows = false;
-			this.dataGridViewExVETA.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right)));
+			this.dataGridViewExVETA.Anchor = (System.Windows.Forms.AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
 			this.dataGridViewExVETA.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.dataGridViewExVETA.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
 			this.dataGridViewExVETA.InitDragDropSupport();

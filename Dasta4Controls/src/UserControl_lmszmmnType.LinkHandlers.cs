@@ -33,7 +33,7 @@ namespace Dasta4
                 {
                     var item = (lmszmmnVetaType)dataGridViewExVETA.SelectedRows[0].DataBoundItem;
                     var edit_dialog = new UserControlLmszmmnVetaType() { Profile = Profile, Ctx = Ctx };
-                    edit_dialog.BindExact((lmszmmnVetaType)item);
+                    edit_dialog.BindExact(item);
                     var dg = new FormDialog(edit_dialog) { Text = "VETA" };
                     dg.ShowDialog();
                 }

@@ -170,7 +170,7 @@ namespace Dasta4
             // unsubscribes it after the dialog closes, so double-click editing exists only while
             // the list dialog is open. The handler chain on the link is attached only once per
             // distinct model, because BindExact returns early when the same model is bound again.
-            if (((object)this.Model == (object)model))
+            if ((Model == model))
             {
                 return;
             }

@@ -26,7 +26,7 @@ namespace Dasta4
         /// this field, not the base one.
         /// </summary>
         new _lotzdcuType model;
-        public _lotzdcuType Model { get { return (_lotzdcuType)model; } set { model = value; } }
+        public _lotzdcuType Model { get { return model; } set { model = value; } }
         private bool handlersAttached;
         private PropertyChangedEventHandler modelPropertyChanged;
         public override IValidatable Validatable { get { return Model; } }
@@ -345,12 +345,12 @@ namespace Dasta4
         /// </summary>
         public void TextBoxVer_nclpChanged()
         {
-            Model.ver_nclp = (string)(textBoxVer_nclp.Text == "" ? null : textBoxVer_nclp.Text);
+            Model.ver_nclp = textBoxVer_nclp.Text == "" ? null : textBoxVer_nclp.Text;
             SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
         }
         public void TextBoxVer_dsChanged()
         {
-            Model.ver_ds = (string)(textBoxVer_ds.Text == "" ? null : textBoxVer_ds.Text);
+            Model.ver_ds = textBoxVer_ds.Text == "" ? null : textBoxVer_ds.Text;
             SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
         }
         /// <summary>
@@ -361,7 +361,7 @@ namespace Dasta4
         {
             // For example, "" becomes null and the box unticks, while "abc" is stored as "abc" and
             // the box stays ticked.
-            Model.uzivatel = (string)(textBoxUzivatel.Text == "" ? null : textBoxUzivatel.Text);
+            Model.uzivatel = textBoxUzivatel.Text == "" ? null : textBoxUzivatel.Text;
             checkBox_textBoxUzivatel.Checked = Model.uzivatel != null;
             SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
         }
@@ -370,7 +370,7 @@ namespace Dasta4
         /// </summary>
         public void TextBoxCis_klicChanged()
         {
-            Model.cis_klic = (string)(textBoxCis_klic.Text == "" ? null : textBoxCis_klic.Text);
+            Model.cis_klic = textBoxCis_klic.Text == "" ? null : textBoxCis_klic.Text;
             checkBox_textBoxCis_klic.Checked = Model.cis_klic != null;
             SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
         }
@@ -379,7 +379,7 @@ namespace Dasta4
         /// </summary>
         public void TextBoxE_vsidChanged()
         {
-            Model.e_vsid = (string)(textBoxE_vsid.Text == "" ? null : textBoxE_vsid.Text);
+            Model.e_vsid = textBoxE_vsid.Text == "" ? null : textBoxE_vsid.Text;
             checkBox_textBoxE_vsid.Checked = Model.e_vsid != null;
             SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
         }
@@ -388,7 +388,7 @@ namespace Dasta4
         /// </summary>
         public void TextBoxE_vsnameChanged()
         {
-            Model.e_vsname = (string)(textBoxE_vsname.Text == "" ? null : textBoxE_vsname.Text);
+            Model.e_vsname = textBoxE_vsname.Text == "" ? null : textBoxE_vsname.Text;
             checkBox_textBoxE_vsname.Checked = Model.e_vsname != null;
             SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
         }
@@ -397,7 +397,7 @@ namespace Dasta4
         /// </summary>
         public void TextBoxE_vsveridChanged()
         {
-            Model.e_vsverid = (string)(textBoxE_vsverid.Text == "" ? null : textBoxE_vsverid.Text);
+            Model.e_vsverid = textBoxE_vsverid.Text == "" ? null : textBoxE_vsverid.Text;
             checkBox_textBoxE_vsverid.Checked = Model.e_vsverid != null;
             SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
         }

@@ -513,7 +513,7 @@ namespace Dasta4
 			this.dataGridViewExVETA.Location = new System.Drawing.Point(5, 26);
 			this.dataGridViewExVETA.Size = new System.Drawing.Size(550, 0);
 			this.dataGridViewExVETA.AllowUserToAddRows = false;
-			this.dataGridViewExVETA.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right) | System.Windows.Forms.AnchorStyles.Top) | System.Windows.Forms.AnchorStyles.Bottom)));
+			this.dataGridViewExVETA.Anchor = (((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right) | System.Windows.Forms.AnchorStyles.Top) | System.Windows.Forms.AnchorStyles.Bottom);
 			this.dataGridViewExVETA.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.dataGridViewExVETA.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
       this.dataGridViewExVETA.InitDragDropSupport();

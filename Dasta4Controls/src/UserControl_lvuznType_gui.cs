@@ -307,19 +307,19 @@ namespace Dasta4
     {
       // Empty text is stored as null, so a required field left blank is seen as absent by
       // validation.
-      Model.ver_nclp = textBoxVer_nclp.Text == "" ? (string)null : textBoxVer_nclp.Text;
+      Model.ver_nclp = textBoxVer_nclp.Text == "" ? null : textBoxVer_nclp.Text;
       SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
     }
 
     public void TextBoxVer_dsChanged()
     {
-      Model.ver_ds = textBoxVer_ds.Text == "" ? (string)null : textBoxVer_ds.Text;
+      Model.ver_ds = textBoxVer_ds.Text == "" ? null : textBoxVer_ds.Text;
       SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
     }
 
     public void TextBoxUzivatelChanged()
     {
-      Model.uzivatel = textBoxUzivatel.Text == "" ? (string)null : textBoxUzivatel.Text;
+      Model.uzivatel = textBoxUzivatel.Text == "" ? null : textBoxUzivatel.Text;
       // Clearing the box unticks the checkbox, which disables the box; the user must tick it again
       // to type.
       checkBox_textBoxUzivatel.Checked = Model.uzivatel != null;
@@ -328,28 +328,28 @@ namespace Dasta4
 
     public void TextBoxCis_klicChanged()
     {
-      Model.cis_klic = textBoxCis_klic.Text == "" ? (string)null : textBoxCis_klic.Text;
+      Model.cis_klic = textBoxCis_klic.Text == "" ? null : textBoxCis_klic.Text;
       checkBox_textBoxCis_klic.Checked = Model.cis_klic != null;
       SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
     }
 
     public void TextBoxE_vsidChanged()
     {
-      Model.e_vsid = textBoxE_vsid.Text == "" ? (string)null : textBoxE_vsid.Text;
+      Model.e_vsid = textBoxE_vsid.Text == "" ? null : textBoxE_vsid.Text;
       checkBox_textBoxE_vsid.Checked = Model.e_vsid != null;
       SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
     }
 
     public void TextBoxE_vsnameChanged()
     {
-      Model.e_vsname = textBoxE_vsname.Text == "" ? (string)null : textBoxE_vsname.Text;
+      Model.e_vsname = textBoxE_vsname.Text == "" ? null : textBoxE_vsname.Text;
       checkBox_textBoxE_vsname.Checked = Model.e_vsname != null;
       SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
     }
 
     public void TextBoxE_vsveridChanged()
     {
-      Model.e_vsverid = textBoxE_vsverid.Text == "" ? (string)null : textBoxE_vsverid.Text;
+      Model.e_vsverid = textBoxE_vsverid.Text == "" ? null : textBoxE_vsverid.Text;
       checkBox_textBoxE_vsverid.Checked = Model.e_vsverid != null;
       SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
     }

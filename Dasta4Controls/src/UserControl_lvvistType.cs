@@ -77,7 +77,7 @@ namespace Dasta4 {
             // Binding the same instance twice returns early, so the handlers attached below are
             // never doubled for one model. Binding a different model attaches a second set of
             // handlers to the same controls, and each set keeps writing to its own model.
-            if ((object)Model == (object)model) return;
+            if (Model == model) return;
             Model = model;
 
             #region VETA

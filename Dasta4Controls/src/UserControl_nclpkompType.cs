@@ -204,7 +204,7 @@ namespace Dasta4
             SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
             // The text is set before TextChanged is attached, so the initial load does not trigger
             // a write-back.
-            textBoxVer_nclp.Text = (string)Model.ver_nclp;
+            textBoxVer_nclp.Text = Model.ver_nclp;
 
             if (!handlersAttached) textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
             // TextChanged and KeyUp both run the same handler. It only copies the text and
@@ -212,13 +212,13 @@ namespace Dasta4
             if (!handlersAttached) textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
 
             SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
-            textBoxVer_ds.Text = (string)Model.ver_ds;
+            textBoxVer_ds.Text = Model.ver_ds;
 
             if (!handlersAttached) textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
             if (!handlersAttached) textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
 
             SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
-            textBoxUzivatel.Text = (string)Model.uzivatel;
+            textBoxUzivatel.Text = Model.uzivatel;
 
             // A field counts as present exactly when the model value is not null. A disabled text
             // box means the value is absent.
@@ -234,7 +234,7 @@ namespace Dasta4
             if (!handlersAttached) checkBox_textBoxUzivatel.CheckedChanged += (e, o) => {
                 labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
                 if (checkBox_textBoxUzivatel.Checked) {
-                    Model.uzivatel = (string)textBoxUzivatel.Text;
+                    Model.uzivatel = textBoxUzivatel.Text;
                     textBoxUzivatel.Select();
                 }
                 else
@@ -244,7 +244,7 @@ namespace Dasta4
         Model.uzivatel != null;
 
             SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
-            textBoxCis_klic.Text = (string)Model.cis_klic;
+            textBoxCis_klic.Text = Model.cis_klic;
 
             checkBox_textBoxCis_klic.Checked
          = textBoxCis_klic.Enabled
@@ -256,7 +256,7 @@ namespace Dasta4
             if (!handlersAttached) checkBox_textBoxCis_klic.CheckedChanged += (e, o) => {
                 labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
                 if (checkBox_textBoxCis_klic.Checked) {
-                    Model.cis_klic = (string)textBoxCis_klic.Text;
+                    Model.cis_klic = textBoxCis_klic.Text;
                     textBoxCis_klic.Select();
                 }
                 else
@@ -333,17 +333,17 @@ namespace Dasta4
         {
             // Empty text is stored as null, so an empty field counts as absent rather than as an
             // empty string.
-            Model.ver_nclp = textBoxVer_nclp.Text == "" ? null : (string)textBoxVer_nclp.Text;
+            Model.ver_nclp = textBoxVer_nclp.Text == "" ? null : textBoxVer_nclp.Text;
             SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
         }
         public void TextBoxVer_dsChanged()
         {
-            Model.ver_ds = textBoxVer_ds.Text == "" ? null : (string)textBoxVer_ds.Text;
+            Model.ver_ds = textBoxVer_ds.Text == "" ? null : textBoxVer_ds.Text;
             SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
         }
         public void TextBoxUzivatelChanged()
         {
-            Model.uzivatel = textBoxUzivatel.Text == "" ? null : (string)textBoxUzivatel.Text;
+            Model.uzivatel = textBoxUzivatel.Text == "" ? null : textBoxUzivatel.Text;
             // Typing ticks the checkbox. Clearing the text unticks it, and through CheckedChanged
             // that disables the text box and nulls the model value again.
             checkBox_textBoxUzivatel.Checked = Model.uzivatel != null;
@@ -351,7 +351,7 @@ namespace Dasta4
         }
         public void TextBoxCis_klicChanged()
         {
-            Model.cis_klic = textBoxCis_klic.Text == "" ? null : (string)textBoxCis_klic.Text;
+            Model.cis_klic = textBoxCis_klic.Text == "" ? null : textBoxCis_klic.Text;
             // Same coupling as for uzivatel: empty text unticks the checkbox and disables the text
             // box.
             checkBox_textBoxCis_klic.Checked = Model.cis_klic != null;

@@ -405,13 +405,13 @@ namespace Dasta4
     /// </summary>
     public void TextBoxVer_nclpChanged()
     {
-      Model.ver_nclp = textBoxVer_nclp.Text == "" ? null : (string) textBoxVer_nclp.Text;
+      Model.ver_nclp = textBoxVer_nclp.Text == "" ? null : textBoxVer_nclp.Text;
       SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
     }
     
     public void TextBoxVer_dsChanged()
     {
-      Model.ver_ds = textBoxVer_ds.Text == "" ? null : (string) textBoxVer_ds.Text;
+      Model.ver_ds = textBoxVer_ds.Text == "" ? null : textBoxVer_ds.Text;
       SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
     }
     
@@ -421,14 +421,14 @@ namespace Dasta4
     /// </summary>
     public void TextBoxUzivatelChanged()
     {
-      Model.uzivatel = textBoxUzivatel.Text == "" ? null : (string) textBoxUzivatel.Text;
+      Model.uzivatel = textBoxUzivatel.Text == "" ? null : textBoxUzivatel.Text;
       checkBox_textBoxUzivatel.Checked = Model.uzivatel != null;
       SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
     }
     
     public void TextBoxCis_klicChanged()
     {
-      Model.cis_klic = textBoxCis_klic.Text == "" ? null : (string) textBoxCis_klic.Text;
+      Model.cis_klic = textBoxCis_klic.Text == "" ? null : textBoxCis_klic.Text;
       checkBox_textBoxCis_klic.Checked = Model.cis_klic != null;
       SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
     }

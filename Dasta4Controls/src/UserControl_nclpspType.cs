@@ -72,7 +72,7 @@ namespace Dasta4
             // and delete buttons each time the link is clicked.
             linkLabelEx.Click += delegate
             {
-                var UserControl = new UserControlDataGridView { Anchor = (AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)) };
+                var UserControl = new UserControlDataGridView { Anchor = (((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right) };
                 System.EventHandler gridDoubleClick = (o, e) => edit();
                 dataGridViewExVETA.DoubleClick += gridDoubleClick;
                 UserControl.ButtonEdit.Click += (o, e) => edit();
@@ -379,7 +379,7 @@ namespace Dasta4
 			this.dataGridViewExVETA.Location = new System.Drawing.Point(5, 26);
 			this.dataGridViewExVETA.Size = new System.Drawing.Size(550, 0);
 			this.dataGridViewExVETA.AllowUserToAddRows = false;
-			this.dataGridViewExVETA.Anchor = ((System.Windows.Forms.AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom ) | AnchorStyles.Left) | AnchorStyles.Right)));
+			this.dataGridViewExVETA.Anchor = (((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right);
 			this.dataGridViewExVETA.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.dataGridViewExVETA.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
 			this.dataGridViewExVETA.InitDragDropSupport();

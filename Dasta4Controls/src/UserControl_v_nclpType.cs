@@ -168,7 +168,7 @@ namespace Dasta4
           // Focus moves to the picker so the user can type the value straight after ticking.
           nullableDatePickerDat_gen.Select();
         }
-        else Model.dat_gen = (obvaRel.Xsd.AtomicTypes.Date?)null;
+        else Model.dat_gen = null;
       };
       // This assigns the same value as before, so CheckedChanged does not fire again.
       nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked = Model.dat_gen.HasValue;
@@ -185,7 +185,7 @@ namespace Dasta4
           Model.cas_gen = nullableTimePickerCas_gen.Value;
           nullableTimePickerCas_gen.Select();
         }
-        else Model.cas_gen = (obvaRel.Xsd.AtomicTypes.Time?)null;
+        else Model.cas_gen = null;
       };
       nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked = Model.cas_gen.HasValue;
 

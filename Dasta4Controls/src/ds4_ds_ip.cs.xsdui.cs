@@ -491,7 +491,7 @@ namespace Dasta4
       this.comboBoxTypedTyp_puvod.Size=new System.Drawing.Size(300,21);
       this.comboBoxTypedTyp_puvod.DataSource=new obvaRel.Controls.TextValue[] {
         new obvaRel.Controls.TextValue() {
-          Value=(string)null,
+          Value=null,
           Text=""
         },new obvaRel.Controls.TextValue() {
           Value="I",
@@ -527,7 +527,7 @@ namespace Dasta4
       this.comboBoxTypedTyp_urg.Size=new System.Drawing.Size(300,21);
       this.comboBoxTypedTyp_urg.DataSource=new obvaRel.Controls.TextValue[] {
         new obvaRel.Controls.TextValue() {
-          Value=(string)null,
+          Value=null,
           Text=""
         },new obvaRel.Controls.TextValue() {
           Value="V",

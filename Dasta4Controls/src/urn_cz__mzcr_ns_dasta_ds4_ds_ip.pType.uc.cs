@@ -50,29 +50,29 @@ namespace Dasta4
             linkLabelExCispoj.Click += delegate(Object o, EventArgs e) {
                 // The dialog edits the child object in place, so no copy back into the model is
                 // needed after it closes. A null child is first created empty.
-                if (this.Model.cispoj == null) { this.Model.cispoj = new cisloPojistenceType(); this.linkLabelExCispoj.BindExact(this.Model.cispoj as INotifyPropertyChanged); }
+                if (this.Model.cispoj == null) { this.Model.cispoj = new cisloPojistenceType(); this.linkLabelExCispoj.BindExact(Model.cispoj); }
                 var uc = new UserControlCisloPojistenceType() {Profile = this.Profile, Ctx = this.Ctx}; uc.BindExact(this.Model.cispoj);
-                FormDialog dg = new FormDialog(uc); dg.Text = @"číslo pojištěnce (z průkazu pojištěnce vydaného českou zdravotní pojišťovnou)"; ((Form)dg).ShowDialog();};
+                FormDialog dg = new FormDialog(uc); dg.Text = @"číslo pojištěnce (z průkazu pojištěnce vydaného českou zdravotní pojišťovnou)"; dg.ShowDialog();};
             linkLabelExA.Click += delegate(Object o, EventArgs e) {
                 // Edits the bound a in place; a null a opens nothing.
                 if (this.Model.a == null) return;
                 var uc = new UserControlAType() {Profile = this.Profile, Ctx = this.Ctx}; uc.BindExact(this.Model.a);
-                FormDialog dg = new FormDialog(uc); dg.Text = @"adresa pojišťovny"; ((Form)dg).ShowDialog();};
+                FormDialog dg = new FormDialog(uc); dg.Text = @"adresa pojišťovny"; dg.ShowDialog();};
             linkLabelExAutor.Click += delegate(Object o, EventArgs e) {
                 // Edits the bound autor in place; a null autor opens nothing.
                 if (this.Model.autor == null) return;
                 var uc = new UserControlAutorType() {Profile = this.Profile, Ctx = this.Ctx}; uc.BindExact(this.Model.autor);
-                FormDialog dg = new FormDialog(uc); dg.Text = @"autor vložení nebo aktualizace údajů"; ((Form)dg).ShowDialog();};
+                FormDialog dg = new FormDialog(uc); dg.Text = @"autor vložení nebo aktualizace údajů"; dg.ShowDialog();};
             linkLabelExPAny.Click += delegate(Object o, EventArgs e) {
                 // Edits the bound pAny in place; a null pAny opens nothing.
                 if (this.Model.pAny == null) return;
                 var uc = new UserControlAnyType() {Profile = this.Profile, Ctx = this.Ctx}; uc.BindExact(this.Model.pAny);
-                FormDialog dg = new FormDialog(uc); dg.Text = @"firemní blok"; ((Form)dg).ShowDialog();};
+                FormDialog dg = new FormDialog(uc); dg.Text = @"firemní blok"; dg.ShowDialog();};
 
             // Model -> View 
 
             // cispoj
-            this.linkLabelExCispoj.BindExact(this.Model.cispoj as INotifyPropertyChanged);
+            this.linkLabelExCispoj.BindExact(Model.cispoj);
 
             // kodpoj
             this.SetValidationResult(this.Model.ValidateKodpoj, this.labelKodpojError);
@@ -82,7 +82,7 @@ namespace Dasta4
             this.checkBox_nullableBigIntegerTextBoxKodpoj.Checked = this.nullableBigIntegerTextBoxKodpoj.Enabled = this.Model.kodpoj.HasValue;
             this.nullableBigIntegerTextBoxKodpoj.TextChanged += (object o, EventArgs e) => this.NullableBigIntegerTextBoxKodpojChanged();
             this.nullableBigIntegerTextBoxKodpoj.KeyUp += (object o, KeyEventArgs e) => this.NullableBigIntegerTextBoxKodpojChanged();
-            this.checkBox_nullableBigIntegerTextBoxKodpoj.CheckedChanged += (object e, EventArgs o) => { labelKodpojError.Visible = this.nullableBigIntegerTextBoxKodpoj.Enabled = this.checkBox_nullableBigIntegerTextBoxKodpoj.Checked; if(this.checkBox_nullableBigIntegerTextBoxKodpoj.Checked) { this.Model.kodpoj = this.nullableBigIntegerTextBoxKodpoj.Value; ((Control)this.nullableBigIntegerTextBoxKodpoj).Select(); } else this.Model.kodpoj = null; };
+            this.checkBox_nullableBigIntegerTextBoxKodpoj.CheckedChanged += (object e, EventArgs o) => { labelKodpojError.Visible = this.nullableBigIntegerTextBoxKodpoj.Enabled = this.checkBox_nullableBigIntegerTextBoxKodpoj.Checked; if(this.checkBox_nullableBigIntegerTextBoxKodpoj.Checked) { this.Model.kodpoj = this.nullableBigIntegerTextBoxKodpoj.Value; nullableBigIntegerTextBoxKodpoj.Select(); } else this.Model.kodpoj = null; };
             // Repeats the assignment after the CheckedChanged handler is attached, so a model that
             // starts with kodpoj null runs the handler and the error label is hidden and the value
             // stays null; a model with a value runs it and the current box value is written back.
@@ -95,7 +95,7 @@ namespace Dasta4
             this.checkBox_comboBoxTypedTyppoj.Checked = this.comboBoxTypedTyppoj.Visible = this.Model.typpoj != null;
             this.comboBoxTypedTyppoj.TextChanged += (object o, EventArgs e) => this.ComboBoxTypedTyppojChanged();
             this.comboBoxTypedTyppoj.SelectedValueChanged += (object o, EventArgs e) => this.ComboBoxTypedTyppojChanged();
-            this.checkBox_comboBoxTypedTyppoj.CheckedChanged += (object e, EventArgs o) => { labelTyppojError.Visible = this.comboBoxTypedTyppoj.Visible = this.checkBox_comboBoxTypedTyppoj.Checked; if(this.checkBox_comboBoxTypedTyppoj.Checked) { this.Model.typpoj = this.comboBoxTypedTyppoj.Value; ((Control)this.comboBoxTypedTyppoj).Select(); } else this.Model.typpoj = null; };
+            this.checkBox_comboBoxTypedTyppoj.CheckedChanged += (object e, EventArgs o) => { labelTyppojError.Visible = this.comboBoxTypedTyppoj.Visible = this.checkBox_comboBoxTypedTyppoj.Checked; if(this.checkBox_comboBoxTypedTyppoj.Checked) { this.Model.typpoj = this.comboBoxTypedTyppoj.Value; comboBoxTypedTyppoj.Select(); } else this.Model.typpoj = null; };
             // Same reapplication as for kodpoj; with typpoj null the handler runs and hides the
             // combo box and its error label.
             this.comboBoxTypedTyppoj.Visible = this.checkBox_comboBoxTypedTyppoj.Checked = this.Model.typpoj != null;
@@ -156,7 +156,7 @@ namespace Dasta4
             this.checkBox_dateTimePickerWithPrecisionDat_do.CheckedChanged += (object o, EventArgs e) => { if(this.checkBox_dateTimePickerWithPrecisionDat_do.Checked) { if (this.dateTimePickerWithPrecisionDat_do == null) { this.Init_dateTimePickerWithPrecisionDat_do(); } this.dateTimePickerWithPrecisionDat_do.Visible = true; if (this.Model.dat_do == null) this.Model.dat_do = this.dateTimePickerWithPrecisionDat_do.Model ?? new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(); this.dateTimePickerWithPrecisionDat_do.BindExact(this.Model.dat_do); } else { this.Model.dat_do = null; this.dateTimePickerWithPrecisionDat_do.Visible = false; } };
 
             // a
-            if (this.Model.a != null) { this.linkLabelExA.BindExact(this.Model.a as INotifyPropertyChanged);}
+            if (this.Model.a != null) { this.linkLabelExA.BindExact(Model.a);}
             this.checkBox_linkLabelExA.Checked = this.linkLabelExA.Visible = this.Model.a != null;
             // Checking reuses the object last bound to the link label before making a new empty a,
             // so a block that was switched off and on again keeps its content.
@@ -173,13 +173,13 @@ namespace Dasta4
             this.textBoxPozn.Enabled = this.checkBox_textBoxPozn.Checked = this.Model.pozn != null;
 
             // autor
-            if (this.Model.autor != null) { this.linkLabelExAutor.BindExact(this.Model.autor as INotifyPropertyChanged);}
+            if (this.Model.autor != null) { this.linkLabelExAutor.BindExact(Model.autor);}
             this.checkBox_linkLabelExAutor.Checked = this.linkLabelExAutor.Visible = this.Model.autor != null;
             // Reuses the previously bound autor before creating an empty one, as for a.
             this.checkBox_linkLabelExAutor.CheckedChanged += (object o, EventArgs e) => { if(this.checkBox_linkLabelExAutor.Checked) { this.linkLabelExAutor.Visible = true; if (this.Model.autor == null) this.Model.autor = this.linkLabelExAutor.Model as Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType ?? new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(); this.linkLabelExAutor.BindExact(this.Model.autor); } else { this.Model.autor = null; this.linkLabelExAutor.Visible = false; } };
 
             // pAny
-            if (this.Model.pAny != null) { this.linkLabelExPAny.BindExact(this.Model.pAny as INotifyPropertyChanged);}
+            if (this.Model.pAny != null) { this.linkLabelExPAny.BindExact(Model.pAny);}
             this.checkBox_linkLabelExPAny.Checked = this.linkLabelExPAny.Visible = this.Model.pAny != null;
             // Reuses the previously bound pAny before creating an empty one, as for a.
             this.checkBox_linkLabelExPAny.CheckedChanged += (object o, EventArgs e) => { if(this.checkBox_linkLabelExPAny.Checked) { this.linkLabelExPAny.Visible = true; if (this.Model.pAny == null) this.Model.pAny = this.linkLabelExPAny.Model as Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType ?? new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType(); this.linkLabelExPAny.BindExact(this.Model.pAny); } else { this.Model.pAny = null; this.linkLabelExPAny.Visible = false; } };
@@ -200,7 +200,7 @@ namespace Dasta4
             if(this.Model.dat_ab.HasValue) this.nullableDateTimePickerExDat_ab.Value = this.Model.dat_ab.Value;
             this.checkBox_nullableDateTimePickerExDat_ab.Checked = this.nullableDateTimePickerExDat_ab.Visible = this.Model.dat_ab.HasValue;
             this.nullableDateTimePickerExDat_ab.ValueChanged += (object o, EventArgs e) => this.NullableDateTimePickerExDat_abChanged();
-            this.checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (object e, EventArgs o) => { labelDat_abError.Visible = this.nullableDateTimePickerExDat_ab.Visible = this.checkBox_nullableDateTimePickerExDat_ab.Checked; if(this.checkBox_nullableDateTimePickerExDat_ab.Checked) { this.Model.dat_ab = this.nullableDateTimePickerExDat_ab.Value; ((Control)this.nullableDateTimePickerExDat_ab).Select(); } else this.Model.dat_ab = null; };
+            this.checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (object e, EventArgs o) => { labelDat_abError.Visible = this.nullableDateTimePickerExDat_ab.Visible = this.checkBox_nullableDateTimePickerExDat_ab.Checked; if(this.checkBox_nullableDateTimePickerExDat_ab.Checked) { this.Model.dat_ab = this.nullableDateTimePickerExDat_ab.Value; nullableDateTimePickerExDat_ab.Select(); } else this.Model.dat_ab = null; };
             // Reapplied after the handler is attached; an unset dat_ab therefore starts with the
             // picker and its error label hidden.
             this.nullableDateTimePickerExDat_ab.Visible = this.checkBox_nullableDateTimePickerExDat_ab.Checked = this.Model.dat_ab.HasValue;
@@ -247,7 +247,7 @@ namespace Dasta4
         {
             // The empty first list entry and an empty text both become null, so choosing the blank
             // entry unchecks the field.
-            this.Model.typpoj = this.comboBoxTypedTyppoj.Value == "" ? (string)null : this.comboBoxTypedTyppoj.Value;
+            this.Model.typpoj = this.comboBoxTypedTyppoj.Value == "" ? null : this.comboBoxTypedTyppoj.Value;
             this.checkBox_comboBoxTypedTyppoj.Checked = this.Model.typpoj != null;
             this.SetValidationResult(this.Model.ValidateTyppoj, this.labelTyppojError);
         }
@@ -258,7 +258,7 @@ namespace Dasta4
             // An empty box means the value is absent: the model gets null rather than an empty
             // string, and the checkbox unchecks. The CheckedChanged handler then sets the model to
             // null as well.
-            this.Model.stat_poj = this.textBoxStat_poj.Text == "" ? (string)null : this.textBoxStat_poj.Text;
+            this.Model.stat_poj = this.textBoxStat_poj.Text == "" ? null : this.textBoxStat_poj.Text;
             this.checkBox_textBoxStat_poj.Checked = this.Model.stat_poj != null;
             this.SetValidationResult(this.Model.ValidateStat_poj, this.labelStat_pojError);
         }
@@ -267,7 +267,7 @@ namespace Dasta4
         public void TextBoxEuro_ideChanged()
         {
             // Empty text is stored as null and unchecks the field, as for stat_poj.
-            this.Model.euro_ide = this.textBoxEuro_ide.Text == "" ? (string)null : this.textBoxEuro_ide.Text;
+            this.Model.euro_ide = this.textBoxEuro_ide.Text == "" ? null : this.textBoxEuro_ide.Text;
             this.checkBox_textBoxEuro_ide.Checked = this.Model.euro_ide != null;
             this.SetValidationResult(this.Model.ValidateEuro_ide, this.labelEuro_ideError);
         }
@@ -276,7 +276,7 @@ namespace Dasta4
         public void TextBoxPruk_cisChanged()
         {
             // Empty text is stored as null and unchecks the field, as for stat_poj.
-            this.Model.pruk_cis = this.textBoxPruk_cis.Text == "" ? (string)null : this.textBoxPruk_cis.Text;
+            this.Model.pruk_cis = this.textBoxPruk_cis.Text == "" ? null : this.textBoxPruk_cis.Text;
             this.checkBox_textBoxPruk_cis.Checked = this.Model.pruk_cis != null;
             this.SetValidationResult(this.Model.ValidatePruk_cis, this.labelPruk_cisError);
         }
@@ -285,7 +285,7 @@ namespace Dasta4
         public void TextBoxPoznChanged()
         {
             // Empty text is stored as null and unchecks the field, as for stat_poj.
-            this.Model.pozn = this.textBoxPozn.Text == "" ? (string)null : this.textBoxPozn.Text;
+            this.Model.pozn = this.textBoxPozn.Text == "" ? null : this.textBoxPozn.Text;
             this.checkBox_textBoxPozn.Checked = this.Model.pozn != null;
             this.SetValidationResult(this.Model.ValidatePozn, this.labelPoznError);
         }
@@ -295,7 +295,7 @@ namespace Dasta4
         {
             // The blank entry is stored as null. There is no checkbox to update because this field
             // is always shown.
-            this.Model.ind_oprav_sd = this.comboBoxTypedInd_oprav_sd.Value == "" ? (string)null : this.comboBoxTypedInd_oprav_sd.Value;
+            this.Model.ind_oprav_sd = this.comboBoxTypedInd_oprav_sd.Value == "" ? null : this.comboBoxTypedInd_oprav_sd.Value;
             this.SetValidationResult(this.Model.ValidateInd_oprav_sd, this.labelInd_oprav_sdError);
         }
 

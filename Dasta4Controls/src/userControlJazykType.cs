@@ -202,7 +202,7 @@ namespace Dasta4
 					// Reuses the value the picker last held, if any, so re-checking does not lose
 					// a date that was entered earlier.
 					if (Model.dat_od == null)
-						Model.dat_od = (urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType)this.dateTimePickerWithPrecisionDat_od.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType();
+						Model.dat_od = dateTimePickerWithPrecisionDat_od.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType();
 					dateTimePickerWithPrecisionDat_od.BindExact(Model.dat_od);
 				}
 				else
@@ -228,7 +228,7 @@ namespace Dasta4
 					}
 					this.dateTimePickerWithPrecisionDat_do.Visible = true;
 					if (Model.dat_do == null)
-						Model.dat_do = (urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType)this.dateTimePickerWithPrecisionDat_do.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType();
+						Model.dat_do = dateTimePickerWithPrecisionDat_do.Model ?? new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType();
 					dateTimePickerWithPrecisionDat_do.BindExact(Model.dat_do);
 				}
 				else

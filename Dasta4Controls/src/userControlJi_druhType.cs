@@ -92,7 +92,7 @@ namespace Dasta4 {
 						SetValidationResult(Model.ValidateValue1, labelValue1Error);
 					}
 					else if (e.PropertyName == nameof(Model.Value2)) {
-						this.comboBoxTypedValue2.Value = (string)Model.Value2;
+						this.comboBoxTypedValue2.Value = Model.Value2;
 						SetValidationResult(Model.ValidateValue2, labelValue2Error);
 					}
 				};
@@ -159,7 +159,7 @@ namespace Dasta4 {
 		public void ComboBoxTypedValue2Changed() {
 			// The list's first entry has a null value and empty text, so picking it clears Value2
 			// rather than storing an empty code.
-			Model.Value2 = (this.comboBoxTypedValue2.Value == "") ? null : (string)this.comboBoxTypedValue2.Value;
+			Model.Value2 = (this.comboBoxTypedValue2.Value == "") ? null : comboBoxTypedValue2.Value;
 			SetValidationResult(Model.ValidateValue2, this.labelValue2Error);
 		}
 

@@ -191,7 +191,7 @@ namespace Dasta4
           // commit step.
           dg.ShowDialog();
         });
-      (linkLabelExAutor as System.Windows.Forms.Control).Click +=
+      linkLabelExAutor.Click +=
         new System.EventHandler((System.Object o, System.EventArgs e) =>
         {
           if (Model.autor == null) return;
@@ -213,7 +213,7 @@ namespace Dasta4
           obvaRel.Controls.FormDialog dg = new obvaRel.Controls.FormDialog(ucZ_obdobiVetaType) { Text = "období, v němž bylo diagnostikováno (probíhalo) - kód" };
           dg.ShowDialog();
         });
-      (linkLabelExIid as System.Windows.Forms.Control).Click +=
+      linkLabelExIid.Click +=
         new System.EventHandler((System.Object o, System.EventArgs e) =>
         {
           // Opens the identifier in its own editor only when one is present.
@@ -225,7 +225,7 @@ namespace Dasta4
           obvaRel.Controls.FormDialog dg = new obvaRel.Controls.FormDialog(ucIidType) { Text = "instance identifikátor" };
           dg.ShowDialog();
         });
-      (linkLabelExUaAny as System.Windows.Forms.Control).Click +=
+      linkLabelExUaAny.Click +=
         new System.EventHandler((System.Object o, System.EventArgs e) =>
         {
           if (Model.uaAny == null) return;
@@ -333,7 +333,7 @@ namespace Dasta4
       #region autor
       if (Model.autor != null)
       {
-        linkLabelExAutor.BindExact(Model.autor as INotifyPropertyChanged);
+        linkLabelExAutor.BindExact(Model.autor);
       }
       checkBox_linkLabelExAutor.Checked = linkLabelExAutor.Visible = Model.autor != null;
       checkBox_linkLabelExAutor.CheckedChanged +=
@@ -345,7 +345,7 @@ namespace Dasta4
             // Re-ticking reuses the author object the link label last held when it is an
             // autorType. Otherwise a new empty author is created.
             if (Model.autor == null) Model.autor = linkLabelExAutor.Model as autorType ?? new autorType();
-            linkLabelExAutor.BindExact(Model.autor as INotifyPropertyChanged);
+            linkLabelExAutor.BindExact(Model.autor);
           }
           else
           {
@@ -450,7 +450,7 @@ namespace Dasta4
       #region iid
       if (Model.iid != null)
       {
-        linkLabelExIid.BindExact(Model.iid as INotifyPropertyChanged);
+        linkLabelExIid.BindExact(Model.iid);
       }
       checkBox_linkLabelExIid.Checked = linkLabelExIid.Visible = Model.iid != null;
       checkBox_linkLabelExIid.CheckedChanged +=
@@ -461,7 +461,7 @@ namespace Dasta4
             linkLabelExIid.Visible = true;
             // Same reuse rule as for the author: the last held iidType, otherwise a new one.
             if (Model.iid == null) Model.iid = linkLabelExIid.Model as iidType ?? new iidType();
-            linkLabelExIid.BindExact(Model.iid as INotifyPropertyChanged);
+            linkLabelExIid.BindExact(Model.iid);
           }
           else
           {
@@ -474,7 +474,7 @@ namespace Dasta4
       #region uaAny
       if (Model.uaAny != null)
       {
-        linkLabelExUaAny.BindExact(Model.uaAny as INotifyPropertyChanged);
+        linkLabelExUaAny.BindExact(Model.uaAny);
       }
       checkBox_linkLabelExUaAny.Checked = linkLabelExUaAny.Visible = Model.uaAny != null;
       checkBox_linkLabelExUaAny.CheckedChanged +=
@@ -485,7 +485,7 @@ namespace Dasta4
             linkLabelExUaAny.Visible = true;
             // Same reuse rule for the vendor block, typed as AnyType.
             if (Model.uaAny == null) Model.uaAny = linkLabelExUaAny.Model as AnyType ?? new AnyType();
-            linkLabelExUaAny.BindExact(Model.uaAny as INotifyPropertyChanged);
+            linkLabelExUaAny.BindExact(Model.uaAny);
           }
           else
           {
@@ -564,7 +564,7 @@ namespace Dasta4
       if (e.PropertyName == "autor")
       {
         checkBox_linkLabelExAutor.Checked = Model.autor != null;
-        if (Model.autor != null) linkLabelExAutor.BindExact(Model.autor as INotifyPropertyChanged);
+        if (Model.autor != null) linkLabelExAutor.BindExact(Model.autor);
       }
       else
       if (e.PropertyName == "dat_du")
@@ -594,13 +594,13 @@ namespace Dasta4
       if (e.PropertyName == "iid")
       {
         checkBox_linkLabelExIid.Checked = Model.iid != null;
-        if (Model.iid != null) linkLabelExIid.BindExact(Model.iid as INotifyPropertyChanged);
+        if (Model.iid != null) linkLabelExIid.BindExact(Model.iid);
       }
       else
       if (e.PropertyName == "uaAny")
       {
         checkBox_linkLabelExUaAny.Checked = Model.uaAny != null;
-        if (Model.uaAny != null) linkLabelExUaAny.BindExact(Model.uaAny as INotifyPropertyChanged);
+        if (Model.uaAny != null) linkLabelExUaAny.BindExact(Model.uaAny);
       }
       else
       if (e.PropertyName == "typ")

@@ -119,7 +119,7 @@ namespace DastaValidator {
                 // Schema violations are left out of the report for this file type; they still
                 // count in IsValid, which reads the full list.
                 if (IsLclppol) v = v.Where(o => o as SchemaViolation == null).ToList();
-                var s = MapVerboseHtml(v, Version == null ? (DateTime?)null : Version.ValidFrom);
+                var s = MapVerboseHtml(v, Version == null ? null : Version.ValidFrom);
                 sb += s;
             }
             // Identical unit errors are collapsed into one row with a count. Rows are sorted so

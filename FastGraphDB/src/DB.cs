@@ -274,7 +274,7 @@ namespace FastGraphDB
             // A null list or "*" selects every label. Unknown labels add nothing, so a mask of
             // only unknown labels is zero.
             if (labels == null || labels.Contains("*")) return UInt64.MaxValue;
-            var res = labels.Aggregate((UInt64)0, (prev, label) => prev | (UInt64)(LabelToMask.ContainsKey(label) ? LabelToMask[label] : 0));
+            var res = labels.Aggregate((UInt64)0, (prev, label) => prev | (LabelToMask.ContainsKey(label) ? LabelToMask[label] : 0));
             return res;
         }
         public string[] GetLabels()

@@ -163,7 +163,7 @@ namespace PdfSharp
 
                 PdfDictionary fileSpec = (PdfDictionary)GetValue(namesArrayItem);
                 // fallback to /F
-                PdfString file = (PdfString)(fileSpec.Elements["/UF"] ?? (PdfItem)fileSpec.Elements["/F"]);
+                PdfString file = (PdfString)(fileSpec.Elements["/UF"] ?? fileSpec.Elements["/F"]);
                 PdfDictionary embeddedFile = (PdfDictionary)fileSpec.Elements["/EF"];
                 // The stream is taken from /EF /F; /EF /UF is resolved as well but not used.
                 PdfDictionary embeddedFile2 = (PdfDictionary)GetValue(embeddedFile.Elements["/F"]);

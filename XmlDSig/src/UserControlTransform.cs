@@ -184,7 +184,7 @@ namespace XmlDSig {
       this.button.Location = new System.Drawing.Point(552, 15);
       this.button.Size = new System.Drawing.Size(80, 21);
       this.button.Text = "Přidat";
-      this.button.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+      this.button.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
       this.button.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
       this.button.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
       // button2
@@ -192,7 +192,7 @@ namespace XmlDSig {
       this.button2.Location = new System.Drawing.Point(552, 36);
       this.button2.Size = new System.Drawing.Size(80, 21);
       this.button2.Text = "Upravit";
-      this.button2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+      this.button2.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
       this.button2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
       this.button2.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
       // button3
@@ -200,7 +200,7 @@ namespace XmlDSig {
       this.button3.Location = new System.Drawing.Point(552, 57);
       this.button3.Size = new System.Drawing.Size(80, 21);
       this.button3.Text = "Smazat";
-      this.button3.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+      this.button3.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right);
       this.button3.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
       this.button3.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
       // userControlTransform

@@ -214,7 +214,7 @@ namespace XmlDSig {
       button.Location = new System.Drawing.Point(552, 15);
       button.Size = new System.Drawing.Size(80, 21);
       button.Text = "Přidat";
-      button.Anchor = ((AnchorStyles) ((AnchorStyles.Top | AnchorStyles.Right) ));
+      button.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
       button.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
       button.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
       // button2
@@ -222,7 +222,7 @@ namespace XmlDSig {
       button2.Location = new System.Drawing.Point(552, 36);
       button2.Size = new System.Drawing.Size(80, 21);
       button2.Text = "Upravit";
-      button2.Anchor = ((AnchorStyles) ((AnchorStyles.Top | AnchorStyles.Right) ));
+      button2.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
       button2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
       button2.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
       // button3
@@ -230,7 +230,7 @@ namespace XmlDSig {
       button3.Location = new System.Drawing.Point(552, 57);
       button3.Size = new System.Drawing.Size(80, 21);
       button3.Text = "Smazat";
-      button3.Anchor = ((AnchorStyles) ((AnchorStyles.Top | AnchorStyles.Right) ));
+      button3.Anchor = (AnchorStyles.Top | AnchorStyles.Right);
       button3.Padding = new System.Windows.Forms.Padding(0, 0, 0, 0);
       button3.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
       // userControlTransformType
@@ -251,17 +251,17 @@ namespace XmlDSig {
     /// </summary>
     public override string ToString () {
       return (new string[] {
-        string.Concat ((object) components),
-        string.Concat ((object) dataGridViewTextBoxColumnAny),
-        string.Concat ((object) dataGridViewTextBoxColumnXPath),
-        string.Concat ((object) groupBox_choice_0),
-        string.Concat ((object) label_textBoxAlgorithm),
-        string.Concat ((object) textBoxAlgorithm),
-        string.Concat ((object) labelAlgorithmError),
-        string.Concat ((object) dataGridViewEx_choice_0),
-        string.Concat ((object) button),
-        string.Concat ((object) button2),
-        string.Concat ((object) button3)
+        string.Concat ( components),
+        string.Concat ( dataGridViewTextBoxColumnAny),
+        string.Concat ( dataGridViewTextBoxColumnXPath),
+        string.Concat ( groupBox_choice_0),
+        string.Concat ( label_textBoxAlgorithm),
+        string.Concat ( textBoxAlgorithm),
+        string.Concat ( labelAlgorithmError),
+        string.Concat ( dataGridViewEx_choice_0),
+        string.Concat ( button),
+        string.Concat ( button2),
+        string.Concat ( button3)
       }).Where (_=>(_ != "")).Join (", ");
     }
   }

@@ -101,8 +101,8 @@ namespace XmlDSig
             this.button = new System.Windows.Forms.Button();
             this.button2 = new System.Windows.Forms.Button();
             this.button3 = new System.Windows.Forms.Button();
-            ((System.Windows.Forms.Control)(this)).SuspendLayout();
-            ((System.Windows.Forms.Control)(this)).Controls.Add((System.Windows.Forms.Control)(this.groupBoxTransform));
+            this.SuspendLayout();
+            this.Controls.Add(this.groupBoxTransform);
             // 
             // dataGridViewTextBoxColumn_choice_0
             // 
@@ -124,10 +124,10 @@ namespace XmlDSig
             this.groupBoxTransform.Text = "ds:Transform";
             this.groupBoxTransform.Padding = new System.Windows.Forms.Padding(2, 2, 2, 2);
             this.groupBoxTransform.Margin = new System.Windows.Forms.Padding(0, 0, 0, 0);
-            this.groupBoxTransform.Controls.Add((System.Windows.Forms.Control)(this.dataGridViewExTransform));
-            this.groupBoxTransform.Controls.Add((System.Windows.Forms.Control)(this.button));
-            this.groupBoxTransform.Controls.Add((System.Windows.Forms.Control)(this.button2));
-            this.groupBoxTransform.Controls.Add((System.Windows.Forms.Control)(this.button3));
+            this.groupBoxTransform.Controls.Add(this.dataGridViewExTransform);
+            this.groupBoxTransform.Controls.Add(this.button);
+            this.groupBoxTransform.Controls.Add(this.button2);
+            this.groupBoxTransform.Controls.Add(this.button3);
             // 
             // dataGridViewExTransform
             // 
@@ -189,7 +189,7 @@ namespace XmlDSig
             this.ClientSize = new System.Drawing.Size(644, 227);
             this.Name = "userControlTransforms";
             this.Text = "userControlTransforms";
-            ((System.Windows.Forms.Control)(this)).ResumeLayout(false);
+            this.ResumeLayout(false);
         }
 
         public override string ToString() => new string[]{ components?.ToString() ?? "", dataGridViewTextBoxColumn_choice_0?.ToString() ?? "", dataGridViewTextBoxColumnAlgorithm?.ToString() ?? "", groupBoxTransform?.ToString() ?? "", dataGridViewExTransform?.ToString() ?? "", button?.ToString() ?? "", button2?.ToString() ?? "", button3?.ToString() ?? "" }.Where((string o) => o != "").Join(", ");

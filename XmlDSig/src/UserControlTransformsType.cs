@@ -48,7 +48,7 @@ namespace XmlDSig
                         // the dialog returns OK.
                         userControl.BindExact(new Transform { __Parent = Model });
                         var d = new FormDialog(userControl) { Text = "ds:Transform" };
-                        if (d.ShowDialog() == DialogResult.OK) Model.Transform.Add((Transform)userControl.Model);
+                        if (d.ShowDialog() == DialogResult.OK) Model.Transform.Add(userControl.Model);
                     }
            };
             button2.Click += (o, e) =>

@@ -30,7 +30,7 @@ namespace XmlDSig {
 			public void BindExact(http___www_w3_org_2000_09_xmldsig_.PGPDataType.__choiceType_0.__sequenceType_1_d1 model) {
 				// Rebinding the same instance returns here, before the handler below is attached
 				// again, so each model gets one ValueChanged subscription.
-				if ((object)Model == (object)model) return; // avoid endless loops
+				if (Model == model) return; // avoid endless loops
 				
 				Model = model;
 

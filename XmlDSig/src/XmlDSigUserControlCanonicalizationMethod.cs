@@ -56,7 +56,7 @@ namespace XmlDSig
         {
             // Binding the same instance again is a no-op. The model must not be null, because the
             // next lines dereference it.
-            if ((object)Model == (object)model) return;
+            if (Model == model) return;
             Model = model;
             dataGridViewExAny.DataSource = Model.any;
             // Validation runs here for the loaded value, since no change handler is attached yet

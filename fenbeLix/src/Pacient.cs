@@ -107,7 +107,7 @@ namespace fenbeLix
 
         public bool IsSamePerson(Pacient obj)
         {
-            Pacient other = obj as Pacient;
+            Pacient other = obj;
             if (other == null)
                 return false;
             // Case-sensitive exact match on all three fields.

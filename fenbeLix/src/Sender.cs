@@ -109,7 +109,7 @@ namespace fenbeLix {
             // MailServers order decides which server gets a message. A message that no server
             // accepts stays in the store unsent.
             foreach (IMessageSender item in MailServers) {
-              var server = item as IMessageSender;
+              var server = item;
               if (server.CanSend(msg)) {
                 if (!dict.ContainsKey(server))
                   dict.Add(server, new List<object>());
@@ -125,7 +125,7 @@ namespace fenbeLix {
 
         //send messages
         foreach (IMessageSender item in dict.Keys) {
-          var server = item as IMessageSender;
+          var server = item;
           SendAllMessages(server, dict[server].ToArray());
         }
         if (_sendingOfBatchFinished != null) _sendingOfBatchFinished(MessagesSentCount);

@@ -33,7 +33,7 @@ namespace fenbeLix
 			_ucet = ucet;
 			_ucetWs = ucetWs;
 			_ws = new belroLixService();
-			_ws.ClientCertificates.Add((X509Certificate)(ucetWs != null ? ucetWs.Cert : _ucet.Cert));
+			_ws.ClientCertificates.Add(ucetWs != null ? ucetWs.Cert : _ucet.Cert);
 
 			// Construction already calls the web service, so its exceptions surface here.
 			Load();

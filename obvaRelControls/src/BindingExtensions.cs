@@ -282,7 +282,7 @@ namespace obvaRel.Controls
         )
             where TChild : class
         {
-            BindChild(control, obj, dataSourceProperty, childViewProperty, (Type)null);
+            BindChild(control, obj, dataSourceProperty, childViewProperty, null);
         }
 
         public static void BindChild<TDataSourceItem, TChild, TChildView>(

@@ -135,7 +135,7 @@ namespace obvaRel.Controls
 
             if (_searchDataPropertyNames != null && _searchDataPropertyNames.Length > 0)
             {
-                _dataGridViewKeyPressSearchUtil = new DataGridViewKeyPressSearchUtil(this, DgvFilterManager, _searchDataPropertyNames[0], (string)null) { StartsWith = SearchStartWith };
+                _dataGridViewKeyPressSearchUtil = new DataGridViewKeyPressSearchUtil(this, DgvFilterManager, _searchDataPropertyNames[0], null) { StartsWith = SearchStartWith };
             }
             else
             {
@@ -536,12 +536,12 @@ namespace obvaRel.Controls
                     var fi = t.GetField(s);
                     if (fi == null)
                         throw new Exception("Field/property not found: " + colName);
-                    cur.Type = (Type)fi.FieldType;
+                    cur.Type = fi.FieldType;
                 }
                 else
                 {
                     cur.IsProperty = true;
-                    cur.Type = (Type)pi.PropertyType;
+                    cur.Type = pi.PropertyType;
                 }
 
                 // DataColumn cannot hold Nullable<T>, so int? becomes int and null is stored as
@@ -635,9 +635,9 @@ namespace obvaRel.Controls
                     while (true)
                     {
                         if (cm.IsProperty)
-                            o2 = (object)t.GetProperty(cm.Name).GetValue(o2, null);
+                            o2 = t.GetProperty(cm.Name).GetValue(o2, null);
                         else
-                            o2 = (object)t.GetField(cm.Name).GetValue(o2);
+                            o2 = t.GetField(cm.Name).GetValue(o2);
                         // A null anywhere on the path ends the walk and leaves the cell empty. A
                         // null Adresa gives DBNull for "Adresa.Mesto".
                         if (o2 == null)
@@ -725,12 +725,12 @@ namespace obvaRel.Controls
         public DataRow GetDataRow(int index)
         {
             var row = this.Rows[index];
-            return (DataRow)((DataRowView)row.DataBoundItem).Row;
+            return ((DataRowView)row.DataBoundItem).Row;
         }
 
         public DataRow GetDataRow(DataGridViewRow row)
         {
-            return (DataRow)((DataRowView)row.DataBoundItem).Row;
+            return ((DataRowView)row.DataBoundItem).Row;
         }
        
         /// <summary>

@@ -57,7 +57,7 @@ namespace obvaRel.Controls
 			// 48x48 gives 0x00300030.
 			if (this.IsHandleCreated)
 				SendMessage(Handle, LVM_SETICONSPACING, IntPtr.Zero,
-					(IntPtr) ((int) mSpacing.Height << 16 | (int) mSpacing.Width));
+					(IntPtr) (mSpacing.Height << 16 | mSpacing.Width));
 		}
 
 		private Size mSpacing;

@@ -62,7 +62,7 @@ namespace obvaRel.Controls {
 
                     Action a = (Action)System.Delegate.Combine(a3, value);
                     a2 = System.Threading.Interlocked.CompareExchange<Action>(ref this._userDeletedItems, a, a3);
-                    if ((object)a2 == (object)a3) {
+                    if (a2 == (object)a3) {
                         break;
                     }
                 }
@@ -74,7 +74,7 @@ namespace obvaRel.Controls {
 
                     Action a = (Action)System.Delegate.Remove(a3, value);
                     a2 = System.Threading.Interlocked.CompareExchange<Action>(ref this._userDeletedItems, a, a3);
-                    if ((object)a2 == (object)a3) {
+                    if (a2 == (object)a3) {
                         break;
                     }
                 }
@@ -450,7 +450,7 @@ namespace obvaRel.Controls {
                 for (int i = 0; i < array2.Length; i++) {
                     string path = array2[i];
                     T t = this.DropHandler(path);
-                    bool flag = (object)t != null;
+                    bool flag = t != null;
                     if (flag) {
                         bool addItemOnDragDrop = this.AddItemOnDragDrop;
                         if (addItemOnDragDrop) {

@@ -32,7 +32,7 @@ namespace obvaRel.Controls {
 
                     GetSearchResultsDlg value2 = (GetSearchResultsDlg)Delegate.Combine(queryChanged2, value);
                     queryChanged = Interlocked.CompareExchange<GetSearchResultsDlg>(ref this._queryChanged, value2, queryChanged2);
-                    if ((object)queryChanged == (object)queryChanged2) {
+                    if (queryChanged == (object)queryChanged2) {
                         break;
                     }
                 }
@@ -44,7 +44,7 @@ namespace obvaRel.Controls {
 
                     GetSearchResultsDlg value2 = (GetSearchResultsDlg)Delegate.Remove(queryChanged2, value);
                     queryChanged = Interlocked.CompareExchange<GetSearchResultsDlg>(ref this._queryChanged, value2, queryChanged2);
-                    if ((object)queryChanged == (object)queryChanged2) {
+                    if (queryChanged == (object)queryChanged2) {
                         break;
                     }
                 }
@@ -59,7 +59,7 @@ namespace obvaRel.Controls {
 
                     Action<T> value2 = (Action<T>)Delegate.Combine(itemSelected2, value);
                     itemSelected = Interlocked.CompareExchange<Action<T>>(ref this._itemSelected, value2, itemSelected2);
-                    if ((object)itemSelected == (object)itemSelected2) {
+                    if (itemSelected == (object)itemSelected2) {
                         break;
                     }
                 }
@@ -71,7 +71,7 @@ namespace obvaRel.Controls {
 
                     Action<T> value2 = (Action<T>)Delegate.Remove(itemSelected2, value);
                     itemSelected = Interlocked.CompareExchange<Action<T>>(ref this._itemSelected, value2, itemSelected2);
-                    if ((object)itemSelected == (object)itemSelected2) {
+                    if (itemSelected == (object)itemSelected2) {
                         break;
                     }
                 }

@@ -309,7 +309,7 @@ namespace obvaRel.Controls
 						}
 						else
 						{
-							list.Add((T)((object)row[colName]));
+							list.Add((T)row[colName]);
 						}
 					}
 					num++;
@@ -511,7 +511,7 @@ namespace obvaRel.Controls
 					{
 						// Values are unboxed as stored, so T must match exactly; for example, an
 						// int column read as long throws.
-						result = (T)((object)obj);
+						result = (T)obj;
 					}
 				}
 			}

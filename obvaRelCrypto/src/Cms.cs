@@ -317,7 +317,7 @@ namespace obvaRel.Crypto
                         OcspResp oresp = GetOcspResponseCached(objcert, si.OcspTimeout_ms);
 
                         var f = new DerSequence(
-                            (Asn1Encodable)Asn1Object.FromByteArray(oresp.GetEncoded())
+                            Asn1Object.FromByteArray(oresp.GetEncoded())
                         );
 
                         var tagged = new DerTaggedObject(true, (int)1, (Asn1Encodable)f);

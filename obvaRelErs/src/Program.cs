@@ -65,7 +65,7 @@ namespace obvaRel.Ers
             // Restores a tagged object in two ways: from the live object, and from its encoded
             // bytes.
             Asn1TaggedObject toRestoredFromBcTo = Asn1TaggedObject.GetInstance(to);
-            Asn1TaggedObject toRestoredFromSerialized = Asn1TaggedObject.GetInstance(Asn1Object.FromByteArray(((Asn1Encodable)to).GetEncoded()));
+            Asn1TaggedObject toRestoredFromSerialized = Asn1TaggedObject.GetInstance(Asn1Object.FromByteArray(to.GetEncoded()));
             Asn1Object obj = toRestoredFromSerialized.GetObject();
             // Passing false reads the tagged content as an implicitly tagged INTEGER.
             var intValueFromBcTo = DerInteger.GetInstance(toRestoredFromSerialized, false);

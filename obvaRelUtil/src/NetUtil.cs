@@ -23,7 +23,7 @@ namespace obvaRel.Util
         public static bool DownloadIfModified(string url, string path)
         {
             DateTime serverTime;
-            var data = DownloadIfModified(url, File.Exists(path) ? File.GetLastWriteTime(path) : (DateTime?)null, out serverTime);
+            var data = DownloadIfModified(url, File.Exists(path) ? File.GetLastWriteTime(path) : null, out serverTime);
             if (data == null) return false;
             FileUtil.WriteAllBytesAtomic(path, data);
             File.SetLastWriteTime(path, serverTime);

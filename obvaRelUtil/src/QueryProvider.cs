@@ -50,7 +50,7 @@ namespace obvaRel.Util
             {
                 var list = Mapper.Read();
                 var single = mce.Method.Invoke(null, new object[] { list.AsQueryable() });
-                return (TResult)(object)single;
+                return (TResult)single;
             }
             else
             {

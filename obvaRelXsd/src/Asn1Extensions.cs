@@ -618,7 +618,7 @@ namespace obvaRel.Xsd
 		public static Block ParseBlock(this Asn1Object asn1Obj)
 		{
 			Asn1Sequence asn1 = (Asn1Sequence)asn1Obj;
-			byte[] rawData = ((Asn1OctetString)(DerOctetString)asn1[0]).GetOctets();
+			byte[] rawData = ((DerOctetString)asn1[0]).GetOctets();
 			var block = ParseBlockInner(Asn1Object.FromByteArray(rawData));
 			block.RawDataWithoutSignature = rawData;
 			if (asn1.Count > 1)

@@ -244,7 +244,7 @@ done:
                     for (int index = -1; index < Rules.Count; ++index)
                     {
                         var lastSuccessChange = BranchPrediciton ? LastSuccessfulRule : 0;
-                        var i = index == -1 ? (int)lastSuccessChange : index;
+                        var i = index == -1 ? lastSuccessChange : index;
                         // This compares the loop index, not i, so at index -1 nothing is skipped.
                         // The predicted branch is skipped only when the normal pass reaches it.
                         if (index == lastSuccessChange)

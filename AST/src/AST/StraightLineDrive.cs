@@ -34,7 +34,7 @@ namespace AST
                     return true;
                 if (ReferenceEquals(lhs, null) || ReferenceEquals(rhs, null))
                     return false;
-                return lhs.Equals((object)rhs);
+                return lhs.Equals(rhs);
             }
 
             public static bool operator !=(State lhs, State rhs)

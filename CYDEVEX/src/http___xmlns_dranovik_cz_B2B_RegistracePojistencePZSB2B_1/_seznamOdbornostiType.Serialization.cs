@@ -47,7 +47,7 @@ namespace CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1 {
                 var v_kodOdbornosti = this.kodOdbornosti;
                 if (v_kodOdbornosti != null) {
                     foreach (var o in v_kodOdbornosti) {
-                        global::obvaRel.Util.XmlUtil.WriteElement(xw, (object)o, "kodOdbornosti", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1");
+                        global::obvaRel.Util.XmlUtil.WriteElement(xw, o, "kodOdbornosti", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1");
                     }
                 }
             }

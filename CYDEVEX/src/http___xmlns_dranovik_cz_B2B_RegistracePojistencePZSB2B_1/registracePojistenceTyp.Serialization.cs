@@ -61,13 +61,13 @@ namespace CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1 {
         public virtual void Serialize(global::System.Xml.XmlWriter xw) {
             // Write elements of this object
             var v_idZpravy = this.idZpravy;
-            global::obvaRel.Util.XmlUtil.WriteElement(xw, (object)v_idZpravy, "idZpravy", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1");
+            global::obvaRel.Util.XmlUtil.WriteElement(xw, v_idZpravy, "idZpravy", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1");
             var v_subjektKonzumenta = this.subjektKonzumenta;
-            global::obvaRel.Util.XmlUtil.WriteElement(xw, (object)v_subjektKonzumenta, "subjektKonzumenta", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1");
+            global::obvaRel.Util.XmlUtil.WriteElement(xw, v_subjektKonzumenta, "subjektKonzumenta", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1");
             var v_duvodVolani = this.duvodVolani;
-            global::obvaRel.Util.XmlUtil.WriteElement(xw, (object)v_duvodVolani, "duvodVolani", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1");
+            global::obvaRel.Util.XmlUtil.WriteElement(xw, v_duvodVolani, "duvodVolani", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1");
             var v_cisloPojistence = this.cisloPojistence;
-            global::obvaRel.Util.XmlUtil.WriteElement(xw, (object)v_cisloPojistence, "cisloPojistence", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1");
+            global::obvaRel.Util.XmlUtil.WriteElement(xw, v_cisloPojistence, "cisloPojistence", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1");
             var v_kDatu = this.kDatu;
             // A date that has a value is converted to its XML text form first; an absent date is
             // passed on as null.
@@ -104,19 +104,19 @@ namespace CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1 {
                 // reader past the element, which is what lets the next check see the following
                 // sibling.
                 if (xr.IsElement("idZpravy", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1")) {
-                    xr.Try(() => o.idZpravy = (string)xr.ReadElementContentAsString());
+                    xr.Try(() => o.idZpravy = xr.ReadElementContentAsString());
                 }
                 
                 if (xr.IsElement("subjektKonzumenta", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1")) {
-                    xr.Try(() => o.subjektKonzumenta = (string)xr.ReadElementContentAsString());
+                    xr.Try(() => o.subjektKonzumenta = xr.ReadElementContentAsString());
                 }
                 
                 if (xr.IsElement("duvodVolani", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1")) {
-                    xr.Try(() => o.duvodVolani = (string)xr.ReadElementContentAsString());
+                    xr.Try(() => o.duvodVolani = xr.ReadElementContentAsString());
                 }
                 
                 if (xr.IsElement("cisloPojistence", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1")) {
-                    xr.Try(() => o.cisloPojistence = (string)xr.ReadElementContentAsString());
+                    xr.Try(() => o.cisloPojistence = xr.ReadElementContentAsString());
                 }
                 
                 if (xr.IsElement("kDatu", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1")) {
@@ -127,7 +127,7 @@ namespace CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1 {
                 
                 // The nested list is only read when the current node is an element with the
                 // expected name and namespace.
-                if (_seznamOdbornostiType.CanDeserialize(xr, "seznamOdbornosti", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1")) o.seznamOdbornosti = (global::CYDEVEX.http___xmlns_dranovik_cz_B2B_RegistracePojistencePZSB2B_1.registracePojistenceTyp._seznamOdbornostiType)_seznamOdbornostiType.Deserialize(xr);
+                if (_seznamOdbornostiType.CanDeserialize(xr, "seznamOdbornosti", @"http://xmlns.dranovik.cz/B2B/RegistracePojistencePZSB2B/1")) o.seznamOdbornosti = _seznamOdbornostiType.Deserialize(xr);
 
                 // Anything left before this element's end tag, such as unknown or out-of-order
                 // children, is read past until the reader is back at the start depth.

@@ -296,7 +296,7 @@ public class _nclptkType: INativeSerializable, IValidatable, IVersioned<_nclptkT
 				// Each record is validated with its own 1-based position, for example the third
 				// record under path "nclptk[1]" becomes "nclptk[1]/VETA[3]", and anonymous is
 				// false so the record does not count itself in the context.
-				item.Validate(ctx, $"{(path == null ? "" : path + "/")}VETA[{i___1578 + 1}]", false, false, (int?)i___1578);
+				item.Validate(ctx, $"{(path == null ? "" : path + "/")}VETA[{i___1578 + 1}]", false, false, i___1578);
                 i___1578++;
             }
         }

@@ -30,12 +30,12 @@ global::System.Diagnostics.Trace.WriteLine(Ex.ToString());
 global::obvaRel.Xsd.TreeExtensions.NotifyListener(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
 }
 public virtual void Serialize(global::System.Xml.XmlWriter xw) {
-global::obvaRel.Util.XmlUtil.WriteAttribute(xw, (object) this.klic, "klic", "");
-global::obvaRel.Util.XmlUtil.WriteAttribute(xw, (object) this.n32, "n32", "");
-global::obvaRel.Util.XmlUtil.WriteAttribute(xw, (object) this.n55, "n55", "");
-global::obvaRel.Util.XmlUtil.WriteAttribute(xw, (object) this.poradi, "poradi", "");
-global::obvaRel.Util.XmlUtil.WriteAttribute(xw, (object) global::obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(this.plati_od), "plati_od", "");
-global::obvaRel.Util.XmlUtil.WriteAttribute(xw, (object) global::obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(this.plati_do), "plati_do", "");
+global::obvaRel.Util.XmlUtil.WriteAttribute(xw, klic, "klic", "");
+global::obvaRel.Util.XmlUtil.WriteAttribute(xw, n32, "n32", "");
+global::obvaRel.Util.XmlUtil.WriteAttribute(xw, n55, "n55", "");
+global::obvaRel.Util.XmlUtil.WriteAttribute(xw, poradi, "poradi", "");
+global::obvaRel.Util.XmlUtil.WriteAttribute(xw, global::obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(this.plati_od), "plati_od", "");
+global::obvaRel.Util.XmlUtil.WriteAttribute(xw, global::obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(this.plati_do), "plati_do", "");
 }
 public virtual void SerializeAsElement(global::System.Xml.XmlWriter xw) {
 xw.WriteStartElement("nclptdsVetaType", "");

@@ -45,10 +45,10 @@ namespace Dasta4.Nclp
 		public virtual void Serialize(System.Xml.XmlWriter xw) {
 		   XmlUtil.WriteAttribute(xw, XmlConvertAtomic.ToString(dat_gen), "dat_gen", "");
 		   XmlUtil.WriteAttribute(xw, XmlConvertAtomic.ToString(cas_gen), "cas_gen", "");
-		   XmlUtil.WriteAttribute(xw, (object)ver_nclp, "ver_nclp", "");
-		   XmlUtil.WriteAttribute(xw, (object)ver_ds, "ver_ds", "");
-		   XmlUtil.WriteAttribute(xw, (object)uzivatel, "uzivatel", "");
-		   XmlUtil.WriteAttribute(xw, (object)cis_klic, "cis_klic", "");
+		   XmlUtil.WriteAttribute(xw, ver_nclp, "ver_nclp", "");
+		   XmlUtil.WriteAttribute(xw, ver_ds, "ver_ds", "");
+		   XmlUtil.WriteAttribute(xw, uzivatel, "uzivatel", "");
+		   XmlUtil.WriteAttribute(xw, cis_klic, "cis_klic", "");
 		   // Each record is written as its own VETA element after all the attributes. A null list
 		   // writes no elements.
 		   if (VETA != null) foreach (var o in VETA) XmlUtil.WriteSerializableElement(xw, o, "VETA", "");

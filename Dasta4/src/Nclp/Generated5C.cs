@@ -190,7 +190,7 @@ namespace Dasta4.Nclp {
         /// if the root itself parsed.
         /// </summary>
         public static _nclpexkvType Deserialize(Stream sr, string path = null) {
-            using (XmlReaderEx xr = XmlReaderEx.Create(sr, (XmlReaderSettings)null, path)) {
+            using (XmlReaderEx xr = XmlReaderEx.Create(sr, null, path)) {
                 _nclpexkvType result = null;
                 try {
                     result = _nclpexkvType.Deserialize(xr);

@@ -213,7 +213,7 @@ namespace Dasta4.Nclp {
         }
         
         public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, nclptng newVersion) {
-            return base.GetActions(ctx, ((_nclptngType)(newVersion)));
+            return base.GetActions(ctx, newVersion);
         }
         
         /// <summary>

@@ -199,7 +199,7 @@ namespace Dasta4.Nclp {
         }
         
         public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, nclptos newVersion) {
-            return base.GetActions(ctx, ((_nclptosType)(newVersion)));
+            return base.GetActions(ctx, newVersion);
         }
         
         /// <summary>

@@ -384,7 +384,7 @@ namespace Dasta4.Nclp
 				{
 					// A delete carries the removed record in PrevValue. The record to remove is
 					// the one whose diff against it yields no actions.
-					var val = (_nclpverVetaType)((System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+					var val = (_nclpverVetaType)action.PrevValue._choice_0.AnyValue[0];
 					// Single needs exactly one equal record. Zero matches, or two identical
 					// records, make it throw.
 					var toRemove = VETA.Where(o => o.GetActions(new global::obvaRel.Xsd.ActionsContext(), val).Count == 0).Single();
@@ -674,23 +674,23 @@ namespace Dasta4.Nclp
 			// The node is registered before the children are built, so a reference back to this
 			// object finds it.
 			ctx.AddNode(this, _n);
-			_n.Add(new global::obvaRel.Xsd.Node() { Name = "dat_gen", Label = "dat_gen", Value = dat_gen+"", ValueObj = (object)dat_gen, MinOccurs = 1, MaxOccurs = 1,  });
-			_n.Add(new global::obvaRel.Xsd.Node() { Name = "cas_gen", Label = "cas_gen", Value = cas_gen+"", ValueObj = (object)cas_gen, MinOccurs = 1, MaxOccurs = 1,  });
-			_n.Add(new global::obvaRel.Xsd.Node() { Name = "ver_nclp", Label = "ver_nclp", Value = ver_nclp ?? "", ValueObj = (object)ver_nclp, MinOccurs = 1, MaxOccurs = 1,  });
-			_n.Add(new global::obvaRel.Xsd.Node() { Name = "ver_ds", Label = "ver_ds", Value = ver_ds ?? "", ValueObj = (object)ver_ds, MinOccurs = 1, MaxOccurs = 1,  });
+			_n.Add(new global::obvaRel.Xsd.Node() { Name = "dat_gen", Label = "dat_gen", Value = dat_gen+"", ValueObj = dat_gen, MinOccurs = 1, MaxOccurs = 1,  });
+			_n.Add(new global::obvaRel.Xsd.Node() { Name = "cas_gen", Label = "cas_gen", Value = cas_gen+"", ValueObj = cas_gen, MinOccurs = 1, MaxOccurs = 1,  });
+			_n.Add(new global::obvaRel.Xsd.Node() { Name = "ver_nclp", Label = "ver_nclp", Value = ver_nclp ?? "", ValueObj = ver_nclp, MinOccurs = 1, MaxOccurs = 1,  });
+			_n.Add(new global::obvaRel.Xsd.Node() { Name = "ver_ds", Label = "ver_ds", Value = ver_ds ?? "", ValueObj = ver_ds, MinOccurs = 1, MaxOccurs = 1,  });
 			// Optional attributes get a node only when set. Required ones always do, even when
 			// they are empty.
 			if (uzivatel != null)
-				_n.Add(new global::obvaRel.Xsd.Node() { Name = "uzivatel", Label = "uzivatel", Value = uzivatel ?? "", ValueObj = (object)uzivatel, MinOccurs = 0, MaxOccurs = 1,  });
+				_n.Add(new global::obvaRel.Xsd.Node() { Name = "uzivatel", Label = "uzivatel", Value = uzivatel ?? "", ValueObj = uzivatel, MinOccurs = 0, MaxOccurs = 1,  });
 			if (cis_klic != null)
-				_n.Add(new global::obvaRel.Xsd.Node() { Name = "cis_klic", Label = "cis_klic", Value = cis_klic ?? "", ValueObj = (object)cis_klic, MinOccurs = 0, MaxOccurs = 1,  });
+				_n.Add(new global::obvaRel.Xsd.Node() { Name = "cis_klic", Label = "cis_klic", Value = cis_klic ?? "", ValueObj = cis_klic, MinOccurs = 0, MaxOccurs = 1,  });
 			if (VETA != null)
 			{	int i = 0;
 				// VETA entries that do not implement ITree are skipped, but i counts only the
 				// entries that are added.
 				foreach (global::obvaRel.Xsd.ITree o in VETA.OfType<global::obvaRel.Xsd.ITree>())
 				{
-					_n.Add(o.ToNode(new global::obvaRel.Xsd.Node() { Name = "VETA", Label = "VETA", ValueObj = (object)o, Index = i, MinOccurs = 0, MaxOccurs = int.MaxValue }, ctx));
+					_n.Add(o.ToNode(new global::obvaRel.Xsd.Node() { Name = "VETA", Label = "VETA", ValueObj = o, Index = i, MinOccurs = 0, MaxOccurs = int.MaxValue }, ctx));
 					i++;
 				}
 			}

@@ -49,7 +49,7 @@ namespace Dasta4.Nclp
                 // below is still notified.
                 System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
-            (this as obvaRel.Xsd.ITree).NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
 
         public virtual void Serialize(System.Xml.XmlWriter xw)
@@ -132,7 +132,7 @@ namespace Dasta4.Nclp
 
         public static _nclpazType Deserialize(System.IO.Stream sr, string path = null)
         {
-            using (var xr = obvaRel.Xsd.XmlReaderEx.Create(sr, (System.Xml.XmlReaderSettings)null, path))
+            using (var xr = obvaRel.Xsd.XmlReaderEx.Create(sr, null, path))
             {
                 _nclpazType result = null;
                 try
@@ -306,7 +306,7 @@ namespace Dasta4.Nclp
                 // Reference comparison, not content comparison: assigning a different list with
                 // equal entries still re-parents them, attaches a handler and raises a change
                 // notification.
-                if ((object)(value) != (object)(this._VETA))
+                if (value != this._VETA)
                 {
                     this._VETA = value;
 
@@ -320,7 +320,7 @@ namespace Dasta4.Nclp
                         // The handler is attached once per list assignment and re-parents each
                         // newly added entry, so entries added later through the list point back to
                         // this header just like those present at assignment.
-                        this.VETA.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) { value[e.NewIndex].__Parent = this; } (this as obvaRel.Xsd.ITree).NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("VETA")); };
+                        this.VETA.ListChanged += (object sender, System.ComponentModel.ListChangedEventArgs e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null) { value[e.NewIndex].__Parent = this; } this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("VETA")); };
                     } 
                     
                     

@@ -316,7 +316,7 @@ namespace Dasta4.Nclp
                         System.Threading.Interlocked.CompareExchange(ref this.__PropertyChanged,
                             zhandler, xhandler);
                 }
-                while ((object)handler != (object)xhandler);
+                while (handler != (object)xhandler);
             }
 
             // Same retry loop as add, so concurrent subscribe and unsubscribe calls do not lose
@@ -336,7 +336,7 @@ namespace Dasta4.Nclp
                         System.Threading.Interlocked.CompareExchange(
                             ref this.__PropertyChanged, zhandler, xhandler2);
                 }
-                while ((object)handler != (object)xhandler2);
+                while (handler != (object)xhandler2);
             }
         }
 

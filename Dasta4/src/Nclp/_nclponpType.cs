@@ -71,7 +71,7 @@ namespace Dasta4.Nclp
                     prevHandler = curHandler;
                     newHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(prevHandler, value);
                     curHandler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, prevHandler);
-                } while ((object)curHandler != (object)prevHandler);
+                } while (curHandler != (object)prevHandler);
             }
             remove
             {
@@ -81,7 +81,7 @@ namespace Dasta4.Nclp
                     prevHandler = curHandler;
                     newHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(prevHandler, value);
                     curHandler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, prevHandler);
-                } while ((object)curHandler != (object)prevHandler);
+                } while (curHandler != (object)prevHandler);
             }
         }
         protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName]string propertyName = "")

@@ -32,7 +32,7 @@ namespace Dasta4.Nclp {
                     h = d;
                     var n = (PropertyChangedEventHandler)Delegate.Combine(h, value);
                     d = System.Threading.Interlocked.CompareExchange(ref _PropertyChangedHandler, n, h);
-                } while ((object)d != (object)h);
+                } while (d != (object)h);
             } 
             remove {
                 PropertyChangedEventHandler h;
@@ -43,7 +43,7 @@ namespace Dasta4.Nclp {
                     h = x;
                     var d = (PropertyChangedEventHandler)Delegate.Remove(h, value);
                     x = System.Threading.Interlocked.CompareExchange(ref _PropertyChangedHandler, d, h);
-                } while ((object)x != (object)h);
+                } while (x != (object)h);
             } 
         }
 		protected BindingList<nclppolrVetaType> _VETA;
@@ -58,7 +58,7 @@ namespace Dasta4.Nclp {
             set {
                 // Reference comparison, so assigning the same list again neither reparents items
                 // nor attaches a second ListChanged handler.
-                if ((object)value != (object)_VETA) {
+                if (value != _VETA) {
 					_VETA = value;
 					// Items already in the new list get this object as parent; later additions are
 					// caught by the ListChanged handler below.

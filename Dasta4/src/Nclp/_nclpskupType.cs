@@ -431,7 +431,7 @@ namespace Dasta4.Nclp {
             
             
 			// Rows are matched between versions by klic, with null keys treated as empty strings.
-			UtilIVersioned.AddObjectCollectionUpdate(actions, ctx, "VETA", (oldVersion.VETA as IEnumerable<nclpskupVetaType>), (newVersion.VETA as IEnumerable<nclpskupVetaType>), x => x.klic ?? "");
+			UtilIVersioned.AddObjectCollectionUpdate(actions, ctx, "VETA", oldVersion.VETA, newVersion.VETA, x => x.klic ?? "");
 
 
 

@@ -83,7 +83,7 @@ namespace Dasta4.Nclp {
                     System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(original, value);
                     current = System.Threading.Interlocked.CompareExchange(ref this._PropertyChanged, combined, original);
                 }
-                while ((object)current != (object)original);
+                while (current != (object)original);
             }
             remove
             {
@@ -96,7 +96,7 @@ namespace Dasta4.Nclp {
                     System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(original, value);
                     current = System.Threading.Interlocked.CompareExchange(ref this._PropertyChanged, combined, original);
                 }
-                while ((object)current != (object)original);
+                while (current != (object)original);
             }
         }
 
@@ -587,7 +587,7 @@ namespace Dasta4.Nclp {
             {
                 // Reference check: assigning the same list again neither re-parents its items nor
                 // adds a second ListChanged handler.
-                if ((object)value != (object)this._VETA)
+                if (value != _VETA)
                 {
                     this._VETA = value;
                     if (value != null)
@@ -789,23 +789,23 @@ namespace Dasta4.Nclp {
             // instead of being built again. This ends recursion on shared or cyclic objects.
             if (ctx.TryGetNode(this, out typeNode)) // if node for type exists
             {
-                ((Node)_n).AddChildrenFromTypeNode(typeNode);
-                return (Node)_n;
+                _n.AddChildrenFromTypeNode(typeNode);
+                return _n;
             }
             else
             {
                 // Registered before the children are built, so a recursive reference back to this
                 // object finds the node.
-                ctx.AddNode(this, (Node)_n); // register node in type instance registry (for recursive types)
+                ctx.AddNode(this, _n); // register node in type instance registry (for recursive types)
 
-                ((Node)_n).Add(new Node() { Name = "dat_gen", Label = "dat_gen", Value = String.Concat(dat_gen), ValueObj = dat_gen, MinOccurs = 1, MaxOccurs = 1 });
-                ((Node)_n).Add(new Node() { Name = "cas_gen", Label = "cas_gen", Value = String.Concat(cas_gen), ValueObj = cas_gen, MinOccurs = 1, MaxOccurs = 1 });
-                ((Node)_n).Add(new Node() { Name = "ver_nclp", Label = "ver_nclp", Value = ver_nclp ?? "", ValueObj = ver_nclp, MinOccurs = 1, MaxOccurs = 1 });
-                ((Node)_n).Add(new Node() { Name = "ver_ds", Label = "ver_ds", Value = ver_ds ?? "", ValueObj = ver_ds, MinOccurs = 1, MaxOccurs = 1 });
+                _n.Add(new Node() { Name = "dat_gen", Label = "dat_gen", Value = String.Concat(dat_gen), ValueObj = dat_gen, MinOccurs = 1, MaxOccurs = 1 });
+                _n.Add(new Node() { Name = "cas_gen", Label = "cas_gen", Value = String.Concat(cas_gen), ValueObj = cas_gen, MinOccurs = 1, MaxOccurs = 1 });
+                _n.Add(new Node() { Name = "ver_nclp", Label = "ver_nclp", Value = ver_nclp ?? "", ValueObj = ver_nclp, MinOccurs = 1, MaxOccurs = 1 });
+                _n.Add(new Node() { Name = "ver_ds", Label = "ver_ds", Value = ver_ds ?? "", ValueObj = ver_ds, MinOccurs = 1, MaxOccurs = 1 });
                 // Optional attributes get a node only when set. Required ones always get a node,
                 // with "" as the value when unset.
-                if (uzivatel != null) ((Node)_n).Add(new Node() { Name = "uzivatel", Label = "uzivatel", Value = uzivatel ?? "", ValueObj = uzivatel, MinOccurs = 0, MaxOccurs = 1 });
-                if (cis_klic != null) ((Node)_n).Add(new Node() { Name = "cis_klic", Label = "cis_klic", Value = cis_klic ?? "", ValueObj = cis_klic, MinOccurs = 0, MaxOccurs = 1 });
+                if (uzivatel != null) _n.Add(new Node() { Name = "uzivatel", Label = "uzivatel", Value = uzivatel ?? "", ValueObj = uzivatel, MinOccurs = 0, MaxOccurs = 1 });
+                if (cis_klic != null) _n.Add(new Node() { Name = "cis_klic", Label = "cis_klic", Value = cis_klic ?? "", ValueObj = cis_klic, MinOccurs = 0, MaxOccurs = 1 });
 
                 if (VETA != null)
                 {
@@ -814,14 +814,14 @@ namespace Dasta4.Nclp {
                     // that are added.
                     foreach (ITree node in VETA.OfType<ITree>())
                     {
-                        ((Node)_n).Add(node.ToNode(new Node { Name = "VETA", Label = "VETA", ValueObj = node, Index = i, MinOccurs = 0, MaxOccurs = Int32.MaxValue }, ctx));
+                        _n.Add(node.ToNode(new Node { Name = "VETA", Label = "VETA", ValueObj = node, Index = i, MinOccurs = 0, MaxOccurs = Int32.MaxValue }, ctx));
                         i++;
                     }
                 }
 
-                ((Node)_n).ValueObj = this;
+                _n.ValueObj = this;
                                 
-                return (Node)_n;
+                return _n;
             }
         }
     }

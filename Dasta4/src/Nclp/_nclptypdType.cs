@@ -58,8 +58,8 @@ namespace Dasta4.Nclp {
         #region Serialize/Deserialize
 
         public virtual void Serialize(XmlWriter xw) {
-            XmlUtil.WriteAttribute(xw, global::obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString((System.Nullable<global::obvaRel.Xsd.AtomicTypes.Date>)this.dat_gen), "dat_gen", "");
-            XmlUtil.WriteAttribute(xw, global::obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString((System.Nullable<global::obvaRel.Xsd.AtomicTypes.Time>)this.cas_gen), "cas_gen", "");
+            XmlUtil.WriteAttribute(xw, global::obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(dat_gen), "dat_gen", "");
+            XmlUtil.WriteAttribute(xw, global::obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(cas_gen), "cas_gen", "");
             XmlUtil.WriteAttribute(xw, this.ver_nclp, "ver_nclp", "");
             XmlUtil.WriteAttribute(xw, this.ver_ds, "ver_ds", "");
             XmlUtil.WriteAttribute(xw, this.uzivatel, "uzivatel", "");

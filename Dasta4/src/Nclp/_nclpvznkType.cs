@@ -130,12 +130,12 @@ namespace Dasta4.Nclp
 			var o = new _nclpvznkType();
 			// Each attribute is parsed inside Try, so a bad value is recorded with its schema
 			// location instead of stopping the parse. The remaining attributes are still read.
-			if (xr.MoveToAttribute("dat_gen", "")) xr.Try(()=> o.dat_gen = (Date)Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 428);
-			if (xr.MoveToAttribute("cas_gen", "")) xr.Try(()=> o.cas_gen = (Time)Time.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 429);
-			if (xr.MoveToAttribute("ver_nclp", "")) xr.Try(()=> o.ver_nclp = (string)xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 430);
-			if (xr.MoveToAttribute("ver_ds", "")) xr.Try(()=> o.ver_ds = (string)xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 431);
-			if (xr.MoveToAttribute("uzivatel", "")) xr.Try(()=> o.uzivatel = (string)xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 432);
-			if (xr.MoveToAttribute("cis_klic", "")) xr.Try(()=> o.cis_klic = (string)xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 433);
+			if (xr.MoveToAttribute("dat_gen", "")) xr.Try(()=> o.dat_gen = Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 428);
+			if (xr.MoveToAttribute("cas_gen", "")) xr.Try(()=> o.cas_gen = Time.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 429);
+			if (xr.MoveToAttribute("ver_nclp", "")) xr.Try(()=> o.ver_nclp = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 430);
+			if (xr.MoveToAttribute("ver_ds", "")) xr.Try(()=> o.ver_ds = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 431);
+			if (xr.MoveToAttribute("uzivatel", "")) xr.Try(()=> o.uzivatel = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 432);
+			if (xr.MoveToAttribute("cis_klic", "")) xr.Try(()=> o.cis_klic = xr.ReadContentAsString(), @"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd", 433);
 			// The reader must leave the attributes before the element checks and Read below.
 			xr.MoveToElement();
 			// An empty element such as <nclpvznk .../> has no children and no end tag, so record

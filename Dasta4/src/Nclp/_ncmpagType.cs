@@ -156,7 +156,7 @@ namespace Dasta4.Nclp
 
         public static _ncmpagType Deserialize(Stream sr, string path = null)
         {
-            using (XmlReaderEx xr = XmlReaderEx.Create(sr, (XmlReaderSettings)null, path))
+            using (XmlReaderEx xr = XmlReaderEx.Create(sr, null, path))
             {
                 _ncmpagType result = null;
                 try

@@ -492,7 +492,7 @@ namespace Dasta4.Nclp
 						// handled by the ListChanged handler.
 						foreach (var o in value)
 						{
-							(o as ncmpagtkVetaType).__Parent = this;
+							o.__Parent = this;
 						}
 						// This handler stays attached to the list even after VETA is replaced by
 						// another list.

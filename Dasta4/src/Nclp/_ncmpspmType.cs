@@ -72,7 +72,7 @@ namespace Dasta4.Nclp {
                         assumed = handler;
                         System.ComponentModel.PropertyChangedEventHandler desired = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(assumed, value);
                         handler = System.Threading.Interlocked.CompareExchange(ref _PropertyChanged, desired, assumed);
-                    } while ((object)handler != (object)assumed);
+                    } while (handler != (object)assumed);
                 }
                 remove {
                     System.ComponentModel.PropertyChangedEventHandler handler = _PropertyChanged;
@@ -81,7 +81,7 @@ namespace Dasta4.Nclp {
                         assumed = handler;
                         System.ComponentModel.PropertyChangedEventHandler desired = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(assumed, value);
                         handler = System.Threading.Interlocked.CompareExchange(ref _PropertyChanged, desired, assumed);
-                    } while ((object)handler != (object)assumed);
+                    } while (handler != (object)assumed);
                 }
             }
 
@@ -203,7 +203,7 @@ namespace Dasta4.Nclp {
                         // A document that still has content after the root element is reported as
                         // not fully parsed, but only after the root itself has been read.
                         if (!xr.EOF)
-                            xr.AddException(new obvaRel.Xsd.NotFullyParsedException("XML file wasn't fully parsed.", xr as System.Xml.IXmlLineInfo));
+                            xr.AddException(new obvaRel.Xsd.NotFullyParsedException("XML file wasn't fully parsed.", xr));
                     } catch (System.Exception e) {
                         xr.AddException(e);
                     }

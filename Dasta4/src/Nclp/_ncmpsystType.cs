@@ -620,7 +620,7 @@ namespace Dasta4.Nclp
                 // index counts only the items shown.
                 foreach (var s in VETA.OfType<ITree>())
                 {
-                    _n.Add(((ITree)s).ToNode(new Node() { Name = "VETA", Label = "VETA", ValueObj = s, Index=i, MinOccurs = 0, MaxOccurs = int.MaxValue }, ctx));
+                    _n.Add(s.ToNode(new Node() { Name = "VETA", Label = "VETA", ValueObj = s, Index=i, MinOccurs = 0, MaxOccurs = int.MaxValue }, ctx));
                     i++;
                 }
             }

@@ -32,7 +32,7 @@ namespace Dasta4.Nclp {
         /// </summary>
         protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = "") {
             try { if (PropertyChanged != null) PropertyChanged(this, new PropertyChangedEventArgs(propertyName)); } catch(Exception e) { Trace.WriteLine(e); }
-            ((ITree)this).NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
         /// <summary>
         /// The parameterless constructor always starts with an empty VETA list, so callers can add

@@ -394,7 +394,7 @@ public 	static async Task<nclpazp> DeserializeFromFileAsync(string path)
 	#region GetActions
 	public List<DocumentAction> GetActions(ActionsContext ctx, object newVersion) { return GetActions(ctx, (nclpazp)newVersion); }
 	public List<DocumentAction> GetActions(ActionsContext ctx, nclpazp newVersion)
-	{ return base.GetActions(ctx, (_nclpazpType)newVersion); }
+	{ return base.GetActions(ctx, newVersion); }
 	#endregion
 
 

@@ -52,7 +52,7 @@ namespace Dasta4.Nclp {
                     System.ComponentModel.PropertyChangedEventHandler h_3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(h_2, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, h_3, h_2);
                 }
-                while (((object)h != (object)h_2));
+                while ((h != (object)h_2));
             }
             // The remove accessor uses the same retry loop as add, so a removal racing with an add
             // cannot bring back a stale list.
@@ -64,7 +64,7 @@ namespace Dasta4.Nclp {
                     System.ComponentModel.PropertyChangedEventHandler h_3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(h_2, value)));
                     h = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, h_3, h_2);
                 }
-                while (((object)h != (object)h_2));
+                while ((h != (object)h_2));
             }
         }
         
@@ -453,7 +453,7 @@ namespace Dasta4.Nclp {
                     (this.poradi ?? ""),
                     (this.plati_od + ""),
                     (this.plati_do + "")};
-            return obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Where(vv, (System.Func<string, bool>)((string o) => (o != ""))), ", ");
+            return obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Where(vv, (string o) => (o != "")), ", ");
         }
         
         public obvaRel.Xsd.https___ezprava_net_xsd.AccessControl GetAccessControl() {

@@ -129,7 +129,7 @@ namespace Dasta4.Nclp {
 			return GetActions( ctx, (nclpdrvl) newVersion );
 		}
 		public System.Collections.Generic.List<https___ezprava_net_xsd.DocumentAction> GetActions( ActionsContext ctx, nclpdrvl newVersion ) {
-			return base.GetActions( ctx, (_nclpdrvlType) newVersion );
+			return base.GetActions( ctx, newVersion);
 		}
 		[XmlIgnore] 
 		[System.ComponentModel.DataAnnotations.Schema.NotMapped]

@@ -124,7 +124,7 @@ namespace Dasta4.Nclp {
 			return GetActions( ctx, (nclpdrz) newVersion );
 		}
 		public System.Collections.Generic.List<https___ezprava_net_xsd.DocumentAction> GetActions( ActionsContext ctx, nclpdrz newVersion ) {
-			return base.GetActions( ctx, (_nclpdrzType) newVersion );
+			return base.GetActions( ctx, newVersion);
 		}
 		[Field( Required = true, Optional = false, NodeUri = "nclpdrz:__Parent" )]
 		[System.Runtime.Serialization.DataMemberAttribute( Name = "__Parent" )]

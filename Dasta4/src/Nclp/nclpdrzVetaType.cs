@@ -52,7 +52,7 @@ public class nclpdrzVetaType: INativeSerializable, obvaRel.Xsd.IValidatable, obv
                     // retries on it, so no concurrent subscription is lost.
                     tmp = Interlocked.CompareExchange(ref propertyChanged, d + value, d);
                 } 
-                while((object?)tmp != (object?)d);
+                while(tmp != (object?)d);
             }
 
             remove
@@ -67,7 +67,7 @@ public class nclpdrzVetaType: INativeSerializable, obvaRel.Xsd.IValidatable, obv
                     // Same retry loop as in add; removing a handler that is not subscribed leaves
                     // the delegate unchanged and ends after one pass.
                     tmp = Interlocked.CompareExchange(ref propertyChanged, d - value, d);
-                } while((object?)tmp != (object?)d);
+                } while(tmp != (object?)d);
             }
         }
    

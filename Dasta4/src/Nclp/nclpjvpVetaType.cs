@@ -99,7 +99,7 @@ namespace Dasta4.Nclp
             }
             // Runs after the handlers and even if one of them threw, so tree listeners always see
             // the change.
-            obvaRel.Xsd.TreeExtensions.NotifyListener(((obvaRel.Xsd.ITree)(this)), new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
         
         /// <summary>

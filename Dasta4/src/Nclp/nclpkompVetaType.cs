@@ -44,7 +44,7 @@ namespace Dasta4.Nclp
                     loc_cur = loc_prev;
                     System.ComponentModel.PropertyChangedEventHandler loc_new = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Combine(loc_cur, value);
                     loc_prev = System.Threading.Interlocked.CompareExchange(ref __PropertyChanged_store, loc_new, loc_cur);
-                } while ((object) loc_prev != (object) loc_cur);
+                } while (loc_prev != (object) loc_cur);
             }
             remove
             {
@@ -57,7 +57,7 @@ namespace Dasta4.Nclp
                     loc_cur = loc_prev;
                     System.ComponentModel.PropertyChangedEventHandler loc_new = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Remove(loc_cur, value);
                     loc_prev = System.Threading.Interlocked.CompareExchange(ref __PropertyChanged_store, loc_new, loc_cur);
-                } while ((object) loc_prev != (object) loc_cur);
+                } while (loc_prev != (object) loc_cur);
             }
         }
         /// <summary>
@@ -942,7 +942,7 @@ namespace Dasta4.Nclp
             // Null fields become empty strings and are then dropped. For example, klic "A1" and
             // aktual 2 with everything else null give "A1, 2". A field holding an empty string is
             // dropped the same way.
-            string[] str = new string[] { this.klic ?? "", this.kod ?? "", this.n32 ?? "", this.n55r ?? "", this.n55 ?? "", this.poradi ?? "", (string) ("" + this.aktual), this.kodl ?? "", this.n32l ?? "", this.n55rl ?? "", this.n55l ?? "", this.synon1l ?? "", this.synon2l ?? "", this.synon3l ?? "", this.synon4l ?? "", this.druhotna ?? "", this.atc ?? "", this.agens ?? "", this.kateg ?? "", this.an55 ?? "", this.npukod ?? "", this.npukv ?? "", (string) ("" + this.plati_od), (string) ("" + this.plati_do) };
+            string[] str = new string[] { this.klic ?? "", this.kod ?? "", this.n32 ?? "", this.n55r ?? "", this.n55 ?? "", this.poradi ?? "", "" + this.aktual, this.kodl ?? "", this.n32l ?? "", this.n55rl ?? "", this.n55l ?? "", this.synon1l ?? "", this.synon2l ?? "", this.synon3l ?? "", this.synon4l ?? "", this.druhotna ?? "", this.atc ?? "", this.agens ?? "", this.kateg ?? "", this.an55 ?? "", this.npukod ?? "", this.npukv ?? "", "" + this.plati_od, "" + this.plati_do };
             return string.Join(", ", str.Where(o => o != ""));
         }
         // pojmenovana komponenta

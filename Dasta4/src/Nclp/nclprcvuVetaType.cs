@@ -64,7 +64,7 @@ namespace Dasta4.Nclp {
 					foo = bar;
 					PropertyChangedEventHandler temp = (PropertyChangedEventHandler)Delegate.Combine(foo, value);
 					bar = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref pnc, temp, foo);
-				} while ((object)bar != (object)foo);
+				} while (bar != (object)foo);
 			}
 			remove {
 				PropertyChangedEventHandler foo;
@@ -75,7 +75,7 @@ namespace Dasta4.Nclp {
 					foo = bar;
 					PropertyChangedEventHandler temp = (PropertyChangedEventHandler)Delegate.Remove(foo, value);
 					bar = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref pnc, temp, foo);
-				} while ((object)bar != (object)foo);
+				} while (bar != (object)foo);
 			}
 		}
 

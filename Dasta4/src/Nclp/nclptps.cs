@@ -211,7 +211,7 @@ namespace Dasta4.Nclp
 		/// <returns>List of actions</returns>
 		public System.Collections.Generic.List<DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, nclptps newVersion)
 		{
-		    return base.GetActions(ctx, (_nclptpsType)newVersion);
+		    return base.GetActions(ctx, newVersion);
 		}
         
         
@@ -458,7 +458,7 @@ namespace Dasta4.Nclp
 		/// <returns>List of actions</returns>
 		public System.Collections.Generic.List<DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, nclptypd newVersion)
 		{
-		    return base.GetActions(ctx, (_nclptypdType)newVersion);
+		    return base.GetActions(ctx, newVersion);
 		}
         
         

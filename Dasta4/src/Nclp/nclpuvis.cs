@@ -155,7 +155,7 @@ namespace Dasta4.Nclp
 		public List<DocumentAction> GetActions(ActionsContext ctx, nclpuvis newVersion)
 		{
 			#pragma warning disable 618
-			return base.GetActions(ctx, (@_nclpuvisType)newVersion);
+			return base.GetActions(ctx, newVersion);
 			#pragma warning restore 618
 		}
 

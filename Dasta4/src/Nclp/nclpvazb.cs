@@ -151,7 +151,7 @@ namespace Dasta4.Nclp
 		public List<DocumentAction> GetActions(ActionsContext ctx, nclpvazb newVersion)
 		{
 			#pragma warning disable 618
-			return base.GetActions(ctx, (@_nclpvazbType)newVersion);
+			return base.GetActions(ctx, newVersion);
 			#pragma warning restore 618
 		}
 

@@ -443,11 +443,11 @@ public class nclpvazbVetaType:  obvaRel.Util.INativeSerializable,   obvaRel.Xsd.
         if (klic12!=null) 
         {
             if (klic12.Length<1) 
-                ctx.AddViolation(new SchemaViolation(path+"[@klic12]", "MinLength",  "1",  (klic12 as string).Length, klic12){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=959} );
+                ctx.AddViolation(new SchemaViolation(path+"[@klic12]", "MinLength",  "1",  klic12.Length, klic12){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=959} );
             // Length counts UTF-16 code units, so a 12-character text with characters outside the
             // BMP can still go over the limit.
             if (klic12.Length>12) 
-                ctx.AddViolation(new SchemaViolation(path+"[@klic12]", "MaxLength",  "12",  (klic12 as string).Length, klic12){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=959} );
+                ctx.AddViolation(new SchemaViolation(path+"[@klic12]", "MaxLength",  "12",  klic12.Length, klic12){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=959} );
         } else
          ctx.AddViolation(new SchemaViolation(path+"[@klic12]", "Required")  {XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=959} );
        
@@ -461,9 +461,9 @@ public class nclpvazbVetaType:  obvaRel.Util.INativeSerializable,   obvaRel.Xsd.
         if (klic!=null) 
         {
             if (klic.Length<1) 
-                ctx.AddViolation(new SchemaViolation(path+"[@klic]", "MinLength",  "1",  (klic as string).Length, klic){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=960} );
+                ctx.AddViolation(new SchemaViolation(path+"[@klic]", "MinLength",  "1",  klic.Length, klic){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=960} );
             if (klic.Length>5) 
-                ctx.AddViolation(new SchemaViolation(path+"[@klic]", "MaxLength",  "5",  (klic as string).Length, klic){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=960} );
+                ctx.AddViolation(new SchemaViolation(path+"[@klic]", "MaxLength",  "5",  klic.Length, klic){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=960} );
         } else
          ctx.AddViolation(new SchemaViolation(path+"[@klic]", "Required")  {XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=960} );
        
@@ -479,9 +479,9 @@ public class nclpvazbVetaType:  obvaRel.Util.INativeSerializable,   obvaRel.Xsd.
         if (n90!=null) 
         {
             if (n90.Length<1) 
-                ctx.AddViolation(new SchemaViolation(path+"[@n90]", "MinLength",  "1",  (n90 as string).Length, n90){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=961} );
+                ctx.AddViolation(new SchemaViolation(path+"[@n90]", "MinLength",  "1",  n90.Length, n90){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=961} );
             if (n90.Length>120) 
-                ctx.AddViolation(new SchemaViolation(path+"[@n90]", "MaxLength",  "120",  (n90 as string).Length, n90){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=961} );
+                ctx.AddViolation(new SchemaViolation(path+"[@n90]", "MaxLength",  "120",  n90.Length, n90){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=961} );
         }
     }
     
@@ -493,9 +493,9 @@ public class nclpvazbVetaType:  obvaRel.Util.INativeSerializable,   obvaRel.Xsd.
         if (kvalv!=null) 
         {
             if (kvalv.Length<1) 
-                ctx.AddViolation(new SchemaViolation(path+"[@kvalv]", "MinLength",  "1",  (kvalv as string).Length, kvalv){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=962} );
+                ctx.AddViolation(new SchemaViolation(path+"[@kvalv]", "MinLength",  "1",  kvalv.Length, kvalv){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=962} );
             if (kvalv.Length>2) 
-                ctx.AddViolation(new SchemaViolation(path+"[@kvalv]", "MaxLength",  "2",  (kvalv as string).Length, kvalv){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=962} );
+                ctx.AddViolation(new SchemaViolation(path+"[@kvalv]", "MaxLength",  "2",  kvalv.Length, kvalv){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=962} );
         } else
          ctx.AddViolation(new SchemaViolation(path+"[@kvalv]", "Required")  {XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=962} );
        
@@ -509,9 +509,9 @@ public class nclpvazbVetaType:  obvaRel.Util.INativeSerializable,   obvaRel.Xsd.
         if (klicv!=null) 
         {
             if (klicv.Length<1) 
-                ctx.AddViolation(new SchemaViolation(path+"[@klicv]", "MinLength",  "1",  (klicv as string).Length, klicv){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=963} );
+                ctx.AddViolation(new SchemaViolation(path+"[@klicv]", "MinLength",  "1",  klicv.Length, klicv){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=963} );
             if (klicv.Length>5) 
-                ctx.AddViolation(new SchemaViolation(path+"[@klicv]", "MaxLength",  "5",  (klicv as string).Length, klicv){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=963} );
+                ctx.AddViolation(new SchemaViolation(path+"[@klicv]", "MaxLength",  "5",  klicv.Length, klicv){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=963} );
         } else
          ctx.AddViolation(new SchemaViolation(path+"[@klicv]", "Required")  {XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=963} );
        
@@ -525,9 +525,9 @@ public class nclpvazbVetaType:  obvaRel.Util.INativeSerializable,   obvaRel.Xsd.
         if (n90v!=null) 
         {
             if (n90v.Length<1) 
-                ctx.AddViolation(new SchemaViolation(path+"[@n90v]", "MinLength",  "1",  (n90v as string).Length, n90v){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=964} );
+                ctx.AddViolation(new SchemaViolation(path+"[@n90v]", "MinLength",  "1",  n90v.Length, n90v){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=964} );
             if (n90v.Length>120) 
-                ctx.AddViolation(new SchemaViolation(path+"[@n90v]", "MaxLength",  "120",  (n90v as string).Length, n90v){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=964} );
+                ctx.AddViolation(new SchemaViolation(path+"[@n90v]", "MaxLength",  "120",  n90v.Length, n90v){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=964} );
         }
     }
     
@@ -539,9 +539,9 @@ public class nclpvazbVetaType:  obvaRel.Util.INativeSerializable,   obvaRel.Xsd.
         if (tdif!=null) 
         {
             if (tdif.Length<1) 
-                ctx.AddViolation(new SchemaViolation(path+"[@tdif]", "MinLength",  "1",  (tdif as string).Length, tdif){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=965} );
+                ctx.AddViolation(new SchemaViolation(path+"[@tdif]", "MinLength",  "1",  tdif.Length, tdif){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=965} );
             if (tdif.Length>5) 
-                ctx.AddViolation(new SchemaViolation(path+"[@tdif]", "MaxLength",  "5",  (tdif as string).Length, tdif){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=965} );
+                ctx.AddViolation(new SchemaViolation(path+"[@tdif]", "MaxLength",  "5",  tdif.Length, tdif){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=965} );
         }
     }
     
@@ -553,9 +553,9 @@ public class nclpvazbVetaType:  obvaRel.Util.INativeSerializable,   obvaRel.Xsd.
         if (jtdif!=null) 
         {
             if (jtdif.Length<1) 
-                ctx.AddViolation(new SchemaViolation(path+"[@jtdif]", "MinLength",  "1",  (jtdif as string).Length, jtdif){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=966} );
+                ctx.AddViolation(new SchemaViolation(path+"[@jtdif]", "MinLength",  "1",  jtdif.Length, jtdif){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=966} );
             if (jtdif.Length>1) 
-                ctx.AddViolation(new SchemaViolation(path+"[@jtdif]", "MaxLength",  "1",  (jtdif as string).Length, jtdif){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=966} );
+                ctx.AddViolation(new SchemaViolation(path+"[@jtdif]", "MaxLength",  "1",  jtdif.Length, jtdif){XsdPath=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd",  XsdLineNr=966} );
         }
     }
     

@@ -149,7 +149,7 @@ namespace Dasta4.Nclp
                     ctx.AddViolation(new SchemaViolation(path + "[@klic]", "MaxLength", "8", klic.Length, klic) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\nclp-4.01.18.xsd", XsdLineNr = 1084, });
             }
             else
-                ctx.AddViolation(new SchemaViolation(path + "[@klic]", "Required", (object)null, (object)null, (object)null) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\nclp-4.01.18.xsd", XsdLineNr = 1084, });
+                ctx.AddViolation(new SchemaViolation(path + "[@klic]", "Required", null, null, null) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\nclp-4.01.18.xsd", XsdLineNr = 1084, });
         }
         public void ValidateN32(ValidationContext ctx, string path = null)
         {

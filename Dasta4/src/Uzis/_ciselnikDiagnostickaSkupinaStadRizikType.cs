@@ -216,7 +216,7 @@ namespace Dasta4.Uzis {
     	            // Content left after the root object counts as an error. It is recorded as
     	            // NotFullyParsedException together with the reader's line information.
     	            if (!(xr.EOF)) {
-    	                xr.AddException(new obvaRel.Xsd.NotFullyParsedException("XML file wasn\'t fully parsed.", (System.Xml.IXmlLineInfo)xr));
+    	                xr.AddException(new obvaRel.Xsd.NotFullyParsedException("XML file wasn\'t fully parsed.", xr));
     	            }
     	        }
     	        catch (System.Exception ex) {

@@ -26,7 +26,7 @@ namespace Dasta4.Uzis
             // An exception thrown by a subscriber is traced and swallowed, so the tree listener
             // below is still notified.
             try{ if(PropertyChanged!=null) PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName)); }catch(Exception ex){ System.Diagnostics.Trace.WriteLine(ex.ToString()); }
-            ((obvaRel.Xsd.ITree)this).NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             
         }    /// <summary>Serializes itself as subtree of current node in provided instance of <See cref="System.Xml.XmlWriter"/>.</summary>
         public virtual void Serialize(System.Xml.XmlWriter xw)
@@ -848,7 +848,7 @@ namespace Dasta4.Uzis
         {
             // Null fields become empty strings and are dropped before joining.
             string[] a = {
-            (VETA       == null) ? "" : VETA.Select(o => "" + (object)o).Join(", ")
+            (VETA       == null) ? "" : VETA.Select(o => "" + o).Join(", ")
             ,"" + dat_gen
             ,"" + cas_gen
             ,"" + ver_nclp

@@ -605,7 +605,7 @@ public class _ciselnikSkutecneVCykluProvedenoType : obvaRel.Util.INativeSerializ
 		set {
 			// The check compares references, not contents, so assigning an equal but separate list
 			// still replaces the list and raises a change notification.
-			if ((object) value == (object) _VETA)
+			if (value == _VETA)
 				return;
 			_VETA = value;
 			if (value != null) {

@@ -545,7 +545,7 @@ namespace Dasta4.Uzis {
 			// attributes once element content has been written.
 			if (this.VETA != null)
 				foreach (var o in this.VETA)
-					XmlUtil.WriteSerializableElement(xw, o as INativeSerializable, "VETA");
+					XmlUtil.WriteSerializableElement(xw, o, "VETA");
 		}
 
 		

@@ -76,7 +76,7 @@ namespace Dasta4.Uzis
                 {
                 foreach (var item in this.VETA)
                 {
-                        XmlUtil.WriteSerializableElement(xw, (INativeSerializable)item, "VETA", "");
+                        XmlUtil.WriteSerializableElement(xw, item, "VETA", "");
                 }
             }
         }

@@ -209,7 +209,7 @@ namespace Dasta4.Uzis
         /// <param name="path">SourcePath of the source input stream</param>
         public static _ciselnikTypType Deserialize(System.IO.Stream sr, string path = null)
         {
-            using (obvaRel.Xsd.XmlReaderEx xr = obvaRel.Xsd.XmlReaderEx.Create((System.IO.Stream)sr, (System.Xml.XmlReaderSettings)null, path))
+            using (obvaRel.Xsd.XmlReaderEx xr = obvaRel.Xsd.XmlReaderEx.Create(sr, null, path))
             {
                 _ciselnikTypType ret = null;
                 try

@@ -29,8 +29,8 @@ namespace Dasta4.Uzis
         
             			// MinLength 1 can only fail for an empty string; null is skipped here
             			// because cis_klic is optional.
-            			if(this.cis_klic.Length < (Int32) 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@cis_klic]", "MinLength", "1", this.cis_klic.Length, this.cis_klic){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 128 });
-            			if(this.cis_klic.Length > (Int32) 50) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@cis_klic]", "MaxLength", "50", this.cis_klic.Length, this.cis_klic){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 128 });
+            			if(this.cis_klic.Length < 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@cis_klic]", "MinLength", "1", this.cis_klic.Length, this.cis_klic){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 128 });
+            			if(this.cis_klic.Length > 50) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@cis_klic]", "MaxLength", "50", this.cis_klic.Length, this.cis_klic){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 128 });
             
         		}
         	}
@@ -41,8 +41,8 @@ namespace Dasta4.Uzis
             			// uzis_verze is required, so null is reported as Required while an
             			// empty string is reported as MinLength. For example, "" gives MinLength
             			// with actual 0, and a 21-character value gives MaxLength with actual 21.
-            			if(this.uzis_verze.Length < (Int32) 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@uzis_verze]", "MinLength", "1", this.uzis_verze.Length, this.uzis_verze){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 129 });
-            			if(this.uzis_verze.Length > (Int32) 20) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@uzis_verze]", "MaxLength", "20", this.uzis_verze.Length, this.uzis_verze){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 129 });
+            			if(this.uzis_verze.Length < 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@uzis_verze]", "MinLength", "1", this.uzis_verze.Length, this.uzis_verze){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 129 });
+            			if(this.uzis_verze.Length > 20) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@uzis_verze]", "MaxLength", "20", this.uzis_verze.Length, this.uzis_verze){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 129 });
             
         		}else{
         			ctx.AddViolation(new SchemaViolation((path ?? "") + "[@uzis_verze]", "Required", null, null, null){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 129 });
@@ -52,8 +52,8 @@ namespace Dasta4.Uzis
         	public void ValidateZkratka(ValidationContext ctx, string path = null){
         		if(this.zkratka != null){
         
-            			if(this.zkratka.Length < (Int32) 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@zkratka]", "MinLength", "1", this.zkratka.Length, this.zkratka){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 134 });
-            			if(this.zkratka.Length > (Int32) 8) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@zkratka]", "MaxLength", "8", this.zkratka.Length, this.zkratka){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 134 });
+            			if(this.zkratka.Length < 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@zkratka]", "MinLength", "1", this.zkratka.Length, this.zkratka){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 134 });
+            			if(this.zkratka.Length > 8) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@zkratka]", "MaxLength", "8", this.zkratka.Length, this.zkratka){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 134 });
             
         		}
         	}
@@ -70,8 +70,8 @@ namespace Dasta4.Uzis
         	public void ValidateNazev(ValidationContext ctx, string path = null){
         		if(this.nazev != null){
         
-            			if(this.nazev.Length < (Int32) 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@nazev]", "MinLength", "1", this.nazev.Length, this.nazev){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 144 });
-            			if(this.nazev.Length > (Int32) 50) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@nazev]", "MaxLength", "50", this.nazev.Length, this.nazev){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 144 });
+            			if(this.nazev.Length < 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@nazev]", "MinLength", "1", this.nazev.Length, this.nazev){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 144 });
+            			if(this.nazev.Length > 50) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@nazev]", "MaxLength", "50", this.nazev.Length, this.nazev){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 144 });
             
         		}else{
         			ctx.AddViolation(new SchemaViolation((path ?? "") + "[@nazev]", "Required", null, null, null){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 144 });
@@ -81,10 +81,10 @@ namespace Dasta4.Uzis
         	public void ValidatePopis(ValidationContext ctx, string path = null){
         		if(this.popis != null){
         
-            			if(this.popis.Length < (Int32) 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@popis]", "MinLength", "1", this.popis.Length, this.popis){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 149 });
+            			if(this.popis.Length < 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@popis]", "MinLength", "1", this.popis.Length, this.popis){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 149 });
             			// The length limit counts UTF-16 code units, so a character outside the
             			// Basic Multilingual Plane counts as 2 toward the limit of 255.
-            			if(this.popis.Length > (Int32) 255) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@popis]", "MaxLength", "255", this.popis.Length, this.popis){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 149 });
+            			if(this.popis.Length > 255) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@popis]", "MaxLength", "255", this.popis.Length, this.popis){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 149 });
             
         		}else{
         			ctx.AddViolation(new SchemaViolation((path ?? "") + "[@popis]", "Required", null, null, null){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 149 });
@@ -94,8 +94,8 @@ namespace Dasta4.Uzis
         	public void ValidatePopis_eng(ValidationContext ctx, string path = null){
         		if(this.popis_eng != null){
         
-            			if(this.popis_eng.Length < (Int32) 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@popis_eng]", "MinLength", "1", this.popis_eng.Length, this.popis_eng){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 154 });
-            			if(this.popis_eng.Length > (Int32) 255) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@popis_eng]", "MaxLength", "255", this.popis_eng.Length, this.popis_eng){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 154 });
+            			if(this.popis_eng.Length < 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@popis_eng]", "MinLength", "1", this.popis_eng.Length, this.popis_eng){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 154 });
+            			if(this.popis_eng.Length > 255) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@popis_eng]", "MaxLength", "255", this.popis_eng.Length, this.popis_eng){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 154 });
             
         		}
         	}
@@ -103,8 +103,8 @@ namespace Dasta4.Uzis
         	public void ValidateSpravce(ValidationContext ctx, string path = null){
         		if(this.spravce != null){
         
-            			if(this.spravce.Length < (Int32) 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@spravce]", "MinLength", "1", this.spravce.Length, this.spravce){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 159 });
-            			if(this.spravce.Length > (Int32) 20) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@spravce]", "MaxLength", "20", this.spravce.Length, this.spravce){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 159 });
+            			if(this.spravce.Length < 1) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@spravce]", "MinLength", "1", this.spravce.Length, this.spravce){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 159 });
+            			if(this.spravce.Length > 20) ctx.AddViolation(new SchemaViolation((path ?? "") + "[@spravce]", "MaxLength", "20", this.spravce.Length, this.spravce){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 159 });
             
         		}else{
         			ctx.AddViolation(new SchemaViolation((path ?? "") + "[@spravce]", "Required", null, null, null){ XsdPath = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd", XsdLineNr = 159 });
@@ -300,7 +300,7 @@ namespace Dasta4.Uzis
                     }
               
             	[DataMember(Name="VETA")]
-            	[Field (Label = "VETA", MinOccurs = (Int32) 1, MaxOccurs = Int32.MaxValue, Optional = false, NodeUri="_ciselnikType:VETA", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
+            	[Field (Label = "VETA", MinOccurs = 1, MaxOccurs = Int32.MaxValue, Optional = false, NodeUri="_ciselnikType:VETA", XsdFile = @"C:\hg\dasta4\ds042604\xsd\braronia-4.13.06.xsd")]
             	[XmlElement(ElementName="VETA")]
             	public BindingList<ciselnikVetaType> VETA { 
             		get {

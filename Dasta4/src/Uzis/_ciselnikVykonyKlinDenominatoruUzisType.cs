@@ -995,7 +995,7 @@ namespace Dasta4.Uzis {
                 // Built without defaults and with VETA left null, so every field that is set on
                 // this object differs from it and produces an action.
                 oldVersion = new _ciselnikVykonyKlinDenominatoruUzisType(false);
-                newVersion = ((_ciselnikVykonyKlinDenominatoruUzisType)(this));
+                newVersion = this;
                 actions.AddCreateAction(this);
                 actions.AddRange(oldVersion.GetActions(ctx, newVersion));
                 return actions;

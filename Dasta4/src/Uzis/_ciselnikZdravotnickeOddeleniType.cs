@@ -705,7 +705,7 @@ namespace Dasta4.Uzis
             set {
                 // The reference is compared, not the contents. Assigning the same list again
                 // neither reparents nor adds another ListChanged handler.
-                if ((((object)(value)) != ((object)(this._VETA)))) {
+                if ((value != this._VETA)) {
                     this._VETA = value;
                     if ((value != null)) {
                         // Every item in a newly assigned list gets this object as its parent, so
@@ -1081,7 +1081,7 @@ namespace Dasta4.Uzis
             // set, the result is "X, Y".
             return ((IEnumerable)(
                         from o in _L
-                        where ((string)(o)) != "" 
+                        where o != "" 
                         select o)).Join(", ");
         }
         

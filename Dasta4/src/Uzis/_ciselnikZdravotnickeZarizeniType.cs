@@ -48,7 +48,7 @@ namespace Dasta4.Uzis
                   existingHandler = this.__PropertyChanged;
                   newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(existingHandler, value)));
               }
-              while ((object)System.Threading.Interlocked.CompareExchange(ref this.__PropertyChanged, newHandler, existingHandler) != (object)existingHandler);
+              while (System.Threading.Interlocked.CompareExchange(ref this.__PropertyChanged, newHandler, existingHandler) != (object)existingHandler);
           }
           remove {
               System.ComponentModel.PropertyChangedEventHandler existingHandler;
@@ -59,7 +59,7 @@ namespace Dasta4.Uzis
                   existingHandler = this.__PropertyChanged;
                   newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(existingHandler, value)));
               }
-              while ((object)System.Threading.Interlocked.CompareExchange(ref this.__PropertyChanged, newHandler, existingHandler) != (object)existingHandler);
+              while (System.Threading.Interlocked.CompareExchange(ref this.__PropertyChanged, newHandler, existingHandler) != (object)existingHandler);
           }
       }
     
@@ -476,24 +476,24 @@ namespace Dasta4.Uzis
 
     public virtual void Serialize(XmlWriter xw)
     {
-                        obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(this.dat_gen), "dat_gen", "");
-                        obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(this.cas_gen), "cas_gen", "");
-                        obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)this.ver_nclp, "ver_nclp", "");
-                        obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)this.ver_ds, "ver_ds", "");
-                        obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)this.uzivatel, "uzivatel", "");
-                        obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)this.cis_klic, "cis_klic", "");
-                        obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)this.uzis_verze, "uzis_verze", "");
-                        obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)this.zkratka, "zkratka", "");
-                        obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(this.u_plati_od), "u_plati_od", "");
-                        obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)this.nazev, "nazev", "");
-                        obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)this.popis, "popis", "");
-                        obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)this.popis_eng, "popis_eng", "");
-                        obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)this.spravce, "spravce", "");
+                        obvaRel.Util.XmlUtil.WriteAttribute(xw, obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(this.dat_gen), "dat_gen", "");
+                        obvaRel.Util.XmlUtil.WriteAttribute(xw, obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(this.cas_gen), "cas_gen", "");
+                        obvaRel.Util.XmlUtil.WriteAttribute(xw, ver_nclp, "ver_nclp", "");
+                        obvaRel.Util.XmlUtil.WriteAttribute(xw, ver_ds, "ver_ds", "");
+                        obvaRel.Util.XmlUtil.WriteAttribute(xw, uzivatel, "uzivatel", "");
+                        obvaRel.Util.XmlUtil.WriteAttribute(xw, cis_klic, "cis_klic", "");
+                        obvaRel.Util.XmlUtil.WriteAttribute(xw, uzis_verze, "uzis_verze", "");
+                        obvaRel.Util.XmlUtil.WriteAttribute(xw, zkratka, "zkratka", "");
+                        obvaRel.Util.XmlUtil.WriteAttribute(xw, obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(this.u_plati_od), "u_plati_od", "");
+                        obvaRel.Util.XmlUtil.WriteAttribute(xw, nazev, "nazev", "");
+                        obvaRel.Util.XmlUtil.WriteAttribute(xw, popis, "popis", "");
+                        obvaRel.Util.XmlUtil.WriteAttribute(xw, popis_eng, "popis_eng", "");
+                        obvaRel.Util.XmlUtil.WriteAttribute(xw, spravce, "spravce", "");
                     if ((this.VETA != null))
           {
             foreach (obvaRel.Util.INativeSerializable item in this.VETA)
             {
-              obvaRel.Util.XmlUtil.WriteSerializableElement(xw, (object)item, "VETA", "");
+              obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "VETA", "");
             }
           }
     }
@@ -943,7 +943,7 @@ namespace Dasta4.Uzis
           {
             // An update applies the child blocks through the shared versioning helper. This method
             // does not look the records up in VETA itself.
-            obvaRel.Xsd.UtilIVersioned.ApplyChanges<ciselnikZdravotnickeZarizeniVetaType>((IEnumerable<BlockType>) action.ChildBlocks);
+            obvaRel.Xsd.UtilIVersioned.ApplyChanges<ciselnikZdravotnickeZarizeniVetaType>(action.ChildBlocks);
           }
           else {
             // Any other action kind on VETA is ignored.
@@ -952,7 +952,7 @@ namespace Dasta4.Uzis
               // The record is found by the same composite key that GetActions uses: kod, ico, pcz,
               // naz, plati_od and plati_do joined with single spaces. The two methods must keep
               // this key identical, or deletes will not find the records they were generated for.
-              var tmpt_1 = (ciselnikZdravotnickeZarizeniVetaType)VETA.GetValue(action.Key, o => o.kod + " " + o.ico + " " + o.pcz + " " + o.naz + " " + o.plati_od + " " + o.plati_do);
+              var tmpt_1 = VETA.GetValue(action.Key, o => o.kod + " " + o.ico + " " + o.pcz + " " + o.naz + " " + o.plati_od + " " + o.plati_do);
               VETA.Remove(tmpt_1);
             }
           }
@@ -1162,7 +1162,7 @@ namespace Dasta4.Uzis
       var o_1 = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhhType();
       foreach (var tItem in DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA)
       {
-        var item = (ciselnikZdravotnickeZarizeniVetaType)tItem;
+        var item = tItem;
         o_1.hico = item.ico;
         var ctx = new obvaRel.Xsd.ValidationContext();
         o_1.ValidateHico(ctx);
@@ -1173,7 +1173,7 @@ namespace Dasta4.Uzis
       var o_2 = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrhhType();
       foreach (var tItem in DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA)
       {
-        var item = (ciselnikZdravotnickeZarizeniVetaType)tItem;
+        var item = tItem;
         o_2.hpcz = item.pcz;
         var ctx = new obvaRel.Xsd.ValidationContext();
         o_2.ValidateHpcz(ctx);
@@ -1184,7 +1184,7 @@ namespace Dasta4.Uzis
       var o_3 = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzType();
       foreach (var tItem in DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA)
       {
-        var item = (ciselnikZdravotnickeZarizeniVetaType)tItem;
+        var item = tItem;
         o_3.zico = item.ico;
         var ctx = new obvaRel.Xsd.ValidationContext();
         o_3.ValidateZico(ctx);
@@ -1195,7 +1195,7 @@ namespace Dasta4.Uzis
       var o_4 = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzType();
       foreach (var tItem in DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA)
       {
-        var item = (ciselnikZdravotnickeZarizeniVetaType)tItem;
+        var item = tItem;
         o_4.zpcz = item.pcz;
         var ctx = new obvaRel.Xsd.ValidationContext();
         o_4.ValidateZpcz(ctx);
@@ -1206,7 +1206,7 @@ namespace Dasta4.Uzis
       var o_5 = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
       foreach (var tItem in DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA)
       {
-        var item = (ciselnikZdravotnickeZarizeniVetaType)tItem;
+        var item = tItem;
         o_5.zmukteh = item.naz;
         var ctx = new obvaRel.Xsd.ValidationContext();
         o_5.ValidateZmukteh(ctx);
@@ -1217,7 +1217,7 @@ namespace Dasta4.Uzis
       var o_6 = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
       foreach (var tItem in DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA)
       {
-        var item = (ciselnikZdravotnickeZarizeniVetaType)tItem;
+        var item = tItem;
         o_6.zmutehic = item.ico;
         var ctx = new obvaRel.Xsd.ValidationContext();
         o_6.ValidateZmutehic(ctx);
@@ -1228,7 +1228,7 @@ namespace Dasta4.Uzis
       var o_7 = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
       foreach (var tItem in DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA)
       {
-        var item = (ciselnikZdravotnickeZarizeniVetaType)tItem;
+        var item = tItem;
         o_7.zmutehpc = item.pcz;
         var ctx = new obvaRel.Xsd.ValidationContext();
         o_7.ValidateZmutehpc(ctx);
@@ -1239,7 +1239,7 @@ namespace Dasta4.Uzis
       var o_8 = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
       foreach (var tItem in DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA)
       {
-        var item = (ciselnikZdravotnickeZarizeniVetaType)tItem;
+        var item = tItem;
         o_8.zprohnaz = item.naz;
         var ctx = new obvaRel.Xsd.ValidationContext();
         o_8.ValidateZprohnaz(ctx);
@@ -1250,7 +1250,7 @@ namespace Dasta4.Uzis
       var o_9 = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
       foreach (var tItem in DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA)
       {
-        var item = (ciselnikZdravotnickeZarizeniVetaType)tItem;
+        var item = tItem;
         o_9.zprohic = item.ico;
         var ctx = new obvaRel.Xsd.ValidationContext();
         o_9.ValidateZprohic(ctx);
@@ -1261,7 +1261,7 @@ namespace Dasta4.Uzis
       var o_10 = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzzType();
       foreach (var tItem in DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA)
       {
-        var item = (ciselnikZdravotnickeZarizeniVetaType)tItem;
+        var item = tItem;
         o_10.zprohpc = item.pcz;
         var ctx = new obvaRel.Xsd.ValidationContext();
         o_10.ValidateZprohpc(ctx);
@@ -1272,7 +1272,7 @@ namespace Dasta4.Uzis
       var o_11 = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType();
       foreach (var tItem in DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA)
       {
-        var item = (ciselnikZdravotnickeZarizeniVetaType)tItem;
+        var item = tItem;
         o_11.zpitnaz = item.naz;
         var ctx = new obvaRel.Xsd.ValidationContext();
         o_11.ValidateZpitnaz(ctx);
@@ -1283,7 +1283,7 @@ namespace Dasta4.Uzis
       var o_12 = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType();
       foreach (var tItem in DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA)
       {
-        var item = (ciselnikZdravotnickeZarizeniVetaType)tItem;
+        var item = tItem;
         o_12.zpitic = item.ico;
         var ctx = new obvaRel.Xsd.ValidationContext();
         o_12.ValidateZpitic(ctx);
@@ -1294,7 +1294,7 @@ namespace Dasta4.Uzis
       var o_13 = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType();
       foreach (var tItem in DataProvider.CiselnikUzis.ZDRAVOTNICKEZARIZENI.VETA)
       {
-        var item = (ciselnikZdravotnickeZarizeniVetaType)tItem;
+        var item = tItem;
         o_13.zpitpc = item.pcz;
         var ctx = new obvaRel.Xsd.ValidationContext();
         o_13.ValidateZpitpc(ctx);

@@ -328,7 +328,7 @@ namespace Dasta4.Uzis
         )
       {
         // Assumes the action carries its value in the first choice with the matching typed member.
-        kod = (String)action.Value._choice_0.StringValue;
+        kod = action.Value._choice_0.StringValue;
       }
       else if (path.Length >= 1 && path[0] == 'p')
       {
@@ -340,7 +340,7 @@ namespace Dasta4.Uzis
               path[4] == 's'
             )
           {
-            popis = (String)action.Value._choice_0.StringValue;
+            popis = action.Value._choice_0.StringValue;
           }
           else if (path.Length == 6 &&
                    path[2] == 'r' &&
@@ -349,7 +349,7 @@ namespace Dasta4.Uzis
                    path[5] == 'i'
             )
           {
-            poradi = (String)action.Value._choice_0.StringValue;
+            poradi = action.Value._choice_0.StringValue;
           }
         }
         else if (path.Length >= 6 &&

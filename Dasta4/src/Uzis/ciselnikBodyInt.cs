@@ -101,7 +101,7 @@ namespace Dasta4.Uzis
 			if (!xr.IsEmptyElement)
 			{
 				var __currentDepth = xr.Depth;
-				xr.ObjectParsingStart((object)o);
+				xr.ObjectParsingStart(o);
 				xr.Read();
 				BindingList<ciselnikBodyIntVetaType> __VETAList = new BindingList<ciselnikBodyIntVetaType>();
 				
@@ -120,12 +120,12 @@ namespace Dasta4.Uzis
 				if (xr.NodeType != System.Xml.XmlNodeType.EndElement)
 					while (xr.Read() && xr.Depth != __currentDepth);
 			}else
-				xr.ObjectParsingStart((object)o);
+				xr.ObjectParsingStart(o);
 			
 			// Consumes the end tag, or the self-closing element, leaving the reader after this
 			// element.
 			xr.Read();
-			xr.ObjectParsingEnd((object)o);
+			xr.ObjectParsingEnd(o);
 			return o;
 		}
 

@@ -119,7 +119,7 @@ namespace Dasta4.Uzis {
 		/// The context hooks before and after run only for the outermost call. A derived type
 		/// passes calledFromDerived so that the hooks are not run twice.
 		/// </summary>
-		public virtual void Validate( ValidationContext ctx , String path = (String) null , Boolean anonymous = true , Boolean calledFromDerived = false , Int32? index = 0 ) {
+		public virtual void Validate( ValidationContext ctx , String path = null, Boolean anonymous = true , Boolean calledFromDerived = false , Int32? index = 0 ) {
 			if ( !calledFromDerived ) ctx.OnBeforeValidate( this , path , anonymous );
 			this.ValidateKod( ctx , path );
 			this.ValidatePopis( ctx , path );
@@ -129,7 +129,7 @@ namespace Dasta4.Uzis {
 			this.ValidateBody( ctx , path );
 			if ( !calledFromDerived ) ctx.Validate( this , path , anonymous );
 		}
-		public void ValidateKod( ValidationContext ctx , String path = (String) null ) {
+		public void ValidateKod( ValidationContext ctx , String path = null) {
 			if ( kod != null ) {
 				// The bounds are checked only for a non-null kod. Null is reported as Required
 				// instead, so an empty string and a missing value give different violations.
@@ -137,33 +137,33 @@ namespace Dasta4.Uzis {
 				if ( kod.Length > 30 ) ctx.AddViolation( new SchemaViolation( path + "[@kod]" , "MaxLength" , "30" , kod.Length , kod ) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd" , XsdLineNr = 177 } );
 			} else ctx.AddViolation( new SchemaViolation( path + "[@kod]" , "Required" , null , null , null ) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd" , XsdLineNr = 177 } );
 		}
-		public void ValidatePopis( ValidationContext ctx , String path = (String) null ) {
+		public void ValidatePopis( ValidationContext ctx , String path = null) {
 			if ( popis != null ) {
 				if ( popis.Length < 1 ) ctx.AddViolation( new SchemaViolation( path + "[@popis]" , "MinLength" , "1" , popis.Length , popis ) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd" , XsdLineNr = 182 } );
 				if ( popis.Length > 255 ) ctx.AddViolation( new SchemaViolation( path + "[@popis]" , "MaxLength" , "255" , popis.Length , popis ) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd" , XsdLineNr = 182 } );
 			} else ctx.AddViolation( new SchemaViolation( path + "[@popis]" , "Required" , null , null , null ) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd" , XsdLineNr = 182 } );
 		}
-		public void ValidatePlati_od( ValidationContext ctx , String path = (String) null ) {
+		public void ValidatePlati_od( ValidationContext ctx , String path = null) {
 			if ( plati_od != null ) {
 			} else ctx.AddViolation( new SchemaViolation( path + "[@plati_od]" , "Required" , null , null , null ) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd" , XsdLineNr = 187 } );
 		}
 		/// <summary>
 		/// plati_do is optional and has no facets, so no value of it ever adds a violation.
 		/// </summary>
-		public void ValidatePlati_do( ValidationContext ctx , String path = (String) null ) {
+		public void ValidatePlati_do( ValidationContext ctx , String path = null) {
 			if ( plati_do != null ) {
 			}
 		}
 		/// <summary>
 		/// poradi is optional, so null passes. Only a length of 1 to 6 characters is enforced.
 		/// </summary>
-		public void ValidatePoradi( ValidationContext ctx , String path = (String) null ) {
+		public void ValidatePoradi( ValidationContext ctx , String path = null) {
 			if ( poradi != null ) {
 				if ( poradi.Length < 1 ) ctx.AddViolation( new SchemaViolation( path + "[@poradi]" , "MinLength" , "1" , poradi.Length , poradi ) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd" , XsdLineNr = 193 } );
 				if ( poradi.Length > 6 ) ctx.AddViolation( new SchemaViolation( path + "[@poradi]" , "MaxLength" , "6" , poradi.Length , poradi ) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd" , XsdLineNr = 193 } );
 			}
 		}
-		public void ValidateBody( ValidationContext ctx , String path = (String) null ) {
+		public void ValidateBody( ValidationContext ctx , String path = null) {
 			if ( body != null ) {
 			} else ctx.AddViolation( new SchemaViolation( path + "[@body]" , "Required" , null , null , null ) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\uzis-4.13.06.xsd" , XsdLineNr = 359 } );
 		}
@@ -173,19 +173,19 @@ namespace Dasta4.Uzis {
 			// changes nothing.
 			switch ( action.Path ?? "" ) {
 			  case  @"kod":  // node #177 "kod" 
-				this.kod = (String) action.Value._choice_0.StringValue; break;
+				this.kod = action.Value._choice_0.StringValue; break;
 			  case @"popis": // node #182 "popis" 
-				this.popis = (String) action.Value._choice_0.StringValue; break;
+				this.popis = action.Value._choice_0.StringValue; break;
 			  case @"plati_od": // node #187 "plati_od" 
 				// plati_od and body read .Value from the nullable, so an action that carries no
 				// date or integer for them throws. plati_do accepts null.
-				this.plati_od = (Date) action.Value._choice_0.DateValue.Value; break;
+				this.plati_od = action.Value._choice_0.DateValue.Value; break;
 			  case @"plati_do": // node #192 "plati_do" 
 				this.plati_do = action.Value._choice_0.DateValue; break;
 			  case @"poradi": // node #193 "poradi" 
-				this.poradi = (String) action.Value._choice_0.StringValue; break;
+				this.poradi = action.Value._choice_0.StringValue; break;
 			  case @"body": // node #359 "body" 
-				this.body = (Int32) action.Value._choice_0.IntValue.Value; break;
+				this.body = action.Value._choice_0.IntValue.Value; break;
 			}
 		}
 		public System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions( ActionsContext ctx , Object newVersion ) {

@@ -197,24 +197,24 @@ namespace Dasta4.Uzis {
 			if (p.Length==3 && p[0]=='k' && p[1]=='o' && p[2]=='d') {
 				// Every string field reads StringValue from the action, and the two dates read
 				// DateValue instead, so the action must carry the matching value kind.
-				this.kod = (string)(action.Value._choice_0.StringValue);
+				this.kod = action.Value._choice_0.StringValue;
 			} else if (p.Length>=1 && p[0]=='a') {
 				if (p.Length==2 && p[1]=='2') {
-					this.a2 = (string)(action.Value._choice_0.StringValue);
+					this.a2 = action.Value._choice_0.StringValue;
 				} else if (p.Length==2 && p[1]=='3') {
-					this.a3 = (string)(action.Value._choice_0.StringValue);
+					this.a3 = action.Value._choice_0.StringValue;
 				} else if (p.Length>=6 && p[1]=='n' && p[2]=='a' && p[3]=='z' && p[4]=='e' && p[5]=='v') {
 					if (p.Length==8 && p[6]=='p' && p[7]=='l') {
-						this.anazevpl = (string)(action.Value._choice_0.StringValue);
+						this.anazevpl = action.Value._choice_0.StringValue;
 					} else if (p.Length==8 && p[6]=='z' && p[7]=='k') {
-						this.anazevzk = (string)(action.Value._choice_0.StringValue);
+						this.anazevzk = action.Value._choice_0.StringValue;
 					}
 				}
 			} else if (p.Length>=6 && p[0]=='c' && p[1]=='n' && p[2]=='a' && p[3]=='z' && p[4]=='e' && p[5]=='v') {
 				if (p.Length==8 && p[6]=='p' && p[7]=='l') {
-					this.cnazevpl = (string)(action.Value._choice_0.StringValue);
+					this.cnazevpl = action.Value._choice_0.StringValue;
 				} else if (p.Length==8 && p[6]=='z' && p[7]=='k') {
-					this.cnazevzk = (string)(action.Value._choice_0.StringValue);
+					this.cnazevzk = action.Value._choice_0.StringValue;
 				}
 			} else if (p.Length>=6 && p[0]=='p' && p[1]=='l' && p[2]=='a' && p[3]=='t' && p[4]=='i' && p[5]=='_') {
 				if (p.Length==8 && p[6]=='o' && p[7]=='d') {

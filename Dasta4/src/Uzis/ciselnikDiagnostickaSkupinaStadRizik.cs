@@ -105,7 +105,7 @@ namespace Dasta4.Uzis {
                 // Depth of the start tag, kept so that unknown trailing content can be skipped up
                 // to the matching end tag.
                 int initialDepth3 = xr.Depth;
-                xr.ObjectParsingStart((object)o);
+                xr.ObjectParsingStart(o);
                 xr.Read();
                 global::System.ComponentModel.BindingList<ciselnikSpecifickaStadiaVetaType> __s8 = new global::System.ComponentModel.BindingList<ciselnikSpecifickaStadiaVetaType>();
                 // Rows are taken only while the reader sits on a VETA element in the empty
@@ -126,12 +126,12 @@ namespace Dasta4.Uzis {
             else {
                 // An empty element still opens the object, so the start and end callbacks are
                 // always paired.
-                xr.ObjectParsingStart((object)o);
+                xr.ObjectParsingStart(o);
             }
             // Steps past the end tag, or past the empty element, so the caller's reader sits on
             // the next sibling.
             xr.Read();
-            xr.ObjectParsingEnd((object)o);
+            xr.ObjectParsingEnd(o);
             return o;
         }
         /// <summary>
@@ -145,7 +145,7 @@ namespace Dasta4.Uzis {
                 try {
                     result = ciselnikDiagnostickaSkupinaStadRizik.Deserialize(xr);
                     if (!xr.EOF) {
-                        xr.AddException((global::System.Exception)new global::obvaRel.Xsd.NotFullyParsedException("XML file wasn\'t fully parsed.", xr));
+                        xr.AddException(new global::obvaRel.Xsd.NotFullyParsedException("XML file wasn\'t fully parsed.", xr));
                     }
                 }
                 catch (global::System.Exception e) {
@@ -224,10 +224,10 @@ namespace Dasta4.Uzis {
         /// created, and that lookup finds nothing on this first call.
         /// </summary>
         public override global::obvaRel.Xsd.Node ToNode(global::obvaRel.Xsd.Node _n = null, global::obvaRel.Xsd.INodeMap ctx = null) {
-            if (((object)ctx == null)) {
+            if ((ctx == null)) {
                 ctx = new global::obvaRel.Util.MappingContextBase();
             }
-            if (((object)_n == null)) {
+            if ((_n == null)) {
                 _n = new global::obvaRel.Xsd.Node() {
                         Name = "ciselnikDiagnostickaSkupinaStadRizik"};
             }

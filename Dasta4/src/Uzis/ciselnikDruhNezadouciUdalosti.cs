@@ -102,7 +102,7 @@ namespace Dasta4.Uzis
 			if (!xr.IsEmptyElement)
 			{
 				var __currentDepth = xr.Depth;
-				xr.ObjectParsingStart((object)o);
+				xr.ObjectParsingStart(o);
 				xr.Read();
 				BindingList<ciselnikNezadouciUdalostVetaType> __VETAList = new BindingList<ciselnikNezadouciUdalostVetaType>();
 				
@@ -122,12 +122,12 @@ namespace Dasta4.Uzis
 				if (xr.NodeType != System.Xml.XmlNodeType.EndElement)
 					while (xr.Read() && xr.Depth != __currentDepth);
 			}else
-				xr.ObjectParsingStart((object)o);
+				xr.ObjectParsingStart(o);
 			
 			// Consumes the end tag, or the self-closing element itself, so the caller's reader is
 			// positioned after this element.
 			xr.Read();
-			xr.ObjectParsingEnd((object)o);
+			xr.ObjectParsingEnd(o);
 			return o;
 		}
 

@@ -941,61 +941,61 @@ namespace Dasta4.Uzis {
             // An empty kod fails only MinLength, and a null kod fails only Required. The two cases
             // never both appear for the same value.
             if (kod!=null) {
-                if (kod.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@kod]", "MinLength", "1", (Int32) kod.Length, kod) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=714});
-                if (kod.Length>6) ctx.AddViolation(new SchemaViolation(path + "[@kod]", "MaxLength", "6", (Int32) kod.Length, kod) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=714});
+                if (kod.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@kod]", "MinLength", "1", kod.Length, kod) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=714});
+                if (kod.Length>6) ctx.AddViolation(new SchemaViolation(path + "[@kod]", "MaxLength", "6", kod.Length, kod) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=714});
             } else
                 ctx.AddViolation(new SchemaViolation(path + "[@kod]", "Required", null, null, null) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=714});
 
             // Optional fields produce no violation when they are null. They are checked only when
             // they are present.
             if (oblast!=null) {
-                if (oblast.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@oblast]", "MinLength", "1", (Int32) oblast.Length, oblast) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=719});
-                if (oblast.Length>1) ctx.AddViolation(new SchemaViolation(path + "[@oblast]", "MaxLength", "1", (Int32) oblast.Length, oblast) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=719});
+                if (oblast.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@oblast]", "MinLength", "1", oblast.Length, oblast) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=719});
+                if (oblast.Length>1) ctx.AddViolation(new SchemaViolation(path + "[@oblast]", "MaxLength", "1", oblast.Length, oblast) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=719});
             }
 
             if (kraj_v_oblasti!=null) {
-                if (kraj_v_oblasti.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@kraj_v_oblasti]", "MinLength", "1", (Int32) kraj_v_oblasti.Length, kraj_v_oblasti) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=724});
-                if (kraj_v_oblasti.Length>1) ctx.AddViolation(new SchemaViolation(path + "[@kraj_v_oblasti]", "MaxLength", "1", (Int32) kraj_v_oblasti.Length, kraj_v_oblasti) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=724});
+                if (kraj_v_oblasti.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@kraj_v_oblasti]", "MinLength", "1", kraj_v_oblasti.Length, kraj_v_oblasti) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=724});
+                if (kraj_v_oblasti.Length>1) ctx.AddViolation(new SchemaViolation(path + "[@kraj_v_oblasti]", "MaxLength", "1", kraj_v_oblasti.Length, kraj_v_oblasti) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=724});
             }
 
             if (okres_v_kraji!=null) {
-                if (okres_v_kraji.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@okres_v_kraji]", "MinLength", "1", (Int32) okres_v_kraji.Length, okres_v_kraji) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=729});
-                if (okres_v_kraji.Length>1) ctx.AddViolation(new SchemaViolation(path + "[@okres_v_kraji]", "MaxLength", "1", (Int32) okres_v_kraji.Length, okres_v_kraji) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=729});
+                if (okres_v_kraji.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@okres_v_kraji]", "MinLength", "1", okres_v_kraji.Length, okres_v_kraji) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=729});
+                if (okres_v_kraji.Length>1) ctx.AddViolation(new SchemaViolation(path + "[@okres_v_kraji]", "MaxLength", "1", okres_v_kraji.Length, okres_v_kraji) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=729});
             }
 
             if (nazev!=null) {
-                if (nazev.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@nazev]", "MinLength", "1", (Int32) nazev.Length, nazev) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=734});
-                if (nazev.Length>20) ctx.AddViolation(new SchemaViolation(path + "[@nazev]", "MaxLength", "20", (Int32) nazev.Length, nazev) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=734});
+                if (nazev.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@nazev]", "MinLength", "1", nazev.Length, nazev) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=734});
+                if (nazev.Length>20) ctx.AddViolation(new SchemaViolation(path + "[@nazev]", "MaxLength", "20", nazev.Length, nazev) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=734});
             } else
                 ctx.AddViolation(new SchemaViolation(path + "[@nazev]", "Required", null, null, null) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=734});
 
             if (nazev_zkraceny!=null) {
-                if (nazev_zkraceny.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@nazev_zkraceny]", "MinLength", "1", (Int32) nazev_zkraceny.Length, nazev_zkraceny) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=739});
-                if (nazev_zkraceny.Length>3) ctx.AddViolation(new SchemaViolation(path + "[@nazev_zkraceny]", "MaxLength", "3", (Int32) nazev_zkraceny.Length, nazev_zkraceny) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=739});
+                if (nazev_zkraceny.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@nazev_zkraceny]", "MinLength", "1", nazev_zkraceny.Length, nazev_zkraceny) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=739});
+                if (nazev_zkraceny.Length>3) ctx.AddViolation(new SchemaViolation(path + "[@nazev_zkraceny]", "MaxLength", "3", nazev_zkraceny.Length, nazev_zkraceny) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=739});
             }
 
 
             if (kraj!=null) {
-                if (kraj.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@kraj]", "MinLength", "1", (Int32) kraj.Length, kraj) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=744});
-                if (kraj.Length>2) ctx.AddViolation(new SchemaViolation(path + "[@kraj]", "MaxLength", "2", (Int32) kraj.Length, kraj) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=744});
+                if (kraj.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@kraj]", "MinLength", "1", kraj.Length, kraj) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=744});
+                if (kraj.Length>2) ctx.AddViolation(new SchemaViolation(path + "[@kraj]", "MaxLength", "2", kraj.Length, kraj) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=744});
             }
 
 
             if (okres!=null) {
-                if (okres.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@okres]", "MinLength", "1", (Int32) okres.Length, okres) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=745});
-                if (okres.Length>1) ctx.AddViolation(new SchemaViolation(path + "[@okres]", "MaxLength", "1", (Int32) okres.Length, okres) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=745});
+                if (okres.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@okres]", "MinLength", "1", okres.Length, okres) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=745});
+                if (okres.Length>1) ctx.AddViolation(new SchemaViolation(path + "[@okres]", "MaxLength", "1", okres.Length, okres) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=745});
             }
 
 
             if (kraj1960!=null) {
-                if (kraj1960.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@kraj1960]", "MinLength", "1", (Int32) kraj1960.Length, kraj1960) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=746});
-                if (kraj1960.Length>2) ctx.AddViolation(new SchemaViolation(path + "[@kraj1960]", "MaxLength", "2", (Int32) kraj1960.Length, kraj1960) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=746});
+                if (kraj1960.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@kraj1960]", "MinLength", "1", kraj1960.Length, kraj1960) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=746});
+                if (kraj1960.Length>2) ctx.AddViolation(new SchemaViolation(path + "[@kraj1960]", "MaxLength", "2", kraj1960.Length, kraj1960) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=746});
             }
 
 
             if (okres1960!=null) {
-                if (okres1960.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@okres1960]", "MinLength", "1", (Int32) okres1960.Length, okres1960) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=747});
-                if (okres1960.Length>2) ctx.AddViolation(new SchemaViolation(path + "[@okres1960]", "MaxLength", "2", (Int32) okres1960.Length, okres1960) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=747});
+                if (okres1960.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@okres1960]", "MinLength", "1", okres1960.Length, okres1960) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=747});
+                if (okres1960.Length>2) ctx.AddViolation(new SchemaViolation(path + "[@okres1960]", "MaxLength", "2", okres1960.Length, okres1960) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=747});
             }
 
 
@@ -1070,8 +1070,8 @@ namespace Dasta4.Uzis {
         public void ValidateKod(ValidationContext ctx, string path = null)
         {
             if (kod!=null) {
-                if (kod.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@kod]", "MinLength", "1", (Int32) kod.Length, kod) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=714});
-                if (kod.Length>6) ctx.AddViolation(new SchemaViolation(path + "[@kod]", "MaxLength", "6", (Int32) kod.Length, kod) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=714});
+                if (kod.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@kod]", "MinLength", "1", kod.Length, kod) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=714});
+                if (kod.Length>6) ctx.AddViolation(new SchemaViolation(path + "[@kod]", "MaxLength", "6", kod.Length, kod) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=714});
             } else
                 ctx.AddViolation(new SchemaViolation(path + "[@kod]", "Required", null, null, null) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=714});
         }
@@ -1080,8 +1080,8 @@ namespace Dasta4.Uzis {
         public void ValidateOblast(ValidationContext ctx, string path = null)
         {
             if (oblast!=null) {
-                if (oblast.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@oblast]", "MinLength", "1", (Int32) oblast.Length, oblast) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=719});
-                if (oblast.Length>1) ctx.AddViolation(new SchemaViolation(path + "[@oblast]", "MaxLength", "1", (Int32) oblast.Length, oblast) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=719});
+                if (oblast.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@oblast]", "MinLength", "1", oblast.Length, oblast) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=719});
+                if (oblast.Length>1) ctx.AddViolation(new SchemaViolation(path + "[@oblast]", "MaxLength", "1", oblast.Length, oblast) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=719});
             }
         }
         
@@ -1089,8 +1089,8 @@ namespace Dasta4.Uzis {
         public void ValidateKraj_v_oblasti(ValidationContext ctx, string path = null)
         {
             if (kraj_v_oblasti!=null) {
-                if (kraj_v_oblasti.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@kraj_v_oblasti]", "MinLength", "1", (Int32) kraj_v_oblasti.Length, kraj_v_oblasti) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=724});
-                if (kraj_v_oblasti.Length>1) ctx.AddViolation(new SchemaViolation(path + "[@kraj_v_oblasti]", "MaxLength", "1", (Int32) kraj_v_oblasti.Length, kraj_v_oblasti) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=724});
+                if (kraj_v_oblasti.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@kraj_v_oblasti]", "MinLength", "1", kraj_v_oblasti.Length, kraj_v_oblasti) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=724});
+                if (kraj_v_oblasti.Length>1) ctx.AddViolation(new SchemaViolation(path + "[@kraj_v_oblasti]", "MaxLength", "1", kraj_v_oblasti.Length, kraj_v_oblasti) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=724});
             }
         }
         
@@ -1098,8 +1098,8 @@ namespace Dasta4.Uzis {
         public void ValidateOkres_v_kraji(ValidationContext ctx, string path = null)
         {
             if (okres_v_kraji!=null) {
-                if (okres_v_kraji.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@okres_v_kraji]", "MinLength", "1", (Int32) okres_v_kraji.Length, okres_v_kraji) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=729});
-                if (okres_v_kraji.Length>1) ctx.AddViolation(new SchemaViolation(path + "[@okres_v_kraji]", "MaxLength", "1", (Int32) okres_v_kraji.Length, okres_v_kraji) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=729});
+                if (okres_v_kraji.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@okres_v_kraji]", "MinLength", "1", okres_v_kraji.Length, okres_v_kraji) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=729});
+                if (okres_v_kraji.Length>1) ctx.AddViolation(new SchemaViolation(path + "[@okres_v_kraji]", "MaxLength", "1", okres_v_kraji.Length, okres_v_kraji) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=729});
             }
         }
         
@@ -1111,8 +1111,8 @@ namespace Dasta4.Uzis {
         public void ValidateNazev(ValidationContext ctx, string path = null)
         {
             if (nazev!=null) {
-                if (nazev.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@nazev]", "MinLength", "1", (Int32) nazev.Length, nazev) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=734});
-                if (nazev.Length>20) ctx.AddViolation(new SchemaViolation(path + "[@nazev]", "MaxLength", "20", (Int32) nazev.Length, nazev) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=734});
+                if (nazev.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@nazev]", "MinLength", "1", nazev.Length, nazev) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=734});
+                if (nazev.Length>20) ctx.AddViolation(new SchemaViolation(path + "[@nazev]", "MaxLength", "20", nazev.Length, nazev) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=734});
             } else
                 ctx.AddViolation(new SchemaViolation(path + "[@nazev]", "Required", null, null, null) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=734});
         }
@@ -1121,8 +1121,8 @@ namespace Dasta4.Uzis {
         public void ValidateNazev_zkraceny(ValidationContext ctx, string path = null)
         {
             if (nazev_zkraceny!=null) {
-                if (nazev_zkraceny.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@nazev_zkraceny]", "MinLength", "1", (Int32) nazev_zkraceny.Length, nazev_zkraceny) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=739});
-                if (nazev_zkraceny.Length>3) ctx.AddViolation(new SchemaViolation(path + "[@nazev_zkraceny]", "MaxLength", "3", (Int32) nazev_zkraceny.Length, nazev_zkraceny) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=739});
+                if (nazev_zkraceny.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@nazev_zkraceny]", "MinLength", "1", nazev_zkraceny.Length, nazev_zkraceny) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=739});
+                if (nazev_zkraceny.Length>3) ctx.AddViolation(new SchemaViolation(path + "[@nazev_zkraceny]", "MaxLength", "3", nazev_zkraceny.Length, nazev_zkraceny) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=739});
             }
         }
         
@@ -1130,8 +1130,8 @@ namespace Dasta4.Uzis {
         public void ValidateKraj(ValidationContext ctx, string path = null)
         {
             if (kraj!=null) {
-                if (kraj.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@kraj]", "MinLength", "1", (Int32) kraj.Length, kraj) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=744});
-                if (kraj.Length>2) ctx.AddViolation(new SchemaViolation(path + "[@kraj]", "MaxLength", "2", (Int32) kraj.Length, kraj) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=744});
+                if (kraj.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@kraj]", "MinLength", "1", kraj.Length, kraj) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=744});
+                if (kraj.Length>2) ctx.AddViolation(new SchemaViolation(path + "[@kraj]", "MaxLength", "2", kraj.Length, kraj) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=744});
             }
         }
         
@@ -1139,8 +1139,8 @@ namespace Dasta4.Uzis {
         public void ValidateOkres(ValidationContext ctx, string path = null)
         {
             if (okres!=null) {
-                if (okres.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@okres]", "MinLength", "1", (Int32) okres.Length, okres) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=745});
-                if (okres.Length>1) ctx.AddViolation(new SchemaViolation(path + "[@okres]", "MaxLength", "1", (Int32) okres.Length, okres) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=745});
+                if (okres.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@okres]", "MinLength", "1", okres.Length, okres) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=745});
+                if (okres.Length>1) ctx.AddViolation(new SchemaViolation(path + "[@okres]", "MaxLength", "1", okres.Length, okres) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=745});
             }
         }
         
@@ -1148,8 +1148,8 @@ namespace Dasta4.Uzis {
         public void ValidateKraj1960(ValidationContext ctx, string path = null)
         {
             if (kraj1960!=null) {
-                if (kraj1960.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@kraj1960]", "MinLength", "1", (Int32) kraj1960.Length, kraj1960) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=746});
-                if (kraj1960.Length>2) ctx.AddViolation(new SchemaViolation(path + "[@kraj1960]", "MaxLength", "2", (Int32) kraj1960.Length, kraj1960) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=746});
+                if (kraj1960.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@kraj1960]", "MinLength", "1", kraj1960.Length, kraj1960) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=746});
+                if (kraj1960.Length>2) ctx.AddViolation(new SchemaViolation(path + "[@kraj1960]", "MaxLength", "2", kraj1960.Length, kraj1960) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=746});
             }
         }
         
@@ -1157,8 +1157,8 @@ namespace Dasta4.Uzis {
         public void ValidateOkres1960(ValidationContext ctx, string path = null)
         {
             if (okres1960!=null) {
-                if (okres1960.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@okres1960]", "MinLength", "1", (Int32) okres1960.Length, okres1960) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=747});
-                if (okres1960.Length>2) ctx.AddViolation(new SchemaViolation(path + "[@okres1960]", "MaxLength", "2", (Int32) okres1960.Length, okres1960) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=747});
+                if (okres1960.Length<1) ctx.AddViolation(new SchemaViolation(path + "[@okres1960]", "MinLength", "1", okres1960.Length, okres1960) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=747});
+                if (okres1960.Length>2) ctx.AddViolation(new SchemaViolation(path + "[@okres1960]", "MaxLength", "2", okres1960.Length, okres1960) {XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd", XsdLineNr=747});
             }
         }
         

@@ -45,7 +45,7 @@ namespace Dasta4.Uzis {
           thisValue = sp;
           nextValue = thisValue + value;
           sp = Interlocked.CompareExchange(ref this.__PropertyChanged, nextValue, thisValue);
-        } while ((object)sp != (object)thisValue);
+        } while (sp != (object)thisValue);
       }
       remove {
         PropertyChangedEventHandler nextValue;
@@ -57,7 +57,7 @@ namespace Dasta4.Uzis {
           thisValue = sp;
           nextValue = thisValue - value;
           sp = Interlocked.CompareExchange(ref this.__PropertyChanged, nextValue, thisValue);
-        } while ((object)sp != (object)thisValue);
+        } while (sp != (object)thisValue);
       }
     }
 

@@ -153,7 +153,7 @@ namespace Dasta4.Uzis
 						ref this.PropertyChangedEvent,
 						combined,
 						previous);
-				} while ((object)current != (object)previous);
+				} while (current != (object)previous);
 			}
 			
 			remove
@@ -170,7 +170,7 @@ namespace Dasta4.Uzis
 						ref this.PropertyChangedEvent,
 						removed,
 						previous);
-				} while ((object)current != (object)previous);
+				} while (current != (object)previous);
 			}
 		}
 		

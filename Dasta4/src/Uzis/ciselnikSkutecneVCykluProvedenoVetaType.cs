@@ -30,9 +30,9 @@ namespace Dasta4.Uzis {
                 // thread stored, so no concurrent subscription is lost.
                 do {
                     b = a;
-                    System.ComponentModel.PropertyChangedEventHandler d = (System.ComponentModel.PropertyChangedEventHandler)(object)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value);
+                    System.ComponentModel.PropertyChangedEventHandler d = (System.ComponentModel.PropertyChangedEventHandler)(object)System.Delegate.Combine(b, value);
                     a = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref _propertyChanged, d, b);
-                } while (!((object)a == (object)b));
+                } while (!(a == (object)b));
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler a = _propertyChanged;
@@ -41,31 +41,31 @@ namespace Dasta4.Uzis {
                 // handler that was never added leaves the list unchanged.
                 do {
                     b = a;
-                    System.ComponentModel.PropertyChangedEventHandler d = (System.ComponentModel.PropertyChangedEventHandler)(object)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value);
+                    System.ComponentModel.PropertyChangedEventHandler d = (System.ComponentModel.PropertyChangedEventHandler)(object)System.Delegate.Remove(b, value);
                     a = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref _propertyChanged, d, b);
-                } while (!((object)a == (object)b));
+                } while (!(a == (object)b));
             }
         }
         protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = "") {
             // A handler that throws is only traced, so one faulty listener cannot stop the tree
             // listener below from being told.
             try {
-                if ((object)_propertyChanged != null) _propertyChanged.Invoke((object)this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                if ((object)_propertyChanged != null) _propertyChanged.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             } catch (System.Exception a) {
                 System.Diagnostics.Trace.WriteLine(a.ToString());
             }
             // The tree listener is notified even when no PropertyChanged handler is attached.
-            obvaRel.Xsd.TreeExtensions.NotifyListener((obvaRel.Xsd.ITree)this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
         public virtual void Serialize(System.Xml.XmlWriter xw) {
             // Null values are passed on unchanged, and what gets written for them is decided by
             // WriteAttribute.
-            obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)kod, "kod", "");
-            obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)popis, "popis", "");
-            obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(plati_od), "plati_od", "");
-            obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(plati_do), "plati_do", "");
-            obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)poradi, "poradi", "");
-            obvaRel.Util.XmlUtil.WriteAttribute(xw, (object)cil_cyklu, "cil_cyklu", "");
+            obvaRel.Util.XmlUtil.WriteAttribute(xw, kod, "kod", "");
+            obvaRel.Util.XmlUtil.WriteAttribute(xw, popis, "popis", "");
+            obvaRel.Util.XmlUtil.WriteAttribute(xw, obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(plati_od), "plati_od", "");
+            obvaRel.Util.XmlUtil.WriteAttribute(xw, obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(plati_do), "plati_do", "");
+            obvaRel.Util.XmlUtil.WriteAttribute(xw, poradi, "poradi", "");
+            obvaRel.Util.XmlUtil.WriteAttribute(xw, cil_cyklu, "cil_cyklu", "");
         }
         public virtual void SerializeAsElement(System.Xml.XmlWriter xw) {
             xw.WriteStartElement("ciselnikSkutecneVCykluProvedenoVetaType", "");
@@ -110,7 +110,7 @@ namespace Dasta4.Uzis {
         public virtual void Validate(obvaRel.Xsd.ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, System.Nullable<int> index = 0) {
             // When a derived type calls this method, it runs the before and final context hooks
             // itself, so they are skipped here to avoid running them twice.
-            if (calledFromDerived == false) ctx.OnBeforeValidate((object)this, path, anonymous);
+            if (calledFromDerived == false) ctx.OnBeforeValidate(this, path, anonymous);
             ValidateKod(ctx, path);
             ValidatePopis(ctx, path);
             ValidatePlati_od(ctx, path);
@@ -119,7 +119,7 @@ namespace Dasta4.Uzis {
             ValidateCil_cyklu(ctx, path);
             // Runs after the per-field checks, so the context sees every field violation already
             // added.
-            if (calledFromDerived == false) ctx.Validate((object)this, path, anonymous);
+            if (calledFromDerived == false) ctx.Validate(this, path, anonymous);
         }
         public void ValidateKod(obvaRel.Xsd.ValidationContext ctx, string path = null) {
             // A null value is reported as Required. An empty string is present, so it is reported
@@ -135,7 +135,7 @@ namespace Dasta4.Uzis {
                     XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd",
                     XsdLineNr = 177
                 });
-            } else ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@kod]", "Required", (object)null, (object)null, (object)null)
+            } else ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@kod]", "Required", null, null, null)
             {
                 XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd",
                 XsdLineNr = 177
@@ -154,7 +154,7 @@ namespace Dasta4.Uzis {
                     XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd",
                     XsdLineNr = 182
                 });
-            } else ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@popis]", "Required", (object)null, (object)null, (object)null)
+            } else ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@popis]", "Required", null, null, null)
             {
                 XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd",
                 XsdLineNr = 182
@@ -163,7 +163,7 @@ namespace Dasta4.Uzis {
         public void ValidatePlati_od(obvaRel.Xsd.ValidationContext ctx, string path = null) {
             // Only presence is checked. The date type has no range or pattern rule here.
             if (plati_od != null) {
-            } else ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@plati_od]", "Required", (object)null, (object)null, (object)null)
+            } else ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@plati_od]", "Required", null, null, null)
             {
                 XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\uzis-4.13.06.xsd",
                 XsdLineNr = 187

@@ -146,7 +146,7 @@ namespace Dasta4.Uzis {
         #nullable enable
             ActionsContext ctx
         #nullable disable
-        , ciselnikToxikologieLatka newVersion) { return base.GetActions(ctx, (_ciselnikToxikologieLatkaType) newVersion); }
+        , ciselnikToxikologieLatka newVersion) { return base.GetActions(ctx, newVersion); }
         [DataMember(Name = "__Parent")]
         [System.Xml.Serialization.XmlElement(ElementName = "__Parent")]
         [System.Xml.Serialization.XmlIgnore()]

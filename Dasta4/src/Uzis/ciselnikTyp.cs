@@ -155,7 +155,7 @@ namespace Dasta4.Uzis {
         #nullable enable
             ActionsContext ctx
         #nullable disable
-        , ciselnikTyp newVersion) { return base.GetActions(ctx, (_ciselnikTypType) newVersion); }
+        , ciselnikTyp newVersion) { return base.GetActions(ctx, newVersion); }
         [DataMember(Name = "__Parent")]
         [System.Xml.Serialization.XmlElement(ElementName = "__Parent")]
         [System.Xml.Serialization.XmlIgnore()]

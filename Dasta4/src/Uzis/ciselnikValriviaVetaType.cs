@@ -478,7 +478,7 @@ namespace Dasta4.Uzis
             if (this.plati_od.HasValue) _n.Add(new obvaRel.Xsd.Node() {
                 Name = "plati_od",
                 Label = "plati_od",
-                Value = string.Concat((object)this.plati_od),
+                Value = string.Concat(plati_od),
                 ValueObj = this.plati_od,
                 MinOccurs = 0,
                 MaxOccurs = 1
@@ -486,7 +486,7 @@ namespace Dasta4.Uzis
             if (this.plati_do.HasValue) _n.Add(new obvaRel.Xsd.Node() {
                 Name = "plati_do",
                 Label = "plati_do",
-                Value = string.Concat((object)this.plati_do),
+                Value = string.Concat(plati_do),
                 ValueObj = this.plati_do,
                 MinOccurs = 0,
                 MaxOccurs = 1

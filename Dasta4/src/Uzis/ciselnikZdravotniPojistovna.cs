@@ -126,7 +126,7 @@ namespace Dasta4.Uzis {
         /// <param name="sr">Objekt Stream, ktery obsahuje serializovanou podobu objektu.</param>
         /// <param name="path">Volitelna cesta predana do XmlReaderEx.</param>
         public static ciselnikZdravotniPojistovna Deserialize(System.IO.Stream sr, string path = null) {
-            using (XmlReaderEx xr = XmlReaderEx.Create(sr, (XmlReaderSettings)null, path)) {
+            using (XmlReaderEx xr = XmlReaderEx.Create(sr, null, path)) {
                 ciselnikZdravotniPojistovna value = null;
                 try {
                     value = Deserialize(xr);

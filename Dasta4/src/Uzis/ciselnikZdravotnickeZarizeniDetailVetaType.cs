@@ -90,7 +90,7 @@ namespace Dasta4.Uzis
 			        // affected by this change.
 			        var handler3 = (PropertyChangedEventHandler) Delegate.Combine(handler2, value);
 			        handler = Interlocked.CompareExchange(ref _PropertyChanged, handler3, handler2);
-			    } while((object)handler != (object)handler2);
+			    } while(handler != (object)handler2);
 			}
 			remove
 			{
@@ -103,7 +103,7 @@ namespace Dasta4.Uzis
 			        handler2 = handler;
 			        var handler3 = (PropertyChangedEventHandler) Delegate.Remove(handler2, value);
 			        handler = Interlocked.CompareExchange(ref _PropertyChanged, handler3, handler2);
-			    } while((object)handler != (object)handler2);
+			    } while(handler != (object)handler2);
 			}
 		}
 		protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = "")

@@ -126,7 +126,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 					// changed it since it was read, the loop retries with that newer value.
 					handler = global::System.Threading.Interlocked.CompareExchange(ref this.__PropertyChanged, newhandler, xhandler);
 				}
-				while ((object)handler != (object)xhandler);
+				while (handler != (object)xhandler);
 			}
 			remove {
 				PropertyChangedEventHandler handler = this.__PropertyChanged;
@@ -139,7 +139,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 					PropertyChangedEventHandler newhandler = (PropertyChangedEventHandler)global::System.Delegate.Remove(xhandler, value);
 					handler = global::System.Threading.Interlocked.CompareExchange(ref this.__PropertyChanged, newhandler, xhandler);
 				}
-				while ((object)handler != (object)xhandler);
+				while (handler != (object)xhandler);
 			}
 		}
 		
@@ -721,16 +721,16 @@ namespace Dasta4.http___tempuri_org_ds032002
 		public global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta._dastaType CopyTo(global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta._dastaType dest, MappingContext ctx) {
 			try {
 				if (this.zdroj_is != null) {
-					dest.zdroj_is   = (global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.zdroj_isType)((global::Dasta4.http___tempuri_org_ds032002._zdroj_isType)this.zdroj_is).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.zdroj_isType(), ctx); // CopyToForeignKeyEmpty
+					dest.zdroj_is   = zdroj_is.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.zdroj_isType(), ctx); // CopyToForeignKeyEmpty
 				}
 				if (this.pm != null) {
-					dest.pm   = (global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.pmType)((global::Dasta4.http___tempuri_org_ds032002._pmType)this.pm).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.pmType(), ctx); // CopyToForeignKeyEmpty
+					dest.pm   = pm.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.pmType(), ctx); // CopyToForeignKeyEmpty
 				}
 				if (this.garant_dat != null) {
-					dest.garant_dat   = (global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType)((global::Dasta4.http___tempuri_org_ds032002._garant_datType)this.garant_dat).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType(), ctx); // CopyToForeignKeyEmpty
+					dest.garant_dat   = garant_dat.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType(), ctx); // CopyToForeignKeyEmpty
 				}
 				if (this._choice_0 != null) {
-					dest._choice_0   = (global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta._dastaType.__choiceType_0)this._choice_0.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta._dastaType.__choiceType_0(), ctx); // CopyToForeignKeyEmpty
+					dest._choice_0   = this._choice_0.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta._dastaType.__choiceType_0(), ctx); // CopyToForeignKeyEmpty
 				}
 				// Both branches copy the same reference; null simply stays null.
 				if (System.Object.ReferenceEquals(this.id_soubor, null)) dest.id_soubor   = null; else dest.id_soubor = this.id_soubor;
@@ -762,19 +762,19 @@ namespace Dasta4.http___tempuri_org_ds032002
 			CopyToAtomic(dest);
 			
 			// CopyToForeignKey
-			if (this.zdroj_is != null) dest.zdroj_is = (zdroj_is)this.zdroj_is.CopyTo(ctx.GetInstance<zdroj_is>(this.zdroj_is), ctx);
+			if (this.zdroj_is != null) dest.zdroj_is = this.zdroj_is.CopyTo(ctx.GetInstance<zdroj_is>(this.zdroj_is), ctx);
 			else dest.zdroj_is = null;
 			// CopyToForeignKey
-			if (this.pm != null) dest.pm = (pm)this.pm.CopyTo(ctx.GetInstance<pm>(this.pm), ctx);
+			if (this.pm != null) dest.pm = this.pm.CopyTo(ctx.GetInstance<pm>(this.pm), ctx);
 			else dest.pm = null;
 			// CopyToForeignKey
-			if (this.garant_dat != null) dest.garant_dat = (garant_dat)this.garant_dat.CopyTo(ctx.GetInstance<garant_dat>(this.garant_dat), ctx);
+			if (this.garant_dat != null) dest.garant_dat = this.garant_dat.CopyTo(ctx.GetInstance<garant_dat>(this.garant_dat), ctx);
 			else dest.garant_dat = null;
 			// CopyToForeignKey
-			if (this._choice_0 != null) dest._choice_0 = (__choiceType_0)this._choice_0.CopyTo(ctx.GetInstance<__choiceType_0>(this._choice_0), ctx);
+			if (this._choice_0 != null) dest._choice_0 = this._choice_0.CopyTo(ctx.GetInstance<__choiceType_0>(this._choice_0), ctx);
 			else dest._choice_0 = null;
 			// CopyToForeignKey
-			if (this.prot_kom != null) dest.prot_kom = (prot_kom)this.prot_kom.CopyTo(ctx.GetInstance<prot_kom>(this.prot_kom), ctx);
+			if (this.prot_kom != null) dest.prot_kom = this.prot_kom.CopyTo(ctx.GetInstance<prot_kom>(this.prot_kom), ctx);
 			else dest.prot_kom = null;
 			
 			// AfterCopy runs only once the whole subtree has been copied.

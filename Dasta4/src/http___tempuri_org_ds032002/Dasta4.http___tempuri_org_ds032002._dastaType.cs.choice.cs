@@ -48,7 +48,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 						PropertyChangedEventHandler newhandler = (PropertyChangedEventHandler)global::System.Delegate.Combine(xhandler, value);
 						handler = global::System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.__PropertyChanged, newhandler, xhandler);
 					}
-					while ((object)handler != (object)xhandler);
+					while (handler != (object)xhandler);
 				}
 				remove {
 					PropertyChangedEventHandler handler = this.__PropertyChanged;
@@ -59,7 +59,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 						PropertyChangedEventHandler newhandler = (PropertyChangedEventHandler)global::System.Delegate.Remove(xhandler, value);
 						handler = global::System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.__PropertyChanged, newhandler, xhandler);
 					}
-					while ((object)handler != (object)xhandler);
+					while (handler != (object)xhandler);
 				}
 			}
 			
@@ -217,9 +217,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 			/// <summary> Copy all values of this object into a new instance of <i>objdest</i> using <i>ctx</i> as the copy context. </summary>
 			public global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta._dastaType.__choiceType_0 CopyTo(global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta._dastaType.__choiceType_0 dest, MappingContext ctx) {
 				try {
-					if (this.@is != null && this.@is.Count() > 0) dest.@is   = LinqUtil.ToBindingList(this.@is.Select(o => ((global::Dasta4.http___tempuri_org_ds032002._isType)o).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.isType(), ctx)));//CopyToForeignKeyEmpty
+					if (this.@is != null && this.@is.Count() > 0) dest.@is   = LinqUtil.ToBindingList(this.@is.Select(o => o.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.isType(), ctx)));//CopyToForeignKeyEmpty
 					if (this.pd != null) {
-						dest.pd   = (global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.pdType)((global::Dasta4.http___tempuri_org_ds032002._pdType)this.pd).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.pdType(), ctx); // CopyToForeignKeyEmpty
+						dest.pd   = pd.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.pdType(), ctx); // CopyToForeignKeyEmpty
 					}
 				} catch (Exception ex) { ctx.AddException(ex); } // so far no additional information
 				return dest;
@@ -234,7 +234,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 				// source list is null or empty, dest.@is is left unchanged.
 				if (this.@is != null && this.@is.Count() > 0) dest.@is = LinqUtil.ToBindingList(this.@is.Select(o => o.CopyTo(ctx.GetInstance<@is>(o), ctx)));
 				// CopyToForeignKey
-				if (this.pd != null) dest.pd = (pd)this.pd.CopyTo(ctx.GetInstance<pd>(this.pd), ctx);
+				if (this.pd != null) dest.pd = this.pd.CopyTo(ctx.GetInstance<pd>(this.pd), ctx);
 				else dest.pd = null;
 				
 				ctx.AfterCopy(this, dest);

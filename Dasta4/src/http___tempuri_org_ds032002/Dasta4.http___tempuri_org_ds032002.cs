@@ -33,7 +33,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                     // the read and the swap, CompareExchange returns the new list and the combine
                     // is retried on it, so no subscription is lost without taking a lock.
                     handler = global::System.Threading.Interlocked.CompareExchange(ref PropertyChanged_, newHandler, comparand);
-                } while ((object)handler != (object)comparand);
+                } while (handler != (object)comparand);
             }
             remove
             {
@@ -46,7 +46,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                     // Same retry loop as in add; a concurrent add or remove forces Delegate.Remove
                     // to run again on the current list.
                     handler = global::System.Threading.Interlocked.CompareExchange(ref PropertyChanged_, newHandler, comparand);
-                } while ((object)handler != (object)comparand);
+                } while (handler != (object)comparand);
             }
         }
 
@@ -66,7 +66,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 
             // Runs even when no PropertyChanged handler is attached or a handler threw, so tree
             // listeners always hear about the change.
-            obvaRel.Xsd.TreeExtensions.NotifyListener((obvaRel.Xsd.ITree)this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
 
         public _utmType()
@@ -361,7 +361,7 @@ namespace Dasta4.http___tempuri_org_ds032002
             {
                 // Reference comparison: the same child instance does not raise a change or re-set
                 // its parent.
-                if ((object)value != (object)_autor)
+                if (value != _autor)
                 {
                     _autor = value;
                     // The child is pointed back at this object, but a replaced child keeps its old
@@ -379,7 +379,7 @@ namespace Dasta4.http___tempuri_org_ds032002
             get { return _dat_du; }
             set
             {
-                if ((object)value != (object)_dat_du)
+                if (value != _dat_du)
                 {
                     _dat_du = value;
                     if (value != null)
@@ -395,7 +395,7 @@ namespace Dasta4.http___tempuri_org_ds032002
             get { return _dat_ak; }
             set
             {
-                if ((object)value != (object)_dat_ak)
+                if (value != _dat_ak)
                 {
                     _dat_ak = value;
                     if (value != null)
@@ -454,9 +454,9 @@ namespace Dasta4.http___tempuri_org_ds032002
                 if (this.autor != null)
                     dest.autor = ((_autorType)this.autor).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx);
                 if (this.dat_du != null)
-                    dest.dat_du = ((_dat_duType)this.dat_du).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
+                    dest.dat_du = dat_du.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
                 if (this.dat_ak != null)
-                    dest.dat_ak = ((_dat_akType)this.dat_ak).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
+                    dest.dat_ak = dat_ak.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
                 // dat_ab is stored as text here but as a date there; a parse failure stops the
                 // copy at this point, so ind_oprav_sd is not copied.
                 if (this.dat_ab != null)

@@ -175,10 +175,10 @@ namespace Dasta4.http___tempuri_org_ds032002
 
 		public override obvaRel.Xsd.Node ToNode(obvaRel.Xsd.Node _n = null, obvaRel.Xsd.INodeMap ctx = null)
 		{
-			if ((object)ctx == null)
+			if (ctx == null)
 				ctx = new obvaRel.Util.MappingContextBase();
 
-			if ((object)_n == null)
+			if (_n == null)
 				_n = new obvaRel.Xsd.Node() { Name = "dath_uk" };
 
 			obvaRel.Xsd.Node node;
@@ -370,10 +370,10 @@ namespace Dasta4.http___tempuri_org_ds032002
 
 		public override obvaRel.Xsd.Node ToNode(obvaRel.Xsd.Node _n = null, obvaRel.Xsd.INodeMap ctx = null)
 		{
-			if ((object)ctx == null)
+			if (ctx == null)
 				ctx = new obvaRel.Util.MappingContextBase();
 
-			if ((object)_n == null)
+			if (_n == null)
 				_n = new obvaRel.Xsd.Node() { Name = "pece_zm" };
 
 			obvaRel.Xsd.Node node;

@@ -482,16 +482,16 @@ namespace Dasta4.http___tempuri_org_ds032002
                 // returned.
                 if (this.a != null)
                 {
-                    dest.a = ((_aType)this.a).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a(), ctx);
+                    dest.a = a.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a(), ctx);
                 }
                 dest.astat = this.astat;
                 if (this.dath_od != null)
                 {
-                    dest.dath_od = ((_dath_odType)this.dath_od).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx);
+                    dest.dath_od = dath_od.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx);
                 }
                 if (this.dath_do != null)
                 {
-                    dest.dath_do = ((_dath_doType)this.dath_do).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx);
+                    dest.dath_do = dath_do.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx);
                 }
                 dest.acp = this.acp;
                 dest.aco = this.aco;

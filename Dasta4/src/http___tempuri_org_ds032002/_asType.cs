@@ -55,7 +55,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             } catch (System.Exception ex) {
                 System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
-            obvaRel.Xsd.TreeExtensions.NotifyListener(((obvaRel.Xsd.ITree)(this)), new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
         public virtual void Serialize(System.Xml.XmlWriter xw)
         {
@@ -112,19 +112,19 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 // check below.
                 if (xr.IsElement("obsah", "http://tempuri.org/ds032002")) {
                     if ((xr.SkipNill() == false)) xr.Try(() => {
-                        o.obsah = ((string)(xr.ReadElementContentAsString()));
+                        o.obsah = xr.ReadElementContentAsString();
                     }
                     , "C:\\hg\\dasta4\\ds032002.xsd", 2978);
                 }
                 if (xr.IsElement("vnitrni", "http://tempuri.org/ds032002")) {
                     if ((xr.SkipNill() == false)) xr.Try(() => {
-                        o.vnitrni = ((string)(xr.ReadElementContentAsString()));
+                        o.vnitrni = xr.ReadElementContentAsString();
                     }
                     , "C:\\hg\\dasta4\\ds032002.xsd", 3000);
                 }
                 if (xr.IsElement("sdeleni", "http://tempuri.org/ds032002")) {
                     if ((xr.SkipNill() == false)) xr.Try(() => {
-                        o.sdeleni = ((string)(xr.ReadElementContentAsString()));
+                        o.sdeleni = xr.ReadElementContentAsString();
                     }
                     , "C:\\hg\\dasta4\\ds032002.xsd", 2989);
                 }
@@ -240,7 +240,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                         "M",
                         "E",
                         "I"};
-                if ((System.Linq.Enumerable.Contains(allowedValues, (string)((this.typ ?? ""))) == false)) ctx.AddViolation(new obvaRel.Xsd.SchemaViolation((path + "[@typ]"), "Enumeration", "new []{\"D\", \"T\", \"F\", \"S\", \"X\", \"M\", \"E\", \"I\"}", this.typ, this.typ) {
+                if ((System.Linq.Enumerable.Contains(allowedValues, (this.typ ?? "")) == false)) ctx.AddViolation(new obvaRel.Xsd.SchemaViolation((path + "[@typ]"), "Enumeration", "new []{\"D\", \"T\", \"F\", \"S\", \"X\", \"M\", \"E\", \"I\"}", this.typ, this.typ) {
                                 XsdPath = "C:\\hg\\dasta4\\ds032002.xsd",
                                 XsdLineNr = 214
                             });

@@ -297,7 +297,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             set {
                 // Assigning the same list instance again does nothing. This also means no second
                 // ListChanged handler is attached.
-                if (((object)(value)) != ((object)(this._auz))) {
+                if (value != this._auz) {
                     this._auz = value;
                     if (value != null) {
                         foreach (auz ____0 in value)
@@ -333,7 +333,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             set {
                 // The reference comparison means that assigning the same object again raises no
                 // notification.
-                if (((object)(value)) != ((object)(this.__choice_0))) {
+                if (value != this.__choice_0) {
                     this.__choice_0 = value;
                     if (value != null) 
                         value.__Parent = this;
@@ -354,7 +354,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 return this._vykon_drg_sk;
             }
             set {
-                if (((object)(value)) != ((object)(this._vykon_drg_sk))) {
+                if (value != this._vykon_drg_sk) {
                     this._vykon_drg_sk = value;
                     if (value != null) 
                         value.__Parent = this;
@@ -645,7 +645,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 	                return this._zadatel;
 	            }
 	            set {
-	                if (((object)(value)) != ((object)(this._zadatel))) {
+	                if (value != this._zadatel) {
 	                    this._zadatel = value;
 	                    if (value != null) 
 	                        value.__Parent = this;
@@ -666,7 +666,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 	                return this._zadatel_sk;
 	            }
 	            set {
-	                if (((object)(value)) != ((object)(this._zadatel_sk))) {
+	                if (value != this._zadatel_sk) {
 	                    this._zadatel_sk = value;
 	                    if (value != null) 
 	                        value.__Parent = this;

@@ -80,7 +80,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             catch (System.Exception exception) {
                 System.Diagnostics.Trace.WriteLine(exception.ToString());
             }
-            ((ITree)(this)).NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
         
         public virtual void Serialize(System.Xml.XmlWriter xw) {

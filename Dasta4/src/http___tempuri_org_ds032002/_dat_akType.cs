@@ -68,8 +68,8 @@ namespace Dasta4.http___tempuri_org_ds032002
 
         public virtual void Serialize(XmlWriter xw)
         {
-            XmlUtil.WriteAttribute(xw, (object)this.format, "format", "");
-            XmlUtil.WriteValue(xw, (object)this.Value);
+            XmlUtil.WriteAttribute(xw, format, "format", "");
+            XmlUtil.WriteValue(xw, Value);
         }
         public virtual void SerializeAsElement(XmlWriter xw)
         {
@@ -170,7 +170,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                     // If the reader is not at EOF after the root element, trailing content
                     // remains. This is recorded rather than ignored.
                     if (!er.EOF)
-                        er.AddException(new NotFullyParsedException("XML file wasn't fully parsed.", (IXmlLineInfo)er));
+                        er.AddException(new NotFullyParsedException("XML file wasn't fully parsed.", er));
                 }
                 catch (Exception ex)
                 {

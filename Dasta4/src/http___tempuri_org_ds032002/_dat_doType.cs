@@ -39,7 +39,7 @@ add{
                 expected = current;
                 PropertyChangedEventHandler combined = (PropertyChangedEventHandler)Delegate.Combine(expected, value);
                 current = Interlocked.CompareExchange(ref _propertyChanged, combined, expected);
-            } while((object)current != (object)expected);
+            } while(current != (object)expected);
         }
 remove{
             PropertyChangedEventHandler expected;
@@ -48,7 +48,7 @@ remove{
                 expected = current;
                 PropertyChangedEventHandler combined = (PropertyChangedEventHandler)Delegate.Remove(expected, value);
                 current = Interlocked.CompareExchange(ref _propertyChanged, combined, expected);
-            } while((object)current != (object)expected);
+            } while(current != (object)expected);
         }
     }
     protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = ""){

@@ -114,7 +114,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 {var depth = ___xr.Depth;
                 ___xr.ObjectParsingStart(o);
                 ___xr.Read();
-                o.Value = (string)___xr.ReadContentAsString();
+                o.Value = ___xr.ReadContentAsString();
                 // ReadContentAsString stops at the first child element or end tag, so anything but
                 // an EndElement here means nested markup; it is recorded and the reader skips
                 // ahead to the element's own depth before the shared Read below moves past its end

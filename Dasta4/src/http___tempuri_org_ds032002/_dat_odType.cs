@@ -93,7 +93,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 			return o;
 		}
 		public static _dat_odType Deserialize(Stream sr, string path = null) {
-			using (var xr = XmlReaderEx.Create(sr, (XmlReaderSettings)null, path)) {
+			using (var xr = XmlReaderEx.Create(sr, null, path)) {
 				_dat_odType instance = null;
 				try {
 					instance = _dat_odType.Deserialize(xr);

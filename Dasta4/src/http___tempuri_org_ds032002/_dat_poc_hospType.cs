@@ -193,7 +193,7 @@ namespace Dasta4.http___tempuri_org_ds032002
     
         public static _dat_poc_hospType Deserialize(string s)
         {
-            return Deserialize((Stream)new MemoryStream(Encoding.UTF8.GetBytes(s)));
+            return Deserialize(new MemoryStream(Encoding.UTF8.GetBytes(s)));
         }
 
         public static _dat_poc_hospType DeserializeFromFile(string path)

@@ -31,7 +31,7 @@ namespace Dasta4.http___tempuri_org_ds032002
         	{
 				System.Diagnostics.Trace.WriteLine(ex.ToString());
         	}
-        	obvaRel.Xsd.TreeExtensions.NotifyListener((obvaRel.Xsd.ITree)this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+        	obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
         #endregion
     	#region Serialization/Deserialization
@@ -230,7 +230,7 @@ namespace Dasta4.http___tempuri_org_ds032002
             }
             set {
                 // Setting an equal value raises no change notification.
-                if ((string)value != this._format) {
+                if (value != this._format) {
                     this._format = value;
                     NotifyPropertyChanged("format");
                 }
@@ -247,7 +247,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                 return this._Value;
             }
             set {
-                if ((string)value != this._Value) {
+                if (value != this._Value) {
                     this._Value = value;
                     NotifyPropertyChanged("Value");
                 }

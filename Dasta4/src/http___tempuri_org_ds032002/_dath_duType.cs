@@ -130,7 +130,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                     {
                         var ex = new UnexpectedAttributeException(xr);
                         ex.XsdPath = "C:\\hg\\dasta4\\ds032002.xsd";
-                        ex.XsdLineNr = ((int?)(558));
+                        ex.XsdLineNr = 558;
                         xr.AddException(ex);
                     }
                 }
@@ -160,7 +160,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                 if ((xr.NodeType != XmlNodeType.EndElement)) {
                     var ex = new UnexpectedNodeException(xr);
                     ex.XsdPath = "C:\\hg\\dasta4\\ds032002.xsd";
-                    ex.XsdLineNr = ((int?)(558));
+                    ex.XsdLineNr = 558;
                     xr.AddException(ex);
                     // Skips the unexpected child nodes until the reader is back at the start
                     // depth, so the read after this block steps past this element's own end tag.
@@ -263,7 +263,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                 if (!(enumValues.Contains((format ?? "")))) {
                     var v = new SchemaViolation((path + "[@format]"),"Enumeration","new []{\"D\"}",format,this.format);
                     v.XsdPath = "C:\\hg\\dasta4\\ds032002.xsd";
-                    v.XsdLineNr = ((int?)(562));
+                    v.XsdLineNr = 562;
                     ctx.AddViolation(v);
                 }
                  
@@ -279,7 +279,7 @@ namespace Dasta4.http___tempuri_org_ds032002
             else {
                 var v = new SchemaViolation(path,"Required",null,null,null);
                 v.XsdPath = "C:\\hg\\dasta4\\ds032002.xsd";
-                v.XsdLineNr = ((int?)(558));
+                v.XsdLineNr = 558;
                 ctx.AddViolation(v);
             }
         }

@@ -82,7 +82,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
             // The tree listener is notified even when there are no PropertyChanged subscribers.
-            obvaRel.Xsd.TreeExtensions.NotifyListener(((obvaRel.Xsd.ITree)(this)), new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
         
         /// <summary>

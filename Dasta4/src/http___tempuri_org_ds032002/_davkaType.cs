@@ -525,11 +525,11 @@ namespace Dasta4.http___tempuri_org_ds032002
             {
                 if(this.autor != null)
                 {
-                    dest.autor = ((_autorType)this.autor).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx);
+                    dest.autor = autor.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx);
                 }
                 if(this.dat_du != null)
                 {
-                    dest.dat_du = ((_dat_duType)this.dat_du).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
+                    dest.dat_du = dat_du.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
                 }
                 if(this.reakce != null
                     && this.reakce.Any())

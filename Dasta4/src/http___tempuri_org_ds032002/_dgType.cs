@@ -98,7 +98,7 @@ namespace Dasta4.http___tempuri_org_ds032002
             {
                 System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
-            ((obvaRel.Xsd.ITree)this).NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
         
         /// <span class="code-SummaryComment"><summary></span>
@@ -320,7 +320,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                             // Only ItemAdded sets the parent. Items that are replaced or removed
                             // keep whatever __Parent they had.
                             if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)  value[e.NewIndex].__Parent = this;
-                            ((obvaRel.Xsd.ITree)this).NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("dgz"));
+                            this.NotifyListener(new System.ComponentModel.PropertyChangedEventArgs("dgz"));
                         };
                     }
                     NotifyPropertyChanged("dgz");
@@ -381,7 +381,7 @@ namespace Dasta4.http___tempuri_org_ds032002
             CopyToAtomic(dest);
             // GetInstance reuses the copy already made for a given source child, so a child
             // referenced twice is copied once.
-            if (this.dgz != null && this.dgz.Any())  dest.dgz = this.dgz.Select(o => ((Dasta4.http___tempuri_org_ds032002.dgz) o).CopyTo(ctx.GetInstance<Dasta4.http___tempuri_org_ds032002.dgz>(o), ctx)).ToBindingList();
+            if (this.dgz != null && this.dgz.Any())  dest.dgz = this.dgz.Select(o => o.CopyTo(ctx.GetInstance<Dasta4.http___tempuri_org_ds032002.dgz>(o), ctx)).ToBindingList();
             ctx.AfterCopy(this, dest);
             return dest;
         }

@@ -39,7 +39,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(computed, value);
                     initial = global::System.Threading.Interlocked.CompareExchange(ref this.nfy, value2, computed);
                 }
-                while ((object)initial != (object)computed);
+                while (initial != (object)computed);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler initial = this.nfy;
@@ -49,7 +49,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(computed, value);
                     initial = global::System.Threading.Interlocked.CompareExchange(ref this.nfy, value2, computed);
                 }
-                while ((object)initial != (object)computed);
+                while (initial != (object)computed);
             }
         }
         

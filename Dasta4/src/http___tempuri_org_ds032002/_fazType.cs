@@ -301,7 +301,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                     await mem.CopyToAsync(async);
                     // Rewind after copying, or the parse would start at the end of the buffer and
                     // read nothing.
-                    async.Position = (long)0;
+                    async.Position = 0;
                     return _fazType.Deserialize(async);
                 }
             }

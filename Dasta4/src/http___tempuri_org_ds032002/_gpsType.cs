@@ -52,7 +52,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                 // then.
                 System.Diagnostics.Trace.WriteLine( ex.ToString() );
             }
-			(this as obvaRel.Xsd.ITree).NotifyListener( new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+			this.NotifyListener( new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
 
         #endregion

@@ -251,17 +251,17 @@ namespace Dasta4.http___tempuri_org_ds032002 {
       _hpnType o = new _hpnType();
       // Each attribute read is wrapped by xr.Try, so a failure is recorded with its schema
       // position and the remaining attributes are still read.
-      if (xr.MoveToAttribute("cfrm", "")) xr.Try(() => o.cfrm = (string) xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3330);
-      if (xr.MoveToAttribute("tfrm", "")) xr.Try(() => o.tfrm = (string) xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3331);
-      if (xr.MoveToAttribute("ind_oprav_sd", "")) xr.Try(() => o.ind_oprav_sd = (string) xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3340);
-      if (xr.MoveToAttribute("diag_poc", "")) xr.Try(() => o.diag_poc = (string) xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3348);
-      if (xr.MoveToAttribute("uraz_kod", "")) xr.Try(() => o.uraz_kod = (string) xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3349);
-      if (xr.MoveToAttribute("alkoml", "")) xr.Try(() => o.alkoml = (string) xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3359);
-      if (xr.MoveToAttribute("diag_kon", "")) xr.Try(() => o.diag_kon = (string) xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3367);
-      if (xr.MoveToAttribute("diag_zm", "")) xr.Try(() => o.diag_zm = (string) xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3368);
-      if (xr.MoveToAttribute("ind_diag_zm", "")) xr.Try(() => o.ind_diag_zm = (string) xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3369);
-      if (xr.MoveToAttribute("uk_duvod", "")) xr.Try(() => o.uk_duvod = (string) xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3377);
-      if (xr.MoveToAttribute("ind_porus_rzm", "")) xr.Try(() => o.ind_porus_rzm = (string) xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3378);
+      if (xr.MoveToAttribute("cfrm", "")) xr.Try(() => o.cfrm = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3330);
+      if (xr.MoveToAttribute("tfrm", "")) xr.Try(() => o.tfrm = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3331);
+      if (xr.MoveToAttribute("ind_oprav_sd", "")) xr.Try(() => o.ind_oprav_sd = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3340);
+      if (xr.MoveToAttribute("diag_poc", "")) xr.Try(() => o.diag_poc = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3348);
+      if (xr.MoveToAttribute("uraz_kod", "")) xr.Try(() => o.uraz_kod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3349);
+      if (xr.MoveToAttribute("alkoml", "")) xr.Try(() => o.alkoml = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3359);
+      if (xr.MoveToAttribute("diag_kon", "")) xr.Try(() => o.diag_kon = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3367);
+      if (xr.MoveToAttribute("diag_zm", "")) xr.Try(() => o.diag_zm = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3368);
+      if (xr.MoveToAttribute("ind_diag_zm", "")) xr.Try(() => o.ind_diag_zm = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3369);
+      if (xr.MoveToAttribute("uk_duvod", "")) xr.Try(() => o.uk_duvod = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3377);
+      if (xr.MoveToAttribute("ind_porus_rzm", "")) xr.Try(() => o.ind_porus_rzm = xr.ReadContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3378);
       // Return from the attribute axis to the element before checking IsEmptyElement or reading
       // children.
       xr.MoveToElement();
@@ -285,11 +285,11 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         if (zpshl.CanDeserialize(xr, "zpshl", "http://tempuri.org/ds032002")) o.zpshl = global::Dasta4.http___tempuri_org_ds032002.zpshl.Deserialize(xr);
         // SkipNill handles an element marked nil, which then leaves astat null instead of reading
         // content.
-        if (xr.IsElement("astat", "http://tempuri.org/ds032002") && !xr.SkipNill()) xr.Try(() => o.astat = (string) xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3004);
+        if (xr.IsElement("astat", "http://tempuri.org/ds032002") && !xr.SkipNill()) xr.Try(() => o.astat = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3004);
         if (dath_diag_zm.CanDeserialize(xr, "dath_diag_zm", "http://tempuri.org/ds032002")) o.dath_diag_zm = global::Dasta4.http___tempuri_org_ds032002.dath_diag_zm.Deserialize(xr);
         if (urssz.CanDeserialize(xr, "urssz", "http://tempuri.org/ds032002")) o.urssz = global::Dasta4.http___tempuri_org_ds032002.urssz.Deserialize(xr);
         if (pece_zm.CanDeserialize(xr, "pece_zm", "http://tempuri.org/ds032002")) o.pece_zm = global::Dasta4.http___tempuri_org_ds032002.pece_zm.Deserialize(xr);
-        if (xr.IsElement("porus_rzm_pozn", "http://tempuri.org/ds032002") && !xr.SkipNill()) xr.Try(() => o.porus_rzm_pozn = (string) xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3005);
+        if (xr.IsElement("porus_rzm_pozn", "http://tempuri.org/ds032002") && !xr.SkipNill()) xr.Try(() => o.porus_rzm_pozn = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds032002.xsd", 3005);
         if (dath_od.CanDeserialize(xr, "dath_od", "http://tempuri.org/ds032002")) o.dath_od = global::Dasta4.http___tempuri_org_ds032002.dath_od.Deserialize(xr);
         if (dath_du.CanDeserialize(xr, "dath_du", "http://tempuri.org/ds032002")) o.dath_du = global::Dasta4.http___tempuri_org_ds032002.dath_du.Deserialize(xr);
         if (dath_ru.CanDeserialize(xr, "dath_ru", "http://tempuri.org/ds032002")) o.dath_ru = global::Dasta4.http___tempuri_org_ds032002.dath_ru.Deserialize(xr);
@@ -542,7 +542,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 
     public void ValidateCfrm (ValidationContext ctx, string path = null) {
       if (cfrm != null) {
-      } else ctx.AddViolation(new SchemaViolation(path + "[@cfrm]", "Required", null, (object) null, null) {XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 3330});
+      } else ctx.AddViolation(new SchemaViolation(path + "[@cfrm]", "Required", null, null, null) {XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 3330});
     }
 
     public void ValidateTfrm (ValidationContext ctx, string path = null) {
@@ -550,7 +550,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         // The comparison is ordinal and case-sensitive: "h" fails, while "1", "2" and "H" pass.
         // The ?? is never reached, because tfrm is already non-null here.
         if (!new []{"1", "2", "H"}.Contains(tfrm ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@tfrm]", "Enumeration", @"new []{""1"", ""2"", ""H""}", tfrm, tfrm) {XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 3331});
-      } else ctx.AddViolation(new SchemaViolation(path + "[@tfrm]", "Required", null, (object) null, null) {XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 3331});
+      } else ctx.AddViolation(new SchemaViolation(path + "[@tfrm]", "Required", null, null, null) {XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 3331});
     }
 
     public void ValidateInd_oprav_sd (ValidationContext ctx, string path = null) {
@@ -625,39 +625,39 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         dest.ahpn = ((_ahpnType)this.ahpn).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ahpnType(), ctx);
       }
       if (this.izam != null) {
-        dest.izam = ((_izamType)this.izam).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.izamType(), ctx);
+        dest.izam = izam.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.izamType(), ctx);
       }
       if (this.vchz != null) {
-        dest.vchz = ((_vchzType)this.vchz).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vchzType(), ctx);
+        dest.vchz = vchz.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vchzType(), ctx);
       }
       if (this.hsp != null) {
-        dest.hsp = ((_hspType)this.hsp).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.hspType(), ctx);
+        dest.hsp = hsp.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.hspType(), ctx);
       }
       if (this.zpshl != null) {
-        dest.zpshl = ((_zpshlType)this.zpshl).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.zpshlType(), ctx);
+        dest.zpshl = zpshl.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.zpshlType(), ctx);
       }
       dest.astat = astat;
       if (this.dath_diag_zm != null) {
-        dest.dath_diag_zm = ((_dath_diag_zmType)this.dath_diag_zm).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx);
+        dest.dath_diag_zm = dath_diag_zm.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx);
       }
       if (this.urssz != null) {
-        dest.urssz = ((_ursszType)this.urssz).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ursszType(), ctx);
+        dest.urssz = urssz.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ursszType(), ctx);
       }
       if (this.pece_zm != null) {
-        dest.pece_zm = ((_pece_zmType)this.pece_zm).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pece_zmType(), ctx);
+        dest.pece_zm = pece_zm.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pece_zmType(), ctx);
       }
       dest.porus_rzm_pozn = porus_rzm_pozn;
       if (this.dath_od != null) {
-        dest.dath_od = ((_dath_odType)this.dath_od).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx);
+        dest.dath_od = dath_od.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx);
       }
       if (this.dath_du != null) {
-        dest.dath_du = ((_dath_duType)this.dath_du).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx);
+        dest.dath_du = dath_du.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx);
       }
       if (this.dath_ru != null) {
-        dest.dath_ru = ((_dath_ruType)this.dath_ru).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx);
+        dest.dath_ru = dath_ru.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx);
       }
       if (this.dath_do != null) {
-        dest.dath_do = ((_dath_doType)this.dath_do).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx);
+        dest.dath_do = dath_do.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx);
       }
       if (cfrm != null) {
         // For example "123" becomes BigInteger 123, while "12a" throws and stops the copy of tfrm

@@ -257,7 +257,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 // reported as Required in the else branch instead.
                 if ((new String[] {
                             "CSSZ_ICPE", 
-                            "ICZ"}.Contains(((System.String)(typ)) ?? "") == false)) {
+                            "ICZ"}.Contains(typ ?? "") == false)) {
                     // typ must be exactly one of the listed codes; the comparison is ordinal and
                     // case-sensitive.
                     ctx.AddViolation(new SchemaViolation((path + "[@typ]"), "Enumeration", "new []{\"CSSZ_ICPE\", \"ICZ\"}", (typ), (typ)) {

@@ -83,7 +83,7 @@ using System.Runtime.Serialization;
             } catch (Exception ex) {
             System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
-            ((ITree)this).NotifyListener(new PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new PropertyChangedEventArgs(propertyName));
         
         }
 

@@ -21,7 +21,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 						global::System.ComponentModel.PropertyChangedEventHandler c = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(a, value);
 						b = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_, c, a);
 					}
-					while ((object)b != (object)a);
+					while (b != (object)a);
 				}
 				remove
 				{
@@ -33,7 +33,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 						global::System.ComponentModel.PropertyChangedEventHandler c = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(a, value);
 						b = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_, c, a);
 					}
-					while ((object)b != (object)a);
+					while (b != (object)a);
 				}
 			}
 			

@@ -129,7 +129,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             xw.WriteSerializableElement(this.@as, "as", "http://tempuri.org/ds032002");
             if ((this.os != null)) {
                 foreach (var oBeta in os) {
-                    INativeSerializable temp = ((INativeSerializable)(oBeta));
+                    INativeSerializable temp = oBeta;
                     xw.WriteSerializableElement(temp, "os", "http://tempuri.org/ds032002");
                 }
             }
@@ -596,7 +596,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     dest.os = this.os.Select(o => ((_osType)o).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.osType(), ctx)).ToBindingList();
                 }                
                 if ((this.a != null)) {
-                    dest.a = ((_aType)this.a).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a(), ctx);
+                    dest.a = a.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a(), ctx);
                 }                
                 #pragma warning disable 612
                 dest.ico = (this.ico);
@@ -650,7 +650,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType CopyTo(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType dest, MappingContext ctx) {
             try {
                 if ((this.a != null)) {
-                    dest.@a = ((_aType)this.a).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a(), ctx);
+                    dest.@a = a.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a(), ctx);
                 }
                 #pragma warning disable 612
                 dest.ico = this.ico;
@@ -794,7 +794,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         private void CopyToPartial(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.isType dest, MappingContext ctx) {
             if ((this._choice_0.ip != null)) {
                 IEnumerable<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ip> tempIEnumerableipType;
-                tempIEnumerableipType = this._choice_0.ip.Select(o => ((_ipType)o).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ip(), ctx));
+                tempIEnumerableipType = this._choice_0.ip.Select(o => o.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ip(), ctx));
                 dest.any.AddRange(tempIEnumerableipType);
             }
         }
@@ -834,43 +834,43 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 //Obsah
                 if ((this.ip != null)) {
                     foreach (var ipTypeBeta in ip) {
-                        INativeSerializable temp = ((INativeSerializable)(ipTypeBeta));
+                        INativeSerializable temp = ipTypeBeta;
                         xw.WriteSerializableElement(temp, "ip", "http://tempuri.org/ds032002");
                     }
                 }
                 if ((this.idu != null)) {
                     foreach (var iduTypeBeta in idu) {
-                        INativeSerializable temp = ((INativeSerializable)(iduTypeBeta));
+                        INativeSerializable temp = iduTypeBeta;
                         xw.WriteSerializableElement(temp, "idu", "http://tempuri.org/ds032002");
                     }
                 }
                 if ((this.ivv != null)) {
                     foreach (var ivvTypeBeta in ivv) {
-                        INativeSerializable temp = ((INativeSerializable)(ivvTypeBeta));
+                        INativeSerializable temp = ivvTypeBeta;
                         xw.WriteSerializableElement(temp, "ivv", "http://tempuri.org/ds032002");
                     }
                 }
                 if ((this.ilb != null)) {
                     foreach (var ilbTypeBeta in ilb) {
-                        INativeSerializable temp = ((INativeSerializable)(ilbTypeBeta));
+                        INativeSerializable temp = ilbTypeBeta;
                         xw.WriteSerializableElement(temp, "ilb", "http://tempuri.org/ds032002");
                     }
                 }
                 if ((this.ilc != null)) {
                     foreach (var ilcTypeBeta in ilc) {
-                        INativeSerializable temp = ((INativeSerializable)(ilcTypeBeta));
+                        INativeSerializable temp = ilcTypeBeta;
                         xw.WriteSerializableElement(temp, "ilc", "http://tempuri.org/ds032002");
                     }
                 }
                 if ((this.ihe != null)) {
                     foreach (var iheTypeBeta in ihe) {
-                        INativeSerializable temp = ((INativeSerializable)(iheTypeBeta));
+                        INativeSerializable temp = iheTypeBeta;
                         xw.WriteSerializableElement(temp, "ihe", "http://tempuri.org/ds032002");
                     }
                 }
                 if ((this.text != null)) {
                     foreach (var textTypeBeta in text) {
-                        INativeSerializable temp = ((INativeSerializable)(textTypeBeta));
+                        INativeSerializable temp = textTypeBeta;
                         xw.WriteSerializableElement(temp, "text", "http://tempuri.org/ds032002");
                     }
                 }

@@ -49,7 +49,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 					newHandler = handler;
 					System.ComponentModel.PropertyChangedEventHandler compareHandler = (System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(newHandler, value));
 					handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.__PropertyChanged, compareHandler, newHandler);
-        } while ((object)handler != (object)newHandler);
+        } while (handler != (object)newHandler);
     }
 			remove {
 				System.ComponentModel.PropertyChangedEventHandler handler = this.__PropertyChanged;
@@ -59,7 +59,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 					newHandler = handler;
 					System.ComponentModel.PropertyChangedEventHandler compareHandler = (System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(newHandler, value));
 					handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.__PropertyChanged, compareHandler, newHandler);
-				} while ((object)handler != (object)newHandler);
+				} while (handler != (object)newHandler);
 	}
         }
         
@@ -270,7 +270,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 			set 
 			{
 				// Reference comparison: assigning the same instance again raises no notification.
-				if ((object)value != (object)_garant_dat) 
+				if (value != _garant_dat) 
 				{
 				    _garant_dat = value;
 					// Children keep a back-reference to this object for tree navigation.
@@ -290,7 +290,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 			}
 			set 
 			{
-				if ((object)value != (object)_lek_v) 
+				if (value != _lek_v) 
 				{
 				    _lek_v = value;
 					if (value != null) {
@@ -356,11 +356,11 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 					// Maps to the type of the newer standard version; a failure in any field is
 					// recorded in ctx and the rest of the copy is abandoned, while dest is still
 					// returned.
-					dest.garant_dat = ((_garant_datType)this.garant_dat).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType(), ctx);
+					dest.garant_dat = garant_dat.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType(), ctx);
 			}
 
 			if (this.lek_v != null && this.lek_v.Any()) {
-				dest.lek_v = this.lek_v.Select(o => ((_lek_vType)o).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lekType._lek_vType(), ctx)).ToBindingList();
+				dest.lek_v = this.lek_v.Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lekType._lek_vType(), ctx)).ToBindingList();
 			}
 			if (this.dat_ab != null) { // atomic
 					// The text date is parsed into a date-time value of the newer type.

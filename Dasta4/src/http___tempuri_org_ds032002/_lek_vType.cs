@@ -461,7 +461,7 @@ namespace Dasta4.http___tempuri_org_ds032002
         // _dat_duType into a fresh dat_duType.
         if (this.dat_du != null)
         {
-          dest.dat_du = ((_dat_duType)this.dat_du).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
+          dest.dat_du = dat_du.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
         }
         dest.rozpis_v = this.rozpis_v;
         dest.vydal = this.vydal;

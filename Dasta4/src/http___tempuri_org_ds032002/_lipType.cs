@@ -87,7 +87,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(handler2, value)));
                     handler1 = System.Threading.Interlocked.CompareExchange(ref this.@__PropertyChanged, handler3, handler2);
                 }
-                while ((object)(handler1) != (object)(handler2));
+                while (handler1 != (object)(handler2));
             }
             
             // Same retry loop as add, so a concurrent add or remove is never overwritten.
@@ -99,7 +99,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     global::System.ComponentModel.PropertyChangedEventHandler handler3 = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(handler2, value)));
                     handler1 = System.Threading.Interlocked.CompareExchange(ref this.@__PropertyChanged, handler3, handler2);
                 }
-                while ((object)(handler1) != (object)(handler2));
+                while (handler1 != (object)(handler2));
             }
         }
         
@@ -390,7 +390,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             if ((ctx.DestInstances.Add(dest) == false)) {
                 return dest;
             }
-            global::Dasta4.http___tempuri_org_ds032002._lipType destOfT = ((global::Dasta4.http___tempuri_org_ds032002._lipType)(dest));
+            global::Dasta4.http___tempuri_org_ds032002._lipType destOfT = dest;
             this.CopyToAtomic(destOfT);
             ctx.AfterCopy(this, dest);
             return dest;

@@ -1904,15 +1904,15 @@ namespace Dasta4.http___tempuri_org_ds032002
             try
             {
             if(this.dat_poc_hosp != null)
-                dest.dat_poc_hosp = ((_dat_poc_hospType)this.dat_poc_hosp).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
+                dest.dat_poc_hosp = dat_poc_hosp.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
             if(this.los != null)
-                dest.los = ((_losType)this.los).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.losType(), ctx);
+                dest.los = los.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.losType(), ctx);
             if(this.dat_du != null)
-                dest.dat_du = ((_dat_duType)this.dat_du).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
+                dest.dat_du = dat_du.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
             if(this.lip != null && this.lip.Any())
-                dest.lip = this.lip.Select(o => ((_lipType)o).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lipType(), ctx)).ToBindingList();
+                dest.lip = this.lip.Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lipType(), ctx)).ToBindingList();
             if(this.loi != null && this.loi.Any())
-                dest.loi = this.loi.Select(o => ((_loiType)o).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.loiType(), ctx)).ToBindingList();
+                dest.loi = this.loi.Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.loiType(), ctx)).ToBindingList();
             dest.id_lo_is = this.id_lo_is;
             dest.urg = this.urg;
             dest.dodani = this.dodani;
@@ -2060,7 +2060,7 @@ namespace Dasta4.http___tempuri_org_ds032002
     			// items that are kept.
     			foreach(var o in lip.OfType<ITree>())
     			{
-					var c = o as ITree;
+					var c = o;
                     _n.Add(c.ToNode(new Node { Name = "lip", Label = "lip", ValueObj = c, Index = i, MinOccurs = 0, MaxOccurs = Int32.MaxValue }, ctx));
 					i++;
 			    }
@@ -2070,7 +2070,7 @@ namespace Dasta4.http___tempuri_org_ds032002
     			int i = 0;
     			foreach(var o in dgz.OfType<ITree>())
     			{
-					var c = o as ITree;
+					var c = o;
                     _n.Add(c.ToNode(new Node { Name = "dgz", Label = "dgz", ValueObj = c, Index = i, MinOccurs = 0, MaxOccurs = Int32.MaxValue }, ctx));
 					i++;
 			    }
@@ -2080,7 +2080,7 @@ namespace Dasta4.http___tempuri_org_ds032002
     			int i = 0;
     			foreach(var o in loi.OfType<ITree>())
     			{
-					var c = o as ITree;
+					var c = o;
                     _n.Add(c.ToNode(new Node { Name = "loi", Label = "loi", ValueObj = c, Index = i, MinOccurs = 0, MaxOccurs = Int32.MaxValue }, ctx));
 					i++;
 			    }
@@ -2101,16 +2101,16 @@ namespace Dasta4.http___tempuri_org_ds032002
                 // Every list that is not null is copied. Because of how deserialization fills the
                 // choice, normally only one of them is set.
                 if(_choice_1.lop != null)
-                    dest.lop = _choice_1.lop.Select(o => ((_lopType)o).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopType(), ctx)).ToBindingList();
+                    dest.lop = _choice_1.lop.Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopType(), ctx)).ToBindingList();
 
                 if(_choice_1.lopk != null)
-                    dest.lopk = _choice_1.lopk.Select(o => ((_lopkType)o).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopkType(), ctx)).ToBindingList();
+                    dest.lopk = _choice_1.lopk.Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopkType(), ctx)).ToBindingList();
 
                 if(_choice_1.lopr != null)
-                    dest.lopr = _choice_1.lopr.Select(o => ((_loprType)o).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.loprType(), ctx)).ToBindingList();
+                    dest.lopr = _choice_1.lopr.Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.loprType(), ctx)).ToBindingList();
 
                 if(_choice_1.lopz != null)
-                    dest.lopz = _choice_1.lopz.Select(o => ((_lopzType)o).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopzType(), ctx)).ToBindingList();
+                    dest.lopz = _choice_1.lopz.Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopzType(), ctx)).ToBindingList();
 
             }
         }

@@ -545,21 +545,21 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             // does not run.
             try {
                 if (this.text != null) {
-                    dest.text = ((_textType)this.text).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType(), ctx);
+                    dest.text = text.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType(), ctx);
                 }
                 // An empty list counts the same as a null list and leaves dest.sci as it was. The
                 // same applies to lod and lop below.
                 if (this.sci != null && this.sci.Any()) {
-                    dest.sci = this.sci.Select(o => ((_sciType)o).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.sciType(), ctx)).ToBindingList();
+                    dest.sci = this.sci.Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.sciType(), ctx)).ToBindingList();
                 }
                 if (this.dat_zt != null) {
-                    dest.dat_zt = ((_dat_ztType)this.dat_zt).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
+                    dest.dat_zt = dat_zt.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
                 }
                 if (this.lod != null && this.lod.Any()) {
-                    dest.lod = this.lod.Select(o => ((_lodType)o).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lodType(), ctx)).ToBindingList();
+                    dest.lod = this.lod.Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lodType(), ctx)).ToBindingList();
                 }
                 if (this.lop != null && this.lop.Any()) {
-                    dest.lop = this.lop.Select(o => ((_lopType)o).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopType(), ctx)).ToBindingList();
+                    dest.lop = this.lop.Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopType(), ctx)).ToBindingList();
                 }
                 dest.typ_znac = this.typ_znac;
                 dest.id_loi_is = this.id_loi_is;
@@ -568,7 +568,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 // dest.poc_obalu untouched. A value that will not parse throws, which the catch
                 // below records in ctx, and the rest of the copy stops at that point.
                 if (this.poc_obalu != null) {
-                    dest.poc_obalu = (BigInteger)obvaRel.Xsd.TypeParser.ParseBigInteger(this.poc_obalu);
+                    dest.poc_obalu = obvaRel.Xsd.TypeParser.ParseBigInteger(this.poc_obalu);
                 }
                 dest.material = this.material;
                 dest.anal_vzorek = this.anal_vzorek;
@@ -590,7 +590,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             // DestInstances stops the copy from looping when the object graph has cycles or shared
             // instances. When dest was already visited, it is returned as is, without copying into
             // it again.
-            if (!ctx.DestInstances.Add(dest)) return (_loiType)dest;
+            if (!ctx.DestInstances.Add(dest)) return dest;
             this.CopyToAtomic(dest);
             // Single children are cleared on dest when the source has none. The list children only
             // get overwritten when the source list has items, so an empty source list leaves
@@ -681,7 +681,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     // OfType silently skips items that do not implement ITree. Those items do not
                     // increment Index.
                     foreach(var o in sci.OfType<ITree>()) {
-                        var _tx = (ITree)o;
+                        var _tx = o;
                         _n.Add(_tx.ToNode(new Node { Name=@"sci" , Label=@"sci" , ValueObj = _tx,  Index = i, MinOccurs = 0, MaxOccurs = int.MaxValue}, ctx));
                         i++;
                     }
@@ -690,7 +690,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 if (lod != null) {
                     int i = 0;
                     foreach(var o in lod.OfType<ITree>()) {
-                        var _tx = (ITree)o;
+                        var _tx = o;
                         _n.Add(_tx.ToNode(new Node { Name=@"lod" , Label=@"lod" , ValueObj = _tx,  Index = i, MinOccurs = 0, MaxOccurs = int.MaxValue}, ctx));
                         i++;
                     }
@@ -698,7 +698,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 if (lop != null) {
                     int i = 0;
                     foreach(var o in lop.OfType<ITree>()) {
-                        var _tx = (ITree)o;
+                        var _tx = o;
                         _n.Add(_tx.ToNode(new Node { Name=@"lop" , Label=@"lop" , ValueObj = _tx,  Index = i, MinOccurs = 0, MaxOccurs = int.MaxValue}, ctx));
                         i++;
                     }

@@ -57,7 +57,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 
 					current = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, combined, previous);
 				}
-				while ((object) current != (object) previous);
+				while (current != (object) previous);
 			}
 			remove
 			{
@@ -74,7 +74,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 
 					current = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, removed, previous);
 				}
-				while ((object) current != (object) previous);
+				while (current != (object) previous);
 			}
 		}
 		

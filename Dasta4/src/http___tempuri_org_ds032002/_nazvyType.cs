@@ -176,12 +176,12 @@ namespace Dasta4.http___tempuri_org_ds032002
 				{
 					// The whole file is copied into memory asynchronously, and then parsed in one
 					// synchronous pass over the memory stream.
-					await sr.CopyToAsync((Stream) memoryStream);
+					await sr.CopyToAsync(memoryStream);
 				}
 
 				// The position is rewound because the copy leaves the stream at its end.
 				memoryStream.Position = 0;
-				return Deserialize((Stream) memoryStream);
+				return Deserialize(memoryStream);
 			}
 		}
 

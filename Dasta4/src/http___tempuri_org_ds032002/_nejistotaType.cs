@@ -203,7 +203,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 			{
 				// Compares references only, so assigning the same instance again raises no change
 				// notification.
-				if ((object)value != (object)this._nejist_var1)
+				if (value != _nejist_var1)
 				{
 					this._nejist_var1 = value;
 					// Links the child back to this object; setting null leaves the previous
@@ -219,7 +219,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 			get { return this._nejist_var2; }
 			set
 			{
-				if ((object)value != (object)this._nejist_var2)
+				if (value != _nejist_var2)
 				{
 					this._nejist_var2 = value;
 					if (value != null) value.__Parent = this;
@@ -237,11 +237,11 @@ namespace Dasta4.http___tempuri_org_ds032002
 				// recorded in ctx instead of being thrown.
 				if (this.nejist_var1 != null)
 				{
-					dest.nejist_var1 = ((_nejist_var1Type)this.nejist_var1).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nejistotaType._nejist_var1Type(), ctx);
+					dest.nejist_var1 = nejist_var1.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nejistotaType._nejist_var1Type(), ctx);
 				}
 				if (this.nejist_var2 != null)
 				{
-					dest.nejist_var2 = ((_nejist_var2Type)this.nejist_var2).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nejistotaType._nejist_var2Type(), ctx);
+					dest.nejist_var2 = nejist_var2.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nejistotaType._nejist_var2Type(), ctx);
 				}
 			}
 			catch (Exception e)

@@ -42,7 +42,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     d23 = d22;
                     global::System.ComponentModel.PropertyChangedEventHandler d24 = (global::System.ComponentModel.PropertyChangedEventHandler) global::System.Delegate.Combine(d23, value);
                     d22 = global::System.Threading.Interlocked.CompareExchange(ref PropertyChanged0, d24, d23);
-                } while ((object)(d22) != (object)(d23));
+                } while (d22 != (object)(d23));
             }
             remove {
                 // Same compare-and-swap retry as add, so a concurrent add or remove is not
@@ -53,7 +53,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     d26 = d25;
                     global::System.ComponentModel.PropertyChangedEventHandler d27 = (global::System.ComponentModel.PropertyChangedEventHandler) global::System.Delegate.Remove(d26, value);
                     d25 = global::System.Threading.Interlocked.CompareExchange(ref PropertyChanged0, d27, d26);
-                } while ((object)(d25) != (object)(d26));
+                } while (d25 != (object)(d26));
             }
         }
         
@@ -68,7 +68,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             catch (global::System.Exception ex) {
                 global::System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
-            ((global::obvaRel.Xsd.ITree)(this)).NotifyListener(new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
         
         public virtual void Serialize(global::System.Xml.XmlWriter xw) {
@@ -202,7 +202,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     item.Validate(ctx, ((path == null) ? "" : (path + "/")) + "Q{http://tempuri.org/ds032002}nrhh" + "[" + (pindex + 1) + "]", anonymous: false, calledFromDerived: false, index: pindex);
                     // Checked arithmetic makes an overflowing counter throw instead of wrapping to
                     // a negative index.
-                    pindex = checked((int)(pindex + 1));
+                    pindex = checked(pindex + 1);
                 }
             }
             else ctx.AddViolation(new global::obvaRel.Xsd.SchemaViolation(path + "/Q{http://tempuri.org/ds032002}nrhh", "Required") {XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 3027});
@@ -230,7 +230,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                                         && (this.nrhh[e83.NewIndex] != null))) {
                                 ((global::obvaRel.Xsd.ITree)(this.nrhh[e83.NewIndex])).__Parent = this;
                             }
-                            (this as global::obvaRel.Xsd.ITree).NotifyListener(new global::System.ComponentModel.PropertyChangedEventArgs("nrhh"));
+                            this.NotifyListener(new global::System.ComponentModel.PropertyChangedEventArgs("nrhh"));
                         };
                     }
                     this.NotifyPropertyChanged("nrhh");
@@ -298,7 +298,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 // so Index counts only the items shown.
                 foreach (var lnrhh_o in global::System.Linq.Enumerable.OfType<global::obvaRel.Xsd.ITree>(this.nrhh)) {
                     _n.Add(lnrhh_o.ToNode(new global::obvaRel.Xsd.Node() {Name="nrhh", Label="nrhh", ValueObj=lnrhh_o, Index = lnrhh_i, MinOccurs = 1, MaxOccurs = int.MaxValue}, ctx));
-                    lnrhh_i = ((int)((lnrhh_i + 1)));
+                    lnrhh_i = (lnrhh_i + 1);
                 }
             }
             _n.ValueObj = this;

@@ -40,7 +40,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             } catch (Exception ex) {
                 Trace.WriteLine(ex.ToString());
             }
-            ((ITree)this).NotifyListener(new PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new PropertyChangedEventArgs(propertyName));
         }
         
         public virtual void Serialize(XmlWriter xw) {
@@ -230,12 +230,12 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                         foreach (ocz o in value) {
                             o.__Parent = this;
                         }
-                        ((BindingList<ocz>)this.ocz).ListChanged += delegate(object sender, ListChangedEventArgs e) {
+                        ocz.ListChanged += delegate(object sender, ListChangedEventArgs e) {
                             // Null items may be added; only non-null ones get a parent.
                             if (e.ListChangedType == ListChangedType.ItemAdded && value[e.NewIndex] != null) {
                                 value[e.NewIndex].__Parent = this;
                             }
-                            ((ITree)this).NotifyListener(new PropertyChangedEventArgs("ocz"));
+                            this.NotifyListener(new PropertyChangedEventArgs("ocz"));
                         };
                     }
                     this.NotifyPropertyChanged("ocz");
@@ -305,13 +305,13 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             // copies. It is recorded in ctx, and a partly filled dest is returned.
             try {
                 if (this.garant_dat != null) {
-                    dest.garant_dat = ((_garant_datType)this.garant_dat).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType(), ctx);
+                    dest.garant_dat = garant_dat.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType(), ctx);
                 }
                 if (this.ocz != null && this.ocz.Any()) {
-                    dest.ocz = this.ocz.Select(o => ((_oczType)o).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.oczType(), ctx)).ToBindingList();
+                    dest.ocz = this.ocz.Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.oczType(), ctx)).ToBindingList();
                 }
                 if (this.dat_ak != null) {
-                    dest.dat_ak = ((_dat_akType)this.dat_ak).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
+                    dest.dat_ak = dat_ak.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
                 }
                 if (this.dat_ab != null) {
                     // The newer type holds dat_ab as a date, so the string is parsed rather than

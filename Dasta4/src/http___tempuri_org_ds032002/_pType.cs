@@ -290,7 +290,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 			if (anonymous)
 			{
 				index = ctx.GetCountOfElementAndIncrement("Q{http://tempuri.org/ds032002}p");
-				path = (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}p" + (!index.HasValue ? "" : "[" + ((int?)(index + 1)) + "]");
+				path = (path == null ? "" : path + "/") + "Q{http://tempuri.org/ds032002}p" + (!index.HasValue ? "" : "[" + (index + 1) + "]");
 			}
 			ValidateCispoj(ctx, path);
 			ValidateKodpoj(ctx, path);
@@ -437,21 +437,21 @@ namespace Dasta4.http___tempuri_org_ds032002
 			get { return _dat_od; }
 			// Setting a child also sets its back-reference to this object; a replaced child keeps
 			// its old __Parent.
-			set { if ((object)value != (object)_dat_od) { _dat_od = value; if (value != null) value.__Parent = this; NotifyPropertyChanged();} }
+			set { if (value != _dat_od) { _dat_od = value; if (value != null) value.__Parent = this; NotifyPropertyChanged();} }
 		}
 		
 		[Field(Label = "dat_do", Optional = true, NodeUri = "http://tempuri.org/ds032002:_pType:dat_do", XsdFile = "C:\\hg\\dasta4\\ds032002.xsd")]
 		public global::Dasta4.http___tempuri_org_ds032002.dat_do dat_do
 		{
 			get { return _dat_do; }
-			set { if ((object)value != (object)_dat_do) { _dat_do = value; if (value != null) value.__Parent = this; NotifyPropertyChanged();} }
+			set { if (value != _dat_do) { _dat_do = value; if (value != null) value.__Parent = this; NotifyPropertyChanged();} }
 		}
 		
 		[Field(Label = "a", Optional = true, NodeUri = "http://tempuri.org/ds032002:_pType:a", XsdFile = "C:\\hg\\dasta4\\ds032002.xsd")]
 		public global::Dasta4.http___tempuri_org_ds032002.a a
 		{
 			get { return _a; }
-			set { if ((object)value != (object)_a) { _a = value; if (value != null) value.__Parent = this; NotifyPropertyChanged();} }
+			set { if (value != _a) { _a = value; if (value != null) value.__Parent = this; NotifyPropertyChanged();} }
 		}
 		
 		[Field(Label = "ind_oprav_sd", Enumeration = new string[]{"N","E","S","U","Z"}, Required = true, Optional = false, NodeUri = "http://tempuri.org/ds032002:_pType:ind_oprav_sd", XsdFile = "C:\\hg\\dasta4\\ds032002.xsd")]
@@ -514,15 +514,15 @@ namespace Dasta4.http___tempuri_org_ds032002
 				dest.euro_ide = this.euro_ide;
 				if (this.dat_od != null)
 				{
-					dest.dat_od = ((global::Dasta4.http___tempuri_org_ds032002._dat_odType)this.dat_od).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
+					dest.dat_od = dat_od.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
 				}
 				if (this.dat_do != null)
 				{
-					dest.dat_do = ((global::Dasta4.http___tempuri_org_ds032002._dat_doType)this.dat_do).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
+					dest.dat_do = dat_do.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
 				}
 				if (this.a != null)
 				{
-					dest.a = ((global::Dasta4.http___tempuri_org_ds032002._aType)this.a).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a(), ctx);
+					dest.a = a.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a(), ctx);
 				}
 				dest.ind_oprav_sd = this.ind_oprav_sd;
 				if (dat_ab != null)

@@ -70,10 +70,10 @@ namespace Dasta4.http___tempuri_org_ds032002
       xw.WriteAttribute(stav, "stav", "");
       if (_chyba_pd != null)
         foreach (var o in _chyba_pd)
-          xw.WriteSerializableElement((INativeSerializable)o, "chyba_pd", "http://tempuri.org/ds032002");
-      xw.WriteSerializableElement((INativeSerializable)@as, "as", "http://tempuri.org/ds032002");
-      xw.WriteSerializableElement((INativeSerializable)_dat_os, "dat_os", "http://tempuri.org/ds032002");
-      xw.WriteSerializableElement((INativeSerializable)_dat_ps, "dat_ps", "http://tempuri.org/ds032002");
+          xw.WriteSerializableElement(o, "chyba_pd", "http://tempuri.org/ds032002");
+      xw.WriteSerializableElement(@as, "as", "http://tempuri.org/ds032002");
+      xw.WriteSerializableElement(_dat_os, "dat_os", "http://tempuri.org/ds032002");
+      xw.WriteSerializableElement(_dat_ps, "dat_ps", "http://tempuri.org/ds032002");
     }
 
     public virtual void SerializeAsElement(System.Xml.XmlWriter xw)
@@ -211,7 +211,7 @@ namespace Dasta4.http___tempuri_org_ds032002
       if (anonymous)
       {
         index = ctx.GetCountOfElementAndIncrement(@"Q{http://tempuri.org/ds032002}pd");
-        path = (path == null ? "" : path + "/") + @"Q{http://tempuri.org/ds032002}pd" + (index == null ? "" : "[" + ((int?)(index + 1)) + "]");
+        path = (path == null ? "" : path + "/") + @"Q{http://tempuri.org/ds032002}pd" + (index == null ? "" : "[" + (index + 1) + "]");
       }
 
       ValidateChyba_pd(ctx, path);
@@ -408,13 +408,13 @@ namespace Dasta4.http___tempuri_org_ds032002
         // so dest may come back partly filled.
         if (chyba_pd != null && chyba_pd.Any())
           dest.chyba_pd = chyba_pd
-            .Select(o => ((Dasta4.http___tempuri_org_ds032002._chyba_pdType)o).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.chyba_pdType(), ctx)).ToBindingList();
+            .Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.chyba_pdType(), ctx)).ToBindingList();
         if (@as != null)
-          dest.@as = ((Dasta4.http___tempuri_org_ds032002._asType)@as).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.asType(), ctx);
+          dest.@as = @as.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.asType(), ctx);
         if (dat_os != null)
-          dest.dat_os = ((Dasta4.http___tempuri_org_ds032002._dat_osType)dat_os).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
+          dest.dat_os = dat_os.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
         if (dat_ps != null)
-          dest.dat_ps = ((Dasta4.http___tempuri_org_ds032002._dat_psType)dat_ps).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
+          dest.dat_ps = dat_ps.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
         dest.id_soubor = id_soubor;
         dest.stav = stav;
       }

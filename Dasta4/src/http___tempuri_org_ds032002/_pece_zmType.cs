@@ -104,7 +104,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     /// The whole file is buffered into memory asynchronously, and the synchronous parser then reads
     /// from that buffer.
     /// </summary>
-    public static async Task<_pece_zmType> DeserializeFromFileAsync(string path) { using (var ms = new MemoryStream()) using (FileStream fs = File.OpenRead(path)) { await fs.CopyToAsync(ms); ms.Position = 0; return (_pece_zmType)Deserialize(ms, null); } }
+    public static async Task<_pece_zmType> DeserializeFromFileAsync(string path) { using (var ms = new MemoryStream()) using (FileStream fs = File.OpenRead(path)) { await fs.CopyToAsync(ms); ms.Position = 0; return Deserialize(ms, null); } }
     public static bool CanDeserialize(XmlReaderEx xr, string localName, string ns) { return xr.NamespaceURI == ns && xr.LocalName == localName && xr.NodeType == XmlNodeType.Element; }
     
     /// <summary>
@@ -182,8 +182,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     /// </summary>
     public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pece_zmType CopyTo(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pece_zmType dest, MappingContext ctx) {
       try {
-        if (this.dath_zm != null) { dest.dath_zm = ((_dath_zmType)this.dath_zm).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx); }
-        if (this.idl != null) { dest.idl = ((_idlType)this.idl).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.idlType(), ctx); }
+        if (this.dath_zm != null) { dest.dath_zm = dath_zm.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx); }
+        if (this.idl != null) { dest.idl = idl.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.idlType(), ctx); }
         dest.ind_p_pzt=ind_p_pzt; // Atomic
         dest.ind_p_pdn=ind_p_pdn; // Atomic
       } catch (Exception e) {

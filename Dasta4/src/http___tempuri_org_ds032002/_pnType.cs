@@ -492,7 +492,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 				if (!ctx.DestInstances.Add(dest)) return dest;
 				// An empty or null source list leaves dest.pnz unchanged, while hpn and pdhpn are
 				// cleared on dest when absent in the source.
-				if (this.pnz != null && this.pnz.Any()) dest.pnz = this.pnz.Select(o => ((pnz)o).CopyTo(ctx.GetInstance<Dasta4.http___tempuri_org_ds032002.pnz>(o), ctx)).ToBindingList();
+				if (this.pnz != null && this.pnz.Any()) dest.pnz = this.pnz.Select(o => o.CopyTo(ctx.GetInstance<Dasta4.http___tempuri_org_ds032002.pnz>(o), ctx)).ToBindingList();
 				if (this.hpn != null) {
 					dest.hpn = this.hpn.CopyTo(ctx.GetInstance<Dasta4.http___tempuri_org_ds032002.hpn>(this.hpn), ctx);
 				} else {

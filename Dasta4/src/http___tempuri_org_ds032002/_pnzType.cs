@@ -590,13 +590,13 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pnType.__choiceType_0._pnzType CopyTo(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pnType.__choiceType_0._pnzType dest, MappingContext ctx) {
       try {
         if (this.dat_od != null) {
-          dest.dat_od = ((_dat_odType)this.dat_od).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
+          dest.dat_od = dat_od.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
         }
         if (this.dat_du != null) {
-          dest.dat_du = ((_dat_duType)this.dat_du).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
+          dest.dat_du = dat_du.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
         }
         if (this.dat_do != null) {
-          dest.dat_do = ((_dat_doType)this.dat_do).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
+          dest.dat_do = dat_do.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
         }
         dest.pozn=this.pozn;
         dest.cislo_tiskopisu=this.cislo_tiskopisu;

@@ -97,11 +97,11 @@ namespace Dasta4.http___tempuri_org_ds032002
             // An attribute that is absent leaves its property null; it is never set to an empty
             // string. Read failures go through xr.Try with the schema line, and the remaining
             // attributes are still read.
-            if (xr.MoveToAttribute("ico", "")) xr.Try(() => o.ico = (System.String)xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd", 2927);
-            if (xr.MoveToAttribute("icz", "")) xr.Try(() => o.icz = (System.String)xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd", 2928);
-            if (xr.MoveToAttribute("icp", "")) xr.Try(() => o.icp = (System.String)xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd", 2929);
-            if (xr.MoveToAttribute("odb", "")) xr.Try(() => o.odb = (System.String)xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd", 2930);
-            if (xr.MoveToAttribute("nazev", "")) xr.Try(() => o.nazev = (System.String)xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd", 2931);
+            if (xr.MoveToAttribute("ico", "")) xr.Try(() => o.ico = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd", 2927);
+            if (xr.MoveToAttribute("icz", "")) xr.Try(() => o.icz = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd", 2928);
+            if (xr.MoveToAttribute("icp", "")) xr.Try(() => o.icp = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd", 2929);
+            if (xr.MoveToAttribute("odb", "")) xr.Try(() => o.odb = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd", 2930);
+            if (xr.MoveToAttribute("nazev", "")) xr.Try(() => o.nazev = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd", 2931);
             // The reader is moved back from the attribute axis to the element, so that
             // IsEmptyElement and Depth describe the element itself.
             xr.MoveToElement();

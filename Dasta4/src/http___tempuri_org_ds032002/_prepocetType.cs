@@ -336,7 +336,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                 {
                     // The scale record is converted into the typed model's scale type with the
                     // same mapping context, so its failures are collected alongside this record's.
-                    dest.skala_lok = ((_skala_lokType)skala_lok).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.skalaType(), ctx);
+                    dest.skala_lok = skala_lok.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.skalaType(), ctx);
                 }
                 if (hodnota_lok != null)
                 {

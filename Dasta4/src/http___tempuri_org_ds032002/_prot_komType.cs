@@ -202,7 +202,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 				// A null value is never checked, because the attribute is optional; only a
 				// non-null value outside A, E, N is reported.
 				string[] allowedValues = {"A", "E", "N"};
-				if (!((string[])allowedValues).Contains((string)(pd_n ?? ""))) ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@pd_n]", @"Enumeration", (object)@"new []{""A"", ""E"", ""N""}", pd_n, pd_n) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 65 });
+				if (!allowedValues.Contains(pd_n ?? "")) ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@pd_n]", @"Enumeration", @"new []{""A"", ""E"", ""N""}", pd_n, pd_n) { XsdPath = @"C:\hg\dasta4\ds032002.xsd", XsdLineNr = 65 });
 			}
 		}
 		protected string _pd_n;

@@ -451,11 +451,11 @@ namespace Dasta4.http___tempuri_org_ds032002
 					{
 						// The target format keeps each branch as a list, so the single value is
 						// wrapped in a one-item list.
-						dest.ktext = new BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ktextType>() { ((_ktextType)this.ktext).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ktextType(), ctx) };
+						dest.ktext = new BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ktextType>() { ktext.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ktextType(), ctx) };
 					}
 					if (this.priloha != null)
 					{
-						dest.priloha = new BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType>() { ((_prilohaType)this.priloha).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType(), ctx) };
+						dest.priloha = new BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType>() { priloha.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType(), ctx) };
 					}
 #pragma warning restore CS0168
 				} catch (Exception ex) { ctx.AddException(ex); }
@@ -529,11 +529,11 @@ namespace Dasta4.http___tempuri_org_ds032002
 #pragma warning disable CS0168
 				if (this.autor != null)
 				{
-					dest.autor = new BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>() { ((_autorType)this.autor).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx) };
+					dest.autor = new BindingList<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>() { autor.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx) };
 				}
 				if (this.ptext != null)
 				{
-					dest.ptext = ((_ptextType)this.ptext).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ptext(), ctx);
+					dest.ptext = ptext.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ptext(), ctx);
 				}
 				if (_choice_0 != null && _choice_0.Any())
 				{

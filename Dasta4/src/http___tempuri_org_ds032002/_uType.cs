@@ -540,7 +540,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                                 ((Dasta4.http___tempuri_org_ds032002._utmType)(o)).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.utmType(), ctx)))));
                 }
                 if ((this.uks != null)) {
-                    dest.uks = ((Dasta4.http___tempuri_org_ds032002._uksType)(this.uks)).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.uksType(), ctx);
+                    dest.uks = this.uks.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.uksType(), ctx);
                 }
                 if (((this.uot != null) 
                             && this.uot.Any())) {

@@ -262,8 +262,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     /// </summary>
     public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.uaType CopyTo(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.uaType dest, MappingContext ctx) {
       try {
-        if(this.autor != null) dest.autor = ((_autorType) this.autor).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx);
-        if(this.dat_du != null) dest.dat_du = ((_dat_duType) this.dat_du).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
+        if(this.autor != null) dest.autor = autor.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx);
+        if(this.dat_du != null) dest.dat_du = dat_du.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
         if(this.dat_ab != null) dest.dat_ab = TypeParser.ParseDateTime(this.dat_ab);
         // Copied even when null, unlike the optional fields above.
         dest.ind_oprav_sd = this.ind_oprav_sd;

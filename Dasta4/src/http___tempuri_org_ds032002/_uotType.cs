@@ -325,11 +325,11 @@ namespace Dasta4.http___tempuri_org_ds032002
 			try
 			{
 				
-				if (dat_du != null) { dest.dat_du = ((_dat_duType)dat_du).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx); }
+				if (dat_du != null) { dest.dat_du = dat_du.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx); }
 				
-				if (autor != null) { dest.autor = ((_autorType)autor).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx); }
+				if (autor != null) { dest.autor = autor.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx); }
 				
-				if (dat_ak != null) { dest.dat_ak = ((_dat_akType)dat_ak).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx); }
+				if (dat_ak != null) { dest.dat_ak = dat_ak.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx); }
 				
 				if (dat_ab != null)
 					dest.dat_ab = TypeParser.ParseDateTime(dat_ab);

@@ -33,7 +33,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 					// and this exchange, the loop retries against the newer list, so no
 					// subscription is lost.
 					handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, next, prev);
-				} while ((object)handler != (object)prev);
+				} while (handler != (object)prev);
 			}
 			remove {
 				PropertyChangedEventHandler handler = this.propertyChanged;
@@ -44,7 +44,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 					// Same compare-and-swap retry as in add, so a concurrent add or remove is not
 					// overwritten.
 					handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, next, prev);
-				} while ((object)handler != (object)prev);
+				} while (handler != (object)prev);
 			}
 		}
 		protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "")
@@ -313,10 +313,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 		public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType CopyTo(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType dest, MappingContext ctx) {
 			try {
 				if( this.autor != null ) {
-					dest.autor = ((_autorType)this.autor).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx);
+					dest.autor = autor.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx);
 				}
 				if( this.dat_du != null ) {
-					dest.dat_du = ((_dat_duType)this.dat_du).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
+					dest.dat_du = dat_du.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
 				}
 				if( this.dat_ab != null ) {
 					// The text is parsed into a date here. A malformed value throws and is handled

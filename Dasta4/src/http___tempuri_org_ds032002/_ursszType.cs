@@ -34,7 +34,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     				previous = current;
     				System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previous, value);
     				current = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, combined, previous);
-    			} while ((object)current != (object)previous);
+    			} while (current != (object)previous);
     		}
     		
     		remove {
@@ -44,7 +44,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     				previous = current;
     				System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previous, value);
     				current = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, combined, previous);
-    			} while ((object)current != (object)previous);
+    			} while (current != (object)previous);
     		}
     	}
     	
@@ -247,7 +247,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ursszType CopyTo(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ursszType dest, MappingContext ctx) {
             try {
                 if (this.dath_uk != null) {
-                    dest.dath_uk = ((_dath_ukType)this.dath_uk).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx);
+                    dest.dath_uk = dath_uk.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dath_xxType(), ctx);
                 }
                 
                 dest.ssz_kod = this.ssz_kod;

@@ -74,7 +74,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                     System.ComponentModel.PropertyChangedEventHandler toCombine = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(newHandler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedV, toCombine, newHandler);
                 }
-                while ((object)handler != (object)newHandler);
+                while (handler != (object)newHandler);
             }
             // Same compare-and-swap loop as add, so a concurrent add and remove cannot overwrite
             // each other's result.
@@ -88,7 +88,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                     System.ComponentModel.PropertyChangedEventHandler toRemove = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(newHandler, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedV, toRemove, newHandler);
                 }
-                while ((object)handler != (object)newHandler);
+                while (handler != (object)newHandler);
             }
         }
         
@@ -343,7 +343,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                 // Reference comparison, so assigning the same instance again raises no notice. The
                 // new value is made a child of this object; a replaced value keeps its old parent
                 // link.
-                if (((object)value != (object)this._garant_dat))
+                if ((value != _garant_dat))
                 {
                     this._garant_dat = value;
                     if (value != null) value.__Parent = this;

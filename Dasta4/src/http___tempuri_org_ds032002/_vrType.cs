@@ -982,30 +982,30 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         public urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_labType CopyTo(urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_labType dest, MappingContext ctx) {
             try {
                 if (this.dat_du != null) {
-                    dest.dat_du = ((http___tempuri_org_ds032002._dat_duType)(this.dat_du)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
+                    dest.dat_du = this.dat_du.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
                 }
                 if (this.dat_zt != null) {
-                    dest.dat_zt = ((http___tempuri_org_ds032002._dat_ztType)(this.dat_zt)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
+                    dest.dat_zt = this.dat_zt.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
                 }
                 if (this.dat_pl != null) {
-                    dest.dat_pl = ((http___tempuri_org_ds032002._dat_plType)(this.dat_pl)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
+                    dest.dat_pl = this.dat_pl.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
                 }
                 if (this.dat_vv != null) {
-                    dest.dat_vv = ((http___tempuri_org_ds032002._dat_vvType)(this.dat_vv)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
+                    dest.dat_vv = this.dat_vv.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
                 }
                 if (this.autor != null) {
-                    dest.autor = ((http___tempuri_org_ds032002._autorType)(this.autor)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx);
+                    dest.autor = this.autor.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx);
                 }
                 if (this.odeslal != null) {
-                    dest.odeslal = ((http___tempuri_org_ds032002._odeslalType)(this.odeslal)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.odeslalType(), ctx);
+                    dest.odeslal = this.odeslal.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.odeslalType(), ctx);
                 }
                 if ((this.sci != null) && this.sci.Any()) {
                     // An empty sci list leaves dest.sci as it was.
-                    dest.sci = this.sci.Select(o => ((http___tempuri_org_ds032002._sciType)(o)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.sciType(), ctx)).ToBindingList();
+                    dest.sci = this.sci.Select(o => o.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.sciType(), ctx)).ToBindingList();
                 }
                 dest.nazev_lclp = this.nazev_lclp;
                 if (this.text != null) {
-                    dest.text = ((http___tempuri_org_ds032002._textType)(this.text)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType(), ctx);
+                    dest.text = this.text.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType(), ctx);
                 }
                 if (this._choice_0 != null) {
                     dest._choice_0 = this._choice_0.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_labType.__choiceType_0(), ctx);
@@ -1446,37 +1446,37 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             public urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_labType.__choiceType_0 CopyTo(urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_labType.__choiceType_0 dest, MappingContext ctx) {
                 try {
                     if (this.vrn != null) {
-                        dest.vrn = ((http___tempuri_org_ds032002._vrnType)(this.vrn)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrnType(), ctx);
+                        dest.vrn = this.vrn.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrnType(), ctx);
                     }
                     if (this.vrf != null) {
-                        dest.vrf = ((http___tempuri_org_ds032002._vrfType)(this.vrf)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrfType(), ctx);
+                        dest.vrf = this.vrf.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrfType(), ctx);
                     }
                     if (this.vrs != null) {
-                        dest.vrs = ((http___tempuri_org_ds032002._vrsType)(this.vrs)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrsType(), ctx);
+                        dest.vrs = this.vrs.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrsType(), ctx);
                     }
                     if (this.vrx != null) {
-                        dest.vrx = ((http___tempuri_org_ds032002._vrxType)(this.vrx)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrxType(), ctx);
+                        dest.vrx = this.vrx.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrxType(), ctx);
                     }
                     if (this.vrk != null) {
-                        dest.vrk = ((http___tempuri_org_ds032002._vrkType)(this.vrk)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkType(), ctx);
+                        dest.vrk = this.vrk.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkType(), ctx);
                     }
                     if (this.vrb != null) {
-                        dest.vrb = ((http___tempuri_org_ds032002._vrbType)(this.vrb)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrbType(), ctx);
+                        dest.vrb = this.vrb.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrbType(), ctx);
                     }
                     if (this.vrr != null) {
-                        dest.vrr = ((http___tempuri_org_ds032002._vrrType)(this.vrr)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrrType(), ctx);
+                        dest.vrr = this.vrr.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrrType(), ctx);
                     }
                     if (this.vrd != null) {
-                        dest.vrd = ((http___tempuri_org_ds032002._vrdType)(this.vrd)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrdType(), ctx);
+                        dest.vrd = this.vrd.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrdType(), ctx);
                     }
                     if (this.vrp != null) {
-                        dest.vrp = ((http___tempuri_org_ds032002._vrpType)(this.vrp)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrpType(), ctx);
+                        dest.vrp = this.vrp.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrpType(), ctx);
                     }
                     if (this.vro != null) {
-                        dest.vro = ((http___tempuri_org_ds032002._vroType)(this.vro)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vroType(), ctx);
+                        dest.vro = this.vro.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vroType(), ctx);
                     }
                     if (this.vrz != null) {
-                        dest.vrz = ((http___tempuri_org_ds032002._vrzType)(this.vrz)).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrzType(), ctx);
+                        dest.vrz = this.vrz.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrzType(), ctx);
                     }
                 } catch (Exception e) {
                     ctx.AddException(e);

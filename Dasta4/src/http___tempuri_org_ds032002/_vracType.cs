@@ -46,7 +46,7 @@ do {
 d = h;
 // Compute new value of delegate.
 System.ComponentModel.PropertyChangedEventHandler e =
-(h + value) as System.ComponentModel.PropertyChangedEventHandler;
+h + value;
 // Compare and swap current hearer back, 
 // if someone else changed it in the meantime.
 h = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this._PropertyChanged, e, d);
@@ -60,7 +60,7 @@ do {
 d = h;
 // Compute new value of delegate.
 System.ComponentModel.PropertyChangedEventHandler e =
-(h - value) as System.ComponentModel.PropertyChangedEventHandler;
+h - value;
 // Compare and swap current hearer back, 
 // if someone else changed it in the meantime.
 h = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this._PropertyChanged, e, d);
@@ -273,7 +273,7 @@ set { __parent = value; }
 public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkpaType._vracType CopyTo(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkpaType._vracType dest, MappingContext ctx) {
 try {
 if (this.kvantita != null) {
-dest.kvantita = ((_kvantitaType)this.kvantita).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.kvantitaType(), ctx);
+dest.kvantita = kvantita.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.kvantitaType(), ctx);
 }
 dest.latka_kod = this.latka_kod;
 dest.latka_text = this.latka_text;
@@ -336,11 +336,11 @@ if (_n == null) _n = new Node { Name = "_vracType" };
 // attached instead, which stops endless recursion on cyclic graphs.
 if (ctx.TryGetNode(this, out var ori)) { _n.AddChildrenFromTypeNode(ori); return _n; }
 ctx.AddNode(this, _n);
-_n.Add(new Node { Name = "latka_kod", Label = "latka_kod", Value = this.latka_kod==null?"":(System.String) this.latka_kod, ValueObj = this.latka_kod, MinOccurs = 1, MaxOccurs = 1});
-if (this.latka_text != null) _n.Add(new Node { Name = "latka_text", Label = "latka_text", Value = this.latka_text==null?"":(System.String) this.latka_text, ValueObj = this.latka_text,MinOccurs = 0, MaxOccurs = 1});
+_n.Add(new Node { Name = "latka_kod", Label = "latka_kod", Value = this.latka_kod==null?"": latka_kod, ValueObj = this.latka_kod, MinOccurs = 1, MaxOccurs = 1});
+if (this.latka_text != null) _n.Add(new Node { Name = "latka_text", Label = "latka_text", Value = this.latka_text==null?"": latka_text, ValueObj = this.latka_text,MinOccurs = 0, MaxOccurs = 1});
 			// Required fields always get a node, with an empty Value when unset; optional ones
 			// appear only when set.
-			_n.Add(new Node { Name = "hod_citlivosti", Label = "hod_citlivosti", Value = this.hod_citlivosti==null?"":(System.String) this.hod_citlivosti, ValueObj = this.hod_citlivosti, MinOccurs = 1, MaxOccurs = 1});
+			_n.Add(new Node { Name = "hod_citlivosti", Label = "hod_citlivosti", Value = this.hod_citlivosti==null?"": hod_citlivosti, ValueObj = this.hod_citlivosti, MinOccurs = 1, MaxOccurs = 1});
 if (this.kvantita != null) _n.Add(((ITree)this.kvantita).ToNode(new Node { Name = "kvantita", Label = "kvantita", ValueObj = this.kvantita, MinOccurs = 0, MaxOccurs = 1}, ctx));
 	_n.ValueObj = this;
 	return _n;

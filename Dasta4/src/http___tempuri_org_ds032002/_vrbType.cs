@@ -500,15 +500,15 @@ namespace Dasta4.http___tempuri_org_ds032002
 			try
 			{
 				if (this.nazvy != null) {
-					dest.nazvy = ((_nazvyType)this.nazvy).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nazvyType(), ctx);
+					dest.nazvy = nazvy.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nazvyType(), ctx);
 				}
 				if (this.text != null) {
-					dest.text = ((_textType)this.text).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType(), ctx);
+					dest.text = text.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType(), ctx);
 				}
 				if (this.text_obj != null) {
 					// text_obj is copied into a textType, the same destination type that is used
 					// for text.
-					dest.text_obj = ((_text_objType)this.text_obj).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType(), ctx);
+					dest.text_obj = text_obj.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType(), ctx);
 				}
 				dest.typ_vzniku = this.typ_vzniku;
 				dest.misto_vzniku = this.misto_vzniku;

@@ -804,17 +804,17 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     // The cast to _kvantitaType assumes the stored kvantita is that type or
                     // derives from it. Any other runtime type throws, and the exception is
                     // collected by the catch below.
-                    dest.kvantita = ((_kvantitaType)(this.kvantita)).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.kvantitaType(), ctx);
+                    dest.kvantita = this.kvantita.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.kvantitaType(), ctx);
                 }
                 // An empty source list leaves dest.vrav untouched rather than setting it to an
                 // empty list.
                 if (((this.vrav != null) 
                             && this.vrav.Any())) {
-                    dest.vrav = this.vrav.Select(o => ((_vravType)(o)).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkpaType._vravType(), ctx)).ToBindingList();
+                    dest.vrav = this.vrav.Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkpaType._vravType(), ctx)).ToBindingList();
                 }
                 if (((this.vrac != null) 
                             && this.vrac.Any())) {
-                    dest.vrac = this.vrac.Select(o => ((_vracType)(o)).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkpaType._vracType(), ctx)).ToBindingList();
+                    dest.vrac = this.vrac.Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkpaType._vracType(), ctx)).ToBindingList();
                 }
                 dest.dourceni = this.dourceni;
                 dest.vrmahn = this.vrmahn;

@@ -587,11 +587,11 @@ namespace Dasta4.http___tempuri_org_ds032002
             {
                 if (this.nazvy != null)
                 {
-                    dest.nazvy = ((_nazvyType)this.nazvy).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nazvyType(), ctx);
+                    dest.nazvy = nazvy.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nazvyType(), ctx);
                 }
                 if (this.prepocet != null)
                 {
-                    dest.prepocet = ((_prepocetType)this.prepocet).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.prepocetType(), ctx);
+                    dest.prepocet = prepocet.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.prepocetType(), ctx);
                 }
                 if (this.hodnota != null)
                 {
@@ -605,7 +605,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                 dest.jednotka = this.jednotka;
                 if (this.nejistota != null)
                 {
-                    dest.nejistota = ((_nejistotaType)this.nejistota).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nejistotaType(), ctx);
+                    dest.nejistota = nejistota.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nejistotaType(), ctx);
                 }
                 if (this._choice_0 != null)
                 {
@@ -1020,11 +1020,11 @@ namespace Dasta4.http___tempuri_org_ds032002
                     // enforced at this point.
                     if (this.hodnoceni != null)
                     {
-                        dest.hodnoceni = ((_hodnoceniType)this.hodnoceni).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.hodnoceniType(), ctx);
+                        dest.hodnoceni = hodnoceni.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.hodnoceniType(), ctx);
                     }
                     if (this.skala != null)
                     {
-                        dest.skala = ((_skalaType)this.skala).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.skalaType(), ctx);
+                        dest.skala = skala.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.skalaType(), ctx);
                     }
                 }
                 catch (System.Exception e)

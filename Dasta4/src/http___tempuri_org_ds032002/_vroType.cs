@@ -379,11 +379,11 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 // Empty or null lists are skipped, so dest keeps whatever lists it already had.
                 if (((this.priloha != null) 
                             && this.priloha.Any())) {
-                    dest.priloha = obvaRel.Util.LinqUtil.ToBindingList(this.priloha.Select(o => ((_prilohaType)(o)).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType(), ctx)));
+                    dest.priloha = obvaRel.Util.LinqUtil.ToBindingList(this.priloha.Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType(), ctx)));
                 }
                 if (((this.int_pril != null) 
                             && this.int_pril.Any())) {
-                    dest.int_pril = obvaRel.Util.LinqUtil.ToBindingList(this.int_pril.Select(o => ((_int_prilType)(o)).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.int_prilType(), ctx)));
+                    dest.int_pril = obvaRel.Util.LinqUtil.ToBindingList(this.int_pril.Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.int_prilType(), ctx)));
                 }
             }
             catch (System.Exception __e) {

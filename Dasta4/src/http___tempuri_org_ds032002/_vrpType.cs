@@ -199,7 +199,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             try {
                 if(this.nazvy != null)
                 {
-                    dest.nazvy = ((_nazvyType)this.nazvy).CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nazvyType(), ctx);
+                    dest.nazvy = nazvy.CopyTo(new global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nazvyType(), ctx);
                 }
             }
             catch(Exception x) {

@@ -48,7 +48,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 					PropertyChangedEventHandler handler2 = (PropertyChangedEventHandler)global::System.Delegate.Combine(current, value);
 					h = global::System.Threading.Interlocked.CompareExchange(ref __PropertyChanged, handler2, current);
 				}
-				while ((object)h != (object)current);
+				while (h != (object)current);
 			}
 			remove
 			{
@@ -60,7 +60,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 					PropertyChangedEventHandler handler2 = (PropertyChangedEventHandler)global::System.Delegate.Remove(current, value);
 					h = global::System.Threading.Interlocked.CompareExchange(ref __PropertyChanged, handler2, current);
 				}
-				while ((object)h != (object)current);
+				while (h != (object)current);
 			}
 		}
 		protected void NotifyPropertyChanged([global::System.Runtime.CompilerServices.CallerMemberName]string propertyName = "")
@@ -287,11 +287,11 @@ namespace Dasta4.http___tempuri_org_ds032002
 		{
 			try {
 				if (nazvy != null)
-				    dest.nazvy = ((_nazvyType)nazvy).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nazvyType(), ctx);
+				    dest.nazvy = nazvy.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nazvyType(), ctx);
 				// An empty entry list is not copied, which leaves the destination's list as it
 				// was.
 				if (vrs_h != null && vrs_h.Any())
-				    dest.vrs_h = vrs_h.Select(o => ((_vrs_hType)o).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrs_hType(), ctx)).ToBindingList();
+				    dest.vrs_h = vrs_h.Select(o => o.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrs_hType(), ctx)).ToBindingList();
 				dest.pozn = pozn;
 			} catch (Exception e) {
 				ctx.AddException(e);

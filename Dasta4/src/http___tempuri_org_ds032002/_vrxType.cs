@@ -323,7 +323,7 @@ namespace Dasta4.http___tempuri_org_ds032002
             {
                 // Copy into the newer schema type. Any exception is stored in the context and the
                 // partly filled destination is still returned.
-                if (nazvy != null) dest.nazvy = ((_nazvyType)nazvy).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nazvyType(), ctx);
+                if (nazvy != null) dest.nazvy = nazvy.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nazvyType(), ctx);
                 dest.hodnota_nt = this.hodnota_nt;
                 dest.pozn = this.pozn;
             }

@@ -241,7 +241,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 		{
 			try {
 			if(this.text != null)
-				dest.text = ((Dasta4.http___tempuri_org_ds032002._textType)this.text).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType(), ctx);
+				dest.text = text.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType(), ctx);
 			} catch(Exception ex) {
 				ctx.AddException(ex);
 			}

@@ -46,7 +46,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             dat_poc_hosp o = new dat_poc_hosp();
             // Try records a failure against the given schema line and does not abort, so a bad
             // format value leaves the property unset and parsing continues.
-            if(xr.MoveToAttribute("format", "")) xr.Try((Action)(() => o.format = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds032002.xsd",517);
+            if(xr.MoveToAttribute("format", "")) xr.Try(() => o.format = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd",517);
             // Moves back from the attributes to the element so that IsEmptyElement and Depth refer
             // to the element itself.
             xr.MoveToElement();
@@ -247,18 +247,18 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             los o = new los();
             // Each attribute is read on its own, so a failure in one leaves only that property
             // unset; a missing attribute leaves its property at the default.
-            if(xr.MoveToAttribute("prijeti", "")) xr.Try((Action)(() => o.prijeti = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds032002.xsd",1606);
-            if(xr.MoveToAttribute("kolize", "")) xr.Try((Action)(() => o.kolize = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds032002.xsd",1615);
-            if(xr.MoveToAttribute("urg_vysled", "")) xr.Try((Action)(() => o.urg_vysled = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds032002.xsd",1626);
-            if(xr.MoveToAttribute("rut_vysled", "")) xr.Try((Action)(() => o.rut_vysled = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds032002.xsd",1635);
-            if(xr.MoveToAttribute("ext_vysled", "")) xr.Try((Action)(() => o.ext_vysled = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds032002.xsd",1644);
-            if(xr.MoveToAttribute("dodsest", "")) xr.Try((Action)(() => o.dodsest = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds032002.xsd",1654);
-            if(xr.MoveToAttribute("dodform", "")) xr.Try((Action)(() => o.dodform = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds032002.xsd",1664);
-            if(xr.MoveToAttribute("dodnadpis", "")) xr.Try((Action)(() => o.dodnadpis = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds032002.xsd",1674);
-            if(xr.MoveToAttribute("dodskal", "")) xr.Try((Action)(() => o.dodskal = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds032002.xsd",1686);
-            if(xr.MoveToAttribute("typskal", "")) xr.Try((Action)(() => o.typskal = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds032002.xsd",1696);
-            if(xr.MoveToAttribute("dodkoment", "")) xr.Try((Action)(() => o.dodkoment = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds032002.xsd",1705);
-            if(xr.MoveToAttribute("dodgraf", "")) xr.Try((Action)(() => o.dodgraf = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds032002.xsd",1713);
+            if(xr.MoveToAttribute("prijeti", "")) xr.Try(() => o.prijeti = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd",1606);
+            if(xr.MoveToAttribute("kolize", "")) xr.Try(() => o.kolize = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd",1615);
+            if(xr.MoveToAttribute("urg_vysled", "")) xr.Try(() => o.urg_vysled = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd",1626);
+            if(xr.MoveToAttribute("rut_vysled", "")) xr.Try(() => o.rut_vysled = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd",1635);
+            if(xr.MoveToAttribute("ext_vysled", "")) xr.Try(() => o.ext_vysled = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd",1644);
+            if(xr.MoveToAttribute("dodsest", "")) xr.Try(() => o.dodsest = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd",1654);
+            if(xr.MoveToAttribute("dodform", "")) xr.Try(() => o.dodform = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd",1664);
+            if(xr.MoveToAttribute("dodnadpis", "")) xr.Try(() => o.dodnadpis = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd",1674);
+            if(xr.MoveToAttribute("dodskal", "")) xr.Try(() => o.dodskal = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd",1686);
+            if(xr.MoveToAttribute("typskal", "")) xr.Try(() => o.typskal = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd",1696);
+            if(xr.MoveToAttribute("dodkoment", "")) xr.Try(() => o.dodkoment = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd",1705);
+            if(xr.MoveToAttribute("dodgraf", "")) xr.Try(() => o.dodgraf = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds032002.xsd",1713);
             // Moves back from the attributes to the element before testing IsEmptyElement and
             // taking Depth.
             xr.MoveToElement();

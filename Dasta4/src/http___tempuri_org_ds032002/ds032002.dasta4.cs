@@ -292,7 +292,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                             + (((index != null) 
                             ? ("[" 
                             + ((((!(index.HasValue)) 
-                            ? ((int?)(null)) 
+                            ? null
                             : new int?(checked(index.GetValueOrDefault() + 1))) + "]"))) 
                             : "")));
             }

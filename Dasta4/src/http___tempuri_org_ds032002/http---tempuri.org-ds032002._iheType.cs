@@ -30,7 +30,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     handler2 = PropertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
                     PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
-                } while ((object)PropertyChanged != (object)handler2);
+                } while (PropertyChanged != (object)handler2);
             }
             // Mirrors the add accessor; removal retries until no other thread changed the field
             // between reading and swapping it.
@@ -41,7 +41,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     handler2 = PropertyChanged;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
                     PropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, handler3, handler2);
-                } while ((object)PropertyChanged != (object)handler2);
+                } while (PropertyChanged != (object)handler2);
             }
         }
         
@@ -80,8 +80,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                     if ((xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance")) {
                         obvaRel.Xsd.XmlReaderEx xmlReaderEx15 = xr;
                         UnexpectedAttributeException1 = new obvaRel.Xsd.UnexpectedAttributeException(xr);
-                        ((obvaRel.Xsd.ParsingException)(UnexpectedAttributeException1)).XsdPath = "C:\\hg\\dasta4\\ds032002.xsd";
-                        ((obvaRel.Xsd.ParsingException)(UnexpectedAttributeException1)).XsdLineNr = new System.Nullable<int>(2793);
+                        UnexpectedAttributeException1.XsdPath = "C:\\hg\\dasta4\\ds032002.xsd";
+                        UnexpectedAttributeException1.XsdLineNr = new System.Nullable<int>(2793);
                         xmlReaderEx15.AddException(UnexpectedAttributeException1);
                     }
                 }
@@ -97,8 +97,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 if ((xr.NodeType != System.Xml.XmlNodeType.EndElement)) {
                     obvaRel.Xsd.XmlReaderEx xmlReaderEx16 = xr;
                     obvaRel.Xsd.UnexpectedNodeException UnexpectedNodeException1 = new obvaRel.Xsd.UnexpectedNodeException(xr);
-                    ((obvaRel.Xsd.ParsingException)(UnexpectedNodeException1)).XsdPath = "C:\\hg\\dasta4\\ds032002.xsd";
-                    ((obvaRel.Xsd.ParsingException)(UnexpectedNodeException1)).XsdLineNr = new System.Nullable<int>(2793);
+                    UnexpectedNodeException1.XsdPath = "C:\\hg\\dasta4\\ds032002.xsd";
+                    UnexpectedNodeException1.XsdLineNr = new System.Nullable<int>(2793);
                     xmlReaderEx16.AddException(UnexpectedNodeException1);
                     // Skips every node inside this element until the reader climbs back to the
                     // element's own depth, so a parse that found bad content still ends positioned
@@ -118,9 +118,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         }
         
         public static _iheType Deserialize(System.IO.Stream sr, string path = null) {
-            System.Xml.XmlReaderSettings xmlReaderSettings1 = ((System.Xml.XmlReaderSettings)(null));
+            System.Xml.XmlReaderSettings xmlReaderSettings1 = null;
             using (obvaRel.Xsd.XmlReaderEx xr = obvaRel.Xsd.XmlReaderEx.Create(sr, xmlReaderSettings1, path)) {
-                _iheType node = ((_iheType)(null));
+                _iheType node = null;
                 try {
                     node = Deserialize(xr);
                     // A stream is expected to hold this one element. Anything left unread after it
@@ -142,12 +142,12 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         }
         
         public static _iheType Deserialize(string s) {
-            return Deserialize(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)), ((string)(null)));
+            return Deserialize(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)), null);
         }
         
         public static _iheType DeserializeFromFile(string path) {
             using (System.IO.FileStream file = System.IO.File.OpenRead(path)) {
-                return Deserialize(file, ((string)(null)));
+                return Deserialize(file, null);
             }
         }
         
@@ -158,7 +158,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 using (System.IO.FileStream file = System.IO.File.OpenRead(path)) {
                     await file.CopyToAsync(memory);
                     memory.Position = 0L;
-                    return Deserialize(memory, ((string)(null)));
+                    return Deserialize(memory, null);
                 }
             }
         }

@@ -72,7 +72,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                     PropertyChangedEventHandler combined = (PropertyChangedEventHandler)System.Delegate.Combine(pre, value);
                     now = System.Threading.Interlocked.CompareExchange(ref FieldPropertyChanged, combined, pre);
                 }
-                while ((object)now != (object)pre);
+                while (now != (object)pre);
             }
             remove
             {
@@ -84,7 +84,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                     PropertyChangedEventHandler removed = (PropertyChangedEventHandler)System.Delegate.Remove(pre, value);
                     now = System.Threading.Interlocked.CompareExchange(ref FieldPropertyChanged, removed, pre);
                 }
-                while ((object)now != (object)pre);
+                while (now != (object)pre);
             }
         }
 
@@ -178,7 +178,7 @@ namespace Dasta4.http___tempuri_org_ds032002
             xr.Read();
             xr.ObjectParsingEnd(newObj);
 
-            return (_vrdType)newObj;
+            return newObj;
         }
 
         public static _vrdType Deserialize(Stream sr, string path = null)
@@ -200,7 +200,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                     xr.AddException(ex);
                 }
                 xr.ThrowExceptionsIfAny();
-                return (_vrdType)ret;
+                return ret;
             }
         }
 
@@ -345,7 +345,7 @@ namespace Dasta4.http___tempuri_org_ds032002
             try
             {
                 if (nazvy != null)
-                    dest.nazvy = ((_nazvyType)nazvy).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nazvyType(), ctx);
+                    dest.nazvy = nazvy.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nazvyType(), ctx);
                 // The older date text is parsed into the newer message's date type; a parse
                 // failure is recorded in the context and the fields copied before it stay set.
                 if (this.dat_dv != null)
@@ -479,7 +479,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                     PropertyChangedEventHandler combined = (PropertyChangedEventHandler)System.Delegate.Combine(pre, value);
                     now = System.Threading.Interlocked.CompareExchange(ref FieldPropertyChanged, combined, pre);
                 }
-                while ((object)now != (object)pre);
+                while (now != (object)pre);
             }
             remove
             {
@@ -491,7 +491,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                     PropertyChangedEventHandler removed = (PropertyChangedEventHandler)System.Delegate.Remove(pre, value);
                     now = System.Threading.Interlocked.CompareExchange(ref FieldPropertyChanged, removed, pre);
                 }
-                while ((object)now != (object)pre);
+                while (now != (object)pre);
             }
         }
 
@@ -566,7 +566,7 @@ namespace Dasta4.http___tempuri_org_ds032002
             xr.Read();
             xr.ObjectParsingEnd(newObj);
 
-            return (_vrcType)newObj;
+            return newObj;
         }
 
         public static _vrcType Deserialize(Stream sr, string path = null)
@@ -585,7 +585,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                     xr.AddException(ex);
                 }
                 xr.ThrowExceptionsIfAny();
-                return (_vrcType)ret;
+                return ret;
             }
         }
 

@@ -80,8 +80,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 		}
 		
 		public virtual void Serialize(System.Xml.XmlWriter xw) {
-			obvaRel.Util.XmlUtil.WriteAttribute(xw, ((object)(this.format)), "format", "");
-			obvaRel.Util.XmlUtil.WriteValue(xw, ((object)(this.Value)));
+			obvaRel.Util.XmlUtil.WriteAttribute(xw, this.format, "format", "");
+			obvaRel.Util.XmlUtil.WriteValue(xw, this.Value);
 		}
 		
 		public virtual void SerializeAsElement(System.Xml.XmlWriter xw) {
@@ -332,7 +332,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 		public override string ToString() {
 			return new[] {
 					(this.format ?? ""), 
-					(this.Value ?? "")}.Where(((Func<string, bool>)(o => (o != "")))).Join(", ");
+					(this.Value ?? "")}.Where(o => (o != "")).Join(", ");
 		}
 		
 		public virtual obvaRel.Xsd.Node ToNode(obvaRel.Xsd.Node _n = null, obvaRel.Xsd.INodeMap ctx = null) {

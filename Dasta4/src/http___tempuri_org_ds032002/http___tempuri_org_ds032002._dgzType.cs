@@ -553,19 +553,19 @@ namespace Dasta4.http___tempuri_org_ds032002
 			try{
 				
 				if(diag != null){
-					dest.diag = ((Dasta4.http___tempuri_org_ds032002._diagType)diag).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dgzType._diagType(), ctx);
+					dest.diag = diag.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dgzType._diagType(), ctx);
 				}
 				if(dat_du != null){
-					dest.dat_du = ((Dasta4.http___tempuri_org_ds032002._dat_duType)dat_du).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
+					dest.dat_du = dat_du.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
 				}
 				if(dat_up != null){
-					dest.dat_up = ((Dasta4.http___tempuri_org_ds032002._dat_upType)dat_up).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
+					dest.dat_up = dat_up.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType(), ctx);
 				}
 				
 				dest.spec_dg = this.spec_dg;
 				
 				if(autor != null){
-					dest.autor = ((Dasta4.http___tempuri_org_ds032002._autorType)autor).CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx);
+					dest.autor = autor.CopyTo(new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx);
 				}
 				
 				dest.typ_dg = this.typ_dg;

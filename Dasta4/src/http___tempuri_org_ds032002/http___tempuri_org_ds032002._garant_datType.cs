@@ -464,7 +464,7 @@ public class _garant_datType: INativeSerializable, IValidatable, ITree
 		}
 		catch (Exception exc) { ctx.AddException(exc); }
 	
-		return (U4.garant_datType)dest;
+		return dest;
 
 	}
 
@@ -479,9 +479,9 @@ public class _garant_datType: INativeSerializable, IValidatable, ITree
 
 		CopyToAtomic(dest);
 
-		ctx.AfterCopy(this, (_garant_datType)dest);
+		ctx.AfterCopy(this, dest);
 
-		return (_garant_datType)dest;
+		return dest;
 	}
 
 	public object Clone()

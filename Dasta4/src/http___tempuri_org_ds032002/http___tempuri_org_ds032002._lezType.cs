@@ -473,16 +473,16 @@ public class _lezType: INativeSerializable, IValidatable, ITree, INotifyProperty
 	public urn_cz__mzcr_ns_dasta_ds4_ds_ip.leType._lezType CopyTo(urn_cz__mzcr_ns_dasta_ds4_ds_ip.leType._lezType dest, MappingContext ctx) {
 		try {
 			if (this.dat_od != null) {
-				dest.dat_od = ((_dat_odType)this.dat_od).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
+				dest.dat_od = dat_od.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
 			}
 			if (this.dat_do != null) {
-				dest.dat_do = ((_dat_doType)this.dat_do).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
+				dest.dat_do = dat_do.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType(), ctx);
 			}
 			dest.rozpis_v = rozpis_v;
 			dest.magistraliter = magistraliter;
 			dest.pozn = pozn;
 			if (this.autor != null) {
-				dest.autor = ((_autorType)this.autor).CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx);
+				dest.autor = autor.CopyTo(new urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType(), ctx);
 			}
 			dest.typ_med = typ_med;
 			dest.ind_oprav_sd = ind_oprav_sd;

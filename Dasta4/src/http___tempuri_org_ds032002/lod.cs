@@ -85,7 +85,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             using (global::obvaRel.Xsd.XmlReaderEx xr = global::obvaRel.Xsd.XmlReaderEx.Create(sr, path: path)) {
                 global::Dasta4.http___tempuri_org_ds032002.lod c = null;
                 try {
-                    c = (global::Dasta4.http___tempuri_org_ds032002.lod)Deserialize(xr);
+                    c = Deserialize(xr);
                     // Content left after the root element counts as an error, even when the lod
                     // itself was read correctly.
                     if (!xr.EOF) xr.AddException(new global::obvaRel.Xsd.NotFullyParsedException("XML file wasn't fully parsed.", xr));
@@ -102,7 +102,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// therefore disagree with the actual bytes.
         /// </summary>
         public static new global::Dasta4.http___tempuri_org_ds032002.lod Deserialize(string s) {
-            return (global::Dasta4.http___tempuri_org_ds032002.lod)Deserialize(new global::System.IO.MemoryStream(global::System.Text.Encoding.UTF8.GetBytes(s)));
+            return Deserialize(new global::System.IO.MemoryStream(global::System.Text.Encoding.UTF8.GetBytes(s)));
         }
         
         /// <summary>

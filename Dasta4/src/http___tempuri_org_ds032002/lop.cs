@@ -90,7 +90,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             using (global::obvaRel.Xsd.XmlReaderEx xr = global::obvaRel.Xsd.XmlReaderEx.Create(sr, path: path)) {
                 global::Dasta4.http___tempuri_org_ds032002.lop c = null;
                 try {
-                    c = (global::Dasta4.http___tempuri_org_ds032002.lop)Deserialize(xr);
+                    c = Deserialize(xr);
                     if (!xr.EOF) xr.AddException(new global::obvaRel.Xsd.NotFullyParsedException("XML file wasn't fully parsed.", xr));
                 } catch (global::System.Exception ex) {
                     xr.AddException(ex);
@@ -104,7 +104,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// The text is parsed as UTF-8 bytes.
         /// </summary>
         public static new global::Dasta4.http___tempuri_org_ds032002.lop Deserialize(string s) {
-            return (global::Dasta4.http___tempuri_org_ds032002.lop)Deserialize(new global::System.IO.MemoryStream(global::System.Text.Encoding.UTF8.GetBytes(s)));
+            return Deserialize(new global::System.IO.MemoryStream(global::System.Text.Encoding.UTF8.GetBytes(s)));
         }
         
         /// <summary>

@@ -174,7 +174,7 @@ namespace Dasta4.http___tempuri_org_ds032002
         {
             using (System.IO.FileStream file = System.IO.File.OpenRead(path))
             {
-                return Deserialize(((System.IO.Stream)(file)), null);
+                return Deserialize(file, null);
             }
         }
         
@@ -187,9 +187,9 @@ namespace Dasta4.http___tempuri_org_ds032002
                 {
                     // The whole file is read asynchronously into memory first. Only the parse
                     // itself runs synchronously, which keeps it off the file I/O.
-                    await file.CopyToAsync(((System.IO.Stream)(ms)));
+                    await file.CopyToAsync(ms);
                     ms.Position = 0;
-                    return Deserialize(((System.IO.Stream)(ms)), null);
+                    return Deserialize(ms, null);
                 }
             }
         }
@@ -526,7 +526,7 @@ namespace Dasta4.http___tempuri_org_ds032002
         {
             using (System.IO.FileStream file = System.IO.File.OpenRead(path))
             {
-                return Deserialize(((System.IO.Stream)(file)), null);
+                return Deserialize(file, null);
             }
         }
         
@@ -539,9 +539,9 @@ namespace Dasta4.http___tempuri_org_ds032002
                 {
                     // The whole file is read asynchronously into memory first. Only the parse
                     // itself runs synchronously, which keeps it off the file I/O.
-                    await file.CopyToAsync(((System.IO.Stream)(ms)));
+                    await file.CopyToAsync(ms);
                     ms.Position = 0;
-                    return Deserialize(((System.IO.Stream)(ms)), null);
+                    return Deserialize(ms, null);
                 }
             }
         }

@@ -318,7 +318,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             // A null or empty source list leaves dest.nrhv as it was. Each child is copied into
             // the instance the context maps it to, so an element shared by several parents stays
             // shared in the copy.
-            if (this.nrhv != null && this.nrhv.Any()) dest.nrhv = ((IEnumerable<nrhv>)this.nrhv.Select(o => o.CopyTo(ctx.GetInstance<nrhv>(o), ctx))).ToBindingList();
+            if (this.nrhv != null && this.nrhv.Any()) dest.nrhv = this.nrhv.Select(o => o.CopyTo(ctx.GetInstance<nrhv>(o), ctx)).ToBindingList();
             // AfterCopy runs only after the attributes and the children are in place.
             ctx.AfterCopy(this, dest);
             return dest;

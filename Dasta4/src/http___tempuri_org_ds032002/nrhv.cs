@@ -80,7 +80,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         }
 
         public static nrhv Deserialize(Stream sr, string path = null) {
-            using(XmlReaderEx xr = XmlReaderEx.Create(sr, (XmlReaderSettings)null, path)) {
+            using(XmlReaderEx xr = XmlReaderEx.Create(sr, null, path)) {
                 nrhv result = null;
                 try {
                     result = Deserialize(xr);
@@ -224,7 +224,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         }
 
         public static ivv Deserialize(Stream sr, string path = null) {
-            using(XmlReaderEx xr = XmlReaderEx.Create(sr, (XmlReaderSettings)null, path)) {
+            using(XmlReaderEx xr = XmlReaderEx.Create(sr, null, path)) {
                 ivv result = null;
                 try {
                     result = Deserialize(xr);
@@ -349,7 +349,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         }
 
         public static ilb Deserialize(Stream sr, string path = null) {
-            using(XmlReaderEx xr = XmlReaderEx.Create(sr, (XmlReaderSettings)null, path)) {
+            using(XmlReaderEx xr = XmlReaderEx.Create(sr, null, path)) {
                 ilb result = null;
                 try {
                     result = Deserialize(xr);

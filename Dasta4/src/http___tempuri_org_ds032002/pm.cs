@@ -182,7 +182,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 					// Anything left after the root element counts as an error, even when the root
 					// element itself was read without error.
 					if (!xr.EOF)
-						xr.AddException(new NotFullyParsedException("XML file wasn't fully parsed.", xr as IXmlLineInfo));
+						xr.AddException(new NotFullyParsedException("XML file wasn't fully parsed.", xr));
 				}
 				catch (Exception e) {
 					// Errors are collected instead of thrown at once, so one call can report every
@@ -453,7 +453,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 				try {
 					o = @as.Deserialize(xr);
 					if (!xr.EOF)
-						xr.AddException(new NotFullyParsedException("XML file wasn't fully parsed.", xr as IXmlLineInfo));
+						xr.AddException(new NotFullyParsedException("XML file wasn't fully parsed.", xr));
 				}
 				catch (Exception e) {
 					xr.AddException(e);

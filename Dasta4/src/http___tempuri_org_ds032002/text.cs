@@ -233,7 +233,7 @@ public  class  ptext : _ptextType, INativeSerializable, IValidatable, ITree, INo
 			xr.Read();
 			// This reads the text content up to the next non-text node. When that node is an
 			// element, the end-element check below reports it.
-			o.Value = xr.ReadContentAsString() as string;
+			o.Value = xr.ReadContentAsString();
 			// At end?
 			if (xr.NodeType != XmlNodeType.EndElement) {
 				xr.AddException(new UnexpectedNodeException(xr) { XsdPath=@"C:\hg\dasta4\ds032002.xsd", XsdLineNr=2905 });

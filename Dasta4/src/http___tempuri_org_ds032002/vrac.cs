@@ -62,7 +62,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
                 // The depth of this start tag is kept so that on unexpected content the loop below
                 // can skip forward to this element's own end tag.
                 int depth = xr.Depth;
-                xr.ObjectParsingStart((object)o);
+                xr.ObjectParsingStart(o);
                 xr.Read();
 
                 // Dasta4.http___tempuri_org_ds032002.vrac
@@ -79,12 +79,12 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             else {
                 // An empty element has no children, but ObjectParsingStart still runs so every
                 // object gets a matching start and end.
-                xr.ObjectParsingStart((object)o);
+                xr.ObjectParsingStart(o);
             }
             // Moves past the end tag, or past the self-closing tag, so the caller sees the next
             // sibling.
             xr.Read();
-            xr.ObjectParsingEnd((object)o);
+            xr.ObjectParsingEnd(o);
             return o;
         }
 
@@ -260,7 +260,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 
             if (!xr.IsEmptyElement) {
                 int depth = xr.Depth;
-                xr.ObjectParsingStart((object)o);
+                xr.ObjectParsingStart(o);
                 xr.Read();
 
                 // Dasta4.http___tempuri_org_ds032002.vrb
@@ -278,10 +278,10 @@ namespace Dasta4.http___tempuri_org_ds032002 {
             else {
                 // An empty element still gets ObjectParsingStart, so every start is paired with an
                 // end.
-                xr.ObjectParsingStart((object)o);
+                xr.ObjectParsingStart(o);
             }
             xr.Read();
-            xr.ObjectParsingEnd((object)o);
+            xr.ObjectParsingEnd(o);
             return o;
         }
 

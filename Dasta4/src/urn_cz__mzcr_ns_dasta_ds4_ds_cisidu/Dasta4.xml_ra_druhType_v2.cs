@@ -46,7 +46,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cisidu
                     b = handler;
                     global::System.ComponentModel.PropertyChangedEventHandler c = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(b, value);
                     handler = global::System.Threading.Interlocked.CompareExchange(ref this.__PropertyChanged, c, b);
-                } while ((object)handler != (object)b);
+                } while (handler != (object)b);
             }
 
             remove
@@ -59,7 +59,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cisidu
                     o = handler;
                     global::System.ComponentModel.PropertyChangedEventHandler p = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(o, value);
                     handler = global::System.Threading.Interlocked.CompareExchange(ref this.__PropertyChanged, p, o);
-                } while ((object)handler != (object)o);
+                } while (handler != (object)o);
             }
         }
 
@@ -72,7 +72,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cisidu
             try
             {
                 if (this.__PropertyChanged != null)
-                    this.__PropertyChanged((object)this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                    this.__PropertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
             catch (global::System.Exception ex)
             {
@@ -93,7 +93,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cisidu
         {
             // Value0 takes precedence. If both slots are set, only Value0 is written and Value1 is
             // silently left out of the output.
-            return this.Value0 != null ? (global::System.String)this.Value0 : this.Value1 != null ? (global::System.String)this.Value1 : null;
+            return this.Value0 != null ? Value0 : this.Value1 != null ? Value1 : null;
         }
 
         /// <summary>
@@ -393,7 +393,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cisidu
         {
             // Same precedence as SerializeToString: Value0 first, then Value1, and null when
             // neither is set.
-            return this.Value0 != null ? (global::System.Object)this.Value0 : this.Value1 != null ? (global::System.Object)this.Value1 : null;
+            return this.Value0 != null ? Value0 : this.Value1 != null ? (global::System.Object)this.Value1 : null;
         }
 
         public override string ToString()

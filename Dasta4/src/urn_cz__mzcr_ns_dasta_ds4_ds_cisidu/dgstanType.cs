@@ -344,7 +344,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cisidu
       string[] a = {this.Value0 ?? "", this.Value1 ?? ""};
       // Empty alternatives are dropped before joining. For example, Value0 "12" with Value1 null
       // gives "12", and if both are set the result is "12, 60".
-      return global::obvaRel.Util.LinqUtil.Join(((string[])(a)).Where(o => o != ""), ", ");
+      return global::obvaRel.Util.LinqUtil.Join(a.Where(o => o != ""), ", ");
     }
     public virtual global::obvaRel.Xsd.Node ToNode(global::obvaRel.Xsd.Node _n = null, global::obvaRel.Xsd.INodeMap ctx = null) {
       if (ctx == null) {

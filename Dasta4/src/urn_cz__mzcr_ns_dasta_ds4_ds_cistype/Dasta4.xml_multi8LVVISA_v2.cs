@@ -38,7 +38,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cistype
                     b = handler;
                     global::System.ComponentModel.PropertyChangedEventHandler c = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(b, value);
                     handler = global::System.Threading.Interlocked.CompareExchange(ref this.__PropertyChanged, c, b);
-                } while ((object)handler != (object)b);
+                } while (handler != (object)b);
             }
 
             remove
@@ -50,7 +50,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cistype
                     o = handler;
                     global::System.ComponentModel.PropertyChangedEventHandler p = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(o, value);
                     handler = global::System.Threading.Interlocked.CompareExchange(ref this.__PropertyChanged, p, o);
-                } while ((object)handler != (object)o);
+                } while (handler != (object)o);
             }
         }
 
@@ -59,7 +59,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_cistype
             try
             {
                 if (this.__PropertyChanged != null)
-                    this.__PropertyChanged((object)this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                    this.__PropertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
             catch (global::System.Exception ex)
             {

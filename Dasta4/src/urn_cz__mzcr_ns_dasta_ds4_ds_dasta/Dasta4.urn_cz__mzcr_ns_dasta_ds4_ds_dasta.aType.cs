@@ -197,43 +197,43 @@ using System.Runtime.Serialization;
                 // stays null.
                 if ((xr.IsElement("o_jmeno", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.o_jmeno = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 87);
+                    xr.Try(() => o.o_jmeno = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 87);
                 }
                 if ((xr.IsElement("o_prijmeni", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.o_prijmeni = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 88);
+                    xr.Try(() => o.o_prijmeni = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 88);
                 }
                 if ((xr.IsElement("o_titul_pred", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.o_titul_pred = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 89);
+                    xr.Try(() => o.o_titul_pred = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 89);
                 }
                 if ((xr.IsElement("o_titul_za", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.o_titul_za = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 90);
+                    xr.Try(() => o.o_titul_za = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 90);
                 }
                 if ((xr.IsElement("f_jmeno", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.f_jmeno = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 91);
+                    xr.Try(() => o.f_jmeno = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 91);
                 }
                 if ((xr.IsElement("f_ico", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.f_ico = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 92);
+                    xr.Try(() => o.f_ico = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 92);
                 }
                 if ((xr.IsElement("jmeno", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.jmeno = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 93);
+                    xr.Try(() => o.jmeno = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 93);
                 }
                 if ((xr.IsElement("adr", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.adr = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 94);
+                    xr.Try(() => o.adr = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 94);
                 }
                 if ((xr.IsElement("dop1", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.dop1 = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 95);
+                    xr.Try(() => o.dop1 = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 95);
                 }
                 if ((xr.IsElement("dop2", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.dop2 = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 96);
+                    xr.Try(() => o.dop2 = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 96);
                 }
                 if ((xr.IsElement("valrivia", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
@@ -243,42 +243,42 @@ using System.Runtime.Serialization;
                 }
                 if ((xr.IsElement("mesto", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.mesto = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 98);
+                    xr.Try(() => o.mesto = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 98);
                 }
                 if ((xr.IsElement("stat", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.stat = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 99);
+                    xr.Try(() => o.stat = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 99);
                 }
                 if ((xr.IsElement("stat_text", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.stat_text = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 100);
+                    xr.Try(() => o.stat_text = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 100);
                 }
                 if ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.gpsType.CanDeserialize(xr, "gps", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta"))) {
                     o.gps = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.gpsType.Deserialize(xr);
                 }
                 if ((xr.IsElement("vztah", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.vztah = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 102);
+                    xr.Try(() => o.vztah = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 102);
                 }
                 if ((xr.IsElement("k_osoba_klic", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.k_osoba_klic = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 103);
+                    xr.Try(() => o.k_osoba_klic = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 103);
                 }
                 if ((xr.IsElement("k_osoba_text", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.k_osoba_text = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 104);
+                    xr.Try(() => o.k_osoba_text = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 104);
                 }
                 if ((xr.IsElement("k_osoba_pozn", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.k_osoba_pozn = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 105);
+                    xr.Try(() => o.k_osoba_pozn = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 105);
                 }
                 if ((xr.IsElement("k_osoba_typ", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.k_osoba_typ = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 106);
+                    xr.Try(() => o.k_osoba_typ = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 106);
                 }
                 if ((xr.IsElement("k_osoba_pravo", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.k_osoba_pravo = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 113);
+                    xr.Try(() => o.k_osoba_pravo = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 113);
                 }
                 if ((xr.IsElement("icl", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
@@ -286,11 +286,11 @@ using System.Runtime.Serialization;
                 }
                 if ((xr.IsElement("id_zp", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.id_zp = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 121);
+                    xr.Try(() => o.id_zp = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 121);
                 }
                 if ((xr.IsElement("pozn", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta") 
                             && !xr.SkipNill())) {
-                    xr.Try(() => o.pozn = (string)xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 122);
+                    xr.Try(() => o.pozn = xr.ReadElementContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", 122);
                 }
                 if ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType.CanDeserialize(xr, "autor", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta"))) {
                     o.autor = Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType.Deserialize(xr);
@@ -2034,7 +2034,7 @@ using System.Runtime.Serialization;
                 // becomes a change. The empty instance is built with initDefaults false, so its
                 // @as list is null rather than empty.
                 oldVersion = new aType(false);
-                newVersion = (aType)this;
+                newVersion = this;
                 UtilIVersioned.AddCreateAction(actions, this);
                 actions.AddRange(oldVersion.GetActions(ctx, newVersion));
                 return actions;

@@ -158,7 +158,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta
 
 		public System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, dasta newVersion)
 		{
-			return base.GetActions(ctx, (_dastaType)newVersion);
+			return base.GetActions(ctx, newVersion);
 		}
 
 		[System.Xml.Serialization.XmlElement(ElementName="__Parent")]

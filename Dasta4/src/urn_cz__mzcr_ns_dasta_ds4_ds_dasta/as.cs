@@ -94,7 +94,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
         }
 
         public static @as Deserialize(string s) {
-            return Deserialize((Stream)new MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)), null);
+            return Deserialize(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)), null);
         }
         public static @as DeserializeFromFile(string path){
             using(var fs = File.OpenRead(path)){
@@ -125,7 +125,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
         }
 
         public new List<https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, @as newVersion) {
-            return base.GetActions(ctx, (asType)newVersion);
+            return base.GetActions(ctx, newVersion);
         }
 
 

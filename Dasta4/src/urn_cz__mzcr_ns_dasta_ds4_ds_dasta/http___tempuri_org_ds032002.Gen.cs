@@ -59,7 +59,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 					oldHandler = currentHandler;
 					System.ComponentModel.PropertyChangedEventHandler newHandler = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Combine(oldHandler, value);
 					currentHandler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, oldHandler);
-				} while ((object)currentHandler != (object)oldHandler);
+				} while (currentHandler != (object)oldHandler);
 			}
 
 			remove {
@@ -69,7 +69,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 					oldHandler = currentHandler;
 					System.ComponentModel.PropertyChangedEventHandler newHandler = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Remove(oldHandler, value);
 					currentHandler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, oldHandler);
-				} while ((object)currentHandler != (object)oldHandler);
+				} while (currentHandler != (object)oldHandler);
 			}
 		}
 
@@ -1353,7 +1353,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 						oldHandler = currentHandler;
 						System.ComponentModel.PropertyChangedEventHandler newHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(oldHandler, value);
 						currentHandler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, oldHandler);
-					} while ((object)currentHandler != (object)oldHandler);
+					} while (currentHandler != (object)oldHandler);
 				}
 
 				remove {
@@ -1363,7 +1363,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 						oldHandler = currentHandler;
 						System.ComponentModel.PropertyChangedEventHandler newHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(oldHandler, value);
 						currentHandler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, oldHandler);
-					} while ((object)currentHandler != (object)oldHandler);
+					} while (currentHandler != (object)oldHandler);
 				}
 			}
 

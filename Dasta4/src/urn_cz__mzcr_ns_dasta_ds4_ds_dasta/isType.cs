@@ -644,7 +644,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 			} else {
 				// "as" is required, so a missing block is always a violation. The path is built
 				// without the null check used above, so a null path gives "/Q{...}as".
-				ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_dasta}as", "Required", (Object)null, (Object)null, (Object)null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 7 });
+				ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_dasta}as", "Required", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 7 });
 			}
 		}
 		public void ValidateOs(obvaRel.Xsd.ValidationContext ctx, string path = null) {
@@ -675,7 +675,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 					o.Validate(ctx, path, anonymous: true, calledFromDerived: false, index: 0);
 				}
 				ctx.PopCountPerAnyElement();
-			} else { ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path, "RequiredAny", (Object)"##other", (Object)"urn:cz-mzcr:ns:dasta:ds4:ds_dasta", (Object)null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 66 }); }
+			} else { ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path, "RequiredAny", "##other", "urn:cz-mzcr:ns:dasta:ds4:ds_dasta", null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 66 }); }
 		}
 		public void ValidateIsAny(obvaRel.Xsd.ValidationContext ctx, string path = null) {
 			if (isAny != null) {
@@ -687,28 +687,28 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 				// Exactly eight ASCII digits, with no sign or spaces. For example, "12345678"
 				// passes and "1234567" fails. A null value is never checked.
 				if (!(Regex.IsMatch(this.ico ?? "", "^([0-9]{8})$", RegexOptions.Singleline))) {
-					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@ico]", "Pattern", (Object)"@\"^([0-9]{8})$\"", (Object)ico, (Object)ico) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 69 });	
+					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@ico]", "Pattern", "@\"^([0-9]{8})$\"", ico, ico) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 69 });	
 				}			
 			}
 		}
 		public void ValidateIcz(obvaRel.Xsd.ValidationContext ctx, string path = null) {
 			if (this.icz != null) {
 				if (!(Regex.IsMatch(this.icz ?? "", "^([0-9]{8})$", RegexOptions.Singleline))) {
-					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@icz]", "Pattern", (Object)"@\"^([0-9]{8})$\"", (Object)icz, (Object)icz) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 70 });	
+					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@icz]", "Pattern", "@\"^([0-9]{8})$\"", icz, icz) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 70 });	
 				}			
 			}
 		}
 		public void ValidateIcp(obvaRel.Xsd.ValidationContext ctx, string path = null) {
 			if (this.icp != null) {
 				if (!(Regex.IsMatch(this.icp ?? "", "^([0-9]{8})$", RegexOptions.Singleline))) {
-					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@icp]", "Pattern", (Object)"@\"^([0-9]{8})$\"", (Object)icp, (Object)icp) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 71 });	
+					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@icp]", "Pattern", "@\"^([0-9]{8})$\"", icp, icp) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 71 });	
 				}			
 			}
 		}
 		public void ValidateIcl(obvaRel.Xsd.ValidationContext ctx, string path = null) {
 			if (this.icl != null) {
 				if (!(Regex.IsMatch(this.icl ?? "", "^([0-9]{8})$", RegexOptions.Singleline))) {
-					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@icl]", "Pattern", (Object)"@\"^([0-9]{8})$\"", (Object)icl, (Object)icl) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 72 });	
+					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@icl]", "Pattern", "@\"^([0-9]{8})$\"", icl, icl) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 72 });	
 				}			
 			}
 		}
@@ -717,7 +717,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 				// Three digits with an optional leading minus sign. For example, "007" and "-12"
 				// both… "-12" fails, only "-012" passes.
 				if (!(Regex.IsMatch(this.pcz ?? "", "^(-?[0-9]{3})$", RegexOptions.Singleline))) {
-					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@pcz]", "Pattern", (Object)"@\"^(-?[0-9]{3})$\"", (Object)pcz, (Object)pcz) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 73 });	
+					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@pcz]", "Pattern", "@\"^(-?[0-9]{3})$\"", pcz, pcz) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 73 });	
 				}			
 			}
 		}
@@ -725,7 +725,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 			if (this.oddel != null) {
 				// oddel must be exactly 5 characters long, but its content is not checked.
 				if (this.oddel.Length != 5) {
-					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@oddel]", "Length", (Object)"5", (Object)oddel.Length, (Object)oddel) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 74 });	
+					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@oddel]", "Length", "5", oddel.Length, oddel) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 74 });	
 				}			
 			}
 		}
@@ -734,10 +734,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 				// An empty string is present, so it is checked and fails MinLength, while null
 				// skips the check.
 				if (this.oavl.Length < 1) {
-					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@oavl]", "MinLength", (Object)"1", (Object)oavl.Length, (Object)oavl) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 75 });	
+					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@oavl]", "MinLength", "1", oavl.Length, oavl) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 75 });	
 				}
 				if (this.oavl.Length > 11) {
-					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@oavl]", "MaxLength", (Object)"11", (Object)oavl.Length, (Object)oavl) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 75 });
+					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@oavl]", "MaxLength", "11", oavl.Length, oavl) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 75 });
 				}
 			}
 		}
@@ -746,17 +746,17 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 				var __enum = new string[] { "L", "O" };
 				// The check is case-sensitive, so "o" is rejected.
 				if (!__enum.Contains(this.sr_typ ?? "")) {
-					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@sr_typ]", "Enumeration", (Object)"new []{\"L\", \"O\"}", (Object)sr_typ, (Object)sr_typ) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 76 });	
+					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@sr_typ]", "Enumeration", "new []{\"L\", \"O\"}", sr_typ, sr_typ) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 76 });	
 				}			
 			}
 		}
 		public void ValidateSr_pois(obvaRel.Xsd.ValidationContext ctx, string path = null) {
 			if (this.sr_pois != null) {
 				if (this.sr_pois.Length < 1) {
-					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@sr_pois]", "MinLength", (Object)"1", (Object)sr_pois.Length, (Object)sr_pois) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 77 });	
+					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@sr_pois]", "MinLength", "1", sr_pois.Length, sr_pois) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 77 });	
 				}
 				if (this.sr_pois.Length > 4) {
-					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@sr_pois]", "MaxLength", (Object)"4", (Object)sr_pois.Length, (Object)sr_pois) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 77 });
+					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@sr_pois]", "MaxLength", "4", sr_pois.Length, sr_pois) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 77 });
 				}
 			}
 		}
@@ -764,14 +764,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 			if (this.sr_kod != null) {
 				// sr_kod must be exactly 12 characters, and sr_lekar (below) exactly 9.
 				if (this.sr_kod.Length != 12) {
-					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@sr_kod]", "Length", (Object)"12", (Object)sr_kod.Length, (Object)sr_kod) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 78 });	
+					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@sr_kod]", "Length", "12", sr_kod.Length, sr_kod) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 78 });	
 				}			
 			}
 		}
 		public void ValidateSr_lekar(obvaRel.Xsd.ValidationContext ctx, string path = null) {
 			if (this.sr_lekar != null) {
 				if (this.sr_lekar.Length != 9) {
-					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@sr_lekar]", "Length", (Object)"9", (Object)sr_lekar.Length, (Object)sr_lekar) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 79 });	
+					ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "[@sr_lekar]", "Length", "9", sr_lekar.Length, sr_lekar) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_dasta-4.03.27.xsd", XsdLineNr = 79 });	
 				}			
 			}
 		}
@@ -813,14 +813,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 			// error stay set on dest.
 			try {
 				if (this.@as != null) {
-					dest.@as = ((asType)this.@as).CopyTo(new Dasta4.http___tempuri_org_ds032002.@as(), ctx);
+					dest.@as = @as.CopyTo(new Dasta4.http___tempuri_org_ds032002.@as(), ctx);
 				}
 				// An empty or null "os" leaves dest.os as it was instead of clearing it.
 				if (os != null && os.Any()) {
 					dest.os = os.Select(o => o.CopyTo(new Dasta4.http___tempuri_org_ds032002.os(), ctx)).ToBindingList();
 				}
 				if (a != null) {
-					dest.a = ((aType)a).CopyTo(new Dasta4.http___tempuri_org_ds032002.a(), ctx);
+					dest.a = a.CopyTo(new Dasta4.http___tempuri_org_ds032002.a(), ctx);
 				}
 				dest.ico = this.ico;
 				dest.icz = this.icz;
@@ -975,7 +975,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 		private void CopyToPartial(Dasta4.http___tempuri_org_ds032002._isType dest, MappingContext ctx) {
 			// Every "ip" entry in "any" is copied with the destination as parent, and the choice
 			// is set only when there is at least one.
-			var ips = this.Ips.Select(o1 => ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip._ipType)o1).CopyTo(new Dasta4.http___tempuri_org_ds032002.ip() { __Parent = dest }, ctx)).ToBindingList();
+			var ips = this.Ips.Select(o1 => o1.CopyTo(new Dasta4.http___tempuri_org_ds032002.ip() { __Parent = dest }, ctx)).ToBindingList();
 			if (ips.Any()) dest._choice_0.ip = ips;
 		}
 

@@ -56,7 +56,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
                     System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
@@ -68,7 +68,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
                     System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         
@@ -417,7 +417,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
             // typ prints "x", not "x, ".
             return obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Where(new string[] {
                         (this.obsah2 ?? ""),
-                        (this.typ ?? "")}, ((System.Func<string, bool>)((string o) => (o != "")))), ", ");
+                        (this.typ ?? "")}, (string o) => (o != "")), ", ");
         }
         
         /// <summary>

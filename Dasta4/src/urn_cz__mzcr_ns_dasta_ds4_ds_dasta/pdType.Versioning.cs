@@ -39,7 +39,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
                     System.Delegate combined = System.Delegate.Combine(comparand, value);
                     original = Interlocked.CompareExchange(ref _propertyChanged, ((PropertyChangedEventHandler)(combined)), comparand);
                 }
-                while (((object)original != (object)comparand));
+                while ((original != (object)comparand));
             }
             remove {
                 PropertyChangedEventHandler original;
@@ -50,7 +50,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
                     System.Delegate removed = System.Delegate.Remove(comparand, value);
                     original = Interlocked.CompareExchange(ref _propertyChanged, ((PropertyChangedEventHandler)(removed)), comparand);
                 }
-                while (((object)original != (object)comparand));
+                while ((original != (object)comparand));
             }
         }
         

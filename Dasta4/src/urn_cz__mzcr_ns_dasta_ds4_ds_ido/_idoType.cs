@@ -64,7 +64,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido
                     System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
                     handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedHandler, value2, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove
             {
@@ -76,7 +76,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido
                     System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
                     handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedHandler, value2, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
         
@@ -592,7 +592,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido
                         System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(handler2, value);
                         handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedHandler, value2, handler2);
                     }
-                    while ((object)handler != (object)handler2);
+                    while (handler != (object)handler2);
                 }
                 remove
                 {
@@ -604,7 +604,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido
                         System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(handler2, value);
                         handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChangedHandler, value2, handler2);
                     }
-                    while ((object)handler != (object)handler2);
+                    while (handler != (object)handler2);
                 }
             }
             
@@ -892,7 +892,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido
                                     // value; the item to remove is found by diffing each current
                                     // entry against it, so an entry is matched when GetActions
                                     // reports no differences.
-                                    zzs_vl_zType prev = (zzs_vl_zType)((System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                                    zzs_vl_zType prev = (zzs_vl_zType)action.PrevValue._choice_0.AnyValue[0];
                                     // Single throws when no entry matches the previous value or
                                     // when two or more entries compare equal to it, so duplicate
                                     // identical reports cannot be removed one at a time this way.

@@ -278,7 +278,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido
                    // Each added item gets this object as __Parent so that navigation upward works
                    // for items inserted after assignment. Any list change, including removal and
                    // reset, also notifies tree listeners under the property name zzs_vl_os.
-                   value.ListChanged += (sender, e) => { if (e.ListChangedType == ListChangedType.ItemAdded && zzs_vl_os[e.NewIndex] != null) { zzs_vl_os[e.NewIndex].__Parent=this; };   ((ITree)this).NotifyListener(new PropertyChangedEventArgs("zzs_vl_os")); };
+                   value.ListChanged += (sender, e) => { if (e.ListChangedType == ListChangedType.ItemAdded && zzs_vl_os[e.NewIndex] != null) { zzs_vl_os[e.NewIndex].__Parent=this; }; this.NotifyListener(new PropertyChangedEventArgs("zzs_vl_os")); };
                 }
                 NotifyPropertyChanged();
             }

@@ -81,7 +81,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido {
             // The tree listener is notified on every change, whether or not anyone subscribed to
             // PropertyChanged.
             var ep = new global::System.ComponentModel.PropertyChangedEventArgs(propertyName);
-            ((obvaRel.Xsd.ITree)this).NotifyListener(ep);
+            this.NotifyListener(ep);
         }
         #endregion
         #region Serializace

@@ -316,7 +316,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 					// A delete carries the removed child as the first element of PrevValue; the
 					// matching child is the one whose diff against it has no actions. Single
 					// throws if no child or more than one child is equal to it.
-					var _val = (nrhiType)((System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+					var _val = (nrhiType)action.PrevValue._choice_0.AnyValue[0];
 					var _o = nrhi.Single(x => x.GetActions(new ActionsContext(), _val).Count == 0);
 					nrhi.Remove(_o);
 				}
@@ -555,7 +555,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 			CopyToAtomic(dest);
 
 			// children
-			if (this.nrhi != null && this.nrhi.Any()) dest.nrhi = this.nrhi.Select(o => (nrhiType)o.CopyTo(ctx.GetInstance(o), ctx)).ToBindingList();
+			if (this.nrhi != null && this.nrhi.Any()) dest.nrhi = this.nrhi.Select(o => o.CopyTo(ctx.GetInstance(o), ctx)).ToBindingList();
 			ctx.AfterCopy(this, dest);
 			return dest;
 		}

@@ -267,10 +267,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
         /// </summary>
         public List<DocumentAction> GetActions(ActionsContext ctx, nrzType newVersion) {
             var ret = new List<DocumentAction>();
-            var oldVersion = this as nrzType;
+            var oldVersion = this;
             if (newVersion == null) {
                 oldVersion = new nrzType(initDefaults: false);
-                newVersion = this as nrzType;
+                newVersion = this;
                 ret.AddCreateAction(this);
                 ret.AddRange(oldVersion.GetActions(ctx, newVersion));
                 return ret;

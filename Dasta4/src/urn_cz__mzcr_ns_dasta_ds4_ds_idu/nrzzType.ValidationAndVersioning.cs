@@ -27,7 +27,7 @@ public void ValidateZp3vjed(obvaRel.Xsd.ValidationContext ctx, string path = nul
 	{
         // The ^ and $ anchors with no multiline option mean the whole text must be that single
         // digit. "3" passes, while "03", "7" or "3 " add a Pattern violation.
-        if (!Regex.IsMatch(string.Concat((object)this.@zp3vjed), @"^([1-6])$", RegexOptions.Singleline))
+        if (!Regex.IsMatch(string.Concat(@zp3vjed), @"^([1-6])$", RegexOptions.Singleline))
         {
             // The violation records the attribute path, the rule name, the pattern text and the
             // offending value, plus the schema file and line it comes from.
@@ -49,7 +49,7 @@ public void ValidateZp4vjed(obvaRel.Xsd.ValidationContext ctx, string path = nul
 {
 	if (this.@zp4vjed != null)
 	{
-        if (!Regex.IsMatch(string.Concat((object)this.@zp4vjed), @"^([1-6])$", RegexOptions.Singleline))
+        if (!Regex.IsMatch(string.Concat(@zp4vjed), @"^([1-6])$", RegexOptions.Singleline))
         {
             ctx.AddViolation(new SchemaViolation(path + "[@zp4vjed]", "Pattern", "@\"^([1-6])$\"", this.@zp4vjed, this.@zp4vjed)
             {
@@ -65,7 +65,7 @@ public void ValidateZp5vjed(obvaRel.Xsd.ValidationContext ctx, string path = nul
 {
 	if (this.@zp5vjed != null)
 	{
-        if (!Regex.IsMatch(string.Concat((object)this.@zp5vjed), @"^([1-6])$", RegexOptions.Singleline))
+        if (!Regex.IsMatch(string.Concat(@zp5vjed), @"^([1-6])$", RegexOptions.Singleline))
         {
             ctx.AddViolation(new SchemaViolation(path + "[@zp5vjed]", "Pattern", "@\"^([1-6])$\"", this.@zp5vjed, this.@zp5vjed)
             {
@@ -81,7 +81,7 @@ public void ValidateZp6vjed(obvaRel.Xsd.ValidationContext ctx, string path = nul
 {
 	if (this.@zp6vjed != null)
 	{
-        if (!Regex.IsMatch(string.Concat((object)this.@zp6vjed), @"^([1-6])$", RegexOptions.Singleline))
+        if (!Regex.IsMatch(string.Concat(@zp6vjed), @"^([1-6])$", RegexOptions.Singleline))
         {
             ctx.AddViolation(new SchemaViolation(path + "[@zp6vjed]", "Pattern", "@\"^([1-6])$\"", this.@zp6vjed, this.@zp6vjed)
             {
@@ -97,7 +97,7 @@ public void ValidateZp7vjed(obvaRel.Xsd.ValidationContext ctx, string path = nul
 {
 	if (this.@zp7vjed != null)
 	{
-        if (!Regex.IsMatch(string.Concat((object)this.@zp7vjed), @"^([1-6])$", RegexOptions.Singleline))
+        if (!Regex.IsMatch(string.Concat(@zp7vjed), @"^([1-6])$", RegexOptions.Singleline))
         {
             ctx.AddViolation(new SchemaViolation(path + "[@zp7vjed]", "Pattern", "@\"^([1-6])$\"", this.@zp7vjed, this.@zp7vjed)
             {
@@ -113,7 +113,7 @@ public void ValidateZp8vjed(obvaRel.Xsd.ValidationContext ctx, string path = nul
 {
 	if (this.@zp8vjed != null)
 	{
-        if (!Regex.IsMatch(string.Concat((object)this.@zp8vjed), @"^([1-6])$", RegexOptions.Singleline))
+        if (!Regex.IsMatch(string.Concat(@zp8vjed), @"^([1-6])$", RegexOptions.Singleline))
         {
             ctx.AddViolation(new SchemaViolation(path + "[@zp8vjed]", "Pattern", "@\"^([1-6])$\"", this.@zp8vjed, this.@zp8vjed)
             {

@@ -35,7 +35,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 			// are copied onto the new node and no child is rebuilt. This keeps a shared instance
 			// from being expanded twice. It also stops a reference cycle that leads back here
 			// through one of the resolver calls below from recursing without end.
-			if (ctx.TryGetNode((object)this, out _typeNode)) {
+			if (ctx.TryGetNode(this, out _typeNode)) {
 				// The early return skips the assignment of ValueObj at the end of the method, so
 				// on this path the node keeps whatever ValueObj the caller gave it.
 				_n.AddChildrenFromTypeNode(_typeNode);
@@ -47,7 +47,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 			// Registration happens before any child is built, not after. The resolver calls at the
 			// end pass the same context down, and any path that leads back to this instance has to
 			// find it already registered.
-			ctx.AddNode((object)this, _n);
+			ctx.AddNode(this, _n);
 
 			// Only fields that are set get a child. Unset fields produce no node at all, not an
 			// empty one, so a consumer cannot tell an unset field from one the schema leaves out.

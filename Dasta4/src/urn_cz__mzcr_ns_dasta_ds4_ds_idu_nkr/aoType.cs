@@ -137,7 +137,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 				__actions.AddRange(oldVersion.GetActions(ctx, newVersion));
 				return __actions;
 			}
-			__actions.AddRange(base.GetActions(ctx, (nkrchlopType)newVersion));
+			__actions.AddRange(base.GetActions(ctx, newVersion));
 			if (oldVersion.typ_nahrady_prstenec != newVersion.typ_nahrady_prstenec) UtilIVersioned.AddUpdate(__actions, "typ_nahrady_prstenec", oldVersion.typ_nahrady_prstenec, newVersion.typ_nahrady_prstenec);
 			return __actions;
 		}

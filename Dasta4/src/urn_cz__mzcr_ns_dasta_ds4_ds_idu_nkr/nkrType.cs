@@ -510,7 +510,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                 else if ((action.ActionKind == "delete")) {
                     // The deleted case is taken as the first element of the previous value's
                     // AnyValue list.
-                    val = ((nkrpType)(((System.ComponentModel.BindingList<object>)(action.PrevValue._choice_0.AnyValue))[0]));
+                    val = ((nkrpType)(action.PrevValue._choice_0.AnyValue[0]));
                     // The case to remove is the one whose diff against the deleted value has no
                     // actions, that is, equal content. Single throws if no case matches, or if
                     // several do.

@@ -331,7 +331,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 				// This compares references only. Assigning the same list again raises no
 				// notification and does not attach a second ListChanged handler, while an equal
 				// but distinct list is treated as new.
-				if ((object)value != _patol_nativni) {
+				if (value != _patol_nativni) {
 					_patol_nativni = value;
 					if (value != null) {
 						// Items already in the assigned list get their parent here, because the

@@ -79,7 +79,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
             catch (Exception e) {
                 Trace.WriteLine(e.ToString());
             }
-            TreeExtensions.NotifyListener((ITree)this, new PropertyChangedEventArgs(propertyName));
+            TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs(propertyName));
         }
 
         public virtual void Serialize(System.Xml.XmlWriter xw) {
@@ -88,12 +88,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
             INativeSerializable o;
             if(pouzity_step != null)
                 foreach (pouzity_stepType item in pouzity_step) {
-                    o = (pouzity_stepType)item;
+                    o = item;
                     XmlUtil.WriteSerializableElement(xw, o, "pouzity_step", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nkr");
                 }
             if(prov_perif_anastomoza != null)
                 foreach (prov_perif_anastomozaType item in prov_perif_anastomoza) {
-                    o = (prov_perif_anastomozaType)item;
+                    o = item;
                     XmlUtil.WriteSerializableElement(xw, o, "prov_perif_anastomoza", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nkr");
                 }
         }
@@ -343,7 +343,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                 // after it is replaced. Items added later get their parent set here.
                 pouzity_step.ListChanged += (sender, e) => {
                     if(e.ListChangedType == ListChangedType.ItemAdded && pouzity_step[e.NewIndex] != null){pouzity_step[e.NewIndex].__Parent = this;}
-                    TreeExtensions.NotifyListener((ITree)this, new PropertyChangedEventArgs("pouzity_step"));};
+                    TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("pouzity_step"));};
             }
             NotifyPropertyChanged("pouzity_step");}
         }
@@ -362,7 +362,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                 {o.__Parent = this;}}
                 prov_perif_anastomoza.ListChanged += (sender, e) => {
                     if(e.ListChangedType == ListChangedType.ItemAdded && prov_perif_anastomoza[e.NewIndex] != null){prov_perif_anastomoza[e.NewIndex].__Parent = this;}
-                    TreeExtensions.NotifyListener((ITree)this, new PropertyChangedEventArgs("prov_perif_anastomoza"));};
+                    TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("prov_perif_anastomoza"));};
             }
             NotifyPropertyChanged("prov_perif_anastomoza");}
         }

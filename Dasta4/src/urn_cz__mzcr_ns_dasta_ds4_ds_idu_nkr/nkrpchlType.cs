@@ -345,16 +345,16 @@ public class nkrpchlType : INativeSerializable, IValidatable, IVersioned<nkrpchl
 
 		// Parse attributes
 		if (xr.MoveToAttribute("ao_op", ""))
-			xr.Try( () => { c.ao_op = (System.String)xr.ReadContentAsString(); }, "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", 580);
+			xr.Try( () => { c.ao_op = xr.ReadContentAsString(); }, "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", 580);
 
 		if (xr.MoveToAttribute("mi_op", ""))
-			xr.Try( () => { c.mi_op = (System.String)xr.ReadContentAsString(); }, "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", 585);
+			xr.Try( () => { c.mi_op = xr.ReadContentAsString(); }, "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", 585);
 
 		if (xr.MoveToAttribute("tr_op", ""))
-			xr.Try( () => { c.tr_op = (System.String)xr.ReadContentAsString(); }, "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", 590);
+			xr.Try( () => { c.tr_op = xr.ReadContentAsString(); }, "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", 590);
 
 		if (xr.MoveToAttribute("pl_op", ""))
-			xr.Try( () => { c.pl_op = (System.String)xr.ReadContentAsString(); }, "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", 595);
+			xr.Try( () => { c.pl_op = xr.ReadContentAsString(); }, "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", 595);
 
 		if (xr.MoveToAttribute("ao_zachovni_op", ""))
 			xr.Try( () => { c.ao_zachovni_op = (System.Numerics.BigInteger?)TypeParser.ParseBigInteger(xr.ReadContentAsString()); }, "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", 600);
@@ -676,7 +676,7 @@ public class nkrpchlType : INativeSerializable, IValidatable, IVersioned<nkrpchl
 			case "ao_zachovni_op":
 			{
 				// Scalar paths are always assigned, whatever the action kind is.
-				this.ao_zachovni_op = (System.Numerics.BigInteger?)action.Value._choice_0.IntegerValue;
+				this.ao_zachovni_op = action.Value._choice_0.IntegerValue;
 				break;
 			}
 			case "ao_zachovni_op_moz":

@@ -274,7 +274,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 				// The TotalDigits check counts digits only, with the minus sign stripped by \D.
 				// For example, 12 and -12 pass, while 100 fails with a length of 3.
 				if (Regex.Replace(druh_op.ToString(), @"\D", string.Empty).Length > 2)
-					ctx.AddViolation(new SchemaViolation(path + "[@druh_op]", @"TotalDigits", "2", Regex.Replace(druh_op.ToString(), @"\D", string.Empty).Length, (object)druh_op) {XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nkr-4.02.11.xsd", XsdLineNr=708});
+					ctx.AddViolation(new SchemaViolation(path + "[@druh_op]", @"TotalDigits", "2", Regex.Replace(druh_op.ToString(), @"\D", string.Empty).Length, druh_op) {XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nkr-4.02.11.xsd", XsdLineNr=708});
 			}
 		}
 		[XmlIgnore]
@@ -582,7 +582,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 				var index=0;
 				// Items that do not implement ITree are skipped by OfType, but index still counts
 				// only the items that are emitted.
-				foreach (var o in ((System.Collections.IEnumerable)jintervence).OfType<ITree>()) {
+				foreach (var o in jintervence.OfType<ITree>()) {
 					var itemNode = o;
 					_n.Add(itemNode.ToNode(new obvaRel.Xsd.Node{Name="jintervence", Label="jintervence", Description="Jiné intervence dle číselníku TypJineIntervence", ValueObj=itemNode, Index=index++, MinOccurs=0, MaxOccurs=int.MaxValue }, ctx));
 				}
@@ -591,7 +591,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 			if (segment != null) {
 			{
 				var index=0;
-				foreach (var o in ((System.Collections.IEnumerable)segment).OfType<ITree>()) {
+				foreach (var o in segment.OfType<ITree>()) {
 					var itemNode = o;
 					_n.Add(itemNode.ToNode(new obvaRel.Xsd.Node{Name="segment", Label="segment", Description="Segment aorty dle číselníku TypSegmentAorty", ValueObj=itemNode, Index=index++, MinOccurs=0, MaxOccurs=int.MaxValue }, ctx));
 				}
@@ -600,7 +600,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 			if (vykon_aorta != null) {
 			{
 				var index=0;
-				foreach (var o in ((System.Collections.IEnumerable)vykon_aorta).OfType<ITree>()) {
+				foreach (var o in vykon_aorta.OfType<ITree>()) {
 					var itemNode = o;
 					_n.Add(itemNode.ToNode(new obvaRel.Xsd.Node{Name="vykon_aorta", Label="vykon_aorta", Description="Provedený výkon na aortě dle číselníku VykonNaAorte", ValueObj=itemNode, Index=index++, MinOccurs=0, MaxOccurs=int.MaxValue }, ctx));
 				}
@@ -609,7 +609,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 			if (jine_kardio != null) {
 			{
 				var index=0;
-				foreach (var o in ((System.Collections.IEnumerable)jine_kardio).OfType<ITree>()) {
+				foreach (var o in jine_kardio.OfType<ITree>()) {
 					var itemNode = o;
 					_n.Add(itemNode.ToNode(new obvaRel.Xsd.Node{Name="jine_kardio", Label="jine_kardio", Description="Jiné kardiochirurgické intervence dle číselníku KardiochirurgickeIntervence", ValueObj=itemNode, Index=index++, MinOccurs=0, MaxOccurs=int.MaxValue }, ctx));
 				}

@@ -200,7 +200,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                 // The pattern only allows 9 or 10 ASCII digits, for example "8001011234".
                 // Separators such as "800101/1234" fail it. A null rc gets the Required violation
                 // instead of a Pattern violation.
-                if (!(Regex.IsMatch(((string)((this.rc ?? ""))), "^([0-9]{9,10})$", RegexOptions.Singleline))) {
+                if (!(Regex.IsMatch((this.rc ?? ""), "^([0-9]{9,10})$", RegexOptions.Singleline))) {
                     ctx.AddViolation(new SchemaViolation((path + "[@rc]"), "Pattern", "@\"^([0-9]{9,10})$\"", this.rc, this.rc) {
                                 XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nkr-4.02.11.xsd",
                                 XsdLineNr = 111});
@@ -276,7 +276,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
         public void ProcessDocumentAction(DocumentActionType action) {
             // A null Path matches no case, and unknown paths are ignored. Only the first choice of
             // the value is read: StringValue for rc and IntegerValue for the two numbers.
-            switch (((string)((action.Path ?? "")))) {
+            switch ((action.Path ?? "")) {
                         case "rc":
                             this.rc = action.Value._choice_0.StringValue;
                             break;
@@ -304,7 +304,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                 oldVersion = new nkrppacType(false);
                 newVersion = this;
                 UtilIVersioned.AddCreateAction(result, this);
-                result.AddRange(oldVersion.GetActions(ctx, ((nkrppacType)(newVersion))));
+                result.AddRange(oldVersion.GetActions(ctx, newVersion));
                 return result;
             }
             // Only fields that differ produce an update. Nullable BigInteger compares by value, so
@@ -433,7 +433,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
             ctx.AddNode(this, _n);
             // rc is always added as a node with MinOccurs 1, even when it is null. vyska and
             // hmotnost get nodes only when they have a value.
-            _n.Add(new Node {Name = "rc", Label = "rc", Description = "Rodné číslo", Value = ((string)((this.rc ?? ""))), ValueObj = this.rc, MinOccurs = 1, MaxOccurs = 1});
+            _n.Add(new Node {Name = "rc", Label = "rc", Description = "Rodné číslo", Value = (this.rc ?? ""), ValueObj = this.rc, MinOccurs = 1, MaxOccurs = 1});
             if (this.vyska.HasValue) _n.Add(new Node {Name = "vyska", Label = "vyska", Description = "Výška (povinné pro uzavřený záznam)", Value = (this.vyska + ""), ValueObj = this.vyska, MinOccurs = 0, MaxOccurs = 1});
             if (this.hmotnost.HasValue) _n.Add(new Node {Name = "hmotnost", Label = "hmotnost", Description = "Hmotnost (povinné pro uzavřený záznam)", Value = (this.hmotnost + ""), ValueObj = this.hmotnost, MinOccurs = 0, MaxOccurs = 1});
             _n.ValueObj = this;

@@ -50,13 +50,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr
         handler = System.Threading.Interlocked.CompareExchange(ref propertyChangedHandler, newHandler, prev);
         // CompareExchange returns the value it found. Equality with prev means the swap took
         // effect; otherwise handler now holds the fresh value for the next pass.
-        if ((object)handler == (object)prev) break;
+        if (handler == (object)prev) break;
         }
         } remove { var handler = propertyChangedHandler;
         while (true) { var prev = handler;
         var newHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(prev, value);
         handler = System.Threading.Interlocked.CompareExchange(ref propertyChangedHandler, newHandler, prev);
-        if ((object)handler == (object)prev) break;
+        if (handler == (object)prev) break;
         }
         } }
         /// <summary>

@@ -39,7 +39,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                     handler2 = handler;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, handler3, handler2);
-                } while (((object)handler != (object)handler2));
+                } while ((handler != (object)handler2));
             }
             // Same compare-exchange loop as add, so concurrent removals do not undo each other.
             remove {
@@ -49,7 +49,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                     handler2 = handler;
                     System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, handler3, handler2);
-                } while (((object)handler != (object)handler2));
+                } while ((handler != (object)handler2));
             }
         }
         
@@ -161,13 +161,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                 // removed, so a minus sign is ignored: -99 has 2 digits and passes, while 100 has
                 // 3 and is a violation.
                 if ((System.Text.RegularExpressions.Regex.Replace(this.kod.ToString(), "\\D", string.Empty).Length > 2)) {
-                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation((path + "[@kod]"), "TotalDigits", (object)"2", (object)System.Text.RegularExpressions.Regex.Replace(this.kod.ToString(), "\\D", string.Empty).Length, (object)this.kod) {
+                    ctx.AddViolation(new obvaRel.Xsd.SchemaViolation((path + "[@kod]"), "TotalDigits", "2", System.Text.RegularExpressions.Regex.Replace(kod.ToString(), "\\D", string.Empty).Length, kod) {
                             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", 
                             XsdLineNr = new System.Nullable<int>(983)});
                 }
             }
             else {
-                ctx.AddViolation(new obvaRel.Xsd.SchemaViolation((path + "[@kod]"), "Required", (object)null, (object)null, (object)null) {
+                ctx.AddViolation(new obvaRel.Xsd.SchemaViolation((path + "[@kod]"), "Required", null, null, null) {
                         XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nkr-4.02.11.xsd", 
                         XsdLineNr = new System.Nullable<int>(983)});
             }
@@ -358,7 +358,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                         Label = "kod", 
                         Description = "Kód číselníkové položky", 
                         Value = (this.kod + ""), 
-                        ValueObj = (object)(this.kod), 
+                        ValueObj = this.kod, 
                         MinOccurs = 1, 
                         MaxOccurs = 1});
             _n.ValueObj = this;

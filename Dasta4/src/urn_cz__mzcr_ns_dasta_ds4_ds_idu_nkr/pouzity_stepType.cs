@@ -44,7 +44,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 					previous = current;
 					var combined = (PropertyChangedEventHandler) Delegate.Combine(previous, value);
 					current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, combined, previous);
-				} while((object) current != (object) previous);
+				} while(current != (object) previous);
 			}
 			remove {
 				PropertyChangedEventHandler current;
@@ -55,7 +55,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 					previous = current;
 					var removed = (PropertyChangedEventHandler) Delegate.Remove(previous, value);
 					current = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, removed, previous);
-				} while((object) current != (object) previous);
+				} while(current != (object) previous);
 			}
 		}
 

@@ -143,7 +143,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor {
         public new List<DocumentAction> GetActions(ActionsContext ctx, object newVersion) { return GetActions(ctx, (nor)newVersion); }
         #pragma warning disable 108,114
         public new List<DocumentAction> GetActions(ActionsContext ctx, nor newVersion) {
-            return base.GetActions(ctx, (norType)newVersion);
+            return base.GetActions(ctx, newVersion);
         }
         #pragma warning restore 108,114
         [Field(Required=true, Optional=false, NodeUri="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nor:nor:__Parent")]
@@ -210,7 +210,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar {
             } catch(Exception x) {
                 Trace.WriteLine(x.ToString());
             }
-            ((ITree)this).NotifyListener(new PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new PropertyChangedEventArgs(propertyName));
         }
         AccessControl _AccessControl=null;
         [NotMapped]

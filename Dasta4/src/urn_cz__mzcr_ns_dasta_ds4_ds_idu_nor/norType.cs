@@ -349,7 +349,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor
         {
 			// Only non-empty item texts are kept. For example, items rendering as "A", "" and "B"
 			// give "A, B".
-			return new string[] {nor_dg == null ? "" : nor_dg.Select(o => (string) (o + "")).Join(", ")}.Where(o => o != "").Join(", ");
+			return new string[] {nor_dg == null ? "" : nor_dg.Select(o => o + "").Join(", ")}.Where(o => o != "").Join(", ");
         }
         public virtual Node ToNode(Node _n = null, INodeMap ctx = null)
         {

@@ -35,7 +35,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar {
             if ((nra.CanDeserialize(xr, "nra", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrar") == false)) {
                 xr.AddException(new UnexpectedNodeException("\'urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrar:nra\'", xr) {
                     XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd",
-                    XsdLineNr = ((int?)(34))
+                    XsdLineNr = 34
                 });
             }
             if (xr.MoveToFirstAttribute()) {
@@ -54,7 +54,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar {
                                 && (setOfAllowedAttributes.Contains((xr.NamespaceURI + (":" + xr.LocalName))) == false))) {
                         xr.AddException(new UnexpectedAttributeException(xr) {
                             XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd",
-                            XsdLineNr = ((int?)(34))
+                            XsdLineNr = 34
                         });
                     }
                 }
@@ -91,7 +91,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar {
                 if ((xr.NodeType != System.Xml.XmlNodeType.EndElement)) {
                     xr.AddException(new UnexpectedNodeException(xr) {
                         XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrar-4.01.21.xsd",
-                        XsdLineNr = ((int?)(34))
+                        XsdLineNr = 34
                     });
                     // After an unexpected node is reported, the reader skips forward until it
                     // returns to this element's depth, so the closing Read below lands past this

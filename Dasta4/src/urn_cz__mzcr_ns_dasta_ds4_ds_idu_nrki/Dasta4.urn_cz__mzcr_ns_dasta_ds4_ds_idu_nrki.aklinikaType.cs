@@ -31,13 +31,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 				global::System.ComponentModel.PropertyChangedEventHandler current;
 				do {
 					current = propertyChangedHandler;
-				} while ((object)global::System.Threading.Interlocked.CompareExchange(ref propertyChangedHandler, (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(current, value), current) != (object)current);
+				} while (global::System.Threading.Interlocked.CompareExchange(ref propertyChangedHandler, (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(current, value), current) != (object)current);
 			}
 			remove {
 				global::System.ComponentModel.PropertyChangedEventHandler current;
 				do {
 					current = propertyChangedHandler;
-				} while ((object)global::System.Threading.Interlocked.CompareExchange(ref propertyChangedHandler, (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(current, value), current) != (object)current);
+				} while (global::System.Threading.Interlocked.CompareExchange(ref propertyChangedHandler, (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(current, value), current) != (object)current);
 			}
 		}
 		

@@ -117,7 +117,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
           assumed = original;
           PropertyChangedEventHandler newPropertyChanged = (PropertyChangedEventHandler)Delegate.Combine(assumed, value);
           original = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newPropertyChanged, assumed);
-        } while ((object)original != (object)assumed);
+        } while (original != (object)assumed);
       }
       remove
       {
@@ -130,7 +130,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
           assumed = original;
           PropertyChangedEventHandler newPropertyChanged = (PropertyChangedEventHandler)Delegate.Remove(assumed, value);
           original = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newPropertyChanged, assumed);
-        } while ((object)original != (object)assumed);
+        } while (original != (object)assumed);
       }
     }
 
@@ -869,7 +869,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
         // The recursive call passes this as newVersion, which is non-null, so it always lands in
         // branch B and ends there.
         oldVersion = new aarytmieType(false);
-        newVersion = (aarytmieType) this;
+        newVersion = this;
         // The create action comes first, ahead of the per-field updates that fill in the new
         // object's content.
         actions.AddCreateAction(this);
@@ -1537,7 +1537,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
     {
       // The fresh target comes from the parameterless constructor, so its lists are empty whenever
       // the source lists are empty or null. Each Clone uses a new context.
-      return ((aarytmieType)this).CopyTo(new aarytmieType(), new MappingContext());
+      return this.CopyTo(new aarytmieType(), new MappingContext());
     }
     /// <summary>
     /// Only the scalar fields are copied here; lists, Block, AccessControl and __Parent are not.

@@ -38,7 +38,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 					// concurrent add/remove calls are not lost.
 					PropertyChangedEventHandler newValue = (PropertyChangedEventHandler)Delegate.Combine(assumed, value);
 					handler = Interlocked.CompareExchange(ref iam, newValue, assumed);
-				} while ((object)handler != (object)assumed);
+				} while (handler != (object)assumed);
 			}
 			remove 
 			{
@@ -49,7 +49,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 					assumed = handler;
 					PropertyChangedEventHandler newValue = (PropertyChangedEventHandler)Delegate.Remove(assumed, value);
 					handler = Interlocked.CompareExchange(ref iam, newValue, assumed);
-				} while ((object)handler != (object)assumed);
+				} while (handler != (object)assumed);
 			}
 		}
 

@@ -58,7 +58,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                     prev = handler;
                     var next = (PropertyChangedEventHandler)Delegate.Combine(prev, value);
                     handler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.handlerPropertyChanged, next, prev);
-                } while ((object)handler != (object)prev);
+                } while (handler != (object)prev);
             }
             remove {
                 var handler = this.handlerPropertyChanged;
@@ -67,7 +67,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                     prev = handler;
                     var next = (PropertyChangedEventHandler)Delegate.Remove(prev, value);
                     handler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.handlerPropertyChanged, next, prev);
-                } while ((object)handler != (object)prev);
+                } while (handler != (object)prev);
             }
         }
 
@@ -237,7 +237,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                 return this._katetr;
             }
             set {
-                if ((object)value != this._katetr) {
+                if (value != this._katetr) {
                     this._katetr = value;
                     if (value != null) {
                         foreach (var item in value) item.__Parent = this;

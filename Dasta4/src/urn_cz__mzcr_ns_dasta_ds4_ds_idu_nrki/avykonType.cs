@@ -431,7 +431,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                         case "delete":
                             // Deletion finds the item by the same kod-as-text key that GetActions
                             // uses, so action keys must be made with that key too.
-                            polozkaCiselnikuType delItem = abl_pristup.GetValue(action.Key, x => ((polozkaCiselnikuType)x).kod + "");
+                            polozkaCiselnikuType delItem = abl_pristup.GetValue(action.Key, x => x.kod + "");
                             abl_pristup.Remove(delItem);
                             break;
                     }
@@ -445,7 +445,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                         case "insert": abl_navigace.AddRange(action.GetValues<polozkaCiselnikuType>()); break;
                         case "update": action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>(); break;
                         case "delete":
-                            polozkaCiselnikuType delItem = abl_navigace.GetValue(action.Key, x => ((polozkaCiselnikuType)x).kod + "");
+                            polozkaCiselnikuType delItem = abl_navigace.GetValue(action.Key, x => x.kod + "");
                             abl_navigace.Remove(delItem);
                             break;
                     }
@@ -520,11 +520,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
             UtilIVersioned.AddObjectCollectionUpdate(actions, ctx, 
                                 "abl_pristup" ,
                                 oldDoc.abl_pristup, newVersion.abl_pristup, 
-                                x => ((polozkaCiselnikuType)x).kod + ""                            );
+                                x => x.kod + ""                            );
             UtilIVersioned.AddObjectCollectionUpdate(actions, ctx, 
                                 "abl_navigace" ,
                                 oldDoc.abl_navigace, newVersion.abl_navigace, 
-                                x => ((polozkaCiselnikuType)x).kod + ""                            );
+                                x => x.kod + ""                            );
             // A child is compared only when at least one side has it, so two absent children
             // produce no action.
             if (oldDoc.abl_mapovani != null || newVersion.abl_mapovani != null)
@@ -918,7 +918,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                 // OfType skips null entries and any that do not implement ITree, yet i still
                 // counts only the items that were added.
                 foreach (ITree item in abl_pristup.OfType<ITree>()) {
-                    ITree tree = (ITree)item;
+                    ITree tree = item;
                     _n.Add(tree.ToNode(new Node { Name = "abl_pristup", Label = @"Přístupy, dle číselníku AblacePristupy", Description = @"pouze pro typ výkonu 8", ValueObj = tree, Index = i, MinOccurs=0, MaxOccurs=int.MaxValue }, ctx));
                     i++;
                 }
@@ -926,7 +926,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
             if (abl_navigace != null) {
                 int i = 0;
                 foreach (ITree item in abl_navigace.OfType<ITree>()) {
-                    ITree tree = (ITree)item;
+                    ITree tree = item;
                     _n.Add(tree.ToNode(new Node { Name = "abl_navigace", Label = @"Navigace, dle číselníku TypNavigace", Description = @"pouze pro typ výkonu 8", ValueObj = tree, Index = i, MinOccurs=0, MaxOccurs=int.MaxValue }, ctx));
                     i++;
                 }

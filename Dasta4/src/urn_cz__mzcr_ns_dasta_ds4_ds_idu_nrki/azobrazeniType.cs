@@ -60,7 +60,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				// loop, concurrent subscriptions could be lost.
 				while(true) {
 					var oldValue = handlers;
-					var newValue = (System.ComponentModel.PropertyChangedEventHandler)Delegate.Combine((Delegate)oldValue, (Delegate)value);
+					var newValue = (System.ComponentModel.PropertyChangedEventHandler)Delegate.Combine(oldValue, value);
 					handlers = System.Threading.Interlocked.CompareExchange(ref _PropertyChanged, newValue, oldValue);
 					if (ReferenceEquals(handlers, oldValue))
 						break;
@@ -72,7 +72,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				// leaves the list unchanged.
 				while(true) {
 					var oldValue = handlers;
-					var newValue = (System.ComponentModel.PropertyChangedEventHandler)Delegate.Remove((Delegate)oldValue, (Delegate)value);
+					var newValue = (System.ComponentModel.PropertyChangedEventHandler)Delegate.Remove(oldValue, value);
 					handlers = System.Threading.Interlocked.CompareExchange(ref _PropertyChanged, newValue, oldValue);
 					if (ReferenceEquals(handlers, oldValue))
 						break;
@@ -388,7 +388,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 		}
 		public List<DocumentAction> GetActions(ActionsContext ctx, azobrazeniType newVersion) {
 			var actions = new List<DocumentAction>();
-			var oldVersion = this as azobrazeniType;
+			var oldVersion = this;
 			// A null newVersion means "describe this object as newly created". The code emits a
 			// create action and then diffs an empty instance against this one. That instance is
 			// built without defaults, so every non-null attribute comes out as an update from

@@ -47,7 +47,7 @@ public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
 			assumed = handler;
 			System.ComponentModel.PropertyChangedEventHandler temp = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(assumed, value);
 			handler = System.Threading.Interlocked.CompareExchange(ref propertyChangedHandler, temp, assumed);
-		} while ((object)handler != (object)assumed);
+		} while (handler != (object)assumed);
 	}
 	remove {
 		System.ComponentModel.PropertyChangedEventHandler handler = propertyChangedHandler;
@@ -56,7 +56,7 @@ public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
 			assumed = handler;
 			System.ComponentModel.PropertyChangedEventHandler temp = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(assumed, value);
 			handler = System.Threading.Interlocked.CompareExchange(ref propertyChangedHandler, temp, assumed);
-		} while ((object)handler != (object)assumed);
+		} while (handler != (object)assumed);
 	}
 }
 /// <summary>

@@ -599,35 +599,35 @@ else if (path.Length == "explantace_el".Length && path[0]=='e' && path[1]=='x' &
       if(!ctx.DestInstances.Add(dest))
         return dest;
       if(klinika_gen != null)
-        dest.klinika_gen = (genklinikaType)klinika_gen.CopyTo(ctx.GetInstance<genklinikaType>(klinika_gen), ctx);
+        dest.klinika_gen = klinika_gen.CopyTo(ctx.GetInstance<genklinikaType>(klinika_gen), ctx);
       else
         dest.klinika_gen = null;
       if(predchozi_gen != null)
-        dest.predchozi_gen = (genpredchoziType)predchozi_gen.CopyTo(ctx.GetInstance<genpredchoziType>(predchozi_gen), ctx);
+        dest.predchozi_gen = predchozi_gen.CopyTo(ctx.GetInstance<genpredchoziType>(predchozi_gen), ctx);
       else
         dest.predchozi_gen = null;
       if(diagnostika_gen != null)
-        dest.diagnostika_gen = (gendiagType)diagnostika_gen.CopyTo(ctx.GetInstance<gendiagType>(diagnostika_gen), ctx);
+        dest.diagnostika_gen = diagnostika_gen.CopyTo(ctx.GetInstance<gendiagType>(diagnostika_gen), ctx);
       else
         dest.diagnostika_gen = null;
       if(vykon_gen != null)
-        dest.vykon_gen = (genvykonType)vykon_gen.CopyTo(ctx.GetInstance<genvykonType>(vykon_gen), ctx);
+        dest.vykon_gen = vykon_gen.CopyTo(ctx.GetInstance<genvykonType>(vykon_gen), ctx);
       else
         dest.vykon_gen = null;
       if(implantace_gen != null)
-        dest.implantace_gen = (genimplantaceType)implantace_gen.CopyTo(ctx.GetInstance<genimplantaceType>(implantace_gen), ctx);
+        dest.implantace_gen = implantace_gen.CopyTo(ctx.GetInstance<genimplantaceType>(implantace_gen), ctx);
       else
         dest.implantace_gen = null;
       if(implantace_el != null)
-        dest.implantace_el = (elimplantaceType)implantace_el.CopyTo(ctx.GetInstance<elimplantaceType>(implantace_el), ctx);
+        dest.implantace_el = implantace_el.CopyTo(ctx.GetInstance<elimplantaceType>(implantace_el), ctx);
       else
         dest.implantace_el = null;
       if(explantace_gen != null)
-        dest.explantace_gen = (genexplantaceType)explantace_gen.CopyTo(ctx.GetInstance<genexplantaceType>(explantace_gen), ctx);
+        dest.explantace_gen = explantace_gen.CopyTo(ctx.GetInstance<genexplantaceType>(explantace_gen), ctx);
       else
         dest.explantace_gen = null;
       if(explantace_el != null)
-        dest.explantace_el = (elexplantaceType)explantace_el.CopyTo(ctx.GetInstance<elexplantaceType>(explantace_el), ctx);
+        dest.explantace_el = explantace_el.CopyTo(ctx.GetInstance<elexplantaceType>(explantace_el), ctx);
       else
         dest.explantace_el = null;
         

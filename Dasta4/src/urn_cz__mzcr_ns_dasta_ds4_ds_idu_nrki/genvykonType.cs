@@ -51,10 +51,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 				do
 				{
 					b = a;
-					PropertyChangedEventHandler d = (PropertyChangedEventHandler)(object)System.Delegate.Combine((Delegate)b, (Delegate)value);
+					PropertyChangedEventHandler d = (PropertyChangedEventHandler)(object)System.Delegate.Combine(b, value);
 					a = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref _propertyChanged, d, b);
 				}
-				while ((object)a != (object)b);
+				while (a != (object)b);
 			}
 			// Removal uses the same compare-and-retry loop as add, for the same reason.
 			remove {
@@ -63,10 +63,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 				do
 				{
 					b = a;
-					PropertyChangedEventHandler d = (PropertyChangedEventHandler)(object)System.Delegate.Remove((Delegate)b, (Delegate)value);
+					PropertyChangedEventHandler d = (PropertyChangedEventHandler)(object)System.Delegate.Remove(b, value);
 					a = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref _propertyChanged, d, b);
 				}
-				while ((object)a != (object)b);
+				while (a != (object)b);
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
         // Only the strings "0" and "1" are accepted; null is allowed because the attribute is
         // optional, but an empty string is a violation.
         var generatedHasSet = new []{"0", "1"};
-        if (!generatedHasSet.Contains(((String) gen_stimulace) ?? ""))
+        if (!generatedHasSet.Contains(gen_stimulace ?? ""))
         ctx.AddViolation(new SchemaViolation(path + "[@gen_stimulace]", "Enumeration", "new []{\"0\", \"1\"}", gen_stimulace, gen_stimulace) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 2250 });
       }
     }
@@ -361,7 +361,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 			set {
 				// Reference comparison: assigning the same instance again does nothing, while an
 				// equal but distinct instance still counts as a change.
-				if ((object)value != (object)_skiaskopie)
+				if (value != _skiaskopie)
 				{
 					_skiaskopie = value;
 					// The new child gets this object as its parent, and a null value clears the

@@ -213,7 +213,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                 var a = new string[] {"0","1"};
                 // Absent (null) counts as valid. The match is exact and ordinal, so "01", " 1" or
                 // "ano" all raise an Enumeration violation.
-                if (!a.Contains(this.diab_mellitus ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@diab_mellitus]", "Enumeration", (object) "new []{\"0\", \"1\"}", this.diab_mellitus, this.diab_mellitus) 
+                if (!a.Contains(this.diab_mellitus ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@diab_mellitus]", "Enumeration", "new []{\"0\", \"1\"}", this.diab_mellitus, this.diab_mellitus) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 601
@@ -228,7 +228,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                 // stripped. So -99 has 2 digits and passes, while 100 has 3 and fails. The
                 // reported actual value is the digit count, and the original number is passed as
                 // the last argument.
-                if (System.Text.RegularExpressions.Regex.Replace(this.druh_lecby.ToString(), @"\D", string.Empty).Length > 2) ctx.AddViolation(new SchemaViolation(path + "[@druh_lecby]", "TotalDigits", (object) "2", System.Text.RegularExpressions.Regex.Replace(this.druh_lecby.ToString(), @"\D", string.Empty).Length, this.druh_lecby) 
+                if (System.Text.RegularExpressions.Regex.Replace(this.druh_lecby.ToString(), @"\D", string.Empty).Length > 2) ctx.AddViolation(new SchemaViolation(path + "[@druh_lecby]", "TotalDigits", "2", System.Text.RegularExpressions.Regex.Replace(this.druh_lecby.ToString(), @"\D", string.Empty).Length, this.druh_lecby) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 606
@@ -240,7 +240,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
             if (this.renalni_selh != null)
             {
                 var a = new string[] {"0","1"};
-                if (!a.Contains(this.renalni_selh ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@renalni_selh]", "Enumeration", (object) "new []{\"0\", \"1\"}", this.renalni_selh, this.renalni_selh) 
+                if (!a.Contains(this.renalni_selh ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@renalni_selh]", "Enumeration", "new []{\"0\", \"1\"}", this.renalni_selh, this.renalni_selh) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 611
@@ -252,7 +252,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
             if (this.dialyza != null)
             {
                 var a = new string[] {"0","1"};
-                if (!a.Contains(this.dialyza ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@dialyza]", "Enumeration", (object) "new []{\"0\", \"1\"}", this.dialyza, this.dialyza) 
+                if (!a.Contains(this.dialyza ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@dialyza]", "Enumeration", "new []{\"0\", \"1\"}", this.dialyza, this.dialyza) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 616
@@ -263,7 +263,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
         {
             if (this.nyha != null)
             {
-                if (System.Text.RegularExpressions.Regex.Replace(this.nyha.ToString(), @"\D", string.Empty).Length > 2) ctx.AddViolation(new SchemaViolation(path + "[@nyha]", "TotalDigits", (object) "2", System.Text.RegularExpressions.Regex.Replace(this.nyha.ToString(), @"\D", string.Empty).Length, this.nyha) 
+                if (System.Text.RegularExpressions.Regex.Replace(this.nyha.ToString(), @"\D", string.Empty).Length > 2) ctx.AddViolation(new SchemaViolation(path + "[@nyha]", "TotalDigits", "2", System.Text.RegularExpressions.Regex.Replace(this.nyha.ToString(), @"\D", string.Empty).Length, this.nyha) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 621
@@ -275,7 +275,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
             if (this.neuro_anam != null)
             {
                 var a = new string[] {"0","1"};
-                if (!a.Contains(this.neuro_anam ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@neuro_anam]", "Enumeration", (object) "new []{\"0\", \"1\"}", this.neuro_anam, this.neuro_anam) 
+                if (!a.Contains(this.neuro_anam ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@neuro_anam]", "Enumeration", "new []{\"0\", \"1\"}", this.neuro_anam, this.neuro_anam) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 626
@@ -287,7 +287,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
             if (this.hypertenze != null)
             {
                 var a = new string[] {"0","1"};
-                if (!a.Contains(this.hypertenze ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@hypertenze]", "Enumeration", (object) "new []{\"0\", \"1\"}", this.hypertenze, this.hypertenze) 
+                if (!a.Contains(this.hypertenze ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@hypertenze]", "Enumeration", "new []{\"0\", \"1\"}", this.hypertenze, this.hypertenze) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 631
@@ -298,7 +298,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
         {
             if (this.tabak != null)
             {
-                if (System.Text.RegularExpressions.Regex.Replace(this.tabak.ToString(), @"\D", string.Empty).Length > 2) ctx.AddViolation(new SchemaViolation(path + "[@tabak]", "TotalDigits", (object) "2", System.Text.RegularExpressions.Regex.Replace(this.tabak.ToString(), @"\D", string.Empty).Length, this.tabak) 
+                if (System.Text.RegularExpressions.Regex.Replace(this.tabak.ToString(), @"\D", string.Empty).Length > 2) ctx.AddViolation(new SchemaViolation(path + "[@tabak]", "TotalDigits", "2", System.Text.RegularExpressions.Regex.Replace(this.tabak.ToString(), @"\D", string.Empty).Length, this.tabak) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 636
@@ -310,7 +310,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
             if (this.plicni_anam != null)
             {
                 var a = new string[] {"0","1"};
-                if (!a.Contains(this.plicni_anam ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@plicni_anam]", "Enumeration", (object) "new []{\"0\", \"1\"}", this.plicni_anam, this.plicni_anam) 
+                if (!a.Contains(this.plicni_anam ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@plicni_anam]", "Enumeration", "new []{\"0\", \"1\"}", this.plicni_anam, this.plicni_anam) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 641
@@ -324,12 +324,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                 // The bounds are 0 to 999 inclusive and checked separately, so one value breaks at
                 // most one of them. Example: 1000 raises only MaxInclusive, and -1 raises only
                 // MinInclusive.
-                if (this.s_kreatinin < 0) ctx.AddViolation(new SchemaViolation(path + "[@s_kreatinin]", "MinInclusive", (object) "0", this.s_kreatinin, this.s_kreatinin) 
+                if (this.s_kreatinin < 0) ctx.AddViolation(new SchemaViolation(path + "[@s_kreatinin]", "MinInclusive", "0", this.s_kreatinin, this.s_kreatinin) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 646
         });
-                if (this.s_kreatinin > 999) ctx.AddViolation(new SchemaViolation(path + "[@s_kreatinin]", "MaxInclusive", (object) "999", this.s_kreatinin, this.s_kreatinin) 
+                if (this.s_kreatinin > 999) ctx.AddViolation(new SchemaViolation(path + "[@s_kreatinin]", "MaxInclusive", "999", this.s_kreatinin, this.s_kreatinin) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 646
@@ -341,7 +341,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
             if (this.perif_tepen != null)
             {
                 var a = new string[] {"0","1"};
-                if (!a.Contains(this.perif_tepen ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@perif_tepen]", "Enumeration", (object) "new []{\"0\", \"1\"}", this.perif_tepen, this.perif_tepen) 
+                if (!a.Contains(this.perif_tepen ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@perif_tepen]", "Enumeration", "new []{\"0\", \"1\"}", this.perif_tepen, this.perif_tepen) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 651
@@ -353,7 +353,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
             if (this.tepen_mozek != null)
             {
                 var a = new string[] {"0","1"};
-                if (!a.Contains(this.tepen_mozek ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@tepen_mozek]", "Enumeration", (object) "new []{\"0\", \"1\"}", this.tepen_mozek, this.tepen_mozek) 
+                if (!a.Contains(this.tepen_mozek ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@tepen_mozek]", "Enumeration", "new []{\"0\", \"1\"}", this.tepen_mozek, this.tepen_mozek) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 656
@@ -365,7 +365,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
             if (this.predch_im != null)
             {
                 var a = new string[] {"0","1"};
-                if (!a.Contains(this.predch_im ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@predch_im]", "Enumeration", (object) "new []{\"0\", \"1\"}", this.predch_im, this.predch_im) 
+                if (!a.Contains(this.predch_im ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@predch_im]", "Enumeration", "new []{\"0\", \"1\"}", this.predch_im, this.predch_im) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 661
@@ -377,7 +377,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
             if (this.sinova_fibr != null)
             {
                 var a = new string[] {"0","1"};
-                if (!a.Contains(this.sinova_fibr ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@sinova_fibr]", "Enumeration", (object) "new []{\"0\", \"1\"}", this.sinova_fibr, this.sinova_fibr) 
+                if (!a.Contains(this.sinova_fibr ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@sinova_fibr]", "Enumeration", "new []{\"0\", \"1\"}", this.sinova_fibr, this.sinova_fibr) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 666
@@ -388,7 +388,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
         {
             if (this.ccs != null)
             {
-                if (System.Text.RegularExpressions.Regex.Replace(this.ccs.ToString(), @"\D", string.Empty).Length > 2) ctx.AddViolation(new SchemaViolation(path + "[@ccs]", "TotalDigits", (object) "2", System.Text.RegularExpressions.Regex.Replace(this.ccs.ToString(), @"\D", string.Empty).Length, this.ccs) 
+                if (System.Text.RegularExpressions.Regex.Replace(this.ccs.ToString(), @"\D", string.Empty).Length > 2) ctx.AddViolation(new SchemaViolation(path + "[@ccs]", "TotalDigits", "2", System.Text.RegularExpressions.Regex.Replace(this.ccs.ToString(), @"\D", string.Empty).Length, this.ccs) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 671
@@ -401,7 +401,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
             {
                 // Unlike the other yes/no flags, this field also accepts "9" besides "0" and "1".
                 var a = new string[] {"0","1","9"};
-                if (!a.Contains(this.synkopy_anam ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@synkopy_anam]", "Enumeration", (object) "new []{\"0\", \"1\", \"9\"}", this.synkopy_anam, this.synkopy_anam) 
+                if (!a.Contains(this.synkopy_anam ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@synkopy_anam]", "Enumeration", "new []{\"0\", \"1\", \"9\"}", this.synkopy_anam, this.synkopy_anam) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 676
@@ -412,7 +412,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
         {
             if (this.rytmus != null)
             {
-                if (System.Text.RegularExpressions.Regex.Replace(this.rytmus.ToString(), @"\D", string.Empty).Length > 2) ctx.AddViolation(new SchemaViolation(path + "[@rytmus]", "TotalDigits", (object) "2", System.Text.RegularExpressions.Regex.Replace(this.rytmus.ToString(), @"\D", string.Empty).Length, this.rytmus) 
+                if (System.Text.RegularExpressions.Regex.Replace(this.rytmus.ToString(), @"\D", string.Empty).Length > 2) ctx.AddViolation(new SchemaViolation(path + "[@rytmus]", "TotalDigits", "2", System.Text.RegularExpressions.Regex.Replace(this.rytmus.ToString(), @"\D", string.Empty).Length, this.rytmus) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 681
@@ -424,7 +424,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
             if (this.pacemaker != null)
             {
                 var a = new string[] {"0","1"};
-                if (!a.Contains(this.pacemaker ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@pacemaker]", "Enumeration", (object) "new []{\"0\", \"1\"}", this.pacemaker, this.pacemaker) 
+                if (!a.Contains(this.pacemaker ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@pacemaker]", "Enumeration", "new []{\"0\", \"1\"}", this.pacemaker, this.pacemaker) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 686
@@ -441,7 +441,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
         {
             if (this.qrs_komplex != null)
             {
-                if (System.Text.RegularExpressions.Regex.Replace(this.qrs_komplex.ToString(), @"\D", string.Empty).Length > 2) ctx.AddViolation(new SchemaViolation(path + "[@qrs_komplex]", "TotalDigits", (object) "2", System.Text.RegularExpressions.Regex.Replace(this.qrs_komplex.ToString(), @"\D", string.Empty).Length, this.qrs_komplex) 
+                if (System.Text.RegularExpressions.Regex.Replace(this.qrs_komplex.ToString(), @"\D", string.Empty).Length > 2) ctx.AddViolation(new SchemaViolation(path + "[@qrs_komplex]", "TotalDigits", "2", System.Text.RegularExpressions.Regex.Replace(this.qrs_komplex.ToString(), @"\D", string.Empty).Length, this.qrs_komplex) 
         {
             XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd", 
             XsdLineNr = 696

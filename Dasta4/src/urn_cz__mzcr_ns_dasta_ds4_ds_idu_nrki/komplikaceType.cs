@@ -604,7 +604,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
             // The nested dateTime validates itself, with "[@krvaceni_d]" appended to the path so
             // its violations point at this attribute.
             if ((this.krvaceni_d != null)) {
-                ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime)(this.krvaceni_d)).Validate(ctx, (path + "[@krvaceni_d]"), true, false);
+                this.krvaceni_d.Validate(ctx, (path + "[@krvaceni_d]"), true, false);
             }
         }
 
@@ -732,7 +732,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
         /// case, and any unknown path is ignored without error.
         /// </summary>
         public void ProcessDocumentAction(obvaRel.Xsd.https___ezprava_net_xsd.DocumentActionType action) {
-            string path = ((string)(action.Path ?? ""));
+            string path = action.Path ?? "";
             switch (path) {
                 case "komplikace":
                     // For the scalar fields, the action kind is not consulted. The value held in
@@ -1227,7 +1227,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
             set {
                 // This is a reference comparison. Assigning a different instance that holds an
                 // equal value still counts as a change and notifies.
-                if (((object)(value) != (object)(this._krvaceni_d))) {
+                if ((value != this._krvaceni_d)) {
                     this._krvaceni_d = value;
                     // Only a non-null value is given this object as its parent. A replaced old
                     // value keeps its __Parent link.
@@ -1361,7 +1361,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
             if ((this.krvaceni_d != null)) {
                 // ctx.GetInstance supplies the mapped copy of the source dateTime, so a dateTime
                 // reached twice during one copy ends up as a single copy.
-                dest.krvaceni_d = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime)(this.krvaceni_d)).CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>(this.krvaceni_d), ctx);
+                dest.krvaceni_d = this.krvaceni_d.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>(this.krvaceni_d), ctx);
             }
             else {
                 // dest.krvaceni_d is cleared explicitly, so a reused dest does not keep a stale
@@ -1420,28 +1420,28 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
             // Null strings become "", and nullable values concatenate to "" when absent, so
             // missing fields drop out of the list.
             string[] __vals = new string[] {
-                    ((string)(this.komplikace ?? "")),
-                    ((string)(this.cmp ?? "")),
-                    string.Concat((object)(this.cmp_etiologie)),
-                    string.Concat((object)(this.cmp_d)),
-                    ((string)(this.neur_jine ?? "")),
-                    ((string)(this.endokarditida ?? "")),
-                    ((string)(this.im ?? "")),
-                    ((string)(this.srdecni_selhani ?? "")),
-                    ((string)(this.arter_isch ?? "")),
-                    ((string)(this.fs_nova ?? "")),
-                    ((string)(this.pm_nova ?? "")),
-                    string.Concat((object)(this.pm_indikace)),
-                    ((string)(this.kardio_jine ?? "")),
-                    string.Concat((object)(this.s_kreatinin)),
-                    ((string)(this.dialyza_nova ?? "")),
-                    ((string)(this.krvaceni ?? "")),
-                    string.Concat((object)(this.krvaceni_d)),
-                    string.Concat((object)(this.krvaceni_trida)),
-                    ((string)(this.krvaceni_upr ?? "")),
-                    ((string)(this.kr_derivaty ?? "")),
-                    ((string)(this.nekardio_jine ?? "")),
-                    ((string)(this.nekardio_popis ?? ""))};
+                    this.komplikace ?? "",
+                    this.cmp ?? "",
+                    string.Concat(this.cmp_etiologie),
+                    string.Concat(this.cmp_d),
+                    this.neur_jine ?? "",
+                    this.endokarditida ?? "",
+                    this.im ?? "",
+                    this.srdecni_selhani ?? "",
+                    this.arter_isch ?? "",
+                    this.fs_nova ?? "",
+                    this.pm_nova ?? "",
+                    string.Concat(this.pm_indikace),
+                    this.kardio_jine ?? "",
+                    string.Concat(this.s_kreatinin),
+                    this.dialyza_nova ?? "",
+                    this.krvaceni ?? "",
+                    string.Concat(this.krvaceni_d),
+                    string.Concat(this.krvaceni_trida),
+                    this.krvaceni_upr ?? "",
+                    this.kr_derivaty ?? "",
+                    this.nekardio_jine ?? "",
+                    this.nekardio_popis ?? ""};
             // Only non-empty values are joined. For example, komplikace "1" and s_kreatinin 120
             // with everything else null gives "1, 120".
             return obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Where(__vals, o => (o != "")), ", ");
@@ -1475,52 +1475,52 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
             // Only fields that are present produce child nodes. Each one is optional and occurs at
             // most once.
             if ((this.komplikace != null)) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "komplikace", Label = "komplikace", Description = "Komplikace po výkonu (pouze pro typ vžkonu 4, 5 a 6)", Value = ((string)(this.komplikace ?? "")), ValueObj = this.komplikace, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "komplikace", Label = "komplikace", Description = "Komplikace po výkonu (pouze pro typ vžkonu 4, 5 a 6)", Value = this.komplikace ?? "", ValueObj = this.komplikace, MinOccurs=0, MaxOccurs=1});
             }
             if ((this.cmp != null)) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "cmp", Label = "cmp", Description = "CMP (pouze pro typ vžkonu 4, 5 a 6)", Value = ((string)(this.cmp ?? "")), ValueObj = this.cmp, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "cmp", Label = "cmp", Description = "CMP (pouze pro typ vžkonu 4, 5 a 6)", Value = this.cmp ?? "", ValueObj = this.cmp, MinOccurs=0, MaxOccurs=1});
             }
             if (this.cmp_etiologie != null) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "cmp_etiologie", Label = "cmp_etiologie", Description = "Etiologie CMP, dle číselníku", Value = string.Concat((object)(this.cmp_etiologie)), ValueObj = this.cmp_etiologie, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "cmp_etiologie", Label = "cmp_etiologie", Description = "Etiologie CMP, dle číselníku", Value = string.Concat(this.cmp_etiologie), ValueObj = this.cmp_etiologie, MinOccurs=0, MaxOccurs=1});
             }
             if (this.cmp_d != null) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "cmp_d", Label = "cmp_d", Description = "Datum CMP (pouze pro typ vžkonu 4, 5 a 6)", Value = string.Concat((object)(this.cmp_d)), ValueObj = this.cmp_d, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "cmp_d", Label = "cmp_d", Description = "Datum CMP (pouze pro typ vžkonu 4, 5 a 6)", Value = string.Concat(this.cmp_d), ValueObj = this.cmp_d, MinOccurs=0, MaxOccurs=1});
             }
             if ((this.neur_jine != null)) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "neur_jine", Label = "neur_jine", Description = "Jiné neurologické komplikace (pouze pro typ vžkonu 4, 5 a 6)", Value = ((string)(this.neur_jine ?? "")), ValueObj = this.neur_jine, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "neur_jine", Label = "neur_jine", Description = "Jiné neurologické komplikace (pouze pro typ vžkonu 4, 5 a 6)", Value = this.neur_jine ?? "", ValueObj = this.neur_jine, MinOccurs=0, MaxOccurs=1});
             }
             if ((this.endokarditida != null)) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "endokarditida", Label = "endokarditida", Description = "Infekční endokarditida (pouze pro typ vžkonu 4, 5 a 6)", Value = ((string)(this.endokarditida ?? "")), ValueObj = this.endokarditida, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "endokarditida", Label = "endokarditida", Description = "Infekční endokarditida (pouze pro typ vžkonu 4, 5 a 6)", Value = this.endokarditida ?? "", ValueObj = this.endokarditida, MinOccurs=0, MaxOccurs=1});
             }
             if ((this.im != null)) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "im", Label = "im", Description = "Ischemie myokardu (pro typ výkonů 4, 5 a 6)", Value = ((string)(this.im ?? "")), ValueObj = this.im, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "im", Label = "im", Description = "Ischemie myokardu (pro typ výkonů 4, 5 a 6)", Value = this.im ?? "", ValueObj = this.im, MinOccurs=0, MaxOccurs=1});
             }
             if ((this.srdecni_selhani != null)) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "srdecni_selhani", Label = "srdecni_selhani", Description = "Srdeční selhání (pro typ výkonů 4, 5 a 6)", Value = ((string)(this.srdecni_selhani ?? "")), ValueObj = this.srdecni_selhani, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "srdecni_selhani", Label = "srdecni_selhani", Description = "Srdeční selhání (pro typ výkonů 4, 5 a 6)", Value = this.srdecni_selhani ?? "", ValueObj = this.srdecni_selhani, MinOccurs=0, MaxOccurs=1});
             }
             if ((this.arter_isch != null)) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "arter_isch", Label = "arter_isch", Description = "Akutní arteriální ischemie (pro typ výkonů 4, 5 a 6)", Value = ((string)(this.arter_isch ?? "")), ValueObj = this.arter_isch, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "arter_isch", Label = "arter_isch", Description = "Akutní arteriální ischemie (pro typ výkonů 4, 5 a 6)", Value = this.arter_isch ?? "", ValueObj = this.arter_isch, MinOccurs=0, MaxOccurs=1});
             }
             if ((this.fs_nova != null)) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "fs_nova", Label = "fs_nova", Description = "Nová fibrilace síní (pro typ výkonů 4, 5 a 6)", Value = ((string)(this.fs_nova ?? "")), ValueObj = this.fs_nova, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "fs_nova", Label = "fs_nova", Description = "Nová fibrilace síní (pro typ výkonů 4, 5 a 6)", Value = this.fs_nova ?? "", ValueObj = this.fs_nova, MinOccurs=0, MaxOccurs=1});
             }
             if ((this.pm_nova != null)) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "pm_nova", Label = "pm_nova", Description = "Nový kardiostimulátor (pro typ výkonů 4, 5 a 6)", Value = ((string)(this.pm_nova ?? "")), ValueObj = this.pm_nova, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "pm_nova", Label = "pm_nova", Description = "Nový kardiostimulátor (pro typ výkonů 4, 5 a 6)", Value = this.pm_nova ?? "", ValueObj = this.pm_nova, MinOccurs=0, MaxOccurs=1});
             }
             if (this.pm_indikace != null) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "pm_indikace", Label = "pm_indikace", Description = "Indikace kardiostimulátoru, dle číselníku", Value = string.Concat((object)(this.pm_indikace)), ValueObj = this.pm_indikace, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "pm_indikace", Label = "pm_indikace", Description = "Indikace kardiostimulátoru, dle číselníku", Value = string.Concat(this.pm_indikace), ValueObj = this.pm_indikace, MinOccurs=0, MaxOccurs=1});
             }
             if ((this.kardio_jine != null)) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "kardio_jine", Label = "kardio_jine", Description = "Jiné kardiovaskulární komplikace - popis (pro typ výkonů 4, 5 a 6)", Value = ((string)(this.kardio_jine ?? "")), ValueObj = this.kardio_jine, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "kardio_jine", Label = "kardio_jine", Description = "Jiné kardiovaskulární komplikace - popis (pro typ výkonů 4, 5 a 6)", Value = this.kardio_jine ?? "", ValueObj = this.kardio_jine, MinOccurs=0, MaxOccurs=1});
             }
             if (this.s_kreatinin != null) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "s_kreatinin", Label = "s_kreatinin", Description = "Sérový kreatinin (S-Creatinin) [µmol/l] (pro typ výkonů 4, 5 a 6)", Value = string.Concat((object)(this.s_kreatinin)), ValueObj = this.s_kreatinin, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "s_kreatinin", Label = "s_kreatinin", Description = "Sérový kreatinin (S-Creatinin) [µmol/l] (pro typ výkonů 4, 5 a 6)", Value = string.Concat(this.s_kreatinin), ValueObj = this.s_kreatinin, MinOccurs=0, MaxOccurs=1});
             }
             if ((this.dialyza_nova != null)) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "dialyza_nova", Label = "dialyza_nova", Description = "Nová dialýza (pro typ výkonů 4, 5 a 6)", Value = ((string)(this.dialyza_nova ?? "")), ValueObj = this.dialyza_nova, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "dialyza_nova", Label = "dialyza_nova", Description = "Nová dialýza (pro typ výkonů 4, 5 a 6)", Value = this.dialyza_nova ?? "", ValueObj = this.dialyza_nova, MinOccurs=0, MaxOccurs=1});
             }
             if ((this.krvaceni != null)) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "krvaceni", Label = "krvaceni", Description = "Krvácení (pro typ výkonů 4, 5 a 6)", Value = ((string)(this.krvaceni ?? "")), ValueObj = this.krvaceni, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "krvaceni", Label = "krvaceni", Description = "Krvácení (pro typ výkonů 4, 5 a 6)", Value = this.krvaceni ?? "", ValueObj = this.krvaceni, MinOccurs=0, MaxOccurs=1});
             }
             if ((this.krvaceni_d != null)) {
                 // The nested dateTime builds its own subtree into the prepared node and shares the
@@ -1528,19 +1528,19 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                 _n.Add(((obvaRel.Xsd.ITree)(this.krvaceni_d)).ToNode(new obvaRel.Xsd.Node() {Name = "krvaceni_d", Label = "krvaceni_d", Description = "Datum a čas krvácení (pro typ výkonů 4, 5 a 6)", ValueObj = this.krvaceni_d, MinOccurs=0, MaxOccurs=1}, ctx));
             }
             if (this.krvaceni_trida != null) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "krvaceni_trida", Label = "krvaceni_trida", Description = "Třída krvácení, dle číselníku", Value = string.Concat((object)(this.krvaceni_trida)), ValueObj = this.krvaceni_trida, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "krvaceni_trida", Label = "krvaceni_trida", Description = "Třída krvácení, dle číselníku", Value = string.Concat(this.krvaceni_trida), ValueObj = this.krvaceni_trida, MinOccurs=0, MaxOccurs=1});
             }
             if ((this.krvaceni_upr != null)) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "krvaceni_upr", Label = "krvaceni_upr", Description = "Podrobnosti krvácení (pro typ výkonů 4, 5 a 6)", Value = ((string)(this.krvaceni_upr ?? "")), ValueObj = this.krvaceni_upr, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "krvaceni_upr", Label = "krvaceni_upr", Description = "Podrobnosti krvácení (pro typ výkonů 4, 5 a 6)", Value = this.krvaceni_upr ?? "", ValueObj = this.krvaceni_upr, MinOccurs=0, MaxOccurs=1});
             }
             if ((this.kr_derivaty != null)) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "kr_derivaty", Label = "kr_derivaty", Description = "Krevní deriváty podány (pro typ výkonů 4, 5 a 6)", Value = ((string)(this.kr_derivaty ?? "")), ValueObj = this.kr_derivaty, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "kr_derivaty", Label = "kr_derivaty", Description = "Krevní deriváty podány (pro typ výkonů 4, 5 a 6)", Value = this.kr_derivaty ?? "", ValueObj = this.kr_derivaty, MinOccurs=0, MaxOccurs=1});
             }
             if ((this.nekardio_jine != null)) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "nekardio_jine", Label = "nekardio_jine", Description = "Jiné nekardiovaskulární komplikace (pro typ výkonů 4, 5 a 6)", Value = ((string)(this.nekardio_jine ?? "")), ValueObj = this.nekardio_jine, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "nekardio_jine", Label = "nekardio_jine", Description = "Jiné nekardiovaskulární komplikace (pro typ výkonů 4, 5 a 6)", Value = this.nekardio_jine ?? "", ValueObj = this.nekardio_jine, MinOccurs=0, MaxOccurs=1});
             }
             if ((this.nekardio_popis != null)) {
-                _n.Add(new obvaRel.Xsd.Node() {Name = "nekardio_popis", Label = "nekardio_popis", Description = "Popis jiné nekardiovaskulární komplikace (pro typ výkonů 4, 5 a 6)", Value = ((string)(this.nekardio_popis ?? "")), ValueObj = this.nekardio_popis, MinOccurs=0, MaxOccurs=1});
+                _n.Add(new obvaRel.Xsd.Node() {Name = "nekardio_popis", Label = "nekardio_popis", Description = "Popis jiné nekardiovaskulární komplikace (pro typ výkonů 4, 5 a 6)", Value = this.nekardio_popis ?? "", ValueObj = this.nekardio_popis, MinOccurs=0, MaxOccurs=1});
             }
             // ValueObj links the node back to this instance for generic processing.
             _n.ValueObj = this;

@@ -131,7 +131,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                     // location, and parsing goes on.
                     if (((xr.NamespaceURI != "http://www.w3.org/2000/xmlns/") 
                                 && ((xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance") 
-                                && (expectedAttributes.Contains(((string)(xr.NamespaceURI + (":" + xr.LocalName))))) != true))) {
+                                && (expectedAttributes.Contains(xr.NamespaceURI + (":" + xr.LocalName))) != true))) {
                         {
                             var __TEMP_38 = xr;
                             var __TEMP_39 = new UnexpectedAttributeException(xr);

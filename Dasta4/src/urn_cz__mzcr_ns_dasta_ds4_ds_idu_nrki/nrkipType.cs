@@ -829,7 +829,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                                 // The removed item is taken from the first element
                                                 // of the previous value, which is expected to hold a
                                                 // BindingList<object>.
-                                                nrkiKomplikaceType val = ((nrkiKomplikaceType)(((System.ComponentModel.BindingList<object>)(action.PrevValue._choice_0.AnyValue))[0]));
+                                                nrkiKomplikaceType val = ((nrkiKomplikaceType)(action.PrevValue._choice_0.AnyValue[0]));
                                                 // The item to remove is the one that produces no
                                                 // differences against that value. Single throws when
                                                 // no item matches, or when several equal items
@@ -970,7 +970,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                             }
                             else {
                                 if ((action.ActionKind == "delete")) {
-                                    nrkinekiType val = ((nrkinekiType)(((System.ComponentModel.BindingList<object>)(action.PrevValue._choice_0.AnyValue))[0]));
+                                    nrkinekiType val = ((nrkinekiType)(action.PrevValue._choice_0.AnyValue[0]));
                                     nrkinekiType removeItem = System.Linq.Enumerable.Single(this.nekoronarni_intervence, (nrkinekiType o) => (o.GetActions(new obvaRel.Xsd.ActionsContext(), val).Count == 0));
                                     this.nekoronarni_intervence.Remove(removeItem);
                                 }
@@ -1726,7 +1726,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
         public nrkipType CopyTo(nrkipType dest, MappingContext ctx) {
             // HashSet.Add returns false when dest was already visited. Its content is then already
             // being copied, so it is returned as is.
-            if ((ctx.DestInstances.Add(((object)(dest))) == false)) {
+            if ((ctx.DestInstances.Add(dest) == false)) {
                 return dest;
             }
             // Attributes are copied first. The child objects follow and are copied recursively.

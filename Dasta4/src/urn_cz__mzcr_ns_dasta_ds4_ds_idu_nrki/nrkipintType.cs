@@ -42,7 +42,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                         assumed = orig;
                         PropertyChangedEventHandler comb = (PropertyChangedEventHandler)Delegate.Combine(assumed, value);
                         orig = System.Threading.Interlocked.CompareExchange(ref PropertyChangedEvent, comb, assumed);
-                } while ((object)orig != (object)assumed);
+                } while (orig != (object)assumed);
             }
             // Same compare-and-swap retry as add, so a concurrent subscribe or unsubscribe is
             // never lost.
@@ -53,7 +53,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                         assumed = orig;
                         PropertyChangedEventHandler comb = (PropertyChangedEventHandler)Delegate.Remove(assumed, value);
                         orig = System.Threading.Interlocked.CompareExchange(ref PropertyChangedEvent, comb, assumed);
-                } while ((object)orig != (object)assumed);
+                } while (orig != (object)assumed);
             }
         }
         

@@ -194,7 +194,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                 && (ignoreAttributes.Contains(xr.NamespaceURI + (":" + xr.LocalName)) == false))) {
                         unaExc = new obvaRel.Xsd.UnexpectedAttributeException(xr);
                         unaExc.XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd";
-                        unaExc.XsdLineNr = ((int)(419));
+                        unaExc.XsdLineNr = 419;
                         xr.AddException(unaExc);
                     }
                 }
@@ -223,7 +223,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                 if ((xr.NodeType != System.Xml.XmlNodeType.EndElement)) {
                     unnExc = new obvaRel.Xsd.UnexpectedNodeException(xr);
                     unnExc.XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd";
-                    unnExc.XsdLineNr = ((int)(419));
+                    unnExc.XsdLineNr = 419;
                     xr.AddException(unnExc);
                     // Přeskočení neparsovatelných elementů
                     while ((xr.Read() && (xr.Depth != parentDepth))) {

@@ -189,7 +189,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                 && (ignoreAttributes.Contains(xr.NamespaceURI + (":" + xr.LocalName)) == false))) {
                         unaExc = new obvaRel.Xsd.UnexpectedAttributeException(xr);
                         unaExc.XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd";
-                        unaExc.XsdLineNr = ((int)(427));
+                        unaExc.XsdLineNr = 427;
                         xr.AddException(unaExc);
                     }
                 }
@@ -217,7 +217,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                 if ((xr.NodeType != System.Xml.XmlNodeType.EndElement)) {
                     unnExc = new obvaRel.Xsd.UnexpectedNodeException(xr);
                     unnExc.XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrki-4.02.02.xsd";
-                    unnExc.XsdLineNr = ((int)(427));
+                    unnExc.XsdLineNr = 427;
                     xr.AddException(unnExc);
                     // Přeskočení neparsovatelných elementů
                     while ((xr.Read() && (xr.Depth != parentDepth))) {

@@ -504,10 +504,10 @@ public class taviopType: INativeSerializable, IValidatable, IVersioned<taviopTyp
 						// diameter. The shorter name must be tested by exact length, or it would
 						// also catch the longer one.
 						if(path.Length == 13) {
-							this.tavi_prebalon = (string)action.Value._choice_0.StringValue;
+							this.tavi_prebalon = action.Value._choice_0.StringValue;
 						} else if(path.Length == 16 
 							&& path[13] == '_' && path[14] == 'p' && path[15] == 'r') {
-							this.tavi_prebalon_pr = (BigInteger?)action.Value._choice_0.IntegerValue;
+							this.tavi_prebalon_pr = action.Value._choice_0.IntegerValue;
 						}
 					}
 				} else if(path.Length >= 14 
@@ -515,23 +515,23 @@ public class taviopType: INativeSerializable, IValidatable, IVersioned<taviopTyp
 					&& path[9] == 'b' && path[10] == 'a' && path[11] == 'l' 
 					&& path[12] == 'o' && path[13] == 'n') {
 					if(path.Length == 14) {
-						this.tavi_postbalon = (string)action.Value._choice_0.StringValue;
+						this.tavi_postbalon = action.Value._choice_0.StringValue;
 					} else if(path.Length == 17 
 						&& path[14] == '_' && path[15] == 'p' && path[16] == 'r') {
-						this.tavi_postbalon_pr = (BigInteger?)action.Value._choice_0.IntegerValue;
+						this.tavi_postbalon_pr = action.Value._choice_0.IntegerValue;
 					}
 				}
 			} else if(path.Length == 14 
 				&& path[5] == 'i' && path[6] == 'm' && path[7] == 'p' 
 				&& path[8] == 'l' && path[9] == 'a' && path[10] == 'n' 
 				&& path[11] == 't' && path[12] == 'a' && path[13] == 't') {
-				this.tavi_implantat = (string)action.Value._choice_0.StringValue;
+				this.tavi_implantat = action.Value._choice_0.StringValue;
 			} else if(path.Length == 8 
 				&& path[5] == 'v' && path[6] == 'e' && path[7] == 'l') {
-				this.tavi_vel = (BigInteger?)action.Value._choice_0.IntegerValue;
+				this.tavi_vel = action.Value._choice_0.IntegerValue;
 			} else if(path.Length == 7 
 				&& path[5] == 'o' && path[6] == 'k') {
-				this.tavi_ok = (string)action.Value._choice_0.StringValue;
+				this.tavi_ok = action.Value._choice_0.StringValue;
 			} else if(path.Length >= 11 
 				&& path[5] == 'd' && path[6] == 'a' && path[7] == 'l' 
 				&& path[8] == 's' && path[9] == 'i' && path[10] == '_') {
@@ -539,11 +539,11 @@ public class taviopType: INativeSerializable, IValidatable, IVersioned<taviopTyp
 					&& path[11] == 'n' && path[12] == 'a' && path[13] == 'h' 
 					&& path[14] == 'r' && path[15] == 'a' && path[16] == 'd' 
 					&& path[17] == 'a') {
-					this.tavi_dalsi_nahrada = (string)action.Value._choice_0.StringValue;
+					this.tavi_dalsi_nahrada = action.Value._choice_0.StringValue;
 				} else if(path.Length == 16 
 					&& path[11] == 'd' && path[12] == 'u' && path[13] == 'v' 
 					&& path[14] == 'o' && path[15] == 'd') {
-					this.tavi_dalsi_duvod = (BigInteger?)action.Value._choice_0.IntegerValue;
+					this.tavi_dalsi_duvod = action.Value._choice_0.IntegerValue;
 				}
 			}
 		} else if(path.Length == 12 
@@ -579,14 +579,14 @@ public class taviopType: INativeSerializable, IValidatable, IVersioned<taviopTyp
 			&& path[3] == 'o' && path[4] == 'l' && path[5] == 'i' 
 			&& path[6] == 'z' && path[7] == 'a' && path[8] == 'c' 
 			&& path[9] == 'e') {
-			this.embolizace = (string)action.Value._choice_0.StringValue;
+			this.embolizace = action.Value._choice_0.StringValue;
 		} else if(path.Length == 14 
 			&& path[0] == 'r' && path[1] == 'e' && path[2] == 'g' 
 			&& path[3] == 'u' && path[4] == 'r' && path[5] == '_' 
 			&& path[6] == 'f' && path[7] == 'i' && path[8] == 'n' 
 			&& path[9] == 'a' && path[10] == 'l' && path[11] == '_' 
 			&& path[12] == 'a' && path[13] == 'o') {
-			this.regur_final_ao = (BigInteger?)action.Value._choice_0.IntegerValue;
+			this.regur_final_ao = action.Value._choice_0.IntegerValue;
 		} else if(path.Length >= 7 
 			&& path[0] == 'u' && path[1] == 'z' && path[2] == 'a' 
 			&& path[3] == 'v' && path[4] == 'i' && path[5] == 'r' 
@@ -597,12 +597,12 @@ public class taviopType: INativeSerializable, IValidatable, IVersioned<taviopTyp
 				&& path[7] == 'c' && path[8] == 'i' && path[9] == '_' 
 				&& path[10] == 't' && path[11] == 'e' && path[12] == 'c' 
 				&& path[13] == 'h') {
-				this.uzaviraci_tech = (BigInteger?)action.Value._choice_0.IntegerValue;
+				this.uzaviraci_tech = action.Value._choice_0.IntegerValue;
 			} else if(path.Length == 16 
 				&& path[7] == 'n' && path[8] == 'i' && path[9] == '_' 
 				&& path[10] == 'c' && path[11] == 'e' && path[12] == 'v' 
 				&& path[13] == '_' && path[14] == 'a' && path[15] == 'o') {
-				this.uzavirani_cev_ao = (BigInteger?)action.Value._choice_0.IntegerValue;
+				this.uzavirani_cev_ao = action.Value._choice_0.IntegerValue;
 			}
 		}
 	}

@@ -138,11 +138,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 			if (xr.MoveToAttribute("echo_d", ""))
 				xr.Try(() => o.echo_d = (Date?)Date.Parse(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", 1688);
 			if (xr.MoveToAttribute("po_ava", ""))
-				xr.Try(() => o.po_ava = (Decimal?)XmlConvert.ToDecimal(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", 1693);
+				xr.Try(() => o.po_ava = XmlConvert.ToDecimal(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", 1693);
 			if (xr.MoveToAttribute("po_lvao", ""))
 				xr.Try(() => o.po_lvao = (BigInteger?)TypeParser.ParseBigInteger(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", 1698);
 			if (xr.MoveToAttribute("po_vmax", ""))
-				xr.Try(() => o.po_vmax = (Decimal?)XmlConvert.ToDecimal(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", 1703);
+				xr.Try(() => o.po_vmax = XmlConvert.ToDecimal(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", 1703);
 			if (xr.MoveToAttribute("po_regur_centralni", ""))
 				xr.Try(() => o.po_regur_centralni = (BigInteger?)TypeParser.ParseBigInteger(xr.ReadContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", 1708);
 			if (xr.MoveToAttribute("po_regur_periproteza", ""))
@@ -277,9 +277,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 					ctx.AddViolation(new SchemaViolation(path + "[@po_ava]", @"FractionDigits", "2", po_ava.GetFractionalDigits(), po_ava) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1693 });
 				// Both bounds are exclusive, so the allowed range is -99.99 to 99.99 given the 2
 				// fraction digits.
-				if ((Decimal?)po_ava >= 100m)
+				if (po_ava >= 100m)
 					ctx.AddViolation(new SchemaViolation(path + "[@po_ava]", @"MaxExclusive", "100", po_ava, po_ava) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1693 });
-				if ((Decimal?)po_ava <= -100m)
+				if (po_ava <= -100m)
 					ctx.AddViolation(new SchemaViolation(path + "[@po_ava]", @"MinExclusive", "-100", po_ava, po_ava) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1693 });
 			}
 		}
@@ -287,9 +287,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 			if (po_lvao != null)
 			{
 				// Both bounds are inclusive: 0 and 999 pass, -1 and 1000 fail.
-				if ((BigInteger?)po_lvao < 0)
+				if (po_lvao < 0)
 					ctx.AddViolation(new SchemaViolation(path + "[@po_lvao]", @"MinInclusive", "0", po_lvao, po_lvao) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1698 });
-				if ((BigInteger?)po_lvao > 999)
+				if (po_lvao > 999)
 					ctx.AddViolation(new SchemaViolation(path + "[@po_lvao]", @"MaxInclusive", "999", po_lvao, po_lvao) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1698 });
 			}
 		}
@@ -300,9 +300,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 					ctx.AddViolation(new SchemaViolation(path + "[@po_vmax]", @"TotalDigits", "4", Regex.Replace(po_vmax.ToString(), @"\D", "").Length, po_vmax) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1703 });
 				if (po_vmax.GetFractionalDigits() > 2)
 					ctx.AddViolation(new SchemaViolation(path + "[@po_vmax]", @"FractionDigits", "2", po_vmax.GetFractionalDigits(), po_vmax) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1703 });
-				if ((Decimal?)po_vmax >= 100m)
+				if (po_vmax >= 100m)
 					ctx.AddViolation(new SchemaViolation(path + "[@po_vmax]", @"MaxExclusive", "100", po_vmax, po_vmax) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1703 });
-				if ((Decimal?)po_vmax <= -100m)
+				if (po_vmax <= -100m)
 					ctx.AddViolation(new SchemaViolation(path + "[@po_vmax]", @"MinExclusive", "-100", po_vmax, po_vmax) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1703 });
 			}
 		}
@@ -337,36 +337,36 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		public void ValidatePo_ef(ValidationContext ctx, string path=null) {
 			if (po_ef != null)
 			{
-				if ((BigInteger?)po_ef < 0)
+				if (po_ef < 0)
 					ctx.AddViolation(new SchemaViolation(path + "[@po_ef]", @"MinInclusive", "0", po_ef, po_ef) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1728 });
-				if ((BigInteger?)po_ef > 999)
+				if (po_ef > 999)
 					ctx.AddViolation(new SchemaViolation(path + "[@po_ef]", @"MaxInclusive", "999", po_ef, po_ef) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1728 });
 			}
 		}
 		public void ValidatePo_diast_lv(ValidationContext ctx, string path=null) {
 			if (po_diast_lv != null)
 			{
-				if ((BigInteger?)po_diast_lv < 0)
+				if (po_diast_lv < 0)
 					ctx.AddViolation(new SchemaViolation(path + "[@po_diast_lv]", @"MinInclusive", "0", po_diast_lv, po_diast_lv) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1733 });
-				if ((BigInteger?)po_diast_lv > 999)
+				if (po_diast_lv > 999)
 					ctx.AddViolation(new SchemaViolation(path + "[@po_diast_lv]", @"MaxInclusive", "999", po_diast_lv, po_diast_lv) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1733 });
 			}
 		}
 		public void ValidatePo_syst_pa(ValidationContext ctx, string path=null) {
 			if (po_syst_pa != null)
 			{
-				if ((BigInteger?)po_syst_pa < 0)
+				if (po_syst_pa < 0)
 					ctx.AddViolation(new SchemaViolation(path + "[@po_syst_pa]", @"MinInclusive", "0", po_syst_pa, po_syst_pa) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1738 });
-				if ((BigInteger?)po_syst_pa > 999)
+				if (po_syst_pa > 999)
 					ctx.AddViolation(new SchemaViolation(path + "[@po_syst_pa]", @"MaxInclusive", "999", po_syst_pa, po_syst_pa) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1738 });
 			}
 		}
 		public void ValidatePo_perikard_vypotek(ValidationContext ctx, string path=null) {
 			if (po_perikard_vypotek != null)
 			{
-				if ((BigInteger?)po_perikard_vypotek < 0)
+				if (po_perikard_vypotek < 0)
 					ctx.AddViolation(new SchemaViolation(path + "[@po_perikard_vypotek]", @"MinInclusive", "0", po_perikard_vypotek, po_perikard_vypotek) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1743 });
-				if ((BigInteger?)po_perikard_vypotek > 999)
+				if (po_perikard_vypotek > 999)
 					ctx.AddViolation(new SchemaViolation(path + "[@po_perikard_vypotek]", @"MaxInclusive", "999", po_perikard_vypotek, po_perikard_vypotek) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd", XsdLineNr = 1743 });
 			}
 		}
@@ -497,7 +497,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 			get { return _po_rytmus; }
 			// The event is raised only when the value really changes, so assigning the same value
 			// again notifies no one.
-			set { if ((BigInteger?)value != (BigInteger?)_po_rytmus) { _po_rytmus = value; NotifyPropertyChanged(); }}
+			set { if (value != _po_rytmus) { _po_rytmus = value; NotifyPropertyChanged(); }}
 		}
 	
 		/// <summary>QRS komplex dle číselníku</summary>
@@ -505,7 +505,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		[DataMember(Name=@"po_qrs_komplex")]
 		public BigInteger? po_qrs_komplex {
 			get { return _po_qrs_komplex; }
-			set { if ((BigInteger?)value != (BigInteger?)_po_qrs_komplex) { _po_qrs_komplex = value; NotifyPropertyChanged(); }}
+			set { if (value != _po_qrs_komplex) { _po_qrs_komplex = value; NotifyPropertyChanged(); }}
 		}
 	
 		/// <summary>Echokardiogram proveden</summary>
@@ -514,7 +514,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		[XmlAttribute(AttributeName=@"po_echokardio")]
 		public String po_echokardio {
 			get { return _po_echokardio; }
-			set { if ((String)value != (String)_po_echokardio) { _po_echokardio = value; NotifyPropertyChanged(); }}
+			set { if (value != _po_echokardio) { _po_echokardio = value; NotifyPropertyChanged(); }}
 		}
 	
 		/// <summary>Datum provedení echokardiografie (pouze pro výkon 4, 5 a 6)</summary>
@@ -522,7 +522,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		[DataMember(Name=@"echo_d")]
 		public Date? echo_d {
 			get { return _echo_d; }
-			set { if ((Date?)value != (Date?)_echo_d) { _echo_d = value; NotifyPropertyChanged(); }}
+			set { if (value != _echo_d) { _echo_d = value; NotifyPropertyChanged(); }}
 		}
 	
 		/// <summary>Plocha aortální chlopně (AVA) [cm2] (pouze pro typ výkonu 4)</summary>
@@ -530,7 +530,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		[DataMember(Name=@"po_ava")]
 		public Decimal? po_ava {
 			get { return _po_ava; }
-			set { if ((Decimal?)value != (Decimal?)_po_ava) { _po_ava = value; NotifyPropertyChanged(); }}
+			set { if (value != _po_ava) { _po_ava = value; NotifyPropertyChanged(); }}
 		}
 	
 		/// <summary>Střední gradient LV/Ao [mmHg] (pouze pro typ výkonu 4)</summary>
@@ -538,7 +538,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		[DataMember(Name=@"po_lvao")]
 		public BigInteger? po_lvao {
 			get { return _po_lvao; }
-			set { if ((BigInteger?)value != (BigInteger?)_po_lvao) { _po_lvao = value; NotifyPropertyChanged(); }}
+			set { if (value != _po_lvao) { _po_lvao = value; NotifyPropertyChanged(); }}
 		}
 	
 		/// <summary>V max Ao chlopně [m/s] (pouze pro typ výkonu 4)</summary>
@@ -546,7 +546,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		[DataMember(Name=@"po_vmax")]
 		public Decimal? po_vmax {
 			get { return _po_vmax; }
-			set { if ((Decimal?)value != (Decimal?)_po_vmax) { _po_vmax = value; NotifyPropertyChanged(); }}
+			set { if (value != _po_vmax) { _po_vmax = value; NotifyPropertyChanged(); }}
 		}
 	
 		/// <summary>Závažnost aortální regurgitace: Centrální, dle číselníku</summary>
@@ -554,7 +554,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		[DataMember(Name=@"po_regur_centralni")]
 		public BigInteger? po_regur_centralni {
 			get { return _po_regur_centralni; }
-			set { if ((BigInteger?)value != (BigInteger?)_po_regur_centralni) { _po_regur_centralni = value; NotifyPropertyChanged(); }}
+			set { if (value != _po_regur_centralni) { _po_regur_centralni = value; NotifyPropertyChanged(); }}
 		}
 	
 		/// <summary>Závažnost aortální regurgitace: Periprotéza, dle číselníku</summary>
@@ -562,7 +562,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		[DataMember(Name=@"po_regur_periproteza")]
 		public BigInteger? po_regur_periproteza {
 			get { return _po_regur_periproteza; }
-			set { if ((BigInteger?)value != (BigInteger?)_po_regur_periproteza) { _po_regur_periproteza = value; NotifyPropertyChanged(); }}
+			set { if (value != _po_regur_periproteza) { _po_regur_periproteza = value; NotifyPropertyChanged(); }}
 		}
 
 		/// <summary>Závažnost mitrální regurgitace, dle číselníku</summary>
@@ -570,7 +570,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		[DataMember(Name=@"po_regur_mi")]
 		public BigInteger? po_regur_mi {
 			get { return _po_regur_mi; }
-			set { if ((BigInteger?)value != (BigInteger?)_po_regur_mi) { _po_regur_mi = value; NotifyPropertyChanged(); }}
+			set { if (value != _po_regur_mi) { _po_regur_mi = value; NotifyPropertyChanged(); }}
 		}
 	
 		/// <summary>Závažnost trikuspidální regurgitace, dle číselníku</summary>
@@ -578,7 +578,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		[DataMember(Name=@"po_regur_tr")]
 		public BigInteger? po_regur_tr {
 			get { return _po_regur_tr; }
-			set { if ((BigInteger?)value != (BigInteger?)_po_regur_tr) { _po_regur_tr = value; NotifyPropertyChanged(); }}
+			set { if (value != _po_regur_tr) { _po_regur_tr = value; NotifyPropertyChanged(); }}
 		}
 	
 		/// <summary>Ejekční frakce LV [%] (pouze pro typ výkonu 4 a 5)</summary>
@@ -586,7 +586,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		[DataMember(Name=@"po_ef")]
 		public BigInteger? po_ef {
 			get { return _po_ef; }
-			set { if ((BigInteger?)value != (BigInteger?)_po_ef) { _po_ef = value; NotifyPropertyChanged(); }}
+			set { if (value != _po_ef) { _po_ef = value; NotifyPropertyChanged(); }}
 		}
 	
 		/// <summary>Diastolický rozměr LV [mm] (pouze pro typ výkonu 4 a 5)</summary>
@@ -594,7 +594,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		[DataMember(Name=@"po_diast_lv")]
 		public BigInteger? po_diast_lv {
 			get { return _po_diast_lv; }
-			set { if ((BigInteger?)value != (BigInteger?)_po_diast_lv) { _po_diast_lv = value; NotifyPropertyChanged(); }}
+			set { if (value != _po_diast_lv) { _po_diast_lv = value; NotifyPropertyChanged(); }}
 		}
 	
 		/// <summary>Systolický tlak v a. pulmonalis [mmHg] (pouze pro typ výkony 4, 5 a 6)</summary>
@@ -602,7 +602,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		[DataMember(Name=@"po_syst_pa")]
 		public BigInteger? po_syst_pa {
 			get { return _po_syst_pa; }
-			set { if ((BigInteger?)value != (BigInteger?)_po_syst_pa) { _po_syst_pa = value; NotifyPropertyChanged(); }}
+			set { if (value != _po_syst_pa) { _po_syst_pa = value; NotifyPropertyChanged(); }}
 		}
 	
 		/// <summary>Perikardiální výpotek [mm] pro pooperační stav</summary>
@@ -610,7 +610,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		[DataMember(Name=@"po_perikard_vypotek")]
 		public BigInteger? po_perikard_vypotek {
 			get { return _po_perikard_vypotek; }
-			set { if ((BigInteger?)value != (BigInteger?)_po_perikard_vypotek) { _po_perikard_vypotek = value; NotifyPropertyChanged(); }}
+			set { if (value != _po_perikard_vypotek) { _po_perikard_vypotek = value; NotifyPropertyChanged(); }}
 		}
 	
 		/// <summary>Link to parent</summary>

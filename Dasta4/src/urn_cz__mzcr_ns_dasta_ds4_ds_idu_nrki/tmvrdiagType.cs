@@ -893,7 +893,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
               #endregion
               #region Элементы xs:any
               #endregion
-              _n.ValueObj = (Object)this;
+              _n.ValueObj = this;
               return _n;
           }
 

@@ -531,7 +531,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                     System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref PropertyChangedEvent, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler handler = PropertyChangedEvent;
@@ -541,7 +541,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                     System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref PropertyChangedEvent, handler3, handler2);
                 }
-                while (((object)handler != (object)handler2));
+                while ((handler != (object)handler2));
             }
         }
         

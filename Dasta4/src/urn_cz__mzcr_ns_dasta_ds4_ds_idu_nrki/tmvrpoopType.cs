@@ -611,7 +611,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
         public void ProcessDocumentAction(global::obvaRel.Xsd.https___ezprava_net_xsd.DocumentActionType action) {
             // Only a path starting with "po_" or exactly equal to "echo_d" can match. Every other
             // path falls through both branches.
-            string path = ((string)(action.Path)) ?? "";
+            string path = action.Path ?? "";
             if (((path.Length >= 3) 
                         && ((path[0] == 'p') 
                         && ((path[1] == 'o') 
@@ -1231,7 +1231,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
         public virtual global::obvaRel.Xsd.Node ToNode(global::obvaRel.Xsd.Node _n = null, global::obvaRel.Xsd.INodeMap ctx = null) {
             // The cast to object makes this a reference test that bypasses any == operator on the
             // context type.
-            if (((object)(ctx) == null))
+            if ((ctx == null))
                 ctx = new global::obvaRel.Util.MappingContextBase();
             if ((_n == null))
                 _n = new global::obvaRel.Xsd.Node() {

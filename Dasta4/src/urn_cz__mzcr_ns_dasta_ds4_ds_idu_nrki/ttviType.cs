@@ -414,7 +414,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				// The comparison is by reference, so assigning the same instance again raises no
 				// notification. A null value clears the field without touching the old child's
 				// parent link.
-				if ((object)value != _klinika) {
+				if (value != _klinika) {
 					_klinika = value;
 					if (value != null) value.__Parent = this;
 					NotifyPropertyChanged("klinika");
@@ -436,7 +436,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				 return _predchozi_tr;
 				}
 			set { 
-				if ((object)value != _predchozi_tr) {
+				if (value != _predchozi_tr) {
 					_predchozi_tr = value;
 					if (value != null) value.__Parent = this;
 					NotifyPropertyChanged("predchozi_tr");
@@ -458,7 +458,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				 return _rizika;
 				}
 			set { 
-				if ((object)value != _rizika) {
+				if (value != _rizika) {
 					_rizika = value;
 					if (value != null) value.__Parent = this;
 					NotifyPropertyChanged("rizika");
@@ -480,7 +480,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				 return _vysetreni_ttvi;
 				}
 			set { 
-				if ((object)value != _vysetreni_ttvi) {
+				if (value != _vysetreni_ttvi) {
 					_vysetreni_ttvi = value;
 					if (value != null) value.__Parent = this;
 					NotifyPropertyChanged("vysetreni_ttvi");
@@ -502,7 +502,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				 return _operace;
 				}
 			set { 
-				if ((object)value != _operace) {
+				if (value != _operace) {
 					_operace = value;
 					if (value != null) value.__Parent = this;
 					NotifyPropertyChanged("operace");
@@ -524,7 +524,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				 return _operace_ttvi;
 				}
 			set { 
-				if ((object)value != _operace_ttvi) {
+				if (value != _operace_ttvi) {
 					_operace_ttvi = value;
 					if (value != null) value.__Parent = this;
 					NotifyPropertyChanged("operace_ttvi");
@@ -546,7 +546,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				 return _sal_komplikace;
 				}
 			set { 
-				if ((object)value != _sal_komplikace) {
+				if (value != _sal_komplikace) {
 					_sal_komplikace = value;
 					if (value != null) value.__Parent = this;
 					NotifyPropertyChanged("sal_komplikace");
@@ -568,7 +568,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				 return _pooperacni_ttvi;
 				}
 			set { 
-				if ((object)value != _pooperacni_ttvi) {
+				if (value != _pooperacni_ttvi) {
 					_pooperacni_ttvi = value;
 					if (value != null) value.__Parent = this;
 					NotifyPropertyChanged("pooperacni_ttvi");
@@ -590,7 +590,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				 return _poop_komplikace;
 				}
 			set { 
-				if ((object)value != _poop_komplikace) {
+				if (value != _poop_komplikace) {
 					_poop_komplikace = value;
 					if (value != null) value.__Parent = this;
 					NotifyPropertyChanged("poop_komplikace");
@@ -612,7 +612,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				 return _ukonceni_hosp;
 				}
 			set { 
-				if ((object)value != _ukonceni_hosp) {
+				if (value != _ukonceni_hosp) {
 					_ukonceni_hosp = value;
 					if (value != null) value.__Parent = this;
 					NotifyPropertyChanged("ukonceni_hosp");

@@ -109,7 +109,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 					newHandler = handler;
 					System.ComponentModel.PropertyChangedEventHandler combined = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(newHandler, value);
 					handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_event, combined, newHandler);
-				} while ((object)handler != (object)newHandler);
+				} while (handler != (object)newHandler);
 			}
 			// Removal uses the same compare-and-swap retry as add, so a concurrent add or remove
 			// is not overwritten.
@@ -120,7 +120,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 					newHandler = handler;
 					System.ComponentModel.PropertyChangedEventHandler removed = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(newHandler, value);
 					handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_event, removed, newHandler);
-				} while ((object)handler != (object)newHandler);
+				} while (handler != (object)newHandler);
 			}
 		}
 
@@ -191,13 +191,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 				XmlUtil.WriteSerializableElement(xw, fluoroskopie, "fluoroskopie", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki");
 				if (klip_typ != null) {
 					foreach (var p in klip_typ) {
-						INativeSerializable p_ser = (INativeSerializable)p;
+						INativeSerializable p_ser = p;
 						XmlUtil.WriteSerializableElement(xw, p_ser, "klip_typ", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki");
 					}
 				}
 				if (soubezne_mitr != null) {
 					foreach (var p in soubezne_mitr) {
-						INativeSerializable p_ser = (INativeSerializable)p;
+						INativeSerializable p_ser = p;
 						XmlUtil.WriteSerializableElement(xw, p_ser, "soubezne_mitr", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki");
 					}
 				}

@@ -64,10 +64,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 			XmlUtil.WriteAttribute(xw, stav, "stav", "");
 if (datum_prop_jip != null) XmlUtil.WriteAttribute(xw, datum_prop_jip.SerializeToString(), "datum_prop_jip", "");
 if (datum_prop != null) XmlUtil.WriteAttribute(xw, datum_prop.SerializeToString(), "datum_prop", "");
-XmlUtil.WriteAttribute(xw, AtomicTypes.XmlConvertAtomic.ToString((System.Numerics.BigInteger?)prop_kam), "prop_kam", "");
-XmlUtil.WriteAttribute(xw, AtomicTypes.XmlConvertAtomic.ToString((obvaRel.Xsd.AtomicTypes.Date?)datum_exitu), "datum_exitu", "");
-XmlUtil.WriteAttribute(xw, AtomicTypes.XmlConvertAtomic.ToString((System.Numerics.BigInteger?)prim_pricina), "prim_pricina", "");
-XmlUtil.WriteAttribute(xw, AtomicTypes.XmlConvertAtomic.ToString((System.Numerics.BigInteger?)duvod_exitu), "duvod_exitu", "");
+XmlUtil.WriteAttribute(xw, AtomicTypes.XmlConvertAtomic.ToString(prop_kam), "prop_kam", "");
+XmlUtil.WriteAttribute(xw, AtomicTypes.XmlConvertAtomic.ToString(datum_exitu), "datum_exitu", "");
+XmlUtil.WriteAttribute(xw, AtomicTypes.XmlConvertAtomic.ToString(prim_pricina), "prim_pricina", "");
+XmlUtil.WriteAttribute(xw, AtomicTypes.XmlConvertAtomic.ToString(duvod_exitu), "duvod_exitu", "");
 
 		}
 		

@@ -151,13 +151,13 @@ namespace     Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud {
                 // A null list writes nothing, the same as an empty one.
                 if (this.uzivani!=null) {
                     foreach (var p in this.uzivani) {
-                        item = ((global::obvaRel.Util.INativeSerializable)p);
+                        item = p;
                         global::obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "uzivani", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrlud");
                     }
                 }
                 if (this.vyse_na_hiv_viro_hepa!=null) {
                     foreach (var p in this.vyse_na_hiv_viro_hepa) {
-                        item = ((global::obvaRel.Util.INativeSerializable)p);
+                        item = p;
                         global::obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "vyse_na_hiv_viro_hepa", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrlud");
                     }
                 }
@@ -431,14 +431,14 @@ namespace     Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud {
                         // With a null path the child path starts without a leading slash. For
                         // example,
                         // "Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrlud}hodn_zdra_zivo_soc_fung".
-                        this.hodn_zdra_zivo_soc_fung.Validate(ctx, ((string)path == null ? "" : (path) + "/")+"Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrlud}hodn_zdra_zivo_soc_fung", anonymous: false, calledFromDerived: false);
+                        this.hodn_zdra_zivo_soc_fung.Validate(ctx, (path == null ? "" : (path) + "/")+"Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrlud}hodn_zdra_zivo_soc_fung", anonymous: false, calledFromDerived: false);
                     }
                     
                 }
                     
                 public     void ValidateUkonceni_lecby(global::obvaRel.Xsd.ValidationContext ctx, string path = null) {
                     if (this.ukonceni_lecby != null) {
-                        this.ukonceni_lecby.Validate(ctx, ((string)path == null ? "" : (path) + "/")+"Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrlud}ukonceni_lecby", anonymous: false, calledFromDerived: false);
+                        this.ukonceni_lecby.Validate(ctx, (path == null ? "" : (path) + "/")+"Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrlud}ukonceni_lecby", anonymous: false, calledFromDerived: false);
                     }
                     
                 }
@@ -451,7 +451,7 @@ namespace     Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud {
                         foreach (global::obvaRel.Xsd.IValidatable p in this.uzivani) {
                             // The path position is 1-based while index stays 0-based. The first
                             // item is reported as ".../Q{...}uzivani[1]" with index 0.
-                            p.Validate(ctx, ((string)path == null ? "" : (path) + "/")+"Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrlud}uzivani["+(i0 + 1)+"]", anonymous: false, calledFromDerived: false, index: i0);
+                            p.Validate(ctx, (path == null ? "" : (path) + "/")+"Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrlud}uzivani["+(i0 + 1)+"]", anonymous: false, calledFromDerived: false, index: i0);
                             i0++;        
                         }
                     }
@@ -462,7 +462,7 @@ namespace     Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud {
                     if ((this.vyse_na_hiv_viro_hepa != null) && (this.vyse_na_hiv_viro_hepa.Count() > 0)) {
                         var i0 = 0;
                         foreach (global::obvaRel.Xsd.IValidatable p in this.vyse_na_hiv_viro_hepa) {
-                            p.Validate(ctx, ((string)path == null ? "" : (path) + "/")+"Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrlud}vyse_na_hiv_viro_hepa["+(i0 + 1)+"]", anonymous: false, calledFromDerived: false, index: i0);
+                            p.Validate(ctx, (path == null ? "" : (path) + "/")+"Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrlud}vyse_na_hiv_viro_hepa["+(i0 + 1)+"]", anonymous: false, calledFromDerived: false, index: i0);
                             i0++;        
                         }
                     }
@@ -2473,7 +2473,7 @@ namespace     Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud {
 		            // Items that do not implement ITree are skipped, and they do not advance the
 		            // index.
 		            foreach (var o in this.uzivani.OfType<global::obvaRel.Xsd.ITree>()) {
-						_childnode = (global::obvaRel.Xsd.ITree)o;
+						_childnode = o;
 		                _n.Add(_childnode.ToNode(new global::obvaRel.Xsd.Node {
 			                Name = "uzivani",
 			                Label = "uzivani",
@@ -2488,7 +2488,7 @@ namespace     Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud {
 				if (this.vyse_na_hiv_viro_hepa != null) {
 					var _i0 = 0;
 		            foreach (var o in this.vyse_na_hiv_viro_hepa.OfType<global::obvaRel.Xsd.ITree>()) {
-						_childnode = (global::obvaRel.Xsd.ITree)o;
+						_childnode = o;
 		                _n.Add(_childnode.ToNode(new global::obvaRel.Xsd.Node {
 			                Name = "vyse_na_hiv_viro_hepa",
 			                Label = "vyse_na_hiv_viro_hepa",

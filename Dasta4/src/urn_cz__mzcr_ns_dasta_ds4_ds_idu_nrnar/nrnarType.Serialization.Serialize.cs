@@ -148,7 +148,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar
 			if (this.nlecsal != null) {
                 foreach (polozkaCiselnikaType aItem in this.nlecsal)
                 {
-    				INativeSerializable item = aItem as INativeSerializable;
+    				INativeSerializable item = aItem;
     				obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "nlecsal", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar");
     			}
     		}
@@ -158,28 +158,28 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar
 			if (this.napgar != null) {
                 foreach (nrn_apgarType aItem in this.napgar)
                 {
-    				INativeSerializable item = aItem as INativeSerializable;
+    				INativeSerializable item = aItem;
     				obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "napgar", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar");
     			}
     		}
 			if (this.nlecodd != null) {
                 foreach (polozkaCiselnikaType aItem in this.nlecodd)
                 {
-    				INativeSerializable item = aItem as INativeSerializable;
+    				INativeSerializable item = aItem;
     				obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "nlecodd", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar");
     			}
     		}
 			if (this.nnem != null) {
                 foreach (polozkaCiselnikaType aItem in this.nnem)
                 {
-    				INativeSerializable item = aItem as INativeSerializable;
+    				INativeSerializable item = aItem;
     				obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "nnem", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar");
     			}
     		}
 			if (this.nskrin != null) {
                 foreach (polozkaCiselnikaType aItem in this.nskrin)
                 {
-    				INativeSerializable item = aItem as INativeSerializable;
+    				INativeSerializable item = aItem;
     				obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "nskrin", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar");
     			}
     		}
@@ -189,70 +189,70 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar
 			if (this.ndgvv != null) {
                 foreach (polozkaCiselnikaDgType aItem in this.ndgvv)
                 {
-    				INativeSerializable item = aItem as INativeSerializable;
+    				INativeSerializable item = aItem;
     				obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "ndgvv", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar");
     			}
     		}
 			if (this.ndgvedlejsi != null) {
                 foreach (polozkaCiselnikaDgType aItem in this.ndgvedlejsi)
                 {
-    				INativeSerializable item = aItem as INativeSerializable;
+    				INativeSerializable item = aItem;
     				obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "ndgvedlejsi", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar");
     			}
     		}
 			if (this.nintervencejaka != null) {
                 foreach (polozkaCiselnikaType aItem in this.nintervencejaka)
                 {
-    				INativeSerializable item = aItem as INativeSerializable;
+    				INativeSerializable item = aItem;
     				obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "nintervencejaka", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar");
     			}
     		}
 			if (this.nkortikobpd != null) {
                 foreach (polozkaCiselnikaType aItem in this.nkortikobpd)
                 {
-    				INativeSerializable item = aItem as INativeSerializable;
+    				INativeSerializable item = aItem;
     				obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "nkortikobpd", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar");
     			}
     		}
 			if (this.nhspdater != null) {
                 foreach (polozkaCiselnikaType aItem in this.nhspdater)
                 {
-    				INativeSerializable item = aItem as INativeSerializable;
+    				INativeSerializable item = aItem;
     				obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "nhspdater", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar");
     			}
     		}
 			if (this.nhypotenzeter != null) {
                 foreach (polozkaCiselnikaType aItem in this.nhypotenzeter)
                 {
-    				INativeSerializable item = aItem as INativeSerializable;
+    				INativeSerializable item = aItem;
     				obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "nhypotenzeter", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar");
     			}
     		}
 			if (this.nkomplgit != null) {
                 foreach (polozkaCiselnikaType aItem in this.nkomplgit)
                 {
-    				INativeSerializable item = aItem as INativeSerializable;
+    				INativeSerializable item = aItem;
     				obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "nkomplgit", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar");
     			}
     		}
 			if (this.nnropter != null) {
                 foreach (polozkaCiselnikaType aItem in this.nnropter)
                 {
-    				INativeSerializable item = aItem as INativeSerializable;
+    				INativeSerializable item = aItem;
     				obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "nnropter", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar");
     			}
     		}
 			if (this.nsepsepozdnityp != null) {
                 foreach (polozkaCiselnikaType aItem in this.nsepsepozdnityp)
                 {
-    				INativeSerializable item = aItem as INativeSerializable;
+    				INativeSerializable item = aItem;
     				obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "nsepsepozdnityp", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar");
     			}
     		}
 			if (this.nkrevder != null) {
                 foreach (polozkaCiselnikaType aItem in this.nkrevder)
                 {
-    				INativeSerializable item = aItem as INativeSerializable;
+    				INativeSerializable item = aItem;
     				obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "nkrevder", "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrnar");
     			}
     		}

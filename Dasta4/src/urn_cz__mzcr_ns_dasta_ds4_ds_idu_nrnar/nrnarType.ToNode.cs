@@ -1004,7 +1004,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                 // Only elements that implement ITree are mapped. Null entries and other types are
                 // skipped without advancing the index, so the index counts mapped elements rather
                 // than list positions. For example, the list [a, null, b] gives indexes 0 and 1.
-                foreach (var _f in ((System.Collections.IEnumerable)npecesal).OfType<ITree>()) {
+                foreach (var _f in npecesal.OfType<ITree>()) {
                     // Each element fills a node that is already labelled with the field's name and
                     // limits, and the same context is passed down. An element reached twice
                     // through shared references is therefore expanded only once.
@@ -1040,7 +1040,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             // whatever reads MaxOccurs.
             if ((null!=napgar)) {
                 int _napgarIndex=0;
-                foreach (var _f in ((System.Collections.IEnumerable)napgar).OfType<ITree>()) {
+                foreach (var _f in napgar.OfType<ITree>()) {
                     _n.Add(_f.ToNode(new Node{
                             Name="napgar"
                             , Label="napgar"
@@ -1056,7 +1056,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             // and it falls to the consumer of the tree to flag it as missing.
             if ((null!=nlecodd)) {
                 int _nlecoddIndex=0;
-                foreach (var _f in ((System.Collections.IEnumerable)nlecodd).OfType<ITree>()) {
+                foreach (var _f in nlecodd.OfType<ITree>()) {
                     _n.Add(_f.ToNode(new Node{
                             Name="nlecodd"
                             , Label="nlecodd"
@@ -1072,7 +1072,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             // too.
             if ((null!=nnem)) {
                 int _nnemIndex=0;
-                foreach (var _f in ((System.Collections.IEnumerable)nnem).OfType<ITree>()) {
+                foreach (var _f in nnem.OfType<ITree>()) {
                     _n.Add(_f.ToNode(new Node{
                             Name="nnem"
                             , Label="nnem"
@@ -1088,7 +1088,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             // ("zrušeno"). Both settings are copied into the node as given.
             if ((null!=nskrin)) {
                 int _nskrinIndex=0;
-                foreach (var _f in ((System.Collections.IEnumerable)nskrin).OfType<ITree>()) {
+                foreach (var _f in nskrin.OfType<ITree>()) {
                     _n.Add(_f.ToNode(new Node{
                             Name="nskrin"
                             , Label="nskrin"
@@ -1102,7 +1102,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             }
             if ((null!=ndgvv)) {
                 int _ndgvvIndex=0;
-                foreach (var _f in ((System.Collections.IEnumerable)ndgvv).OfType<ITree>()) {
+                foreach (var _f in ndgvv.OfType<ITree>()) {
                     _n.Add(_f.ToNode(new Node{
                             Name="ndgvv"
                             , Label="ndgvv"
@@ -1116,7 +1116,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             }
             if ((null!=ndgvedlejsi)) {
                 int _ndgvedlejsiIndex=0;
-                foreach (var _f in ((System.Collections.IEnumerable)ndgvedlejsi).OfType<ITree>()) {
+                foreach (var _f in ndgvedlejsi.OfType<ITree>()) {
                     _n.Add(_f.ToNode(new Node{
                             Name="ndgvedlejsi"
                             , Label="ndgvedlejsi"
@@ -1130,7 +1130,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             }
             if ((null!=nintervencejaka)) {
                 int _nintervencejakaIndex=0;
-                foreach (var _f in ((System.Collections.IEnumerable)nintervencejaka).OfType<ITree>()) {
+                foreach (var _f in nintervencejaka.OfType<ITree>()) {
                     _n.Add(_f.ToNode(new Node{
                             Name="nintervencejaka"
                             , Label="nintervencejaka"
@@ -1144,7 +1144,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             }
             if ((null!=nkortikobpd)) {
                 int _nkortikobpdIndex=0;
-                foreach (var _f in ((System.Collections.IEnumerable)nkortikobpd).OfType<ITree>()) {
+                foreach (var _f in nkortikobpd.OfType<ITree>()) {
                     _n.Add(_f.ToNode(new Node{
                             Name="nkortikobpd"
                             , Label="nkortikobpd"
@@ -1158,7 +1158,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             }
             if ((null!=nhspdater)) {
                 int _nhspdaterIndex=0;
-                foreach (var _f in ((System.Collections.IEnumerable)nhspdater).OfType<ITree>()) {
+                foreach (var _f in nhspdater.OfType<ITree>()) {
                     _n.Add(_f.ToNode(new Node{
                             Name="nhspdater"
                             , Label="nhspdater"
@@ -1172,7 +1172,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             }
             if ((null!=nhypotenzeter)) {
                 int _nhypotenzeterIndex=0;
-                foreach (var _f in ((System.Collections.IEnumerable)nhypotenzeter).OfType<ITree>()) {
+                foreach (var _f in nhypotenzeter.OfType<ITree>()) {
                     _n.Add(_f.ToNode(new Node{
                             Name="nhypotenzeter"
                             , Label="nhypotenzeter"
@@ -1186,7 +1186,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             }
             if ((null!=nkomplgit)) {
                 int _nkomplgitIndex=0;
-                foreach (var _f in ((System.Collections.IEnumerable)nkomplgit).OfType<ITree>()) {
+                foreach (var _f in nkomplgit.OfType<ITree>()) {
                     _n.Add(_f.ToNode(new Node{
                             Name="nkomplgit"
                             , Label="nkomplgit"
@@ -1200,7 +1200,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             }
             if ((null!=nnropter)) {
                 int _nnropterIndex=0;
-                foreach (var _f in ((System.Collections.IEnumerable)nnropter).OfType<ITree>()) {
+                foreach (var _f in nnropter.OfType<ITree>()) {
                     _n.Add(_f.ToNode(new Node{
                             Name="nnropter"
                             , Label="nnropter"
@@ -1216,7 +1216,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             // works the same way as the other counters.
             if ((null!=nsepsepozdnityp)) {
                 int _nsepsepozdnityp_Index=0;
-                foreach (var _f in ((System.Collections.IEnumerable)nsepsepozdnityp).OfType<ITree>()) {
+                foreach (var _f in nsepsepozdnityp.OfType<ITree>()) {
                     _n.Add(_f.ToNode(new Node{
                             Name="nsepsepozdnityp"
                             , Label="nsepsepozdnityp"
@@ -1230,7 +1230,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
             }
             if ((null!=nkrevder)) {
                 int _nkrevderIndex=0;
-                foreach (var _f in ((System.Collections.IEnumerable)nkrevder).OfType<ITree>()) {
+                foreach (var _f in nkrevder.OfType<ITree>()) {
                     _n.Add(_f.ToNode(new Node{
                             Name="nkrevder"
                             , Label="nkrevder"

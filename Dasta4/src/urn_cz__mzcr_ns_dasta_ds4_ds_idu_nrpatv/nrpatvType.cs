@@ -274,8 +274,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                     // ignored.
                     if (((xr.NamespaceURI != "http://www.w3.org/2000/xmlns/") 
                                 && ((xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance") 
-                                && (attributes.Contains((((string)(xr.NamespaceURI)) 
-                                                + (":" + ((string)(xr.LocalName)))))
+                                && (attributes.Contains((xr.NamespaceURI
+                                                + (":" + xr.LocalName)))
                                             == false)))) {
                         xr.AddException(new obvaRel.Xsd.UnexpectedAttributeException(xr) {
                                     XsdPath = "C:\\hg\\dasta4\\ds042702\\xsd\\ds_idu_nrpatv-4.08.02.xsd",
@@ -673,8 +673,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
             // The byte is widened to int? only to test for presence. No range check follows, so
             // every byte value is accepted.
             int? numericValue = ((this.stari == null) 
-                        ? ((int?)null) 
-                        : ((int?)this.stari.GetValueOrDefault()));
+                        ? null
+                        : this.stari.GetValueOrDefault());
             if (numericValue.HasValue) {
             }
         }
@@ -808,8 +808,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
         /// </summary>
         public void ValidateMisto_umrti(global::obvaRel.Xsd.ValidationContext ctx, string path = null) {
             int? numericValue = ((this.misto_umrti == null) 
-                        ? ((int?)null) 
-                        : ((int?)this.misto_umrti.GetValueOrDefault()));
+                        ? null
+                        : this.misto_umrti.GetValueOrDefault());
             if (numericValue.HasValue) {
             }
             else {
@@ -911,8 +911,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
         
         public void ValidateVzdelani(global::obvaRel.Xsd.ValidationContext ctx, string path = null) {
             int? numericValue = ((this.vzdelani == null) 
-                        ? ((int?)null) 
-                        : ((int?)this.vzdelani.GetValueOrDefault()));
+                        ? null
+                        : this.vzdelani.GetValueOrDefault());
             if (numericValue.HasValue) {
             }
             else {
@@ -924,8 +924,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
         
         public void ValidateRodinny_stav(global::obvaRel.Xsd.ValidationContext ctx, string path = null) {
             int? numericValue = ((this.rodinny_stav == null) 
-                        ? ((int?)null) 
-                        : ((int?)this.rodinny_stav.GetValueOrDefault()));
+                        ? null
+                        : this.rodinny_stav.GetValueOrDefault());
             if (numericValue.HasValue) {
             }
             else {
@@ -1012,8 +1012,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
         
         public void ValidateTyp_umrti(global::obvaRel.Xsd.ValidationContext ctx, string path = null) {
             int? numericValue = ((this.typ_umrti == null) 
-                        ? ((int?)null) 
-                        : ((int?)this.typ_umrti.GetValueOrDefault()));
+                        ? null
+                        : this.typ_umrti.GetValueOrDefault());
             if (numericValue.HasValue) {
             }
         }
@@ -1035,16 +1035,16 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
         
         public void ValidateVp_aktivita(global::obvaRel.Xsd.ValidationContext ctx, string path = null) {
             int? numericValue = ((this.vp_aktivita == null) 
-                        ? ((int?)null) 
-                        : ((int?)this.vp_aktivita.GetValueOrDefault()));
+                        ? null
+                        : this.vp_aktivita.GetValueOrDefault());
             if (numericValue.HasValue) {
             }
         }
         
         public void ValidateVp_misto(global::obvaRel.Xsd.ValidationContext ctx, string path = null) {
             int? numericValue = ((this.vp_misto == null) 
-                        ? ((int?)null) 
-                        : ((int?)this.vp_misto.GetValueOrDefault()));
+                        ? null
+                        : this.vp_misto.GetValueOrDefault());
             if (numericValue.HasValue) {
             }
         }
@@ -1416,10 +1416,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                 // Byte fields are reported as int?, so the action carries an integer value and not
                 // a byte.
                 UtilIVersioned.AddUpdate(__actions, "stari", (Old.stari == null) 
-                                ? ((int?)null) 
-                                : ((int?)Old.stari.GetValueOrDefault()), (newVersion.stari == null) 
-                                ? ((int?)null) 
-                                : ((int?)newVersion.stari.GetValueOrDefault()));
+                                ? null
+                                : Old.stari.GetValueOrDefault(), (newVersion.stari == null) 
+                                ? null
+                                : newVersion.stari.GetValueOrDefault());
             }
             if ((Old.pohlavi != newVersion.pohlavi)) {
                 UtilIVersioned.AddUpdate(__actions, "pohlavi", Old.pohlavi, newVersion.pohlavi);
@@ -1466,10 +1466,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                         || (oldByte.HasValue != newByte.HasValue)) 
                         == true)) {
                 UtilIVersioned.AddUpdate(__actions, "misto_umrti", (Old.misto_umrti == null) 
-                                ? ((int?)null) 
-                                : ((int?)Old.misto_umrti.GetValueOrDefault()), (newVersion.misto_umrti == null) 
-                                ? ((int?)null) 
-                                : ((int?)newVersion.misto_umrti.GetValueOrDefault()));
+                                ? null
+                                : Old.misto_umrti.GetValueOrDefault(), (newVersion.misto_umrti == null) 
+                                ? null
+                                : newVersion.misto_umrti.GetValueOrDefault());
             }
             if ((Old.misto_umrti_upresneni != newVersion.misto_umrti_upresneni)) {
                 UtilIVersioned.AddUpdate(__actions, "misto_umrti_upresneni", Old.misto_umrti_upresneni, newVersion.misto_umrti_upresneni);
@@ -1495,10 +1495,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                         || (oldByte.HasValue != newByte.HasValue)) 
                         == true)) {
                 UtilIVersioned.AddUpdate(__actions, "vzdelani", (Old.vzdelani == null) 
-                                ? ((int?)null) 
-                                : ((int?)Old.vzdelani.GetValueOrDefault()), (newVersion.vzdelani == null) 
-                                ? ((int?)null) 
-                                : ((int?)newVersion.vzdelani.GetValueOrDefault()));
+                                ? null
+                                : Old.vzdelani.GetValueOrDefault(), (newVersion.vzdelani == null) 
+                                ? null
+                                : newVersion.vzdelani.GetValueOrDefault());
             }
             oldByte = Old.rodinny_stav;
             newByte = newVersion.rodinny_stav;
@@ -1506,10 +1506,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                         || (oldByte.HasValue != newByte.HasValue)) 
                         == true)) {
                 UtilIVersioned.AddUpdate(__actions, "rodinny_stav", (Old.rodinny_stav == null) 
-                                ? ((int?)null) 
-                                : ((int?)Old.rodinny_stav.GetValueOrDefault()), (newVersion.rodinny_stav == null) 
-                                ? ((int?)null) 
-                                : ((int?)newVersion.rodinny_stav.GetValueOrDefault()));
+                                ? null
+                                : Old.rodinny_stav.GetValueOrDefault(), (newVersion.rodinny_stav == null) 
+                                ? null
+                                : newVersion.rodinny_stav.GetValueOrDefault());
             }
             if ((Old.anamneza != newVersion.anamneza)) {
                 UtilIVersioned.AddUpdate(__actions, "anamneza", Old.anamneza, newVersion.anamneza);
@@ -1549,10 +1549,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                         || (oldByte.HasValue != newByte.HasValue)) 
                         == true)) {
                 UtilIVersioned.AddUpdate(__actions, "typ_umrti", (Old.typ_umrti == null) 
-                                ? ((int?)null) 
-                                : ((int?)Old.typ_umrti.GetValueOrDefault()), (newVersion.typ_umrti == null) 
-                                ? ((int?)null) 
-                                : ((int?)newVersion.typ_umrti.GetValueOrDefault()));
+                                ? null
+                                : Old.typ_umrti.GetValueOrDefault(), (newVersion.typ_umrti == null) 
+                                ? null
+                                : newVersion.typ_umrti.GetValueOrDefault());
             }
             if ((Old.vp_mechanismus_umrti != newVersion.vp_mechanismus_umrti)) {
                 UtilIVersioned.AddUpdate(__actions, "vp_mechanismus_umrti", Old.vp_mechanismus_umrti, newVersion.vp_mechanismus_umrti);
@@ -1563,10 +1563,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                         || (oldByte.HasValue != newByte.HasValue)) 
                         == true)) {
                 UtilIVersioned.AddUpdate(__actions, "vp_aktivita", (Old.vp_aktivita == null) 
-                                ? ((int?)null) 
-                                : ((int?)Old.vp_aktivita.GetValueOrDefault()), (newVersion.vp_aktivita == null) 
-                                ? ((int?)null) 
-                                : ((int?)newVersion.vp_aktivita.GetValueOrDefault()));
+                                ? null
+                                : Old.vp_aktivita.GetValueOrDefault(), (newVersion.vp_aktivita == null) 
+                                ? null
+                                : newVersion.vp_aktivita.GetValueOrDefault());
             }
             oldByte = Old.vp_misto;
             newByte = newVersion.vp_misto;
@@ -1574,10 +1574,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                         || (oldByte.HasValue != newByte.HasValue)) 
                         == true)) {
                 UtilIVersioned.AddUpdate(__actions, "vp_misto", (Old.vp_misto == null) 
-                                ? ((int?)null) 
-                                : ((int?)Old.vp_misto.GetValueOrDefault()), (newVersion.vp_misto == null) 
-                                ? ((int?)null) 
-                                : ((int?)newVersion.vp_misto.GetValueOrDefault()));
+                                ? null
+                                : Old.vp_misto.GetValueOrDefault(), (newVersion.vp_misto == null) 
+                                ? null
+                                : newVersion.vp_misto.GetValueOrDefault());
             }
             oldDate = Old.vp_datum;
             newDate = newVersion.vp_datum;
@@ -2601,8 +2601,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
             // The byte is widened to int? only to test for presence. The node itself keeps the
             // original byte? in ValueObj.
             int? numericValue = ((this.stari == null) 
-                        ? ((int?)null) 
-                        : ((int?)this.stari.GetValueOrDefault()));
+                        ? null
+                        : this.stari.GetValueOrDefault());
             if (numericValue.HasValue) {
                 _n.Add(new Node() {
                             Name = "stari",
@@ -2826,8 +2826,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                         MinOccurs = 1,
                         MaxOccurs = 1});
             numericValue = ((this.typ_umrti == null) 
-                        ? ((int?)null) 
-                        : ((int?)this.typ_umrti.GetValueOrDefault()));
+                        ? null
+                        : this.typ_umrti.GetValueOrDefault());
             if (numericValue.HasValue) {
                 _n.Add(new Node() {
                             Name = "typ_umrti",
@@ -2849,8 +2849,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                             MaxOccurs = 1});
             }
             numericValue = ((this.vp_aktivita == null) 
-                        ? ((int?)null) 
-                        : ((int?)this.vp_aktivita.GetValueOrDefault()));
+                        ? null
+                        : this.vp_aktivita.GetValueOrDefault());
             if (numericValue.HasValue) {
                 _n.Add(new Node() {
                             Name = "vp_aktivita",
@@ -2862,8 +2862,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                             MaxOccurs = 1});
             }
             numericValue = ((this.vp_misto == null) 
-                        ? ((int?)null) 
-                        : ((int?)this.vp_misto.GetValueOrDefault()));
+                        ? null
+                        : this.vp_misto.GetValueOrDefault());
             if (numericValue.HasValue) {
                 _n.Add(new Node() {
                             Name = "vp_misto",

@@ -264,8 +264,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpot {
                         // attribute.
                         global::obvaRel.Xsd.XmlReaderEx xmlReaderEx = reader.xr;
                         attributeException = new obvaRel.Xsd.UnexpectedAttributeException(reader.xr);
-                        ((obvaRel.Xsd.ParsingException)(attributeException)).XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrpot-4.02.03.xsd";
-                        ((obvaRel.Xsd.ParsingException)(attributeException)).XsdLineNr = new System.Nullable<int>(25);
+                        attributeException.XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrpot-4.02.03.xsd";
+                        attributeException.XsdLineNr = new System.Nullable<int>(25);
                         // Recorded, not thrown. Deserialization goes on and the caller checks the
                         // reader's collected exceptions.
                         xmlReaderEx.AddException(attributeException);
@@ -390,8 +390,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpot {
                 if ((reader.xr.NodeType != global::System.Xml.XmlNodeType.EndElement)) {
                     global::obvaRel.Xsd.XmlReaderEx xmlReaderEx = reader.xr;
                     nodeException = new obvaRel.Xsd.UnexpectedNodeException(reader.xr);
-                    ((obvaRel.Xsd.ParsingException)(nodeException)).XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrpot-4.02.03.xsd";
-                    ((obvaRel.Xsd.ParsingException)(nodeException)).XsdLineNr = new System.Nullable<int>(25);
+                    nodeException.XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_idu_nrpot-4.02.03.xsd";
+                    nodeException.XsdLineNr = new System.Nullable<int>(25);
                     xmlReaderEx.AddException(nodeException);
                     // Skips everything up to the node at the start tag's depth, which is the
                     // matching end tag. Nested content is passed over without further reports.

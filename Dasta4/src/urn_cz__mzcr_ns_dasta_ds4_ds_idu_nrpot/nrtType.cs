@@ -254,7 +254,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpot {
 
                 }
                 else if (action.ActionKind == "delete") {
-                    nrpotType val = (nrpotType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                    nrpotType val = (nrpotType)action.PrevValue._choice_0.AnyValue[0];
                     nrpotType obj = this.nrpot.Single(o => o.GetActions(new ActionsContext(), val).Count() == 0);
                     this.nrpot.Remove(obj);
 
@@ -263,8 +263,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpot {
             }
             if (p.Length >= 1) switch(p[0]) {
                     case 'p':
-                        if (p.Length == 5 && p[1] == 'i' && p[2] == 'c' && p[3] == 'o' && p[4] == 'v') { this.picov = (string)action.Value._choice_0.StringValue; return; }
-                        else if (p.Length == 5 && p[1] == 'p' && p[2] == 'c' && p[3] == 'z' && p[4] == 'v') { this.ppczv = (string)action.Value._choice_0.StringValue; return; }
+                        if (p.Length == 5 && p[1] == 'i' && p[2] == 'c' && p[3] == 'o' && p[4] == 'v') { this.picov = action.Value._choice_0.StringValue; return; }
+                        else if (p.Length == 5 && p[1] == 'p' && p[2] == 'c' && p[3] == 'z' && p[4] == 'v') { this.ppczv = action.Value._choice_0.StringValue; return; }
                         break;
                     default: break;
                 }

@@ -538,7 +538,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
                     // For example, with path "/x" the second item gets
                     // "/x/Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrrod}rteh[2]" and index 1. With a
                     // null path, the item path starts with no leading slash.
-                    v.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrrod}rteh" + "[" + ((int)(i + 1)) + "]", false, false, i);
+                    v.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrrod}rteh" + "[" + (i + 1) + "]", false, false, i);
                     i++;
                 }
             }
@@ -553,7 +553,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod {
             if (rindduvod != null && rindduvod.Count() > 0) {
                 int i = 0;
                 foreach (IValidatable v in rindduvod) {
-                    v.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrrod}rindduvod" + "[" + ((int)(i + 1)) + "]", false, false, i);
+                    v.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrrod}rindduvod" + "[" + (i + 1) + "]", false, false, i);
                     i++;
                 }
             }

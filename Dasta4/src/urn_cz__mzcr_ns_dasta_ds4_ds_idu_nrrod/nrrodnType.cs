@@ -507,10 +507,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
 		/// </summary>
 		public System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod.nrrodnType newVersion) {
 			var list = new System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction>();
-			var oldVersion = this as Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod.nrrodnType;
+			var oldVersion = this;
 			if (newVersion == null) {
 				oldVersion = new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod.nrrodnType(false);
-				newVersion = this as Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod.nrrodnType;
+				newVersion = this;
 				list.AddCreateAction(this);
 				list.AddRange(oldVersion.GetActions(ctx, newVersion));
 				return list;

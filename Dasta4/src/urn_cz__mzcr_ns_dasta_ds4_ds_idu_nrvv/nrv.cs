@@ -150,7 +150,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
         }
         public List<DocumentAction> GetActions(ActionsContext ctx, nrv newVersion)
         {
-            return base.GetActions(ctx, (nrvType)newVersion);
+            return base.GetActions(ctx, newVersion);
         }
         [System.Xml.Serialization.XmlIgnore]
         [Field(Required = true, Optional = false, NodeUri = @"urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrvv:nrv:__Parent")]

@@ -82,7 +82,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
                     PropertyChangedEventHandler value2 = (PropertyChangedEventHandler) Delegate.Combine(handler2, value);
                     current = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this._propertyChanged, value2, handler2);
                 }
-                while ((object) current != (object) handler2);
+                while (current != (object) handler2);
             }
             remove
             {
@@ -94,7 +94,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
                     PropertyChangedEventHandler value2 = (PropertyChangedEventHandler) Delegate.Remove(handler2, value);
                     current = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this._propertyChanged, value2, handler2);
                 }
-                while ((object) current != (object) handler2);
+                while (current != (object) handler2);
             }
         }
         

@@ -930,11 +930,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
             {
             if (p.Length==8) // vdatnarm/.
             {
-            this.vdatnarm = (System.Nullable<Date>)action.Value._choice_0.DateValue;
+            this.vdatnarm = action.Value._choice_0.DateValue;
             }
             else if (p.Length==9 && p[8]=='r') // vdatnarmr/.
             {
-            this.vdatnarmr = (System.Nullable<BigInteger>)action.Value._choice_0.IntegerValue;
+            this.vdatnarmr = action.Value._choice_0.IntegerValue;
             }
             }
             }
@@ -993,7 +993,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
             }
             else if (p.Length==7 && p[2]=='z' && p[3]=='d' && p[4]=='e' && p[5]=='l' && p[6]=='m') // vvzdelm
             {
-            this.vvzdelm = (string)action.Value._choice_0.StringValue;
+            this.vvzdelm = action.Value._choice_0.StringValue;
             }
             else if (p.Length==5 && p[2]=='e' && p[3]=='k' && p[4]=='o') // vveko
             {
@@ -1027,11 +1027,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
             {
             if (p.Length==9) // vprendiag/.
             {
-            this.vprendiag = (string)action.Value._choice_0.StringValue;
+            this.vprendiag = action.Value._choice_0.StringValue;
             }
             else if (p.Length==11 && p[9]=='i' && p[10]=='n')
             {
-            this.vprendiagin = (System.Nullable<BigInteger>)action.Value._choice_0.IntegerValue;
+            this.vprendiagin = action.Value._choice_0.IntegerValue;
             }
             }
             }
@@ -1057,23 +1057,23 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
             }
             else if (p.Length==6 && p[4]=='a' && p[5]=='p') // vposap/.
             {
-            this.vposap = (System.Nullable<BigInteger>)action.Value._choice_0.IntegerValue;
+            this.vposap = action.Value._choice_0.IntegerValue;
             }
             }
             else if (p.Length>=4 && p[3]=='r') // vporgra/vporpar
             {
             if (p.Length==7 && p[4]=='g' && p[5]=='r' && p[6]=='a') // vporgra/.
             {
-            this.vporgra = (System.Nullable<BigInteger>)action.Value._choice_0.IntegerValue;
+            this.vporgra = action.Value._choice_0.IntegerValue;
             }
             else if (p.Length==7 && p[4]=='p' && p[5]=='a' && p[6]=='r') // vporpar/.
             {
-            this.vporpar = (System.Nullable<BigInteger>)action.Value._choice_0.IntegerValue;
+            this.vporpar = action.Value._choice_0.IntegerValue;
             }
             }
             else if (p.Length==6 && p[3]=='i' && p[4]=='n' && p[5]=='t') // vpoint/.
             {
-            this.vpoint = (System.Nullable<BigInteger>)action.Value._choice_0.IntegerValue;
+            this.vpoint = action.Value._choice_0.IntegerValue;
             }
             }
             }
@@ -1097,39 +1097,39 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
             }
             else if (p.Length==7 && p[1]=='a' && p[2]=='s' && p[3]=='r' && p[4]=='e' && p[5]=='p' && p[6]=='r') // vasrepr/.
             {
-            this.vasrepr = (System.Nullable<BigInteger>)action.Value._choice_0.IntegerValue;
+            this.vasrepr = action.Value._choice_0.IntegerValue;
             }
             else if (p.Length>=2 && p[1]=='s') // vscreen/vstaobcm
             {
             if (p.Length==7 && p[2]=='c' && p[3]=='r' && p[4]=='e' && p[5]=='e' && p[6]=='n') // vscreen/.
             {
-            this.vscreen = (System.Nullable<BigInteger>)action.Value._choice_0.IntegerValue;
+            this.vscreen = action.Value._choice_0.IntegerValue;
             }
             else if (p.Length==8 && p[2]=='t' && p[3]=='a' && p[4]=='o' && p[5]=='b' && p[6]=='c' && p[7]=='m') // vstaobcm/.
             {
-            this.vstaobcm = (string)action.Value._choice_0.StringValue;
+            this.vstaobcm = action.Value._choice_0.StringValue;
             }
             }
             else if (p.Length>=2 && p[1]=='u') // vuidm/vuzkys
             {
             if (p.Length==5 && p[2]=='i' && p[3]=='d' && p[4]=='m') // vuidm/.
             {
-            this.vuidm = (string)action.Value._choice_0.StringValue;
+            this.vuidm = action.Value._choice_0.StringValue;
             }
             else if (p.Length==6 && p[2]=='z' && p[3]=='k' && p[4]=='y' && p[5]=='s') // vuzkys/.
             {
-            this.vuzkys = (System.Nullable<BigInteger>)action.Value._choice_0.IntegerValue;
+            this.vuzkys = action.Value._choice_0.IntegerValue;
             }
             }
             else if (p.Length>=2 && p[1]=='o') // vobec/vorp/vonem1/vonem2
             {
             if (p.Length==5 && p[2]=='b' && p[3]=='e' && p[4]=='c') // vobec/.
             {
-            this.vobec = (string)action.Value._choice_0.StringValue;
+            this.vobec = action.Value._choice_0.StringValue;
             }
             else if (p.Length==4 && p[2]=='r' && p[3]=='p') // vorp/.
             {
-            this.vorp = (string)action.Value._choice_0.StringValue;
+            this.vorp = action.Value._choice_0.StringValue;
             }
             else if (p.Length>=5 && p[2]=='n' && p[3]=='e' && p[4]=='m') // vonem1/vonem2
             {
@@ -1137,58 +1137,58 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
             {
             if (p.Length==6) // vonem1/.
             {
-            this.vonem1 = (System.Nullable<int>)action.Value._choice_0.IntValue;
+            this.vonem1 = action.Value._choice_0.IntValue;
             }
             else if (p.Length==8 && p[6]=='d' && p[7]=='g') // vonem1dg/.
             {
-            this.vonem1dg = (string)action.Value._choice_0.StringValue;
+            this.vonem1dg = action.Value._choice_0.StringValue;
             }
             }
             else if (p.Length>=6 && p[5]=='2') // vonem2
             {
             if (p.Length==6) // vonem2/.
             {
-            this.vonem2 = (System.Nullable<int>)action.Value._choice_0.IntValue;
+            this.vonem2 = action.Value._choice_0.IntValue;
             }
             else if (p.Length==8 && p[6]=='d' && p[7]=='g') // vonem2dg/.
             {
-            this.vonem2dg = (string)action.Value._choice_0.StringValue;
+            this.vonem2dg = action.Value._choice_0.StringValue;
             }
             }
             }
             }
             else if (p.Length==5 && p[1]=='b' && p[2]=='y' && p[3]=='d' && p[4]=='l') // vbydl/.
             {
-            this.vbydl = (string)action.Value._choice_0.StringValue;
+            this.vbydl = action.Value._choice_0.StringValue;
             }
             else if (p.Length>=5 && p[1]=='k' && p[2]=='z' && p[3]=='a' && p[4]=='m') // vkzamm/vkzamo
             {
             if (p.Length==6 && p[5]=='m') // vkzamm/.
             {
-            this.vkzamm = (System.Nullable<BigInteger>)action.Value._choice_0.IntegerValue;
+            this.vkzamm = action.Value._choice_0.IntegerValue;
             }
             else if (p.Length==6 && p[5]=='o') // vkzamo/.
             {
-            this.vkzamo = (System.Nullable<BigInteger>)action.Value._choice_0.IntegerValue;
+            this.vkzamo = action.Value._choice_0.IntegerValue;
             }
             }
             else if (p.Length==7 && p[1]=='r' && p[2]=='o' && p[3]=='s' && p[4]=='t' && p[5]=='a' && p[6]=='v') // vrostav/.
             {
-            this.vrostav = (string)action.Value._choice_0.StringValue;
+            this.vrostav = action.Value._choice_0.StringValue;
             }
             else if (p.Length==7 && p[1]=='t' && p[2]=='y' && p[3]=='t' && p[4]=='e' && p[5]=='h' && p[6]=='d') // vtytehd/.
             {
-            this.vtytehd = (System.Nullable<BigInteger>)action.Value._choice_0.IntegerValue;
+            this.vtytehd = action.Value._choice_0.IntegerValue;
             }
             else if (p.Length>=7 && p[1]=='c' && p[2]=='e' && p[3]=='t' && p[4]=='t' && p[5]=='e' && p[6]=='h') // vcetteh/vcettehdv
             {
             if (p.Length==7) // vcetteh/.
             {
-            this.vcetteh = (string)action.Value._choice_0.StringValue;
+            this.vcetteh = action.Value._choice_0.StringValue;
             }
             else if (p.Length==9 && p[7]=='d' && p[8]=='v') // vcettehdv/.
             {
-            this.vcettehdv = (System.Nullable<BigInteger>)action.Value._choice_0.IntegerValue;
+            this.vcettehdv = action.Value._choice_0.IntegerValue;
             }
             }
             }

@@ -430,7 +430,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv {
             // If dest is already in this context, it has already been filled during the current
             // copy, and it is returned as it is. This stops repeated or circular copies within one
             // mapping.
-            if ((ctx.DestInstances.Add(((object)(dest))) == false)) {
+            if ((ctx.DestInstances.Add(dest) == false)) {
                 return dest;
             }
             this.CopyToAtomic(dest);

@@ -63,9 +63,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv {
 		public virtual void Serialize(XmlWriter xw) {
 			// typ is written in its atomic text form; the three attributes are always written with
 			// no namespace, matching what Deserialize looks for.
-			xw.WriteAttribute((object)AtomicTypes.XmlConvertAtomic.ToString(typ), "typ", "");
-			xw.WriteAttribute((object)kod, "kod", "");
-			xw.WriteAttribute((object)atc, "atc", "");
+			xw.WriteAttribute(AtomicTypes.XmlConvertAtomic.ToString(typ), "typ", "");
+			xw.WriteAttribute(kod, "kod", "");
+			xw.WriteAttribute(atc, "atc", "");
 		}
 		/// Serializace do XML
 		/// @throws IOException 
@@ -91,9 +91,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv {
 			var o = new vlekType();
 			// Each attribute is parsed inside Try, so a bad value is recorded against its schema
 			// line and the remaining attributes are still read.
-			if (xr.MoveToAttribute("typ", "")) xr.Try(delegate{o.typ = (System.Numerics.BigInteger)TypeParser.ParseBigInteger(xr.ReadContentAsString()); }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrvv-4.01.20.xsd", 423);
-			if (xr.MoveToAttribute("kod", "")) xr.Try(delegate{o.kod = (String)xr.ReadContentAsString(); }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrvv-4.01.20.xsd", 435);
-			if (xr.MoveToAttribute("atc", "")) xr.Try(delegate{o.atc = (String)xr.ReadContentAsString(); }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrvv-4.01.20.xsd", 442);
+			if (xr.MoveToAttribute("typ", "")) xr.Try(delegate{o.typ = TypeParser.ParseBigInteger(xr.ReadContentAsString()); }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrvv-4.01.20.xsd", 423);
+			if (xr.MoveToAttribute("kod", "")) xr.Try(delegate{o.kod = xr.ReadContentAsString(); }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrvv-4.01.20.xsd", 435);
+			if (xr.MoveToAttribute("atc", "")) xr.Try(delegate{o.atc = xr.ReadContentAsString(); }, @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrvv-4.01.20.xsd", 442);
 			xr.MoveToElement();
 			// The parsing start notice comes before the reader moves into the content in both
 			// branches, and the end notice always follows the final Read.
@@ -170,9 +170,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv {
 				// and "atc"; any other path, and a null path, is ignored.
 				case "typ": typ = action.Value._choice_0.IntegerValue;
 				break;
-				case "kod": kod = (String)action.Value._choice_0.StringValue;
+				case "kod": kod = action.Value._choice_0.StringValue;
 				break;
-				case "atc": atc = (String)action.Value._choice_0.StringValue;
+				case "atc": atc = action.Value._choice_0.StringValue;
 				break;
 			}
 		} //ProcessDocumentAction

@@ -218,7 +218,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb
         public virtual void Validate(ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, int? index = 0)
         {
             if (!calledFromDerived)
-                ctx.OnBeforeValidate((object)this, path, anonymous);
+                ctx.OnBeforeValidate(this, path, anonymous);
             
             // updates anonymous flag and path according to current instance counter
             if (anonymous)
@@ -236,7 +236,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb
             this.ValidateLph(ctx, path);
             this.ValidateEhk(ctx, path);
             if (!calledFromDerived)
-                ctx.Validate((object)this, path, anonymous);
+                ctx.Validate(this, path, anonymous);
         }
 
         public void ValidateLp(ValidationContext ctx, string path = null)
@@ -329,7 +329,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb
                     if ((action.ActionKind == "delete"))
                         this.lp = null;
                     else if ((action.ActionKind == "set"))
-                        this.lp = ((lpType)(UtilIVersioned.GetValue<lpType>(action)));
+                        this.lp = UtilIVersioned.GetValue<lpType>(action);
                     else if ((action.ActionKind == "update"))
                         UtilIVersioned.ApplyChanges<lpType>(action.ChildBlocks);
                     else
@@ -343,7 +343,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb
                         if ((action.ActionKind == "delete"))
                             this.lph = null;
                         else if ((action.ActionKind == "set"))
-                            this.lph = ((lphType)(UtilIVersioned.GetValue<lphType>(action)));
+                            this.lph = UtilIVersioned.GetValue<lphType>(action);
                         else if ((action.ActionKind == "update"))
                             UtilIVersioned.ApplyChanges<lphType>(action.ChildBlocks);
                         else
@@ -361,7 +361,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb
                     if ((action.ActionKind == "delete"))
                         this.ehk = null;
                     else if ((action.ActionKind == "set"))
-                        this.ehk = ((ehkType)(UtilIVersioned.GetValue<ehkType>(action)));
+                        this.ehk = UtilIVersioned.GetValue<ehkType>(action);
                     else if ((action.ActionKind == "update"))
                         UtilIVersioned.ApplyChanges<ehkType>(action.ChildBlocks);
                     else

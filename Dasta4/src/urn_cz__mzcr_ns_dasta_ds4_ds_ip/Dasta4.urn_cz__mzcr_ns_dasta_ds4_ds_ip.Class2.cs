@@ -794,8 +794,8 @@ if (oldVersion.vys_a_param != null || newVersion.vys_a_param != null) ret.AddObj
 				// Same guard as the outer copy: a destination that is already registered is
 				// returned without copying again.
 				if (!ctx.DestInstances.Add(dest)) return dest;
-				if (h!=null) dest.h = (hType)h.CopyTo(ctx.GetInstance<hType>(h), ctx); else dest.h = null;
-				if (vys_a_param!=null) dest.vys_a_param = (p_zap_vysType)vys_a_param.CopyTo(ctx.GetInstance<p_zap_vysType>(vys_a_param), ctx); else dest.vys_a_param = null;
+				if (h!=null) dest.h = h.CopyTo(ctx.GetInstance<hType>(h), ctx); else dest.h = null;
+				if (vys_a_param!=null) dest.vys_a_param = vys_a_param.CopyTo(ctx.GetInstance<p_zap_vysType>(vys_a_param), ctx); else dest.vys_a_param = null;
 				
 				ctx.AfterCopy(this, dest);
 				return dest;
@@ -1061,8 +1061,8 @@ if (oldVersion.vys_f_param != null || newVersion.vys_f_param != null) ret.AddObj
 			public ku_z_propz_spropType.__choiceType_1 CopyTo(ku_z_propz_spropType.__choiceType_1 dest, MappingContext ctx) {
 				// A destination already in the context is returned without copying again.
 				if (!ctx.DestInstances.Add(dest)) return dest;
-				if (fyznal!=null) dest.fyznal = (fyznalType)fyznal.CopyTo(ctx.GetInstance<fyznalType>(fyznal), ctx); else dest.fyznal = null;
-				if (vys_f_param!=null) dest.vys_f_param = (p_zap_vysType)vys_f_param.CopyTo(ctx.GetInstance<p_zap_vysType>(vys_f_param), ctx); else dest.vys_f_param = null;
+				if (fyznal!=null) dest.fyznal = fyznal.CopyTo(ctx.GetInstance<fyznalType>(fyznal), ctx); else dest.fyznal = null;
+				if (vys_f_param!=null) dest.vys_f_param = vys_f_param.CopyTo(ctx.GetInstance<p_zap_vysType>(vys_f_param), ctx); else dest.vys_f_param = null;
 				
 				ctx.AfterCopy(this, dest);
 				return dest;

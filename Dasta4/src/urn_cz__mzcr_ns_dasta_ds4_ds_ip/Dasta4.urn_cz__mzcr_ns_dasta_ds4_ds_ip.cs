@@ -807,12 +807,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if ((action.ActionKind == "delete")) {
                         // For delete, the previous value carries a list whose first item is the
                         // reaction that was removed.
-                        var val = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.davkaType._reakceType)((System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0]);
+                        var val = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.davkaType._reakceType)action.PrevValue._choice_0.AnyValue[0]);
                         // The reaction to remove is found by content, not by reference: an item
                         // matches when diffing it against the removed value yields no actions.
                         // Single throws if there is no such item, and also if two identical
                         // reactions are present.
-                        Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.davkaType._reakceType toDelete = System.Linq.Enumerable.Single(this.reakce, ((System.Func<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.davkaType._reakceType, bool>)(o => (o.GetActions(new obvaRel.Xsd.ActionsContext(), val)).Count == 0)));
+                        Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.davkaType._reakceType toDelete = System.Linq.Enumerable.Single(this.reakce, o => (o.GetActions(new obvaRel.Xsd.ActionsContext(), val)).Count == 0);
                         this.reakce.Remove(toDelete);
                     }
                 }
@@ -1714,7 +1714,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 // empty list.
                 if (((this.reakce != null) 
                             && System.Linq.Enumerable.Any(this.reakce))) {
-                    dest.reakce = obvaRel.Util.LinqUtil.ToBindingList(System.Linq.Enumerable.Select(this.reakce, ((System.Func<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.davkaType._reakceType, Dasta4.http___tempuri_org_ds032002.reakce>)(o => o.CopyTo(new Dasta4.http___tempuri_org_ds032002.reakce(), ctx)))));
+                    dest.reakce = obvaRel.Util.LinqUtil.ToBindingList(System.Linq.Enumerable.Select(this.reakce, o => o.CopyTo(new Dasta4.http___tempuri_org_ds032002.reakce(), ctx)));
                 }
                 // The older format holds cis_davky as a string, so the number is converted with
                 // the atomic XML string conversion.
@@ -1750,25 +1750,25 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             }
             this.CopyToAtomic(dest);
             if ((this.dat_expirace != null)) {
-                dest.dat_expirace = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType)(this.dat_expirace.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_expirace), ctx)));
+                dest.dat_expirace = this.dat_expirace.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_expirace), ctx);
             }
             else {
                 dest.dat_expirace = null;
             }
             if ((this.autor != null)) {
-                dest.autor = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType)(this.autor.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(this.autor), ctx)));
+                dest.autor = this.autor.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(this.autor), ctx);
             }
             else {
                 dest.autor = null;
             }
             if ((this.pracoviste != null)) {
-                dest.pracoviste = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType)(this.pracoviste.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>(this.pracoviste), ctx)));
+                dest.pracoviste = this.pracoviste.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>(this.pracoviste), ctx);
             }
             else {
                 dest.pracoviste = null;
             }
             if ((this.dat_du != null)) {
-                dest.dat_du = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType)(this.dat_du.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(this.dat_du), ctx)));
+                dest.dat_du = this.dat_du.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(this.dat_du), ctx);
             }
             else {
                 dest.dat_du = null;
@@ -1777,10 +1777,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             // children, which are set to null.
             if (((this.reakce != null) 
                         && System.Linq.Enumerable.Any(this.reakce))) {
-                dest.reakce = obvaRel.Util.LinqUtil.ToBindingList(System.Linq.Enumerable.Select(this.reakce, ((System.Func<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.davkaType._reakceType, Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.davkaType._reakceType>)(o => ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.davkaType._reakceType)(o.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.davkaType._reakceType>(o), ctx)))))));
+                dest.reakce = obvaRel.Util.LinqUtil.ToBindingList(System.Linq.Enumerable.Select(this.reakce, o => o.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.davkaType._reakceType>(o), ctx)));
             }
             if ((this.davkaAny != null)) {
-                dest.davkaAny = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType)(this.davkaAny.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.davkaAny), ctx)));
+                dest.davkaAny = this.davkaAny.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.davkaAny), ctx);
             }
             else {
                 dest.davkaAny = null;
@@ -1826,7 +1826,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         /// empty, so the output has no empty segments.
         /// </summary>
         public override string ToString() {
-            var l = new [] {this.dat_expirace?.ToString() ?? "", this.autor?.ToString() ?? "", this.pracoviste?.ToString() ?? "", this.dat_du?.ToString() ?? "", this.reakce == null ? "" : obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Select(this.reakce, ((System.Func<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.davkaType._reakceType, string>)(o => string.Concat(o)))), ", "), this.davkaAny?.ToString() ?? "", this.cis_davky?.ToString() ?? "", this.poc_davek?.ToString() ?? "", this.ind_oprav_sd ?? "", this.id_davka ?? "", this.id_davka_isin ?? "", this.kod_ol ?? "", this.nazev_ol ?? "", this.nazev_vyrobce ?? "", this.gene_ol ?? "", this.cis_sarze ?? "", this.apl_cesta_klic ?? "", this.apl_cesta_text ?? "", this.misto_apl_klic ?? "", this.misto_apl_text ?? "", this.pozn ?? ""};
+            var l = new [] {this.dat_expirace?.ToString() ?? "", this.autor?.ToString() ?? "", this.pracoviste?.ToString() ?? "", this.dat_du?.ToString() ?? "", this.reakce == null ? "" : obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Select(this.reakce, o => string.Concat(o)), ", "), this.davkaAny?.ToString() ?? "", this.cis_davky?.ToString() ?? "", this.poc_davek?.ToString() ?? "", this.ind_oprav_sd ?? "", this.id_davka ?? "", this.id_davka_isin ?? "", this.kod_ol ?? "", this.nazev_ol ?? "", this.nazev_vyrobce ?? "", this.gene_ol ?? "", this.cis_sarze ?? "", this.apl_cesta_klic ?? "", this.apl_cesta_text ?? "", this.misto_apl_klic ?? "", this.misto_apl_text ?? "", this.pozn ?? ""};
             return obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Where(l, o => o != ""),", ");
         }
         #endregion
@@ -2551,19 +2551,19 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 }
                 this.CopyToAtomic(dest);
                 if ((this.dat_or != null)) {
-                    dest.dat_or = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType)(this.dat_or.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_or), ctx)));
+                    dest.dat_or = this.dat_or.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_or), ctx);
                 }
                 else {
                     dest.dat_or = null;
                 }
                 if ((this.autor != null)) {
-                    dest.autor = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType)(this.autor.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(this.autor), ctx)));
+                    dest.autor = this.autor.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(this.autor), ctx);
                 }
                 else {
                     dest.autor = null;
                 }
                 if ((this.reakceAny != null)) {
-                    dest.reakceAny = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType)(this.reakceAny.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.reakceAny), ctx)));
+                    dest.reakceAny = this.reakceAny.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.reakceAny), ctx);
                 }
                 else {
                     dest.reakceAny = null;

@@ -52,18 +52,18 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				PropertyChangedEventHandler b;
 				do {
 					b = a;
-					PropertyChangedEventHandler d = ((PropertyChangedEventHandler)(Delegate.Combine(((Delegate)(b)), ((Delegate)(value)))));
+					PropertyChangedEventHandler d = ((PropertyChangedEventHandler)(Delegate.Combine(b, value)));
 					a = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, d, b);
-				} while ((object)a != (object)b);
+				} while (a != (object)b);
 			}
 			remove {
 				PropertyChangedEventHandler a = this.propertyChanged;
 				PropertyChangedEventHandler b;
 				do {
 					b = a;
-					PropertyChangedEventHandler d = ((PropertyChangedEventHandler)(Delegate.Remove(((Delegate)(b)), ((Delegate)(value)))));
+					PropertyChangedEventHandler d = ((PropertyChangedEventHandler)(Delegate.Remove(b, value)));
 					a = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, d, b);
-				} while ((object)a != (object)b);
+				} while (a != (object)b);
 			}
 		}
 		

@@ -79,7 +79,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
                     mPropertyChanged = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.mPropertyChanged, handler3, handler2);
                 }
-                    while ((object)mPropertyChanged != (object)handler2);
+                    while (mPropertyChanged != (object)handler2);
             }
             // Mirrors the add accessor. Removing a handler that was never added leaves the list
             // unchanged and still exits after one pass.
@@ -91,7 +91,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
                     mPropertyChanged = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.mPropertyChanged, handler3, handler2);
                 }
-                    while ((object)mPropertyChanged != (object)handler2);
+                    while (mPropertyChanged != (object)handler2);
             }
         }
         

@@ -205,7 +205,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             // Each list item becomes one repeated element with the same name, in list order.
             if (jazyk != null) {
                 foreach (jazykType item in jazyk) {
-                    obvaRel.Util.XmlUtil.WriteSerializableElement(xw, (obvaRel.Util.INativeSerializable)item, "jazyk", ipNs);
+                    obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "jazyk", ipNs);
                 }
             }
             
@@ -216,22 +216,22 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 foreach (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a item in a) {
                     // Items of a belong to the ds_dasta namespace, unlike every other child here,
                     // which is written in the ds_ip namespace.
-                    obvaRel.Util.XmlUtil.WriteSerializableElement(xw, (obvaRel.Util.INativeSerializable)item, "a", dastaNs);
+                    obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "a", dastaNs);
                 }
             }
             if (povolani != null) {
                 foreach (povolaniType item in povolani) {
-                    obvaRel.Util.XmlUtil.WriteSerializableElement(xw, (obvaRel.Util.INativeSerializable)item, "povolani", ipNs);
+                    obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "povolani", ipNs);
                 }
             }
             if (h != null) {
                 foreach (hType item in h) {
-                    obvaRel.Util.XmlUtil.WriteSerializableElement(xw, (obvaRel.Util.INativeSerializable)item, "h", ipNs);
+                    obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "h", ipNs);
                 }
             }
             if (fyznal != null) {
                 foreach (fyznalType item in fyznal) {
-                    obvaRel.Util.XmlUtil.WriteSerializableElement(xw, (obvaRel.Util.INativeSerializable)item, "fyznal", ipNs);
+                    obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "fyznal", ipNs);
                 }
             }
             
@@ -240,7 +240,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             
             if (p != null) {
                 foreach (pType item in p) {
-                    obvaRel.Util.XmlUtil.WriteSerializableElement(xw, (obvaRel.Util.INativeSerializable)item, "p", ipNs);
+                    obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "p", ipNs);
                 }
             }
             
@@ -255,7 +255,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             
             if (chv != null) {
                 foreach (chvType item in chv) {
-                    obvaRel.Util.XmlUtil.WriteSerializableElement(xw, (obvaRel.Util.INativeSerializable)item, "chv", ipNs);
+                    obvaRel.Util.XmlUtil.WriteSerializableElement(xw, item, "chv", ipNs);
                 }
             }
             

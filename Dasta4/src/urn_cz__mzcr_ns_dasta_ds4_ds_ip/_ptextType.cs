@@ -186,7 +186,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 		}
 		public static _ptextType Deserialize(string s)
 		{
-			return Deserialize(new MemoryStream(Encoding.UTF8.GetBytes((string) s)));
+			return Deserialize(new MemoryStream(Encoding.UTF8.GetBytes(s)));
 		}
 		public static _ptextType DeserializeFromFile(string path)
 		{

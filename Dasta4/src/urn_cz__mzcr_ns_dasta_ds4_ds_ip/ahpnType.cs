@@ -250,13 +250,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         if(this.a != null) {
           this.a.Validate(ctx, (path == null? "": path + @"/") + @"Q{urn:cz-mzcr:ns:dasta:ds4:ds_dasta}a", anonymous: false);
         }
-        else ctx.AddViolation(new SchemaViolation(path + @"/Q{urn:cz-mzcr:ns:dasta:ds4:ds_dasta}a", @"Required", (object)null, (object)null, (object)null) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", XsdLineNr = 6 });
+        else ctx.AddViolation(new SchemaViolation(path + @"/Q{urn:cz-mzcr:ns:dasta:ds4:ds_dasta}a", @"Required", null, null, null) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_dasta-4.03.27.xsd", XsdLineNr = 6 });
       }
       public void ValidateAstat(ValidationContext ctx, string path = null) {
         if(this.astat != null) {
           // A country code must be exactly two characters; null means absent and is not checked.
           if(this.astat.Length != 2)
-            ctx.AddViolation(new SchemaViolation(path + @"/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}astat", @"Length", @"2", (object)this.astat.Length, (object)this.astat) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2405 });
+            ctx.AddViolation(new SchemaViolation(path + @"/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}astat", @"Length", @"2", astat.Length, astat) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2405 });
         }
       }
       public void ValidateDath_od(ValidationContext ctx, string path = null) {
@@ -273,17 +273,17 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         if(this.acp != null) {
           // Null means the attribute is absent; an empty string fails the minimum length of 1.
           if(this.acp.Length < 1)
-            ctx.AddViolation(new SchemaViolation(path + @"[@acp]", @"MinLength", @"1", (object)this.acp.Length, (object)this.acp) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2409 });
+            ctx.AddViolation(new SchemaViolation(path + @"[@acp]", @"MinLength", @"1", acp.Length, acp) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2409 });
           if(this.acp.Length > 12)
-            ctx.AddViolation(new SchemaViolation(path + @"[@acp]", @"MaxLength", @"12", (object)this.acp.Length, (object)this.acp) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2409 });
+            ctx.AddViolation(new SchemaViolation(path + @"[@acp]", @"MaxLength", @"12", acp.Length, acp) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2409 });
         }
       }
       public void ValidateAco(ValidationContext ctx, string path = null) {
         if(this.aco != null) {
           if(this.aco.Length < 1)
-            ctx.AddViolation(new SchemaViolation(path + @"[@aco]", @"MinLength", @"1", (object)this.aco.Length, (object)this.aco) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2410 });
+            ctx.AddViolation(new SchemaViolation(path + @"[@aco]", @"MinLength", @"1", aco.Length, aco) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2410 });
           if(this.aco.Length > 4)
-            ctx.AddViolation(new SchemaViolation(path + @"[@aco]", @"MaxLength", @"4", (object)this.aco.Length, (object)this.aco) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2410 });
+            ctx.AddViolation(new SchemaViolation(path + @"[@aco]", @"MaxLength", @"4", aco.Length, aco) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2410 });
         }
       }
       public void ValidateAz(ValidationContext ctx, string path = null) {
@@ -292,9 +292,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
           // check below and yields two violations.
           var _enumeration = new []{@"A", @"N"};
           if(!_enumeration.Contains(this.az))
-            ctx.AddViolation(new SchemaViolation(path + @"[@az]", @"Enumeration", @"new []{""A"", ""N""}", (object)this.az, (object)this.az) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2411 });
+            ctx.AddViolation(new SchemaViolation(path + @"[@az]", @"Enumeration", @"new []{""A"", ""N""}", az, az) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2411 });
           if(this.az.Length != 1)
-            ctx.AddViolation(new SchemaViolation(path + @"[@az]", @"Length", @"1", (object)this.az.Length, (object)this.az) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2411 });
+            ctx.AddViolation(new SchemaViolation(path + @"[@az]", @"Length", @"1", az.Length, az) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2411 });
         }
       }
     
@@ -395,7 +395,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
       public Dasta4.http___tempuri_org_ds032002._ahpnType CopyTo(Dasta4.http___tempuri_org_ds032002._ahpnType dest, MappingContext ctx) {
         try {
           if(a != null) {
-            dest.a = ((aType)a).CopyTo(new Dasta4.http___tempuri_org_ds032002.a(), ctx);
+            dest.a = a.CopyTo(new Dasta4.http___tempuri_org_ds032002.a(), ctx);
           }
           dest.astat = astat;
           if(dath_od != null) {

@@ -476,8 +476,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			// context, so a source instance that appears twice maps to one destination instance.
 			this.CopyToAtomic(dest);
 			// Clearing the destination when the source is null makes the copy exact, not a merge.
-			if (this.aba_dat_od != null) dest.aba_dat_od = ((dat_xxType)this.aba_dat_od).CopyTo(ctx.GetInstance<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.aba_dat_od), ctx); else dest.aba_dat_od = null;
-			if (this.aba_dat_do != null) dest.aba_dat_do = ((dat_xxType)this.aba_dat_do).CopyTo(ctx.GetInstance<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.aba_dat_do), ctx); else dest.aba_dat_do = null;
+			if (this.aba_dat_od != null) dest.aba_dat_od = aba_dat_od.CopyTo(ctx.GetInstance<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.aba_dat_od), ctx); else dest.aba_dat_od = null;
+			if (this.aba_dat_do != null) dest.aba_dat_do = aba_dat_do.CopyTo(ctx.GetInstance<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.aba_dat_do), ctx); else dest.aba_dat_do = null;
 			ctx.AfterCopy(this, dest);
 			return dest;		
 		}

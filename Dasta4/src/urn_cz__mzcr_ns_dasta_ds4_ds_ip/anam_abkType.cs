@@ -36,7 +36,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					oldHandler = this._PropertyChanged;
 					newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(oldHandler, value)));
 				}
-				while ((object)System.Threading.Interlocked.CompareExchange(ref this._PropertyChanged, newHandler, oldHandler) != (object)oldHandler);
+				while (System.Threading.Interlocked.CompareExchange(ref this._PropertyChanged, newHandler, oldHandler) != (object)oldHandler);
 			}
 			remove 
 			{
@@ -47,7 +47,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					oldHandler = _PropertyChanged;
 					newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(oldHandler, value)));
 				}
-				while ((object)System.Threading.Interlocked.CompareExchange(ref _PropertyChanged, newHandler, oldHandler) != (object)oldHandler);
+				while (System.Threading.Interlocked.CompareExchange(ref _PropertyChanged, newHandler, oldHandler) != (object)oldHandler);
 			}
 		}
 		
@@ -210,8 +210,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			{
 				// The length limits of 1 to 32 follow the schema. Null is allowed, because the
 				// element is optional.
-				if (this.abk_stav_kod.Length < 1) ctx.AddViolation(new obvaRel.Xsd.SchemaViolation("" + path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}abk_stav_kod", "MinLength", (object)"1", (object)this.abk_stav_kod.Length, (object)this.abk_stav_kod) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2655 });
-				if (this.abk_stav_kod.Length > 32) ctx.AddViolation(new obvaRel.Xsd.SchemaViolation("" + path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}abk_stav_kod", "MaxLength", (object)"32", (object)this.abk_stav_kod.Length, (object)this.abk_stav_kod) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2655 });
+				if (this.abk_stav_kod.Length < 1) ctx.AddViolation(new obvaRel.Xsd.SchemaViolation("" + path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}abk_stav_kod", "MinLength", "1", abk_stav_kod.Length, abk_stav_kod) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2655 });
+				if (this.abk_stav_kod.Length > 32) ctx.AddViolation(new obvaRel.Xsd.SchemaViolation("" + path + "/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}abk_stav_kod", "MaxLength", "32", abk_stav_kod.Length, abk_stav_kod) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 2655 });
 			}
 		}
 		
@@ -416,7 +416,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			{  
 				// Reference comparison is used, so assigning an equal but distinct object still
 				// replaces the value and raises a notification.
-				if ((object)value != (object)this._abk_dat_od)
+				if (value != _abk_dat_od)
 				{
 					this._abk_dat_od = value;
 					// The assigned date block is re-parented to this object. The previous block
@@ -438,7 +438,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			get { return this._abk_dat_do; }
 			set 
 			{  
-				if ((object)value != (object)this._abk_dat_do)
+				if (value != _abk_dat_do)
 				{
 					this._abk_dat_do = value;
 					if (value != null) value.__Parent = this;

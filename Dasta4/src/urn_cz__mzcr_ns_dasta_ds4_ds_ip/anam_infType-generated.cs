@@ -579,7 +579,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 
 		public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.anam_infType CopyTo(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.anam_infType dest, MappingContext ctx)
 		{
-			if (!ctx.DestInstances.Add(dest)) return (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.anam_infType)dest;
+			if (!ctx.DestInstances.Add(dest)) return dest;
 
 			CopyToAtomic(dest);
 			/*CS*/
@@ -596,7 +596,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			else 
 				dest.inf_agens = null;
 			ctx.AfterCopy(this, dest);
-			return (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.anam_infType)dest;
+			return dest;
 		}
 
 		public object Clone()
@@ -612,7 +612,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			dest.inf_stat_text = this.inf_stat_text;
 			dest.inf_stat_kod = this.inf_stat_kod.Select(o => o).ToBindingList();
 			dest.inf_koment = this.inf_koment;
-			return (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.anam_infType)dest;
+			return dest;
 		}
 
 		public override string ToString()

@@ -35,7 +35,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 do {
                     d = c;
                     c = Interlocked.CompareExchange(ref _PropertyChanged, (PropertyChangedEventHandler)Delegate.Combine(d, value), d);
-                } while ((object)c != (object)d);
+                } while (c != (object)d);
             }
             remove {
                 PropertyChangedEventHandler d;
@@ -43,7 +43,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 do {
                     d = c;
                     c = Interlocked.CompareExchange(ref _PropertyChanged, (PropertyChangedEventHandler)Delegate.Remove(d, value), d);
-                } while ((object)c != (object)d);
+                } while (c != (object)d);
             }
         }
         /// <summary />
@@ -110,14 +110,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         /// <summary />
         public virtual void Serialize(XmlWriter xw)
         {
-            XmlUtil.WriteSerializableElement(xw, (object)infc_dat_od, "infc_dat_od", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
-            XmlUtil.WriteSerializableElement(xw, (object)infc_dat_do, "infc_dat_do", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
-            XmlUtil.WriteElement(xw, (object)infc_stat_text, "infc_stat_text", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+            XmlUtil.WriteSerializableElement(xw, infc_dat_od, "infc_dat_od", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+            XmlUtil.WriteSerializableElement(xw, infc_dat_do, "infc_dat_do", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+            XmlUtil.WriteElement(xw, infc_stat_text, "infc_stat_text", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
             if (infc_stat_kod != null)
             	foreach (var o in infc_stat_kod) {
-            		XmlUtil.WriteElement(xw, (object)o, "infc_stat_kod", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+            		XmlUtil.WriteElement(xw, o, "infc_stat_kod", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
             	}
-            XmlUtil.WriteElement(xw, (object)infc_koment, "infc_koment", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+            XmlUtil.WriteElement(xw, infc_koment, "infc_koment", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
         }
         
         /// <summary />

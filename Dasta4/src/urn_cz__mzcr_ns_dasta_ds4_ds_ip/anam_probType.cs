@@ -490,8 +490,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			// destination keeps its own list. Dates, by contrast, are always overwritten,
 			// including with null.
 			if (prob_kod != null && prob_kod.Any()) dest.prob_kod = prob_kod.Select(o => o.CopyTo(ctx.GetInstance<mknorphaType>(o), ctx)).ToBindingList();
-			if (prob_dat_od != null) dest.prob_dat_od = prob_dat_od.CopyTo(ctx.GetInstance<dat_xxType>(prob_dat_od), ctx) as dat_xxType; else dest.prob_dat_od = null;
-			if (prob_dat_do != null) dest.prob_dat_do = prob_dat_do.CopyTo(ctx.GetInstance<dat_xxType>(prob_dat_do), ctx) as dat_xxType; else dest.prob_dat_do = null;
+			if (prob_dat_od != null) dest.prob_dat_od = prob_dat_od.CopyTo(ctx.GetInstance<dat_xxType>(prob_dat_od), ctx); else dest.prob_dat_od = null;
+			if (prob_dat_do != null) dest.prob_dat_do = prob_dat_do.CopyTo(ctx.GetInstance<dat_xxType>(prob_dat_do), ctx); else dest.prob_dat_do = null;
 			if (prob_stad_kod != null && prob_stad_kod.Any()) dest.prob_stad_kod = prob_stad_kod.Select(o => o.CopyTo(ctx.GetInstance<mknorphaType>(o), ctx)).ToBindingList();
 			ctx.AfterCopy(this, dest);
 			return dest;

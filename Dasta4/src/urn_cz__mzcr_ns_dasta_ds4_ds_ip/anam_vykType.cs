@@ -233,7 +233,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         // value. The matching item is the one whose diff against it produces no
                         // actions. Single throws if no item matches or if two identical items
                         // match, so duplicate chv entries cannot be deleted this way.
-                        chvType val = ((chvType)(((System.ComponentModel.BindingList<object>)(action.PrevValue._choice_0.AnyValue))[0]));
+                        chvType val = ((chvType)(action.PrevValue._choice_0.AnyValue[0]));
                         chvType existing = System.Linq.Enumerable.Single(this.chv, ((o) => {
                                         return o.GetActions(new obvaRel.Xsd.ActionsContext(), val).Count == 0;
                                     }));

@@ -62,7 +62,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 								// that snapshot yields no actions, so matching is by content, not
 								// by reference. Single throws if no item matches or if two items
 								// have equal content.
-								var prev = (anam_probType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+								var prev = (anam_probType)action.PrevValue._choice_0.AnyValue[0];
 								var val = this.anam_prob.Single(o=>o.GetActions(new ActionsContext(), prev).Count == 0);
 								this.anam_prob.Remove(val);
 							}
@@ -72,7 +72,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 								anam_zpi.AddRange(action.GetValues<anam_zpiType>());
 							}
 							else if(action.ActionKind == "delete"){
-								var prev = (anam_zpiType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+								var prev = (anam_zpiType)action.PrevValue._choice_0.AnyValue[0];
 								var val = this.anam_zpi.Single(o=>o.GetActions(new ActionsContext(), prev).Count == 0);
 								this.anam_zpi.Remove(val);
 							}
@@ -82,7 +82,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 								anam_vyk.AddRange(action.GetValues<anam_vykType>());
 							}
 							else if(action.ActionKind == "delete"){
-								var prev = (anam_vykType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+								var prev = (anam_vykType)action.PrevValue._choice_0.AnyValue[0];
 								var val = this.anam_vyk.Single(o=>o.GetActions(new ActionsContext(), prev).Count == 0);
 								this.anam_vyk.Remove(val);
 							}
@@ -92,7 +92,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 								anam_oc.AddRange(action.GetValues<anam_ocType>());
 							}
 							else if(action.ActionKind == "delete"){
-								var prev = (anam_ocType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+								var prev = (anam_ocType)action.PrevValue._choice_0.AnyValue[0];
 								var val = this.anam_oc.Single(o=>o.GetActions(new ActionsContext(), prev).Count == 0);
 								this.anam_oc.Remove(val);
 							}
@@ -106,7 +106,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 									anam_inf.AddRange(action.GetValues<anam_infType>());
 								}
 								else if(action.ActionKind == "delete"){
-									var prev = (anam_infType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+									var prev = (anam_infType)action.PrevValue._choice_0.AnyValue[0];
 									var val = this.anam_inf.Single(o=>o.GetActions(new ActionsContext(), prev).Count == 0);
 									this.anam_inf.Remove(val);
 								}
@@ -116,7 +116,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 									anam_infc.AddRange(action.GetValues<anam_infcType>());
 								}
 								else if(action.ActionKind == "delete"){
-									var prev = (anam_infcType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+									var prev = (anam_infcType)action.PrevValue._choice_0.AnyValue[0];
 									var val = this.anam_infc.Single(o=>o.GetActions(new ActionsContext(), prev).Count == 0);
 									this.anam_infc.Remove(val);
 								}
@@ -127,7 +127,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 								anam_rao.AddRange(action.GetValues<anam_raoType>());
 							}
 							else if(action.ActionKind == "delete"){
-								var prev = (anam_raoType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+								var prev = (anam_raoType)action.PrevValue._choice_0.AnyValue[0];
 								var val = this.anam_rao.Single(o=>o.GetActions(new ActionsContext(), prev).Count == 0);
 								this.anam_rao.Remove(val);
 							}
@@ -148,7 +148,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 									anam_aba.AddRange(action.GetValues<anam_abaType>());
 								}
 								else if(action.ActionKind == "delete"){
-									var prev = (anam_abaType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+									var prev = (anam_abaType)action.PrevValue._choice_0.AnyValue[0];
 									var val = this.anam_aba.Single(o=>o.GetActions(new ActionsContext(), prev).Count == 0);
 									this.anam_aba.Remove(val);
 								}
@@ -158,7 +158,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 									anam_abk.AddRange(action.GetValues<anam_abkType>());
 								}
 								else if(action.ActionKind == "delete"){
-									var prev = (anam_abkType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+									var prev = (anam_abkType)action.PrevValue._choice_0.AnyValue[0];
 									var val = this.anam_abk.Single(o=>o.GetActions(new ActionsContext(), prev).Count == 0);
 									this.anam_abk.Remove(val);
 								}
@@ -168,7 +168,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 									anam_abd.AddRange(action.GetValues<anam_abdType>());
 								}
 								else if(action.ActionKind == "delete"){
-									var prev = (anam_abdType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+									var prev = (anam_abdType)action.PrevValue._choice_0.AnyValue[0];
 									var val = this.anam_abd.Single(o=>o.GetActions(new ActionsContext(), prev).Count == 0);
 									this.anam_abd.Remove(val);
 								}

@@ -81,7 +81,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value));
                     handler = System.Threading.Interlocked.CompareExchange(ref propertyChanged, value2, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler handler2;
@@ -91,7 +91,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value));
                     handler = System.Threading.Interlocked.CompareExchange(ref propertyChanged, value2, handler2);
                 }
-                while ((object)handler != (object)handler2);
+                while (handler != (object)handler2);
             }
         }
 
@@ -636,7 +636,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             set {
                 // Child references are compared by identity; a newly assigned child gets this
                 // object as its parent so tree listeners and paths reach it.
-                if ((object)value != this._alv_form) {
+                if (value != this._alv_form) {
                     this._alv_form = value;
                     if (value != null) value.__Parent = this;
                     this.NotifyPropertyChanged();
@@ -670,7 +670,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 System.ComponentModel.ListChangedEventHandler ev_duvod_kod = null;
                 // On a new list, every item present gets this object as parent and items added
                 // later get it through the ListChanged handler.
-                if ((object)value != this._duvod_kod) {
+                if (value != this._duvod_kod) {
                     this._duvod_kod = value;
                     if (value != null) {
                         foreach (var o in value)
@@ -715,7 +715,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             }
             set {
                 System.ComponentModel.ListChangedEventHandler ev_komplikace = null;
-                if ((object)value != this._komplikace) {
+                if (value != this._komplikace) {
                     this._komplikace = value;
                     if (value != null) {
                         foreach (var o in value)
@@ -742,7 +742,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             set {
                 // Strings have no parent, so this list needs no handler; changes inside the list
                 // itself raise no notification from here.
-                if ((object)value != this._zdrav_prost) {
+                if (value != this._zdrav_prost) {
                     this._zdrav_prost = value;
                     this.NotifyPropertyChanged();
                 }
@@ -757,7 +757,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 return this._autor;
             }
             set {
-                if ((object)value != this._autor) {
+                if (value != this._autor) {
                     this._autor = value;
                     if (value != null) value.__Parent = this;
                     this.NotifyPropertyChanged();
@@ -773,7 +773,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 return this._dat_vyk;
             }
             set {
-                if ((object)value != this._dat_vyk) {
+                if (value != this._dat_vyk) {
                     this._dat_vyk = value;
                     if (value != null) value.__Parent = this;
                     this.NotifyPropertyChanged();
@@ -789,7 +789,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 return this._iid;
             }
             set {
-                if ((object)value != this._iid) {
+                if (value != this._iid) {
                     this._iid = value;
                     if (value != null) value.__Parent = this;
                     this.NotifyPropertyChanged();
@@ -805,7 +805,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 return this._chvAny;
             }
             set {
-                if ((object)value != this._chvAny) {
+                if (value != this._chvAny) {
                     this._chvAny = value;
                     if (value != null) value.__Parent = this;
                     this.NotifyPropertyChanged();
@@ -1033,7 +1033,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             dest.vysledek = this.vysledek;
             // zdrav_prost is copied into a new list, so editing the copy's list does not touch the
             // source.
-            dest.zdrav_prost = obvaRel.Util.LinqUtil.ToBindingList(this.zdrav_prost.Select(o => (System.String)o));
+            dest.zdrav_prost = obvaRel.Util.LinqUtil.ToBindingList(this.zdrav_prost.Select(o => o));
             dest.typ = this.typ;
             dest.chvps_klic = this.chvps_klic;
             dest.chvps_text = this.chvps_text;

@@ -52,7 +52,7 @@ public event PropertyChangedEventHandler PropertyChanged {
             previous = current;
             var combined = (PropertyChangedEventHandler)Delegate.Combine(previous, value);
             current = Interlocked.CompareExchange(ref _propertyChanged, combined, previous);
-        } while ((object)current != (object)previous);
+        } while (current != (object)previous);
     }
     remove {
         var current = _propertyChanged;
@@ -61,7 +61,7 @@ public event PropertyChangedEventHandler PropertyChanged {
             previous = current;
             var removed = (PropertyChangedEventHandler)Delegate.Remove(previous, value);
             current = Interlocked.CompareExchange(ref _propertyChanged, removed, previous);
-        } while ((object)current != (object)previous);
+        } while (current != (object)previous);
     }
 }
 

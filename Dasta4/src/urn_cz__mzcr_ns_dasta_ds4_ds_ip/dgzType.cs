@@ -376,7 +376,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         // key, so duplicate keys in ESTAV break this getter and the tree built
                         // from it. A code with no match yields a null element, and the list keeps
                         // one slot per stav_dg entry.
-                        return DataProvider.CiselnikDs.ESTAV.VETA.SingleOrDefault(((System.Func<estavVetaType, bool>)((estavVetaType x) => (x.klic.TrimOrNull() == o))));
+                        return DataProvider.CiselnikDs.ESTAV.VETA.SingleOrDefault((estavVetaType x) => (x.klic.TrimOrNull() == o));
                     })).ToBindingList();
                 }
             }

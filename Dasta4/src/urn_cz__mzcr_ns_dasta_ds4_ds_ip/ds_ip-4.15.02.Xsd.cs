@@ -647,7 +647,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             this.dg_poz.AddRange(obvaRel.Xsd.UtilIVersioned.GetValues<dgzType>(action));
                         }
                         else if (action.ActionKind == "delete") {
-                            dgzType val = (dgzType)((global::System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                            dgzType val = (dgzType)action.PrevValue._choice_0.AnyValue[0];
                             dgzType item = this.dg_poz.Single(o => o.GetActions(new obvaRel.Xsd.ActionsContext(), val).Count == 0);
                             this.dg_poz.Remove(item);
                         }
@@ -694,7 +694,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             this.sdilejici.AddRange(obvaRel.Xsd.UtilIVersioned.GetValues<sdilejiciType>(action));
                         }
                         else if (action.ActionKind == "delete") {
-                            sdilejiciType val = (sdilejiciType)((global::System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                            sdilejiciType val = (sdilejiciType)action.PrevValue._choice_0.AnyValue[0];
                             sdilejiciType item = this.sdilejici.Single(o => o.GetActions(new obvaRel.Xsd.ActionsContext(), val).Count == 0);
                             this.sdilejici.Remove(item);
                         }
@@ -1973,7 +1973,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             else if (action.ActionKind == "delete") {
                                 // Matches by content, as in ku_oType. Single throws unless exactly
                                 // one item has an empty diff against the previous value.
-                                ku_o_labType val = (ku_o_labType)((global::System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                                ku_o_labType val = (ku_o_labType)action.PrevValue._choice_0.AnyValue[0];
                                 ku_o_labType item = this.ku_o_lab.Single(o => o.GetActions(new obvaRel.Xsd.ActionsContext(), val).Count == 0);
                                 this.ku_o_lab.Remove(item);
                             }
@@ -1999,7 +1999,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 this.ku_o_soupis.AddRange(obvaRel.Xsd.UtilIVersioned.GetValues<ku_o_soupisType>(action));
                             }
                             else if (action.ActionKind == "delete") {
-                                ku_o_soupisType val = (ku_o_soupisType)((global::System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                                ku_o_soupisType val = (ku_o_soupisType)action.PrevValue._choice_0.AnyValue[0];
                                 ku_o_soupisType item = this.ku_o_soupis.Single(o => o.GetActions(new obvaRel.Xsd.ActionsContext(), val).Count == 0);
                                 this.ku_o_soupis.Remove(item);
                             }

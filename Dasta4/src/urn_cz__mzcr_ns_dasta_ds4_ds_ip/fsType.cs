@@ -424,7 +424,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 // The setter compares references, so assigning the same child again does nothing,
                 // while an equal but separate instance replaces it. The new child's __Parent is
                 // pointed at this object before listeners are notified.
-                if (((object)(value) != (object)(_text)))
+                if ((value != _text))
                 {
                     this._text = value;
                     if (value != null) value.__Parent = this;
@@ -444,7 +444,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             }
             set
             {
-                if (((object)(value) != (object)(_autor)))
+                if ((value != _autor))
                 {
                     this._autor = value;
                     if (value != null) value.__Parent = this;
@@ -464,7 +464,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             }
             set
             {
-                if (((object)(value) != (object)(_iid)))
+                if ((value != _iid))
                 {
                     this._iid = value;
                     if (value != null) value.__Parent = this;
@@ -484,7 +484,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             }
             set
             {
-                if (((object)(value) != (object)(_fsAny)))
+                if ((value != _fsAny))
                 {
                     this._fsAny = value;
                     if (value != null) value.__Parent = this;

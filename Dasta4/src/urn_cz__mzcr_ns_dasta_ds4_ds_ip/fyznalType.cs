@@ -453,14 +453,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 		public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaRel.Xsd.ActionsContext ctx, fyznalType newVersion)
 		{
 			var actions = new List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction>();
-			var oldVersion = (fyznalType)this;
+			var oldVersion = this;
 
 			if (newVersion == null)
 			{
 				// Built with initDefaults false, so the baseline is truly empty and defaults from
 				// InitDefaults show up as changes.
 				oldVersion = new fyznalType(false);
-				newVersion = (fyznalType)this;
+				newVersion = this;
 				actions.AddCreateAction(this);
 				actions.AddRange(oldVersion.GetActions(ctx, newVersion));
 				return actions;

@@ -101,7 +101,7 @@ using global::System.ComponentModel.DataAnnotations.Schema;
                     System.ComponentModel.PropertyChangedEventHandler x = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(w, value);
                     v = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, x, w);
                 }
-                while ((object)v != (object)w);
+                while (v != (object)w);
             }
             remove
             {
@@ -113,7 +113,7 @@ using global::System.ComponentModel.DataAnnotations.Schema;
                     System.ComponentModel.PropertyChangedEventHandler k = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(j, value);
                     i = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, k, j);
                 }
-                while ((object)i != (object)j);
+                while (i != (object)j);
             }
         }
         /// <summary>
@@ -887,13 +887,13 @@ using global::System.ComponentModel.DataAnnotations.Schema;
             string value;
             if (typ!=null)
             {
-                value = typ; _n.Add(new Node {Name="typ", Label="typ informace",DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSBGH.htm", Description = "pokyny: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSBGH.htm#typ_pok\">typ - pokyny</a>", Value = (value ?? ""), ValueObj = (object)(value ?? ""), MinOccurs = 1, MaxOccurs = 1});
+                value = typ; _n.Add(new Node {Name="typ", Label="typ informace",DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSBGH.htm", Description = "pokyny: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSBGH.htm#typ_pok\">typ - pokyny</a>", Value = (value ?? ""), ValueObj = value ?? "", MinOccurs = 1, MaxOccurs = 1});
             }
             if (info_text!=null) _n.Add(new Node {Name="info_text", Label="doplňující informace a poznámky",DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSBGH.htm", Description = "pokyny: uvádějí se další klinicky významné informace;", Value = (info_text??""), ValueObj = info_text, MinOccurs = 0, MaxOccurs = 1});
             if (dat_ab!=null) _n.Add(new Node {Name="dat_ab", Label="datum a čas aktualizace údaje",DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSBGH.htm", Description = "pokyny: je-li ind_oprav_sd = E, nebo S zadává se dat_ab totožné, jako u opravovaného či stornovávaného sdělení", Value = ""+dat_ab, ValueObj = dat_ab, MinOccurs = 0, MaxOccurs = 1});
             if (ind_oprav_sd!=null)
             {
-                value = ind_oprav_sd; _n.Add(new Node {Name="ind_oprav_sd", Label="indikace opravného sdělení",DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSBGH.htm", Value = (value ?? ""), ValueObj = (object)(value ?? ""), MinOccurs = 1, MaxOccurs = 1});
+                value = ind_oprav_sd; _n.Add(new Node {Name="ind_oprav_sd", Label="indikace opravného sdělení",DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSBGH.htm", Value = (value ?? ""), ValueObj = value ?? "", MinOccurs = 1, MaxOccurs = 1});
             }
             if (grav_tp != null)
             {

@@ -615,7 +615,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             // returned with whatever had already been copied.
             try {
                 if (this.vyska != null) {
-                    dest.vyska = this.vyska == null ? (System.String)null : obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(this.vyska);
+                    dest.vyska = this.vyska == null ? null : obvaRel.Xsd.AtomicTypes.XmlConvertAtomic.ToString(this.vyska);
                 }
                 if (this.hmotnost != null) {
                     dest.hmotnost = this.hmotnost.HasValue ? System.Xml.XmlConvert.ToString(this.hmotnost.Value) : null;

@@ -142,7 +142,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                      {
                         invalidEx = new obvaRel.Xsd.UnexpectedAttributeException(hodnoceniType.xr);
                         invalidEx.XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd";
-                        invalidEx.XsdLineNr = (int?)(1236);
+                        invalidEx.XsdLineNr = 1236;
                         hodnoceniType.xr.AddException(invalidEx);
                     }
                 } 
@@ -186,7 +186,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                  {
                     unexpectedNode = new obvaRel.Xsd.UnexpectedNodeException(hodnoceniType.xr);
                     unexpectedNode.XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd";
-                    unexpectedNode.XsdLineNr = (int?)(1236);
+                    unexpectedNode.XsdLineNr = 1236;
                     hodnoceniType.xr.AddException(unexpectedNode);
                     while ((hodnoceniType.xr.Read() && (hodnoceniType.xr.Depth != currentElementDepth)))
                     {

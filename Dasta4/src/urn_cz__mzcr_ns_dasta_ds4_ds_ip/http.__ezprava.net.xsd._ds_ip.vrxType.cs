@@ -48,7 +48,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     previousValue = currentValue;
                     PropertyChangedEventHandler newValue = (PropertyChangedEventHandler)Delegate.Combine(previousValue, value);
                     currentValue = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_vrxType, newValue, previousValue);
-                } while ((object)currentValue != (object)previousValue);
+                } while (currentValue != (object)previousValue);
             }
             remove {
                 // This mirrors the add accessor, using Delegate.Remove. Removing a handler that
@@ -58,7 +58,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     previousValue = currentValue;
                     PropertyChangedEventHandler newValue = (PropertyChangedEventHandler)Delegate.Remove(previousValue, value);
                     currentValue = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_vrxType, newValue, previousValue);
-                } while ((object)currentValue != (object)previousValue);
+                } while (currentValue != (object)previousValue);
             }
         }
         private AccessControl _AccessControl;
@@ -296,7 +296,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             set {
                 // The value is compared by reference, so assigning the same object again raises no
                 // event. A new child gets this object as its __Parent.
-                if ((object)value != (object)_nazvy) {
+                if (value != _nazvy) {
                     _nazvy = value;
                     if (value != null)
                         value.__Parent = this;
@@ -346,7 +346,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 return _vrxAny;
             }
             set {
-                if ((object)value != (object)_vrxAny) {
+                if (value != _vrxAny) {
                     _vrxAny = value;
                     if (value != null)
                         value.__Parent = this;

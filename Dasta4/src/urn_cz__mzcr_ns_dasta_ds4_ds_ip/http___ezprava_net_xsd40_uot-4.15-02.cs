@@ -45,7 +45,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             }
             // The tree listener is told after the event handlers, even when there are none or one
             // of them threw.
-            obvaRel.Xsd.TreeExtensions.NotifyListener(((obvaRel.Xsd.ITree)(this)), new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
         
         public virtual void Serialize(System.Xml.XmlWriter xw) {
@@ -242,7 +242,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 validValues[5] = "P";
                 validValues[6] = "B";
                 // The comparison is ordinal and case-sensitive, so "n" is rejected.
-                if ((System.Linq.Enumerable.Contains(validValues, ((string)(this.ind_oprav_sd)) ?? "") == false)) {
+                if ((System.Linq.Enumerable.Contains(validValues, this.ind_oprav_sd ?? "") == false)) {
                     ctx.AddViolation(new obvaRel.Xsd.SchemaViolation((path + "[@ind_oprav_sd]"), "Enumeration", "new []{\"N\", \"E\", \"S\", \"U\", \"Z\", \"P\", \"B\"}", this.ind_oprav_sd, this.ind_oprav_sd) {
                                 XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 665});
                 }
@@ -317,7 +317,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         public void ProcessDocumentAction(obvaRel.Xsd.https___ezprava_net_xsd.DocumentActionType action) {
             // A null path is treated as empty, and an empty path matches no branch, so the action
             // is silently ignored rather than rejected.
-            string path = ((string)(action.Path)) ?? "";
+            string path = action.Path ?? "";
             // Paths are matched one character at a time on shared prefixes, "dat_" first, then
             // "du", "ak" or "ab". Each branch also checks the exact length, so a longer path such
             // as "dat_dux" matches nothing.
@@ -336,7 +336,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     }
                     else {
                         if ((action.ActionKind == "set")) {
-                            this.dat_du = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType)(obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action)));
+                            this.dat_du = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action);
                         }
                         else {
                             if ((action.ActionKind == "update")) {
@@ -365,7 +365,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         else {
                             if ((action.ActionKind == "set")) {
-                                this.dat_ak = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType)(obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action)));
+                                this.dat_ak = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
                             }
                             else {
                                 if ((action.ActionKind == "update")) {
@@ -400,7 +400,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 }
                 else {
                     if ((action.ActionKind == "set")) {
-                        this.autor = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType)(obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action)));
+                        this.autor = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action);
                     }
                     else {
                         if ((action.ActionKind == "update")) {
@@ -426,7 +426,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     }
                     else {
                         if ((action.ActionKind == "set")) {
-                            this.iid = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidType)(obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidType>(action)));
+                            this.iid = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidType>(action);
                         }
                         else {
                             if ((action.ActionKind == "update")) {
@@ -471,7 +471,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 }
                 else {
                     if ((action.ActionKind == "set")) {
-                        this.uotAny = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType)(obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action)));
+                        this.uotAny = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
                     }
                     else {
                         if ((action.ActionKind == "update")) {
@@ -794,7 +794,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 // A missing date leaves dest.dat_ab as it was instead of clearing it, unlike
                 // ind_oprav_sd, which is always copied, nulls included.
                 if (this.dat_ab.HasValue) {
-                    dest.dat_ab = (this.dat_ab.HasValue ? System.Xml.XmlConvert.ToString(((System.DateTime)(this.dat_ab.Value))) : null);
+                    dest.dat_ab = (this.dat_ab.HasValue ? System.Xml.XmlConvert.ToString(dat_ab.Value) : null);
                 }
                 dest.ind_oprav_sd = this.ind_oprav_sd;
             }
@@ -875,7 +875,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             lst[4] = (this.uotAny + "");
             lst[5] = (this.dat_ab + "");
             lst[6] = (("" + this.ind_oprav_sd) + "");
-            return obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Where(lst, ((System.Func<string, bool>)(o => (o != "")))), ", ");
+            return obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Where(lst, o => (o != "")), ", ");
         }
         
         /// <summary>
@@ -919,8 +919,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 Name = "ind_oprav_sd", 
                                 Label = "indikace opravného sdělení", 
                                 DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSAAV.htm", 
-                                Value = ((string)(_44temp)), 
-                                ValueObj = ((string)(_44temp)), 
+                                Value = _44temp, 
+                                ValueObj = _44temp, 
                                 MinOccurs = 1, 
                                 MaxOccurs = 1});
                 }

@@ -241,7 +241,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						{
 							// The previous value is expected as a BindingList<object> in the first
 							// choice's AnyValue, and only its first entry is used.
-							var val = (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.idlpType)((global::System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+							var val = (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.idlpType)action.PrevValue._choice_0.AnyValue[0];
 							// An item is removed when diffing it against the previous value yields
 							// no actions, so matching is by content, not by reference. Single
 							// throws if no item or more than one item matches.

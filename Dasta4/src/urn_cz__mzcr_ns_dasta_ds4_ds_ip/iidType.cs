@@ -135,7 +135,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		#region INativeSerializable Members
 
 		public virtual void Serialize(global::System.Xml.XmlWriter xw) {
-			if((object) this.root != null) {
+			if(root != null) {
 				global::obvaRel.Util.XmlUtil.WriteAttribute(xw, this.root.SerializeToString(), "root", "");
 			}
 
@@ -217,7 +217,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		}
 
 		public void ValidateRoot(global::obvaRel.Xsd.ValidationContext ctx, string path = null) {
-			if((object) this.root != null) {
+			if(root != null) {
 				this.root.Validate(ctx, path + "[@root]", true, false, 0);
 			}	else ctx.AddViolation(new global::obvaRel.Xsd.SchemaViolation(path +  "[@root]", "Required", null, null, null){
 				XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr=2512});
@@ -286,7 +286,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			// forever and are not copied twice.
 			if(!ctx.DestInstances.Add(dest)) return dest;
 			CopyToAtomic(dest);
-			if((object) this.root != null) dest.root = this.root.CopyTo(ctx.GetInstance<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidrootType>(this.root), ctx);
+			if(root != null) dest.root = this.root.CopyTo(ctx.GetInstance<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidrootType>(this.root), ctx);
 			else dest.root = null;
 			ctx.AfterCopy(this, dest);
 			return dest;
@@ -317,8 +317,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		}
 
 		public virtual global::obvaRel.Xsd.Node ToNode(global::obvaRel.Xsd.Node _n = null, global::obvaRel.Xsd.INodeMap ctx = null) {
-			if((object) ctx == null) ctx = new global::obvaRel.Util.MappingContextBase();
-			if((object) _n == null) _n = new global::obvaRel.Xsd.Node { Name = "iidType" };
+			if(ctx == null) ctx = new global::obvaRel.Util.MappingContextBase();
+			if(_n == null) _n = new global::obvaRel.Xsd.Node { Name = "iidType" };
 			global::obvaRel.Xsd.Node existing;
 			// An object already mapped in this context is not expanded again. Its existing node's
 			// children are attached instead, which keeps shared or cyclic graphs finite.
@@ -330,7 +330,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			// The node is registered before the children are built, so a reference back to this
 			// object finds it.
 			ctx.AddNode(this, _n);
-			if((object) this.root != null) _n.Add(((global::obvaRel.Xsd.ITree) this.root).ToNode(new global::obvaRel.Xsd.Node { Name = "root", Label = "IID - root", Description = "pokyny: OID, nebo UUID", ValueObj = this.root, MinOccurs = 1, MaxOccurs = 1 }, ctx));
+			if(root != null) _n.Add(((global::obvaRel.Xsd.ITree) this.root).ToNode(new global::obvaRel.Xsd.Node { Name = "root", Label = "IID - root", Description = "pokyny: OID, nebo UUID", ValueObj = this.root, MinOccurs = 1, MaxOccurs = 1 }, ctx));
 			if((object) this.ext != null) _n.Add(new global::obvaRel.Xsd.Node { Name = "ext", Label = "IID - ext", DocUrl = "https://www.dastacr.cz/dasta/hypertext/MZAZY.htm", Value = this.ext ?? "", ValueObj = this.ext, MinOccurs = 0, MaxOccurs = 1 });
 			_n.ValueObj = this;
 			return _n;

@@ -128,28 +128,28 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 // Try records a read failure against the given schema line and continues. The
                 // property then keeps its previous value, which is null for a new object.
                 xr.Try(() => {
-                    o.jazyk_klic = (string)xr.ReadContentAsString();
+                    o.jazyk_klic = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 171);
                 
             }
             if (xr.MoveToAttribute("jazyk_text", string.Empty)) //jazykType
             {
                 xr.Try(() => {
-                    o.jazyk_text = (string)xr.ReadContentAsString();
+                    o.jazyk_text = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 172);
                 
             }
             if (xr.MoveToAttribute("pref", string.Empty)) //jazykType
             {
                 xr.Try(() => {
-                    o.pref = (string)xr.ReadContentAsString();
+                    o.pref = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 173);
                 
             }
             if (xr.MoveToAttribute("pozn", string.Empty)) //jazykType
             {
                 xr.Try(() => {
-                    o.pozn = (string)xr.ReadContentAsString();
+                    o.pozn = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 180);
                 
             }
@@ -165,7 +165,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             if (xr.MoveToAttribute("ind_oprav_sd", string.Empty)) //jazykType
             {
                 xr.Try(() => {
-                    o.ind_oprav_sd = (string)xr.ReadContentAsString();
+                    o.ind_oprav_sd = xr.ReadContentAsString();
                 }, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 182);
                 
             }
@@ -869,7 +869,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 if (this.jazykAny != null) dest.jazykAny = this.jazykAny.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.jazykAny), ctx);
                 else dest.jazykAny = null;
 
-                ctx.AfterCopy((object)this, dest);
+                ctx.AfterCopy(this, dest);
             }
                    
             return dest;

@@ -73,7 +73,7 @@ obvaRel.Util.XmlUtil.WriteAttribute(xw, this.id_lis, "id_lis", "");
 obvaRel.Util.XmlUtil.WriteOpaqueSerializableElement(xw, this._choice_0);
 if (this.lop != null) 
     foreach (Util.INativeSerializable item in this.lop)
-        Util.XmlUtil.WriteSerializableElement(xw, (INativeSerializable) item, "lop", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+        Util.XmlUtil.WriteSerializableElement(xw, item, "lop", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 obvaRel.Util.XmlUtil.WriteSerializableElement(xw, this.dat_pl, "dat_pl", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 }
 
@@ -331,7 +331,7 @@ public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(obvaR
 Util.XmlUtil.WriteSerializableElement(xw, this.prijato_ok, "prijato_ok", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 if (this.kolize_v != null) 
     foreach (Util.INativeSerializable item in this.kolize_v)
-        Util.XmlUtil.WriteSerializableElement(xw, (INativeSerializable) item, "kolize_v", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+        Util.XmlUtil.WriteSerializableElement(xw, item, "kolize_v", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 }
 
         public virtual void SerializeAsElement(System.Xml.XmlWriter xw) {
@@ -725,11 +725,11 @@ NotifyPropertyChanged("id_lis");
             if (!ctx.DestInstances.Add(dest)) return dest;
             // The attributes are plain strings and are copied directly.
             CopyToAtomic(dest);
-            if (this._choice_0 != null) dest._choice_0 = (__choiceType_0)this._choice_0.CopyTo(ctx.GetInstance<__choiceType_0>(this._choice_0), ctx); else dest._choice_0 = null;
+            if (this._choice_0 != null) dest._choice_0 = this._choice_0.CopyTo(ctx.GetInstance<__choiceType_0>(this._choice_0), ctx); else dest._choice_0 = null;
             // An empty or null lop is not copied, so dest keeps its own list. With a new instance,
             // that is the empty list from the constructor.
-            if (this.lop != null && this.lop.Any()) dest.lop = LinqUtil.ToBindingList(this.lop.Select(o => (lopType)o.CopyTo(ctx.GetInstance<lopType>(o), ctx)));
-            if (this.dat_pl != null) dest.dat_pl = (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType)this.dat_pl.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_pl), ctx); else dest.dat_pl = null;
+            if (this.lop != null && this.lop.Any()) dest.lop = LinqUtil.ToBindingList(this.lop.Select(o => o.CopyTo(ctx.GetInstance<lopType>(o), ctx)));
+            if (this.dat_pl != null) dest.dat_pl = this.dat_pl.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_pl), ctx); else dest.dat_pl = null;
             ctx.AfterCopy(this, dest);
             return dest;
         }

@@ -74,22 +74,22 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			/// counts as "" here, so it is written through WriteAttribute.
 			/// </summary>
 			public virtual void Serialize(XmlWriter xw){
-				XmlUtil.WriteAttribute(xw, ((object)id_lo_is), "id_lo_is");
-				if((((System.String)urg) ?? "") != "R") XmlUtil.WriteAttribute(xw, ((object)urg), "urg");
-				if((((System.String)dodani) ?? "") != "B") XmlUtil.WriteAttribute(xw, ((object)dodani), "dodani");
-				if((((System.String)duv_objed) ?? "") != "B") XmlUtil.WriteAttribute(xw, ((object)duv_objed), "duv_objed");
+				XmlUtil.WriteAttribute(xw, id_lo_is, "id_lo_is");
+				if((urg ?? "") != "R") XmlUtil.WriteAttribute(xw, urg, "urg");
+				if((dodani ?? "") != "B") XmlUtil.WriteAttribute(xw, dodani, "dodani");
+				if((duv_objed ?? "") != "B") XmlUtil.WriteAttribute(xw, duv_objed, "duv_objed");
 				// The order of the elements follows the schema sequence and must stay in step with
 				// Deserialize.
-				XmlUtil.WriteSerializableElement(xw, ((object)dat_poc_hosp), "dat_poc_hosp", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
-				XmlUtil.WriteSerializableElement(xw, ((object)los), "los", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
-				XmlUtil.WriteSerializableElement(xw, ((object)dat_du), "dat_du", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
-				if(lip != null) foreach(var item in lip) XmlUtil.WriteSerializableElement(xw, ((object)item), "lip", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
-				if(loi != null) foreach(var item in loi) XmlUtil.WriteSerializableElement(xw, ((object)item), "loi", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
-				if(lop != null) foreach(var item in lop) XmlUtil.WriteSerializableElement(xw, ((object)item), "lop", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
-				if(lopk != null) foreach(var item in lopk) XmlUtil.WriteSerializableElement(xw, ((object)item), "lopk", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
-				if(lopz != null) foreach(var item in lopz) XmlUtil.WriteSerializableElement(xw, ((object)item), "lopz", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
-				if(lopr != null) foreach(var item in lopr) XmlUtil.WriteSerializableElement(xw, ((object)item), "lopr", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
-				XmlUtil.WriteSerializableElement(xw, ((object)kuolabAny), "kuolabAny", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+				XmlUtil.WriteSerializableElement(xw, dat_poc_hosp, "dat_poc_hosp", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+				XmlUtil.WriteSerializableElement(xw, los, "los", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+				XmlUtil.WriteSerializableElement(xw, dat_du, "dat_du", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+				if(lip != null) foreach(var item in lip) XmlUtil.WriteSerializableElement(xw, item, "lip", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+				if(loi != null) foreach(var item in loi) XmlUtil.WriteSerializableElement(xw, item, "loi", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+				if(lop != null) foreach(var item in lop) XmlUtil.WriteSerializableElement(xw, item, "lop", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+				if(lopk != null) foreach(var item in lopk) XmlUtil.WriteSerializableElement(xw, item, "lopk", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+				if(lopz != null) foreach(var item in lopz) XmlUtil.WriteSerializableElement(xw, item, "lopz", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+				if(lopr != null) foreach(var item in lopr) XmlUtil.WriteSerializableElement(xw, item, "lopr", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+				XmlUtil.WriteSerializableElement(xw, kuolabAny, "kuolabAny", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 			}
 
 			public virtual void SerializeAsElement(XmlWriter xw){
@@ -116,7 +116,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					// and the local name, for example ":urg".
 					if(xr.NamespaceURI != "http://www.w3.org/2000/xmlns/" && 
 							xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance" && 
-							!allowedAttributes.Contains((String)(xr.NamespaceURI + ":" + xr.LocalName))){
+							!allowedAttributes.Contains(xr.NamespaceURI + ":" + xr.LocalName)){
 			    			xr.AddException(new UnexpectedAttributeException(xr){XsdPath="C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr=2128});
 					}
 				} while(xr.MoveToNextAttribute());
@@ -126,10 +126,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			// are absent keep urg "R", dodani "B" and duv_objed "B", matching what Serialize
 			// leaves out.
 			var result = new ku_o_labType();
-			if(xr.MoveToAttribute("id_lo_is", "")) xr.Try((Action)( () => result.id_lo_is = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 2141);
-			if(xr.MoveToAttribute("urg", "")) xr.Try((Action)( () => result.urg = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 2142);
-			if(xr.MoveToAttribute("dodani", "")) xr.Try((Action)( () => result.dodani = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 2143);
-			if(xr.MoveToAttribute("duv_objed", "")) xr.Try((Action)( () => result.duv_objed = xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 2144);
+			if(xr.MoveToAttribute("id_lo_is", "")) xr.Try(() => result.id_lo_is = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 2141);
+			if(xr.MoveToAttribute("urg", "")) xr.Try(() => result.urg = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 2142);
+			if(xr.MoveToAttribute("dodani", "")) xr.Try(() => result.dodani = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 2143);
+			if(xr.MoveToAttribute("duv_objed", "")) xr.Try(() => result.duv_objed = xr.ReadContentAsString(), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 2144);
 
 			xr.MoveToElement();
 			if(!xr.IsEmptyElement){
@@ -350,12 +350,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					if(actionPath.Length == 12 && actionPath[4] == 'p' && actionPath[5] == 'o' && actionPath[6] == 'c' && actionPath[7] == '_' && actionPath[8] == 'h' && actionPath[9] == 'o' && actionPath[10] == 's' && actionPath[11] == 'p'){
 						// Single children accept delete, set and update. Any other kind throws.
 						if(action.ActionKind == "delete") dat_poc_hosp = null;
-						else if(((System.String)action.ActionKind) == ("set")) dat_poc_hosp = UtilIVersioned.GetValue<dat_xxType>(action);
+						else if(action.ActionKind == ("set")) dat_poc_hosp = UtilIVersioned.GetValue<dat_xxType>(action);
 						else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks);
 						else throw new Exception("Invalid action kind: " + action.ActionKind);
 					} else if(actionPath.Length == 6 && actionPath[4] == 'd' && actionPath[5] == 'u'){
 						if(action.ActionKind == "delete") dat_du = null;
-						else if(((System.String)action.ActionKind) == ("set")) dat_du = UtilIVersioned.GetValue<dat_duType>(action);
+						else if(action.ActionKind == ("set")) dat_du = UtilIVersioned.GetValue<dat_duType>(action);
 						else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_duType>(action.ChildBlocks);
 						else throw new Exception("Invalid action kind: " + action.ActionKind);
 					}
@@ -370,7 +370,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				if(actionPath.Length >= 2 && actionPath[1] == 'o'){ // lo
 					if(actionPath.Length == 3 && actionPath[2] == 's'){
 						if(action.ActionKind == "delete") los = null;
-						else if(((System.String)action.ActionKind) == ("set")) los = UtilIVersioned.GetValue<losType>(action);
+						else if(action.ActionKind == ("set")) los = UtilIVersioned.GetValue<losType>(action);
 						else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<losType>(action.ChildBlocks);
 						else throw new Exception("Invalid action kind: " + action.ActionKind);
 					} else if(actionPath.Length == 3 && actionPath[2] == 'i'){
@@ -378,7 +378,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						// against the previous value yields no actions. Single throws when there
 						// are no matches or more than one, for example when two identical samples
 						// exist.
-						if(((System.String)action.ActionKind) == ("insert")) {
+						if(action.ActionKind == ("insert")) {
 							this.loi.AddRange(UtilIVersioned.GetValues<loiType>(action));
 						}else if(action.ActionKind == "delete"){
 							var val = ((loiType)action.PrevValue._choice_0.AnyValue[0]);
@@ -387,33 +387,33 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						}
 					} else if(actionPath.Length >= 3 && actionPath[2] == 'p'){ // lop
 						if(actionPath.Length == 3){
-							if(((System.String)action.ActionKind) == ("insert")) {
+							if(action.ActionKind == ("insert")) {
 								this.lop.AddRange(UtilIVersioned.GetValues<lopType>(action));
-							}else if(((System.String)action.ActionKind) == ("update")) UtilIVersioned.ApplyChanges<lopType>(action.ChildBlocks);
+							}else if(action.ActionKind == ("update")) UtilIVersioned.ApplyChanges<lopType>(action.ChildBlocks);
 							else if(action.ActionKind == "delete"){
 								var toDelete = this.lop.GetValue<lopType, string>(action.Key, x => x.klic_nclp ?? "");
 								lop.Remove(toDelete);
 							}
 						}else if(actionPath.Length == 4 && actionPath[3] == 'k'){
-							if(((System.String)action.ActionKind) == ("insert")) {
+							if(action.ActionKind == ("insert")) {
 								this.lopk.AddRange(UtilIVersioned.GetValues<lopkType>(action));
-							}else if(((System.String)action.ActionKind) == ("update")) UtilIVersioned.ApplyChanges<lopkType>(action.ChildBlocks);
+							}else if(action.ActionKind == ("update")) UtilIVersioned.ApplyChanges<lopkType>(action.ChildBlocks);
 							else if(action.ActionKind == "delete"){
 								var toDelete = this.lopk.GetValue<lopkType, string>(action.Key, x => x.klic_nclp ?? "");
 								lopk.Remove(toDelete);
 							}
 						}else if(actionPath.Length == 4 && actionPath[3] == 'z'){
-							if(((System.String)action.ActionKind) == ("insert")) {
+							if(action.ActionKind == ("insert")) {
 								this.lopz.AddRange(UtilIVersioned.GetValues<lopzType>(action));
-							}else if(((System.String)action.ActionKind) == ("update")) UtilIVersioned.ApplyChanges<lopzType>(action.ChildBlocks);
+							}else if(action.ActionKind == ("update")) UtilIVersioned.ApplyChanges<lopzType>(action.ChildBlocks);
 							else if(action.ActionKind == "delete"){
 								var toDelete = this.lopz.GetValue<lopzType, string>(action.Key, x => x.klic_nclp ?? "");
 								lopz.Remove(toDelete);
 							}
 						}else if(actionPath.Length == 4 && actionPath[3] == 'r'){
-							if(((System.String)action.ActionKind) == ("insert")) {
+							if(action.ActionKind == ("insert")) {
 								this.lopr.AddRange(UtilIVersioned.GetValues<loprType>(action));
-							}else if(((System.String)action.ActionKind) == ("update")) UtilIVersioned.ApplyChanges<loprType>(action.ChildBlocks);
+							}else if(action.ActionKind == ("update")) UtilIVersioned.ApplyChanges<loprType>(action.ChildBlocks);
 							else if(action.ActionKind == "delete"){
 								var toDelete = this.lopr.GetValue<loprType, string>(action.Key, x => x.klic_nclp ?? "");
 								lopr.Remove(toDelete);
@@ -421,9 +421,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						}
 					}
 				}else if(actionPath.Length == 3 && actionPath[1] == 'i' && actionPath[2] == 'p'){
-					if(((System.String)action.ActionKind) == ("insert")) {
+					if(action.ActionKind == ("insert")) {
 						this.lip.AddRange(UtilIVersioned.GetValues<lipType>(action));
-					}else if(((System.String)action.ActionKind) == ("update")) UtilIVersioned.ApplyChanges<lipType>(action.ChildBlocks);
+					}else if(action.ActionKind == ("update")) UtilIVersioned.ApplyChanges<lipType>(action.ChildBlocks);
 					else if(action.ActionKind == "delete"){
 						var toDelete = this.lip.GetValue<lipType, string>(action.Key, x => x.klic_nclp ?? "");
 						lip.Remove(toDelete);
@@ -431,7 +431,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				}
 			}else if(actionPath.Length == 9 && actionPath[0] == 'k' && actionPath[1] == 'u' && actionPath[2] == 'o' && actionPath[3] == 'l' && actionPath[4] == 'a' && actionPath[5] == 'b' && actionPath[6] == 'A' && actionPath[7] == 'n' && actionPath[8] == 'y'){
 				if(action.ActionKind == "delete") kuolabAny = null;
-				else if(((System.String)action.ActionKind) == ("set")) kuolabAny = UtilIVersioned.GetValue<AnyType>(action);
+				else if(action.ActionKind == ("set")) kuolabAny = UtilIVersioned.GetValue<AnyType>(action);
 				else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 			}else if(actionPath.Length == 8 && actionPath[0] == 'i' && actionPath[1] == 'd' && actionPath[2] == '_' && actionPath[3] == 'l' && actionPath[4] == 'o' && actionPath[5] == '_' && actionPath[6] == 'i' && actionPath[7] == 's'){

@@ -25,7 +25,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     System.ComponentModel.PropertyChangedEventHandler desired = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Combine(assumedValue, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_ds_ip_4_15_02_xsd, desired, assumedValue);
                 }
-                while ((System.Object) handler != (System.Object) assumedValue);
+                while (handler != (System.Object) assumedValue);
             }
             // Lock-free unsubscribe, using the same compare-and-retry loop as add, with
             // Delegate.Remove in place of Combine.
@@ -37,7 +37,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     System.ComponentModel.PropertyChangedEventHandler desired = (System.ComponentModel.PropertyChangedEventHandler) System.Delegate.Remove(assumedValue, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref PropertyChanged_ds_ip_4_15_02_xsd, desired, assumedValue);
                 }
-                while ((System.Object) handler != (System.Object) assumedValue);
+                while (handler != (System.Object) assumedValue);
             }
         }
         
@@ -374,7 +374,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             // previous value is compared against every item, and the one with no
                             // differences is removed. Single throws when zero or more than one
                             // item matches.
-                            var val = (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.rdg_lokalType) ((System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                            var val = (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.rdg_lokalType)action.PrevValue._choice_0.AnyValue[0];
                             var item = this.ku_o_rdg_lokal.Single(o => o.GetActions(new obvaRel.Xsd.ActionsContext(), val).Count == 0);
                             this.ku_o_rdg_lokal.Remove(item);
                         }  // if..action.ActionKind == "delete"

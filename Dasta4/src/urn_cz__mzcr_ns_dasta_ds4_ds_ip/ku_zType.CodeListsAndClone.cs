@@ -238,7 +238,7 @@
                  #pragma warning disable 162
                 return obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Where(new string[] {
                                     System.Convert.ToString(this.iid),
-                                    ((string)(this.nazev)),
+                                    this.nazev,
                                     System.Convert.ToString(this.jazyk_dok),
                                     System.Convert.ToString(this.dat_prov),
                                     System.Convert.ToString(this.dat_real_od),
@@ -278,16 +278,16 @@
                                             (o =>
                                                     System.Convert.ToString(o))), ", ")),
                                     System.Convert.ToString(this.kuzAny),
-                                    ((string)(this.typku)),
-                                    ((string)(this.typkuspeclok)),
-                                    ((string)(this.fazespec)),
-                                    ((string)(this.idku)),
-                                    ((string)(this.idsub)),
-                                    ((string)(this.idkulok)),
-                                    ((string)(this.urgentni)),
-                                    ((string)(this.urg_info)),
-                                    ((string)(this.duvernost)),
-                                    ((string)(this.duverne))},
+                                    this.typku,
+                                    this.typkuspeclok,
+                                    this.fazespec,
+                                    this.idku,
+                                    this.idsub,
+                                    this.idkulok,
+                                    this.urgentni,
+                                    this.urg_info,
+                                    this.duvernost,
+                                    this.duverne},
                                 (o1 => !(string.IsNullOrEmpty(o1)))), ", ");
                 #pragma warning restore 162
         }

@@ -256,14 +256,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 
                 if (ku_z_lab != null) {
                     foreach (var dat in ku_z_lab) {
-			            INativeSerializable dat_ = dat as INativeSerializable;
+			            INativeSerializable dat_ = dat;
 			            XmlUtil.WriteSerializableElement(      xw, dat_, "ku_z_lab", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
                     }
                 }
 
                 if (ku_z_pat_n != null) {
                     foreach (var dat in ku_z_pat_n) {
-			            INativeSerializable dat_ = dat as INativeSerializable;
+			            INativeSerializable dat_ = dat;
 			            XmlUtil.WriteSerializableElement(      xw, dat_, "ku_z_pat_n", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
                     }
                 }

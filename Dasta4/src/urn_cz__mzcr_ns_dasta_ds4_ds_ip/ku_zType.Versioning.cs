@@ -164,7 +164,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 							{
                                 // Same lookup as for dg_poz: the old value must match exactly one
                                 // entry of dg_vys.
-                                var val = (dgzType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                                var val = (dgzType)action.PrevValue._choice_0.AnyValue[0];
                                 var item_1 = dg_vys.Single(d =>
                                     d.Equals(val)
                                 );
@@ -251,7 +251,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 						{
                             // The removed sharer is found by equality with the first previous
                             // value, so Equals on sdilejiciType decides which entry goes.
-                            var val = (sdilejiciType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                            var val = (sdilejiciType)action.PrevValue._choice_0.AnyValue[0];
                             var item_2 = sdilejici.Single(d =>
                                 d.Equals(val)
                             );
@@ -397,7 +397,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 						{
                             // Removal of a auzku entry relies on auzkuType equality with the
                             // single previous value; no match or several matches throws.
-                            var val = (auzkuType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                            var val = (auzkuType)action.PrevValue._choice_0.AnyValue[0];
                             var item_3 = auzku.Single(d =>
                                 d.Equals(val)
                             );

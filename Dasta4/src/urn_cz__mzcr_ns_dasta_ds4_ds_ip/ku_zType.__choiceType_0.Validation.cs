@@ -174,7 +174,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             // Delete finds the item by its klic_nclp key, with a null key read as
                             // "". This is the same key GetActions uses for this list, so both
                             // sides must keep using that key.
-                            ku_z_labType item = this.ku_z_lab.GetValue(action.Key, ((System.Func<ku_z_labType, string>)((x) => (x.klic_nclp ?? ""))));
+                            ku_z_labType item = this.ku_z_lab.GetValue(action.Key, (x) => (x.klic_nclp ?? ""));
                             this.ku_z_lab.Remove(item);
                         }
                     }
@@ -202,7 +202,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                         // one item matches.
                                         ku_z_pat_nType itemToRemove = System.Linq.Enumerable.Single(this.ku_z_pat_n, ((System.Func<ku_z_pat_nType, bool>)((x) => 
                                                   obvaRel.Xsd.UtilIVersioned.AreEqual(
-                                                      x, 
+                                                      x,
                                                       ((ku_z_pat_nType)(action.PrevValue._choice_0.AnyValue[0])))
                                         )));
                                         this.ku_z_pat_n.Remove(itemToRemove);
@@ -334,7 +334,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 }
                 // The lab list is diffed by klic_nclp, with null read as "". Two items sharing a
                 // key are treated as the same item.
-                obvaRel.Xsd.UtilIVersioned.AddObjectCollectionUpdate<ku_z_labType, string>(result, ctx, "ku_z_lab", thisObj.ku_z_lab, newVersion.ku_z_lab, ((System.Func<ku_z_labType, string>)((x) => (x.klic_nclp ?? ""))));
+                obvaRel.Xsd.UtilIVersioned.AddObjectCollectionUpdate<ku_z_labType, string>(result, ctx, "ku_z_lab", thisObj.ku_z_lab, newVersion.ku_z_lab, (x) => (x.klic_nclp ?? ""));
                 // The pathology list is diffed with no key. This matches the value-based delete in
                 // ProcessDocumentAction.
                 obvaRel.Xsd.UtilIVersioned.AddObjectCollectionUpdate<ku_z_pat_nType>(result, ctx, "ku_z_pat_n", thisObj.ku_z_pat_n, newVersion.ku_z_pat_n);

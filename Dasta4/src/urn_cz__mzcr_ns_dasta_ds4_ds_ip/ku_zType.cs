@@ -205,34 +205,34 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			// line instead of aborting the whole read. A missing attribute leaves the property
 			// null.
 			if (xr.MoveToAttribute("typku", "")) xr.Try(() => {
-				o.typku = (string)xr.ReadContentAsString();
+				o.typku = xr.ReadContentAsString();
 			}, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1690);
 			if (xr.MoveToAttribute("typkuspeclok", "")) xr.Try(() => {
-				o.typkuspeclok = (string)xr.ReadContentAsString();
+				o.typkuspeclok = xr.ReadContentAsString();
 			}, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1691);
 			if (xr.MoveToAttribute("fazespec", "")) xr.Try(() => {
-				o.fazespec = (string)xr.ReadContentAsString();
+				o.fazespec = xr.ReadContentAsString();
 			}, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1692);
 			if (xr.MoveToAttribute("idku", "")) xr.Try(() => {
-				o.idku = (string)xr.ReadContentAsString();
+				o.idku = xr.ReadContentAsString();
 			}, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1704);
 			if (xr.MoveToAttribute("idsub", "")) xr.Try(() => {
-				o.idsub = (string)xr.ReadContentAsString();
+				o.idsub = xr.ReadContentAsString();
 			}, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1705);
 			if (xr.MoveToAttribute("idkulok", "")) xr.Try(() => {
-				o.idkulok = (string)xr.ReadContentAsString();
+				o.idkulok = xr.ReadContentAsString();
 			}, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1706);
 			if (xr.MoveToAttribute("urgentni", "")) xr.Try(() => {
-				o.urgentni = (string)xr.ReadContentAsString();
+				o.urgentni = xr.ReadContentAsString();
 			}, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1707);
 			if (xr.MoveToAttribute("urg_info", "")) xr.Try(() => {
-				o.urg_info = (string)xr.ReadContentAsString();
+				o.urg_info = xr.ReadContentAsString();
 			}, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1716);
 			if (xr.MoveToAttribute("duvernost", "")) xr.Try(() => {
-				o.duvernost = (string)xr.ReadContentAsString();
+				o.duvernost = xr.ReadContentAsString();
 			}, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1717);
 			if (xr.MoveToAttribute("duverne", "")) xr.Try(() => {
-				o.duverne = (string)xr.ReadContentAsString();
+				o.duverne = xr.ReadContentAsString();
 			}, @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1726);
 			// The reader must go back from the attributes to the element before IsEmptyElement and
 			// Read are used.

@@ -27,7 +27,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				oldVersion._choice_0 = null;
 				// The create action is added before the field updates, so consumers see the
 				// creation before any values are assigned to it.
-				obvaRel.Xsd.UtilIVersioned.AddCreateAction(actions, (object)this);
+				obvaRel.Xsd.UtilIVersioned.AddCreateAction(actions, this);
 				actions.AddRange(oldVersion.GetActions(ctx, this));
 				return actions;
 			}

@@ -545,7 +545,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     // yields no actions. Single requires exactly one such element: none, or two
                     // identical entries, makes it throw.
                     var val = (jazykType)action.PrevValue._choice_0.AnyValue[0];
-                    jazykType toRemove = jazyk.Single(o => ((jazykType)o).GetActions(new ActionsContext(), val).Count == 0);
+                    jazykType toRemove = jazyk.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);
                     jazyk.Remove(toRemove);
                 }
             }
@@ -560,7 +560,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if (action.ActionKind == "delete")
                     {
                         var val = (povolaniType)action.PrevValue._choice_0.AnyValue[0];
-                        povolaniType toRemove = povolani.Single(o => ((povolaniType)o).GetActions(new ActionsContext(), val).Count == 0);
+                        povolaniType toRemove = povolani.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);
                         povolani.Remove(toRemove);
                     }
                 }
@@ -584,7 +584,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 else if (action.ActionKind == "delete")
                 {
                     var val = (hType)action.PrevValue._choice_0.AnyValue[0];
-                    hType toRemove = h.Single(o => ((hType)o).GetActions(new ActionsContext(), val).Count == 0);
+                    hType toRemove = h.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);
                     h.Remove(toRemove);
                 }
             }
@@ -599,7 +599,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if (action.ActionKind == "delete")
                     {
                         var val = (fyznalType)action.PrevValue._choice_0.AnyValue[0];
-                        fyznalType toRemove = fyznal.Single(o => ((fyznalType)o).GetActions(new ActionsContext(), val).Count == 0);
+                        fyznalType toRemove = fyznal.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);
                         fyznal.Remove(toRemove);
                     }
                 }
@@ -689,7 +689,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 else if (action.ActionKind == "delete")
                 {
                     var val = (chvType)action.PrevValue._choice_0.AnyValue[0];
-                    chvType toRemove = chv.Single(o => ((chvType)o).GetActions(new ActionsContext(), val).Count == 0);
+                    chvType toRemove = chv.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);
                     chv.Remove(toRemove);
                 }
             }

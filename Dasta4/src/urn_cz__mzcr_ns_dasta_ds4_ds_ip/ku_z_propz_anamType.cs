@@ -33,7 +33,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           // delegate was built from, another thread won and the loop runs again.
           propertyChanged2 = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, value2, propertyChanged);
         }
-        while ((object) propertyChanged2 != (object) propertyChanged);
+        while (propertyChanged2 != (object) propertyChanged);
       }
       remove
       {
@@ -47,7 +47,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           PropertyChangedEventHandler value2 = (PropertyChangedEventHandler) System.Delegate.Remove(propertyChanged, value);
           propertyChanged2 = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, value2, propertyChanged);
         }
-        while ((object) propertyChanged2 != (object) propertyChanged);
+        while (propertyChanged2 != (object) propertyChanged);
       }
     }
     
@@ -170,7 +170,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         }
       }
       // anam_sa is written between anam_rao and anam_aba because the schema places it there.
-      element_0 = anam_sa as INativeSerializable;
+      element_0 = anam_sa;
       xw.WriteSerializableElement(element_0, "anam_sa", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
       if (anam_aba != null)
       {
@@ -196,7 +196,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           xw.WriteSerializableElement(element_0, "anam_abd", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
         }
       }
-      element_0 = anam_abj as INativeSerializable;
+      element_0 = anam_abj;
       xw.WriteSerializableElement(element_0, "anam_abj", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
     }
     
@@ -382,7 +382,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           // The path uses a 1-based position, while the index argument is 0-based. For example,
           // the second item under path "x" gets "x/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_prob[2]"
           // and index 1. With a null path the segment starts without a slash.
-          child.Validate(ctx, (path == null ? "" : (string) (path + "/")) + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_prob[" + (index+1) + "]", false, index: index);
+          child.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_prob[" + (index+1) + "]", false, index: index);
           index++;
         }
       }
@@ -395,7 +395,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         int index = 0;
         foreach (IValidatable child in anam_zpi)
         {
-          child.Validate(ctx, (path == null ? "" : (string) (path + "/")) + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_zpi[" + (index+1) + "]", false, index: index);
+          child.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_zpi[" + (index+1) + "]", false, index: index);
           index++;
         }
       }
@@ -408,7 +408,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         int index = 0;
         foreach (IValidatable child in anam_vyk)
         {
-          child.Validate(ctx, (path == null ? "" : (string) (path + "/")) + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_vyk[" + (index+1) + "]", false, index: index);
+          child.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_vyk[" + (index+1) + "]", false, index: index);
           index++;
         }
       }
@@ -421,7 +421,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         int index = 0;
         foreach (IValidatable child in anam_oc)
         {
-          child.Validate(ctx, (path == null ? "" : (string) (path + "/")) + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_oc[" + (index+1) + "]", false, index: index);
+          child.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_oc[" + (index+1) + "]", false, index: index);
           index++;
         }
       }
@@ -434,7 +434,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         int index = 0;
         foreach (IValidatable child in anam_inf)
         {
-          child.Validate(ctx, (path == null ? "" : (string) (path + "/")) + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_inf[" + (index+1) + "]", false, index: index);
+          child.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_inf[" + (index+1) + "]", false, index: index);
           index++;
         }
       }
@@ -447,7 +447,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         int index = 0;
         foreach (IValidatable child in anam_infc)
         {
-          child.Validate(ctx, (path == null ? "" : (string) (path + "/")) + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_infc[" + (index+1) + "]", false, index: index);
+          child.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_infc[" + (index+1) + "]", false, index: index);
           index++;
         }
       }
@@ -460,7 +460,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         int index = 0;
         foreach (IValidatable child in anam_rao)
         {
-          child.Validate(ctx, (path == null ? "" : (string) (path + "/")) + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_rao[" + (index+1) + "]", false, index: index);
+          child.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_rao[" + (index+1) + "]", false, index: index);
           index++;
         }
       }
@@ -471,7 +471,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
       if (anam_sa != null)
       {
         // Single-valued members get no position suffix in their path.
-        anam_sa.Validate(ctx, (path == null ? "" : (string) (path + "/")) + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_sa", false);
+        anam_sa.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_sa", false);
       }
     }
 
@@ -482,7 +482,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         int index = 0;
         foreach (IValidatable child in anam_aba)
         {
-          child.Validate(ctx, (path == null ? "" : (string) (path + "/")) + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_aba[" + (index+1) + "]", false, index: index);
+          child.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_aba[" + (index+1) + "]", false, index: index);
           index++;
         }
       }
@@ -495,7 +495,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         int index = 0;
         foreach (IValidatable child in anam_abk)
         {
-          child.Validate(ctx, (path == null ? "" : (string) (path + "/")) + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_abk[" + (index+1) + "]", false, index: index);
+          child.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_abk[" + (index+1) + "]", false, index: index);
           index++;
         }
       }
@@ -508,7 +508,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         int index = 0;
         foreach (IValidatable child in anam_abd)
         {
-          child.Validate(ctx, (path == null ? "" : (string) (path + "/")) + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_abd[" + (index+1) + "]", false, index: index);
+          child.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_abd[" + (index+1) + "]", false, index: index);
           index++;
         }
       }
@@ -518,7 +518,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
     {
       if (anam_abj != null)
       {
-        anam_abj.Validate(ctx, (path == null ? "" : (string) (path + "/")) + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_abj", false);
+        anam_abj.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}anam_abj", false);
       }
     }
 
@@ -561,7 +561,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           {
             // The deleted item is taken from the first entry of the previous value's list, which
             // the action is expected to carry.
-            var val = (anam_probType) (((BindingList<object>) action.PrevValue._choice_0.AnyValue)[0]);
+            var val = (anam_probType) (action.PrevValue._choice_0.AnyValue[0]);
             // The item to remove is the one that produces no differences against the deleted
             // value. Single throws if no item matches or if several identical items match.
             var found_del = anam_prob.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);  // Quadratic for list with many deletions!!!
@@ -577,7 +577,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           }
           if (action.ActionKind == "delete")
           {
-            var val = (anam_zpiType) (((BindingList<object>) action.PrevValue._choice_0.AnyValue)[0]);
+            var val = (anam_zpiType) (action.PrevValue._choice_0.AnyValue[0]);
             var found_del = anam_zpi.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);  // Quadratic for list with many deletions!!!
             anam_zpi.Remove(found_del);
           }
@@ -591,7 +591,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           }
           if (action.ActionKind == "delete")
           {
-            var val = (anam_vykType) (((BindingList<object>) action.PrevValue._choice_0.AnyValue)[0]);
+            var val = (anam_vykType) (action.PrevValue._choice_0.AnyValue[0]);
             var found_del = anam_vyk.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);  // Quadratic for list with many deletions!!!
             anam_vyk.Remove(found_del);
           }
@@ -605,7 +605,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           }
           if (action.ActionKind == "delete")
           {
-            var val = (anam_ocType) (((BindingList<object>) action.PrevValue._choice_0.AnyValue)[0]);
+            var val = (anam_ocType) (action.PrevValue._choice_0.AnyValue[0]);
             var found_del = anam_oc.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);  // Quadratic for list with many deletions!!!
             anam_oc.Remove(found_del);
           }
@@ -619,7 +619,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           }
           if (action.ActionKind == "delete")
           {
-            var val = (anam_infType) (((BindingList<object>) action.PrevValue._choice_0.AnyValue)[0]);
+            var val = (anam_infType) (action.PrevValue._choice_0.AnyValue[0]);
             var found_del = anam_inf.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);  // Quadratic for list with many deletions!!!
             anam_inf.Remove(found_del);
           }
@@ -633,7 +633,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           }
           if (action.ActionKind == "delete")
           {
-            var val = (anam_infcType) (((BindingList<object>) action.PrevValue._choice_0.AnyValue)[0]);
+            var val = (anam_infcType) (action.PrevValue._choice_0.AnyValue[0]);
             var found_del = anam_infc.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);  // Quadratic for list with many deletions!!!
             anam_infc.Remove(found_del);
           }
@@ -647,7 +647,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           }
           if (action.ActionKind == "delete")
           {
-            var val = (anam_raoType) (((BindingList<object>) action.PrevValue._choice_0.AnyValue)[0]);
+            var val = (anam_raoType) (action.PrevValue._choice_0.AnyValue[0]);
             var found_del = anam_rao.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);  // Quadratic for list with many deletions!!!
             anam_rao.Remove(found_del);
           }
@@ -675,7 +675,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           }
           if (action.ActionKind == "delete")
           {
-            var val = (anam_abaType) (((BindingList<object>) action.PrevValue._choice_0.AnyValue)[0]);
+            var val = (anam_abaType) (action.PrevValue._choice_0.AnyValue[0]);
             var found_del = anam_aba.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);  // Quadratic for list with many deletions!!!
             anam_aba.Remove(found_del);
           }
@@ -689,7 +689,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           }
           if (action.ActionKind == "delete")
           {
-            var val = (anam_abkType) (((BindingList<object>) action.PrevValue._choice_0.AnyValue)[0]);
+            var val = (anam_abkType) (action.PrevValue._choice_0.AnyValue[0]);
             var found_del = anam_abk.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);  // Quadratic for list with many deletions!!!
             anam_abk.Remove(found_del);
           }
@@ -703,7 +703,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           }
           if (action.ActionKind == "delete")
           {
-            var val = (anam_abdType) (((BindingList<object>) action.PrevValue._choice_0.AnyValue)[0]);
+            var val = (anam_abdType) (action.PrevValue._choice_0.AnyValue[0]);
             var found_del = anam_abd.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);  // Quadratic for list with many deletions!!!
             anam_abd.Remove(found_del);
           }

@@ -394,7 +394,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         // For keyless lists, the item to delete is found as the one element whose
                         // diff against the previous value yields no actions. Single throws when no
                         // element matches, or when two identical elements match.
-                        var prevValue = (ku_z_propz_prubh_pType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                        var prevValue = (ku_z_propz_prubh_pType)action.PrevValue._choice_0.AnyValue[0];
                         var val = ku_z_propz_prubh_p.Single(o => o.GetActions(new ActionsContext(), prevValue).Count == 0);
                         ku_z_propz_prubh_p.Remove(val);
                     }
@@ -407,7 +407,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     }
                     else if (action.ActionKind == "delete")
                     {
-                        var prevValue = (ku_z_propz_prubh_dType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                        var prevValue = (ku_z_propz_prubh_dType)action.PrevValue._choice_0.AnyValue[0];
                         var val = ku_z_propz_prubh_d.Single(o => o.GetActions(new ActionsContext(), prevValue).Count == 0);
                         ku_z_propz_prubh_d.Remove(val);
                     }
@@ -441,7 +441,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     }
                     else if (action.ActionKind == "delete")
                     {
-                        var prevValue = (ku_z_propz_prubh_sType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                        var prevValue = (ku_z_propz_prubh_sType)action.PrevValue._choice_0.AnyValue[0];
                         var val = ku_z_propz_prubh_s.Single(o => o.GetActions(new ActionsContext(), prevValue).Count == 0);
                         ku_z_propz_prubh_s.Remove(val);
                     }
@@ -455,7 +455,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 }
                 else if (action.ActionKind == "delete")
                 {
-                    var prevValue = (chvType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                    var prevValue = (chvType)action.PrevValue._choice_0.AnyValue[0];
                     var val = chv.Single(o => o.GetActions(new ActionsContext(), prevValue).Count == 0);
                     chv.Remove(val);
                 }
@@ -468,7 +468,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 }
                 else if (action.ActionKind == "delete")
                 {
-                    var prevValue = (unizType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                    var prevValue = (unizType)action.PrevValue._choice_0.AnyValue[0];
                     var val = uniz.Single(o => o.GetActions(new ActionsContext(), prevValue).Count == 0);
                     uniz.Remove(val);
                 }

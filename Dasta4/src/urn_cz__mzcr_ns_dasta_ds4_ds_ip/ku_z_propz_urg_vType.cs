@@ -138,7 +138,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 							&& (xr.NamespaceURI != "http://www.w3.org/2001/XMLSchema-instance"))) {
 					obvaRel.Xsd.UnexpectedAttributeException ex = new obvaRel.Xsd.UnexpectedAttributeException(xr);
 					ex.XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd";
-					ex.XsdLineNr = ((int?)(3038));
+					ex.XsdLineNr = 3038;
 					xr.AddException(ex);
 				}
 			}
@@ -190,7 +190,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				if ((xr.NodeType != System.Xml.XmlNodeType.EndElement)) {
 					obvaRel.Xsd.UnexpectedNodeException ex = new obvaRel.Xsd.UnexpectedNodeException(xr);
 					ex.XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd";
-					ex.XsdLineNr = ((int?)(3038));
+					ex.XsdLineNr = 3038;
 					xr.AddException(ex);
 					// Skips the rest of this element's content after an unexpected child, stopping
 					// when the reader climbs back to the depth where the element started, so that
@@ -343,7 +343,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if ((action.ActionKind == "delete")) {
 						// Finds the item to remove by its kod value, using the same key rule as
 						// GetActions; any other delete key finds the item through the same lookup.
-						mknorphaType item = obvaRel.Util.LinqUtil.GetValue(this.var_stav, action.Key, ((System.Func<mknorphaType, string>)((mknorphaType x) => (x.kod ?? ""))));
+						mknorphaType item = obvaRel.Util.LinqUtil.GetValue(this.var_stav, action.Key, (mknorphaType x) => (x.kod ?? ""));
 						this.var_stav.Remove(item);
 					}
 					break;
@@ -390,8 +390,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						// picks the one list item that yields no differences against it. It throws
 						// when none or more than one item match, for example when two items have
 						// the same content.
-						pracovnikType val = ((pracovnikType)(((System.ComponentModel.BindingList<object>)(action.PrevValue._choice_0.AnyValue))[0]));
-						pracovnikType item = System.Linq.Enumerable.Single(this.sp_pracovnik, ((System.Func<pracovnikType, bool>)((pracovnikType o) => (o.GetActions(new obvaRel.Xsd.ActionsContext(), val).Count == 0))));
+						pracovnikType val = ((pracovnikType)(action.PrevValue._choice_0.AnyValue[0]));
+						pracovnikType item = System.Linq.Enumerable.Single(this.sp_pracovnik, (pracovnikType o) => (o.GetActions(new obvaRel.Xsd.ActionsContext(), val).Count == 0));
 						this.sp_pracovnik.Remove(item);
 					}
 					break;
@@ -420,7 +420,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			}
 			// List items are matched by their kod value, with null treated as an empty string, so
 			// two items whose kod is null or empty are treated as the same key.
-			obvaRel.Xsd.UtilIVersioned.AddObjectCollectionUpdate<mknorphaType, string>(actions, ctx, "var_stav", oldVersion.var_stav, newVersion.var_stav, ((System.Func<mknorphaType, string>)((mknorphaType x) => (x.kod ?? ""))));
+			obvaRel.Xsd.UtilIVersioned.AddObjectCollectionUpdate<mknorphaType, string>(actions, ctx, "var_stav", oldVersion.var_stav, newVersion.var_stav, (mknorphaType x) => (x.kod ?? ""));
 			// No key selector is given, so the helper has to match list items some other way;
 			// deleting an item in ProcessDocumentAction matches by full content instead.
 			obvaRel.Xsd.UtilIVersioned.AddObjectCollectionUpdate<pracovnikType>(actions, ctx, "sp_pracovnik", oldVersion.sp_pracovnik, newVersion.sp_pracovnik);
@@ -647,7 +647,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				}
 				// The code itself is compared without trimming, so a code with surrounding spaces
 				// does not match an entry.
-				return obvaRel.Util.LinqUtil.GetValue(DataProvider.CiselnikDs.Z_VARZAV.VETA, this.var_zav_kod, ((System.Func<z_varzavVetaType, string>)((z_varzavVetaType x) => obvaRel.Util.StringUtil.TrimOrNull(x.klic))));
+				return obvaRel.Util.LinqUtil.GetValue(DataProvider.CiselnikDs.Z_VARZAV.VETA, this.var_zav_kod, (z_varzavVetaType x) => obvaRel.Util.StringUtil.TrimOrNull(x.klic));
 			}
 		}
 		
@@ -693,11 +693,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			// clearing it; date blocks, in contrast, are always overwritten, null included.
 			if (((this.var_stav != null) 
 						&& System.Linq.Enumerable.Any(this.var_stav))) {
-				dest.var_stav = obvaRel.Util.LinqUtil.ToBindingList(System.Linq.Enumerable.Select(this.var_stav, ((System.Func<mknorphaType, mknorphaType>)((mknorphaType o) => o.CopyTo(ctx.GetInstance<mknorphaType>(o), ctx)))));
+				dest.var_stav = obvaRel.Util.LinqUtil.ToBindingList(System.Linq.Enumerable.Select(this.var_stav, (mknorphaType o) => o.CopyTo(ctx.GetInstance<mknorphaType>(o), ctx)));
 			}
 			if (((this.sp_pracovnik != null) 
 						&& System.Linq.Enumerable.Any(this.sp_pracovnik))) {
-				dest.sp_pracovnik = obvaRel.Util.LinqUtil.ToBindingList(System.Linq.Enumerable.Select(this.sp_pracovnik, ((System.Func<pracovnikType, pracovnikType>)((pracovnikType o) => o.CopyTo(ctx.GetInstance<pracovnikType>(o), ctx)))));
+				dest.sp_pracovnik = obvaRel.Util.LinqUtil.ToBindingList(System.Linq.Enumerable.Select(this.sp_pracovnik, (pracovnikType o) => o.CopyTo(ctx.GetInstance<pracovnikType>(o), ctx)));
 			}
 			if ((this.var_dat_od != null)) {
 				dest.var_dat_od = this.var_dat_od.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.var_dat_od), ctx);
@@ -741,14 +741,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 								(this.var_ozn ?? ""),
 								((this.var_stav == null) 
 											? "" 
-											: obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Select(this.var_stav, ((System.Func<mknorphaType, string>)((mknorphaType o) => (("" + o) + "")))), ", ")),
+											: obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Select(this.var_stav, (mknorphaType o) => (("" + o) + "")), ", ")),
 								((this.sp_pracovnik == null) 
 											? "" 
-											: obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Select(this.sp_pracovnik, ((System.Func<pracovnikType, string>)((pracovnikType o) => (("" + o) + "")))), ", ")),
+											: obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Select(this.sp_pracovnik, (pracovnikType o) => (("" + o) + "")), ", ")),
 								(this.var_text ?? ""),
 								(this.var_zav_kod ?? ""),
 								("" + this.var_dat_od),
-								("" + this.var_dat_do)}, ((System.Func<string, bool>)((string o) => (o != "")))), ", ");
+								("" + this.var_dat_do)}, (string o) => (o != "")), ", ");
 		}
 		
 		public virtual obvaRel.Xsd.Node ToNode(obvaRel.Xsd.Node _n = default(obvaRel.Xsd.Node), obvaRel.Xsd.INodeMap ctx = default(obvaRel.Xsd.INodeMap)) {

@@ -380,7 +380,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     else if ((action.ActionKind == "delete")) {
                         // PrevValue carries a list, and only its first element is used to identify
                         // the item to delete.
-                        ku_z_rdg_eType prev = (ku_z_rdg_eType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                        ku_z_rdg_eType prev = (ku_z_rdg_eType)action.PrevValue._choice_0.AnyValue[0];
                         // The item to remove is the one whose diff against the recorded previous
                         // value is empty. Single throws if no item matches, and also if two or
                         // more items are equal in every compared field.
@@ -393,7 +393,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         LinqUtil.AddRange<ku_z_rdg_oType>(this.ku_z_rdg_o, UtilIVersioned.GetValues<ku_z_rdg_oType>(action));
                     }
                     else if ((action.ActionKind == "delete")) {
-                        ku_z_rdg_oType prev = (ku_z_rdg_oType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                        ku_z_rdg_oType prev = (ku_z_rdg_oType)action.PrevValue._choice_0.AnyValue[0];
                         // Matching uses the same rule as for ku_z_rdg_e: the diff must be empty,
                         // and exactly one item may match, or Single throws.
                         ku_z_rdg_oType found = this.ku_z_rdg_o.Single(o => o.GetActions(new ActionsContext(), prev).Count == 0);

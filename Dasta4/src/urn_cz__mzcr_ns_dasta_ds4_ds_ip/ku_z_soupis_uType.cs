@@ -539,7 +539,7 @@ public class ku_z_soupis_uType : INativeSerializable, IValidatable, IVersioned<k
                 {
                     // The previous value arrives as a list of objects and only its first element
                     // is used as the item to remove.
-                    var val = (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dgzType) ((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                    var val = (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dgzType)action.PrevValue._choice_0.AnyValue[0];
 
                     // The removed item is found by comparing contents rather than by reference: an
                     // entry matches when diffing it against the previous value yields no actions,

@@ -41,7 +41,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     preValue = loc;
                     newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(preValue, value);
                     loc = System.Threading.Interlocked.CompareExchange(ref PropertyChangedEvent, newValue, preValue);
-                } while ((object)preValue != (object)loc);
+                } while (preValue != (object)loc);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler preValue;
@@ -53,7 +53,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     preValue = loc;
                     newValue = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(preValue, value);
                     loc = System.Threading.Interlocked.CompareExchange(ref PropertyChangedEvent, newValue, preValue);
-                } while ((object)preValue != (object)loc);
+                } while (preValue != (object)loc);
             }
         }
 
@@ -364,7 +364,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             set {
                 // The setter compares references, so assigning the same object again raises no
                 // notification; any child that is set gets this record as its parent.
-                if ((object)value != (object)_text) {
+                if (value != _text) {
                     _text = value;
                     if (value != null) value.__Parent = this;
                     NotifyPropertyChanged();
@@ -381,7 +381,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 return _autor;
             }
             set {
-                if ((object)value != (object)_autor) {
+                if (value != _autor) {
                     _autor = value;
                     if (value != null) value.__Parent = this;
                     NotifyPropertyChanged();
@@ -398,7 +398,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 return _iid;
             }
             set {
-                if ((object)value != (object)_iid) {
+                if (value != _iid) {
                     _iid = value;
                     if (value != null) value.__Parent = this;
                     NotifyPropertyChanged();
@@ -415,7 +415,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 return _ldAny;
             }
             set {
-                if ((object)value != (object)_ldAny) {
+                if (value != _ldAny) {
                     _ldAny = value;
                     if (value != null) value.__Parent = this;
                     NotifyPropertyChanged();

@@ -84,7 +84,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						// action's previous-value list, not from action.Key. Single throws unless
 						// exactly one element of aktivni_latka compares equal to it with ==, so
 						// zero or duplicate matches stop processing.
-						var val = (lez_alType)((System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+						var val = (lez_alType)action.PrevValue._choice_0.AnyValue[0];
 						var itemToRemove = aktivni_latka.Single(x => x == val);
 						aktivni_latka.Remove(itemToRemove);	
 					}

@@ -230,7 +230,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         // A delete action carries the removed item as the first entry of its
                         // previous value; the item is matched by reference, so Single throws if
                         // that exact instance is not in lez or appears more than once.
-                        var val = (_lezType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+                        var val = (_lezType)action.PrevValue._choice_0.AnyValue[0];
                         var item = lez.Single(o => object.ReferenceEquals(o, val));
                         lez.Remove(item);
                     }
@@ -458,7 +458,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 
             // typ is emitted only when set; typ_RefResolver is emitted in every case, with an
             // empty value when typ is unknown.
-            if (typ != null) { var it = (string)typ; _n.Add(new Node { Name = "typ", Label = "typ sdělované informace", DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSABD.htm", Value = it != null ? "" + it : "", ValueObj = it, MinOccurs = 1, MaxOccurs = 1 }); }
+            if (typ != null) { var it = typ; _n.Add(new Node { Name = "typ", Label = "typ sdělované informace", DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSABD.htm", Value = it != null ? "" + it : "", ValueObj = it, MinOccurs = 1, MaxOccurs = 1 }); }
             if (dat_ab != null) _n.Add(new Node { Name = "dat_ab", Label = "datum a čas aktualizace bloku", DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSABD.htm", Value = "" + dat_ab, ValueObj = dat_ab, MinOccurs = 0, MaxOccurs = 1 });
             if (lez != null) { var i = 0; foreach (var it in lez.OfType<ITree>()) { _n.Add(it.ToNode(new Node { Name = "lez", Label = "podávané léky", DocUrl = "https://www.dastacr.cz/dasta/hypertext/DSABE.htm", ValueObj = it, Index = i, MinOccurs = 0, MaxOccurs = int.MaxValue }, ctx)); i++; } }
             if (leAny != null) _n.Add(leAny.ToNode(new Node { Name = "leAny", Label = "firemní blok", DocUrl = "https://www.dastacr.cz/dasta/hypertext/WWAVJ.htm", Description = "pokyny: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/DSBFQ.htm\">firemní bloky</a>", ValueObj = leAny, MinOccurs = 0, MaxOccurs = 1 }, ctx));

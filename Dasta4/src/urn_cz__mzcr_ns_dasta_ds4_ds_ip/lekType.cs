@@ -944,16 +944,16 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "rozpis_v":
-                        rozpis_v = (string)action.Value._choice_0.StringValue;
+                        rozpis_v = action.Value._choice_0.StringValue;
                         break;
                     case "vydal":
-                        vydal = (string)action.Value._choice_0.StringValue;
+                        vydal = action.Value._choice_0.StringValue;
                         break;
                     case "magistraliter":
-                        magistraliter = (string)action.Value._choice_0.StringValue;
+                        magistraliter = action.Value._choice_0.StringValue;
                         break;
                     case "pozn":
-                        pozn = (string)action.Value._choice_0.StringValue;
+                        pozn = action.Value._choice_0.StringValue;
                         break;
                     case "lekvAny":
                         if (action.ActionKind == "delete") lekvAny = null;
@@ -962,10 +962,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "nazev_lek":
-                        nazev_lek = (string)action.Value._choice_0.StringValue;
+                        nazev_lek = action.Value._choice_0.StringValue;
                         break;
                     case "ind_oprav_sd":
-                        ind_oprav_sd = (string)action.Value._choice_0.StringValue;
+                        ind_oprav_sd = action.Value._choice_0.StringValue;
                         break;
                     case "poc_bal":
                         // IntegerValue must be present. Reading .Value on an empty nullable throws
@@ -973,25 +973,25 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         poc_bal = action.Value._choice_0.IntegerValue.Value;
                         break;
                     case "gene_lek":
-                        gene_lek = (string)action.Value._choice_0.StringValue;
+                        gene_lek = action.Value._choice_0.StringValue;
                         break;
                     case "kod_lek":
-                        kod_lek = (string)action.Value._choice_0.StringValue;
+                        kod_lek = action.Value._choice_0.StringValue;
                         break;
                     case "kod_atc":
-                        kod_atc = (string)action.Value._choice_0.StringValue;
+                        kod_atc = action.Value._choice_0.StringValue;
                         break;
                     case "kod_pdk":
-                        kod_pdk = (string)action.Value._choice_0.StringValue;
+                        kod_pdk = action.Value._choice_0.StringValue;
                         break;
                     case "id_dok_is":
-                        id_dok_is = (string)action.Value._choice_0.StringValue;
+                        id_dok_is = action.Value._choice_0.StringValue;
                         break;
                     case "cena":
-                        cena = (decimal?)action.Value._choice_0.DecimalValue;
+                        cena = action.Value._choice_0.DecimalValue;
                         break;
                     case "icl":
-                        icl = (string)action.Value._choice_0.StringValue;
+                        icl = action.Value._choice_0.StringValue;
                         break;
                 }
             }
@@ -1146,7 +1146,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "dat_ab":
-                    dat_ab = (DateTime?)action.Value._choice_0.DateTimeValue;
+                    dat_ab = action.Value._choice_0.DateTimeValue;
                     break;
             }
         }

@@ -118,7 +118,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
           initialHandler=handler;
           PropertyChangedEventHandler desiredHandler=(PropertyChangedEventHandler) Delegate.Combine(initialHandler, value);
           handler=Interlocked.CompareExchange(ref _propertyChanged, desiredHandler, initialHandler);
-        } while((object)handler != (object)initialHandler);
+        } while(handler != (object)initialHandler);
       }
       remove {
         PropertyChangedEventHandler handler=_propertyChanged;
@@ -127,7 +127,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
           initialHandler=handler;
           PropertyChangedEventHandler desiredHandler=(PropertyChangedEventHandler) Delegate.Remove(initialHandler, value);
           handler=Interlocked.CompareExchange(ref _propertyChanged, desiredHandler, initialHandler);
-        } while((object)handler != (object)initialHandler);
+        } while(handler != (object)initialHandler);
       }
     }
 
@@ -208,26 +208,26 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			xw.WriteSerializableElement(this.text, "text", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 			if (sci!=null) {
 				foreach(sciType item in sci) {
-					INativeSerializable itemISerializable=(item as INativeSerializable);
+					INativeSerializable itemISerializable=item;
 					xw.WriteSerializableElement(itemISerializable, "sci", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 				} //each item
 			} //if sci
 			xw.WriteSerializableElement(dat_zt, "dat_zt", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 			if (lod!=null) {
 				foreach(lodType item in lod) {
-					INativeSerializable itemISerializable=(item as INativeSerializable);
+					INativeSerializable itemISerializable=item;
 					xw.WriteSerializableElement(itemISerializable, "lod", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 				} //each item
 			} //if lod
 			if (lop!=null) {
 				foreach(lopType item in lop) {
-					INativeSerializable itemISerializable=(item as INativeSerializable);
+					INativeSerializable itemISerializable=item;
 					xw.WriteSerializableElement(itemISerializable, "lop", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 				} //each item
 			} //if lop
 			if (lopk!=null) {
 				foreach(lopkType item in lopk) {
-					INativeSerializable itemISerializable=(item as INativeSerializable);
+					INativeSerializable itemISerializable=item;
 					xw.WriteSerializableElement(itemISerializable, "lopk", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 				} //each item
 			} //if lopk
@@ -1193,7 +1193,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				dest.typ_obalu=typ_obalu;
 				if (poc_obalu!=null) {
 					// The older class holds the count as text. For example, 3 becomes "3".
-					dest.poc_obalu=poc_obalu==null ? (string)null : XmlConvertAtomic.ToString(poc_obalu);
+					dest.poc_obalu=poc_obalu==null ? null : XmlConvertAtomic.ToString(poc_obalu);
 				}
 				dest.material=material;
 				dest.anal_vzorek=anal_vzorek;

@@ -30,7 +30,7 @@ public class lopkType : INativeSerializable, IValidatable, IVersioned<lopkType>,
   /// property set; the tree listener is notified even when there are no subscribers.
   /// </summary>
   protected void NotifyPropertyChanged([CallerMemberName]string propertyName = "")
-  { if (_propertyChanged != null) { try { _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); } catch (Exception e) { Trace.WriteLine(e.ToString()); } } ((ITree)this).NotifyListener(new PropertyChangedEventArgs(propertyName)); }
+  { if (_propertyChanged != null) { try { _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); } catch (Exception e) { Trace.WriteLine(e.ToString()); } } this.NotifyListener(new PropertyChangedEventArgs(propertyName)); }
   private obvaRel.Xsd.https___ezprava_net_xsd.AccessControl _AccessControl;
   [XmlIgnore]
   [NotMapped]
@@ -188,7 +188,7 @@ public class lopkType : INativeSerializable, IValidatable, IVersioned<lopkType>,
     if (klic_nclp != null) {
       // The key must be exactly 5 characters; a null key is reported as a missing required value
       // instead, and the length check is skipped.
-      if (klic_nclp.Length != 5) ctx.AddViolation(new SchemaViolation(path + @"[@klic_nclp]", @"Length", (object)@"5", klic_nclp.Length, klic_nclp) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1587 });
+      if (klic_nclp.Length != 5) ctx.AddViolation(new SchemaViolation(path + @"[@klic_nclp]", @"Length", @"5", klic_nclp.Length, klic_nclp) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1587 });
     } else ctx.AddViolation(new SchemaViolation(path + @"[@klic_nclp]", @"Required", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1587 });
   }
 
@@ -202,7 +202,7 @@ public class lopkType : INativeSerializable, IValidatable, IVersioned<lopkType>,
       var __enum = new[] { "V", "S", "P", "R", "K" };
       // Matching is exact and case-sensitive, so "r" or " R" is a violation; null is allowed
       // because the attribute is optional.
-      if (!__enum.Contains(urg ?? "")) ctx.AddViolation(new SchemaViolation(path + @"[@urg]", @"Enumeration", (object)(@"new []{""V"", ""S"", ""P"", ""R"", ""K""}"), urg, urg) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1588 });
+      if (!__enum.Contains(urg ?? "")) ctx.AddViolation(new SchemaViolation(path + @"[@urg]", @"Enumeration", @"new []{""V"", ""S"", ""P"", ""R"", ""K""}", urg, urg) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1588 });
     }
   }
 
@@ -216,8 +216,8 @@ public class lopkType : INativeSerializable, IValidatable, IVersioned<lopkType>,
     if (systspec_kod != null) {
       // MinLength 1 means an empty string is a violation although null is accepted; absence and
       // emptiness are treated differently.
-      if (systspec_kod.Length < 1) ctx.AddViolation(new SchemaViolation(path + @"[@systspec_kod]", @"MinLength", (object)@"1", systspec_kod.Length, systspec_kod) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1589 });
-      if (systspec_kod.Length > 16) ctx.AddViolation(new SchemaViolation(path + @"[@systspec_kod]", @"MaxLength", (object)@"16", systspec_kod.Length, systspec_kod) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1589 });
+      if (systspec_kod.Length < 1) ctx.AddViolation(new SchemaViolation(path + @"[@systspec_kod]", @"MinLength", @"1", systspec_kod.Length, systspec_kod) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1589 });
+      if (systspec_kod.Length > 16) ctx.AddViolation(new SchemaViolation(path + @"[@systspec_kod]", @"MaxLength", @"16", systspec_kod.Length, systspec_kod) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1589 });
     }
   }
 
@@ -229,8 +229,8 @@ public class lopkType : INativeSerializable, IValidatable, IVersioned<lopkType>,
   protected string _spec_text; 
   public void ValidateSpec_text(ValidationContext ctx, string path = null) {
     if (spec_text != null) {
-      if (spec_text.Length < 1) ctx.AddViolation(new SchemaViolation(path + @"[@spec_text]", @"MinLength", (object)@"1", spec_text.Length, spec_text) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1590 });
-      if (spec_text.Length > 55) ctx.AddViolation(new SchemaViolation(path + @"[@spec_text]", @"MaxLength", (object)@"55", spec_text.Length, spec_text) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1590 });
+      if (spec_text.Length < 1) ctx.AddViolation(new SchemaViolation(path + @"[@spec_text]", @"MinLength", @"1", spec_text.Length, spec_text) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1590 });
+      if (spec_text.Length > 55) ctx.AddViolation(new SchemaViolation(path + @"[@spec_text]", @"MaxLength", @"55", spec_text.Length, spec_text) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1590 });
     }
   }
 
@@ -242,8 +242,8 @@ public class lopkType : INativeSerializable, IValidatable, IVersioned<lopkType>,
   protected string _subspec_text; 
   public void ValidateSubspec_text(ValidationContext ctx, string path = null) {
     if (subspec_text != null) {
-      if (subspec_text.Length < 1) ctx.AddViolation(new SchemaViolation(path + @"[@subspec_text]", @"MinLength", (object)@"1", subspec_text.Length, subspec_text) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1591 });
-      if (subspec_text.Length > 55) ctx.AddViolation(new SchemaViolation(path + @"[@subspec_text]", @"MaxLength", (object)@"55", subspec_text.Length, subspec_text) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1591 });
+      if (subspec_text.Length < 1) ctx.AddViolation(new SchemaViolation(path + @"[@subspec_text]", @"MinLength", @"1", subspec_text.Length, subspec_text) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1591 });
+      if (subspec_text.Length > 55) ctx.AddViolation(new SchemaViolation(path + @"[@subspec_text]", @"MaxLength", @"55", subspec_text.Length, subspec_text) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1591 });
     }
   }
 
@@ -255,7 +255,7 @@ public class lopkType : INativeSerializable, IValidatable, IVersioned<lopkType>,
   public void ValidateZiskmat_kod(ValidationContext ctx, string path = null) {
     if (ziskmat_kod != null) {
       var __enum = new[] { "VYTER", "STER", "PUNKCE", "ODSATI", "LAVAZ", "PSB", "SESKRAB", "BIOPSIE", "EXCIZE", "PUNSUPRA", "CEVKOVAN", "STRPROUD", "ASPTRACH", "NATERMOP", "NATERPOD", "EXPEKTOR" };
-      if (!__enum.Contains(ziskmat_kod ?? "")) ctx.AddViolation(new SchemaViolation(path + @"[@ziskmat_kod]", @"Enumeration", (object)(@"new []{""VYTER"", ""STER"", ""PUNKCE"", ""ODSATI"", ""LAVAZ"", ""PSB"", ""SESKRAB"", ""BIOPSIE"", ""EXCIZE"", ""PUNSUPRA"", ""CEVKOVAN"", ""STRPROUD"", ""ASPTRACH"", ""NATERMOP"", ""NATERPOD"", ""EXPEKTOR""}"), ziskmat_kod, ziskmat_kod) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1592 });
+      if (!__enum.Contains(ziskmat_kod ?? "")) ctx.AddViolation(new SchemaViolation(path + @"[@ziskmat_kod]", @"Enumeration", @"new []{""VYTER"", ""STER"", ""PUNKCE"", ""ODSATI"", ""LAVAZ"", ""PSB"", ""SESKRAB"", ""BIOPSIE"", ""EXCIZE"", ""PUNSUPRA"", ""CEVKOVAN"", ""STRPROUD"", ""ASPTRACH"", ""NATERMOP"", ""NATERPOD"", ""EXPEKTOR""}", ziskmat_kod, ziskmat_kod) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1592 });
     }
   }
 
@@ -267,8 +267,8 @@ public class lopkType : INativeSerializable, IValidatable, IVersioned<lopkType>,
   protected string _ziskmat_text; 
   public void ValidateZiskmat_text(ValidationContext ctx, string path = null) {
     if (ziskmat_text != null) {
-      if (ziskmat_text.Length < 1) ctx.AddViolation(new SchemaViolation(path + @"[@ziskmat_text]", @"MinLength", (object)@"1", ziskmat_text.Length, ziskmat_text) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1593 });
-      if (ziskmat_text.Length > 55) ctx.AddViolation(new SchemaViolation(path + @"[@ziskmat_text]", @"MaxLength", (object)@"55", ziskmat_text.Length, ziskmat_text) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1593 });
+      if (ziskmat_text.Length < 1) ctx.AddViolation(new SchemaViolation(path + @"[@ziskmat_text]", @"MinLength", @"1", ziskmat_text.Length, ziskmat_text) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1593 });
+      if (ziskmat_text.Length > 55) ctx.AddViolation(new SchemaViolation(path + @"[@ziskmat_text]", @"MaxLength", @"55", ziskmat_text.Length, ziskmat_text) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 1593 });
     }
   }
 

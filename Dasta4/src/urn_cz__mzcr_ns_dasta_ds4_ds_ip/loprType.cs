@@ -281,7 +281,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 				return __ret;
 			}
 			// This type adds no fields of its own to compare, so every change comes from lopzType.
-			__ret.AddRange(base.GetActions(ctx, ((lopzType)(newVersion))));
+			__ret.AddRange(base.GetActions(ctx, newVersion));
 			return __ret;
 		}
 		

@@ -46,9 +46,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			// The setter only acts when the reference changes. A new non-null value is re-parented
 			// to this block, so a value that was taken from another tree now reports this block as
 			// its parent.
-			if (((System.Object)(value) != (System.Object)(_text))) {
+			if ((value != _text)) {
 				_text = value;
-				if (((System.Object)(value) != (System.Object)(null))) {
+				if ((value != null)) {
 					value.__Parent = this;
 				}
 				this.NotifyPropertyChanged("text");
@@ -63,9 +63,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType lopzAny { get {
 			return _lopzAny;
 			} set {
-			if (((System.Object)(value) != (System.Object)(_lopzAny))) {
+			if ((value != _lopzAny)) {
 				_lopzAny = value;
-				if (((System.Object)(value) != (System.Object)(null))) {
+				if ((value != null)) {
 					value.__Parent = this;
 				}
 				this.NotifyPropertyChanged("lopzAny");

@@ -90,7 +90,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
   					prev = x;
   					PropertyChangedEventHandler next = (PropertyChangedEventHandler)Delegate.Combine(prev, value);
   					x = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref _PropertyChanged, next, prev);
-  				} while ((object)x != (object)prev);
+  				} while (x != (object)prev);
   			}
   			remove {
   				PropertyChangedEventHandler prev;
@@ -99,7 +99,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
   					prev = x;
   					PropertyChangedEventHandler next = (PropertyChangedEventHandler)Delegate.Remove(prev, value);
   					x = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref _PropertyChanged, next, prev);
-  				} while ((object)x != (object)prev);
+  				} while (x != (object)prev);
   			}
   		}
   		/// <summary>

@@ -109,7 +109,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			{ var tmp = davka; if (tmp != null) { foreach (INativeSerializable x in tmp) { xw.WriteSerializableElement(x, "davka", "urn:cz-mzcr:ns:dasta:ds4:ds_ip"); } } }
 			// A null value is passed as a null string; how it is written is decided by
 			// WriteElement.
-			xw.WriteElement(dat_po == null ? (String)null : XmlConvertAtomic.ToString(dat_po), "dat_po", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
+			xw.WriteElement(dat_po == null ? null : XmlConvertAtomic.ToString(dat_po), "dat_po", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 			xw.WriteElement(this.pozn, "pozn", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 			xw.WriteSerializableElement(this.iid, "iid", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 			xw.WriteSerializableElement(this.oczAny, "oczAny", "urn:cz-mzcr:ns:dasta:ds4:ds_ip");
@@ -930,8 +930,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			CopyToAtomic(dest);
 			{ var tmp = agens; if (tmp != null && tmp.Any()) dest.agens = tmp.Select(o => o.CopyTo(ctx.GetInstance<agensType>(o), ctx)).ToBindingList(); }
 			{ var tmp = davka; if (tmp != null && tmp.Any()) dest.davka = tmp.Select(o => o.CopyTo(ctx.GetInstance<davkaType>(o), ctx)).ToBindingList(); }
-			{ var tmp = iid; if (tmp != null) dest.iid = ((iidType)tmp).CopyTo(ctx.GetInstance<iidType>(tmp), ctx); else dest.iid = null; }
-			{ var tmp = oczAny; if (tmp != null) dest.oczAny = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType)tmp).CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(tmp), ctx); else dest.oczAny = null; }
+			{ var tmp = iid; if (tmp != null) dest.iid = tmp.CopyTo(ctx.GetInstance<iidType>(tmp), ctx); else dest.iid = null; }
+			{ var tmp = oczAny; if (tmp != null) dest.oczAny = tmp.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(tmp), ctx); else dest.oczAny = null; }
 			// AfterCopy runs only once the whole graph under this object is filled.
 			ctx.AfterCopy(this, dest);
 			return dest;

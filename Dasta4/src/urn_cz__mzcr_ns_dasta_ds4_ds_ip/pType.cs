@@ -1054,7 +1054,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 				}
 				if (a != null)
 				{
-					dest.a = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.aType)a).CopyTo(new Dasta4.http___tempuri_org_ds032002.a(), ctx);
+					dest.a = a.CopyTo(new Dasta4.http___tempuri_org_ds032002.a(), ctx);
 				}
 				dest.ind_oprav_sd = ind_oprav_sd;
 				if (dat_ab != null)

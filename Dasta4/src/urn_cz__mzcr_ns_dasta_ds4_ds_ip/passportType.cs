@@ -60,7 +60,7 @@ public class passportType : INativeSerializable, IValidatable, IVersioned<passpo
 		} catch (System.Exception ex) {
 			Trace.WriteLine (ex.ToString());
 		}
-		(this as ITree).NotifyListener(new PropertyChangedEventArgs(propertyName));
+		this.NotifyListener(new PropertyChangedEventArgs(propertyName));
 	}
 	
 	private AccessControl _AccessControl;
@@ -180,7 +180,7 @@ public class passportType : INativeSerializable, IValidatable, IVersioned<passpo
 			if (id_number.Length > 20) ctx.AddViolation(new SchemaViolation(path + @"/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}id_number", "MaxLength", "20", id_number.Length, id_number) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 2538});
 		}
 		else
-			ctx.AddViolation(new SchemaViolation(path + @"/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}id_number", "Required", null as string, null, null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 2538});
+			ctx.AddViolation(new SchemaViolation(path + @"/Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}id_number", "Required", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", XsdLineNr = 2538});
 	}
 
 	public void ValidateStat(ValidationContext ctx, string path = null)

@@ -53,11 +53,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			
 			// Lock-free add: retry the CompareExchange until no other thread swapped the handler
 			// between the read and the write, so concurrent subscriptions are never lost.
-			add { PropertyChangedEventHandler a = lsv; PropertyChangedEventHandler b; do { b = a;PropertyChangedEventHandler c = (PropertyChangedEventHandler)System.Delegate.Combine((System.Delegate)b, (System.Delegate)value); a = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref lsv, c, b); } while (a != b); } 
+			add { PropertyChangedEventHandler a = lsv; PropertyChangedEventHandler b; do { b = a;PropertyChangedEventHandler c = (PropertyChangedEventHandler)System.Delegate.Combine(b, value); a = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref lsv, c, b); } while (a != b); } 
 			
 			// Same compare-and-retry loop as add, so a concurrent add or remove is not
 			// overwritten.
-			remove { PropertyChangedEventHandler a = lsv; PropertyChangedEventHandler b; do { b = a;PropertyChangedEventHandler c = (PropertyChangedEventHandler)System.Delegate.Remove((System.Delegate)b, (System.Delegate)value); a = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref lsv, c, b); } while (a != b); } 
+			remove { PropertyChangedEventHandler a = lsv; PropertyChangedEventHandler b; do { b = a;PropertyChangedEventHandler c = (PropertyChangedEventHandler)System.Delegate.Remove(b, value); a = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref lsv, c, b); } while (a != b); } 
         }
 				
 		protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName]string propertyName = "") {

@@ -873,7 +873,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             // every read and never stored. A null role_klic gives null without a lookup.
             get {
                 if ((this.role_klic == null)) return null;
-                else return obvaRel.Util.LinqUtil.GetValue<ezdrroleVetaType, string>(Dasta4.DataProvider.CiselnikDs.EZDRROLE.VETA, this.role_klic, ((System.Func<ezdrroleVetaType, string>)((x) => obvaRel.Util.StringUtil.TrimOrNull(x.klic))));
+                else return obvaRel.Util.LinqUtil.GetValue<ezdrroleVetaType, string>(Dasta4.DataProvider.CiselnikDs.EZDRROLE.VETA, this.role_klic, (x) => obvaRel.Util.StringUtil.TrimOrNull(x.klic));
             }
         }
         

@@ -159,7 +159,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         }
         
         public new List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, ptext newVersion) {
-            return base.GetActions(ctx, ((_ptextType)(newVersion)));
+            return base.GetActions(ctx, newVersion);
         }
         
         public http___tempuri_org_ds032002.ptext CopyTo(http___tempuri_org_ds032002.ptext dest, MappingContext ctx) {

@@ -346,7 +346,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         [Field(Required = true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:pv_kuType:typ_pv_RefResolver")]
         [XmlElement(ElementName = "typ_pv_RefResolver"), XmlIgnore, NotMapped]
         [DataMember(Name = "typ_pv_RefResolver")]
-        public String typ_pv_RefResolver => typ_pv == "ZP" ? "pacientova tuzemská zdravotní pojišťovna" : typ_pv == "ZPEU" ? "pacientova zahraniční zdravotní pojišťovna v rámci EU" : typ_pv == "JP" ? "jiný plátce" : typ_pv == "ST" ? "studie" : typ_pv == "SM" ? "samoplátce" : typ_pv == "N" ? "neznámý plátce" : typ_pv == "X" ? "bez úhrady" : ((string)null);
+        public String typ_pv_RefResolver => typ_pv == "ZP" ? "pacientova tuzemská zdravotní pojišťovna" : typ_pv == "ZPEU" ? "pacientova zahraniční zdravotní pojišťovna v rámci EU" : typ_pv == "JP" ? "jiný plátce" : typ_pv == "ST" ? "studie" : typ_pv == "SM" ? "samoplátce" : typ_pv == "N" ? "neznámý plátce" : typ_pv == "X" ? "bez úhrady" : null;
 
         [NotMapped]
         [Field(Required = true, Optional = false, NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:pv_kuType:__Parent")]
@@ -742,11 +742,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             if (typ_pv != null) { var value = typ_pv; 
             _n.Add(new Node{Name = "typ_pv", Label = "typ platebního vztahu", DocUrl = "https://www.dastacr.cz/dasta/hypertext/WWBIQ.htm", Description = "podmínky: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/WWBIQ.htm#typ_pv_podm\">typ_pv - podmínky</a>", Value = value ?? "", ValueObj = (object)value ?? "", MinOccurs = 1, MaxOccurs = 1});
             }
-            if (this.dat_ab.HasValue) _n.Add(new Node{Name = "dat_ab", Label = "datum aktualizace bloku", DocUrl = "https://www.dastacr.cz/dasta/hypertext/WWBIQ.htm", Value = this.dat_ab.ToString(), ValueObj = (object)this.dat_ab, MinOccurs = 0, MaxOccurs = 1});
-            if (_choice_0 != null) _n.Add(_choice_0.ToNode(new Node{Name = "_choice_0", Label = "_choice_0", ValueObj = (object)_choice_0, MinOccurs = 0, MaxOccurs = 1}, ctx));
-            if (this.a != null) _n.Add(this.a.ToNode(new Node{Name = "a", Label = "adresa plátce", Description = "pokyny: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/WWBIQ.htm#a_pok\">a - pokyny</a>", ValueObj = (object)this.a, MinOccurs = 0, MaxOccurs = 1}, ctx));
-            if (this.pv_kuAny != null) _n.Add(this.pv_kuAny.ToNode(new Node{Name = "pv_kuAny", Label = "pv_kuAny", DocUrl = "https://www.dastacr.cz/dasta/hypertext/WWAVJ.htm", ValueObj = (object)this.pv_kuAny, MinOccurs = 0, MaxOccurs = 1}, ctx));
-            _n.Add(new Node{Name = "typ_pv_RefResolver", Label = "typ_pv_RefResolver", Value = this.typ_pv_RefResolver ?? "", ValueObj = (object)this.typ_pv_RefResolver, MinOccurs = 1, MaxOccurs = 1});
+            if (this.dat_ab.HasValue) _n.Add(new Node{Name = "dat_ab", Label = "datum aktualizace bloku", DocUrl = "https://www.dastacr.cz/dasta/hypertext/WWBIQ.htm", Value = this.dat_ab.ToString(), ValueObj = dat_ab, MinOccurs = 0, MaxOccurs = 1});
+            if (_choice_0 != null) _n.Add(_choice_0.ToNode(new Node{Name = "_choice_0", Label = "_choice_0", ValueObj = _choice_0, MinOccurs = 0, MaxOccurs = 1}, ctx));
+            if (this.a != null) _n.Add(this.a.ToNode(new Node{Name = "a", Label = "adresa plátce", Description = "pokyny: viz <a href=\"https://www.dastacr.cz/dasta/hypertext/WWBIQ.htm#a_pok\">a - pokyny</a>", ValueObj = a, MinOccurs = 0, MaxOccurs = 1}, ctx));
+            if (this.pv_kuAny != null) _n.Add(this.pv_kuAny.ToNode(new Node{Name = "pv_kuAny", Label = "pv_kuAny", DocUrl = "https://www.dastacr.cz/dasta/hypertext/WWAVJ.htm", ValueObj = pv_kuAny, MinOccurs = 0, MaxOccurs = 1}, ctx));
+            _n.Add(new Node{Name = "typ_pv_RefResolver", Label = "typ_pv_RefResolver", Value = this.typ_pv_RefResolver ?? "", ValueObj = typ_pv_RefResolver, MinOccurs = 1, MaxOccurs = 1});
             _n.ValueObj = this;
             return _n;
             }

@@ -181,7 +181,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 
     public new List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, text newVersion)
     {      
-      return base.GetActions(ctx, (textType)newVersion);
+      return base.GetActions(ctx, newVersion);
     }
 
     /// <summary>
@@ -203,7 +203,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
       
       // An empty or null autor list leaves dest.autor untouched instead of clearing it.
       if (this.autor != null && this.autor.Any())
-        dest.autor = this.autor.Select(o => (autorType)o.CopyTo(ctx.GetInstance<autorType>(o), ctx)).ToBindingList();
+        dest.autor = this.autor.Select(o => o.CopyTo(ctx.GetInstance<autorType>(o), ctx)).ToBindingList();
       
       if (this.ptext != null)
         dest.ptext = this.ptext.CopyTo(ctx.GetInstance<ptext>(this.ptext), ctx);

@@ -421,7 +421,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
     }
     
     public void ValidateId_vydejovypohyb(ValidationContext ctx, string path = null) {
-      var value = (string)id_vydejovypohyb;
+      var value = id_vydejovypohyb;
       // A null required field gives a single Required violation. An empty string is present but
       // gives a MinLength violation instead.
       if (value != null) {
@@ -433,7 +433,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         ctx.AddViolation(new SchemaViolation(path + "[@id_vydejovypohyb]", "Required", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042702\xsd\ds_ip-4.15.05.xsd", XsdLineNr = 1244 });
     }
     public void ValidateNazev_tp(ValidationContext ctx, string path = null) {
-      var value = (string)nazev_tp;
+      var value = nazev_tp;
       if (value != null) {
         if (value.Length < 1)
           ctx.AddViolation(new SchemaViolation(path + "[@nazev_tp]", "MinLength", "1", value.Length, value) { XsdPath = @"C:\hg\dasta4\ds042702\xsd\ds_ip-4.15.05.xsd", XsdLineNr = 1245 });
@@ -443,7 +443,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         ctx.AddViolation(new SchemaViolation(path + "[@nazev_tp]", "Required", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042702\xsd\ds_ip-4.15.05.xsd", XsdLineNr = 1245 });
     }
     public void ValidateZkratka_tp(ValidationContext ctx, string path = null) {
-      var value = (string)zkratka_tp;
+      var value = zkratka_tp;
       if (value != null) {
         if (value.Length < 1)
           ctx.AddViolation(new SchemaViolation(path + "[@zkratka_tp]", "MinLength", "1", value.Length, value) { XsdPath = @"C:\hg\dasta4\ds042702\xsd\ds_ip-4.15.05.xsd", XsdLineNr = 1246 });
@@ -453,7 +453,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         ctx.AddViolation(new SchemaViolation(path + "[@zkratka_tp]", "Required", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042702\xsd\ds_ip-4.15.05.xsd", XsdLineNr = 1246 });
     }
     public void ValidateKomkod_tp(ValidationContext ctx, string path = null) {
-      var value = (string)komkod_tp;
+      var value = komkod_tp;
       if (value != null) {
         if (value.Length < 1)
           ctx.AddViolation(new SchemaViolation(path + "[@komkod_tp]", "MinLength", "1", value.Length, value) { XsdPath = @"C:\hg\dasta4\ds042702\xsd\ds_ip-4.15.05.xsd", XsdLineNr = 1247 });
@@ -463,7 +463,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         ctx.AddViolation(new SchemaViolation(path + "[@komkod_tp]", "Required", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042702\xsd\ds_ip-4.15.05.xsd", XsdLineNr = 1247 });
     }
     public void ValidateKod_zts(ValidationContext ctx, string path = null) {
-      var value = (string)kod_zts;
+      var value = kod_zts;
       if (value != null) {
         if (value.Length < 1)
           ctx.AddViolation(new SchemaViolation(path + "[@kod_zts]", "MinLength", "1", value.Length, value) { XsdPath = @"C:\hg\dasta4\ds042702\xsd\ds_ip-4.15.05.xsd", XsdLineNr = 1248 });
@@ -473,7 +473,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         ctx.AddViolation(new SchemaViolation(path + "[@kod_zts]", "Required", null, null, null) { XsdPath = @"C:\hg\dasta4\ds042702\xsd\ds_ip-4.15.05.xsd", XsdLineNr = 1248 });
     }
     public void ValidateCisloodber(ValidationContext ctx, string path = null) {
-      var value = (string)cisloodber;
+      var value = cisloodber;
       if (value != null) {
         if (value.Length < 1)
           ctx.AddViolation(new SchemaViolation(path + "[@cisloodber]", "MinLength", "1", value.Length, value) { XsdPath = @"C:\hg\dasta4\ds042702\xsd\ds_ip-4.15.05.xsd", XsdLineNr = 1249 });
@@ -494,7 +494,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
       }
     }
     public void ValidateDuvod(ValidationContext ctx, string path = null) {
-      var value = (string)duvod;
+      var value = duvod;
       // duvod is optional, so null produces no violation. Only a present value gets its length
       // checked (1 to 70).
       if (value != null) {

@@ -289,7 +289,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
       set {
         // Reference comparison: assigning the same instance again neither resets the parent link
         // nor raises a change notification.
-        if ((((object)(value)) != ((object)(__choice_0)))) {
+        if ((value != __choice_0)) {
           __choice_0 = value;
           if ((value != null)) {
             // A non-null child gets this object as its parent. Setting null does not clear the
@@ -780,7 +780,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           return _tps_z;
         }
         set {
-          if ((((object)(value)) != ((object)(_tps_z)))) {
+          if ((value != _tps_z)) {
             _tps_z = value;
             if ((value != null)) {
               value.__Parent = this;
@@ -798,7 +798,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           return _tps_o;
         }
         set {
-          if ((((object)(value)) != ((object)(_tps_o)))) {
+          if ((value != _tps_o)) {
             _tps_o = value;
             if ((value != null)) {
               value.__Parent = this;
@@ -816,7 +816,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           return _tps_a;
         }
         set {
-          if ((((object)(value)) != ((object)(_tps_a)))) {
+          if ((value != _tps_a)) {
             _tps_a = value;
             if ((value != null)) {
               value.__Parent = this;
@@ -834,7 +834,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           return _tps_v;
         }
         set {
-          if ((((object)(value)) != ((object)(_tps_v)))) {
+          if ((value != _tps_v)) {
             _tps_v = value;
             if ((value != null)) {
               value.__Parent = this;

@@ -286,7 +286,7 @@ dg_vys.AddRange(action.GetValues<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dgzType>
 else if (action.ActionKind == "delete"){
 // The item to remove is matched by content, not by reference: the previous value carried by the
 // action is taken from its first element.
-var val = (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dgzType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+var val = (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dgzType)action.PrevValue._choice_0.AnyValue[0];
 // An element matches when diffing it against the previous value yields no actions. Single throws
 // when no element or more than one element matches, so duplicate diagnoses with equal content make
 // the delete fail.

@@ -52,7 +52,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     PropertyChangedEventHandler combined = (PropertyChangedEventHandler)System.Delegate.Combine(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, combined, previous);
                 }
-                while ((object)current != (object)previous);
+                while (current != (object)previous);
             }
             remove {
                 PropertyChangedEventHandler current = this._propertyChanged;
@@ -62,7 +62,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     PropertyChangedEventHandler combined = (PropertyChangedEventHandler)System.Delegate.Remove(previous, value);
                     current = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, combined, previous);
                 }
-                while ((object)current != (object)previous);
+                while (current != (object)previous);
             }
         }
         
@@ -73,7 +73,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             catch (System.Exception e) {
                 System.Diagnostics.Trace.WriteLine(e.ToString());
             }
-            obvaRel.Xsd.TreeExtensions.NotifyListener((ITree)this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
 
         /// <summary>
@@ -350,7 +350,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         PropertyChangedEventHandler combined = (PropertyChangedEventHandler)System.Delegate.Combine(previous, value);
                         current = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, combined, previous);
                     }
-                    while ((object)current != (object)previous);
+                    while (current != (object)previous);
                 }
                 remove {
                     PropertyChangedEventHandler current = this._propertyChanged;
@@ -360,7 +360,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         PropertyChangedEventHandler combined = (PropertyChangedEventHandler)System.Delegate.Remove(previous, value);
                         current = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, combined, previous);
                     }
-                    while ((object)current != (object)previous);
+                    while (current != (object)previous);
                 }
             }
             
@@ -375,7 +375,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 catch (System.Exception e) {
                     System.Diagnostics.Trace.WriteLine(e.ToString());
                 }
-                obvaRel.Xsd.TreeExtensions.NotifyListener((ITree)this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
 
             /// <summary>

@@ -354,7 +354,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 						// The deleted item is rebuilt from the action's previous value, which is
 						// expected to hold a list of objects whose first entry is the removed
 						// item.
-						var val = (uaType)((System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+						var val = (uaType)action.PrevValue._choice_0.AnyValue[0];
 						// The item to remove is the one that yields no actions when diffed against
 						// the previous value, meaning it is structurally equal to it. Single
 						// throws if no item matches or if two identical items are present.
@@ -366,7 +366,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					if(action.ActionKind == "insert") {
 						urf.AddRange(action.GetValues<urfType>());
 					} else if(action.ActionKind == "delete") {
-						var val = (urfType)((System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+						var val = (urfType)action.PrevValue._choice_0.AnyValue[0];
 						var toRemove = urf.Single(o => o.GetActions(new obvaRel.Xsd.ActionsContext(), val).Count == 0);
 						urf.Remove(toRemove);
 					}
@@ -375,7 +375,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					if(action.ActionKind == "insert") {
 						uniz.AddRange(action.GetValues<unizType>());
 					} else if(action.ActionKind == "delete") {
-						var val = (unizType)((System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+						var val = (unizType)action.PrevValue._choice_0.AnyValue[0];
 						var toRemove = uniz.Single(o => o.GetActions(new obvaRel.Xsd.ActionsContext(), val).Count == 0);
 						uniz.Remove(toRemove);
 					}
@@ -384,7 +384,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					if(action.ActionKind == "insert") {
 						utm.AddRange(action.GetValues<utmType>());
 					} else if(action.ActionKind == "delete") {
-						var val = (utmType)((System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+						var val = (utmType)action.PrevValue._choice_0.AnyValue[0];
 						var toRemove = utm.Single(o => o.GetActions(new obvaRel.Xsd.ActionsContext(), val).Count == 0);
 						utm.Remove(toRemove);
 					}
@@ -399,7 +399,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					if(action.ActionKind == "insert") {
 						uot.AddRange(action.GetValues<uotType>());
 					} else if(action.ActionKind == "delete") {
-						var val = (uotType)((System.ComponentModel.BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+						var val = (uotType)action.PrevValue._choice_0.AnyValue[0];
 						var toRemove = uot.Single(o => o.GetActions(new obvaRel.Xsd.ActionsContext(), val).Count == 0);
 						uot.Remove(toRemove);
 					}

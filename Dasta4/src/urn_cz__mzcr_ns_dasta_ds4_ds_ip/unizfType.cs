@@ -798,7 +798,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         /// <returns>Node.</returns>
         public virtual Node ToNode(Node _n = null, INodeMap ctx = null)
         {
-            if ((object) ctx == null) ctx = new MappingContextBase();
+            if (ctx == null) ctx = new MappingContextBase();
             if (_n == null) _n = new Node() { Name = "unizfType" };
             // If this object already has a node in the map, only its children are attached, which
             // avoids building a repeated or cyclic subtree again.

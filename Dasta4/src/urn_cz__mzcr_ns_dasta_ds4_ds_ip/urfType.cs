@@ -54,20 +54,20 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 global::System.ComponentModel.PropertyChangedEventHandler b;
                 do {
                     b = a;
-                    global::System.ComponentModel.PropertyChangedEventHandler d = (global::System.ComponentModel.PropertyChangedEventHandler)(object)global::System.Delegate.Combine((global::System.Delegate)b, (global::System.Delegate)value);
+                    global::System.ComponentModel.PropertyChangedEventHandler d = (global::System.ComponentModel.PropertyChangedEventHandler)(object)global::System.Delegate.Combine(b, value);
                     // If another thread changed the handler list in the meantime, CompareExchange
                     // returns that newer list and the loop retries against it.
                     a = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref mdo, d, b);
-                } while (!((object)a == (object)b));
+                } while (!(a == (object)b));
             }
             remove {
                 global::System.ComponentModel.PropertyChangedEventHandler a = mdo;
                 global::System.ComponentModel.PropertyChangedEventHandler b;
                 do {
                     b = a;
-                    global::System.ComponentModel.PropertyChangedEventHandler d = (global::System.ComponentModel.PropertyChangedEventHandler)(object)global::System.Delegate.Remove((global::System.Delegate)b, (global::System.Delegate)value);
+                    global::System.ComponentModel.PropertyChangedEventHandler d = (global::System.ComponentModel.PropertyChangedEventHandler)(object)global::System.Delegate.Remove(b, value);
                     a = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref mdo, d, b);
-                } while (!((object)a == (object)b));
+                } while (!(a == (object)b));
             }
         }
         /// <summary>
@@ -78,7 +78,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         protected void NotifyPropertyChanged([global::System.Runtime.CompilerServices.CallerMemberName] string propertyName = "") {
             try {
                 if ((object)mdo != null)
-                    mdo((object)this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                    mdo(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
             catch (global::System.Exception a) {
                 global::System.Diagnostics.Trace.WriteLine(a.ToString());
@@ -422,7 +422,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             set {
                 // Reference comparison: assigning the same instance again raises no notification
                 // and does not reassign the parent.
-                if (!((object)value == (object)this.__choice_0)) {
+                if (!(value == __choice_0)) {
                     this.__choice_0 = value;
                     // Ownership: an assigned child gets this object as its __Parent. Clearing the
                     // field does not reset the old child's __Parent.
@@ -444,7 +444,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 return this._autor;
             }
             set {
-                if (!((object)value == (object)this._autor)) {
+                if (!(value == _autor)) {
                     this._autor = value;
                     if (value != null)
                         value.__Parent = this;
@@ -464,7 +464,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 return this._dat_du;
             }
             set {
-                if (!((object)value == (object)this._dat_du)) {
+                if (!(value == _dat_du)) {
                     this._dat_du = value;
                     if (value != null)
                         value.__Parent = this;
@@ -483,7 +483,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 return this._dat_up;
             }
             set {
-                if (!((object)value == (object)this._dat_up)) {
+                if (!(value == _dat_up)) {
                     this._dat_up = value;
                     if (value != null)
                         value.__Parent = this;
@@ -503,7 +503,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 return this._iid;
             }
             set {
-                if (!((object)value == (object)this._iid)) {
+                if (!(value == _iid)) {
                     this._iid = value;
                     if (value != null)
                         value.__Parent = this;
@@ -523,7 +523,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 return this._urfAny;
             }
             set {
-                if (!((object)value == (object)this._urfAny)) {
+                if (!(value == _urfAny)) {
                     this._urfAny = value;
                     if (value != null)
                         value.__Parent = this;
@@ -799,24 +799,24 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     global::System.ComponentModel.PropertyChangedEventHandler b;
                     do {
                         b = a;
-                        global::System.ComponentModel.PropertyChangedEventHandler d = (global::System.ComponentModel.PropertyChangedEventHandler)(object)global::System.Delegate.Combine((global::System.Delegate)b, (global::System.Delegate)value);
+                        global::System.ComponentModel.PropertyChangedEventHandler d = (global::System.ComponentModel.PropertyChangedEventHandler)(object)global::System.Delegate.Combine(b, value);
                         a = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref mdt, d, b);
-                    } while (!((object)a == (object)b));
+                    } while (!(a == (object)b));
                 }
                 remove {
                     global::System.ComponentModel.PropertyChangedEventHandler a = mdt;
                     global::System.ComponentModel.PropertyChangedEventHandler b;
                     do {
                         b = a;
-                        global::System.ComponentModel.PropertyChangedEventHandler d = (global::System.ComponentModel.PropertyChangedEventHandler)(object)global::System.Delegate.Remove((global::System.Delegate)b, (global::System.Delegate)value);
+                        global::System.ComponentModel.PropertyChangedEventHandler d = (global::System.ComponentModel.PropertyChangedEventHandler)(object)global::System.Delegate.Remove(b, value);
                         a = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref mdt, d, b);
-                    } while (!((object)a == (object)b));
+                    } while (!(a == (object)b));
                 }
             }
             protected void NotifyPropertyChanged([global::System.Runtime.CompilerServices.CallerMemberName] string propertyName = "") {
                 try {
                     if ((object)mdt != null)
-                        mdt((object)this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                        mdt(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
                 }
                 catch (global::System.Exception a) {
                     global::System.Diagnostics.Trace.WriteLine(a.ToString());
@@ -989,7 +989,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     return this._urff;
                 }
                 set {
-                    if (!((object)value == (object)this._urff)) {
+                    if (!(value == _urff)) {
                         this._urff = value;
                         if (value != null)
                             value.__Parent = this;

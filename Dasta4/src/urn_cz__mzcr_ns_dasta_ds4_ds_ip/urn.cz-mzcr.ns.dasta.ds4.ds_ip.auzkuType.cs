@@ -891,7 +891,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         Label = "indikace",
                         DocUrl = "https://www.dastacr.cz/dasta/hypertext/MZAVG.htm",
                         Value = v?.ToString(),
-                        ValueObj = (string)v,
+                        ValueObj = v,
                         MinOccurs = 1,
                         MaxOccurs = 1
                     });
@@ -938,7 +938,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         DocUrl = "https://www.dastacr.cz/dasta/hypertext/MZAVG.htm",
                         Description = "poznámky: Dle této hodnoty se volí následující blok vykon nebo zum",
                         Value = v?.ToString(),
-                        ValueObj = (string)v,
+                        ValueObj = v,
                         MinOccurs = 1,
                         MaxOccurs = 1
                     });

@@ -270,7 +270,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 // Child setters compare references, not content. A new instance with identical
                 // data still counts as a change: it replaces the stored object, is re-parented and
                 // raises a notification.
-                if ((((object)value) != ((object)this._id_card))) {
+                if ((value != _id_card)) {
                     this._id_card = value;
                     // Null is allowed and clears the child. Only a non-null child gets its
                     // __Parent link, which lets tree navigation climb from the child back to this
@@ -299,7 +299,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 return this._passport;
             }
             set {
-                if ((((object)value) != ((object)this._passport))) {
+                if ((value != _passport)) {
                     this._passport = value;
                     if ((value != null)) {
                         value.__Parent = this;
@@ -429,7 +429,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 // dat_dn and dat_de share the dat_xxType type, but each assignment is its own
                 // child. Assigning one instance to both fields re-points its __Parent both times,
                 // to this same block.
-                if ((((object)value) != ((object)this._dat_dn))) {
+                if ((value != _dat_dn)) {
                     this._dat_dn = value;
                     if ((value != null)) {
                         value.__Parent = this;
@@ -501,7 +501,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 return this._dat_de;
             }
             set {
-                if ((((object)value) != ((object)this._dat_de))) {
+                if ((value != _dat_de)) {
                     this._dat_de = value;
                     if ((value != null)) {
                         value.__Parent = this;
@@ -693,7 +693,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 // Replacing the list is detected by reference. Assigning the same BindingList
                 // again does nothing, and in particular does not attach a second ListChanged
                 // handler.
-                if ((((object)value) != ((object)this._jazyk))) {
+                if ((value != _jazyk)) {
                     this._jazyk = value;
                     if ((value != null)) {
                         // Items already in the assigned list are re-parented at once. The handler
@@ -747,7 +747,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 // ipi_o follows the same child rules as the other object fields: a reference
                 // change replaces the child, re-parents a non-null child and notifies. Assigning
                 // null detaches it from this block only.
-                if ((((object)value) != ((object)this._ipi_o))) {
+                if ((value != _ipi_o)) {
                     this._ipi_o = value;
                     if ((value != null)) {
                         value.__Parent = this;

@@ -33,7 +33,7 @@ public class vchzType : INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.X
                 PropertyChangedEventHandler comparand = (PropertyChangedEventHandler)Delegate.Combine(newHandler, value);
                 handler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, comparand, newHandler);
             }
-            while ((object)handler != (object)newHandler);
+            while (handler != (object)newHandler);
         }
         remove
         {
@@ -47,7 +47,7 @@ public class vchzType : INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.X
                 PropertyChangedEventHandler comparand = (PropertyChangedEventHandler)(Delegate.Remove(newHandler, value));
                 handler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, comparand, newHandler);
             }
-            while ((object)handler != (object)newHandler);
+            while (handler != (object)newHandler);
         }
     }
     protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "")

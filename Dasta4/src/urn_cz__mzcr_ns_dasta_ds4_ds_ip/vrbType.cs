@@ -212,8 +212,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 		{
 			if(typ_vzniku != null)
 			{
-				if(!(new string[] { "N", "A", "R", "O", }).Contains(((string)typ_vzniku) ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@typ_vzniku]", "Enumeration", "new []{\"N\", \"A\", \"R\", \"O\"}", typ_vzniku, typ_vzniku) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 1324 });
-				if(!(((string)typ_vzniku).Length==1)) ctx.AddViolation(new SchemaViolation(path + "[@typ_vzniku]", "Length", "1", ((string)typ_vzniku).Length, typ_vzniku) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 1324 });
+				if(!(new string[] { "N", "A", "R", "O", }).Contains(typ_vzniku ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@typ_vzniku]", "Enumeration", "new []{\"N\", \"A\", \"R\", \"O\"}", typ_vzniku, typ_vzniku) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 1324 });
+				if(!(typ_vzniku.Length==1)) ctx.AddViolation(new SchemaViolation(path + "[@typ_vzniku]", "Length", "1", typ_vzniku.Length, typ_vzniku) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 1324 });
 			}
 			else ctx.AddViolation(new SchemaViolation(path + "[@typ_vzniku]", "Required", null, null, null) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 1324 });
 		}
@@ -222,8 +222,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 		{
 			if(misto_vzniku != null)
 			{
-				if(!(new string[] { "L", "A", "P", }).Contains(((string)misto_vzniku) ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@misto_vzniku]", "Enumeration", "new []{\"L\", \"A\", \"P\"}", misto_vzniku, misto_vzniku) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 1325 });
-				if(!(((string)misto_vzniku).Length==1)) ctx.AddViolation(new SchemaViolation(path + "[@misto_vzniku]", "Length", "1", ((string)misto_vzniku).Length, misto_vzniku) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 1325 });
+				if(!(new string[] { "L", "A", "P", }).Contains(misto_vzniku ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@misto_vzniku]", "Enumeration", "new []{\"L\", \"A\", \"P\"}", misto_vzniku, misto_vzniku) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 1325 });
+				if(!(misto_vzniku.Length==1)) ctx.AddViolation(new SchemaViolation(path + "[@misto_vzniku]", "Length", "1", misto_vzniku.Length, misto_vzniku) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 1325 });
 			}
 			else ctx.AddViolation(new SchemaViolation(path + "[@misto_vzniku]", "Required", null, null, null) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 1325 });
 		}
@@ -232,7 +232,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 		{
 			if(autorizace != null)
 			{
-				if(!Regex.IsMatch(((string)autorizace) ?? "", @"^(A|N)$",RegexOptions.Singleline)) ctx.AddViolation(new SchemaViolation(path + "[@autorizace]", "Pattern", "@\"^(A|N)$\"", autorizace, autorizace) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 1326 });
+				if(!Regex.IsMatch(autorizace ?? "", @"^(A|N)$",RegexOptions.Singleline)) ctx.AddViolation(new SchemaViolation(path + "[@autorizace]", "Pattern", "@\"^(A|N)$\"", autorizace, autorizace) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 1326 });
 			}
 			else ctx.AddViolation(new SchemaViolation(path + "[@autorizace]", "Required", null, null, null) { XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 1326 });
 		}
@@ -355,7 +355,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			get { return _nazvy; }
 			set 
 			{
-				if((Object)value != (Object)this._nazvy)
+				if(value != _nazvy)
 				{
 					_nazvy = value;
 					if(value != null) value.__Parent = this;
@@ -380,7 +380,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			get { return _text; }
 			set 
 			{
-				if((Object)value != (Object)this._text)
+				if(value != _text)
 				{
 					_text = value;
 					if(value != null) value.__Parent = this;
@@ -405,7 +405,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			get { return _text_obj; }
 			set 
 			{
-				if((Object)value != (Object)this._text_obj)
+				if(value != _text_obj)
 				{
 					_text_obj = value;
 					if(value != null) value.__Parent = this;
@@ -430,7 +430,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			get { return _vrbAny; }
 			set 
 			{
-				if((Object)value != (Object)this._vrbAny)
+				if(value != _vrbAny)
 				{
 					_vrbAny = value;
 					if(value != null) value.__Parent = this;
@@ -650,7 +650,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 		
         public override string ToString()
         {
-			var arr = new [] { nazvy + "", text + "", text_obj + "", vrbAny + "", (string)typ_vzniku + "", (string)misto_vzniku + "", (string)autorizace + "", };
+			var arr = new [] { nazvy + "", text + "", text_obj + "", vrbAny + "", typ_vzniku + "", misto_vzniku + "", autorizace + "", };
 			return arr.Where(o => o != "").Join(", ");
         }
         

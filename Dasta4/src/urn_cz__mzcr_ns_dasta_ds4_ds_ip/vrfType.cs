@@ -516,7 +516,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 // With path "x" the child path becomes "x/Q{...}nazvy", and with a null path it is
                 // "Q{...}nazvy". The scalar checks below always insert "/", so a null path gives
                 // "/Q{...}hodnota_kod".
-                nazvy.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}nazvy", false, false, (int?) 0);
+                nazvy.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}nazvy", false, false, 0);
             }
         }
         public void ValidateHodnota_kod(ValidationContext ctx, string path = null)
@@ -559,7 +559,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         {
             if (vrfAny != null)
             {
-                vrfAny.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}vrfAny", false, false, (int?) 0);
+                vrfAny.Validate(ctx, (path == null ? "" : path + "/") + "Q{urn:cz-mzcr:ns:dasta:ds4:ds_ip}vrfAny", false, false, 0);
             }
         }
         public void ValidateS_hodn_ko(ValidationContext ctx, string path = null)
@@ -647,7 +647,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         {
             try
             {
-                if ((object) nazvy != null)
+                if (nazvy != null)
                 {
                     dest.nazvy = nazvy.CopyTo(new Dasta4.http___tempuri_org_ds032002.nazvy(), ctx);
                 }
@@ -673,11 +673,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             if (!ctx.DestInstances.Add(dest))
                 return dest;
             CopyToAtomic(dest);
-            if ((object) nazvy != null)
+            if (nazvy != null)
                 dest.nazvy = nazvy.CopyTo(ctx.GetInstance<nazvyType>(nazvy), ctx);
             else
                 dest.nazvy = null;
-            if ((object) vrfAny != null)
+            if (vrfAny != null)
                 dest.vrfAny = vrfAny.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(vrfAny), ctx);
             else
                 dest.vrfAny = null;
@@ -716,9 +716,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         {
             // If no map is given, a new one is used, so a call with no arguments builds a complete
             // tree.
-            if ((object) ctx == null)
+            if (ctx == null)
                 ctx = new MappingContextBase();
-            if ((object) _n == null)
+            if (_n == null)
                 _n = new obvaRel.Xsd.Node {Name="vrfType"};
             obvaRel.Xsd.Node existing;
             // An object that already has a node gets that node's children instead of being walked

@@ -805,7 +805,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     this.lopok.AddRange(action.GetValues<lopokType>());
                 }
                 else if ((action.ActionKind == "delete")) {
-                    lopokType val = ((lopokType)(((System.ComponentModel.BindingList<object>)(action.PrevValue._choice_0.AnyValue))[0]));
+                    lopokType val = ((lopokType)(action.PrevValue._choice_0.AnyValue[0]));
                     // The element to remove is the one whose diff against the previous value
                     // yields no actions, so matching is by content, not by reference. Single
                     // throws if no element matches or if two or more equal elements exist.
@@ -848,7 +848,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             this.vrkpa.AddRange(action.GetValues<vrkpaType>());
                         }
                         else if ((action.ActionKind == "delete")) {
-                            vrkpaType val = ((vrkpaType)(((System.ComponentModel.BindingList<object>)(action.PrevValue._choice_0.AnyValue))[0]));
+                            vrkpaType val = ((vrkpaType)(action.PrevValue._choice_0.AnyValue[0]));
                             // Matches the element to delete by content, as for lopok. Single
                             // throws on zero or several equal matches.
                             vrkpaType elementToRemove = this.vrkpa.Single(o => (o.GetActions(new ActionsContext(), val).Count == 0));
@@ -884,7 +884,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     this.autor.AddRange(action.GetValues<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>());
                 }
                 else if ((action.ActionKind == "delete")) {
-                    Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType val = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType)(((System.ComponentModel.BindingList<object>)(action.PrevValue._choice_0.AnyValue))[0]));
+                    Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType val = ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType)(action.PrevValue._choice_0.AnyValue[0]));
                     // Matches the author to delete by content, as for lopok. Single throws on zero
                     // or several equal matches.
                     Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType elementToRemove = this.autor.Single(o => (o.GetActions(new ActionsContext(), val).Count == 0));

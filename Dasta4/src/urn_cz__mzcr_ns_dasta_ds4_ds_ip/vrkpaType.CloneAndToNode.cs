@@ -57,11 +57,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             // the same mapping, Add returns false and it is returned as it is. This stops endless
             // recursion when the graph loops back on itself.
             if (!(ctx.DestInstances.Add(dest))) {
-                return ((vrkpaType)(dest));
+                return dest;
             }
             // Plain values and the two string lists go first, so the destination already holds its
             // own values while nested objects are still being resolved.
-            this.CopyToAtomic(((vrkpaType)(dest)));
+            this.CopyToAtomic(dest);
             // kvantita is cleared on the destination when the source has none, so a reused
             // destination cannot keep an old quantity.
             if ((this.kvantita != null)) {
@@ -78,15 +78,15 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         && Enumerable.Any(this.vrav))) {
                 // Each item is copied into a new BindingList, so the destination never shares a
                 // list instance with the source.
-                dest.vrav = obvaRel.Util.LinqUtil.ToBindingList(Enumerable.Select(this.vrav, new Func<_vravType, _vravType>(o => ((_vravType)(o.CopyTo(ctx.GetInstance<_vravType>(o), ctx))))));
+                dest.vrav = obvaRel.Util.LinqUtil.ToBindingList(Enumerable.Select(this.vrav, new Func<_vravType, _vravType>(o => o.CopyTo(ctx.GetInstance<_vravType>(o), ctx))));
             }
             if (((this.vrac != null) 
                         && Enumerable.Any(this.vrac))) {
-                dest.vrac = obvaRel.Util.LinqUtil.ToBindingList(Enumerable.Select(this.vrac, new Func<_vracType, _vracType>(o => ((_vracType)(o.CopyTo(ctx.GetInstance<_vracType>(o), ctx))))));
+                dest.vrac = obvaRel.Util.LinqUtil.ToBindingList(Enumerable.Select(this.vrac, new Func<_vracType, _vracType>(o => o.CopyTo(ctx.GetInstance<_vracType>(o), ctx))));
             }
             if (((this.autor != null) 
                         && Enumerable.Any(this.autor))) {
-                dest.autor = obvaRel.Util.LinqUtil.ToBindingList(Enumerable.Select(this.autor, new Func<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType, Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(o => ((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType)(o.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(o), ctx))))));
+                dest.autor = obvaRel.Util.LinqUtil.ToBindingList(Enumerable.Select(this.autor, new Func<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType, Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(o => o.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(o), ctx))));
             }
             if ((this.vrkpaAny != null)) {
                 dest.vrkpaAny = this.vrkpaAny.CopyTo(ctx.GetInstance<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.vrkpaAny), ctx);
@@ -397,7 +397,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 }
                 // This runs outside the try block, so the tree listener is told of the change even
                 // when a PropertyChanged handler failed.
-                obvaRel.Xsd.TreeExtensions.NotifyListener(((obvaRel.Xsd.ITree)(this)), new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
             
             /// <summary>

@@ -74,7 +74,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
                     PropertyChangedHandlers = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedHandlers, handler3, handler2);
                 }
-                while (((object)PropertyChangedHandlers != (object)handler2));
+                while ((PropertyChangedHandlers != (object)handler2));
             }
             // Removal uses the same compare-and-retry as add, so concurrent add and remove calls
             // cannot lose one another's changes.
@@ -86,7 +86,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
                     PropertyChangedHandlers = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedHandlers, handler3, handler2);
                 }
-                while (((object)PropertyChangedHandlers != (object)handler2));
+                while ((PropertyChangedHandlers != (object)handler2));
             }
         }
         
@@ -1351,7 +1351,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
                         PropertyChangedHandlers = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedHandlers, handler3, handler2);
                     }
-                    while (((object)PropertyChangedHandlers != (object)handler2));
+                    while ((PropertyChangedHandlers != (object)handler2));
                 }
                 remove {
                     System.ComponentModel.PropertyChangedEventHandler handler2;
@@ -1361,7 +1361,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
                         PropertyChangedHandlers = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedHandlers, handler3, handler2);
                     }
-                    while (((object)PropertyChangedHandlers != (object)handler2));
+                    while ((PropertyChangedHandlers != (object)handler2));
                 }
             }
             

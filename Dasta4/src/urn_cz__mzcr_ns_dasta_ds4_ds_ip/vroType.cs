@@ -327,7 +327,7 @@ public class vroType: INativeSerializable, IValidatable, IVersioned<vroType>, IV
 		    	} else if (action.ActionKind == "delete") {
 		    		// The deleted item is taken from the previous value. The live item is found as
 		    		// the one with no differences from it.
-		    		var val = (urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+		    		var val = (urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType)action.PrevValue._choice_0.AnyValue[0];
 		    		// Single throws if no item matches or if two identical items exist, so a
 		    		// delete on a list holding duplicates fails.
 		    		var original = priloha.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);
@@ -337,7 +337,7 @@ public class vroType: INativeSerializable, IValidatable, IVersioned<vroType>, IV
 		    	if (action.ActionKind == "insert") {
 			    	int_pril.AddRange(action.GetValues<urn_cz__mzcr_ns_dasta_ds4_ds_type.int_prilType>());
 		    	} else if (action.ActionKind == "delete") {
-		    		var val = (urn_cz__mzcr_ns_dasta_ds4_ds_type.int_prilType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+		    		var val = (urn_cz__mzcr_ns_dasta_ds4_ds_type.int_prilType)action.PrevValue._choice_0.AnyValue[0];
 		    		var original = int_pril.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);
 		    		int_pril.Remove(original);
 		    	}

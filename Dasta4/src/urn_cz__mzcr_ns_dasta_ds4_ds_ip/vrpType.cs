@@ -51,7 +51,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					PropertyChangedEventHandler th = (PropertyChangedEventHandler)Delegate.Combine(oh, value);
 					nh = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, th, oh);
 	
-				} while ((object)nh != (object)oh);
+				} while (nh != (object)oh);
 			}
 			// Lock-free retry loop: the handler list is rebuilt and published only if no other
 			// thread changed it meanwhile, so concurrent subscriptions are never lost.
@@ -65,7 +65,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					PropertyChangedEventHandler th = (PropertyChangedEventHandler)Delegate.Remove(oh, value);
 					nh = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, th, oh);
 	
-				} while ((object)nh != (object)oh);
+				} while (nh != (object)oh);
 			}
 		}
 		

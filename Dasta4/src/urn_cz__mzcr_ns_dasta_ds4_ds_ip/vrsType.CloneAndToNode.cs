@@ -188,7 +188,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                     (string.IsNullOrEmpty(o.hodnota1_text) ? o.hodnota1_klic : o.hodnota1_text),
                                     (string.IsNullOrEmpty(o.hodnota2_text) ? o.hodnota2_klic : o.hodnota2_text),
                                     string.Concat(o.hodnota2_cislo),
-                                    (o.priznak2_kvant_RefResolver == null ? (string)null : o.priznak2_kvant_RefResolver.n55)}}).ToList();
+                                    (o.priznak2_kvant_RefResolver == null ? null : o.priznak2_kvant_RefResolver.n55)}}).ToList();
                 result.Add(htmlTable.ToHtml());
             }
             return result.Join("\r\n");

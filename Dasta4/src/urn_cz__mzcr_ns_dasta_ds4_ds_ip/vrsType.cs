@@ -109,7 +109,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 // string.
                 if ((xr.IsElement(@"pozn", @"urn:cz-mzcr:ns:dasta:ds4:ds_ip") 
                             && (xr.SkipNill() == false))) {
-                    xr.Try(() => o.pozn = (string)(xr.ReadElementContentAsString()), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1140);
+                    xr.Try(() => o.pozn = xr.ReadElementContentAsString(), @"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd", 1140);
                 }
                 if (urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType.CanDeserialize(xr, @"vrsAny", @"urn:cz-mzcr:ns:dasta:ds4:ds_ip")) {
                     o.vrsAny = urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType.Deserialize(xr);
@@ -292,7 +292,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 // The item to remove is the single one whose diff against the
                                 // previous value is empty. Single throws if there is no match or
                                 // if two items are equal in content.
-                                vrs_hType val = ((vrs_hType)(((global::System.ComponentModel.BindingList<object>)(action.PrevValue._choice_0.AnyValue))[0]));
+                                vrs_hType val = ((vrs_hType)(action.PrevValue._choice_0.AnyValue[0]));
                                 global::System.Func<vrs_hType, bool> _predicate_44_126 =(vrs_hType o) => o.GetActions(new obvaRel.Xsd.ActionsContext(), val).Count==0;
                                 vrs_hType obj = this.vrs_h.Single(_predicate_44_126);
                                 this.vrs_h.Remove(obj);

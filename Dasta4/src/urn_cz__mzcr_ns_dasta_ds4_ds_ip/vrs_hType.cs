@@ -278,7 +278,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 
     public List<DocumentAction> GetActions(ActionsContext ctx, vrs_hType newVersion) {
       List<DocumentAction> result = new List<DocumentAction>();
-      var v1 = this as vrs_hType;
+      var v1 = this;
       // When there is no new version, the result is a create action followed by the diff from a
       // blank instance to this one. The blank is built with initDefaults false, so every field
       // that is set here shows up as an update.
@@ -319,7 +319,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
       get {return _vrshAny;}
       // The reference check skips reassigning the same object. A new non-null value gets this as
       // its __Parent, but a replaced value keeps its old __Parent.
-      set {if((object)value != _vrshAny) {_vrshAny = value; if(value != null) value.__Parent = this; NotifyPropertyChanged();}}
+      set {if(value != _vrshAny) {_vrshAny = value; if(value != null) value.__Parent = this; NotifyPropertyChanged();}}
     }
     protected AnyType _vrshAny;
 
@@ -359,7 +359,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
     [XmlAttribute(AttributeName="hodnota2_cislo")]
     public number6_6semilog hodnota2_cislo {
       get {return _hodnota2_cislo;}
-      set {if((object)value != _hodnota2_cislo) {_hodnota2_cislo = value; if(value != null) value.__Parent = this; NotifyPropertyChanged();}}
+      set {if(value != _hodnota2_cislo) {_hodnota2_cislo = value; if(value != null) value.__Parent = this; NotifyPropertyChanged();}}
     }
     protected number6_6semilog _hodnota2_cislo;
 

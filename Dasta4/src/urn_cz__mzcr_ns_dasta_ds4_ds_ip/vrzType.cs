@@ -58,7 +58,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					PropertyChangedEventHandler ctmp = (PropertyChangedEventHandler) Delegate.Combine(lub, value);
 					lz = Interlocked.CompareExchange(ref mlz, ctmp, lub);
 				}
-				while ((object)lz != (object)lub);
+				while (lz != (object)lub);
 			}
 			// Mirrors the add accessor. Removing a handler that was never added leaves the list
 			// unchanged.
@@ -70,7 +70,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					PropertyChangedEventHandler ctmp = (PropertyChangedEventHandler) Delegate.Remove(lub, value);
 					lz = Interlocked.CompareExchange(ref mlz, ctmp, lub);
 				}
-				while ((object)lz != (object)lub);
+				while (lz != (object)lub);
 			}
 		}
 		

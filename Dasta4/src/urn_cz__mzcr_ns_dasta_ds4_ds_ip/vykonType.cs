@@ -429,7 +429,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             if (xr.MoveToAttribute("pocet", "")) {
                 // pocet is parsed as an arbitrary-size integer, so a value too long for three
                 // digits is still read and is left for ValidatePocet to report.
-                xr.Try(() => o.pocet = ((System.Numerics.BigInteger)(obvaRel.Xsd.TypeParser.ParseBigInteger(xr.ReadContentAsString()))), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 1998);
+                xr.Try(() => o.pocet = obvaRel.Xsd.TypeParser.ParseBigInteger(xr.ReadContentAsString()), "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", 1998);
             }
 
             // Atributy
@@ -967,10 +967,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             // Null and empty values are dropped before joining. A record with only kod_vykonu
             // "123" and pocet 2 gives "123, 2".
             IEnumerable<string> values = new[] {
-                    string.Concat((object)this.vykonAny),
+                    string.Concat(vykonAny),
                     this.kod_vykonu ?? "",
                     this.lok_zubu ?? "",
-                    string.Concat((object)this.pocet),
+                    string.Concat(pocet),
                     this.uctujici ?? "",
                     this.uctovatelnost ?? "",
                     this.typ_omezeni ?? ""}.Where(o => o != "");
@@ -1001,7 +1001,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         Label = "kód výkonu",
                         DocUrl = "https://www.dastacr.cz/dasta/hypertext/MZAVH.htm",
                         Description = "pokyny: dle metodiky VZP",
-                        Value = ((string)(this.kod_vykonu)) ?? "", 
+                        Value = this.kod_vykonu ?? "", 
                         ValueObj = this.kod_vykonu,
                         MinOccurs = 1,
                         MaxOccurs = 1
@@ -1013,7 +1013,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         Label = "lokalizace zubu",
                         DocUrl = "https://www.dastacr.cz/dasta/hypertext/MZAVH.htm",
                         Description = "pokyny: dle metodiky VZP",
-                        Value = ((string)(this.lok_zubu)) ?? "", 
+                        Value = this.lok_zubu ?? "", 
                         ValueObj = this.lok_zubu,
                         MinOccurs = 0,
                         MaxOccurs = 1
@@ -1026,7 +1026,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         Label = "počet výkonů",
                         DocUrl = "https://www.dastacr.cz/dasta/hypertext/MZAVH.htm",
                         Description = "pokyny: dle metodiky VZP",
-                        Value = string.Concat((object)this.pocet), 
+                        Value = string.Concat(pocet), 
                         ValueObj = this.pocet,
                         MinOccurs = 1,
                         MaxOccurs = 1
@@ -1078,7 +1078,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         Name = "boduzavykon",
                         Label = "počet bodů za výkon dle aktuálního sazebníku VZP",
                         Description = "pokyny: dle metodiky VZP",
-                        Value = string.Concat((object)this.boduzavykon), 
+                        Value = string.Concat(boduzavykon), 
                         ValueObj = this.boduzavykon,
                         MinOccurs = 0,
                         MaxOccurs = 1
@@ -1090,7 +1090,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         Name = "cenazabod",
                         Label = "cena za bod dle platné smlouvy zpracovatele s aktuální pojišťovnou",
                         Description = "pokyny: dle metodiky VZP",
-                        Value = string.Concat((object)this.cenazabod), 
+                        Value = string.Concat(cenazabod), 
                         ValueObj = this.cenazabod,
                         MinOccurs = 0,
                         MaxOccurs = 1
@@ -1102,7 +1102,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         Name = "cenafixni",
                         Label = "fixní cena výkonu (SK)",
                         Description = "pokyny: určeno především pro SR",
-                        Value = string.Concat((object)this.cenafixni), 
+                        Value = string.Concat(cenafixni), 
                         ValueObj = this.cenafixni,
                         MinOccurs = 0,
                         MaxOccurs = 1
@@ -1114,7 +1114,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         Name = "cenacelkem",
                         Label = "celkové ohodnocení daného výkonu",
                         Description = "pokyny: dle metodiky VZP",
-                        Value = string.Concat((object)this.cenacelkem), 
+                        Value = string.Concat(cenacelkem), 
                         ValueObj = this.cenacelkem,
                         MinOccurs = 0,
                         MaxOccurs = 1
@@ -1135,7 +1135,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         _n.Add(new Node {
                                                 Name = "uctujici_RefResolver",
                         Label = "uctujici_RefResolver",
-                        Value = ((string)(this.uctujici_RefResolver)) ?? "", 
+                        Value = this.uctujici_RefResolver ?? "", 
                         ValueObj = this.uctujici_RefResolver,
                         MinOccurs = 1,
                         MaxOccurs = 1
@@ -1145,7 +1145,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         _n.Add(new Node {
                                                 Name = "uctovatelnost_RefResolver",
                         Label = "uctovatelnost_RefResolver",
-                        Value = ((string)(this.uctovatelnost_RefResolver)) ?? "", 
+                        Value = this.uctovatelnost_RefResolver ?? "", 
                         ValueObj = this.uctovatelnost_RefResolver,
                         MinOccurs = 0,
                         MaxOccurs = 1
@@ -1156,7 +1156,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         _n.Add(new Node {
                                                 Name = "typ_omezeni_RefResolver",
                         Label = "typ_omezeni_RefResolver",
-                        Value = ((string)(this.typ_omezeni_RefResolver)) ?? "", 
+                        Value = this.typ_omezeni_RefResolver ?? "", 
                         ValueObj = this.typ_omezeni_RefResolver,
                         MinOccurs = 0,
                         MaxOccurs = 1

@@ -421,7 +421,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			
 			if (iid != null) {
 				foreach (iidType x in iid) {
-					_tmpSerializable = (INativeSerializable)x;
+					_tmpSerializable = x;
 					XmlUtil.WriteSerializableElement(xw, _tmpSerializable, "iid", @"urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 				}
 			}
@@ -454,7 +454,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			
 			if (vysl_pracovnik != null) {
 				foreach (pracovnikType x in vysl_pracovnik) {
-					_tmpSerializable = (INativeSerializable)x;
+					_tmpSerializable = x;
 					XmlUtil.WriteSerializableElement(xw, _tmpSerializable, "vysl_pracovnik", @"urn:cz-mzcr:ns:dasta:ds4:ds_ip");
 				}
 			}
@@ -850,7 +850,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					// in the current list as the element whose diff against that value is empty.
 					// Single throws if no element or more than one element matches, so duplicate
 					// identical entries cannot be removed this way.
-					var val = (iidType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+					var val = (iidType)action.PrevValue._choice_0.AnyValue[0];
 					var oldItem = this.iid.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);
 					this.iid.Remove(oldItem);
 				}
@@ -914,7 +914,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 							}
 							else
 							 if (action.ActionKind == "delete") {
-								var val = (pracovnikType)((BindingList<object>)action.PrevValue._choice_0.AnyValue)[0];
+								var val = (pracovnikType)action.PrevValue._choice_0.AnyValue[0];
 								var oldItem = this.vysl_pracovnik.Single(o => o.GetActions(new ActionsContext(), val).Count == 0);
 								this.vysl_pracovnik.Remove(oldItem);
 							}

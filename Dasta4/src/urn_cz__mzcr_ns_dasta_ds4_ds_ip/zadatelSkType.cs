@@ -45,7 +45,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             {
                 System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
-            ((ITree)this).NotifyListener(new PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new PropertyChangedEventArgs(propertyName));
         }
         #endregion
         #region Instance constructors

@@ -93,7 +93,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type {
             {
                 System.Diagnostics.Trace.WriteLine(ex);
             }
-            ((obvaRel.Xsd.ITree)(this)).NotifyListener(new PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new PropertyChangedEventArgs(propertyName));
         }
         #endregion
     }

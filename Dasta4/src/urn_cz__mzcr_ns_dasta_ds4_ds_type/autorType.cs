@@ -29,10 +29,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type {
             // Adds a handler without a lock. The combined delegate is stored only if no other
             // thread replaced the field in the meantime; otherwise it retries from the current
             // value, so concurrent subscriptions are never lost.
-            add { PropertyChangedEventHandler current; PropertyChangedEventHandler previous; current = this._propertyChanged; do { previous = current; PropertyChangedEventHandler combined = (PropertyChangedEventHandler)(global::System.Delegate.Combine(previous, value)); current = global::System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, combined, previous); } while ((object)current != (object)previous); }
+            add { PropertyChangedEventHandler current; PropertyChangedEventHandler previous; current = this._propertyChanged; do { previous = current; PropertyChangedEventHandler combined = (PropertyChangedEventHandler)(global::System.Delegate.Combine(previous, value)); current = global::System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, combined, previous); } while (current != (object)previous); }
             // Removes a handler with the same compare-and-retry loop as add, so a concurrent add
             // or remove is not overwritten.
-            remove { PropertyChangedEventHandler current; PropertyChangedEventHandler previous; current = this._propertyChanged; do { previous = current; PropertyChangedEventHandler reduced = (PropertyChangedEventHandler)(global::System.Delegate.Remove(previous, value)); current = global::System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, reduced, previous); } while ((object)current != (object)previous); }
+            remove { PropertyChangedEventHandler current; PropertyChangedEventHandler previous; current = this._propertyChanged; do { previous = current; PropertyChangedEventHandler reduced = (PropertyChangedEventHandler)(global::System.Delegate.Remove(previous, value)); current = global::System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, reduced, previous); } while (current != (object)previous); }
         }
         protected void NotifyPropertyChanged([global::System.Runtime.CompilerServices.CallerMemberName] string propertyName = "") {
             // An exception thrown by a subscriber is only traced. A failing handler therefore
@@ -91,7 +91,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type {
             xw.WriteAttribute(role_klic, "role_klic", ""); // @role_klic
             xw.WriteAttribute(role_text, "role_text", ""); // @role_text
             // elements
-            XmlUtil.WriteValue(xw, (object)Value); // Value
+            XmlUtil.WriteValue(xw, Value); // Value
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type {
                     temp0 = initial;
                     System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(temp0, value)));
                     initial = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this._propertyChanged, value2, temp0);
-                } while (((object)initial != (object)temp0));
+                } while ((initial != (object)temp0));
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler initial = this._propertyChanged;
@@ -44,7 +44,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type {
                     temp0 = initial;
                     System.ComponentModel.PropertyChangedEventHandler value2 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(temp0, value)));
                     initial = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this._propertyChanged, value2, temp0);
-                } while (((object)initial != (object)temp0));
+                } while ((initial != (object)temp0));
             }
         }
         

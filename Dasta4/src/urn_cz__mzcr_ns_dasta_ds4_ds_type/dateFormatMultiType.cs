@@ -91,11 +91,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type
         /// </summary>
         public void SetValue(DateTime d, string format)
         {
-            xs_date = format == "D" ? new Xs.Date(d) : (Xs.Date?)null;
+            xs_date = format == "D" ? new Xs.Date(d) : null;
             dsComm_dateHourMin = format == "DT" ? d.ToString("yyyy-MM-dd'T'HH:mm", System.Globalization.CultureInfo.InvariantCulture) : null;
-            xs_dateTime = format == "DTS" ? d : (DateTime?)null;
-            xs_gYearMonth = format == "MR" ? new Xs.YearMonth(d) : (Xs.YearMonth?)null;
-            xs_gYear = format == "R" ? new Xs.Year(d) : (Xs.Year?)null;
+            xs_dateTime = format == "DTS" ? d : null;
+            xs_gYearMonth = format == "MR" ? new Xs.YearMonth(d) : null;
+            xs_gYear = format == "R" ? new Xs.Year(d) : null;
         }
 
         /// <summary>

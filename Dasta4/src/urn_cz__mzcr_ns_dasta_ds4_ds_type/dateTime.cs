@@ -69,7 +69,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type
                     // handler that won, so concurrent subscriptions are never lost.
                     handler = global::System.Threading.Interlocked.CompareExchange(ref propertyChanged, combined, expected);
                 }
-                while ((object)handler != (object)expected)
+                while (handler != (object)expected)
                     ;
             }
             remove
@@ -85,7 +85,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type
                     // nothing is removed.
                     handler = global::System.Threading.Interlocked.CompareExchange(ref propertyChanged, removed, expected);
                 }
-                while ((object)handler != (object)expected)
+                while (handler != (object)expected)
                     ;
             }
         }

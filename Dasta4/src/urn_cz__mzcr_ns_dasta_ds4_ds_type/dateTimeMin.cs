@@ -284,16 +284,16 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type {
             if (newVersion == null) {
                 prev = new dateTimeMin();
                 newVersion = this;
-                obvaRel.Xsd.UtilIVersioned.AddCreateAction(list as System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction>, this);
-                list.AddRange(prev.GetActions(ctx, newVersion) as System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction>);
+                obvaRel.Xsd.UtilIVersioned.AddCreateAction(list, this);
+                list.AddRange(prev.GetActions(ctx, newVersion));
                 return list;
             }
             // Nullable comparison: null against a date counts as a change, and two nulls do not.
             if ((prev.xs_date != newVersion.xs_date))  {
-                obvaRel.Xsd.UtilIVersioned.AddUpdate(list as System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction>, "xs_date", prev.xs_date, newVersion.xs_date);
+                obvaRel.Xsd.UtilIVersioned.AddUpdate(list, "xs_date", prev.xs_date, newVersion.xs_date);
             }
             if ((prev.dsComm_dateHourMin != newVersion.dsComm_dateHourMin))  {
-                obvaRel.Xsd.UtilIVersioned.AddUpdate(list as System.Collections.Generic.List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction>, "dsComm_dateHourMin", prev.dsComm_dateHourMin, newVersion.dsComm_dateHourMin);
+                obvaRel.Xsd.UtilIVersioned.AddUpdate(list, "dsComm_dateHourMin", prev.dsComm_dateHourMin, newVersion.dsComm_dateHourMin);
             }
             return list;
         }
@@ -404,13 +404,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type {
 
         public override string ToString() {
             string[] arr = new string[2];
-            int index = (int)0;
+            int index = 0;
             // Concatenating with an empty string turns a null date into "", which the filter below
             // drops; with both set the result is the date, a comma and a space, then the string.
             arr[index] = this.xs_date+"";
             index++;
             arr[index] = (this.dsComm_dateHourMin??"");
-            return obvaRel.Util.LinqUtil.Join(((System.Collections.IEnumerable)(System.Linq.Enumerable.Where(((System.Collections.Generic.IEnumerable<string>)(arr)),
+            return obvaRel.Util.LinqUtil.Join(((System.Collections.IEnumerable)(System.Linq.Enumerable.Where(arr,
                                     o => ((o != "")== true )))), ", ");
         }
 

@@ -299,7 +299,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
 				    // Anything left after the root element is recorded as an error rather than
 				    // silently ignored.
 				    if (!r.EOF)
-				        r.AddException(new NotFullyParsedException("XML file wasn't fully parsed.", (IXmlLineInfo) r));
+				        r.AddException(new NotFullyParsedException("XML file wasn't fully parsed.", r));
 
 				}catch(Exception ex)
 				{

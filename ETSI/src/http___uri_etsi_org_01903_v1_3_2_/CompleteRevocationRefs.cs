@@ -200,7 +200,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
             obvaRel.Xsd.Node subtree;
             if ((ctx.TryGetNode(this, out subtree) == true))
             {
-                ((obvaRel.Xsd.Node)(_n)).AddChildrenFromTypeNode(subtree);
+                _n.AddChildrenFromTypeNode(subtree);
                 return _n;
             }
             else
@@ -373,7 +373,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
             obvaRel.Xsd.Node subtree;
             if ((ctx.TryGetNode(this, out subtree) == true))
             {
-                ((obvaRel.Xsd.Node)(_n)).AddChildrenFromTypeNode(subtree);
+                _n.AddChildrenFromTypeNode(subtree);
                 return _n;
             }
             else
@@ -547,7 +547,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
             obvaRel.Xsd.Node subtree;
             if ((ctx.TryGetNode(this, out subtree) == true))
             {
-                ((obvaRel.Xsd.Node)(_n)).AddChildrenFromTypeNode(subtree);
+                _n.AddChildrenFromTypeNode(subtree);
                 return _n;
             }
             else

@@ -238,7 +238,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
 			xw.WriteElement(XmlConvert.ToString(IssueTime), "IssueTime", "http://uri.etsi.org/01903/v1.3.2#");
 			// A null Number is passed as a null string so that the optional Number element can be
 			// left out.
-			xw.WriteElement(Number == null ? (string)null : XmlConvertAtomic.ToString(Number), "Number", "http://uri.etsi.org/01903/v1.3.2#");
+			xw.WriteElement(Number == null ? null : XmlConvertAtomic.ToString(Number), "Number", "http://uri.etsi.org/01903/v1.3.2#");
 		}
 
 		public virtual void SerializeAsElement(XmlWriter xw) {

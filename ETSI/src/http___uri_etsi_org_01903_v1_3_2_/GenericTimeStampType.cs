@@ -128,7 +128,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
         }
         public void ValidateCanonicalizationMethod(obvaRel.Xsd.ValidationContext ctx, string path = null) {
             if (CanonicalizationMethod != null) {
-                ((XmlDSig.http___www_w3_org_2000_09_xmldsig_.CanonicalizationMethodType)CanonicalizationMethod).Validate(ctx, (path == null ? "" : path + "/") + "Q{http://www.w3.org/2000/09/xmldsig#}CanonicalizationMethod", false, false, 0);
+                CanonicalizationMethod.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://www.w3.org/2000/09/xmldsig#}CanonicalizationMethod", false, false, 0);
             }
         }
         public void Validate_choice_1(obvaRel.Xsd.ValidationContext ctx, string path = null) {
@@ -167,7 +167,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
             set {
                 if (value != this._CanonicalizationMethod) {
                     this._CanonicalizationMethod = value;
-                    if (value != null) ((XmlDSig.http___www_w3_org_2000_09_xmldsig_.CanonicalizationMethodType)value).__Parent = this;
+                    if (value != null) value.__Parent = this;
                     NotifyPropertyChanged();
                 }
             }

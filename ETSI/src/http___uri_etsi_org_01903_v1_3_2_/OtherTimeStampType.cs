@@ -237,7 +237,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
         public void ValidateCanonicalizationMethod(ValidationContext ctx, string path = null)
         {
             if (CanonicalizationMethod != null)
-                ((global::XmlDSig.http___www_w3_org_2000_09_xmldsig_.CanonicalizationMethodType)CanonicalizationMethod).Validate(
+                CanonicalizationMethod.Validate(
                         ctx, (path == null ? "" : path + "/") + @"Q{http://www.w3.org/2000/09/xmldsig#}CanonicalizationMethod"
                         , false, false, 0);
         }
@@ -316,7 +316,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
                 {
                     _CanonicalizationMethod = value;
                     if (value != null)
-                        ((global::XmlDSig.http___www_w3_org_2000_09_xmldsig_.CanonicalizationMethodType)value).__Parent = this;
+                        value.__Parent = this;
                     NotifyPropertyChanged();
                 }
             }

@@ -193,7 +193,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
 		
 		#region Scalar properties
 		[FieldAttribute(Label="ds:DigestMethod", Required=true, Optional=false, NodeUri="http://uri.etsi.org/01903/v1.3.2#:ReferenceInfoType:DigestMethod", XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\xmldsig-core-schema.xsd")]
-		public XmlDSig.http___www_w3_org_2000_09_xmldsig_.DigestMethod DigestMethod {get {return _DigestMethod;} set {if (value == _DigestMethod) return; _DigestMethod = value; if (value != null) ((XmlDSig.http___www_w3_org_2000_09_xmldsig_.DigestMethodType)value).__Parent = this; NotifyPropertyChanged();}} protected XmlDSig.http___www_w3_org_2000_09_xmldsig_.DigestMethod _DigestMethod;
+		public XmlDSig.http___www_w3_org_2000_09_xmldsig_.DigestMethod DigestMethod {get {return _DigestMethod;} set {if (value == _DigestMethod) return; _DigestMethod = value; if (value != null) value.__Parent = this; NotifyPropertyChanged();}} protected XmlDSig.http___www_w3_org_2000_09_xmldsig_.DigestMethod _DigestMethod;
 		
 		[FieldAttribute(Label="ds:DigestValue", Required=true, Optional=false, NodeUri="http://uri.etsi.org/01903/v1.3.2#:ReferenceInfoType:DigestValue", XsdFile="C:\\git\\belrolix\\Test_XsdTool\\bin\\Debug\\tmp\\xmldsig-core-schema.xsd")]
 		public byte[] DigestValue {get {return _DigestValue;} set {if (value == _DigestValue) return; _DigestValue = value; NotifyPropertyChanged();}} protected byte[] _DigestValue;

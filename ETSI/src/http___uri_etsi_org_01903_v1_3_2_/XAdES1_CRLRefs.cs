@@ -52,7 +52,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
                     __orig = __curr;
                     System.ComponentModel.PropertyChangedEventHandler __new = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(__orig, value);
                     __curr = System.Threading.Interlocked.CompareExchange(ref __propertyChangeHandlers, __new, __orig);
-                } while ((object)__curr != (object)__orig);
+                } while (__curr != (object)__orig);
             }
             // Same retry loop as add, using Delegate.Remove. Removing a handler that is not
             // subscribed leaves the list unchanged.
@@ -63,7 +63,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
                     __orig = __curr;
                     System.ComponentModel.PropertyChangedEventHandler __new = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(__orig, value);
                     __curr = System.Threading.Interlocked.CompareExchange(ref __propertyChangeHandlers, __new, __orig);
-                } while ((object)__curr != (object)__orig);
+                } while (__curr != (object)__orig);
             }
         }
 
@@ -73,7 +73,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
             // An exception thrown by a subscriber is traced and swallowed. This lets the tree
             // listener below still be notified and keeps the setter from failing.
             try { if(__propertyChangeHandlers != null) __propertyChangeHandlers(this, new PropertyChangedEventArgs(propertyName)); } catch(Exception ex) { System.Diagnostics.Trace.WriteLine(ex.ToString()); }
-            ((obvaRel.Xsd.ITree)this).NotifyListener(new PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new PropertyChangedEventArgs(propertyName));
         }
 
         /// <summary>Serializes instance to XML stream</summary>
@@ -427,7 +427,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
                     __orig = __curr;
                     System.ComponentModel.PropertyChangedEventHandler __new = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(__orig, value);
                     __curr = System.Threading.Interlocked.CompareExchange(ref __propertyChangeHandlers, __new, __orig);
-                } while ((object)__curr != (object)__orig);
+                } while (__curr != (object)__orig);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler __orig;
@@ -436,7 +436,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
                     __orig = __curr;
                     System.ComponentModel.PropertyChangedEventHandler __new = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(__orig, value);
                     __curr = System.Threading.Interlocked.CompareExchange(ref __propertyChangeHandlers, __new, __orig);
-                } while ((object)__curr != (object)__orig);
+                } while (__curr != (object)__orig);
             }
         }
 
@@ -445,7 +445,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
         protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName]string propertyName = "") {
             // Subscriber exceptions are traced and swallowed so that NotifyListener still runs.
             try { if(__propertyChangeHandlers != null) __propertyChangeHandlers(this, new PropertyChangedEventArgs(propertyName)); } catch(Exception ex) { System.Diagnostics.Trace.WriteLine(ex.ToString()); }
-            ((obvaRel.Xsd.ITree)this).NotifyListener(new PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new PropertyChangedEventArgs(propertyName));
         }
 
         /// <summary>Serializes instance to XML stream</summary>
@@ -559,7 +559,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
                     // the parent on items added later and forwards every list change to the tree
                     // listener. It does not raise PropertyChanged; only replacing the whole list
                     // does that.
-                    if(value != null) { foreach(var i___j in value) i___j.__Parent = this; value.ListChanged += (s___, e___) => { if(e___.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && CRLRef[e___.NewIndex] != null) { CRLRef[e___.NewIndex].__Parent = this; } ((obvaRel.Xsd.ITree)this).NotifyListener(new PropertyChangedEventArgs(nameof(CRLRef))); }; }
+                    if(value != null) { foreach(var i___j in value) i___j.__Parent = this; value.ListChanged += (s___, e___) => { if(e___.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && CRLRef[e___.NewIndex] != null) { CRLRef[e___.NewIndex].__Parent = this; } this.NotifyListener(new PropertyChangedEventArgs(nameof(CRLRef))); }; }
                     NotifyPropertyChanged(nameof(CRLRef));
                 }
             }

@@ -216,7 +216,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_ {
         
         public void ValidateCanonicalizationMethod(ValidationContext ctx, string path = null) {
             if (CanonicalizationMethod != null) {
-                ((XmlDSig.http___www_w3_org_2000_09_xmldsig_.CanonicalizationMethodType)CanonicalizationMethod).Validate(ctx, (path==null? "": path+"/")+"Q{http://www.w3.org/2000/09/xmldsig#}CanonicalizationMethod", false, false, 0);
+                CanonicalizationMethod.Validate(ctx, (path==null? "": path+"/")+"Q{http://www.w3.org/2000/09/xmldsig#}CanonicalizationMethod", false, false, 0);
             }
         }
         

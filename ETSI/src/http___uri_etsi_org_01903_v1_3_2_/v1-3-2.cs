@@ -57,7 +57,7 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
 		public virtual void Serialize(XmlWriter xw) { 
 			if (this.DocumentationReference != null) { 
 				foreach(var x_ in this.DocumentationReference) {
-					Util.XmlUtil.WriteElement(xw, (object)x_, "DocumentationReference", "http://uri.etsi.org/01903/v1.3.2#");
+					Util.XmlUtil.WriteElement(xw, x_, "DocumentationReference", "http://uri.etsi.org/01903/v1.3.2#");
 				}
 			}
 		}
@@ -240,8 +240,8 @@ namespace ETSI.http___uri_etsi_org_01903_v1_3_2_
 		}
 
 		public virtual void Serialize(XmlWriter xw) { 
-			Util.XmlUtil.WriteAttribute(xw, (object)this.Id, "Id", "");
-			Util.XmlUtil.WriteAttribute(xw, (object)this.Encoding, "Encoding", "");
+			Util.XmlUtil.WriteAttribute(xw, Id, "Id", "");
+			Util.XmlUtil.WriteAttribute(xw, Encoding, "Encoding", "");
 					Util.XmlUtil.WriteValue(xw, this.Value == null ? "" :  Convert.ToBase64String(this.Value) );
 		}
 		

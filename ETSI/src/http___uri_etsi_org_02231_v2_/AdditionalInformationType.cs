@@ -616,10 +616,10 @@ namespace ETSI.http___uri_etsi_org_02231_v2_
 						// that node and no _choice_0 level appears. _n is returned only when
 						// neither member is set.
 						return TextualInformation.ToNode(
-							new Node() {Name = "TextualInformation", Label = "TextualInformation", ValueObj = TextualInformation, MinOccurs = 1, MaxOccurs = 1}, ctx) as Node;
+							new Node() {Name = "TextualInformation", Label = "TextualInformation", ValueObj = TextualInformation, MinOccurs = 1, MaxOccurs = 1}, ctx);
 					} else if( OtherInformation != null) {
 						return OtherInformation.ToNode(
-							new Node() {Name = "OtherInformation", Label = "OtherInformation", ValueObj = OtherInformation, MinOccurs = 1, MaxOccurs = 1}, ctx) as Node;
+							new Node() {Name = "OtherInformation", Label = "OtherInformation", ValueObj = OtherInformation, MinOccurs = 1, MaxOccurs = 1}, ctx);
 					}
 				}
 						

@@ -294,7 +294,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
         }
         
         public virtual obvaRel.Xsd.Node ToNode(obvaRel.Xsd.Node _n = null, INodeMap ctx = null) {
-            ctx = ((INodeMap)(ctx ?? new obvaRel.Util.MappingContextBase()));
+            ctx = ctx ?? new obvaRel.Util.MappingContextBase();
             // create node
             _n = (_n ?? new obvaRel.Xsd.Node() {
                 Name = "ElectronicAddressType"});

@@ -193,7 +193,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
                 string tmp_3;
                 if ((index != null)) {
                     tmp_3 = ("[" 
-                                + ((((int?)(index)) + 1) + "]"));
+                                + ((index + 1) + "]"));
                 }
                 else {
                     tmp_3 = "";
@@ -259,7 +259,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
         public override string ToString() {
             string[] tmp_0 = new string[] {
                     string.Concat(this._choice_0)};
-            return obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Where(tmp_0, ((System.Func<string, bool>)((string o) => (o != "")))), ", ");
+            return obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Where(tmp_0, (string o) => (o != "")), ", ");
         }
         
         /// <summary>

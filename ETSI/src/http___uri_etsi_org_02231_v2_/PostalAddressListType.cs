@@ -268,7 +268,7 @@ public class PostalAddressListType: ZUtil.INativeSerializable, Z.IValidatable, Z
                     // Every item already in the assigned list is re-parented to this object, so a
                     // list shared between two owners ends up parented to whichever assigned it
                     // last.
-                    i.__Parent = (PostalAddressListType)this;
+                    i.__Parent = this;
                 }
 
                 ListChangedEventHandler ListChanged = null;
@@ -280,7 +280,7 @@ public class PostalAddressListType: ZUtil.INativeSerializable, Z.IValidatable, Z
                     // Only ItemAdded re-parents; items moved in by ItemChanged or a reset keep
                     // their old __Parent.
                     if (e.ListChangedType == ListChangedType.ItemAdded && PostalAddress[e.NewIndex] != null) {
-                        PostalAddress[e.NewIndex].__Parent = (PostalAddressListType)this;
+                        PostalAddress[e.NewIndex].__Parent = this;
                     }
 
                     Z.TreeExtensions.NotifyListener(this, new PropertyChangedEventArgs("PostalAddress"));

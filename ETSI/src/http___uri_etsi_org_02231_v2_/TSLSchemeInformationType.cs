@@ -412,7 +412,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
             set {
                 // Compared by reference, so assigning an equal but distinct object still counts as
                 // a change and reparents it.
-                if ((object)value != (object)this._SchemeOperatorName) {
+                if (value != _SchemeOperatorName) {
                     this._SchemeOperatorName = value;
                     // Each assigned child gets this object as its parent; a child that is replaced
                     // keeps its old parent link.
@@ -432,7 +432,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
         public ETSI.http___uri_etsi_org_02231_v2_.AddressType SchemeOperatorAddress {
             get { return this._SchemeOperatorAddress; }
             set {
-                if ((object)value != (object)this._SchemeOperatorAddress) {
+                if (value != _SchemeOperatorAddress) {
                     this._SchemeOperatorAddress = value;
                     if (value != null) value.__Parent = this;
                     NotifyPropertyChanged();
@@ -450,7 +450,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
         public SchemeName SchemeName {
             get { return this._SchemeName; }
             set {
-                if ((object)value != (object)this._SchemeName) {
+                if (value != _SchemeName) {
                     this._SchemeName = value;
                     if (value != null) value.__Parent = this;
                     NotifyPropertyChanged();
@@ -468,7 +468,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
         public SchemeInformationURI SchemeInformationURI {
             get { return this._SchemeInformationURI; }
             set {
-                if ((object)value != (object)this._SchemeInformationURI) {
+                if (value != _SchemeInformationURI) {
                     this._SchemeInformationURI = value;
                     if (value != null) value.__Parent = this;
                     NotifyPropertyChanged();
@@ -503,7 +503,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
         public SchemeTypeCommunityRules SchemeTypeCommunityRules {
             get { return this._SchemeTypeCommunityRules; }
             set {
-                if ((object)value != (object)this._SchemeTypeCommunityRules) {
+                if (value != _SchemeTypeCommunityRules) {
                     this._SchemeTypeCommunityRules = value;
                     if (value != null) value.__Parent = this;
                     NotifyPropertyChanged();
@@ -536,7 +536,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
         public PolicyOrLegalNotice PolicyOrLegalNotice {
             get { return this._PolicyOrLegalNotice; }
             set {
-                if ((object)value != (object)this._PolicyOrLegalNotice) {
+                if (value != _PolicyOrLegalNotice) {
                     this._PolicyOrLegalNotice = value;
                     if (value != null) value.__Parent = this;
                     NotifyPropertyChanged();
@@ -570,7 +570,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
         public ETSI.http___uri_etsi_org_02231_v2_.PointersToOtherTSL PointersToOtherTSL {
             get { return this._PointersToOtherTSL; }
             set {
-                if ((object)value != (object)this._PointersToOtherTSL) {
+                if (value != _PointersToOtherTSL) {
                     this._PointersToOtherTSL = value;
                     if (value != null) value.__Parent = this;
                     NotifyPropertyChanged();
@@ -605,7 +605,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
         public ETSI.http___uri_etsi_org_02231_v2_.NextUpdate NextUpdate {
             get { return this._NextUpdate; }
             set {
-                if ((object)value != (object)this._NextUpdate) {
+                if (value != _NextUpdate) {
                     this._NextUpdate = value;
                     if (value != null) value.__Parent = this;
                     NotifyPropertyChanged();
@@ -622,7 +622,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
         public ETSI.http___uri_etsi_org_02231_v2_.DistributionPoints DistributionPoints {
             get { return this._DistributionPoints; }
             set {
-                if ((object)value != (object)this._DistributionPoints) {
+                if (value != _DistributionPoints) {
                     this._DistributionPoints = value;
                     if (value != null) value.__Parent = this;
                     NotifyPropertyChanged();
@@ -639,7 +639,7 @@ namespace ETSI.http___uri_etsi_org_02231_v2_ {
         public ExtensionsListType SchemeExtensions {
             get { return this._SchemeExtensions; }
             set {
-                if ((object)value != (object)this._SchemeExtensions) {
+                if (value != _SchemeExtensions) {
                     this._SchemeExtensions = value;
                     if (value != null) value.__Parent = this;
                     NotifyPropertyChanged();

@@ -42,7 +42,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
             {
                 oh = nh;
                 nh = Interlocked.CompareExchange(ref __PropertyChanged, (PropertyChangedEventHandler)Delegate.Combine(oh, value), oh);
-            } while ((object)nh != (object)oh);
+            } while (nh != (object)oh);
         }
         remove
         {
@@ -52,7 +52,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
             {
                 oh = nh;
                 nh = Interlocked.CompareExchange(ref __PropertyChanged, (PropertyChangedEventHandler)Delegate.Remove(oh, value), oh);
-            } while ((object)nh != (object)oh);
+            } while (nh != (object)oh);
         }
     }
     /// <summary>
@@ -159,7 +159,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
                 this._DigestMethod = value;
                 // The parent link is set on each assignment, so a DigestMethod moved from another
                 // object now points to this one.
-                if (value != null) ((XmlDSig.http___www_w3_org_2000_09_xmldsig_.DigestMethodType)value).__Parent = this;
+                if (value != null) value.__Parent = this;
                 NotifyPropertyChanged("DigestMethod");
             }
         }
@@ -249,7 +249,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
             {
                 oh = nh;
                 nh = Interlocked.CompareExchange(ref __PropertyChanged, (PropertyChangedEventHandler)Delegate.Combine(oh, value), oh);
-            } while ((object)nh != (object)oh);
+            } while (nh != (object)oh);
         }
         remove
         {
@@ -259,7 +259,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
             {
                 oh = nh;
                 nh = Interlocked.CompareExchange(ref __PropertyChanged, (PropertyChangedEventHandler)Delegate.Remove(oh, value), oh);
-            } while ((object)nh != (object)oh);
+            } while (nh != (object)oh);
         }
     }
     protected void NotifyPropertyChanged([CallerMemberName] String propertyName = "") {
@@ -407,7 +407,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
             {
                 oh = nh;
                 nh = Interlocked.CompareExchange(ref __PropertyChanged, (PropertyChangedEventHandler)Delegate.Combine(oh, value), oh);
-            } while ((object)nh != (object)oh);
+            } while (nh != (object)oh);
         }
         remove
         {
@@ -417,7 +417,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
             {
                 oh = nh;
                 nh = Interlocked.CompareExchange(ref __PropertyChanged, (PropertyChangedEventHandler)Delegate.Remove(oh, value), oh);
-            } while ((object)nh != (object)oh);
+            } while (nh != (object)oh);
         }
     }
     protected void NotifyPropertyChanged([CallerMemberName] String propertyName = "") {

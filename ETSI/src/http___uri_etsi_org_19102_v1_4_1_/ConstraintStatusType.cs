@@ -133,9 +133,9 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
             // gives "ok"; both set gives "ok, x".
             string[] tokens = new string[] {
                     this.Status
-                        == null ? "" : (string)(this.Status), 
+                        == null ? "" : this.Status, 
                     this.OverriddenBy
-                        == null ? "" : (string)(this.OverriddenBy)};
+                        == null ? "" : this.OverriddenBy};
             return obvaRel.Util.LinqUtil.Join(from o in tokens
              where (!(o == ""))
              select o, ", ");

@@ -126,7 +126,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
         public override void Validate(ValidationContext ctx, string path = default(string), bool anonymous = true, bool calledFromDerived = false, int? index = 0) {
             // The base validates inherited members with calledFromDerived true, so only this
             // method raises the before and after validation callbacks.
-            base.Validate(ctx, path, anonymous, true, ((int?)(0)));
+            base.Validate(ctx, path, anonymous, true, 0);
             if ((calledFromDerived == false)) {
                 ctx.OnBeforeValidate(this, path, anonymous);
             }

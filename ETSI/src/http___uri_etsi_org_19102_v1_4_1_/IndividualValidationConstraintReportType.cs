@@ -233,7 +233,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
             // "A", no parameters, status "ok" and nothing else gives "A, ok".
             string[] tokens = new string[] {
                     this.ValidationConstraintIdentifier
-                        == null ? "" : (string)(this.ValidationConstraintIdentifier), 
+                        == null ? "" : this.ValidationConstraintIdentifier, 
                     this.ValidationConstraintParameter
                         == null ? "" : obvaRel.Util.LinqUtil.Join(from o in this.ValidationConstraintParameter
                          select "" + o + "", ", "), 

@@ -16,9 +16,9 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
     }
     public override void Serialize(System.Xml.XmlWriter xw) {
       base.Serialize(xw);
-      obvaRel.Util.XmlUtil.WriteSerializableElement(xw, (object)Certs, "Certs", "http://uri.etsi.org/19102/v1.4.1#");
-      obvaRel.Util.XmlUtil.WriteSerializableElement(xw, (object)CRLs, "CRLs", "http://uri.etsi.org/19102/v1.4.1#");
-      obvaRel.Util.XmlUtil.WriteSerializableElement(xw, (object)OCSPs, "OCSPs", "http://uri.etsi.org/19102/v1.4.1#");
+      obvaRel.Util.XmlUtil.WriteSerializableElement(xw, Certs, "Certs", "http://uri.etsi.org/19102/v1.4.1#");
+      obvaRel.Util.XmlUtil.WriteSerializableElement(xw, CRLs, "CRLs", "http://uri.etsi.org/19102/v1.4.1#");
+      obvaRel.Util.XmlUtil.WriteSerializableElement(xw, OCSPs, "OCSPs", "http://uri.etsi.org/19102/v1.4.1#");
     }
     public override void SerializeAsElement(System.Xml.XmlWriter xw) {
       xw.WriteStartElement("SADSSType", "http://uri.etsi.org/19102/v1.4.1#");
@@ -39,7 +39,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
       state.xr.MoveToElement();
       if (!state.xr.IsEmptyElement) {
         depth = state.xr.Depth;
-        state.xr.ObjectParsingStart((object)state.o);
+        state.xr.ObjectParsingStart(state.o);
         state.xr.Read();
         // The list is always assigned, even when no AttributeObject element follows, so after
         // parsing a non-empty element AttributeObject is an empty list rather than null.
@@ -59,11 +59,11 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
           while (state.xr.Read() && state.xr.Depth != depth) {
           }
         }
-      } else state.xr.ObjectParsingStart((object)state.o);
+      } else state.xr.ObjectParsingStart(state.o);
       // Both branches end here with the reader on this element's end tag or on the empty element
       // itself, so this Read moves past it to the next sibling.
       state.xr.Read();
-      state.xr.ObjectParsingEnd((object)state.o);
+      state.xr.ObjectParsingEnd(state.o);
       return state.o;
     }
     public static bool CanDeserialize(obvaRel.Xsd.XmlReaderEx xr, string localName, string ns) {

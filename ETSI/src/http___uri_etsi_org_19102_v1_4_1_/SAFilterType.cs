@@ -36,7 +36,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
             } catch(System.Exception e) {
                 System.Diagnostics.Trace.WriteLine(e.ToString());
             }
-            TreeExtensions.NotifyListener((obvaRel.Xsd.ITree)this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
 
         #endregion

@@ -140,7 +140,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
                                             _choice_0[e.NewIndex].__Parent = this;
                                         this.NotifyListener(new PropertyChangedEventArgs("_choice_0"));
                                     });
-                        ((System.ComponentModel.BindingList<__choiceType_0>)this._choice_0).ListChanged += handler;
+                        _choice_0.ListChanged += handler;
                     }
                     NotifyPropertyChanged();
                 }

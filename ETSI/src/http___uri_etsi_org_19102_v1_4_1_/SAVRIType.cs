@@ -18,11 +18,11 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
     }
     public override void Serialize(System.Xml.XmlWriter xw) {
       base.Serialize(xw);
-      obvaRel.Util.XmlUtil.WriteSerializableElement(xw, (object)Certs, "Certs", "http://uri.etsi.org/19102/v1.4.1#");
-      obvaRel.Util.XmlUtil.WriteSerializableElement(xw, (object)CRLs, "CRLs", "http://uri.etsi.org/19102/v1.4.1#");
-      obvaRel.Util.XmlUtil.WriteSerializableElement(xw, (object)OCSPs, "OCSPs", "http://uri.etsi.org/19102/v1.4.1#");
-      obvaRel.Util.XmlUtil.WriteElement(xw, (object)TU, "TU", "http://uri.etsi.org/19102/v1.4.1#");
-      obvaRel.Util.XmlUtil.WriteSerializableElement(xw, (object)TS, "TS", "http://uri.etsi.org/19102/v1.4.1#");
+      obvaRel.Util.XmlUtil.WriteSerializableElement(xw, Certs, "Certs", "http://uri.etsi.org/19102/v1.4.1#");
+      obvaRel.Util.XmlUtil.WriteSerializableElement(xw, CRLs, "CRLs", "http://uri.etsi.org/19102/v1.4.1#");
+      obvaRel.Util.XmlUtil.WriteSerializableElement(xw, OCSPs, "OCSPs", "http://uri.etsi.org/19102/v1.4.1#");
+      obvaRel.Util.XmlUtil.WriteElement(xw, TU, "TU", "http://uri.etsi.org/19102/v1.4.1#");
+      obvaRel.Util.XmlUtil.WriteSerializableElement(xw, TS, "TS", "http://uri.etsi.org/19102/v1.4.1#");
     }
     public override void SerializeAsElement(System.Xml.XmlWriter xw) {
       xw.WriteStartElement("SAVRIType", "http://uri.etsi.org/19102/v1.4.1#");
@@ -41,7 +41,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
       state.xr.MoveToElement();
       if (!state.xr.IsEmptyElement) {
         depth = state.xr.Depth;
-        state.xr.ObjectParsingStart((object)state.o);
+        state.xr.ObjectParsingStart(state.o);
         state.xr.Read();
         AttributeObjectItems = new System.ComponentModel.BindingList<VOReferenceType>();
         while (VOReferenceType.CanDeserialize(state.xr, "AttributeObject", "http://uri.etsi.org/19102/v1.4.1#")) {
@@ -65,11 +65,11 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
           while (state.xr.Read() && state.xr.Depth != depth) {
           }
         }
-      } else state.xr.ObjectParsingStart((object)state.o);
+      } else state.xr.ObjectParsingStart(state.o);
       // Moves past this element's end tag or the empty element itself, leaving the reader on the
       // next sibling for the caller.
       state.xr.Read();
-      state.xr.ObjectParsingEnd((object)state.o);
+      state.xr.ObjectParsingEnd(state.o);
       return state.o;
     }
     public static bool CanDeserialize(obvaRel.Xsd.XmlReaderEx xr, string localName, string ns) {

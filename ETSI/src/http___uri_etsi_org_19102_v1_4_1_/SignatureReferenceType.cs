@@ -374,13 +374,13 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
                     // Only the first branch that is set is checked; any later branch that is also
                     // set is not validated.
                     if (XAdESSignaturePtr != null)
-                        XAdESSignaturePtr.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://uri.etsi.org/19102/v1.4.1#}XAdESSignaturePtr" + (index != null ? "[" + (index+1 as int?) + "]" : ""), anonymous:false, calledFromDerived:false, index:0);
+                        XAdESSignaturePtr.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://uri.etsi.org/19102/v1.4.1#}XAdESSignaturePtr" + (index != null ? "[" + (index+1) + "]" : ""), anonymous:false, calledFromDerived:false, index:0);
                     else if (PAdESFieldName != null) {
                         // No facet is checked for string content, so any non-null PAdESFieldName
                         // passes.
                         ; // String
                     } else if (OtherInformation != null)
-                        OtherInformation.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://uri.etsi.org/19102/v1.4.1#}OtherInformation" + (index != null ? "[" + (index+1 as int?) + "]" : ""), anonymous:false, calledFromDerived:false, index:0);
+                        OtherInformation.Validate(ctx, (path == null ? "" : path + "/") + "Q{http://uri.etsi.org/19102/v1.4.1#}OtherInformation" + (index != null ? "[" + (index+1) + "]" : ""), anonymous:false, calledFromDerived:false, index:0);
                     else
                         ctx.AddViolation(new SchemaViolation(path, "NonEmptyChoiceRequired", null, null, null) { XsdPath = "C:\\git\\belrolix\\Data\\xsd\\ETSI\\ValidationReport\\1910202xmlSchema.xsd", XsdLineNr = 349 });
                 }

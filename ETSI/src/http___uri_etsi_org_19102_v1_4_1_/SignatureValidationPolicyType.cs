@@ -153,7 +153,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_
 				return _SignaturePolicyIdentifier;
 			}
 			set {  
-				if ((object)value != (object)_SignaturePolicyIdentifier) {
+				if (value != _SignaturePolicyIdentifier) {
 					_SignaturePolicyIdentifier = value;
 					if (value != null)
 						value.__Parent = this;
@@ -204,7 +204,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_
 				return _FormalPolicyObject;
 			}
 			set {  
-				if ((object)value != (object)_FormalPolicyObject) {
+				if (value != _FormalPolicyObject) {
 					_FormalPolicyObject = value;
 					if (value != null)
 						value.__Parent = this;

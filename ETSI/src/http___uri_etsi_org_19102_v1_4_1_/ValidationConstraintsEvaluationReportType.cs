@@ -143,7 +143,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_
 			set {  
 				// Reference comparison, so assigning an equal but distinct object still counts as
 				// a change and re-parents it.
-				if ((object)value != (object)_SignatureValidationPolicy) {
+				if (value != _SignatureValidationPolicy) {
 					_SignatureValidationPolicy = value;
 					if (value != null)
 						value.__Parent = this;
@@ -157,7 +157,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_
 				return _ValidationConstraint;
 			}
 			set {  
-				if ((object)value != (object)_ValidationConstraint) {
+				if (value != _ValidationConstraint) {
 					_ValidationConstraint = value;
 					if (value != null) {
 						foreach (var x in value)

@@ -470,10 +470,10 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_
             XmlUtil.WriteElement(xw, XmlConvert.ToString(POETime), "POETime", @"http://uri.etsi.org/19102/v1.4.1#");
             if (ValidationObject != null)
                 foreach (var item in ValidationObject as IEnumerable<VOReferenceType>)
-                    XmlUtil.WriteSerializableElement(xw, item as INativeSerializable, "ValidationObject", @"http://uri.etsi.org/19102/v1.4.1#");
+                    XmlUtil.WriteSerializableElement(xw, item, "ValidationObject", @"http://uri.etsi.org/19102/v1.4.1#");
             if (SignatureReference != null)
                 foreach (var item in SignatureReference as IEnumerable<SignatureReferenceType>)
-                    XmlUtil.WriteSerializableElement(xw, item as INativeSerializable, "SignatureReference", @"http://uri.etsi.org/19102/v1.4.1#");
+                    XmlUtil.WriteSerializableElement(xw, item, "SignatureReference", @"http://uri.etsi.org/19102/v1.4.1#");
         }
 
         public virtual void SerializeAsElement(XmlWriter xw)

@@ -297,16 +297,16 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_ {
         var index = 0;
         // Items that are not ITree are left out, but the index still counts only the items mapped.
         foreach (var _v_SignatureValidationReport in SignatureValidationReport.OfType<ITree>()) {
-          _n.Add(_v_SignatureValidationReport.ToNode(new Node { Name = "SignatureValidationReport", Label = "SignatureValidationReport", ValueObj = (object)_v_SignatureValidationReport, Index = index, MinOccurs = 1, MaxOccurs = int.MaxValue }, ctx));
+          _n.Add(_v_SignatureValidationReport.ToNode(new Node { Name = "SignatureValidationReport", Label = "SignatureValidationReport", ValueObj = _v_SignatureValidationReport, Index = index, MinOccurs = 1, MaxOccurs = int.MaxValue }, ctx));
           index++;
         }
       }
       if (SignatureValidationObjects != null)
-        _n.Add(((ITree)SignatureValidationObjects).ToNode(new Node { Name = "SignatureValidationObjects", Label = "SignatureValidationObjects", ValueObj = (object)SignatureValidationObjects, MinOccurs = 0, MaxOccurs = 1 }, ctx));
+        _n.Add(((ITree)SignatureValidationObjects).ToNode(new Node { Name = "SignatureValidationObjects", Label = "SignatureValidationObjects", ValueObj = SignatureValidationObjects, MinOccurs = 0, MaxOccurs = 1 }, ctx));
       if (SignatureValidator != null)
-        _n.Add(((ITree)SignatureValidator).ToNode(new Node { Name = "SignatureValidator", Label = "SignatureValidator", ValueObj = (object)SignatureValidator, MinOccurs = 0, MaxOccurs = 1 }, ctx));
+        _n.Add(((ITree)SignatureValidator).ToNode(new Node { Name = "SignatureValidator", Label = "SignatureValidator", ValueObj = SignatureValidator, MinOccurs = 0, MaxOccurs = 1 }, ctx));
       if (Signature != null)
-        _n.Add(((ITree)Signature).ToNode(new Node { Name = "Signature", Label = "ds:Signature", ValueObj = (object)Signature, MinOccurs = 0, MaxOccurs = 1 }, ctx));
+        _n.Add(((ITree)Signature).ToNode(new Node { Name = "Signature", Label = "ds:Signature", ValueObj = Signature, MinOccurs = 0, MaxOccurs = 1 }, ctx));
       _n.ValueObj = this;
       return _n;
     } // ToNode

@@ -106,7 +106,7 @@ namespace ETSI.http___uri_etsi_org_19102_v1_4_1_
                 {
                 foreach (var item in AttributeObject)
                     {
-                    XmlUtil.WriteSerializableElement(xw, item as INativeSerializable, "AttributeObject", @"http://uri.etsi.org/19102/v1.4.1#");
+                    XmlUtil.WriteSerializableElement(xw, item, "AttributeObject", @"http://uri.etsi.org/19102/v1.4.1#");
                     }
                 }
             }

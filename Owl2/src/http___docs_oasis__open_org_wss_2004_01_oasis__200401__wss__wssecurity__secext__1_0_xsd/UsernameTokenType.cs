@@ -46,7 +46,7 @@ namespace http___docs_oasis__open_org_wss_2004_01_oasis__200401__wss__wssecurity
 			{
 				// This compares references, so a different instance with equal content still
 				// raises the notice.
-				if ((object)value != (object)__Username)
+				if (value != __Username)
 				{
 					__Username = value;
 					NotifyPropertyChanged("Username");
@@ -68,7 +68,7 @@ namespace http___docs_oasis__open_org_wss_2004_01_oasis__200401__wss__wssecurity
 			}
 			set
 			{
-				if ((object)value != (object)__any)
+				if (value != __any)
 				{
 					__any = value;
 					NotifyPropertyChanged("any");
@@ -112,7 +112,7 @@ namespace http___docs_oasis__open_org_wss_2004_01_oasis__200401__wss__wssecurity
 			}
 			set
 			{
-				if ((object)value != (object)__anyAttribute)
+				if (value != __anyAttribute)
 				{
 					__anyAttribute = value;
 					NotifyPropertyChanged("anyAttribute");

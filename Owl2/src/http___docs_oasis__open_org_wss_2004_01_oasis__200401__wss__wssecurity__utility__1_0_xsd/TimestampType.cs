@@ -92,8 +92,8 @@ namespace http___docs_oasis__open_org_wss_2004_01_oasis__200401__wss__wssecurity
   }
   public TimestampType CopyTo(TimestampType dest) {
     // Created and Expires get fresh copies, so later edits to the copy do not reach the source.
-    if (Created != null) dest.Created = (Created)(Created.CopyTo(new Created()));
-    if (Expires != null) dest.Expires = (Expires)(Expires.CopyTo(new Expires()));
+    if (Created != null) dest.Created = Created.CopyTo(new Created());
+    if (Expires != null) dest.Expires = Expires.CopyTo(new Expires());
     // Only the list is new; its elements are shared with the source, and anyAttribute is shared as
     // well.
     dest.any = LinqUtil.ToBindingList<object>(any.Select(o => o));

@@ -143,7 +143,7 @@ public class Envelope: INativeSerializable,IValidatable, System.ComponentModel.I
 
 	public static void RegisterDeserializer()
 	{
-		DeserializerMapper.Register("http://schemas.xmlsoap.org/soap/envelope/:Envelope", (DeserializerMapper.DeserializerDlg)Deserialize);
+		DeserializerMapper.Register("http://schemas.xmlsoap.org/soap/envelope/:Envelope", Deserialize);
 	}
 
 	public virtual void SerializeAsElement(XmlWriter xw)

@@ -114,7 +114,7 @@ public class Header: INativeSerializable,IValidatable, System.ComponentModel.INo
 
 	public static void RegisterDeserializer()
 	{
-		DeserializerMapper.Register("http://schemas.xmlsoap.org/soap/envelope/:Header", (DeserializerMapper.DeserializerDlg)Deserialize);
+		DeserializerMapper.Register("http://schemas.xmlsoap.org/soap/envelope/:Header", Deserialize);
 	}
 
 	public virtual void SerializeAsElement(XmlWriter xw)

@@ -589,7 +589,7 @@ namespace http___schemas_xmlsoap_org_wsdl_
 			if (documentation != null) dest.documentation = documentation.CopyTo(new tDocumentation());
 			// Items are placed into a new binding list as the same objects, not copied through
 			// CopyTo.
-			dest.any = any.Select(o => (object)o).ToBindingList();
+			dest.any = any.Select(o => o).ToBindingList();
 			return dest;
 		}
 				

@@ -113,12 +113,12 @@ namespace http___schemas_xmlsoap_org_wsdl_soap12_
         }
         public new static http___schemas_xmlsoap_org_wsdl_soap12_.tBody Deserialize(string s)
         {
-            return http___schemas_xmlsoap_org_wsdl_soap12_.tBody.Deserialize((Stream)new MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)), null);
+            return http___schemas_xmlsoap_org_wsdl_soap12_.tBody.Deserialize(new MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)), null);
         }
         public new static http___schemas_xmlsoap_org_wsdl_soap12_.tBody DeserializeFromFile(string path)
         {
             using (var sr = File.OpenRead(path))
-                return http___schemas_xmlsoap_org_wsdl_soap12_.tBody.Deserialize((Stream)sr, null);
+                return http___schemas_xmlsoap_org_wsdl_soap12_.tBody.Deserialize(sr, null);
         }
         static async public Task<http___schemas_xmlsoap_org_wsdl_soap12_.tBody> DeserializeFromFileAsync(string path)
         {

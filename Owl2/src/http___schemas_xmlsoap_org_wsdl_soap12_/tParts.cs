@@ -56,7 +56,7 @@ namespace http___schemas_xmlsoap_org_wsdl_soap12_
 				// CompareExchange, so concurrent subscribes are not lost.
 				do {
 					propertyChangedEventHandler2 = propertyChangedEventHandler1;
-					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Combine((Delegate)propertyChangedEventHandler2, (Delegate)value);
+					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Combine(propertyChangedEventHandler2, value);
 					propertyChangedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref PropertyChangedHandler, value2, propertyChangedEventHandler2);
 				}
 				while (propertyChangedEventHandler1 != propertyChangedEventHandler2);
@@ -66,7 +66,7 @@ namespace http___schemas_xmlsoap_org_wsdl_soap12_
 				PropertyChangedEventHandler propertyChangedEventHandler2;
 				do {
 					propertyChangedEventHandler2 = propertyChangedEventHandler1;
-					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Remove((Delegate)propertyChangedEventHandler2, (Delegate)value);
+					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler2, value);
 					propertyChangedEventHandler1 = System.Threading.Interlocked.CompareExchange(ref PropertyChangedHandler, value2, propertyChangedEventHandler2);
 				}
 				while (propertyChangedEventHandler1 != propertyChangedEventHandler2);

@@ -131,7 +131,7 @@ namespace http___schemas_xmlsoap_org_wsdl_soap12_ {
       
       // A null or false required shows as "Ne", so the display does not tell an absent attribute
       // from false.
-      _n.Add(new obvaRel.Xsd.Node() { Name="required",  Label = "wsdl:required", Value = ((string)(required == true ? "Ano" : "Ne")) ?? "", ValueObj = required == true ? "Ano" : "Ne", MinOccurs=0, MaxOccurs=1 });
+      _n.Add(new obvaRel.Xsd.Node() { Name="required",  Label = "wsdl:required", Value = (required == true ? "Ano" : "Ne") ?? "", ValueObj = required == true ? "Ano" : "Ne", MinOccurs=0, MaxOccurs=1 });
       _n.Add(new obvaRel.Xsd.Node() { Name="anyAttribute",  Label = "anyAttribute", Value = anyAttribute + "", ValueObj = anyAttribute, MinOccurs=1, MaxOccurs=1 });
       
       _n.ValueObj = this;
@@ -199,7 +199,7 @@ namespace http___schemas_xmlsoap_org_wsdl_soap12_ {
     
     public static tBinding Deserialize(System.IO.Stream sr, string path = null)
     {
-      using (var xr = obvaRel.Xsd.XmlReaderEx.Create(sr, null, path) as obvaRel.Xsd.XmlReaderEx) {
+      using (var xr = obvaRel.Xsd.XmlReaderEx.Create(sr, null, path)) {
         tBinding o = null;
         try {
           o = tBinding.Deserialize(xr);
@@ -349,7 +349,7 @@ namespace http___schemas_xmlsoap_org_wsdl_soap12_ {
       if (_n == null)
         _n = new obvaRel.Xsd.Node() { Name="tBinding" };
       
-      _n.Add(new obvaRel.Xsd.Node() { Name="required",  Label = "wsdl:required", Value = ((string)(required == true ? "Ano" : "Ne")) ?? "", ValueObj = required == true ? "Ano" : "Ne", MinOccurs=0, MaxOccurs=1 });
+      _n.Add(new obvaRel.Xsd.Node() { Name="required",  Label = "wsdl:required", Value = (required == true ? "Ano" : "Ne") ?? "", ValueObj = required == true ? "Ano" : "Ne", MinOccurs=0, MaxOccurs=1 });
       _n.Add(new obvaRel.Xsd.Node() { Name="transport",  Label = "transport", Value = transport ?? "", ValueObj = transport, MinOccurs=1, MaxOccurs=1 });
       // The optional style gets a child node only when set, while the required transport always
       // gets one, even when null.

@@ -69,7 +69,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_ {
             try {
                 _propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
             } catch (Exception e) { System.Diagnostics.Trace.WriteLine(e.ToString()); }
-            ((ITree)this).NotifyListener(new PropertyChangedEventArgs(propertyName));
+            this.NotifyListener(new PropertyChangedEventArgs(propertyName));
         }
 
         /// <summary>

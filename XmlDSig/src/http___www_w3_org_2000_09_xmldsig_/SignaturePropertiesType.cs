@@ -300,7 +300,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
             {
                 // Reference comparison, so assigning the same list again neither re-attaches the
                 // handler nor raises a change notification.
-                if ((object)value != (object)_SignatureProperty)
+                if (value != _SignatureProperty)
                 {
                     _SignatureProperty = value;
 

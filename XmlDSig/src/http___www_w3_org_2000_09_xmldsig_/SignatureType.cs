@@ -327,7 +327,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 			{
 				// A reference comparison means assigning the same instance again neither
 				// re-parents it nor raises a change notification.
-				if ((object)value == (object)_SignedInfo) return;
+				if (value == _SignedInfo) return;
 				_SignedInfo = value;
 				// Parent links let a child find its enclosing signature. Clearing the value to
 				// null leaves the old child's __Parent pointing here.
@@ -347,7 +347,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 			get { return _SignatureValue; }
 			set
 			{
-				if ((object)value == (object)_SignatureValue) return;
+				if (value == _SignatureValue) return;
 				_SignatureValue = value;
 				if (value != null) value.__Parent = this;
 				NotifyPropertyChanged();
@@ -365,7 +365,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 			get { return _KeyInfo; }
 			set
 			{
-				if ((object)value == (object)_KeyInfo) return;
+				if (value == _KeyInfo) return;
 				_KeyInfo = value;
 				if (value != null) value.__Parent = this;
 				NotifyPropertyChanged();
@@ -383,7 +383,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 			get { return _Object; }
 			set
 			{
-				if ((object)value == (object)_Object) return;
+				if (value == _Object) return;
 				_Object = value;
 				if (value != null) {
 					foreach(var o in value) o.__Parent = this;

@@ -72,7 +72,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_ {
 			// elements, those defaults stay in place. Validation then does not report them as
 			// missing.
 			var o = new SignedInfoType();
-			if(xr.MoveToAttribute("Id", "")) xr.Try(() => o.Id = (string) (xr.ReadContentAsString()), null);
+			if(xr.MoveToAttribute("Id", "")) xr.Try(() => o.Id = xr.ReadContentAsString(), null);
 			xr.MoveToElement();
 
 			if(!xr.IsEmptyElement) {

@@ -77,7 +77,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 		{
 			// Id is written before any child elements because XmlWriter only accepts attributes
 			// while the start tag is still open.
-			xw.WriteAttribute((object)this.Id, "Id", "");
+			xw.WriteAttribute(Id, "Id", "");
 			{
 				var list = this._choice_0;
 				if (list != null)
@@ -394,7 +394,7 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 				index = 0; 
 				if (this._choice_0 != null)
 				foreach (var val in this._choice_0.OfType<obvaRel.Xsd.ITree>())
-				{ _n.Add(val.ToNode(new obvaRel.Xsd.Node { Name = "_choice_0", Label="_choice_0", ValueObj = (object)val, Index = index, MinOccurs = 1, MaxOccurs = int.MaxValue}, ctx)); ++index; }
+				{ _n.Add(val.ToNode(new obvaRel.Xsd.Node { Name = "_choice_0", Label="_choice_0", ValueObj = val, Index = index, MinOccurs = 1, MaxOccurs = int.MaxValue}, ctx)); ++index; }
 			}
 			_n.ValueObj = this;
 			 return ctx.AddNode(this, _n); 
@@ -430,13 +430,13 @@ namespace XmlDSig.http___www_w3_org_2000_09_xmldsig_
 			/// </summary>
 			public virtual void Serialize(System.Xml.XmlWriter xw)
 			{
-				xw.WriteElement((object)this.KeyName, "KeyName", "http://www.w3.org/2000/09/xmldsig#");
-				xw.WriteSerializableElement((object)this.KeyValue, "KeyValue", "http://www.w3.org/2000/09/xmldsig#");
-				xw.WriteSerializableElement((object)this.RetrievalMethod, "RetrievalMethod", "http://www.w3.org/2000/09/xmldsig#");
-				xw.WriteSerializableElement((object)this.X509Data, "X509Data", "http://www.w3.org/2000/09/xmldsig#");
-				xw.WriteSerializableElement((object)this.PGPData, "PGPData", "http://www.w3.org/2000/09/xmldsig#");
-				xw.WriteSerializableElement((object)this.SPKIData, "SPKIData", "http://www.w3.org/2000/09/xmldsig#");
-				xw.WriteElement((object)this.MgmtData, "MgmtData", "http://www.w3.org/2000/09/xmldsig#");
+				xw.WriteElement(KeyName, "KeyName", "http://www.w3.org/2000/09/xmldsig#");
+				xw.WriteSerializableElement(KeyValue, "KeyValue", "http://www.w3.org/2000/09/xmldsig#");
+				xw.WriteSerializableElement(RetrievalMethod, "RetrievalMethod", "http://www.w3.org/2000/09/xmldsig#");
+				xw.WriteSerializableElement(X509Data, "X509Data", "http://www.w3.org/2000/09/xmldsig#");
+				xw.WriteSerializableElement(PGPData, "PGPData", "http://www.w3.org/2000/09/xmldsig#");
+				xw.WriteSerializableElement(SPKIData, "SPKIData", "http://www.w3.org/2000/09/xmldsig#");
+				xw.WriteElement(MgmtData, "MgmtData", "http://www.w3.org/2000/09/xmldsig#");
 				if (any != null)
 				{
 					// The wildcard element is written after all named members, so it always

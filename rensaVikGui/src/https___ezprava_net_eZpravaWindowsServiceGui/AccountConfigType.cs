@@ -1718,7 +1718,7 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
       try {
         // Only the outgoing folder is validated first, since the test message is written there; on
         // failure the method returns without a message of its own.
-        if (!ValidatorHelper.Validate(new Action<ValidationContext, string>(ValidateOutgoingFolder), (ValidationProfile)null, false)) return;
+        if (!ValidatorHelper.Validate(new Action<ValidationContext, string>(ValidateOutgoingFolder), null, false)) return;
         // The same account is both sender and recipient, so the message returns to this account
         // once sent.
         var ucet = new Ucet(CertPath, CertPassword, X509KeyStorageFlags.MachineKeySet | X509KeyStorageFlags.Exportable);

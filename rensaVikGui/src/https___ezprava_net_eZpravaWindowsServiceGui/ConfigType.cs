@@ -237,8 +237,8 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
         /// read.
         /// </summary>
         public virtual void InitDefaults() {
-            Port = (ushort)8100;
-            PortTls = (ushort)8443;
+            Port = 8100;
+            PortTls = 8443;
             Domain = "127.0.0.1";
         }
 
@@ -258,19 +258,19 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
         public virtual void Serialize(System.Xml.XmlWriter xw) {
             if (LdapConfig != null) {
                 foreach (var o in LdapConfig) {
-                    INativeSerializable ns = (INativeSerializable) o;
+                    INativeSerializable ns = o;
                     obvaRel.Util.XmlUtil.WriteSerializableElement(xw, ns, "LdapConfig", "https://ezprava.net/eZpravaWindowsServiceGui");
                 }
             }
             if (Users != null) {
                 foreach (var o in Users) {
-                    INativeSerializable ns = (INativeSerializable) o;
+                    INativeSerializable ns = o;
                     obvaRel.Util.XmlUtil.WriteSerializableElement(xw, ns, "Users", "https://ezprava.net/eZpravaWindowsServiceGui");
                 }
             }
             if (Groups != null) {
                 foreach (var o in Groups) {
-                    INativeSerializable ns = (INativeSerializable) o;
+                    INativeSerializable ns = o;
                     obvaRel.Util.XmlUtil.WriteSerializableElement(xw, ns, "Groups", "https://ezprava.net/eZpravaWindowsServiceGui");
                 }
             }

@@ -31,20 +31,20 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
                 System.ComponentModel.PropertyChangedEventHandler e;
                 do {
                     e = a;
-                    System.ComponentModel.PropertyChangedEventHandler g = (System.ComponentModel.PropertyChangedEventHandler)(object)System.Delegate.Combine((System.Delegate)e, (System.Delegate)value);
+                    System.ComponentModel.PropertyChangedEventHandler g = (System.ComponentModel.PropertyChangedEventHandler)(object)System.Delegate.Combine(e, value);
                     a = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref propertyChangedHandler, g, e);
                 }
-                while ((object)a != (object)e);
+                while (a != (object)e);
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler a = propertyChangedHandler;
                 System.ComponentModel.PropertyChangedEventHandler e;
                 do {
                     e = a;
-                    System.ComponentModel.PropertyChangedEventHandler g = (System.ComponentModel.PropertyChangedEventHandler)(object)System.Delegate.Remove((System.Delegate)e, (System.Delegate)value);
+                    System.ComponentModel.PropertyChangedEventHandler g = (System.ComponentModel.PropertyChangedEventHandler)(object)System.Delegate.Remove(e, value);
                     a = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref propertyChangedHandler, g, e);
                 }
-                while ((object)a != (object)e);
+                while (a != (object)e);
             }
         }
         /// <summary>
@@ -53,19 +53,19 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
         /// </summary>
         protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = "") {
             try {
-                if ((object)propertyChangedHandler != null) propertyChangedHandler.Invoke((object)this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                if ((object)propertyChangedHandler != null) propertyChangedHandler.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
             catch (System.Exception a) {
                 System.Diagnostics.Trace.WriteLine(a.ToString());
             }
             // Tree listeners are notified even when there are no PropertyChanged subscribers.
-            obvaRel.Xsd.TreeExtensions.NotifyListener((obvaRel.Xsd.ITree)this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
         public virtual void Serialize(System.Xml.XmlWriter xw) {
-            obvaRel.Util.XmlUtil.WriteElement(xw, (object)Icp, "Icp", "https://belrolix.net/dorsaRel");
+            obvaRel.Util.XmlUtil.WriteElement(xw, Icp, "Icp", "https://belrolix.net/dorsaRel");
             if (IcpDsMustContain != null) {
                 foreach (obvaRel.Util.INativeSerializable a in IcpDsMustContain) {
-                    obvaRel.Util.XmlUtil.WriteSerializableElement(xw, (object)a, "IcpDsMustContain", "https://belrolix.net/dorsaRel");
+                    obvaRel.Util.XmlUtil.WriteSerializableElement(xw, a, "IcpDsMustContain", "https://belrolix.net/dorsaRel");
                 }
             }
         }
@@ -90,7 +90,7 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
                 // The start tag's depth is recorded so that any unread content can be skipped
                 // below until the reader is back at this depth.
                 a = m.xr.Depth;
-                m.xr.ObjectParsingStart((object)m.o);
+                m.xr.ObjectParsingStart(m.o);
                 m.xr.Read();
                 if (m.xr.IsElement("Icp", "https://belrolix.net/dorsaRel") && !m.xr.SkipNill()) {
                     obvaRel.Xsd.XmlReaderEx x = m.xr;
@@ -115,10 +115,10 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
                     }
                 }
             }
-            else m.xr.ObjectParsingStart((object)m.o);
+            else m.xr.ObjectParsingStart(m.o);
             // Moves past the end tag, or past the self-closing element.
             m.xr.Read();
-            m.xr.ObjectParsingEnd((object)m.o);
+            m.xr.ObjectParsingEnd(m.o);
             return m.o;
         }
         public static bool CanDeserialize(obvaRel.Xsd.XmlReaderEx xr, string localName, string ns) {
@@ -130,11 +130,11 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
         /// </summary>
         public virtual void Validate(obvaRel.Xsd.ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, System.Nullable<int> index = 0) {
             if (!calledFromDerived)
-                ctx.OnBeforeValidate((object)this, path, anonymous);
+                ctx.OnBeforeValidate(this, path, anonymous);
             this.ValidateIcp(ctx, path);
             this.ValidateIcpDsMustContain(ctx, path);
             if (!calledFromDerived)
-                ctx.Validate((object)this, path, anonymous);
+                ctx.Validate(this, path, anonymous);
         }
         /// <summary>
         /// Only null counts as missing. An empty string passes this check.
@@ -142,20 +142,20 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
         public void ValidateIcp(obvaRel.Xsd.ValidationContext ctx, string path = null) {
             if ((object)this.Icp != null) {
             } else
-                ctx.AddViolation((obvaRel.Xsd.Violation)new obvaRel.Xsd.SchemaViolation(path + "/Q{https://belrolix.net/dorsaRel}Icp", "Required", (object)null, (object)null, (object)null) { XsdPath = "C:\\git\\belrolix\\dorsaRel\\generated\\rensaVik.xsd", XsdLineNr = new System.Nullable<int>(680) });
+                ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "/Q{https://belrolix.net/dorsaRel}Icp", "Required", null, null, null) { XsdPath = "C:\\git\\belrolix\\dorsaRel\\generated\\rensaVik.xsd", XsdLineNr = new System.Nullable<int>(680) });
         }
         public void ValidateIcpDsMustContain(obvaRel.Xsd.ValidationContext ctx, string path = null) {
             // At least one filter is required (MinOccurs 1). A null list and an empty list both
             // give the same "Required" violation.
-            if (this.IcpDsMustContain != null && System.Linq.Enumerable.Count((System.Collections.Generic.IEnumerable<IcpFilterType>)this.IcpDsMustContain) > 0) {
+            if (this.IcpDsMustContain != null && System.Linq.Enumerable.Count(IcpDsMustContain) > 0) {
                 int index = 0;
                 foreach (obvaRel.Xsd.IValidatable iValidatable in this.IcpDsMustContain) {
-                    iValidatable.Validate(ctx, string.Concat(new object[4] { (object)path == null ? "" : path + "/", "Q{https://belrolix.net/dorsaRel}IcpDsMustContain[", (object)checked(index + 1), "]" }), false, false, new System.Nullable<int>(index));
+                    iValidatable.Validate(ctx, string.Concat(new object[4] { (object)path == null ? "" : path + "/", "Q{https://belrolix.net/dorsaRel}IcpDsMustContain[", checked(index + 1), "]" }), false, false, new System.Nullable<int>(index));
                     index = checked(index + 1);
                 }
             }
             else
-                ctx.AddViolation((obvaRel.Xsd.Violation)new obvaRel.Xsd.SchemaViolation(path + "/Q{https://belrolix.net/dorsaRel}IcpDsMustContain", "Required", (object)null, (object)null, (object)null) { XsdPath = "C:\\git\\belrolix\\dorsaRel\\generated\\rensaVik.xsd", XsdLineNr = new System.Nullable<int>(691) });
+                ctx.AddViolation(new obvaRel.Xsd.SchemaViolation(path + "/Q{https://belrolix.net/dorsaRel}IcpDsMustContain", "Required", null, null, null) { XsdPath = "C:\\git\\belrolix\\dorsaRel\\generated\\rensaVik.xsd", XsdLineNr = new System.Nullable<int>(691) });
         }
         [System.ComponentModel.DataAnnotations.Display(Name = "IČP")]
         [obvaRel.Util.FieldAttribute(Label = "IČP", Description = "IČP účtu, ke kterému bude mít uživatel přístup přes webové rozhraní.", Required = true, Optional = false, NodeUri = "https://belrolix.net/dorsaRel:IcpAuthorizationType:Icp", XsdFile = "C:\\git\\belrolix\\dorsaRel\\generated\\rensaVik.xsd")]
@@ -181,19 +181,19 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
                 System.ComponentModel.ListChangedEventHandler g = null;
                 // Assigning the same list instance does nothing. Without this check, a second
                 // ListChanged handler would be attached to it.
-                if ((object)value == (object)this._IcpDsMustContain)
+                if (value == _IcpDsMustContain)
                     return;
                 this._IcpDsMustContain = value;
                 // Each current item gets this object as parent. Items added later get it from the
                 // handler below, which also forwards list changes to tree listeners.
                 if (value != null) {
                     foreach (IcpFilterType icpFilterType in value)
-                        icpFilterType.__Parent = (object)this;
+                        icpFilterType.__Parent = this;
                     if (g == null)
                         g = (sender, e) => {
                             if (e.ListChangedType == System.ComponentModel.ListChangedType.ItemAdded && value[e.NewIndex] != null)
-                                value[e.NewIndex].__Parent = (object)this;
-                            obvaRel.Xsd.TreeExtensions.NotifyListener((obvaRel.Xsd.ITree)this, new System.ComponentModel.PropertyChangedEventArgs("IcpDsMustContain"));
+                                value[e.NewIndex].__Parent = this;
+                            obvaRel.Xsd.TreeExtensions.NotifyListener(this, new System.ComponentModel.PropertyChangedEventArgs("IcpDsMustContain"));
                         };
                     this.IcpDsMustContain.ListChanged += g;
                 }
@@ -214,7 +214,7 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
         public IcpAuthorizationType CopyFrom(IcpAuthorization src) {
             this.Icp = src.Icp;
             if (src.IcpDsMustContain != null)
-                this.IcpDsMustContain = obvaRel.Util.LinqUtil.ToBindingList<IcpFilterType>(System.Linq.Enumerable.Select<IcpFilter, IcpFilterType>((System.Collections.Generic.IEnumerable<IcpFilter>)src.IcpDsMustContain, new System.Func<IcpFilter, IcpFilterType>((IcpFilter o) => new IcpFilterType().CopyFrom(o))));
+                this.IcpDsMustContain = obvaRel.Util.LinqUtil.ToBindingList<IcpFilterType>(System.Linq.Enumerable.Select<IcpFilter, IcpFilterType>(src.IcpDsMustContain, new System.Func<IcpFilter, IcpFilterType>((IcpFilter o) => new IcpFilterType().CopyFrom(o))));
             return this;
         }
         /// <summary>
@@ -225,11 +225,11 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
             IcpAuthorizationType.FilterCopier a = new IcpAuthorizationType.FilterCopier();
             a.ctx = ctx;
             this.CopyToAtomic(dest);
-            if (this.IcpDsMustContain != null && System.Linq.Enumerable.Any<IcpFilterType>((System.Collections.Generic.IEnumerable<IcpFilterType>)this.IcpDsMustContain))
-                dest.IcpDsMustContain = obvaRel.Util.LinqUtil.ToBindingList<IcpFilter>(System.Linq.Enumerable.Select<IcpFilterType, IcpFilter>((System.Collections.Generic.IEnumerable<IcpFilterType>)this.IcpDsMustContain, new System.Func<IcpFilterType, IcpFilter>(a.CopyFilter)));
+            if (this.IcpDsMustContain != null && System.Linq.Enumerable.Any<IcpFilterType>(IcpDsMustContain))
+                dest.IcpDsMustContain = obvaRel.Util.LinqUtil.ToBindingList<IcpFilter>(System.Linq.Enumerable.Select<IcpFilterType, IcpFilter>(IcpDsMustContain, new System.Func<IcpFilterType, IcpFilter>(a.CopyFilter)));
             else if (dest.IcpDsMustContain != null)
                 dest.IcpDsMustContain.Clear();
-            a.ctx.AfterCopy((object)this, (object)dest);
+            a.ctx.AfterCopy(this, dest);
             return dest;
         }
         public IcpAuthorization CopyToAtomic(IcpAuthorization dest) {
@@ -244,12 +244,12 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
         public IcpAuthorizationType CopyTo(IcpAuthorizationType dest, MappingContext ctx) {
             IcpAuthorizationType.FilterTypeCopier a = new IcpAuthorizationType.FilterTypeCopier();
             a.ctx = ctx;
-            if (!a.ctx.DestInstances.Add((object)dest))
+            if (!a.ctx.DestInstances.Add(dest))
                 return dest;
             this.CopyToAtomic(dest);
-            if (this.IcpDsMustContain != null && System.Linq.Enumerable.Any<IcpFilterType>((System.Collections.Generic.IEnumerable<IcpFilterType>)this.IcpDsMustContain))
-                dest.IcpDsMustContain = obvaRel.Util.LinqUtil.ToBindingList<IcpFilterType>(System.Linq.Enumerable.Select<IcpFilterType, IcpFilterType>((System.Collections.Generic.IEnumerable<IcpFilterType>)this.IcpDsMustContain, new System.Func<IcpFilterType, IcpFilterType>(a.CopyFilterType)));
-            a.ctx.AfterCopy((object)this, (object)dest);
+            if (this.IcpDsMustContain != null && System.Linq.Enumerable.Any<IcpFilterType>(IcpDsMustContain))
+                dest.IcpDsMustContain = obvaRel.Util.LinqUtil.ToBindingList<IcpFilterType>(System.Linq.Enumerable.Select<IcpFilterType, IcpFilterType>(IcpDsMustContain, new System.Func<IcpFilterType, IcpFilterType>(a.CopyFilterType)));
+            a.ctx.AfterCopy(this, dest);
             return dest;
         }
         /// <summary>
@@ -257,7 +257,7 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
         /// share filter objects with this instance.
         /// </summary>
         public object Clone() {
-            return (object)this.CopyTo(new IcpAuthorizationType(), new MappingContext());
+            return this.CopyTo(new IcpAuthorizationType(), new MappingContext());
         }
         public IcpAuthorizationType CopyToAtomic(IcpAuthorizationType dest) {
             dest.Icp = this.Icp;
@@ -271,34 +271,34 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
             string[] @as = new string[2];
             string index1 = this.Icp ?? "";
             @as[0] = index1;
-            string index2 = this.IcpDsMustContain == null ? "" : obvaRel.Util.LinqUtil.Join((System.Collections.IEnumerable)System.Linq.Enumerable.Select<IcpFilterType, string>((System.Collections.Generic.IEnumerable<IcpFilterType>)this.IcpDsMustContain, (System.Func<IcpFilterType, string>)(o => "" + (object)o)), ", ");
+            string index2 = this.IcpDsMustContain == null ? "" : obvaRel.Util.LinqUtil.Join((System.Collections.IEnumerable)System.Linq.Enumerable.Select<IcpFilterType, string>(IcpDsMustContain, o => "" + o), ", ");
             @as[1] = index2;
-            return obvaRel.Util.LinqUtil.Join((System.Collections.IEnumerable)System.Linq.Enumerable.Where<string>((System.Collections.Generic.IEnumerable<string>)@as, (System.Func<string, bool>)(o => o != "")), ", ");
+            return obvaRel.Util.LinqUtil.Join((System.Collections.IEnumerable)System.Linq.Enumerable.Where<string>(@as, o => o != ""), ", ");
         }
         /// <summary>
         /// ctx maps objects to nodes already built. An object reached again reuses that node's
         /// children instead of recursing, which ends cycles.
         /// </summary>
         public virtual obvaRel.Xsd.Node ToNode(obvaRel.Xsd.Node _n = null, obvaRel.Xsd.INodeMap ctx = null) {
-            if ((object)ctx == null)
-                ctx = (obvaRel.Xsd.INodeMap)new obvaRel.Util.MappingContextBase();
-            if ((object)_n == null)
+            if (ctx == null)
+                ctx = new obvaRel.Util.MappingContextBase();
+            if (_n == null)
                 _n = new obvaRel.Xsd.Node() { Name = "IcpAuthorizationType" };
             obvaRel.Xsd.Node a;
-            if (ctx.TryGetNode((object)this, out a)) {
+            if (ctx.TryGetNode(this, out a)) {
                 _n.AddChildrenFromTypeNode(a);
                 return _n;
             }
             // The node is registered before the children are built, so a back-reference from a
             // filter finds it.
-            ctx.AddNode((object)this, _n);
+            ctx.AddNode(this, _n);
             _n.Add(new obvaRel.Xsd.Node()
             {
                 Name = "Icp",
                 Label = "IČP",
                 Description = "IČP účtu, ke kterému bude mít uživatel přístup přes webové rozhraní.",
                 Value = this.Icp ?? "",
-                ValueObj = (object)this.Icp,
+                ValueObj = Icp,
                 MinOccurs = 1,
                 MaxOccurs = 1
             });
@@ -306,12 +306,12 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
                 int index = 0;
                 // OfType skips null entries, but index still counts only the items that were
                 // added, so Index matches the node's position among its siblings.
-                foreach (obvaRel.Xsd.ITree node in System.Linq.Enumerable.OfType<obvaRel.Xsd.ITree>((System.Collections.IEnumerable)this.IcpDsMustContain)) {
+                foreach (obvaRel.Xsd.ITree node in System.Linq.Enumerable.OfType<obvaRel.Xsd.ITree>(IcpDsMustContain)) {
                     _n.Add(node.ToNode(new obvaRel.Xsd.Node()
                     {
                         Name = "IcpDsMustContain",
                         Label = "Volitelný filtr - pm/icp nebo is/icp MUSÍ být jedno z:",
-                        ValueObj = (object)node,
+                        ValueObj = node,
                         Index = new int?(index),
                         MinOccurs = 1,
                         MaxOccurs = int.MaxValue
@@ -319,7 +319,7 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
                     index = checked(index + 1);
                 }
             }
-            _n.ValueObj = (object)this;
+            _n.ValueObj = this;
             return _n;
         }
         private sealed class DeserializeState {
@@ -336,7 +336,7 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
         private sealed class FilterCopier {
             public MappingContext ctx;
             public IcpFilter CopyFilter(IcpFilterType o) {
-                return o.CopyTo(this.ctx.GetInstance<IcpFilter>((object)o), this.ctx);
+                return o.CopyTo(this.ctx.GetInstance<IcpFilter>(o), this.ctx);
             }
         }
         private sealed class FilterTypeCopier {

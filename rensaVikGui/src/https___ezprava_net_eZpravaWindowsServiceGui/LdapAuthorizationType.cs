@@ -145,7 +145,7 @@ public class LdapAuthorizationType: INativeSerializable, IValidatable, ITree, IN
     // A null MemberOf counts as missing and gets a Required violation; an empty string passes,
     // because only the 1000-character limit is checked.
     if(MemberOf is String) {
-      if(((String)MemberOf).Length > 1000) ctx.AddViolation(new SchemaViolation(path+"/Q{https://belrolix.net/dorsaRel}MemberOf", "MaxLength", "1000", ((String)MemberOf).Length, MemberOf) { XsdPath = @"C:\git\belrolix\dorsaRel\generated\rensaVik.xsd", XsdLineNr = 705 });
+      if(MemberOf.Length > 1000) ctx.AddViolation(new SchemaViolation(path+"/Q{https://belrolix.net/dorsaRel}MemberOf", "MaxLength", "1000", MemberOf.Length, MemberOf) { XsdPath = @"C:\git\belrolix\dorsaRel\generated\rensaVik.xsd", XsdLineNr = 705 });
     } else ctx.AddViolation(new SchemaViolation(path+"/Q{https://belrolix.net/dorsaRel}MemberOf", "Required", null, null, null) { XsdPath = @"C:\git\belrolix\dorsaRel\generated\rensaVik.xsd", XsdLineNr = 705 });
   }
   public void ValidateAuthorization(ValidationContext ctx, string path = null)

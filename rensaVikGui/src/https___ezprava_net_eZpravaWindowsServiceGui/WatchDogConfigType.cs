@@ -311,7 +311,7 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
         public override string ToString() {
             // Empty parts are dropped before joining. For example, emails "a, b" and no servers
             // give "a, b", with no trailing comma.
-            return (new [] {(Emails == null ? "" : Emails.Select(o => string.Concat((object)o)).Join(", ")), (Servers == null ? "" : Servers.Select(o => string.Concat((object)o)).Join(", "))}.Where(o => o != "")).Join(", ");
+            return (new [] {(Emails == null ? "" : Emails.Select(o => string.Concat(o)).Join(", ")), (Servers == null ? "" : Servers.Select(o => string.Concat(o)).Join(", "))}.Where(o => o != "")).Join(", ");
         }
         
         /// <remarks/>

@@ -290,12 +290,12 @@ namespace rensaVik.https___ezprava_net_eZpravaWindowsServiceGui {
 		public void ValidateInterval_minutes(obvaRel.Xsd.ValidationContext ctx, string path = null) {
 			// Values below 5 are reported, so 5 passes and 4 fails. An element missing from the
 			// XML leaves the int at 0, which fails here rather than as Required.
-			if((double)Interval_minutes < (double)5)
+			if(Interval_minutes < (double)5)
 					ctx.AddViolation(new global::obvaRel.Xsd.SchemaViolation(path+"/Q{https://belrolix.net/dorsaRel}Interval_minutes", @"MinInclusive", @"5", Interval_minutes, Interval_minutes) {XsdPath="C:\\git\\belrolix\\dorsaRel\\generated\\rensaVik.xsd", XsdLineNr=134});
 		}
 		public void ValidateWaitBeforeAlarm_minutes(obvaRel.Xsd.ValidationContext ctx, string path = null) {
 			// The lower limit is 3 inclusive; a missing value stays 0 and is reported here.
-			if((double)WaitBeforeAlarm_minutes < (double)3)
+			if(WaitBeforeAlarm_minutes < (double)3)
 					ctx.AddViolation(new global::obvaRel.Xsd.SchemaViolation(path+"/Q{https://belrolix.net/dorsaRel}WaitBeforeAlarm_minutes", @"MinInclusive", @"3", WaitBeforeAlarm_minutes, WaitBeforeAlarm_minutes) {XsdPath="C:\\git\\belrolix\\dorsaRel\\generated\\rensaVik.xsd", XsdLineNr=149});
 		}
 

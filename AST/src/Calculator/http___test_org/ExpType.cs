@@ -130,7 +130,7 @@ namespace Calculator.http___test_org
                 }
                 // A trailing sibling or other content after the root element is rejected, not
                 // ignored.
-                if (!reader.EOF) throw new NotFullyParsedException("XML file wasn't fully parsed.", (IXmlLineInfo)reader);
+                if (!reader.EOF) throw new NotFullyParsedException("XML file wasn't fully parsed.", reader);
                 return result;
             }
         }
@@ -226,7 +226,7 @@ namespace Calculator.http___test_org
             Quantifier number = new Quantifier(new Node[] { doubleLiteral })
             {
                 Name = "number",
-                EvalHandlerWithCtx = (n, ctx) => ((dynamic)ctx).Number = n.Single().Eval(),
+                EvalHandlerWithCtx = (n, ctx) => ctx.Number = n.Single().Eval(),
                 Cost = 16d,
                 Min = 1,
                 Max = 1
@@ -236,7 +236,7 @@ namespace Calculator.http___test_org
             Quantifier mulRhs = new Quantifier(new Node[] { exp })
             {
                 Name = "rhs",
-                EvalHandlerWithCtx = (n, ctx) => ((dynamic)ctx).Rhs = n.Single().Eval(),
+                EvalHandlerWithCtx = (n, ctx) => ctx.Rhs = n.Single().Eval(),
                 Cost = 15d,
                 Min = 1,
                 Max = 1
@@ -244,7 +244,7 @@ namespace Calculator.http___test_org
             Quantifier mulLhs = new Quantifier(new Node[] { exp })
             {
                 Name = "lhs",
-                EvalHandlerWithCtx = (n, ctx) => ((dynamic)ctx).Lhs = n.Single().Eval(),
+                EvalHandlerWithCtx = (n, ctx) => ctx.Lhs = n.Single().Eval(),
                 Cost = 13d,
                 Min = 1,
                 Max = 1
@@ -258,7 +258,7 @@ namespace Calculator.http___test_org
             Quantifier mul = new Quantifier(new Node[] { mulAnd })
             {
                 Name = "mul",
-                EvalHandlerWithCtx = (n, ctx) => ((dynamic)ctx).Mul = n.Single().Eval(),
+                EvalHandlerWithCtx = (n, ctx) => ctx.Mul = n.Single().Eval(),
                 Cost = 11d,
                 Min = 1,
                 Max = 1
@@ -266,7 +266,7 @@ namespace Calculator.http___test_org
             Quantifier addRhs = new Quantifier(new Node[] { exp })
             {
                 Name = "rhs",
-                EvalHandlerWithCtx = (n, ctx) => ((dynamic)ctx).Rhs = n.Single().Eval(),
+                EvalHandlerWithCtx = (n, ctx) => ctx.Rhs = n.Single().Eval(),
                 Cost = 10d,
                 Min = 1,
                 Max = 1
@@ -274,7 +274,7 @@ namespace Calculator.http___test_org
             Quantifier addLhs = new Quantifier(new Node[] { exp })
             {
                 Name = "lhs",
-                EvalHandlerWithCtx = (n, ctx) => ((dynamic)ctx).Lhs = n.Single().Eval(),
+                EvalHandlerWithCtx = (n, ctx) => ctx.Lhs = n.Single().Eval(),
                 Cost = 8d,
                 Min = 1,
                 Max = 1
@@ -288,7 +288,7 @@ namespace Calculator.http___test_org
             Quantifier add = new Quantifier(new Node[] { addAnd })
             {
                 Name = "add",
-                EvalHandlerWithCtx = (n, ctx) => ((dynamic)ctx).Add = n.Single().Eval(),
+                EvalHandlerWithCtx = (n, ctx) => ctx.Add = n.Single().Eval(),
                 Cost = 6d,
                 Min = 1,
                 Max = 1

@@ -660,7 +660,7 @@ namespace Rulex.https___ezprava_net_ns {
         /// </summary>
         public override string ToString() {
             string[] a = new string[] {
-                    ((string)((this.Name ?? ""))),
+                    (this.Name ?? ""),
                     string.Concat(this.Expr)};
             return obvaRel.Util.LinqUtil.Join(((System.Collections.IEnumerable)(System.Linq.Enumerable.Where(a, ((System.Func<string, bool>)(delegate (string o) {
                 return (o != "");

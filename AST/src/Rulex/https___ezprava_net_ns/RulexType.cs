@@ -182,7 +182,7 @@ namespace Rulex.https___ezprava_net_ns
 				if ((xr.NamespaceURI!="http://www.w3.org/2000/xmlns/" && xr.NamespaceURI!="http://www.w3.org/2001/XMLSchema-instance"))
 					throw (new UnexpectedAttributeException(xr));
 			}
-			var ret = (RulexType)(new RulexType());
+			var ret = new RulexType();
 			
 			
 			xr.MoveToElement();
@@ -199,11 +199,11 @@ namespace Rulex.https___ezprava_net_ns
 				// Rules. An element out of that order stops the loops and reaches the end-element
 				// check.
 				if (string.Equals(xr.NamespaceURI, "https://ezprava.net/ns", StringComparison.OrdinalIgnoreCase) && string.Equals(xr.LocalName, "NamespaceDecl", StringComparison.OrdinalIgnoreCase) && xr.NodeType==XmlNodeType.Element)
-					ret.NamespaceDecl = ((XmlReaderEx)xr).ReadElementContentAsString("NamespaceDecl", "https://ezprava.net/ns");
+					ret.NamespaceDecl = xr.ReadElementContentAsString("NamespaceDecl", "https://ezprava.net/ns");
 				var _Usings_tmp = new System.ComponentModel.BindingList<string>();
 				while (string.Equals(xr.NamespaceURI, "https://ezprava.net/ns", StringComparison.OrdinalIgnoreCase) && string.Equals(xr.LocalName, "Usings", StringComparison.OrdinalIgnoreCase) && xr.NodeType==XmlNodeType.Element)
 				{
-					_Usings_tmp.Add(((XmlReaderEx)xr).ReadElementContentAsString("Usings", "https://ezprava.net/ns"));
+					_Usings_tmp.Add(xr.ReadElementContentAsString("Usings", "https://ezprava.net/ns"));
 				}
 				// The list is built locally and assigned once, so a bound view gets one change
 				// event instead of one per item.

@@ -53,7 +53,7 @@ namespace Rulex.https___ezprava_net_ns
 			}
 			// The method builds a rulex rather than calling the base Deserialize, because that
 			// method returns a plain RulexType.
-			var ret = (rulex)(new rulex());
+			var ret = new rulex();
 			
 			
 			xr.MoveToElement();
@@ -65,11 +65,11 @@ namespace Rulex.https___ezprava_net_ns
 				xr.Read();
 				xr.ObjectParsingStart(ret);
 				if (string.Equals(xr.NamespaceURI, "https://ezprava.net/ns", StringComparison.OrdinalIgnoreCase) && string.Equals(xr.LocalName, "NamespaceDecl", StringComparison.OrdinalIgnoreCase) && xr.NodeType==XmlNodeType.Element)
-					ret.NamespaceDecl = ((XmlReaderEx)xr).ReadElementContentAsString("NamespaceDecl", "https://ezprava.net/ns");
+					ret.NamespaceDecl = xr.ReadElementContentAsString("NamespaceDecl", "https://ezprava.net/ns");
 				var _Usings_tmp = new System.ComponentModel.BindingList<string>();
 				while (string.Equals(xr.NamespaceURI, "https://ezprava.net/ns", StringComparison.OrdinalIgnoreCase) && string.Equals(xr.LocalName, "Usings", StringComparison.OrdinalIgnoreCase) && xr.NodeType==XmlNodeType.Element)
 				{
-					_Usings_tmp.Add(((XmlReaderEx)xr).ReadElementContentAsString("Usings", "https://ezprava.net/ns"));
+					_Usings_tmp.Add(xr.ReadElementContentAsString("Usings", "https://ezprava.net/ns"));
 				}
 				ret.Usings = (_Usings_tmp);
 				var _Rules_tmp = new System.ComponentModel.BindingList<Rulex.https___ezprava_net_ns.RuleType>();
@@ -284,7 +284,7 @@ namespace Rulex
 				if ((xr.NamespaceURI!="http://www.w3.org/2000/xmlns/" && xr.NamespaceURI!="http://www.w3.org/2001/XMLSchema-instance"))
 					throw (new UnexpectedAttributeException(xr));
 			}
-			var ret = (UsingsWrapper)(new UsingsWrapper());
+			var ret = new UsingsWrapper();
 			
 			
 			xr.MoveToElement();
@@ -295,7 +295,7 @@ namespace Rulex
 				xr.Read();
 				xr.ObjectParsingStart(ret);
 				if (string.Equals(xr.NamespaceURI, "https://ezprava.net/ns", StringComparison.OrdinalIgnoreCase) && string.Equals(xr.LocalName, "Usings", StringComparison.OrdinalIgnoreCase) && xr.NodeType==XmlNodeType.Element)
-					ret.Usings = ((XmlReaderEx)xr).ReadElementContentAsString("Usings", "https://ezprava.net/ns");
+					ret.Usings = xr.ReadElementContentAsString("Usings", "https://ezprava.net/ns");
 				// Only a single Usings child may appear before the end tag.
 				if (xr.NodeType!=XmlNodeType.EndElement)
 					throw (new UnexpectedNodeException(xr));

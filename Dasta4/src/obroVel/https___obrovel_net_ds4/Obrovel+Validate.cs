@@ -17,7 +17,7 @@ namespace obroVel.https___obrovel_net_ds4
 
 		public List<obvaRel.Xsd.https___ezprava_net_xsd.DocumentAction> GetActions(ActionsContext ctx, Obrovel newVersion)
 		{
-			return base.GetActions(ctx, (ObrovelType)newVersion);
+			return base.GetActions(ctx, newVersion);
 		}
 
 		public Obrovel CopyTo(Obrovel dest, MappingContext ctx)

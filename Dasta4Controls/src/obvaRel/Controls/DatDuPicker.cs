@@ -41,10 +41,10 @@ namespace obvaRel.Controls {
             set {
                 // Detach from the previous model before replacing it, so it stops notifying this
                 // control.
-                if (_value != null) ((dateFormatMultiType)_value).PropertyChanged -= OnValueChanged;
+                if (_value != null) _value.PropertyChanged -= OnValueChanged;
                 _value = value;
                 if (_value == null) return;
-                ((dateFormatMultiType)_value).PropertyChanged += OnValueChanged;
+                _value.PropertyChanged += OnValueChanged;
                 loading = true;
                 // Without a value the picker keeps whatever date it showed before.
                 if ( _value.HasValue) dateTimePicker1.Value = _value.Value.Value;

@@ -41,9 +41,9 @@ namespace obvaRel.Controls {
             set {
                 // Detach from the previous model before replacing it, so it stops notifying this
                 // control.
-                if (_value != null) ((dateFormatMultiType)_value).PropertyChanged -= OnValueChanged;
+                if (_value != null) _value.PropertyChanged -= OnValueChanged;
                 _value = value;
-                ((dateFormatMultiType)_value).PropertyChanged += OnValueChanged;
+                _value.PropertyChanged += OnValueChanged;
                 loading = true;
                 // Without a value the picker keeps whatever date it showed before.
                 if ( _value.HasValue) dateTimePicker1.Value = _value.Value.Value;

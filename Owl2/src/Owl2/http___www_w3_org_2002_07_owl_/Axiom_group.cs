@@ -43,7 +43,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_
             // A null choice is not copied, leaving dest's existing choice in place rather than
             // clearing it.
             if (this._choice_0 != null)
-                dest._choice_0 = ((Axiom_group.__choiceType_0)this._choice_0.CopyTo(new Axiom_group.__choiceType_0()));
+                dest._choice_0 = this._choice_0.CopyTo(new Axiom_group.__choiceType_0());
             return dest;
         }
     
@@ -410,49 +410,49 @@ namespace Owl2.http___www_w3_org_2002_07_owl_
                     return ret;
                 }
                 if (ClassAxiom_group.CanDeserialize(xr, "ClassAxiom", "http://www.w3.org/2002/07/owl#"))
-                    ret.owl_ClassAxiom = ClassAxiom_group.Deserialize(xr) as ClassAxiom_group;
+                    ret.owl_ClassAxiom = ClassAxiom_group.Deserialize(xr);
                 if (ret.owl_ClassAxiom != null)
                 {
                     xr.ObjectParsingEnd(ret);
                     return ret;
                 }
                 if (ObjectPropertyAxiom_group.CanDeserialize(xr, "ObjectPropertyAxiom", "http://www.w3.org/2002/07/owl#"))
-                    ret.owl_ObjectPropertyAxiom = ObjectPropertyAxiom_group.Deserialize(xr) as ObjectPropertyAxiom_group;
+                    ret.owl_ObjectPropertyAxiom = ObjectPropertyAxiom_group.Deserialize(xr);
                 if (ret.owl_ObjectPropertyAxiom != null)
                 {
                     xr.ObjectParsingEnd(ret);
                     return ret;
                 }
                 if (DataPropertyAxiom_group.CanDeserialize(xr, "DataPropertyAxiom", "http://www.w3.org/2002/07/owl#"))
-                    ret.owl_DataPropertyAxiom = DataPropertyAxiom_group.Deserialize(xr) as DataPropertyAxiom_group;
+                    ret.owl_DataPropertyAxiom = DataPropertyAxiom_group.Deserialize(xr);
                 if (ret.owl_DataPropertyAxiom != null)
                 {
                     xr.ObjectParsingEnd(ret);
                     return ret;
                 }
                 if (Owl2.http___www_w3_org_2002_07_owl_.DatatypeDefinition.CanDeserialize(xr, "DatatypeDefinition", "http://www.w3.org/2002/07/owl#"))
-                    ret.DatatypeDefinition = Owl2.http___www_w3_org_2002_07_owl_.DatatypeDefinition.Deserialize(xr) as Owl2.http___www_w3_org_2002_07_owl_.DatatypeDefinition;
+                    ret.DatatypeDefinition = Owl2.http___www_w3_org_2002_07_owl_.DatatypeDefinition.Deserialize(xr);
                 if (ret.DatatypeDefinition != null)
                 {
                     xr.ObjectParsingEnd(ret);
                     return ret;
                 }
                 if (Owl2.http___www_w3_org_2002_07_owl_.HasKey.CanDeserialize(xr, "HasKey", "http://www.w3.org/2002/07/owl#"))
-                    ret.HasKey = Owl2.http___www_w3_org_2002_07_owl_.HasKey.Deserialize(xr) as Owl2.http___www_w3_org_2002_07_owl_.HasKey;
+                    ret.HasKey = Owl2.http___www_w3_org_2002_07_owl_.HasKey.Deserialize(xr);
                 if (ret.HasKey != null)
                 {
                     xr.ObjectParsingEnd(ret);
                     return ret;
                 }
                 if (Assertion_group.CanDeserialize(xr, "Assertion", "http://www.w3.org/2002/07/owl#"))
-                    ret.owl_Assertion = Assertion_group.Deserialize(xr) as Assertion_group;
+                    ret.owl_Assertion = Assertion_group.Deserialize(xr);
                 if (ret.owl_Assertion != null)
                 {
                     xr.ObjectParsingEnd(ret);
                     return ret;
                 }
                 if (AnnotationAxiom_group.CanDeserialize(xr, "AnnotationAxiom", "http://www.w3.org/2002/07/owl#"))
-                    ret.owl_AnnotationAxiom = AnnotationAxiom_group.Deserialize(xr) as AnnotationAxiom_group;
+                    ret.owl_AnnotationAxiom = AnnotationAxiom_group.Deserialize(xr);
                 if (ret.owl_AnnotationAxiom != null)
                 {
                     xr.ObjectParsingEnd(ret);

@@ -21,7 +21,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
     public ClassAxiom CopyTo(ClassAxiom dest) {
       // Annotations are copied deeply into a new group. When the source has none, the destination
       // keeps its existing value.
-      if (owl_axiomAnnotations != null) dest.owl_axiomAnnotations = (axiomAnnotations_group)owl_axiomAnnotations.CopyTo(new axiomAnnotations_group());
+      if (owl_axiomAnnotations != null) dest.owl_axiomAnnotations = owl_axiomAnnotations.CopyTo(new axiomAnnotations_group());
       dest.@base = @base;
       dest.lang = lang;
       dest.space = space;
@@ -146,7 +146,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
     public ClassAxiom_group CopyTo(ClassAxiom_group dest) {
       // Each branch object is copied into a new instance, so the destination shares no branch
       // objects with the source.
-      if (_choice_0 != null) dest._choice_0 = (__choiceType_0)_choice_0.CopyTo(new __choiceType_0());
+      if (_choice_0 != null) dest._choice_0 = _choice_0.CopyTo(new __choiceType_0());
       return dest;
     }
 
@@ -255,10 +255,10 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
       public ClassAxiom_group.__choiceType_0 CopyTo(ClassAxiom_group.__choiceType_0 dest) {
         // Every non-null alternative is copied, not just the first. The destination's alternatives
         // stay unchanged where the source's are null.
-        if (SubClassOf != null) dest.SubClassOf = (SubClassOf)SubClassOf.CopyTo(new SubClassOf());
-        if (EquivalentClasses != null) dest.EquivalentClasses = (EquivalentClasses)EquivalentClasses.CopyTo(new EquivalentClasses());
-        if (DisjointClasses != null) dest.DisjointClasses = (DisjointClasses)DisjointClasses.CopyTo(new DisjointClasses());
-        if (DisjointUnion != null) dest.DisjointUnion = (DisjointUnion)DisjointUnion.CopyTo(new DisjointUnion());
+        if (SubClassOf != null) dest.SubClassOf = SubClassOf.CopyTo(new SubClassOf());
+        if (EquivalentClasses != null) dest.EquivalentClasses = EquivalentClasses.CopyTo(new EquivalentClasses());
+        if (DisjointClasses != null) dest.DisjointClasses = DisjointClasses.CopyTo(new DisjointClasses());
+        if (DisjointUnion != null) dest.DisjointUnion = DisjointUnion.CopyTo(new DisjointUnion());
         return dest;
       }
 

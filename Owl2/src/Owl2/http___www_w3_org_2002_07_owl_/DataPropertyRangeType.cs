@@ -133,9 +133,9 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
                 } while (xr.MoveToNextAttribute());
             }
             var res = new DataPropertyRangeType();
-            if (xr.MoveToAttribute("base", "")) res.@base = (String) xr.ReadContentAsString();
-            if (xr.MoveToAttribute("lang", "")) res.lang = (String) xr.ReadContentAsString();
-            if (xr.MoveToAttribute("space", "")) res.space = (String) xr.ReadContentAsString();
+            if (xr.MoveToAttribute("base", "")) res.@base = xr.ReadContentAsString();
+            if (xr.MoveToAttribute("lang", "")) res.lang = xr.ReadContentAsString();
+            if (xr.MoveToAttribute("space", "")) res.space = xr.ReadContentAsString();
             // Moves back from the attribute to the element, so that IsEmptyElement and Read act on
             // the element itself.
             xr.MoveToElement();

@@ -101,9 +101,9 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
                 } while (xr.MoveToNextAttribute());
             }
             var res = new FunctionalDataPropertyType();
-            if (xr.MoveToAttribute("base", "")) res.@base = (String) xr.ReadContentAsString();
-            if (xr.MoveToAttribute("lang", "")) res.lang = (String) xr.ReadContentAsString();
-            if (xr.MoveToAttribute("space", "")) res.space = (String) xr.ReadContentAsString();
+            if (xr.MoveToAttribute("base", "")) res.@base = xr.ReadContentAsString();
+            if (xr.MoveToAttribute("lang", "")) res.lang = xr.ReadContentAsString();
+            if (xr.MoveToAttribute("space", "")) res.space = xr.ReadContentAsString();
             xr.MoveToElement();
             if (!xr.IsEmptyElement) {
                 var d = xr.Depth;

@@ -41,13 +41,13 @@ namespace Owl2.http___www_w3_org_2002_07_owl_
             var result = new Import();
 
             if (xr.MoveToAttribute("base", ""))
-                result.@base = (System.String)xr.ReadContentAsString();
+                result.@base = xr.ReadContentAsString();
 
             if (xr.MoveToAttribute("lang", ""))
-                result.lang = (System.String)xr.ReadContentAsString();
+                result.lang = xr.ReadContentAsString();
 
             if (xr.MoveToAttribute("space", ""))
-            result.space = (System.String)xr.ReadContentAsString();
+            result.space = xr.ReadContentAsString();
 
             xr.MoveToElement();
             // An empty element leaves Value unset. Otherwise the text content becomes Value.
@@ -60,7 +60,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_
                 // ReadContentAsString concatenates text up to the next markup and stops on it. A
                 // child element therefore stops the read, and the check below then rejects it
                 // because it isn't an end tag.
-                result.Value = (string)xr.ReadContentAsString();
+                result.Value = xr.ReadContentAsString();
                 if (xr.NodeType != global::System.Xml.XmlNodeType.EndElement)
                     throw new obvaRel.Xsd.UnexpectedNodeException(xr);
             }

@@ -215,7 +215,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
                 IgnoreComments = true,
                 XmlResolver = null,
                 DtdProcessing = DtdProcessing.Ignore, 
-            }) as XmlReaderEx;
+            });
             try {
                 xr.MoveToContent();
                 ImportType res = null;

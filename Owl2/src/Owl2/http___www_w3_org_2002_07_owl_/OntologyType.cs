@@ -173,10 +173,10 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
             // Nulls become empty strings here, and empty parts are then dropped by the filter
             // below.
             string[] parts = new string[] {
-                    ((this.Prefix == null) ? "" : obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Select(this.Prefix, (Prefix o) => string.Concat((object)o)), ", ")),
-                    ((this.Import == null) ? "" : obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Select(this.Import, (Import o) => string.Concat((object)o)), ", ")),
-                    string.Concat((object)this.owl_ontologyAnnotations),
-                    ((this.owl_Axiom == null) ? "" : obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Select(this.owl_Axiom, (Axiom_group o) => string.Concat((object)o)), ", ")),
+                    ((this.Prefix == null) ? "" : obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Select(this.Prefix, (Prefix o) => string.Concat(o)), ", ")),
+                    ((this.Import == null) ? "" : obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Select(this.Import, (Import o) => string.Concat(o)), ", ")),
+                    string.Concat(owl_ontologyAnnotations),
+                    ((this.owl_Axiom == null) ? "" : obvaRel.Util.LinqUtil.Join(System.Linq.Enumerable.Select(this.owl_Axiom, (Axiom_group o) => string.Concat(o)), ", ")),
                     (this.ontologyIRI ?? ""),
                     (this.versionIRI ?? ""),
                     (this.@base ?? ""),

@@ -69,7 +69,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
                 ((this.space == null) ? "" : this.space),
                 string.Concat(this.owl_ObjectPropertyExpression),
                 string.Concat(this.owl_ClassExpression)};
-            return obvaRel.Util.LinqUtil.Join(((System.Collections.IEnumerable)(System.Linq.Enumerable.Where<string>(__res, ((System.Func<string, bool>)(o => !(o == "")))))), ", ");
+            return obvaRel.Util.LinqUtil.Join(((System.Collections.IEnumerable)(System.Linq.Enumerable.Where<string>(__res, o => !(o == "")))), ", ");
         }
         
         /// <summary>
@@ -294,7 +294,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
             dest.lang = this.lang;
             dest.space = this.space;
             if ((this.owl_ObjectPropertyExpression != null)) {
-                dest.owl_ObjectPropertyExpression = obvaRel.Util.LinqUtil.ToBindingList(((System.Collections.Generic.IEnumerable<ObjectPropertyExpression_group>)(System.Linq.Enumerable.Select(this.owl_ObjectPropertyExpression, ((System.Func<ObjectPropertyExpression_group, ObjectPropertyExpression_group>)(o => o.CopyTo(new ObjectPropertyExpression_group())))))));
+                dest.owl_ObjectPropertyExpression = obvaRel.Util.LinqUtil.ToBindingList(System.Linq.Enumerable.Select(this.owl_ObjectPropertyExpression, o => o.CopyTo(new ObjectPropertyExpression_group())));
             }
             return dest;
         }
@@ -305,8 +305,8 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
                 ((this.@base == null) ? "" : this.@base),
                 ((this.lang == null) ? "" : this.lang),
                 ((this.space == null) ? "" : this.space),
-                ((this.owl_ObjectPropertyExpression == null) ? "" : obvaRel.Util.LinqUtil.Join(((System.Collections.IEnumerable)(System.Linq.Enumerable.Select(this.owl_ObjectPropertyExpression, ((System.Func<ObjectPropertyExpression_group, string>)(o => string.Concat(o)))))), ", "))};
-            return obvaRel.Util.LinqUtil.Join(((System.Collections.IEnumerable)(System.Linq.Enumerable.Where<string>(__res, ((System.Func<string, bool>)(o => !(o == "")))))), ", ");
+                ((this.owl_ObjectPropertyExpression == null) ? "" : obvaRel.Util.LinqUtil.Join(((System.Collections.IEnumerable)(System.Linq.Enumerable.Select(this.owl_ObjectPropertyExpression, o => string.Concat(o)))), ", "))};
+            return obvaRel.Util.LinqUtil.Join(((System.Collections.IEnumerable)(System.Linq.Enumerable.Where<string>(__res, o => !(o == "")))), ", ");
         }
         
         public InverseObjectPropertiesType() {

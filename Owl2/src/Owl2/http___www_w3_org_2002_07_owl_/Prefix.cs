@@ -43,10 +43,10 @@ namespace Owl2.http___www_w3_org_2002_07_owl_
             // MoveToAttribute leaves the reader on the attribute, so ReadContentAsString reads its
             // value. If the attribute is missing, the property keeps its default.
             if (xr.MoveToAttribute("name", ""))
-                result.name = (System.String)xr.ReadContentAsString();
+                result.name = xr.ReadContentAsString();
 
             if (xr.MoveToAttribute("IRI", ""))
-            result.IRI = (System.String)xr.ReadContentAsString();
+            result.IRI = xr.ReadContentAsString();
 
             // Returns from the attribute to the element itself. IsEmptyElement and Depth are only
             // meaningful there.

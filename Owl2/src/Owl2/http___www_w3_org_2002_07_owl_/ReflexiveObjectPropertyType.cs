@@ -36,7 +36,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
       set {
         // The check is on reference identity, so assigning the same instance again raises no
         // change event, while an equal but distinct copy still does.
-        if (((object)value != (object)__owl_ObjectPropertyExpression)) {
+        if ((value != __owl_ObjectPropertyExpression)) {
           this.__owl_ObjectPropertyExpression = value;
           this.NotifyPropertyChanged("owl_ObjectPropertyExpression");
         }

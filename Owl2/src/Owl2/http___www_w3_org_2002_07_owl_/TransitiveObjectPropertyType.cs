@@ -11,7 +11,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
       set {
         // Comparison is by reference, so assigning the same instance raises no PropertyChanged,
         // while an equal but distinct group still does.
-        if ((object)value != (object)__owl_ObjectPropertyExpression) { __owl_ObjectPropertyExpression = value; NotifyPropertyChanged("owl_ObjectPropertyExpression"); }
+        if (value != __owl_ObjectPropertyExpression) { __owl_ObjectPropertyExpression = value; NotifyPropertyChanged("owl_ObjectPropertyExpression"); }
       }
     }
     public Owl2.http___www_w3_org_2002_07_owl_.TransitiveObjectPropertyType CopyTo(Owl2.http___www_w3_org_2002_07_owl_.TransitiveObjectPropertyType dest) {

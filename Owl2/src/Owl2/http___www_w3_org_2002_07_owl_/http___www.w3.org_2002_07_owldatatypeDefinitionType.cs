@@ -78,7 +78,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
                         ((this.lang != null) ? (this.lang+"") : ""),
                         ((this.space != null) ? (this.space+"") : ""),
                         (this.Datatype+""),
-                        (this.owl_DataRange+"")}, ((global::System.Func<global::System.String, global::System.Boolean>)(o => (o != ""))))
+                        (this.owl_DataRange+"")}, o => (o != ""))
                 , ", ");
         }
         

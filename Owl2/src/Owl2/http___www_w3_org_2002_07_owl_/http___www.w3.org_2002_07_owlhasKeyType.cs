@@ -104,7 +104,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
                         ((this.space != null) ? (this.space+"") : ""),
                         (this.owl_ClassExpression+""),
                         ((this.owl_ObjectPropertyExpression == null) ? "" : global::obvaRel.Util.LinqUtil.Join(global::System.Linq.Enumerable.Select(this.owl_ObjectPropertyExpression, o => (o+"")), ", ")),
-                        ((this.owl_DataPropertyExpression == null) ? "" : global::obvaRel.Util.LinqUtil.Join(global::System.Linq.Enumerable.Select(this.owl_DataPropertyExpression, o => (o+"")), ", "))}, ((global::System.Func<global::System.String, global::System.Boolean>)(o => (o != ""))))
+                        ((this.owl_DataPropertyExpression == null) ? "" : global::obvaRel.Util.LinqUtil.Join(global::System.Linq.Enumerable.Select(this.owl_DataPropertyExpression, o => (o+"")), ", "))}, o => (o != ""))
                 , ", ");
         }
         

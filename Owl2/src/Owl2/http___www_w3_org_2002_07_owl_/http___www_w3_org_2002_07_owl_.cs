@@ -232,7 +232,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_
                 path = (path == null ? "" : path + "/") + "Q{http://www.w3.org/2002/07/owl#}SymmetricObjectProperty";
             ValidateOwl_ObjectPropertyExpression(ctx, path);
             if (!calledFromDerived)
-                ctx.Validate((object)this, path, anonymous);
+                ctx.Validate(this, path, anonymous);
 		}
 		public void ValidateOwl_ObjectPropertyExpression(obvaRel.Xsd.ValidationContext ctx, string path = null)
 		{
@@ -426,7 +426,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_
                 path = (path == null ? "" : path + "/") + "Q{http://www.w3.org/2002/07/owl#}AsymmetricObjectProperty";
             ValidateOwl_ObjectPropertyExpression(ctx, path);
             if (!calledFromDerived)
-                ctx.Validate((object)this, path, anonymous);
+                ctx.Validate(this, path, anonymous);
 		}
 		public void ValidateOwl_ObjectPropertyExpression(obvaRel.Xsd.ValidationContext ctx, string path = null)
 		{

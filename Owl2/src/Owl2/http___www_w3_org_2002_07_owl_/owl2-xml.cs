@@ -76,8 +76,8 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
         public override void Serialize(XmlWriter xw)
         {
             // This type's own attributes are written before the base attributes.
-            xw.WriteAttribute((object)IRI, "IRI", @"");
-            xw.WriteAttribute((object)abbreviatedIRI, "abbreviatedIRI", @"");
+            xw.WriteAttribute(IRI, "IRI", @"");
+            xw.WriteAttribute(abbreviatedIRI, "abbreviatedIRI", @"");
             base.Serialize(xw);
         }
 
@@ -336,13 +336,13 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
 
         public virtual void Serialize(XmlWriter xw)
         {
-            xw.WriteAttribute((object)@base, "base", @"");
-            xw.WriteAttribute((object)lang, "lang", @"");
+            xw.WriteAttribute(@base, "base", @"");
+            xw.WriteAttribute(lang, "lang", @"");
             // "preserve" is the default that the constructor sets, so it is left out of the
             // output. A null space is also compared as "" and is written, so a round trip keeps a
             // null value null rather than turning it into "preserve".
             if((this.space??"") != @"preserve")
-                xw.WriteAttribute((object)space, "space", @"");
+                xw.WriteAttribute(space, "space", @"");
         }
 
         public virtual void SerializeAsElement(XmlWriter xw)
@@ -514,8 +514,8 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
 
         public override void Serialize(XmlWriter xw)
         {
-            xw.WriteAttribute((object)IRI, "IRI", @"");
-            xw.WriteAttribute((object)abbreviatedIRI, "abbreviatedIRI", @"");
+            xw.WriteAttribute(IRI, "IRI", @"");
+            xw.WriteAttribute(abbreviatedIRI, "abbreviatedIRI", @"");
             base.Serialize(xw);
         }
 

@@ -419,7 +419,7 @@ namespace Owl2.http___www_w3_org_2002_07_owl_
                 // Matching is case-sensitive; null is skipped above, so an unset space is never
                 // reported.
                 string[] def127 = new [] { "default","preserve" };
-                if (!((IEnumerable<string>)def127).Contains(space ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@space]", @"Enumeration", "new []{\"default\", \"preserve\"}", space, space));
+                if (!def127.Contains(space ?? "")) ctx.AddViolation(new SchemaViolation(path + "[@space]", @"Enumeration", "new []{\"default\", \"preserve\"}", space, space));
             }
         }
     }

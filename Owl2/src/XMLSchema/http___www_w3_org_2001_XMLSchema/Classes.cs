@@ -166,7 +166,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 			// An empty or null source list clears the destination list in place instead of
 			// replacing it, and leaves it null when it was null.
 			if(field != null && field.Any())
-				dest.field = ((IEnumerable<field>)field).Select(o => o).ToBindingList();
+				dest.field = field.Select(o => o).ToBindingList();
 			else if(dest.field != null) dest.field.Clear();
 			
 			// Called last so the context sees a fully populated destination.

@@ -61,7 +61,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
             return this.Values.Join(" ");
         } // method SerializeToString()
         public virtual void Serialize(XmlWriter xw){
-            XmlUtil.WriteValue(xw, (object)this.SerializeToString());
+            XmlUtil.WriteValue(xw, this.SerializeToString());
         } // method Serialize
         public virtual void SerializeAsElement(XmlWriter xw)
         {

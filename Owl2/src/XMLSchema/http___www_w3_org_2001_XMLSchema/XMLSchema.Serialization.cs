@@ -379,7 +379,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                                     + (index.HasValue 
                                     ? ("[" 
                                     + (((__nullVar0 = index) == null) 
-                                        ? ((int?)null) 
+                                        ? null
                                         : new int?(checked(__nullVar0.GetValueOrDefault() + 1)))) + ("]") 
                                     : ""))), false, false, 0);
                 }
@@ -392,7 +392,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                                         + (index.HasValue 
                                         ? ("[" 
                                         + (((__nullVar0 = index) == null) 
-                                            ? ((int?)null) 
+                                            ? null
                                             : new int?(checked(__nullVar0.GetValueOrDefault() + 1)))) + ("]") 
                                         : ""))), false, false, 0);
                     }
@@ -405,7 +405,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                                             + (index.HasValue 
                                             ? ("[" 
                                             + (((__nullVar0 = index) == null) 
-                                                ? ((int?)null) 
+                                                ? null
                                                 : new int?(checked(__nullVar0.GetValueOrDefault() + 1)))) + ("]") 
                                             : ""))), false, false, 0);
                         }

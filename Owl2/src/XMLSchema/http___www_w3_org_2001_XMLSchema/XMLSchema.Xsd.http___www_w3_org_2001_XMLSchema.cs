@@ -581,7 +581,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                     dest.group = null;
                 }
                 if ( (this.all != null) ) {
-                    dest.all = (all)this.all.CopyTo(new all(), new XMLSchema.MappingContext());
+                    dest.all = this.all.CopyTo(new all(), new XMLSchema.MappingContext());
                 }
                 else {
                     dest.all = null;

@@ -172,7 +172,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
       #region IChoice
       public object GetValue() {
         
-        if(this.restriction != null) return this.restriction; else if(this.extension != null) return (object)this.extension; else return null;
+        if(this.restriction != null) return this.restriction; else if(this.extension != null) return extension; else return null;
       }
       #endregion
       #endregion

@@ -79,7 +79,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 				// Any child elements other than a leading annotation and simpleType are skipped,
 				// not read: the loop reads until the depth returns to that of the start tag,
 				// leaving the reader on this element's end tag.
-				if ((XmlNodeType)xr.NodeType != XmlNodeType.EndElement) { while (xr.Read() && xr.Depth != d ) {
+				if (xr.NodeType != XmlNodeType.EndElement) { while (xr.Read() && xr.Depth != d ) {
 					}
 						}
 					}
@@ -157,7 +157,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 		}
 
 		[Field(Label = "simpleType", Optional = true, NodeUri="http://www.w3.org/2001/XMLSchema:attributeType:simpleType")]
-		public localSimpleType simpleType { get { return _simpleType; } set { if ((object)value != (object)_simpleType) { _simpleType = value; if (value != null) value.__Parent = this; NotifyPropertyChanged("simpleType"); } } }
+		public localSimpleType simpleType { get { return _simpleType; } set { if (value != _simpleType) { _simpleType = value; if (value != null) value.__Parent = this; NotifyPropertyChanged("simpleType"); } } }
 		[Field(Label = "name", Optional = true, NodeUri="http://www.w3.org/2001/XMLSchema:attributeType:name")]
 		public string name { get { return _name; } set { if (value != _name) { _name = value; NotifyPropertyChanged("name"); } } }
 		[Field(Label = "ref", Optional = true, NodeUri="http://www.w3.org/2001/XMLSchema:attributeType:ref")]
@@ -180,7 +180,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 		public attributeType CopyTo(attributeType dest, MappingContext ctx) {
 			CopyToAtomic(dest);
 			if (this.annotation != null) dest.annotation = this.annotation; else dest.annotation = null;
-			if (this.simpleType != null) dest.simpleType = (this.simpleType as ICloneable) != null ? (localSimpleType)((ICloneable)this.simpleType).Clone() : this.simpleType; else dest.simpleType = null;
+			if (this.simpleType != null) dest.simpleType = simpleType != null ? (localSimpleType)((ICloneable)this.simpleType).Clone() : this.simpleType; else dest.simpleType = null;
 			ctx.AfterCopy(this, dest);
 			return dest;
 		}

@@ -58,7 +58,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 			xr.MoveToElement();
 			if (!xr.IsEmptyElement) {
 				var curDepth = xr.Depth;
-				xr.ObjectParsingStart((object)o);
+				xr.ObjectParsingStart(o);
 				xr.Read(); // move from a start element to contents
 				if (annotation.CanDeserialize(xr,"annotation","http://www.w3.org/2001/XMLSchema")) o.annotation = annotation.Deserialize(xr);
 				if (XMLSchema.http___www_w3_org_2001_XMLSchema.localSimpleType.CanDeserialize(xr,"simpleType","http://www.w3.org/2001/XMLSchema")) o.simpleType = XMLSchema.http___www_w3_org_2001_XMLSchema.localSimpleType.Deserialize(xr);
@@ -69,7 +69,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 				while (xr.Read() && xr.Depth != curDepth) { // skip invalid elements if there are some
 				}
 				}
-			} else xr.ObjectParsingStart((object)o);
+			} else xr.ObjectParsingStart(o);
 			// This single Read serves both paths: it steps past the end tag of a non-empty element
 			// or past the empty element itself, so the caller always resumes at the next sibling
 			// or the parent's end tag.

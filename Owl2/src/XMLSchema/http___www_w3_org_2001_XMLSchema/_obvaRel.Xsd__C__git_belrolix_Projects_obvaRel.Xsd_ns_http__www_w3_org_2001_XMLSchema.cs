@@ -38,7 +38,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema  {
 				// installs it only if no other thread changed the field meanwhile; otherwise the
 				// loop retries with the value it found. Concurrent subscribers are never lost.
 				h = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, o, x);
-			} while ((object)h != (object)x);
+			} while (h != (object)x);
 		}
 		remove  {
 			PropertyChangedEventHandler h = _propertyChanged;
@@ -49,7 +49,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema  {
 				// Same retry loop as add, so a concurrent add or remove cannot be overwritten by a
 				// stale delegate.
 				h = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, o, x);
-			} while ((object)h != (object)x);
+			} while (h != (object)x);
 		}
 	}
 	protected void NotifyPropertyChanged([global::System.Runtime.CompilerServices.CallerMemberName] string propertyName = "") {

@@ -427,13 +427,13 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 		public override string ToString()
 		{
 			string[] parts = new string[] {
-				string.Concat((object)anyAttribute),
+				string.Concat(anyAttribute),
 				_choice_0 == null ? "" : obvaRel.Util.LinqUtil.Join(_choice_0.Select(o => string.Concat(o)), ", "),
 				_sequence_0 == null ? "" : obvaRel.Util.LinqUtil.Join(_sequence_0.Select(o => string.Concat(o)), ", "),
 				targetNamespace ?? "",
 				version ?? "",
-				string.Concat((object)finalDefault),
-				string.Concat((object)blockDefault),
+				string.Concat(finalDefault),
+				string.Concat(blockDefault),
 				attributeFormDefault ?? "",
 				elementFormDefault ?? "",
 				id ?? "",
@@ -467,7 +467,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 			if (lang != null) _n.Add(new obvaRel.Xsd.Node() { Name = "lang", Label = "xml:lang", Description = "In due course, we should install the relevant ISO 2- and 3-letter codes as the enumerated possible values . . .", Value = lang ?? "", ValueObj = lang, MinOccurs = 0, MaxOccurs = 1 });
 			// anyAttribute is always added, even when it is null, because it is marked as required
 			// with MinOccurs 1.
-			_n.Add(new obvaRel.Xsd.Node() { Name = "anyAttribute", Label = "anyAttribute", Value = string.Concat((object)anyAttribute), ValueObj = anyAttribute, MinOccurs = 1, MaxOccurs = 1 });
+			_n.Add(new obvaRel.Xsd.Node() { Name = "anyAttribute", Label = "anyAttribute", Value = string.Concat(anyAttribute), ValueObj = anyAttribute, MinOccurs = 1, MaxOccurs = 1 });
 			if (_choice_0 != null)
 			{
 				int i = 0;
@@ -982,7 +982,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 			public override string ToString()
 			{
 				string[] parts = new string[] {
-					string.Concat((object)xs_schemaTop),
+					string.Concat(xs_schemaTop),
 					annotation == null ? "" : obvaRel.Util.LinqUtil.Join(annotation.Select(o => string.Concat(o)), ", ") };
 				return obvaRel.Util.LinqUtil.Join(parts.Where(o => o != ""), ", ");
 			}

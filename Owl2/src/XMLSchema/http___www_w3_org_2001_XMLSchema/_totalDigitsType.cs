@@ -43,7 +43,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                         PropertyChangedEventHandler handler3 = ((PropertyChangedEventHandler)(System.Delegate.Combine(handler, value)));
                         handler2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, handler3, handler);;
                     }
-                while (((object)handler2 != (object)handler));
+                while ((handler2 != (object)handler));
             }
             // This mirrors the add loop. Removing a handler that was never added leaves the list
             // unchanged, and the swap still succeeds.
@@ -56,7 +56,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                         PropertyChangedEventHandler handler3 = ((PropertyChangedEventHandler)(System.Delegate.Remove(handler, value)));
                         handler2 = System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, handler3, handler);;
                     }
-                while (((object)handler2 != (object)handler));
+                while ((handler2 != (object)handler));
             }
         }
         
@@ -402,7 +402,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                 // Both the stored bool and HasValue are compared, so a change between null and
                 // false counts as a change and raises the event.
                 if ((((((System.Nullable<bool>)(value)).GetValueOrDefault() == ((System.Nullable<bool>)(this.__fixed)).GetValueOrDefault()) 
-                            && (((System.Nullable<bool>)(value)).HasValue == ((System.Nullable<bool>)(this.__fixed)).HasValue)) == false)) {
+                            && (value.HasValue == this.__fixed.HasValue)) == false)) {
                     this.__fixed = value;
                     this.NotifyPropertyChanged();
                 }
@@ -536,11 +536,11 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
             // Empty entries are dropped before joining. For example, with only value 5 and fixed
             // true, the result is "5, fixed". A false or null fixed adds nothing.
             return (new System.Collections.ArrayList() {
-                        ((string)((this.id == null? "" : "" + this.id))), 
-                        ((string)(("" + this.value))), 
-                        ((string)((((System.Nullable<bool>)(this.@fixed)).GetValueOrDefault() && ((System.Nullable<bool>)(this.@fixed)).HasValue == true? "fixed" : ""))), 
-                        ((string)((this.annotation == null? "" : "" + this.annotation))), 
-                        ((string)((this.anyAttribute == null? "" : "" + this.anyAttribute)))}.OfType<string>().Where(o => ((bool)(o != ""))) as IEnumerable).Join(", ");
+                        (this.id == null? "" : "" + this.id),
+                        ("" + this.value),
+                        (this.@fixed.GetValueOrDefault() && this.@fixed.HasValue == true? "fixed" : ""),
+                        (this.annotation == null? "" : "" + this.annotation),
+                        (this.anyAttribute == null? "" : "" + this.anyAttribute)}.OfType<string>().Where(o => o != "") as IEnumerable).Join(", ");
         }
         
         /// <summary>
@@ -579,7 +579,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
             // zero.
             _n.Add(new obvaRel.Xsd.Node() {Name="value", Label="value", Value=("" + value), ValueObj=value, MinOccurs=1, MaxOccurs=1});
             // A null fixed shows as "Ne", the same as false. Only a true value shows "Ano".
-            _n.Add(new obvaRel.Xsd.Node() {Name="fixed", Label="fixed", Value=(this.@fixed.GetValueOrDefault() && ((System.Nullable<bool>)(this.@fixed)).HasValue == true == true? "Ano" : "Ne"), ValueObj=(this.@fixed.GetValueOrDefault() && ((System.Nullable<bool>)(this.@fixed)).HasValue == true == true? "Ano" : "Ne"), MinOccurs=0, MaxOccurs=1});
+            _n.Add(new obvaRel.Xsd.Node() {Name="fixed", Label="fixed", Value=(this.@fixed.GetValueOrDefault() && this.@fixed.HasValue == true == true? "Ano" : "Ne"), ValueObj=(this.@fixed.GetValueOrDefault() && this.@fixed.HasValue == true == true? "Ano" : "Ne"), MinOccurs=0, MaxOccurs=1});
             if ((this.annotation != null)) {
                 // The annotation's node gets the same ctx, so shared objects below it are found in
                 // the same map.

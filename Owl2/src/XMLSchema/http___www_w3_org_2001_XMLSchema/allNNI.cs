@@ -116,7 +116,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
             // parse.
             string[] enumValues0 = new string[] {
                     "unbounded"};
-            if (enumValues0.Contains((string)(val ?? "")))
+            if (enumValues0.Contains(val ?? ""))
             {
                 o.Value0 = val;
                 return o;
@@ -168,7 +168,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
             {
                 string[] enumValues0 = new string[] {
                         "unbounded"};
-                if ((enumValues0.Contains((string)(this.Value0 ?? "")) == false))
+                if ((enumValues0.Contains(this.Value0 ?? "") == false))
                 {
                     ctx.AddViolation(new SchemaViolation(path, "Enumeration", "new []{\"unbounded\"}", this.Value0, this.Value0) {
                                 XsdPath="C:\\git\\ezprava\\Data\\xsd\\XMLSchema.xsd",
@@ -192,7 +192,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
                     "unbounded"};
             if ((this.Value0 != null))
             {
-                if ((enumValues0.Contains((string)(this.Value0 ?? "")) == false))
+                if ((enumValues0.Contains(this.Value0 ?? "") == false))
                 {
                     ctx.AddViolation(new SchemaViolation(path, "Enumeration", "new []{\"unbounded\"}", this.Value0, this.Value0) {
                                 XsdPath="C:\\git\\ezprava\\Data\\xsd\\XMLSchema.xsd",

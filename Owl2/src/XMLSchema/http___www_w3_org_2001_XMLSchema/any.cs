@@ -119,10 +119,10 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 		public any CopyTo(any dest, MappingContext ctx) {
 			this.CopyToAtomic(dest);
 			// The annotation is deep-copied, so the source and the copy each hold their own.
-			if (this.annotation != null) dest.annotation = (annotation)this.annotation.CopyTo(ctx.GetInstance<annotation>(this.annotation), ctx); else dest.annotation = null;
-			if (this.@namespace != null) dest.@namespace = (namespaceList)this.@namespace.CopyTo(ctx.GetInstance<namespaceList>(this.@namespace), ctx); else dest.@namespace = null;
-			if (this.maxOccurs != null) dest.maxOccurs = (allNNI)this.maxOccurs.CopyTo(ctx.GetInstance<allNNI>(this.maxOccurs), ctx); else dest.maxOccurs = null;
-			ctx.AfterCopy(this, (any)dest);
+			if (this.annotation != null) dest.annotation = this.annotation.CopyTo(ctx.GetInstance<annotation>(this.annotation), ctx); else dest.annotation = null;
+			if (this.@namespace != null) dest.@namespace = this.@namespace.CopyTo(ctx.GetInstance<namespaceList>(this.@namespace), ctx); else dest.@namespace = null;
+			if (this.maxOccurs != null) dest.maxOccurs = this.maxOccurs.CopyTo(ctx.GetInstance<allNNI>(this.maxOccurs), ctx); else dest.maxOccurs = null;
+			ctx.AfterCopy(this, dest);
 			return dest;
 		}
 		public object Clone() {

@@ -110,11 +110,11 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 		}
 		public attributeGroup CopyTo(attributeGroup dest, MappingContext ctx) {
 			this.CopyToAtomic(dest);
-			if (this.annotation != null) dest.annotation = (annotation)this.annotation; else dest.annotation = null;
+			if (this.annotation != null) dest.annotation = annotation; else dest.annotation = null;
 			// The attribute declarations get a new or context-provided instance through
 			// GetInstance, while the annotation reference is still shared.
-			if (this.xs_attrDecls != null) dest.xs_attrDecls = (attrDecls_group)this.xs_attrDecls.CopyTo(ctx.GetInstance<attrDecls_group>(this.xs_attrDecls), ctx); else dest.xs_attrDecls = null;
-			ctx.AfterCopy(this, (attributeGroup)dest);
+			if (this.xs_attrDecls != null) dest.xs_attrDecls = this.xs_attrDecls.CopyTo(ctx.GetInstance<attrDecls_group>(this.xs_attrDecls), ctx); else dest.xs_attrDecls = null;
+			ctx.AfterCopy(this, dest);
 			return dest;
 		}
 		public object Clone() {

@@ -57,7 +57,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema{
             			do
             			{
                 			handler2 = handler;
-                			System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value as System.ComponentModel.PropertyChangedEventHandler);
+                			System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
                 			handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref PropertyChanged1, handler3, handler2);
             			}
             			while ((handler != handler2));
@@ -70,7 +70,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema{
             			do
             			{
                 			handler2 = handler;
-                			System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value as System.ComponentModel.PropertyChangedEventHandler);
+                			System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
                 			handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref PropertyChanged1, handler3, handler2);
             			}
             			while ((handler != handler2));
@@ -280,7 +280,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema{
             			do
             			{
                 			handler2 = handler;
-                			System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value as System.ComponentModel.PropertyChangedEventHandler);
+                			System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
                 			handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref PropertyChanged1, handler3, handler2);
             			}
             			while ((handler != handler2));
@@ -291,7 +291,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema{
             			do
             			{
                 			handler2 = handler;
-                			System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value as System.ComponentModel.PropertyChangedEventHandler);
+                			System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
                 			handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref PropertyChanged1, handler3, handler2);
             			}
             			while ((handler != handler2));
@@ -645,7 +645,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema{
             			do
             			{
                 			handler2 = handler;
-                			System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value as System.ComponentModel.PropertyChangedEventHandler);
+                			System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
                 			handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref PropertyChanged1, handler3, handler2);
             			}
             			while ((handler != handler2));
@@ -656,7 +656,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema{
             			do
             			{
                 			handler2 = handler;
-                			System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value as System.ComponentModel.PropertyChangedEventHandler);
+                			System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
                 			handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref PropertyChanged1, handler3, handler2);
             			}
             			while ((handler != handler2));

@@ -243,7 +243,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 				return this._mixed;
 			}
 			set {
-				bool? val = ((bool?)value);
+				bool? val = value;
 				bool? fi = this._mixed;
 				// For bool? the != operator already covers null versus value; the second test
 				// cannot change the result.
@@ -262,7 +262,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 				return this.__abstract;
 			}
 			set {
-				bool? val = ((bool?)value);
+				bool? val = value;
 				bool? fi = this.__abstract;
 				if(val !=  fi || (val != null && fi != null && val.GetValueOrDefault() !=  fi.GetValueOrDefault()))
 				{

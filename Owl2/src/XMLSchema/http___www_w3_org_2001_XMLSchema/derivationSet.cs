@@ -138,7 +138,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                                     + ("Q{http://www.w3.org/2001/XMLSchema}Value1" 
                                     + ((index == null) 
                                     ? "" 
-                                    : ("[" + (((int?)(index + 1))) + "]")))), false, false, 0);
+                                    : ("[" + (index + 1) + "]")))), false, false, 0);
                 }
                 else {
                     // This is reported only when both Value0 and Value1 are null. An empty Value1

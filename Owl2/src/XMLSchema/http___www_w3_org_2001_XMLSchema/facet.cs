@@ -65,7 +65,7 @@ xr.MoveToElement();//Moves the reader back to the element node.
 if (!xr.IsEmptyElement)
 	{
 		var initialDepth = xr.Depth;
-		xr.ObjectParsingStart((object)o);
+		xr.ObjectParsingStart(o);
 		xr.Read();
 		if (annotation.CanDeserialize(xr, "annotation", "http://www.w3.org/2001/XMLSchema")) o.annotation = annotation.Deserialize(xr);
 		
@@ -74,7 +74,7 @@ if (!xr.IsEmptyElement)
         // leaves the end tag.
         if (xr.NodeType != System.Xml.XmlNodeType.EndElement ) while (xr.Read() && xr.Depth != initialDepth);
 	}
-	else xr.ObjectParsingStart((object)o);
+	else xr.ObjectParsingStart(o);
 	
 	// Runs for both empty and non-empty elements and moves past this element, so the caller's
 	// reader stands on the next sibling.
@@ -124,7 +124,7 @@ public async static System.Threading.Tasks.Task<facet> DeserializeFromFileAsync(
 /// <param name="path"></param>
 public static facet Deserialize(Stream sr, string path = null)
 {
-    using (var xr = XmlReaderEx.Create((Stream)sr, path: path)) {
+    using (var xr = XmlReaderEx.Create(sr, path: path)) {
        facet c = null;
        try {
            c = facet.Deserialize(xr);

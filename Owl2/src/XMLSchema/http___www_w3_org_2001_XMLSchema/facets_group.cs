@@ -137,7 +137,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                 // The check uses reference comparison, so assigning the same instance raises no
                 // event and does not touch __Parent. A null value clears the field and still
                 // notifies.
-                if (((object)(value) != (object)(this.__choice_0))) {
+                if ((value != this.__choice_0)) {
                     this.__choice_0 = value;
                     if ((value != null)) {
                         // Ownership is recorded on the child. The old value's __Parent is left as
@@ -569,7 +569,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                 set {
                     // The same reference-equality rule and parent assignment apply to each of the
                     // twelve facet setters.
-                    if (((object)(value) != (object)(this._minExclusive))) {
+                    if ((value != this._minExclusive)) {
                         this._minExclusive = value;
                         if ((value != null)) {
                             value.__Parent = this;
@@ -585,7 +585,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                     return this._minInclusive;
                 }
                 set {
-                    if (((object)(value) != (object)(this._minInclusive))) {
+                    if ((value != this._minInclusive)) {
                         this._minInclusive = value;
                         if ((value != null)) {
                             value.__Parent = this;
@@ -601,7 +601,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                     return this._maxExclusive;
                 }
                 set {
-                    if (((object)(value) != (object)(this._maxExclusive))) {
+                    if ((value != this._maxExclusive)) {
                         this._maxExclusive = value;
                         if ((value != null)) {
                             value.__Parent = this;
@@ -617,7 +617,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                     return this._maxInclusive;
                 }
                 set {
-                    if (((object)(value) != (object)(this._maxInclusive))) {
+                    if ((value != this._maxInclusive)) {
                         this._maxInclusive = value;
                         if ((value != null)) {
                             value.__Parent = this;
@@ -633,7 +633,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                     return this._totalDigits;
                 }
                 set {
-                    if (((object)(value) != (object)(this._totalDigits))) {
+                    if ((value != this._totalDigits)) {
                         this._totalDigits = value;
                         if ((value != null)) {
                             value.__Parent = this;
@@ -649,7 +649,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                     return this._fractionDigits;
                 }
                 set {
-                    if (((object)(value) != (object)(this._fractionDigits))) {
+                    if ((value != this._fractionDigits)) {
                         this._fractionDigits = value;
                         if ((value != null)) {
                             value.__Parent = this;
@@ -665,7 +665,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                     return this._length;
                 }
                 set {
-                    if (((object)(value) != (object)(this._length))) {
+                    if ((value != this._length)) {
                         this._length = value;
                         if ((value != null)) {
                             value.__Parent = this;
@@ -681,7 +681,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                     return this._minLength;
                 }
                 set {
-                    if (((object)(value) != (object)(this._minLength))) {
+                    if ((value != this._minLength)) {
                         this._minLength = value;
                         if ((value != null)) {
                             value.__Parent = this;
@@ -697,7 +697,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                     return this._maxLength;
                 }
                 set {
-                    if (((object)(value) != (object)(this._maxLength))) {
+                    if ((value != this._maxLength)) {
                         this._maxLength = value;
                         if ((value != null)) {
                             value.__Parent = this;
@@ -713,7 +713,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                     return this._enumeration;
                 }
                 set {
-                    if (((object)(value) != (object)(this._enumeration))) {
+                    if ((value != this._enumeration)) {
                         this._enumeration = value;
                         if ((value != null)) {
                             value.__Parent = this;
@@ -729,7 +729,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                     return this._whiteSpace;
                 }
                 set {
-                    if (((object)(value) != (object)(this._whiteSpace))) {
+                    if ((value != this._whiteSpace)) {
                         this._whiteSpace = value;
                         if ((value != null)) {
                             value.__Parent = this;
@@ -745,7 +745,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                     return this._pattern;
                 }
                 set {
-                    if (((object)(value) != (object)(this._pattern))) {
+                    if ((value != this._pattern)) {
                         this._pattern = value;
                         if ((value != null)) {
                             value.__Parent = this;

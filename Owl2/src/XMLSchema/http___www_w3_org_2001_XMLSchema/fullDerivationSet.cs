@@ -102,7 +102,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 		}
 		public virtual void Serialize(XmlWriter xw)
 		{
-			XmlUtil.WriteValue(xw, (object)SerializeToString());
+			XmlUtil.WriteValue(xw, SerializeToString());
 		}
 		public virtual void SerializeAsElement(XmlWriter xw)
 		{
@@ -396,7 +396,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 			}
 			public virtual void Serialize(XmlWriter xw)
 			{
-				XmlUtil.WriteValue(xw, (object)SerializeToString());
+				XmlUtil.WriteValue(xw, SerializeToString());
 			}
 			public virtual void SerializeAsElement(XmlWriter xw)
 			{

@@ -51,7 +51,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 					// read; otherwise the loop retries with the fresh value, so concurrent
 					// subscriptions are never lost.
 					orig = Interlocked.CompareExchange(ref _PropertyChanged, newval, comp);
-				} while((object) orig != (object) comp);
+				} while(orig != (object) comp);
 			}
 			remove {
 				var orig = _PropertyChanged;
@@ -62,7 +62,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 					// removing the last one sets it back to null.
 					var newval = (PropertyChangedEventHandler) Delegate.Remove(comp, value);
 					orig = Interlocked.CompareExchange(ref _PropertyChanged, newval, comp);
-				} while((object) orig != (object) comp);
+				} while(orig != (object) comp);
 			}
 		}
 		/// <summary>

@@ -110,9 +110,9 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 			this.CopyToAtomic(dest);
 			// The annotation reference is shared with the source, while the choice content is
 			// deep-copied through the context.
-			if (this.annotation != null) dest.annotation = (annotation)this.annotation; else dest.annotation = null;
-			if (this._choice_0 != null) dest._choice_0 = (namedGroup.__choiceType_0)this._choice_0.CopyTo(ctx.GetInstance<namedGroup.__choiceType_0>(this._choice_0), ctx); else dest._choice_0 = null;
-			ctx.AfterCopy(this, (group)dest);
+			if (this.annotation != null) dest.annotation = annotation; else dest.annotation = null;
+			if (this._choice_0 != null) dest._choice_0 = this._choice_0.CopyTo(ctx.GetInstance<namedGroup.__choiceType_0>(this._choice_0), ctx); else dest._choice_0 = null;
+			ctx.AfterCopy(this, dest);
 			return dest;
 		}
 		public object Clone() {

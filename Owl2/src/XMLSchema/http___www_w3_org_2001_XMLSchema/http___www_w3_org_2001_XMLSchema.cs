@@ -308,7 +308,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
             {
                 // Compared by reference, so assigning a different but equal object still replaces
                 // the field and raises PropertyChanged.
-                if (((object)value != (object)this._anyAttribute))
+                if ((value != _anyAttribute))
                 {
                     this._anyAttribute = value;
                     this.NotifyPropertyChanged();
@@ -328,7 +328,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
             }
             set
             {
-                if (((object)value != (object)this._annotation))
+                if ((value != _annotation))
                 {
                     this._annotation = value;
                     if ((value != null))

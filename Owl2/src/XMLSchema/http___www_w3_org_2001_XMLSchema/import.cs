@@ -163,7 +163,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 
         public object Clone()
         {
-            return (import)this.CopyTo(new import(), new MappingContext());
+            return this.CopyTo(new import(), new MappingContext());
         }
 
         public new import CopyToAtomic(import dest)

@@ -166,7 +166,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 
         public object Clone()
         {
-            return (include)this.CopyTo(new include(), new MappingContext());
+            return this.CopyTo(new include(), new MappingContext());
         }
 
         public new include CopyToAtomic(include dest)

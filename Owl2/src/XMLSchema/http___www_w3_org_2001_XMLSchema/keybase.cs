@@ -438,12 +438,12 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 		{
 			// Null members become "" here, and the query below drops empty parts, so no doubled
 			// separators appear.
-			System.String[] data = new System.String[] {string.Concat((object)this.anyAttribute), 
-					string.Concat((object)this.annotation), 
-					(this.id ?? ""), string.Concat((object)this.selector), 
+			System.String[] data = new System.String[] {string.Concat(anyAttribute), 
+					string.Concat(annotation), 
+					(this.id ?? ""), string.Concat(selector), 
 					((this.field == null) 
 					? "" 
-					: LinqUtil.Join(this.field.Select(o => string.Concat((object)o)), ", ")), (this.name ?? "")};
+					: LinqUtil.Join(this.field.Select(o => string.Concat(o)), ", ")), (this.name ?? "")};
 			return LinqUtil.Join(from o in data
 											   where (o 
 															!= "")
@@ -503,7 +503,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 					{
 						Name = "anyAttribute", 
 						Label = "anyAttribute", 
-						Value = string.Concat((object)this.anyAttribute), 
+						Value = string.Concat(anyAttribute), 
 						ValueObj = this.anyAttribute, 
 						MinOccurs = 1, 
 						MaxOccurs = 1});

@@ -202,7 +202,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 				return this._mixed;
 			}
 			set {
-				bool? val = ((bool?)value);
+				bool? val = value;
 				bool? fi = this._mixed;
 				// The lifted != already handles null; the extra test never changes the outcome.
 				if(val !=  fi || (val != null && fi != null && val.GetValueOrDefault() !=  fi.GetValueOrDefault()))

@@ -198,10 +198,10 @@ public virtual void Serialize(XmlWriter xw)
     if (this.block != null)XmlUtil.WriteAttribute(xw, this.block.SerializeToString(), "block");
     XmlUtil.WriteAttribute(xw, this.form,  "form"); 
     if(this.anyAttribute != null) anyAttribute.WriteAttrs(xw);
-    XmlUtil.WriteSerializableElement(xw, annotation as INativeSerializable, "annotation", "http://www.w3.org/2001/XMLSchema");
+    XmlUtil.WriteSerializableElement(xw, annotation, "annotation", "http://www.w3.org/2001/XMLSchema");
     // The choice is written without a wrapper element, so only the simpleType or complexType
     // element appears in the output.
-    XmlUtil.WriteOpaqueSerializableElement(xw, _choice_0 as INativeSerializable);
+    XmlUtil.WriteOpaqueSerializableElement(xw, _choice_0);
     if(this.xs_identityConstraint!=null)
     foreach(INativeSerializable o in this.xs_identityConstraint)
         XmlUtil.WriteOpaqueSerializableElement(xw, o);
@@ -625,8 +625,8 @@ protected localSimpleType _simpleType;
 protected localComplexType _complexType;
 public virtual void Serialize(XmlWriter xw)
 {
-    XmlUtil.WriteSerializableElement(xw, simpleType as INativeSerializable, "simpleType", "http://www.w3.org/2001/XMLSchema");
-    XmlUtil.WriteSerializableElement(xw, complexType as INativeSerializable, "complexType", "http://www.w3.org/2001/XMLSchema");
+    XmlUtil.WriteSerializableElement(xw, simpleType, "simpleType", "http://www.w3.org/2001/XMLSchema");
+    XmlUtil.WriteSerializableElement(xw, complexType, "complexType", "http://www.w3.org/2001/XMLSchema");
 }
 
 public virtual void SerializeAsElement(XmlWriter xw)
@@ -795,8 +795,8 @@ public virtual Node ToNode(Node _n = null, INodeMap ctx = null)
     if (this.@fixed != null) _n.Add(new Node{Name="fixed", Label="fixed", Value = @fixed??""
         , ValueObj = this.@fixed, MinOccurs = 0, MaxOccurs=1});
     // nillable is always shown, even when unset. A null value displays the same text as false.
-    _n.Add(new Node{Name="nillable", Label="nillable", Value = nillable==true ? "Ano" : "Ne" as string
-        , ValueObj = nillable==true ? "Ano" : "Ne" as string, MinOccurs = 0, MaxOccurs=1} 
+    _n.Add(new Node{Name="nillable", Label="nillable", Value = nillable==true ? "Ano" : "Ne"
+        , ValueObj = nillable==true ? "Ano" : "Ne", MinOccurs = 0, MaxOccurs=1} 
         );
     if (this.block != null) _n.Add(this.block.ToNode(new Node{Name="block", Label="block", 
         ValueObj = block, MinOccurs = 0, MaxOccurs=1}, ctx));

@@ -329,7 +329,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
             this.CopyToAtomic(dest);
 
             // Shared by reference.
-            if (this.annotation != null) dest.annotation = (XMLSchema.http___www_w3_org_2001_XMLSchema.annotation)this.annotation; else dest.annotation = null;
+            if (this.annotation != null) dest.annotation = annotation; else dest.annotation = null;
 
             ctx.AfterCopy(this, dest);
             return dest;
@@ -492,7 +492,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
             this.CopyToAtomic(dest);
 
             // The annotation is shared by reference, as in enumeration.
-            if (this.annotation != null) dest.annotation = (XMLSchema.http___www_w3_org_2001_XMLSchema.annotation)this.annotation; else dest.annotation = null;
+            if (this.annotation != null) dest.annotation = annotation; else dest.annotation = null;
 
             ctx.AfterCopy(this, dest);
             return dest;

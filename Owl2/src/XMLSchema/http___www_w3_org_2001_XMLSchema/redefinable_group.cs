@@ -361,7 +361,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 				// three branches below.
 				if (this.simpleType != null) dest.simpleType = (simpleType)this.simpleType.Clone();
 				else dest.simpleType = null;
-				if (this.complexType != null) dest.complexType = (complexType)this.complexType.CopyTo(new complexType(), new XMLSchema.MappingContext());
+				if (this.complexType != null) dest.complexType = this.complexType.CopyTo(new complexType(), new XMLSchema.MappingContext());
 				else dest.complexType = null;
 				if (this.group != null) dest.group = (group)this.group.Clone();
 				else dest.group = null;

@@ -165,7 +165,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema
 
         public object Clone()
         {
-            return (redefine)this.CopyTo(new redefine(), new MappingContext());
+            return this.CopyTo(new redefine(), new MappingContext());
         }
 
         public new redefine CopyToAtomic(redefine dest)

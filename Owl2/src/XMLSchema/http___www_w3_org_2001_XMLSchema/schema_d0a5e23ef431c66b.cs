@@ -46,7 +46,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 				do {
 					prevHandler = handler;
 					newHandler = (PropertyChangedEventHandler)Delegate.Combine(prevHandler, value);
-				} while ((object)(handler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, prevHandler)) != (object)prevHandler);
+				} while ((handler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, prevHandler)) != (object)prevHandler);
 			} 
 			remove {
 				PropertyChangedEventHandler handler = _propertyChanged;
@@ -57,7 +57,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 					// Same retry loop as add, so that removing one handler cannot drop a handler
 					// another thread added at the same moment.
 					newHandler = (PropertyChangedEventHandler)Delegate.Remove(prevHandler, value);
-				} while ((object)(handler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, prevHandler)) != (object)prevHandler);
+				} while ((handler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, newHandler, prevHandler)) != (object)prevHandler);
 			}
 		}
 		

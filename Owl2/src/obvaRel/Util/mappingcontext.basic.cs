@@ -109,7 +109,7 @@ namespace obvaRel.Util
         {
             MappingContextBase ctx = null;
             if (!this.OtherCtxByType.TryGetValue(typeof(T), out ctx))
-                return (T)(this.OtherCtxByType[typeof(T)] = (MappingContextBase)(T)Activator.CreateInstance(typeof(T)));
+                return (T)(this.OtherCtxByType[typeof(T)] = (T)Activator.CreateInstance(typeof(T)));
             else
                 return (T)ctx;
         }
@@ -259,7 +259,7 @@ namespace obvaRel.Util
                 mb.IndexByListener.Add(dest, 0);
 
                 src.ListChanged += (o, e) =>
-                    mb.Events.Add(new ListChangedEventArgsEx(e.ListChangedType, e.NewIndex, (IList)src));
+                    mb.Events.Add(new ListChangedEventArgsEx(e.ListChangedType, e.NewIndex, src));
             }
             var yes = mb.IndexByListener.ContainsKey(dest);
             if (!yes)

@@ -611,7 +611,7 @@ namespace obvaRel.Xsd
 		public void Validate(ValidationContext ctx, string path = null, bool anonymous = true, bool calledFromDerived = false, int? index = 0)
 		{
 			ctx.OnBeforeValidate(this, path, anonymous);
-			ctx.Validate((object)this, path, anonymous);
+			ctx.Validate(this, path, anonymous);
 		}
 		public int _MinOccurs
 		{
@@ -2121,7 +2121,7 @@ namespace obvaRel.Xsd
 			{
 				var child = GetChildNode(childName);
 				if (child == null)
-					Add(childName, (object)value);
+					Add(childName, value);
 				else
 					child.Value = value;
 			}

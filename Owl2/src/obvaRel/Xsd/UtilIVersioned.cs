@@ -87,24 +87,24 @@ namespace obvaRel.Xsd
                     // parsed with the Guid constructor, or with DateTime.Parse in the current
                     // culture.
                     if (value is string)
-                        list.AddUpdate(fieldName, (Guid?) null, (Guid?) new Guid((string) value));
+                        list.AddUpdate(fieldName, null, (Guid?) new Guid((string) value));
                     else
-                        list.AddUpdate(fieldName, (Guid?) null, (Guid?) (Guid) value);
+                        list.AddUpdate(fieldName, null, (Guid?) (Guid) value);
                 }
                 else if (typeInfo.Type == typeof(byte[]))
-                    list.AddUpdate(fieldName, (byte[]) null, (byte[]) Convert.FromBase64String((string) value));
+                    list.AddUpdate(fieldName, null, Convert.FromBase64String((string)value));
                 else if (typeInfo.Type == typeof(string))
-                    list.AddUpdate(fieldName, (string) null, (string) value);
+                    list.AddUpdate(fieldName, null, (string) value);
                 else if (typeInfo.Type == typeof(bool))
-                    list.AddUpdate(fieldName, (bool?) null, (bool?) (bool) value);
+                    list.AddUpdate(fieldName, null, (bool)value);
                 else if (typeInfo.Type == typeof(int))
-                    list.AddUpdate(fieldName, (int?) null, (int?) checked((int) (long) value));
+                    list.AddUpdate(fieldName, null, checked((int)(long)value));
                 else if (typeInfo.Type == typeof(DateTime))
                 {
                     if (value is string)
-                        list.AddUpdate(fieldName, (DateTime?) null, (DateTime?) DateTime.Parse((string) value));
+                        list.AddUpdate(fieldName, null, (DateTime?) DateTime.Parse((string) value));
                     else
-                        list.AddUpdate(fieldName, (DateTime?) null, (DateTime?) (DateTime) value);
+                        list.AddUpdate(fieldName, null, (DateTime?) (DateTime) value);
                 }
                 else
                 {
@@ -397,7 +397,7 @@ namespace obvaRel.Xsd
         public static AccessControl GetAccessControlByObject<T>(this Document doc, T x)
             where T : class, IProcessActions
         {
-            return ((IProcessActions) x).AccessControl;
+            return x.AccessControl;
         }
 
         public static void AddObjectUpdate<T>(this List<DocumentAction> actions, ActionsContext ctx, string fieldName,
@@ -656,7 +656,7 @@ namespace obvaRel.Xsd
                 {
                     block = new BlockType()
                     {
-                        Object = (IProcessActions) o
+                        Object = o
                     };
                     // The block is cached before its actions are built, so a cyclic reference back
                     // to this object during GetActions finds the block instead of recursing
@@ -684,7 +684,7 @@ namespace obvaRel.Xsd
             {
                 b = new BlockType()
                 {
-                    Object = (IProcessActions) (ctx.SetPrevObjectToBlock ? oldValue : newValue)
+                    Object = ctx.SetPrevObjectToBlock ? oldValue : newValue
                 };
                 // The block is registered before GetActions runs, which looks like it guards
                 // against a nested comparison reaching newValue again and recursing.

@@ -588,7 +588,7 @@ namespace obvaRel.Xsd
 			{ // njs:ComplexTypePart::GenGetActionsMethod
 				// This type adds no members, so its diff is the same as the diff of the base
 				// reference type.
-				return base.GetActions(ctx, (global::obvaRel.Xsd.https___ezprava_net_xsd.__ReferenceType)newVersion);
+				return base.GetActions(ctx, newVersion);
 			}
 #endregion
 

@@ -47,7 +47,7 @@ namespace obvaRel.Util
 
         public static DateTime? NullableValue(this DateTimePicker dtp)
         {
-            return dtp.Checked ? (DateTime?)dtp.Value : null;
+            return dtp.Checked ? dtp.Value : null;
         }
 
         /// <summary>

@@ -314,7 +314,7 @@ namespace obvaRel.UnitConverter.https___belrolix_net_unitConverter
                 })
             {
                 Name = $"timeUnit",
-                EvalHandler = n => { return (object)n[0]; },
+                EvalHandler = n => { return n[0]; },
                 Cost = 57
             };
 

@@ -586,7 +586,7 @@ namespace obvaRel.UnitConverter.https___belrolix_net_unitConverter
             // The multiplier is raised along with the unit. For example, Multiplier 0.01 with
             // ExponentInt 3 gives 1e-6, ExponentInt 0 gives 1, and a negative exponent inverts, so
             // 0.01 with -1 gives 100.
-            return Math.Pow((double)Multiplier, ExponentInt);
+            return Math.Pow(Multiplier, ExponentInt);
         }
 
         public string GetUnit()

@@ -77,9 +77,9 @@ namespace obvaRel.Xsd.AtomicTypes
         public static string ToString(string d) { return d; }
 
         #region parsing (empty text gives null)
-        public static Date? ToDateNullable(string s) { return string.IsNullOrWhiteSpace(s) ? (Date?)null : Date.Parse(s); }
-        public static decimal? ToDecimalNullable(string s) { return string.IsNullOrWhiteSpace(s) ? (decimal?)null : System.Xml.XmlConvert.ToDecimal(s.Trim()); }
-        public static BigInteger? ToBigIntegerNullable(string s) { return string.IsNullOrWhiteSpace(s) ? (BigInteger?)null : BigInteger.Parse(s.Trim(), System.Globalization.CultureInfo.InvariantCulture); }
+        public static Date? ToDateNullable(string s) { return string.IsNullOrWhiteSpace(s) ? null : Date.Parse(s); }
+        public static decimal? ToDecimalNullable(string s) { return string.IsNullOrWhiteSpace(s) ? null : System.Xml.XmlConvert.ToDecimal(s.Trim()); }
+        public static BigInteger? ToBigIntegerNullable(string s) { return string.IsNullOrWhiteSpace(s) ? null : BigInteger.Parse(s.Trim(), System.Globalization.CultureInfo.InvariantCulture); }
         public static Date? DateParse(string s) { return ToDateNullable(s); }
         public static BigInteger? IntegerParse(string s) { return ToBigIntegerNullable(s); }
         public static Date DateFromString(string s) { return Date.Parse(s); }

@@ -121,7 +121,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
             return GetActions(ctx, (SegmentInfo)newVersion);
         }
         public List<DocumentAction> GetActions(ActionsContext ctx, SegmentInfo newVersion) {
-            return base.GetActions(ctx, (SegmentInfoType)newVersion);
+            return base.GetActions(ctx, newVersion);
         }
 
         /// <summary>
@@ -239,7 +239,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
             return GetActions(ctx, (SegmentsMapping)newVersion);
         }
         public List<DocumentAction> GetActions(ActionsContext ctx, SegmentsMapping newVersion) {
-            return base.GetActions(ctx, (SegmentsMappingType)newVersion);
+            return base.GetActions(ctx, newVersion);
         }
 
         public SegmentsMapping CopyTo(SegmentsMapping dest, MappingContext ctx) {

@@ -155,7 +155,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
         /// result in SignatureInfos.
         /// </summary>
         public void Verify() {
-            this.SignatureInfos = (obvaRel.Crypto.Cms.VerifySignedCmsDetached(this.SignedData, this.CmsSignature, (System.Security.Cryptography.X509Certificates.X509Certificate2Collection)null));
+            this.SignatureInfos = (obvaRel.Crypto.Cms.VerifySignedCmsDetached(this.SignedData, this.CmsSignature, null));
         }
 
         public void Sign(System.Security.Cryptography.X509Certificates.X509Certificate2 cert) {

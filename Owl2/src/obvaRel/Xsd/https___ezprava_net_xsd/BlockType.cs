@@ -175,7 +175,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
 
     public string HexHash => Hash == null ? null : ConvertUtil.ByteArrayToHexString(Hash, false, false);
 
-    public DateTime? CreatedAt => SignatureInfos == null || SignatureInfos.Length == 0 ? (DateTime?)null : SignatureInfos[0].SigningTime;
+    public DateTime? CreatedAt => SignatureInfos == null || SignatureInfos.Length == 0 ? null : SignatureInfos[0].SigningTime;
 
     public string Summary => (Name ?? ("" + Id)) + " [" + DocumentAction.Select(o => o.ActionKind + " " + o.Path).Join(", ") + "]";
     #endregion
@@ -375,7 +375,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
         SignedData = ms.ToArray();
       }
       CmsSignature = obvaRel.Crypto.Cms.GetSignedCmsDetached(SignedData, cert);
-      SignatureInfos = obvaRel.Crypto.Cms.VerifySignedCmsDetached(SignedData, CmsSignature, (X509Certificate2Collection)null);
+      SignatureInfos = obvaRel.Crypto.Cms.VerifySignedCmsDetached(SignedData, CmsSignature, null);
     }
     #endregion
 

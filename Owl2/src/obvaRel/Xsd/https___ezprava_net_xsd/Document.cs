@@ -422,7 +422,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd {
                 lastBlock.SqlDb = firstBlock.SqlDb;
             }
             o.Block = lastBlock;
-            lastBlock.Object = (IProcessActions)o;
+            lastBlock.Object = o;
             lastBlock.DocumentAction.AddRange(actions);
             Block.Add(lastBlock);
 

@@ -310,7 +310,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
 
         public static __ReferenceType Deserialize(string s)
         {
-		    return Deserialize((Stream)new MemoryStream(Encoding.UTF8.GetBytes(s)));
+		    return Deserialize(new MemoryStream(Encoding.UTF8.GetBytes(s)));
 	    }
 
 	    public static __ReferenceType DeserializeFromFile(string path)

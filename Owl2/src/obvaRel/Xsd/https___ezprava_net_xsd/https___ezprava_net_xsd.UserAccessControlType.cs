@@ -108,7 +108,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
       }
     }
 
-    public static UserAccessControlType Deserialize(string s) { using (var sr = new MemoryStream(System.Text.Encoding.UTF8.GetBytes((System.String)s))) return Deserialize(sr); }
+    public static UserAccessControlType Deserialize(string s) { using (var sr = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(s))) return Deserialize(sr); }
 
     public static UserAccessControlType DeserializeFromFile(string path)
     {
@@ -181,7 +181,7 @@ namespace obvaRel.Xsd.https___ezprava_net_xsd
     public UserAccessControlType CopyTo(UserAccessControlType dest, MappingContext ctx)
     {
       if (this.Identity != null)
-        dest.Identity = (IdentityType)this.Identity.CopyTo(ctx.GetInstance<IdentityType>(this.Identity), ctx);
+        dest.Identity = this.Identity.CopyTo(ctx.GetInstance<IdentityType>(this.Identity), ctx);
       else
         dest.Identity = null;
 
