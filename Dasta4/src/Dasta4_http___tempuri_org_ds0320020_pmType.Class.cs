@@ -13,7 +13,7 @@ namespace Dasta4
 		public class _pmType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::System.ICloneable
 		{
 			/// <summary> A PropertyChanged event. </summary>
-			private global::System.ComponentModel.PropertyChangedEventHandler msm;
+			private global::System.ComponentModel.PropertyChangedEventHandler _propertyChanged;
 
 			/// <summary>
 			/// Standard constructor of '_pmType' which initializes fields to their default values.
@@ -51,7 +51,7 @@ namespace Dasta4
 			{
 				add
 				{
-					global::System.ComponentModel.PropertyChangedEventHandler b = this.msm;
+					global::System.ComponentModel.PropertyChangedEventHandler b = this._propertyChanged;
 					global::System.ComponentModel.PropertyChangedEventHandler p;
 					do
 					{
@@ -60,12 +60,12 @@ namespace Dasta4
 						// Lock-free subscribe: the swap succeeds only if no other thread changed
 						// the handler list since it was read, otherwise the loop retries with the
 						// newer list, so concurrent subscriptions are never lost.
-						b = global::System.Threading.Interlocked.CompareExchange(ref this.msm, s, p);
+						b = global::System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, s, p);
 					} while (b != p);
 				}
 				remove
 				{
-					global::System.ComponentModel.PropertyChangedEventHandler b = this.msm;
+					global::System.ComponentModel.PropertyChangedEventHandler b = this._propertyChanged;
 					global::System.ComponentModel.PropertyChangedEventHandler p;
 					do
 					{
@@ -73,7 +73,7 @@ namespace Dasta4
 						global::System.ComponentModel.PropertyChangedEventHandler s = (global::System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(p, value);
 						// Same compare-and-retry pattern as add, so an unsubscribe racing with
 						// another add or remove still lands on the latest handler list.
-						b = global::System.Threading.Interlocked.CompareExchange(ref this.msm, s, p);
+						b = global::System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, s, p);
 					} while (b != p);
 				}
 			}
@@ -86,8 +86,8 @@ namespace Dasta4
 		    {
 		      // Handler exceptions are traced and swallowed, so a faulty subscriber cannot break a
 		      // property set. The tree listener below is still notified.
-		      if (this.msm != null)
-		        this.msm(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+		      if (this._propertyChanged != null)
+		        this._propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
 		    }
 		    catch (global::System.Exception __ex)
 		    {

@@ -19,22 +19,22 @@ namespace Dasta4
 	[Field(NodeUri = "_evztahType", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds-4.08.01.xsd")]
 	public class _evztahType : INativeSerializable, IValidatable, IVersioned<_evztahType>, IVersioned, IProcessActions, ITree, System.ComponentModel.INotifyPropertyChanged, ICloneable
 	{
-		System.ComponentModel.PropertyChangedEventHandler ehr;
+		System.ComponentModel.PropertyChangedEventHandler _propertyChanged;
 		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
 		{
 			add
 			{
                 #region Volatile | Sync
-				// Lock-free subscribe. It retries until CompareExchange sees that ehr did not
+				// Lock-free subscribe. It retries until CompareExchange sees that _propertyChanged did not
 				// change between the read and the swap, so two threads subscribing at once cannot
 				// lose each other's handler.
-				System.ComponentModel.PropertyChangedEventHandler localHandler = ehr;
+				System.ComponentModel.PropertyChangedEventHandler localHandler = _propertyChanged;
 				System.ComponentModel.PropertyChangedEventHandler localHandlerResult;
 				do
 				{
 					localHandlerResult = localHandler;
 					System.ComponentModel.PropertyChangedEventHandler op = localHandlerResult + value;
-					localHandler = System.Threading.Interlocked.CompareExchange(ref ehr, op, localHandlerResult);
+					localHandler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, op, localHandlerResult);
 				} while (localHandler != localHandlerResult);
 				#endregion
 			}
@@ -43,13 +43,13 @@ namespace Dasta4
                 #region Volatile | Sync
 				// Lock-free unsubscribe, the same retry loop as add. Removing a handler that was
 				// never added leaves the delegate unchanged.
-				System.ComponentModel.PropertyChangedEventHandler localHandler = ehr;
+				System.ComponentModel.PropertyChangedEventHandler localHandler = _propertyChanged;
 				System.ComponentModel.PropertyChangedEventHandler localHandlerResult;
 				do
 				{
 					localHandlerResult = localHandler;
 					System.ComponentModel.PropertyChangedEventHandler op = localHandlerResult - value;
-					localHandler = System.Threading.Interlocked.CompareExchange(ref ehr, op, localHandlerResult);
+					localHandler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, op, localHandlerResult);
 				} while (localHandler != localHandlerResult);
 				#endregion
 			}
@@ -60,7 +60,7 @@ namespace Dasta4
 			// raised the change. NotifyListener below still runs, even when a handler fails.
 			try
 			{
-				if (ehr != null) ehr(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+				if (_propertyChanged != null) _propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
 			}
 			catch (Exception ex)
 			{

@@ -38,7 +38,7 @@ namespace Dasta4
         /// This field backs the PropertyChanged event. It is updated only through CompareExchange,
         /// so adding and removing handlers from different threads does not lose a handler.
         /// </summary>
-        private System.ComponentModel.PropertyChangedEventHandler eip;
+        private System.ComponentModel.PropertyChangedEventHandler _propertyChanged;
 
         /// <summary>
         /// Allows to get notified about change of any property
@@ -47,7 +47,7 @@ namespace Dasta4
         {
             add
             {
-                System.ComponentModel.PropertyChangedEventHandler a = eip;
+                System.ComponentModel.PropertyChangedEventHandler a = _propertyChanged;
                 System.ComponentModel.PropertyChangedEventHandler b;
                 System.ComponentModel.PropertyChangedEventHandler c;
                 do
@@ -57,20 +57,20 @@ namespace Dasta4
                     // If another thread changed the handler list between reading and writing,
                     // CompareExchange returns the newer list and the loop combines again from that
                     // list.
-                    a = System.Threading.Interlocked.CompareExchange(ref eip, c, b);
+                    a = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, c, b);
                 }
                 while ((object)a != b);
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler a = eip;
+                System.ComponentModel.PropertyChangedEventHandler a = _propertyChanged;
                 System.ComponentModel.PropertyChangedEventHandler b;
                 System.ComponentModel.PropertyChangedEventHandler c;
                 do
                 {
                     b = a;
                     c = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(b, value);
-                    a = System.Threading.Interlocked.CompareExchange(ref eip, c, b);
+                    a = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, c, b);
                 }
                 while ((object)a != b);
             }
@@ -85,7 +85,7 @@ namespace Dasta4
             // raised the event still completes and the listener below still gets notified.
             try
             {
-                eip?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                _propertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
             catch (System.Exception ex)
             {

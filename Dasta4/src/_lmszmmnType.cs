@@ -869,10 +869,10 @@ namespace Dasta4
 {
     if (ctx == null) ctx = new obvaRel.Util.MappingContextBase();
     if (_n == null) _n = new Node { Name = "_lmszmmnType" };
-    global::obvaRel.Xsd.Node xxx;
+    global::obvaRel.Xsd.Node typeNode;
     // If this object was already mapped in this context, the children of the existing node are
     // reused instead of building the tree again. This stops cycles and repeated work.
-    if (ctx.TryGetNode(this, out xxx)) { _n.AddChildrenFromTypeNode(xxx); return _n; }
+    if (ctx.TryGetNode(this, out typeNode)) { _n.AddChildrenFromTypeNode(typeNode); return _n; }
     // The node is registered before the children are built, so a child that refers back to this
     // object finds it and does not recurse.
     ctx.AddNode(this, _n);

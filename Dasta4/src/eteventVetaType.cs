@@ -28,13 +28,13 @@ namespace Dasta4 {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 var spinWait = new System.Threading.SpinWait();
-                var hm = this.ehm;
+                var hm = this._propertyChanged;
                 // Lock-free subscribe. Combine with the snapshot and publish it only if the field
                 // still holds that snapshot. If another thread swapped the field in between, retry
                 // from the value it left there, so no concurrent add or remove is lost.
                 for(;;) {
                     var ehm2 = (PropertyChangedEventHandler)Delegate.Combine(hm, value);
-                    var prev = System.Threading.Interlocked.CompareExchange(ref this.ehm, ehm2, hm);
+                    var prev = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, ehm2, hm);
                     if(object.ReferenceEquals(prev, hm)) 
                         break;
                     hm = prev;
@@ -43,12 +43,12 @@ namespace Dasta4 {
             } 
             remove {
                 var spinWait = new System.Threading.SpinWait();
-                var hm = this.ehm;
+                var hm = this._propertyChanged;
                 // Same compare-and-swap loop as add. Removing a handler that was never added
                 // leaves the list as it was and still exits on the first pass.
                 for(;;) {
                     var ehm2 = (PropertyChangedEventHandler)Delegate.Remove(hm, value);
-                    var prev = System.Threading.Interlocked.CompareExchange(ref this.ehm, ehm2, hm);
+                    var prev = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, ehm2, hm);
                     if(object.ReferenceEquals(prev, hm)) 
                         break;
                     hm = prev;
@@ -64,7 +64,7 @@ namespace Dasta4 {
             try {
                 // The field is read once here, so a handler removed on another thread during the
                 // call can still receive this one notification.
-                this.ehm?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+                this._propertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
             }
             catch ( Exception exc ) {
                 System.Diagnostics.Trace.WriteLine(exc.ToString());
@@ -730,7 +730,7 @@ namespace Dasta4 {
             return _n;
         }
 #pragma warning disable 649
-        private PropertyChangedEventHandler ehm;
+        private PropertyChangedEventHandler _propertyChanged;
         protected String _klic;
         protected String _nazev;
         protected String _e_ccode;

@@ -224,12 +224,12 @@ namespace Dasta4
 
             if (_n == null)
                 _n = new obvaRel.Xsd.Node() { Name = "ku_lokal" };
-            obvaRel.Xsd.Node njt;
+            obvaRel.Xsd.Node typeNode;
             // When this object already has a node in the context, its children are attached again
             // instead of rebuilding the subtree, which also stops endless recursion on cycles.
-            if (ctx.TryGetNode(this, out njt))
+            if (ctx.TryGetNode(this, out typeNode))
             {
-                _n.AddChildrenFromTypeNode(njt);
+                _n.AddChildrenFromTypeNode(typeNode);
                 return _n;
             }
             else

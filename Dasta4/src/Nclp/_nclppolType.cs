@@ -567,12 +567,12 @@ return ret.Where(o => o != "").Join(", ");
 public virtual Node ToNode(Node _n = null, INodeMap ctx = null) {
 	if (ctx == null) ctx = new MappingContextBase();
 	if (_n == null) _n = new Node() { Name = "_nclppolType" };
-	Node ntg;
+	Node typeNode;
 	// If this object already has a node in the map, its children are copied into the new node
 	// instead of being rebuilt. This handles shared references and cycles.
-	if (ctx.TryGetNode(this, out ntg))
+	if (ctx.TryGetNode(this, out typeNode))
 	{ // reference the node created somewhere else
-	_n.AddChildrenFromTypeNode(ntg);
+	_n.AddChildrenFromTypeNode(typeNode);
 	return _n;
 	}
 	// The node is registered before its children are built, so a reference back to this object

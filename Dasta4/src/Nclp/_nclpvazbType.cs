@@ -51,7 +51,7 @@ namespace Dasta4.Nclp
 		/* Implementacni poznamka:
 		 * Pouzivame pattern pro explicitni implementaci a event - viz. http://msdn.microsoft.com/en-us/library/8627sbea(v=vs.100).aspx
 		 */
-		private PropertyChangedEventHandler pam;
+		private PropertyChangedEventHandler _propertyChanged;
 		/// <summary>
 		/// The add and remove accessors retry a compare-exchange until no other thread has swapped
 		/// the handler in between. This keeps concurrent subscriptions from overwriting each other
@@ -60,7 +60,7 @@ namespace Dasta4.Nclp
 		public event PropertyChangedEventHandler PropertyChanged {
 			add
 			{
-				PropertyChangedEventHandler handler = this.pam;
+				PropertyChangedEventHandler handler = this._propertyChanged;
 				PropertyChangedEventHandler handler2;
 				do
 				{
@@ -68,18 +68,18 @@ namespace Dasta4.Nclp
 					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Combine(handler2, value);
 					// CompareExchange returns the value it found. If that differs from the
 					// snapshot, another thread won, and the loop retries with the fresh value.
-					handler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.pam, value2, handler2);
+					handler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this._propertyChanged, value2, handler2);
 				}while (handler != handler2);
 			}
 			remove
 			{
-				PropertyChangedEventHandler handler = this.pam;
+				PropertyChangedEventHandler handler = this._propertyChanged;
 				PropertyChangedEventHandler handler2;
 				do
 				{
 					handler2 = handler;
 					PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Remove(handler2, value);
-					handler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.pam, value2, handler2);
+					handler = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this._propertyChanged, value2, handler2);
 				}while (handler != handler2);
 			}
 		}
@@ -89,7 +89,7 @@ namespace Dasta4.Nclp
 			// A throwing subscriber must not stop the setter or skip NotifyListener below, so its
 			// exception is only traced.
 			try {
-				if (pam != null) pam(this, new PropertyChangedEventArgs(propertyName));
+				if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			} catch (Exception exc) { // Nesmime propagovat, i kdyz nekdo nastrili vyjimku v handleru
 				System.Diagnostics.Trace.WriteLine(exc.ToString());
 			}

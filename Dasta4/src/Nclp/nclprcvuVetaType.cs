@@ -32,7 +32,7 @@ namespace Dasta4.Nclp {
 	[DataContract(Name="nclprcvuVetaType", Namespace="")]
 	[Field(NodeUri="nclprcvuVetaType", XsdFile=@"C:\hg\dasta4\ds042604\xsd\nclp-4.01.18.xsd")]
 	public class nclprcvuVetaType : INativeSerializable, IValidatable, IVersioned<nclprcvuVetaType>, IProcessActions, ITree, INotifyPropertyChanged {
-		PropertyChangedEventHandler pnc;
+		PropertyChangedEventHandler _propertyChanged;
 		https___ezprava_net_xsd.AccessControl _AccessControl;
 		https___ezprava_net_xsd.AccessControl _AccessControlPrev;
 		protected string _klic;
@@ -56,25 +56,25 @@ namespace Dasta4.Nclp {
 		public event PropertyChangedEventHandler PropertyChanged {
 			add {
 				PropertyChangedEventHandler foo;
-				PropertyChangedEventHandler bar = pnc;
-				// Lock-free add: the new combined delegate is swapped in only if pnc still holds
+				PropertyChangedEventHandler bar = _propertyChanged;
+				// Lock-free add: the new combined delegate is swapped in only if _propertyChanged still holds
 				// the value it was built from. On a race the loop retries with the fresh value, so
 				// no concurrent subscription is lost.
 				do {
 					foo = bar;
 					PropertyChangedEventHandler temp = (PropertyChangedEventHandler)Delegate.Combine(foo, value);
-					bar = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref pnc, temp, foo);
+					bar = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref _propertyChanged, temp, foo);
 				} while (bar != (object)foo);
 			}
 			remove {
 				PropertyChangedEventHandler foo;
-				PropertyChangedEventHandler bar = pnc;
+				PropertyChangedEventHandler bar = _propertyChanged;
 				// Same compare-and-swap retry as add, so a concurrent remove and add cannot
 				// overwrite each other.
 				do {
 					foo = bar;
 					PropertyChangedEventHandler temp = (PropertyChangedEventHandler)Delegate.Remove(foo, value);
-					bar = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref pnc, temp, foo);
+					bar = Interlocked.CompareExchange<PropertyChangedEventHandler>(ref _propertyChanged, temp, foo);
 				} while (bar != (object)foo);
 			}
 		}
@@ -83,7 +83,7 @@ namespace Dasta4.Nclp {
 			// An exception from a subscriber is traced and swallowed, so one failing handler never
 			// aborts the property setter. NotifyListener still runs afterwards.
 			try {
-				if (pnc != null) pnc(this, new PropertyChangedEventArgs(propertyName));
+				if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			} catch (Exception ex) {
 				Trace.WriteLine(ex.ToString());
 			}

@@ -28,17 +28,17 @@ using System.Threading;
 		{
 			
 			#region property changed
-			PropertyChangedEventHandler ppn;
+			PropertyChangedEventHandler _propertyChanged;
 			/// <summary>
 			/// notify about property value change
 			/// </summary>
 			public event PropertyChangedEventHandler PropertyChanged
 			{
 				// Lock-free add: rebuild the combined delegate and retry until no other thread has
-				// replaced ppn in between, so concurrent subscribers are never lost.
+				// replaced _propertyChanged in between, so concurrent subscribers are never lost.
 				add
 				{
-					PropertyChangedEventHandler handler = ppn;
+					PropertyChangedEventHandler handler = _propertyChanged;
 					PropertyChangedEventHandler assumed;
 					do
 					{
@@ -47,7 +47,7 @@ using System.Threading;
 						// CompareExchange returns the value it found; if that differs from the one
 						// we combined with, another thread won and the loop starts over with the
 						// new value.
-						handler = Interlocked.CompareExchange(ref ppn, newSubcs, assumed);
+						handler = Interlocked.CompareExchange(ref _propertyChanged, newSubcs, assumed);
 					}while(handler != assumed);
 				}
 				
@@ -55,13 +55,13 @@ using System.Threading;
 				// that was just removed or drop one that was just added.
 				remove
 				{
-					PropertyChangedEventHandler handler = ppn;
+					PropertyChangedEventHandler handler = _propertyChanged;
 					PropertyChangedEventHandler assumed;
 					do
 					{
 						assumed = handler;
 						PropertyChangedEventHandler newSubcs = assumed - value;
-						handler = Interlocked.CompareExchange(ref ppn, newSubcs, assumed);
+						handler = Interlocked.CompareExchange(ref _propertyChanged, newSubcs, assumed);
 					}while(handler != assumed);
 				}
 			}
@@ -73,7 +73,7 @@ using System.Threading;
 			{
 				// A failing subscriber is only traced, so the listener below is still notified
 				// even when a handler throws.
-				try {if(ppn!=null)ppn(this,new PropertyChangedEventArgs(propertyName));} catch(Exception x) { Trace.WriteLine(x.ToString());}
+				try {if(_propertyChanged!=null)_propertyChanged(this,new PropertyChangedEventArgs(propertyName));} catch(Exception x) { Trace.WriteLine(x.ToString());}
 				// Runs after the event handlers, on every setter change, including changes made
 				// during Deserialize and ProcessDocumentAction.
 				this.NotifyListener(new PropertyChangedEventArgs(propertyName));

@@ -39,7 +39,7 @@ namespace Dasta4.Nclp
             /// This field backs the PropertyChanged event. The add and remove accessors only ever
             /// replace it through Interlocked.CompareExchange.
             /// </summary>
-            private System.ComponentModel.PropertyChangedEventHandler pke;
+            private System.ComponentModel.PropertyChangedEventHandler _propertyChanged;
             /// <summary>
             /// This is a hand-written event with lock-free accessors. Subscribers can be added or
             /// removed from several threads at once without any subscription being lost.
@@ -50,7 +50,7 @@ namespace Dasta4.Nclp
                 {
 		            // Take a snapshot of the current delegate. The loop below retries until
 		            // nothing else has replaced the field between this read and the swap.
-		            System.ComponentModel.PropertyChangedEventHandler handler = pke;
+		            System.ComponentModel.PropertyChangedEventHandler handler = _propertyChanged;
 		            System.ComponentModel.PropertyChangedEventHandler handler2;
 		            do
 		            {
@@ -62,14 +62,14 @@ namespace Dasta4.Nclp
 			            // CompareExchange stores value2 only if the field still holds handler2,
 			            // and it returns whatever was there. If that differs from handler2,
 			            // another thread won the race and the loop repeats.
-			            handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref pke, value2, handler2);
+			            handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref _propertyChanged, value2, handler2);
 		            } while (handler != handler2);
 		        }
                 remove 
                 {
 		            // This mirrors the add accessor. It takes a snapshot, builds the reduced
 		            // delegate, and swaps only if the field is unchanged.
-		            System.ComponentModel.PropertyChangedEventHandler handler = pke;
+		            System.ComponentModel.PropertyChangedEventHandler handler = _propertyChanged;
 		            System.ComponentModel.PropertyChangedEventHandler handler2;
 		            do
 		            {
@@ -77,7 +77,7 @@ namespace Dasta4.Nclp
 			            // Delegate.Remove drops the last matching occurrence. It returns null when
 			            // the final subscriber is removed, so the field can go back to null.
 			            System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-			            handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref pke, value2, handler2);
+			            handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref _propertyChanged, value2, handler2);
 		            } while (handler != handler2);
 		        }
             }
@@ -94,8 +94,8 @@ namespace Dasta4.Nclp
                 {
                     // This null check is not atomic with the invoke below. Removing the last
                     // subscriber between the two is the case the catch absorbs.
-                    if (pke != null) 
-					    pke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                    if (_propertyChanged != null) 
+					    _propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
                 }
                 catch (System.Exception e)
                 {

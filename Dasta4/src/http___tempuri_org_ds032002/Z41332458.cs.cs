@@ -12,7 +12,7 @@ using System.Xml.Serialization;
 namespace Dasta4.http___tempuri_org_ds032002 {
     [Field(NodeUri="http://tempuri.org/ds032002:_lphsbType", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
     public class _lphsbType: INativeSerializable, IValidatable, ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable {
-        private System.ComponentModel.PropertyChangedEventHandler nsh;
+        private System.ComponentModel.PropertyChangedEventHandler _propertyChanged;
         protected priloha _priloha;
         protected System.ComponentModel.BindingList<int_pril> _int_pril;
         protected string _oznaceni;
@@ -36,19 +36,19 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// </summary>
         public event PropertyChangedEventHandler PropertyChanged {
             add {PropertyChangedEventHandler d;
-                PropertyChangedEventHandler b=nsh;
+                PropertyChangedEventHandler b=_propertyChanged;
                 do {
                     d=b;
                     PropertyChangedEventHandler e=(PropertyChangedEventHandler)System.Delegate.Combine(d, value);
-                    b=System.Threading.Interlocked.CompareExchange(ref nsh, e, d);
+                    b=System.Threading.Interlocked.CompareExchange(ref _propertyChanged, e, d);
                 } while (b!=d);
             }
             remove {PropertyChangedEventHandler d;
-                PropertyChangedEventHandler b=nsh;
+                PropertyChangedEventHandler b=_propertyChanged;
                 do {
                     d=b;
                     PropertyChangedEventHandler e=(PropertyChangedEventHandler)System.Delegate.Remove(d, value);
-                    b=System.Threading.Interlocked.CompareExchange(ref nsh, e, d);
+                    b=System.Threading.Interlocked.CompareExchange(ref _propertyChanged, e, d);
                 } while (b!=d);
             }
         }
@@ -58,7 +58,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         /// </summary>
         protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName="") {
             try {
-                if (nsh!=null) nsh(this, new PropertyChangedEventArgs(propertyName));
+                if (_propertyChanged!=null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
             } catch (System.Exception ex) {
                 System.Diagnostics.Trace.WriteLine(ex.ToString());
             }

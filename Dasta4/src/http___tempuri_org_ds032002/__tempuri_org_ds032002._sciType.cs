@@ -389,13 +389,13 @@ namespace Dasta4.http___tempuri_org_ds032002
 		{
 			if (ctx == null) ctx = new MappingContextBase();
 			if (_n == null) _n = new Node() {Name = "_sciType"};
-			Node ntr;
+			Node typeNode;
 			// When this object already has a node in ctx, its children are added into _n and no
 			// fresh children are built. This keeps repeated references from growing the tree
 			// without end.
-			if (ctx.TryGetNode(this, out ntr))
+			if (ctx.TryGetNode(this, out typeNode))
 			{
-				_n.AddChildrenFromTypeNode(ntr);
+				_n.AddChildrenFromTypeNode(typeNode);
 				return _n;
 			}
 			// The node is registered before its children are added, so any reference back to this

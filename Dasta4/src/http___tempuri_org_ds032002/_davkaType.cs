@@ -6,7 +6,7 @@ namespace Dasta4.http___tempuri_org_ds032002
     [obvaRel.Util.FieldAttribute(NodeUri="http://tempuri.org/ds032002:_davkaType", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
     public class _davkaType:obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable
     {
-        private System.ComponentModel.PropertyChangedEventHandler ndd;
+        private System.ComponentModel.PropertyChangedEventHandler _propertyChanged;
         /// <summary>
         /// The parameterless constructor also creates an empty reakce list. The bool constructor
         /// leaves reakce null, and with false it also leaves dat_du null.
@@ -37,20 +37,20 @@ namespace Dasta4.http___tempuri_org_ds032002
                 // Lock-free subscribe: combine into a snapshot of the handler list and publish it
                 // only if no other thread changed the field meanwhile, otherwise retry with the
                 // fresh value. A plain += here could lose a concurrent subscription.
-                System.ComponentModel.PropertyChangedEventHandler handler = ndd;
+                System.ComponentModel.PropertyChangedEventHandler handler = _propertyChanged;
                 System.ComponentModel.PropertyChangedEventHandler newHandler;
                 do
                 {
                     newHandler = handler;
                     System.ComponentModel.PropertyChangedEventHandler temp = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(newHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ndd, temp, newHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, temp, newHandler);
                 }
                 while (handler != newHandler);
 
             }
             remove
             {
-                System.ComponentModel.PropertyChangedEventHandler handler = ndd;
+                System.ComponentModel.PropertyChangedEventHandler handler = _propertyChanged;
                 System.ComponentModel.PropertyChangedEventHandler newHandler;
                 do
                 {
@@ -58,7 +58,7 @@ namespace Dasta4.http___tempuri_org_ds032002
                     // Same compare-and-swap retry as add, so a concurrent add or remove is never
                     // overwritten by this one.
                     System.ComponentModel.PropertyChangedEventHandler temp = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(newHandler, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref ndd, temp, newHandler);
+                    handler = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, temp, newHandler);
                 }
                 while (handler != newHandler);
 
@@ -74,8 +74,8 @@ namespace Dasta4.http___tempuri_org_ds032002
             
                 // Checks and invokes the same field, so the invocation can race with a concurrent
                 // remove that clears it.
-                if (ndd != null)
-                    ndd(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                if (_propertyChanged != null)
+                    _propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
             catch (System.Exception ex) {
                 System.Diagnostics.Trace.WriteLine(ex.ToString());

@@ -4,7 +4,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
     [obvaRel.Util.FieldAttribute(NodeUri="http://tempuri.org/ds032002:_faType", XsdFile="C:\\hg\\dasta4\\ds032002.xsd")]
     public class _faType : obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.ITree, System.ComponentModel.INotifyPropertyChanged, System.ICloneable {
         
-        private System.ComponentModel.PropertyChangedEventHandler nfy;
+        private System.ComponentModel.PropertyChangedEventHandler _propertyChanged;
         protected dat_du _dat_du;
         protected dat_ds _dat_ds;
         protected string _fakt_cast;
@@ -32,22 +32,22 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler initial = this.nfy;
+                System.ComponentModel.PropertyChangedEventHandler initial = this._propertyChanged;
                 System.ComponentModel.PropertyChangedEventHandler computed;
                 do {
                     computed = initial;
                     System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Combine(computed, value);
-                    initial = global::System.Threading.Interlocked.CompareExchange(ref this.nfy, value2, computed);
+                    initial = global::System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, value2, computed);
                 }
                 while (initial != (object)computed);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler initial = this.nfy;
+                System.ComponentModel.PropertyChangedEventHandler initial = this._propertyChanged;
                 System.ComponentModel.PropertyChangedEventHandler computed;
                 do {
                     computed = initial;
                     System.ComponentModel.PropertyChangedEventHandler value2 = (System.ComponentModel.PropertyChangedEventHandler)global::System.Delegate.Remove(computed, value);
-                    initial = global::System.Threading.Interlocked.CompareExchange(ref this.nfy, value2, computed);
+                    initial = global::System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, value2, computed);
                 }
                 while (initial != (object)computed);
             }
@@ -55,8 +55,8 @@ namespace Dasta4.http___tempuri_org_ds032002 {
         
         protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName()] string propertyName= "") {
             try {
-                if (this.nfy != null) {
-                    this.nfy(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                if (this._propertyChanged != null) {
+                    this._propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
                 }
             }
             catch (System.Exception ex) {

@@ -25,7 +25,7 @@ namespace Dasta4.http___tempuri_org_ds032002
     {
 			#region INotifyPropertyChanged
 
-			PropertyChangedEventHandler ngf;
+			PropertyChangedEventHandler _propertyChanged;
 			public event PropertyChangedEventHandler PropertyChanged
 			{
 				add
@@ -37,9 +37,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 					PropertyChangedEventHandler newHandler;
 					do
 					{
-						oldHandler = this.ngf;
+						oldHandler = this._propertyChanged;
 						newHandler = (PropertyChangedEventHandler)Delegate.Combine(oldHandler, value);
-					} while (Interlocked.CompareExchange(ref this.ngf, newHandler, oldHandler) != oldHandler);
+					} while (Interlocked.CompareExchange(ref this._propertyChanged, newHandler, oldHandler) != oldHandler);
 
 				}
 				remove
@@ -50,9 +50,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 					PropertyChangedEventHandler newHandler;
 					do
 					{
-						oldHandler = this.ngf;
+						oldHandler = this._propertyChanged;
 						newHandler = (PropertyChangedEventHandler)Delegate.Remove(oldHandler, value);
-					} while (Interlocked.CompareExchange(ref this.ngf, newHandler, oldHandler) != oldHandler);
+					} while (Interlocked.CompareExchange(ref this._propertyChanged, newHandler, oldHandler) != oldHandler);
 
 				}
 			}
@@ -63,7 +63,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 				// setter halfway or stop the listener below from being told.
 				try
 				{
-					if (this.ngf != null) this.ngf(this, new PropertyChangedEventArgs(propertyName));
+					if (this._propertyChanged != null) this._propertyChanged(this, new PropertyChangedEventArgs(propertyName));
 				}
 				catch (Exception exc2)
 				{

@@ -15,7 +15,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 	[Field(NodeUri = "http://tempuri.org/ds032002:_pType", XsdFile = "C:\\hg\\dasta4\\ds032002.xsd")]
 	public class _pType : INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable
 	{
-		private PropertyChangedEventHandler nam;
+		private PropertyChangedEventHandler _propertyChanged;
 		
 		protected string _cispoj;
 		
@@ -63,25 +63,25 @@ namespace Dasta4.http___tempuri_org_ds032002
 			{
 				// Lock-free add: retries Combine until no other thread has replaced the handler
 				// list between the read and the CompareExchange.
-				var prev = nam;
+				var prev = _propertyChanged;
 				PropertyChangedEventHandler phj;
 				do
 				{
 					phj = prev;
 					var newHandler = (PropertyChangedEventHandler)Delegate.Combine(phj, value);
-					prev = Interlocked.CompareExchange(ref nam, newHandler, prev);
+					prev = Interlocked.CompareExchange(ref _propertyChanged, newHandler, prev);
 				} while (prev != phj);
 			}
 			remove 
 			{
 				// Same retry loop as add, using Delegate.Remove.
-				var prev = nam;
+				var prev = _propertyChanged;
 				PropertyChangedEventHandler phj;
 				do
 				{
 					phj = prev;
 					var newHandler = (PropertyChangedEventHandler)Delegate.Remove(phj, value);
-					prev = Interlocked.CompareExchange(ref nam, newHandler, prev);
+					prev = Interlocked.CompareExchange(ref _propertyChanged, newHandler, prev);
 				} while (prev != phj);
 			}
 		}
@@ -92,9 +92,9 @@ namespace Dasta4.http___tempuri_org_ds032002
 			// setter or the listener call below.
 			try 
 			{
-				if (nam != null)
+				if (_propertyChanged != null)
 				{
-					nam(this, new PropertyChangedEventArgs(propertyName));
+					_propertyChanged(this, new PropertyChangedEventArgs(propertyName));
 				}
 			} catch (Exception e) { System.Diagnostics.Trace.WriteLine(e.ToString()); }
 			// The listener is notified even when there are no event subscribers or a subscriber

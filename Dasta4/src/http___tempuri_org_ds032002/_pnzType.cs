@@ -23,9 +23,9 @@ namespace Dasta4.http___tempuri_org_ds032002 {
   [Field(NodeUri = "http://tempuri.org/ds032002:_pnzType", XsdFile = @"C:\hg\dasta4\ds032002.xsd")]
   public class _pnzType : INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
 
-    PropertyChangedEventHandler npc;
-    public event PropertyChangedEventHandler PropertyChanged { add { npc = (PropertyChangedEventHandler)Delegate.Combine(npc, value); } remove { npc = (PropertyChangedEventHandler)Delegate.Remove(npc, value); } }
-    protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "") { try { if (npc != null) npc(this, new PropertyChangedEventArgs(propertyName)); } catch (Exception e) { Trace.WriteLine(e.ToString()); } this.NotifyListener(new PropertyChangedEventArgs(propertyName)); }
+    PropertyChangedEventHandler _propertyChanged;
+    public event PropertyChangedEventHandler PropertyChanged { add { _propertyChanged = (PropertyChangedEventHandler)Delegate.Combine(_propertyChanged, value); } remove { _propertyChanged = (PropertyChangedEventHandler)Delegate.Remove(_propertyChanged, value); } }
+    protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "") { try { if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName)); } catch (Exception e) { Trace.WriteLine(e.ToString()); } this.NotifyListener(new PropertyChangedEventArgs(propertyName)); }
     
 #region Fields
     protected dat_od _dat_od;

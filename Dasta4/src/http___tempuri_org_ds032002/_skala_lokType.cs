@@ -24,30 +24,30 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 	public class _skala_lokType : INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, ICloneable {
 		#region [Rims]
 
-		private PropertyChangedEventHandler pcm;
+		private PropertyChangedEventHandler _propertyChanged;
 		/// <exclude/>
 		public event PropertyChangedEventHandler PropertyChanged{
 			// Lock-free subscribe: Delegate.Combine builds a new delegate and CompareExchange
-			// installs it only if pcm still holds the value just read. If another thread changed
-			// pcm in between, the loop retries with the newer value, so no subscription is lost.
+			// installs it only if _propertyChanged still holds the value just read. If another thread changed
+			// _propertyChanged in between, the loop retries with the newer value, so no subscription is lost.
 			add {
-				PropertyChangedEventHandler pcs = pcm;
+				PropertyChangedEventHandler pcs = _propertyChanged;
 				PropertyChangedEventHandler prev;
 				do {
 					prev = pcs;
 					PropertyChangedEventHandler pc1 = (PropertyChangedEventHandler)Delegate.Combine(prev, value);
-					pcs = Interlocked.CompareExchange(ref pcm, pc1, prev);
+					pcs = Interlocked.CompareExchange(ref _propertyChanged, pc1, prev);
 				} while (pcs != prev);
 			}
 			// This mirrors the add loop, so a concurrent subscribe and unsubscribe cannot
 			// overwrite each other's result.
 			remove {
-				PropertyChangedEventHandler pcs = pcm;
+				PropertyChangedEventHandler pcs = _propertyChanged;
 				PropertyChangedEventHandler prev;
 				do {
 					prev = pcs;
 					PropertyChangedEventHandler pc1 = (PropertyChangedEventHandler)Delegate.Remove(prev, value);
-					pcs = Interlocked.CompareExchange(ref pcm, pc1, prev);
+					pcs = Interlocked.CompareExchange(ref _propertyChanged, pc1, prev);
 				} while (pcs != prev);
 			}
 		}
@@ -57,7 +57,7 @@ namespace Dasta4.http___tempuri_org_ds032002 {
 				// An exception from a subscriber is only traced. The tree listener below is still
 				// notified, so one failing handler cannot stop the other observers from seeing the
 				// change.
-				if (pcm != null) pcm(this, new PropertyChangedEventArgs(propertyName));
+				if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
 			catch (Exception ex) { Trace.WriteLine(ex.ToString()); }
 			((ITree)this).NotifyListener(new PropertyChangedEventArgs(propertyName));

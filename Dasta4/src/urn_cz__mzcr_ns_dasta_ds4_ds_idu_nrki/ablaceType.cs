@@ -24,31 +24,31 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 	[FieldAttribute(Label = @"*nrki:ablace - katetrová ablace - platné od 1.1.2024", Description = @"", NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki:ablaceType", XsdFile = @"C:\hg\dasta4\ds042604\xsd\ds_idu_nrki-4.02.02.xsd")]
 	[DataContractAttribute(Name="ablaceType", Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_idu_nrki")]
 	public class ablaceType : INativeSerializable, IValidatable, IVersioned<ablaceType>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged, ICloneable {
-		private PropertyChangedEventHandler iam;
+		private PropertyChangedEventHandler _propertyChanged;
 		public event PropertyChangedEventHandler PropertyChanged {
 			add 
 			{
-				PropertyChangedEventHandler handler = iam;
+				PropertyChangedEventHandler handler = _propertyChanged;
 				PropertyChangedEventHandler assumed;
 				do
 				{
 					assumed = handler;
-					// Lock-free subscription: the combined delegate is published only if iam has
+					// Lock-free subscription: the combined delegate is published only if _propertyChanged has
 					// not changed meanwhile, otherwise the loop retries with the current value, so
 					// concurrent add/remove calls are not lost.
 					PropertyChangedEventHandler newValue = (PropertyChangedEventHandler)Delegate.Combine(assumed, value);
-					handler = Interlocked.CompareExchange(ref iam, newValue, assumed);
+					handler = Interlocked.CompareExchange(ref _propertyChanged, newValue, assumed);
 				} while (handler != (object)assumed);
 			}
 			remove 
 			{
-				PropertyChangedEventHandler handler = iam;
+				PropertyChangedEventHandler handler = _propertyChanged;
 				PropertyChangedEventHandler assumed;
 				do
 				{
 					assumed = handler;
 					PropertyChangedEventHandler newValue = (PropertyChangedEventHandler)Delegate.Remove(assumed, value);
-					handler = Interlocked.CompareExchange(ref iam, newValue, assumed);
+					handler = Interlocked.CompareExchange(ref _propertyChanged, newValue, assumed);
 				} while (handler != (object)assumed);
 			}
 		}
@@ -58,10 +58,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 			// A failing subscriber is only traced, so one handler's exception neither stops
 			// NotifyListener nor reaches the setter.
 			try {
-				// iam is read twice, so a handler removed by another thread between the check and
+				// _propertyChanged is read twice, so a handler removed by another thread between the check and
 				// the call can make the call throw; the catch below absorbs that.
-				if (iam != null)
-					iam(this, new PropertyChangedEventArgs(propertyName));
+				if (_propertyChanged != null)
+					_propertyChanged(this, new PropertyChangedEventArgs(propertyName));
 			}
 			catch (Exception exc) {
 				Trace.WriteLine(exc.ToString());

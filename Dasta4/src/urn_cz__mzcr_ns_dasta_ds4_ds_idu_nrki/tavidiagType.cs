@@ -474,13 +474,13 @@ public class tavidiagType : INativeSerializable, IValidatable, IVersioned<tavidi
 #endregion
 #region https://ezprava.net/xsd
 
-	private PropertyChangedEventHandler iph;
+	private PropertyChangedEventHandler _propertyChanged;
 	/// <summary>
 	/// Subscribers are added and removed by a lock-free compare-and-swap loop: the new delegate is
 	/// built from a snapshot and only stored if the field still holds that snapshot, otherwise the
 	/// loop retries with the fresh value, so concurrent add/remove calls never lose a handler.
 	/// </summary>
-	public event PropertyChangedEventHandler PropertyChanged {	add { for (;;) { PropertyChangedEventHandler nv = iph, comparand = nv + value, result = System.Threading.Interlocked.CompareExchange(ref iph, comparand, nv); if (ReferenceEquals(result, nv)) return; } } remove { for (;;) { PropertyChangedEventHandler nv = iph, comparand = nv - value, result = System.Threading.Interlocked.CompareExchange(ref iph, comparand, nv); if (ReferenceEquals(result, nv)) return; } } }
+	public event PropertyChangedEventHandler PropertyChanged {	add { for (;;) { PropertyChangedEventHandler nv = _propertyChanged, comparand = nv + value, result = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, comparand, nv); if (ReferenceEquals(result, nv)) return; } } remove { for (;;) { PropertyChangedEventHandler nv = _propertyChanged, comparand = nv - value, result = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, comparand, nv); if (ReferenceEquals(result, nv)) return; } } }
 
 	private AccessControl _AccessControl;
 	[XmlIgnore,NotMapped]
@@ -495,7 +495,7 @@ public class tavidiagType : INativeSerializable, IValidatable, IVersioned<tavidi
 		// The handler field is read once into a local, so a concurrent unsubscribe cannot null it
 		// between the check and the call; a handler that throws is only traced, so the setter that
 		// raised the change still completes and the tree listener below is still told.
-		try { PropertyChangedEventHandler ph = iph; if (ph != null) ph(this, new PropertyChangedEventArgs(propertyName)); }
+		try { PropertyChangedEventHandler ph = _propertyChanged; if (ph != null) ph(this, new PropertyChangedEventArgs(propertyName)); }
 		catch (Exception ex) { sd::Trace.WriteLine(ex); }
 		// The tree listener is notified even when there are no PropertyChanged subscribers or a
 		// subscriber threw.

@@ -33,7 +33,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
         /// Backing delegate for PropertyChanged. The add and remove accessors below replace it as a
         /// whole and never change it in place.
         /// </summary>
-        private global::System.ComponentModel.PropertyChangedEventHandler ise;
+        private global::System.ComponentModel.PropertyChangedEventHandler _propertyChanged;
         
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             // Lock-free subscribe. It builds the combined delegate from a snapshot and publishes
@@ -41,13 +41,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
             // CompareExchange returns the newer value and the loop retries from there, so
             // concurrent subscriptions are never lost.
             add {
-                global::System.ComponentModel.PropertyChangedEventHandler a = ise;
+                global::System.ComponentModel.PropertyChangedEventHandler a = _propertyChanged;
                 global::System.ComponentModel.PropertyChangedEventHandler b;
                 #pragma warning disable 420
                 do {
                     b = a;
                     global::System.ComponentModel.PropertyChangedEventHandler d = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Combine(b, value)));
-                    a = global::System.Threading.Interlocked.CompareExchange(ref ise, d, b);
+                    a = global::System.Threading.Interlocked.CompareExchange(ref _propertyChanged, d, b);
                 }
                 while ((a != b));
                 #pragma warning restore 420
@@ -55,13 +55,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
             // Mirror of add using Delegate.Remove. Removing a handler that was never added leaves
             // the delegate unchanged, and the loop then ends after one pass.
             remove {
-                global::System.ComponentModel.PropertyChangedEventHandler a = ise;
+                global::System.ComponentModel.PropertyChangedEventHandler a = _propertyChanged;
                 global::System.ComponentModel.PropertyChangedEventHandler b;
                 #pragma warning disable 420
                 do {
                     b = a;
                     global::System.ComponentModel.PropertyChangedEventHandler d = ((global::System.ComponentModel.PropertyChangedEventHandler)(global::System.Delegate.Remove(b, value)));
-                    a = global::System.Threading.Interlocked.CompareExchange(ref ise, d, b);
+                    a = global::System.Threading.Interlocked.CompareExchange(ref _propertyChanged, d, b);
                 }
                 while ((a != b));
                 #pragma warning restore 420
@@ -75,8 +75,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
         /// </summary>
         protected void NotifyPropertyChanged([global::System.Runtime.CompilerServices.CallerMemberName] string propertyName = "") {
             try {
-                if ((ise != null))
-                    ise(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                if ((_propertyChanged != null))
+                    _propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
             catch (global::System.Exception ex) {
                 global::System.Diagnostics.Trace.WriteLine(ex.ToString());

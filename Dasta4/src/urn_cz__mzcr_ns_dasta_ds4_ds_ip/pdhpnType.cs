@@ -20,7 +20,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		
         
 		[global::System.NonSerializedAttribute()]
-	    private PropertyChangedEventHandler lsv;
+	    private PropertyChangedEventHandler _propertyChanged;
 		[global::System.NonSerializedAttribute()]
 		
         private https___ezprava_net_xsd.AccessControl _AccessControl;
@@ -53,18 +53,18 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			
 			// Lock-free add: retry the CompareExchange until no other thread swapped the handler
 			// between the read and the write, so concurrent subscriptions are never lost.
-			add { PropertyChangedEventHandler a = lsv; PropertyChangedEventHandler b; do { b = a;PropertyChangedEventHandler c = (PropertyChangedEventHandler)System.Delegate.Combine(b, value); a = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref lsv, c, b); } while (a != b); } 
+			add { PropertyChangedEventHandler a = _propertyChanged; PropertyChangedEventHandler b; do { b = a;PropertyChangedEventHandler c = (PropertyChangedEventHandler)System.Delegate.Combine(b, value); a = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref _propertyChanged, c, b); } while (a != b); } 
 			
 			// Same compare-and-retry loop as add, so a concurrent add or remove is not
 			// overwritten.
-			remove { PropertyChangedEventHandler a = lsv; PropertyChangedEventHandler b; do { b = a;PropertyChangedEventHandler c = (PropertyChangedEventHandler)System.Delegate.Remove(b, value); a = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref lsv, c, b); } while (a != b); } 
+			remove { PropertyChangedEventHandler a = _propertyChanged; PropertyChangedEventHandler b; do { b = a;PropertyChangedEventHandler c = (PropertyChangedEventHandler)System.Delegate.Remove(b, value); a = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref _propertyChanged, c, b); } while (a != b); } 
         }
 				
 		protected void NotifyPropertyChanged([System.Runtime.CompilerServices.CallerMemberName]string propertyName = "") {
             try {
                 // A throwing subscriber is only traced, so one faulty handler cannot stop the
                 // listener notification below or abort the setter that raised the change.
-                if (lsv != null) lsv(this, new PropertyChangedEventArgs(propertyName));
+                if (_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
             }
             catch (Exception ex) { Trace.WriteLine(ex); }
             // The listener is notified even when no event subscriber exists or a subscriber threw.

@@ -27,7 +27,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 /// </summary>
 public class samoplatceType: obvaRel.Util.INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.Xsd.IVersioned<samoplatceType>, System.ICloneable, obvaRel.Xsd.IProcessActions
 , System.ComponentModel.INotifyPropertyChanged, obvaRel.Xsd.ITree {
-    PropertyChangedEventHandler mdh;
+    PropertyChangedEventHandler _propertyChanged;
     /// <summary>
     /// Event raised when simple child property changes or if 
     /// DefaultSignature is changed
@@ -40,11 +40,11 @@ public class samoplatceType: obvaRel.Util.INativeSerializable, obvaRel.Xsd.IVali
             // Lock-free add: retry the swap until no other thread replaced the handler list
             // between the read and the compare-exchange, so concurrent subscriptions are never
             // lost.
-            PropertyChangedEventHandler value3 = mdh;
+            PropertyChangedEventHandler value3 = _propertyChanged;
             do {
                 comparand = value3;
                 value2 = (PropertyChangedEventHandler)Delegate.Combine(comparand, value);
-                value3 = System.Threading.Interlocked.CompareExchange(ref mdh, value2, comparand);
+                value3 = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, value2, comparand);
             } while (value3 != comparand);
         }
         remove{
@@ -52,11 +52,11 @@ public class samoplatceType: obvaRel.Util.INativeSerializable, obvaRel.Xsd.IVali
             PropertyChangedEventHandler value2;
             // Same retry loop as add, so a concurrent add or remove cannot be overwritten by this
             // removal.
-            PropertyChangedEventHandler value3 = mdh;
+            PropertyChangedEventHandler value3 = _propertyChanged;
             do {
                 comparand = value3;
                 value2 = (PropertyChangedEventHandler)Delegate.Remove(comparand, value);
-                value3 = System.Threading.Interlocked.CompareExchange(ref mdh, value2, comparand);
+                value3 = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, value2, comparand);
             } while (value3 != comparand);
         }
     }
@@ -72,7 +72,7 @@ public class samoplatceType: obvaRel.Util.INativeSerializable, obvaRel.Xsd.IVali
         try{
             // Copy the handler to a local first so a concurrent unsubscribe between the null check
             // and the call cannot cause a null invocation.
-            PropertyChangedEventHandler t = mdh;
+            PropertyChangedEventHandler t = _propertyChanged;
             if (t != null) 
                 t(this, new PropertyChangedEventArgs(propertyName));
         } catch (Exception ex) {

@@ -802,8 +802,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             if (_n == null) _n = new Node() { Name = "unizfType" };
             // If this object already has a node in the map, only its children are attached, which
             // avoids building a repeated or cyclic subtree again.
-            if (ctx.TryGetNode(this, out var ntt)) {
-                _n.AddChildrenFromTypeNode(ntt);
+            if (ctx.TryGetNode(this, out var typeNode)) {
+                _n.AddChildrenFromTypeNode(typeNode);
                 return _n;
             }
             // The node is registered before the children are built, so a cycle that leads back

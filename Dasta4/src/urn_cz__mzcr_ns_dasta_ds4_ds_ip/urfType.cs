@@ -11,7 +11,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 	[global::System.Runtime.Serialization.DataContractAttribute(Name="urfType", Namespace="urn:cz-mzcr:ns:dasta:ds4:ds_ip")]
 	[global::obvaRel.Util.FieldAttribute(Label=@"*urf - obsah bloku urgentní informace - rizikové faktory", Description=@"Urgentní informace o pacientovi - jeho významné rizikové faktory.", NodeUri=@"urn:cz-mzcr:ns:dasta:ds4:ds_ip:urfType", XsdFile=@"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd")]
 	public class urfType : global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.IValidatable, global::obvaRel.Xsd.IVersioned<urfType>, global::obvaRel.Xsd.IVersioned, global::obvaRel.Xsd.IProcessActions, global::obvaRel.Xsd.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::System.ICloneable {
-        private global::System.ComponentModel.PropertyChangedEventHandler mdo;
+        private global::System.ComponentModel.PropertyChangedEventHandler _propertyChanged;
         private global::obvaRel.Xsd.https___ezprava_net_xsd.AccessControl _AccessControl;
         private global::obvaRel.Xsd.https___ezprava_net_xsd.AccessControl _AccessControlPrev;
         protected global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType.__choiceType_0 __choice_0;
@@ -50,23 +50,23 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         /// </summary>
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                global::System.ComponentModel.PropertyChangedEventHandler a = mdo;
+                global::System.ComponentModel.PropertyChangedEventHandler a = _propertyChanged;
                 global::System.ComponentModel.PropertyChangedEventHandler b;
                 do {
                     b = a;
                     global::System.ComponentModel.PropertyChangedEventHandler d = (global::System.ComponentModel.PropertyChangedEventHandler)(object)global::System.Delegate.Combine(b, value);
                     // If another thread changed the handler list in the meantime, CompareExchange
                     // returns that newer list and the loop retries against it.
-                    a = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref mdo, d, b);
+                    a = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref _propertyChanged, d, b);
                 } while (!(a == (object)b));
             }
             remove {
-                global::System.ComponentModel.PropertyChangedEventHandler a = mdo;
+                global::System.ComponentModel.PropertyChangedEventHandler a = _propertyChanged;
                 global::System.ComponentModel.PropertyChangedEventHandler b;
                 do {
                     b = a;
                     global::System.ComponentModel.PropertyChangedEventHandler d = (global::System.ComponentModel.PropertyChangedEventHandler)(object)global::System.Delegate.Remove(b, value);
-                    a = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref mdo, d, b);
+                    a = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref _propertyChanged, d, b);
                 } while (!(a == (object)b));
             }
         }
@@ -77,8 +77,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         /// </summary>
         protected void NotifyPropertyChanged([global::System.Runtime.CompilerServices.CallerMemberName] string propertyName = "") {
             try {
-                if ((object)mdo != null)
-                    mdo(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                if ((object)_propertyChanged != null)
+                    _propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
             catch (global::System.Exception a) {
                 global::System.Diagnostics.Trace.WriteLine(a.ToString());
@@ -786,7 +786,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		[global::obvaRel.Util.FieldAttribute(NodeUri=@"urn:cz-mzcr:ns:dasta:ds4:ds_ip:urfType:_choice_0", XsdFile=@"C:\hg\dasta4\ds042604\xsd\ds_ip-4.15.02.xsd")]
 		public class __choiceType_0 : global::obvaRel.Util.INativeSerializable, global::obvaRel.Xsd.IValidatable, global::obvaRel.Xsd.IVersioned<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType.__choiceType_0>, global::obvaRel.Xsd.IVersioned, global::obvaRel.Xsd.IProcessActions, global::obvaRel.Xsd.ITree, global::System.ComponentModel.INotifyPropertyChanged, global::System.ICloneable, global::obvaRel.Xsd.IChoice
         {
-            private global::System.ComponentModel.PropertyChangedEventHandler mdt;
+            private global::System.ComponentModel.PropertyChangedEventHandler _propertyChanged;
             private global::obvaRel.Xsd.https___ezprava_net_xsd.AccessControl _AccessControl;
             private global::obvaRel.Xsd.https___ezprava_net_xsd.AccessControl _AccessControlPrev;
             protected string _u_rf;
@@ -795,28 +795,28 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             private object _parent;
             public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
                 add {
-                    global::System.ComponentModel.PropertyChangedEventHandler a = mdt;
+                    global::System.ComponentModel.PropertyChangedEventHandler a = _propertyChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler b;
                     do {
                         b = a;
                         global::System.ComponentModel.PropertyChangedEventHandler d = (global::System.ComponentModel.PropertyChangedEventHandler)(object)global::System.Delegate.Combine(b, value);
-                        a = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref mdt, d, b);
+                        a = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref _propertyChanged, d, b);
                     } while (!(a == (object)b));
                 }
                 remove {
-                    global::System.ComponentModel.PropertyChangedEventHandler a = mdt;
+                    global::System.ComponentModel.PropertyChangedEventHandler a = _propertyChanged;
                     global::System.ComponentModel.PropertyChangedEventHandler b;
                     do {
                         b = a;
                         global::System.ComponentModel.PropertyChangedEventHandler d = (global::System.ComponentModel.PropertyChangedEventHandler)(object)global::System.Delegate.Remove(b, value);
-                        a = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref mdt, d, b);
+                        a = global::System.Threading.Interlocked.CompareExchange<global::System.ComponentModel.PropertyChangedEventHandler>(ref _propertyChanged, d, b);
                     } while (!(a == (object)b));
                 }
             }
             protected void NotifyPropertyChanged([global::System.Runtime.CompilerServices.CallerMemberName] string propertyName = "") {
                 try {
-                    if ((object)mdt != null)
-                        mdt(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
+                    if ((object)_propertyChanged != null)
+                        _propertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(propertyName));
                 }
                 catch (global::System.Exception a) {
                     global::System.Diagnostics.Trace.WriteLine(a.ToString());

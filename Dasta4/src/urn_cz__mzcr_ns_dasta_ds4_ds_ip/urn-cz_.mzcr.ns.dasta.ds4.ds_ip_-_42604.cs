@@ -224,12 +224,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 							ctx = new obvaRel.Util.MappingContextBase();
 						if (_n == null)
 							_n = new obvaRel.Xsd.Node { Name = "_sequence_0" };
-						obvaRel.Xsd.Node pln;
+						obvaRel.Xsd.Node typeNode;
 						// A node already built for this object in the same context is not rebuilt.
 						// Its children are copied into _n instead, which keeps cycles and shared
 						// references finite.
-						if (ctx.TryGetNode(this, out pln)) {
-							_n.AddChildrenFromTypeNode(pln);
+						if (ctx.TryGetNode(this, out typeNode)) {
+							_n.AddChildrenFromTypeNode(typeNode);
 							return _n;
 						}
 						// The node is registered before the children are visited, so a child that

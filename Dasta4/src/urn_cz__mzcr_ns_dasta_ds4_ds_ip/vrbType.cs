@@ -31,7 +31,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 	[Field(Label = "*vrb - vyšetření laboratorní - blok textu pro interpretace", Description = "Sdělovaný textový blok, který bude vysazen do příslušné nálezové struktury. Je vázaný k jedné události (i když může popisovat delší časové období).", NodeUri = "urn:cz-mzcr:ns:dasta:ds4:ds_ip:vrbType", XsdFile="C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd")]
 	public class vrbType : INativeSerializable, IValidatable, IVersioned<vrbType>, IVersioned, IProcessActions, ITree, INotifyPropertyChanged, ICloneable
 	{
-		private PropertyChangedEventHandler mff;
+		private PropertyChangedEventHandler _propertyChanged;
 		public vrbType()
 		{
 			InitDefaults();
@@ -60,9 +60,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			    PropertyChangedEventHandler fld;
 			    do
 			    {
-			        old = mff;
+			        old = _propertyChanged;
 					var n = (PropertyChangedEventHandler)Delegate.Combine(old, value); 
-					fld = System.Threading.Interlocked.CompareExchange(ref mff, n, old);
+					fld = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, n, old);
 				}
 			    while (fld != old);
 			}
@@ -72,9 +72,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			    PropertyChangedEventHandler fld;
 				do
 				{
-					old = mff;
+					old = _propertyChanged;
 					var n = (PropertyChangedEventHandler) Delegate.Remove(old, value);
-					fld = System.Threading.Interlocked.CompareExchange(ref mff, n, old);
+					fld = System.Threading.Interlocked.CompareExchange(ref _propertyChanged, n, old);
 				}
 				while (fld != old);
 			}
@@ -88,7 +88,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 	    {
 	        try
 	        {
-	            if(mff != null) mff(this, new PropertyChangedEventArgs(propertyName));
+	            if(_propertyChanged != null) _propertyChanged(this, new PropertyChangedEventArgs(propertyName));
 	        }
 	        catch (Exception e)
 	        {

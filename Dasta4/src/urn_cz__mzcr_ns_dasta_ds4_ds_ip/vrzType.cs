@@ -43,20 +43,20 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			text.InitDefaults();
 		}
 	
-		private PropertyChangedEventHandler mlz;
+		private PropertyChangedEventHandler _propertyChanged;
 		
 		/// <summary>
-		/// Adds the handler without a lock. The loop retries until no other thread has replaced mlz
+		/// Adds the handler without a lock. The loop retries until no other thread has replaced _propertyChanged
 		/// between the read and the CompareExchange, so concurrent subscriptions are never lost.
 		/// </summary>
 		public event PropertyChangedEventHandler PropertyChanged {
 			add {
 				PropertyChangedEventHandler lub;
-				PropertyChangedEventHandler lz = mlz;
+				PropertyChangedEventHandler lz = _propertyChanged;
 				do {
 					lub = lz;
 					PropertyChangedEventHandler ctmp = (PropertyChangedEventHandler) Delegate.Combine(lub, value);
-					lz = Interlocked.CompareExchange(ref mlz, ctmp, lub);
+					lz = Interlocked.CompareExchange(ref _propertyChanged, ctmp, lub);
 				}
 				while (lz != (object)lub);
 			}
@@ -64,11 +64,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			// unchanged.
 			remove {
 				PropertyChangedEventHandler lub;
-				PropertyChangedEventHandler lz = mlz;
+				PropertyChangedEventHandler lz = _propertyChanged;
 				do {
 					lub = lz;
 					PropertyChangedEventHandler ctmp = (PropertyChangedEventHandler) Delegate.Remove(lub, value);
-					lz = Interlocked.CompareExchange(ref mlz, ctmp, lub);
+					lz = Interlocked.CompareExchange(ref _propertyChanged, ctmp, lub);
 				}
 				while (lz != (object)lub);
 			}
@@ -82,8 +82,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 		/// </summary>
 		protected void NotifyPropertyChanged([CallerMemberName] string propertyName = "") {
 			try {
-				if (mlz != null)
-					mlz(this, new PropertyChangedEventArgs(propertyName));
+				if (_propertyChanged != null)
+					_propertyChanged(this, new PropertyChangedEventArgs(propertyName));
 
 			}
 			catch (Exception ex) {

@@ -23,7 +23,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
         XsdFile = "C:\\git\\belrolix\\Data\\xsd\\XMLSchema.xsd")]
     public class identityConstraint_group : INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, System.ICloneable {
         [NonSerialized()]
-        private PropertyChangedEventHandler chs;
+        private PropertyChangedEventHandler _propertyChanged;
         
         /// <summary>
         ///<para>contained choice</para>
@@ -36,25 +36,25 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
         public event PropertyChangedEventHandler PropertyChanged {
             add {
                 // Lock-free subscribe: build the combined delegate and swap it in only if no other
-                // thread changed chs in the meantime. Otherwise retry with the value that was
+                // thread changed _propertyChanged in the meantime. Otherwise retry with the value that was
                 // seen.
-                var oldHandler = this.chs;
+                var oldHandler = this._propertyChanged;
                 PropertyChangedEventHandler assumedHandler;
                 do {
                     assumedHandler = oldHandler;
                     var newHandler = (PropertyChangedEventHandler)Delegate.Combine(assumedHandler, value);
-                    oldHandler = System.Threading.Interlocked.CompareExchange(ref this.chs, newHandler, assumedHandler);
+                    oldHandler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, newHandler, assumedHandler);
                 }
                 while ((oldHandler != assumedHandler));
             }
             remove {
                 // Same compare-and-swap retry as add, so a concurrent add or remove is never lost.
-                var oldHandler = this.chs;
+                var oldHandler = this._propertyChanged;
                 PropertyChangedEventHandler assumedHandler;
                 do {
                     assumedHandler = oldHandler;
                     var newHandler = (PropertyChangedEventHandler)Delegate.Remove(assumedHandler, value);
-                    oldHandler = System.Threading.Interlocked.CompareExchange(ref this.chs, newHandler, assumedHandler);
+                    oldHandler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, newHandler, assumedHandler);
                 }
                 while ((oldHandler != assumedHandler));
             }
@@ -66,8 +66,8 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
             // An exception thrown by a subscriber is traced and swallowed, so the setter that
             // raised the change still completes.
             try {
-                if ((this.chs != null)) {
-                    this.chs(this, new PropertyChangedEventArgs(propertyName));
+                if ((this._propertyChanged != null)) {
+                    this._propertyChanged(this, new PropertyChangedEventArgs(propertyName));
                 }
             }
             catch (System.Exception __e) {
@@ -253,7 +253,7 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
         )]
         public class __choiceType_0 : INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, System.ICloneable, IChoice {
             [NonSerialized()]
-            private PropertyChangedEventHandler chw;
+            private PropertyChangedEventHandler _propertyChanged;
             
             /// <summary>
             ///<para>xml element unique</para>
@@ -275,22 +275,22 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
             
             public event PropertyChangedEventHandler PropertyChanged {
                 add {
-                    var oldHandler = this.chw;
+                    var oldHandler = this._propertyChanged;
                     PropertyChangedEventHandler assumedHandler;
                     do {
                         assumedHandler = oldHandler;
                         var newHandler = (PropertyChangedEventHandler)Delegate.Combine(assumedHandler, value);
-                        oldHandler = System.Threading.Interlocked.CompareExchange(ref this.chw, newHandler, assumedHandler);
+                        oldHandler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, newHandler, assumedHandler);
                     }
                     while ((oldHandler != assumedHandler));
                 }
                 remove {
-                    var oldHandler = this.chw;
+                    var oldHandler = this._propertyChanged;
                     PropertyChangedEventHandler assumedHandler;
                     do {
                         assumedHandler = oldHandler;
                         var newHandler = (PropertyChangedEventHandler)Delegate.Remove(assumedHandler, value);
-                        oldHandler = System.Threading.Interlocked.CompareExchange(ref this.chw, newHandler, assumedHandler);
+                        oldHandler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, newHandler, assumedHandler);
                     }
                     while ((oldHandler != assumedHandler));
                 }
@@ -300,8 +300,8 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
                     [CallerMemberName()] 
                     string propertyName = "") {
                 try {
-                    if ((this.chw != null)) {
-                        this.chw(this, new PropertyChangedEventArgs(propertyName));
+                    if ((this._propertyChanged != null)) {
+                        this._propertyChanged(this, new PropertyChangedEventArgs(propertyName));
                     }
                 }
                 catch (System.Exception __e) {
