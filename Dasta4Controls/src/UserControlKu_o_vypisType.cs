@@ -67,9 +67,9 @@ Model = model;
 // away. Only the edit and add sub-dialogs can be cancelled.
 linkLabelEx.Click += (System.EventHandler)((o2, e2) => 
 {
-    obvaRel.Controls.UserControlListBox inqr = new obvaRel.Controls.UserControlListBox();
-    inqr.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-    var lb = inqr.ListBox;
+    obvaRel.Controls.UserControlListBox listBox = new obvaRel.Controls.UserControlListBox();
+    listBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+    var lb = listBox.ListBox;
     lb.DataSource = Model.typ_ku;
     Action edit = (System.Action)(() =>
     {
@@ -90,8 +90,8 @@ linkLabelEx.Click += (System.EventHandler)((o2, e2) =>
         }
     });
     lb.DoubleClick += ((o__, e__) => edit());
-    inqr.ButtonEdit.Click += ((o__, e__) => edit());
-    inqr.ButtonAdd.Click += ((o__, e__) =>
+    listBox.ButtonEdit.Click += ((o__, e__) => edit());
+    listBox.ButtonAdd.Click += ((o__, e__) =>
 {
     UserControlTyp_kuWrapper uc = new UserControlTyp_kuWrapper();
     uc.Profile = Profile;
@@ -106,7 +106,7 @@ linkLabelEx.Click += (System.EventHandler)((o2, e2) =>
         Model.typ_ku.Add(m.typ_ku);
     }
 });
-    inqr.ButtonDelete.Click += ((o__, e__) =>
+    listBox.ButtonDelete.Click += ((o__, e__) =>
     {
         // Indices are removed from highest to lowest so each RemoveAt leaves the positions still
         // to be removed unchanged. Ascending order would delete the wrong items or run past the
@@ -117,14 +117,14 @@ linkLabelEx.Click += (System.EventHandler)((o2, e2) =>
             Model.typ_ku.RemoveAt(i);
         }
     });
-    FormDialog dlg2 = new FormDialog(inqr) { Text = ("typ_ku"), };
+    FormDialog dlg2 = new FormDialog(listBox) { Text = ("typ_ku"), };
     dlg2.ShowDialog();
 });
 linkLabelEx2.Click += (System.EventHandler)((o2, e2) => 
 {
-    obvaRel.Controls.UserControlListBox inqs = new obvaRel.Controls.UserControlListBox();
-    inqs.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-    var lb = inqs.ListBox;
+    obvaRel.Controls.UserControlListBox listBox = new obvaRel.Controls.UserControlListBox();
+    listBox.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
+    var lb = listBox.ListBox;
     lb.DataSource = Model.idku;
     Action edit = (System.Action)(() =>
     {
@@ -143,8 +143,8 @@ linkLabelEx2.Click += (System.EventHandler)((o2, e2) =>
         }
     });
     lb.DoubleClick += ((o__, e__) => edit());
-    inqs.ButtonEdit.Click += ((o__, e__) => edit());
-    inqs.ButtonAdd.Click += ((o__, e__) =>
+    listBox.ButtonEdit.Click += ((o__, e__) => edit());
+    listBox.ButtonAdd.Click += ((o__, e__) =>
 {
     UserControlIdkuWrapper uc = new UserControlIdkuWrapper();
     uc.Profile = Profile;
@@ -158,7 +158,7 @@ linkLabelEx2.Click += (System.EventHandler)((o2, e2) =>
         Model.idku.Add(m.idku);
     }
 });
-    inqs.ButtonDelete.Click += ((o__, e__) => 
+    listBox.ButtonDelete.Click += ((o__, e__) => 
     {
         // Removal goes from highest to lowest index for the same reason as the typ_ku list, so
         // earlier removals do not shift later ones.
@@ -167,7 +167,7 @@ linkLabelEx2.Click += (System.EventHandler)((o2, e2) =>
             Model.idku.RemoveAt(i);
         }
     });
-    FormDialog dlg2 = new FormDialog(inqs) { Text = ("idku"), };
+    FormDialog dlg2 = new FormDialog(listBox) { Text = ("idku"), };
     dlg2.ShowDialog();
 });
 linkLabelExKuovypisAny.Click += (System.EventHandler)((o, e) => 

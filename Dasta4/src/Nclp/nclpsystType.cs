@@ -110,7 +110,7 @@ namespace Dasta4.Nclp {
             }
             set {
                 if ((value != _VETA)) {
-                    global::System.ComponentModel.ListChangedEventHandler ahbs = null;
+                    global::System.ComponentModel.ListChangedEventHandler listChangedHandler = null;
                     _VETA = value;
                     if ((value != null)) {
                         // The loop runs over a snapshot so that each record already in the list
@@ -120,9 +120,9 @@ namespace Dasta4.Nclp {
                         }
                         // The handler is attached to the list that was just stored, so changes to
                         // that list mark this object's VETA as changed.
-                        global::System.ComponentModel.BindingList<nclpsystVetaType> ahcq = this.VETA;
-                        if ((ahbs == null)) {
-                            ahbs = delegate(object sender, global::System.ComponentModel.ListChangedEventArgs e) {
+                        global::System.ComponentModel.BindingList<nclpsystVetaType> veta = this.VETA;
+                        if ((listChangedHandler == null)) {
+                            listChangedHandler = delegate(object sender, global::System.ComponentModel.ListChangedEventArgs e) {
                                 // Only records added later need their parent set here. Every other
                                 // kind of list change still raises a VETA notification.
                                 if ((e.ListChangedType == global::System.ComponentModel.ListChangedType.ItemAdded)) {
@@ -134,7 +134,7 @@ namespace Dasta4.Nclp {
                             }
                             ;
                         }
-                        ahcq.ListChanged += ahbs;
+                        veta.ListChanged += listChangedHandler;
                     }
                     NotifyPropertyChanged();
                 }
@@ -150,12 +150,12 @@ namespace Dasta4.Nclp {
                 return _dat_gen;
             }
             set {
-                global::obvaRel.Xsd.AtomicTypes.Date? ahbt = value;
+                global::obvaRel.Xsd.AtomicTypes.Date? newValue = value;
                 global::obvaRel.Xsd.AtomicTypes.Date? n = _dat_gen;
                 // A change counts only when one side has a value and the other does not, or when
                 // both values differ. Assigning an equal value raises no notification.
-                if ((((ahbt.HasValue != n.HasValue) 
-                            || (ahbt.HasValue && (ahbt.GetValueOrDefault() != n.GetValueOrDefault()))) 
+                if ((((newValue.HasValue != n.HasValue) 
+                            || (newValue.HasValue && (newValue.GetValueOrDefault() != n.GetValueOrDefault()))) 
                             || false)) {
                     _dat_gen = value;
                     NotifyPropertyChanged();
@@ -172,12 +172,12 @@ namespace Dasta4.Nclp {
                 return _cas_gen;
             }
             set {
-                global::obvaRel.Xsd.AtomicTypes.Time? ahbv = value;
+                global::obvaRel.Xsd.AtomicTypes.Time? newValue = value;
                 global::obvaRel.Xsd.AtomicTypes.Time? n = _cas_gen;
                 // The same presence-then-value comparison as dat_gen, so assigning an equal time
                 // stays silent.
-                if ((((ahbv.HasValue != n.HasValue) 
-                            || (ahbv.HasValue && (ahbv.GetValueOrDefault() != n.GetValueOrDefault()))) 
+                if ((((newValue.HasValue != n.HasValue) 
+                            || (newValue.HasValue && (newValue.GetValueOrDefault() != n.GetValueOrDefault()))) 
                             || false)) {
                     _cas_gen = value;
                     NotifyPropertyChanged();

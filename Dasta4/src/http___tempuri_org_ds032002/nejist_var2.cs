@@ -22,7 +22,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 	public class nejist_var2 : _nejist_var2Type, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, System.ICloneable
 	{
 
-		[NonSerialized]private object ocl;
+		[NonSerialized]private object _parent;
 		
 		public override void Serialize(XmlWriter xw)
 		{
@@ -161,11 +161,11 @@ namespace Dasta4.http___tempuri_org_ds032002
 		{
 			set
 			{
-				ocl=(object)value;
+				_parent=(object)value;
 				
 			}
 			get
-			{return ocl;}
+			{return _parent;}
 		}
 
 		public nejist_var2 CopyTo(nejist_var2 dest, MappingContext ctx)
@@ -222,7 +222,7 @@ namespace Dasta4.http___tempuri_org_ds032002
 	public class hodnoceni : _hodnoceniType, INativeSerializable, IValidatable, ITree, INotifyPropertyChanged, System.ICloneable
 	{
 
-		[NonSerialized]private object ocm;
+		[NonSerialized]private object _parent;
 		
 		public override void Serialize(XmlWriter xw)
 		{
@@ -334,11 +334,11 @@ namespace Dasta4.http___tempuri_org_ds032002
 		{
 			set
 			{
-				ocm=(object)value;
+				_parent=(object)value;
 				
 			}
 			get
-			{return ocm;}
+			{return _parent;}
 		}
 
 		public hodnoceni CopyTo(hodnoceni dest, MappingContext ctx)
