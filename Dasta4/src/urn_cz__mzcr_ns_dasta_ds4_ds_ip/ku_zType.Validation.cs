@@ -508,20 +508,19 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             }
         }
         
-        private global::obvaRel.Xsd.https___ezprava_net_xsd.BlockType block;
         /// <summary>
         /// Block is excluded from Entity Framework mapping and XML serialization, so it is not
-        /// persisted with the record. The setter only stores block and raises no PropertyChanged
+        /// persisted with the record. The setter only stores _block and raises no PropertyChanged
         /// event here.
         /// </summary>
         [global::System.ComponentModel.DataAnnotations.Schema.NotMappedAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         public global::obvaRel.Xsd.https___ezprava_net_xsd.BlockType Block {
             get {
-                return block;
+                return _block;
             }
             set {
-                block = value;
+                _block = value;
             }
         }
         
