@@ -133,6 +133,7 @@ namespace fenbeLix {
                 var msgData = Decompress(msgEncryptedAESDecrypted);
                 if (!VerifyData(msgData, signature, sender))
                     throw new CryptographicException("Message signature is not valid, version=" + version);
+                CertificateStore.VerifyCert(sender, X509VerificationFlags.IgnoreNotTimeValid);
                 using (var br2 = new BinaryReader(new MemoryStream(msgData))) {
                     innerRecipient = new X509Certificate2(br2.ReadBytes(br2.ReadInt16()));
                     var _data = br2.ReadBytes((int)(br2.BaseStream.Length - br2.BaseStream.Position));
@@ -153,6 +154,7 @@ namespace fenbeLix {
                 var msgData = Decompress(msgEncryptedAESDecrypted);
                 if (!VerifyData(msgData, signature, sender))
                     throw new CryptographicException("Message signature is not valid, version=" + version);
+                CertificateStore.VerifyCert(sender, X509VerificationFlags.IgnoreNotTimeValid);
                 T msg = Deserialize<T>(msgData);
                 return msg;
             }
