@@ -1,16 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
-using System.IO;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using obvaRel.Util;
-using Org.BouncyCastle.Asn1;
-using Org.BouncyCastle.Asn1.Cms;
-using Org.BouncyCastle.Asn1.X509;
-using Org.BouncyCastle.Cms;
-using Org.BouncyCastle.Security;
-using Org.BouncyCastle.Utilities;
 
 namespace obvaRel.Crypto
 {
@@ -80,43 +73,12 @@ namespace obvaRel.Crypto
 				throw new Exception(error);
 		}
 
-		/// <summary>
-		/// The Authenticode digest of the file (all of it but the checksum, the certificate table entry
-		/// and the certificate table) must be the one that the signature covers, and the signature must
-		/// be the certificate's.
-		/// </summary>
-		private static bool VerifyFileHash(string filePath, X509Certificate cert)
-		{
-			var pe=File.ReadAllBytes(filePath);
-			int optionalHeader=BitConverter.ToInt32(pe, 0x3c)+24;
-			int checksum=optionalHeader+64;
-			int certEntry=optionalHeader+(BitConverter.ToUInt16(pe, optionalHeader)==0x20b ? 144 : 128);
-			int certTable=BitConverter.ToInt32(pe, certEntry);
-			// WIN_CERTIFICATE: length, revision and type, then the PKCS #7 SignedData
-			var pkcs7=new byte[BitConverter.ToInt32(pe, certTable)-8];
-			Array.Copy(pe, certTable+8, pkcs7, 0, pkcs7.Length);
-			var contentInfo=Org.BouncyCastle.Asn1.Cms.ContentInfo.GetInstance(new Asn1InputStream(pkcs7).ReadObject());
-			// SpcIndirectDataContent: the file's type, then the DigestInfo of the file
-			var indirect=(Asn1Sequence)SignedData.GetInstance(contentInfo.Content).EncapContentInfo.Content;
-			var digestInfo=DigestInfo.GetInstance(indirect[1]);
-			var digest=DigestUtilities.GetDigest(digestInfo.AlgorithmID.Algorithm);
-			digest.BlockUpdate(pe, 0, checksum);
-			digest.BlockUpdate(pe, checksum+4, certEntry-checksum-4);
-			digest.BlockUpdate(pe, certEntry+8, certTable-certEntry-8);
-			if(!Arrays.ConstantTimeAreEqual(DigestUtilities.DoFinal(digest), digestInfo.GetDigest()))
-				return false;
-			// The signed attributes hold the digest of the SpcIndirectDataContent's contents
-			var contents=indirect.Cast<Asn1Encodable>().SelectMany(o => o.GetDerEncoded()).ToArray();
-			var signed=new CmsSignedData(new CmsProcessableByteArray(contents), contentInfo);
-			return signed.GetSignerInfos().GetSigners().Cast<SignerInformation>().All(o => o.Verify(DotNetUtilities.FromX509Certificate(cert)));
-		}
-
 		/// <summary>Check the signature of signed file</summary>
 		public static X509Certificate2 VerifyBinaryFileSignature(string filePath, string allowedPublisher="belroLix.net")
 		{
 			var cert=new X509Certificate2(X509Certificate.CreateFromSignedFile(filePath));
 			// The file content must match its signature
-			if(!VerifyFileHash(filePath, cert))
+			if(!obvaRel.Util.CertUtil.VerifyFileHash(filePath, cert))
 				throw new Exception("Invalid signature: "+filePath);
 			// It should be trusted
 			var chain=new X509Chain();

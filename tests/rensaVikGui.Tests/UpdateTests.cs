@@ -102,6 +102,8 @@ namespace rensaVikGui.Tests
 			Assert.Contains("Process.Start", again);
 			Assert.Contains("Unable to decode certificate", unsigned);
 			Assert.Contains("Invalid signature: ", altered);
+			// obvaRel.Util's check refuses the altered program too
+			Assert.Contains("Invalid signature: ", Assert.Throws<Exception>(() => obvaRel.Util.CertUtil.VerifyBinaryFileSignature(Path.Combine(_dir, "altered", "eZpravaWindowsService", "eZpravaWindowsServiceGui.exe"), "eZprava.net")).Message);
 		}
 	}
 }
