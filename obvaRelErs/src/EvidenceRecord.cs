@@ -1187,6 +1187,7 @@ namespace obvaRel.Ers {
                     asic.VerifyAll();
                     foreach(var ersPart in asic.ErsParts) {
                         var partEr = EvidenceRecord.Parse(ersPart.Data);
+                        partEr.DataObjects = ersPart.Children.Select(o => o.Data).ToArray();
                         await renewEr(partEr);
                         ersPart.Er   = partEr;
                         ersPart.Data = partEr.GetDerEncoded();

@@ -1,9 +1,11 @@
 using System;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 using obvaRel.Crypto;
 using obvaRel.Ers;
 using obvaRel.Messaging;
+using Org.BouncyCastle.Asn1.Nist;
 using Xunit;
 
 namespace obvaRelErs.Tests
@@ -53,6 +55,23 @@ namespace obvaRelErs.Tests
             asic.Add(Stamped(Doc.Data, Att.Data).GetEncoded(), EvidenceRecord.DefaultHashAlgOid, Doc, new Part(Encoding.UTF8.GetBytes("changed"), "att.txt", "text/plain"));
             // the manifest is made from the data given, so the record is what fails here
             Assert.Throws<EvidenceRecordHashNotFoundException>(() => Asic.Parse(asic.Generate()).VerifyAll());
+        }
+
+        [Fact]
+        public void AsicS_HashtreeRenewal_AddsAChainThatCoversItsObject()
+        {
+            var bytes = Stamped(Doc.Data).CreateClientAsic(Doc);
+            // the server stamps the leaf it is sent
+            var renewed = EvidenceRecord.CollectRenewedHashtreeGenericAsync(bytes, "doc.asics", null, NistObjectIdentifiers.IdSha512, leaf =>
+            {
+                var server = new EvidenceRecord { HashAlgOid = NistObjectIdentifiers.IdSha512 };
+                server.AddDataObjectHashes(leaf);
+                server.TimeStampBinaryHashtree(new TsaClient());
+                return Task.FromResult(server);
+            }).Result;
+
+            var er = Asic.Parse(renewed.Data).Verify();
+            Assert.Equal(2, er.ArchiveTimeStampSequence.Values.Length);
         }
 
         [Fact]
