@@ -70,12 +70,11 @@ namespace obvaRel.Util
         }
 
         // Disabled constrainy. Pozor nefunguje na tabulky ktere jsou pouzity vlastnimi custom cizimi klici!
-        public static void EnableConstraints(string connectionString)
+        public static void DisableConstraints(string connectionString)
         {
             using (var conn = new SqlConnection(connectionString))
             {
                 conn.Open();
-                // Despite the method name, NOCHECK switches every constraint off on every table.
                 using (var comm = new SqlCommand(@"EXEC sp_MSforeachtable ""ALTER TABLE ? NOCHECK CONSTRAINT all""", conn))
                 {
                     comm.ExecuteNonQuery();
@@ -86,13 +85,12 @@ namespace obvaRel.Util
         // Znovu-Eneabled constrainy
         // http://stackoverflow.com/a/12631272/713638
         // ? pokud selze, mrknout do databaze ktera polozka to neproslo
-        public static void DisableConstraints(string connectionString)
+        public static void EnableConstraints(string connectionString)
         {
             using (var conn = new SqlConnection(connectionString))
             {
                 conn.Open();
-                // Despite the method name, WITH CHECK switches constraints back on and rechecks
-                // existing rows, so the call fails if any row violates one.
+                // WITH CHECK rechecks existing rows, so the call fails if any row violates one.
                 using (var comm = new SqlCommand(@"exec sp_MSforeachtable ""ALTER TABLE ? WITH CHECK CHECK CONSTRAINT all""", conn))
                 {
                     comm.ExecuteNonQuery();
