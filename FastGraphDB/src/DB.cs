@@ -931,7 +931,7 @@ namespace FastGraphDB
         /// <summary>
         /// Loads Graph from edgesPerNode.bin and edges.bin files.
         /// </summary>
-        public unsafe static void Load()
+        public unsafe static DB Load()
         {
             var dt1 = DateTime.Now;
             var edgesLength = Util.BinReadInt("edgesPerNode.bin");
@@ -955,11 +955,12 @@ namespace FastGraphDB
                     }
                     edgesLists[i] = new List<Edge>(e);
                 }
-                // Graph is filled without creating Nodes or IdToIndex entries, and db is not
-                // returned.
+                // Graph is filled without creating Nodes or IdToIndex entries: the files hold no
+                // node ids.
                 db.Graph = new List<List<Edge>>(edgesLists);
             }
             Console.WriteLine(DateTime.Now - dt);
+            return db;
         }
         #endregion Save and Load
     }

@@ -248,8 +248,10 @@ namespace FastGraphDB
             var sortedList = Indexes[labelIndex];
             var b = new List<int>();
 
-            var T1 = Util.BinarySearch(sortedList.Keys, compare); // O(log N) - if T1 >= 0, then found
-            var T2 = compare2 == null ? sortedList.Count : Util.BinarySearch(sortedList.Keys, compare2);
+            // With an upper bound, T1 is a key within both bounds (found under compare, then
+            // compare2), so that the walks below start inside the range.
+            var T1 = Util.BinarySearch(sortedList.Keys, compare2 == null ? compare : k => compare(k) != 0 ? compare(k) : compare2(k)); // O(log N) - if T1 >= 0, then found
+            var T2 = compare2 == null ? sortedList.Count : T1;
             // -1 from the search means no key matched, so nothing is reported.
             if (T1 == -1 || T1 > T2) return;
             // For equal values, if T1 is adjacent, scan it so that T1 is encompasses equal values

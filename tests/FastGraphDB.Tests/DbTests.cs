@@ -82,6 +82,47 @@ namespace FastGraphDB.Tests
         }
 
         [Fact]
+        public void LoadReadsTheEdgesOfEachNode()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "fgdb_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            // node 0 has two edges, node 1 none; an Edge is NodeDest, Labels, IsReverse, Weight (32 bytes)
+            File.WriteAllBytes(Path.Combine(dir, "edgesPerNode.bin"), new byte[] { 2, 0, 0, 0, 0, 0, 0, 0 });
+            var edges = new byte[64];
+            edges[0] = 1; edges[8] = 4; BitConverter.GetBytes(2.5).CopyTo(edges, 24);
+            edges[32] = 1; edges[40] = 8; edges[48] = 1;
+            File.WriteAllBytes(Path.Combine(dir, "edges.bin"), edges);
+            var cwd = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
+            try
+            {
+                var db = DB.Load();
+                Assert.Equal(2, db.Graph.Count);
+                Assert.Empty(db.Graph[1]);
+                Assert.Equal(new[] { 1, 1 }, db.Graph[0].Select(e => e.NodeDest));
+                Assert.Equal(new ulong[] { 4, 8 }, db.Graph[0].Select(e => e.Labels));
+                Assert.Equal(new[] { false, true }, db.Graph[0].Select(e => e.IsReverse));
+                Assert.Equal(2.5, db.Graph[0][0].Weight);
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(cwd);
+            }
+        }
+
+        [Fact]
+        public void SelectWithALowerAndAnUpperBoundFindsTheKeysBetween()
+        {
+            var store = new LiteralNodesStore<int>(10);
+            for (int i = 0; i < 10; i++) store.Set(i, "n", i + 1);
+            store.CreateIndex("n");
+            var label = store.GetLabelIndex("n");
+            var found = new List<int>();
+            store.Select("n", store.ParseComparisonFilter(label, ">=", 2), (nodes, i) => found.AddRange(nodes), store.ParseComparisonFilter(label, "<=", 4));
+            Assert.Equal(new[] { 1, 2, 3 }, found.OrderBy(o => o));
+        }
+
+        [Fact]
         public void TopKFuzzySearchOfLiterals()
         {
             var db = DbLoader.LoadDbFromIEnumerable(Cities, new CityToDb(), Mappings());
