@@ -71,6 +71,11 @@ namespace AST.Tests
         {
             Assert.False(new PackratParser().Recognize(Grammar(), "ad"));
             Assert.False(new PackratParser().Recognize(Grammar(), "abdd"));
+
+            // "a", then anything but "b": a matching negative lookahead fails the sequence
+            var notB = new And(new And(new Literal("a"), new Literal("b") { IsNegativeLookahead = true }, new Literal("[a-z]")));
+            Assert.True(new PackratParser().Recognize(notB, "ac"));
+            Assert.False(new PackratParser().Recognize(notB, "ab"));
         }
     }
 

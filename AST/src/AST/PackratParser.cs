@@ -61,13 +61,15 @@ namespace AST
 					{
 						var child = nChild;
 						var currentLength = Visit(child, s, pos + totalLength);
-						// A failed negative lookahead counts as success. Lookaheads never advance
-						// the position.
+						// A failed negative lookahead counts as success, a matching one fails the
+						// sequence. Lookaheads never advance the position.
 						if (currentLength == -1)
 							if (child.IsNegativeLookahead)
 								continue;
 							else
 								return -1;
+						if (child.IsNegativeLookahead)
+							return -1;
 						if (!child.IsPositiveLookahead && !child.IsNegativeLookahead)
 							totalLength += currentLength;
 					}
