@@ -486,8 +486,9 @@ namespace Dasta4
 		public bool Validate_urn_cz__mzcr_ns_dasta_ds4_ds_ip_ku_z_labType_16(ku_z_labType o, ref string msg)
 		{
 			var p = FindParent<ku_z_labType>();
-			// Unlike the previous rule, a missing ku_z_lab ancestor is not checked here before
-			// _choice_0 is read.
+			// A missing ku_z_lab ancestor is reported by the previous rule.
+			if (p == null)
+				return true;
 			var podtypy = p._choice_0;
 			// With nahrad_vys "A", using vrx while the type-specific block is absent produces a
 			// preference message, even though the previous rule accepts vrx.

@@ -45,6 +45,13 @@ namespace Dasta4.Tests
         }
 
         [Fact]
+        public void ACodeListReadFromAStringDeclaringWindows1250KeepsItsCharacters()
+        {
+            var o = Dasta4.Nclp.ncmpzzm.Deserialize("<?xml version=\"1.0\" encoding=\"windows-1250\"?><ncmpzzm uzivatel=\"Dvořák\"/>");
+            Assert.Equal("Dvořák", o.uzivatel);
+        }
+
+        [Fact]
         public void EnsureIdKuKeepsAnExistingIdku()
         {
             var d = TestData.Message();

@@ -69,6 +69,17 @@ namespace Dasta4.Tests
         }
 
         [Fact]
+        public void ALabReportValidatedOnItsOwnReportsItsMissingParent()
+        {
+            var vp = Profile(TestData.CodeLists());
+            vp.SetBasicValidationProfile();
+            var ctx = new ValidationContext { Profile = vp };
+            vp.Ctx = ctx;
+            TestData.Message().Ku_z._choice_0.ku_z_lab[0].Validate(ctx);
+            Assert.Contains(ctx.Violations, v => v.Message.Contains("Nadřazený blok ku_z_lab nenalezen."));
+        }
+
+        [Fact]
         public void PatientSummaryAndCustomProfilesReportAWrongCode()
         {
             var dir = TestData.CodeLists();

@@ -110,9 +110,9 @@ namespace Dasta4.Nclp {
         }
         
         public static ncmpzzm Deserialize(string s) {
-            // The string is encoded as UTF-8 before parsing, so an encoding declared in the XML
-            // header does not change how the characters are read.
-            return Deserialize(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)));
+            // The string is encoded with the encoding its XML declaration names (UTF-8 when none),
+            // so the bytes match what the reader decodes them with.
+            return Deserialize(new System.IO.MemoryStream(obvaRel.Util.XmlUtil.GetDeclaredEncoding(s).GetBytes(s)));
         }
         
         public static ncmpzzm DeserializeFromFile(string path) {
