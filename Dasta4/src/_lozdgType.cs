@@ -380,9 +380,9 @@ namespace Dasta4
                         if (action.ActionKind == "insert") {
                             obvaRel.Util.LinqUtil.AddRange<lozdgVetaType>(this.VETA, obvaRel.Xsd.UtilIVersioned.GetValues<lozdgVetaType>(action));
                         } else if (action.ActionKind == "update") {
-                            // Updates are applied through the action's child blocks, not by
-                            // looking up an entry in this.VETA.
-                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<lozdgVetaType>(action.ChildBlocks);
+                            // Updates are applied through the action's child blocks to the entry
+                            // found by klic, as for deletion.
+                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<lozdgVetaType>(action.ChildBlocks, obvaRel.Util.LinqUtil.GetValue<lozdgVetaType, string>(this.VETA, action.Key, x => x.klic ?? ""));
                         } else if (action.ActionKind == "delete") {
                             // Deletion finds the entry by klic, with a null klic treated as "",
                             // matching the key rule used by GetActions.

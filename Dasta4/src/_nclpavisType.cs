@@ -335,7 +335,7 @@ namespace Dasta4
 					}
 					else if(action.ActionKind == "update")
 					{
-						UtilIVersioned.ApplyChanges<nclpavisVetaType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<nclpavisVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, o=>o.klic??""));
 					}
 					else if(action.ActionKind == "delete")
 					{

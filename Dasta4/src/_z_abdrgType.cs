@@ -736,9 +736,9 @@ namespace Dasta4
                 }
                 else if (action.ActionKind == "update")
                 {
-                    // Update applies the child blocks to the rows they address. This object's list
-                    // is not searched or changed directly here.
-                    global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.z_abdrgVetaType>(action.ChildBlocks);
+                    // Update applies the child blocks to the row found by its klic key (null as ""),
+                    // as delete does.
+                    global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.z_abdrgVetaType>(action.ChildBlocks, this.VETA.GetValue(action.Key, x => x.klic ?? ""));
                 }
                 else if (action.ActionKind == "delete")
                 {

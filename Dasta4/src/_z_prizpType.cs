@@ -334,7 +334,7 @@ namespace Dasta4 {
 
 
 				} else if (action.ActionKind == "update") {
-					UtilIVersioned.ApplyChanges<z_prizpVetaType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<z_prizpVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, x => x.klic ?? ""));
 				} else if (action.ActionKind == "delete") {
 						// Rows are found by klic, with a null klic compared as "", the same key
 						// used by GetActions.

@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using System.Linq;
 using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip;
+using Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type;
 using obvaRel.Xsd;
 using Xunit;
 
@@ -39,6 +40,29 @@ namespace Dasta4.Tests
             Assert.Equal("insert", insert.ActionKind);
             le.ProcessDocumentAction(insert);
             Assert.Equal(new[] { "GLUCOPHAGE 500 MG", "PARALEN 500", "ASPIRIN 100" }, le.lez.Select(o => o.nazev_lek));
+        }
+
+        [Fact]
+        public void UpdatesOfANestedMemberAndOfAKeyedRowLandOnTheObjectsHeldHere()
+        {
+            // a nested member: the child block's changes are replayed on the dat_pl held here
+            var card = new id_cardType { id_number = "123456789", dat_pl = dat_xxType.DeserializeFromString("2030-01-01") };
+            var newCard = new id_cardType { id_number = "123456789", dat_pl = dat_xxType.DeserializeFromString("2031-06-30") };
+            var datPl = card.dat_pl;
+            var update = Assert.Single(card.GetActions(new ActionsContext(), newCard));
+            Assert.Equal("update", update.ActionKind);
+            card.ProcessDocumentAction(update);
+            Assert.Same(datPl, card.dat_pl);
+            Assert.Empty(card.GetActions(new ActionsContext(), newCard));
+
+            // a row of a code list found by its klic
+            var list = new z_prizp();
+            list.VETA.Add(new z_prizpVetaType { klic = "1", n32 = "Stará" });
+            var newList = new z_prizp();
+            newList.VETA.Add(new z_prizpVetaType { klic = "1", n32 = "Nová" });
+            var rowUpdate = Assert.Single(list.GetActions(new ActionsContext(), newList));
+            list.ProcessDocumentAction(rowUpdate);
+            Assert.Equal("Nová", Assert.Single(list.VETA).n32);
         }
     }
 }

@@ -255,7 +255,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 				else if (action.ActionKind == "set")
 					klinika_abl = UtilIVersioned.GetValue<aklinikaType>(action);
 				else if (action.ActionKind == "update")
-					UtilIVersioned.ApplyChanges<aklinikaType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<aklinikaType>(action.ChildBlocks, klinika_abl);
 				else
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 		
@@ -266,7 +266,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 				else if (action.ActionKind == "set")
 					arytmie_abl = UtilIVersioned.GetValue<aarytmieType>(action);
 				else if (action.ActionKind == "update")
-					UtilIVersioned.ApplyChanges<aarytmieType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<aarytmieType>(action.ChildBlocks, arytmie_abl);
 				else
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 		
@@ -277,7 +277,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 				else if (action.ActionKind == "set")
 					vykon_abl = UtilIVersioned.GetValue<avykonType>(action);
 				else if (action.ActionKind == "update")
-					UtilIVersioned.ApplyChanges<avykonType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<avykonType>(action.ChildBlocks, vykon_abl);
 				else
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 		

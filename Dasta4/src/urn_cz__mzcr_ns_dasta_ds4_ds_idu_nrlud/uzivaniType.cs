@@ -367,7 +367,7 @@ public   class uzivaniType: INativeSerializable, IValidatable, IVersioned<uzivan
                         else if(action.ActionKind=="set")
                             smazano = action.GetValue<dateTimeMin>();
                         else if(action.ActionKind=="update")
-                            action.ChildBlocks.ApplyChanges<dateTimeMin>();
+                            action.ChildBlocks.ApplyChanges<dateTimeMin>(smazano);
                         else throw new Exception("Invalid action kind: "+action.ActionKind);
                         break;
 

@@ -921,7 +921,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.nazvyAny);
                             }
                             else {
                                 // Any other action kind on the child is an error and is thrown to

@@ -49,10 +49,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        // An update passes only the child blocks to ApplyChanges. The current
-                        // id_card is not passed and this.id_card is not reassigned, so the nested
-                        // changes are not given the object held here.
-                        UtilIVersioned.ApplyChanges<id_cardType>(action.ChildBlocks);
+                        // An update applies the child blocks to the id_card held here.
+                        UtilIVersioned.ApplyChanges<id_cardType>(action.ChildBlocks, this.id_card);
                     }
                     else
                     {
@@ -73,7 +71,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<ipiType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<ipiType>(action.ChildBlocks, this.ipi_o);
                     }
                     else
                     {
@@ -91,7 +89,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<ipiType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<ipiType>(action.ChildBlocks, this.ipi_v);
                     }
                     else
                     {
@@ -111,7 +109,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.ipAny);
                     }
                     else
                     {
@@ -154,7 +152,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.passportType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.passportType>(action.ChildBlocks, this.passport);
                     }
                     else
                     {
@@ -189,7 +187,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pv_pacType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pv_pacType>(action.ChildBlocks, this.pv_pac);
                     }
                     else
                     {
@@ -207,7 +205,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pnType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pnType>(action.ChildBlocks, this.pn);
                     }
                     else
                     {
@@ -257,7 +255,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_dn);
                     }
                     else
                     {
@@ -275,7 +273,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_de);
                     }
                     else
                     {
@@ -296,7 +294,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dgType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.dgType>(action.ChildBlocks, this.dg);
                     }
                     else
                     {
@@ -343,7 +341,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.anType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.anType>(action.ChildBlocks, this.an);
                     }
                     else
                     {
@@ -361,7 +359,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.anfType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.anfType>(action.ChildBlocks, this.anf);
                     }
                     else
                     {
@@ -403,7 +401,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.fzsType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.fzsType>(action.ChildBlocks, this.fzs);
                     }
                     else
                     {
@@ -421,7 +419,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.fsType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.fsType>(action.ChildBlocks, this.fs);
                     }
                     else
                     {
@@ -439,7 +437,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.gravType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.gravType>(action.ChildBlocks, this.grav);
                     }
                     else
                     {
@@ -457,7 +455,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.nType>(action.ChildBlocks, this.n);
                     }
                     else
                     {
@@ -475,7 +473,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.uType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.uType>(action.ChildBlocks, this.u);
                     }
                     else
                     {
@@ -493,7 +491,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ocType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ocType>(action.ChildBlocks, this.oc);
                     }
                     else
                     {
@@ -511,7 +509,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.leType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.leType>(action.ChildBlocks, this.le);
                     }
                     else
                     {
@@ -529,7 +527,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lekType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lekType>(action.ChildBlocks, this.lek);
                     }
                     else
                     {
@@ -547,7 +545,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ldType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ldType>(action.ChildBlocks, this.ld);
                     }
                     else
                     {
@@ -579,7 +577,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
                     }
                     else if ((action.ActionKind == "update"))
                     {
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip._ipType._kuType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip._ipType._kuType>(action.ChildBlocks, this.ku);
                     }
                     else
                     {

@@ -234,7 +234,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 				else if(action.ActionKind == "set")
 					this.aba_dat_od = UtilIVersioned.GetValue<dat_xxType>(action);
 				else if(action.ActionKind == "update")
-					UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, this.aba_dat_od);
 				else
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 				return;
@@ -247,7 +247,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 				else if(action.ActionKind == "set")
 					this.aba_dat_do = UtilIVersioned.GetValue<dat_xxType>(action);
 				else if(action.ActionKind == "update")
-					UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, this.aba_dat_do);
 				else
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 				return;

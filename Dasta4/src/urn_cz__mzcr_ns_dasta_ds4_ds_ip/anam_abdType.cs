@@ -378,13 +378,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     // so a new kind of action has to be added here before it is emitted anywhere.
                     if (action.ActionKind == "delete") abd_dat_od = null;
                     else if (action.ActionKind == "set") abd_dat_od = action.GetValue<dat_xxType>();
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, abd_dat_od);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "abd_dat_do":
                     if (action.ActionKind == "delete") abd_dat_do = null;
                     else if (action.ActionKind == "set") abd_dat_do = action.GetValue<dat_xxType>();
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, abd_dat_do);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "abd_mnoz_text": abd_mnoz_text = action.Value._choice_0.StringValue; break;

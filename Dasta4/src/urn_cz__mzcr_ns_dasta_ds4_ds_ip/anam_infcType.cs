@@ -353,7 +353,7 @@ public void ProcessDocumentAction(DocumentActionType action)
                 else if(action.ActionKind == "set")
                     infc_dat_od = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
                 else if(action.ActionKind == "update")
-                    UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, infc_dat_od);
                 else
                     throw new Exception("Invalid action kind: " + action.ActionKind);
             }
@@ -364,7 +364,7 @@ public void ProcessDocumentAction(DocumentActionType action)
                 else if(action.ActionKind == "set")
                     infc_dat_do = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
                 else if(action.ActionKind == "update")
-                    UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, infc_dat_do);
                 else
                     throw new Exception("Invalid action kind: " + action.ActionKind);
             }

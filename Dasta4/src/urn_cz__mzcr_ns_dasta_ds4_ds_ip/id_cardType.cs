@@ -240,7 +240,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
     		{
     			// An unrecognised action kind on dat_pl throws; an unknown path is ignored without
     			// error.
-    			global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+    			global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, dat_pl);
     		}
     		else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
     	}

@@ -241,9 +241,8 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                            break;
             case "set":    ipiAny = action.GetValue<AnyType>();
                            break;
-            // update applies the child blocks through the static helper and does not read or
-            // replace the current ipiAny reference.
-            case "update": UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks);
+            // update applies the child blocks to the current ipiAny.
+            case "update": UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, ipiAny);
                            break;
             // Only delete, set and update are accepted for ipiAny. Unknown kinds throw, while an
             // unknown path is ignored by the outer switch.

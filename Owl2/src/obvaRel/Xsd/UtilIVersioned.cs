@@ -169,6 +169,18 @@ namespace obvaRel.Xsd
                 blocks.First().ProcessChain<T>(ctx);
         }
 
+        /// <summary>
+        /// Replays the blocks onto target, the object held where the update points; with no target
+        /// (null) the first block's own object is used, as above.
+        /// </summary>
+        public static void ApplyChanges<T>(this IEnumerable<BlockType> blocks, T target)
+            where T : class, IVersioned<T>, IProcessActions
+        {
+            if (target != null && blocks.Any())
+                blocks.First().Object = target;
+            ApplyChanges<T>(blocks);
+        }
+
         public static BlockType StartBlock(this IEnumerable<BlockType> blocks)
         {
             // A hash set makes the membership test constant time. Without it, each predecessor
