@@ -1186,8 +1186,8 @@ namespace obvaRel.Ers {
                     var asic = Asic.Parse(ersBytes);
                     asic.VerifyAll();
                     foreach(var ersPart in asic.ErsParts) {
-                        var partEr = EvidenceRecord.Parse(ersPart.Data);
-                        partEr.DataObjects = ersPart.Children.Select(o => o.Data).ToArray();
+                        // VerifyAll parsed the record with its data objects, which the renewal needs
+                        var partEr = ersPart.Er;
                         await renewEr(partEr);
                         ersPart.Er   = partEr;
                         ersPart.Data = partEr.GetDerEncoded();

@@ -73,10 +73,7 @@ namespace fenbeLix.Tests
             Assert.False(new Ucet(cert).JePlatny);
 
             // an account issued by such a certificate: its message is refused before it is read
-            var req = new CertificateApi().MakeCsr(TestPki.Zaznam(TestPki.RandomIcp(), "Cizi"), TestPki.Password, "cizi@mail.example", "", "");
-            var foreign = new Ucet(req.CsrPkcs10PEM, req.PrivateKeyPkcs8PEM, BouncyCastleCertificateGenerator.SignCert(BouncyCastleCertificateGenerator.ReadPkcs10(req.CsrPkcs10PEM), self.Cert, self.PrivateKey,
-                new BouncyCastleCertificateGenerator.CsrOptions { NotBefore = DateTime.Now.AddDays(-1), NotAfter = DateTime.Now.AddYears(1), KeyUsage = new Org.BouncyCastle.Asn1.X509.KeyUsage(Org.BouncyCastle.Asn1.X509.KeyUsage.DigitalSignature | Org.BouncyCastle.Asn1.X509.KeyUsage.KeyEncipherment) }).RawData);
-            foreign.Decrypt(TestPki.Password);
+            var foreign = TestPki.NewAccount("MUDr. Cizi", issuer: self);
             var data = Crypto.SendMessage("Dobrý den", foreign.Cert, f.A.Cert);
             X509Certificate2 sender, innerRecipient = null;
             Assert.Contains("podporovanou CA", Assert.ThrowsAny<Exception>(() => Crypto.ReceiveMessage<string>(data, f.A.Cert, out sender, ref innerRecipient)).Message);

@@ -52,14 +52,15 @@ namespace fenbeLix.Tests
             return new ZaznamCiselnikIcp { icp = icp, jmeno = jmeno, nazev1 = "Ordinace " + jmeno, nazev2 = "Interna", odb = "101", ulice = "Dlouhá 1", mesto = "Praha", valrivia = "11000" };
         }
 
-        public static X509Certificate2 Issue(byte[] csrPem, DateTime notBefore, DateTime notAfter)
+        /// <summary>Signed by the test CA, or by issuer when one is given.</summary>
+        public static X509Certificate2 Issue(byte[] csrPem, DateTime notBefore, DateTime notAfter, BouncyCastleCertificateGenerator.CertAndPrivateKey issuer = null)
         {
             if (rootCert == null)
             {
                 rootCert = (BcCertificate)ReadPem("root.pem");
                 rootKey = (AsymmetricKeyParameter)ReadPem("root.key");
             }
-            return BouncyCastleCertificateGenerator.SignCert(BouncyCastleCertificateGenerator.ReadPkcs10(csrPem), rootCert, rootKey,
+            return BouncyCastleCertificateGenerator.SignCert(BouncyCastleCertificateGenerator.ReadPkcs10(csrPem), issuer?.Cert ?? rootCert, issuer?.PrivateKey ?? rootKey,
                 new BouncyCastleCertificateGenerator.CsrOptions
                 {
                     NotBefore = notBefore,
@@ -69,11 +70,11 @@ namespace fenbeLix.Tests
         }
 
         /// <summary>A new account with its private key.</summary>
-        public static Ucet NewAccount(string jmeno, string email = null, string icp = null, DateTime? notBefore = null)
+        public static Ucet NewAccount(string jmeno, string email = null, string icp = null, DateTime? notBefore = null, BouncyCastleCertificateGenerator.CertAndPrivateKey issuer = null)
         {
             icp = icp ?? RandomIcp();
             var req = new CertificateApi().MakeCsr(Zaznam(icp, jmeno), Password, email ?? icp + "@mail.example", "777 123 456", "12345678");
-            var cert = Issue(req.CsrPkcs10PEM, notBefore ?? DateTime.Now.AddDays(-1), DateTime.Now.AddYears(2));
+            var cert = Issue(req.CsrPkcs10PEM, notBefore ?? DateTime.Now.AddDays(-1), DateTime.Now.AddYears(2), issuer);
             var u = new Ucet(req.CsrPkcs10PEM, req.PrivateKeyPkcs8PEM, cert.RawData);
             u.Decrypt(Password);
             return u;
