@@ -147,9 +147,9 @@ namespace Dasta4
     
     public static Dasta4.z_prizp Deserialize(string s)
     {
-      // The string is encoded as UTF-8 before parsing, so an encoding declaration inside the XML
-      // does not change how the characters are decoded.
-      return Dasta4.z_prizp.Deserialize(new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(s)), null);
+      // The string is encoded with the encoding its XML declaration names (UTF-8 when none), so
+      // the bytes match what the reader decodes them with.
+      return Dasta4.z_prizp.Deserialize(new System.IO.MemoryStream(obvaRel.Util.XmlUtil.GetDeclaredEncoding(s).GetBytes(s)), null);
     }
     
     public static Dasta4.z_prizp DeserializeFromFile(string path)

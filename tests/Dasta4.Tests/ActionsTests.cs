@@ -63,6 +63,35 @@ namespace Dasta4.Tests
             var rowUpdate = Assert.Single(list.GetActions(new ActionsContext(), newList));
             list.ProcessDocumentAction(rowUpdate);
             Assert.Equal("Nová", Assert.Single(list.VETA).n32);
+
+            // the same for the insurance number of pv_zp and the execution date of ku_z_propz_prubh_d
+            var pv = new pv_zpType { cispoj = new cisloPojistenceType { dsComm_number9de = "123456789" } };
+            var cispoj = pv.cispoj;
+            pv.ProcessDocumentAction(Assert.Single(pv.GetActions(new ActionsContext(), new pv_zpType { cispoj = new cisloPojistenceType { dsComm_number9de = "987654321" } })));
+            Assert.Same(cispoj, pv.cispoj);
+            Assert.Equal("987654321", pv.cispoj.dsComm_number9de);
+            var prubh = new ku_z_propz_prubh_dType { dat_prov_vykd = dat_xxType.DeserializeFromString("2030-01-01") };
+            var newPrubh = new ku_z_propz_prubh_dType { dat_prov_vykd = dat_xxType.DeserializeFromString("2031-06-30") };
+            prubh.ProcessDocumentAction(Assert.Single(prubh.GetActions(new ActionsContext(), newPrubh)));
+            Assert.Empty(prubh.GetActions(new ActionsContext(), newPrubh));
+        }
+
+        [Fact]
+        public void AnUpdateWhoseBlocksComeOutOfOrderIsReplayedFromTheChainHead()
+        {
+            var first = new nType { rod_stav = "2", narodnost = "1" };
+            var second = new nType { rod_stav = "3", narodnost = "1" };
+            var third = new nType { rod_stav = "3", narodnost = "5" };
+            var b1 = first.GetUpdateBlock(second);
+            var b2 = second.GetUpdateBlock(third); // follows b1
+            var update = new obvaRel.Xsd.https___ezprava_net_xsd.DocumentActionType { Path = "n", ActionKind = "update" };
+            update.ChildBlocks.Add(b2);
+            update.ChildBlocks.Add(b1);
+
+            var ip = new _ipType { n = new nType { rod_stav = "2", narodnost = "1" } };
+            ip.ProcessDocumentAction(update);
+            Assert.Equal("3", ip.n.rod_stav);
+            Assert.Equal("5", ip.n.narodnost);
         }
     }
 }

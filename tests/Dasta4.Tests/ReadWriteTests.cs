@@ -49,6 +49,7 @@ namespace Dasta4.Tests
         {
             var o = Dasta4.Nclp.ncmpzzm.Deserialize("<?xml version=\"1.0\" encoding=\"windows-1250\"?><ncmpzzm uzivatel=\"Dvořák\"/>");
             Assert.Equal("Dvořák", o.uzivatel);
+            Assert.Equal("Dvořák", Dasta4.z_prizp.Deserialize("<?xml version=\"1.0\" encoding=\"windows-1250\"?><z_prizp uzivatel=\"Dvořák\"/>").uzivatel);
         }
 
         [Fact]

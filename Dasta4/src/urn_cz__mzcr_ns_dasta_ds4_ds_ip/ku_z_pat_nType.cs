@@ -585,7 +585,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 	    {
 		if( action.ActionKind=="delete" ) this.@kuzpatnAny = null;
 		else if( action.ActionKind=="set" ) this.@kuzpatnAny = global::obvaRel.Xsd.UtilIVersioned.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
-		else if( action.ActionKind=="update" ) global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+		else if( action.ActionKind=="update" ) global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.@kuzpatnAny);
 		else throw new global::System.Exception("Invalid action kind: "+action.ActionKind);
 	    }
 	    else if( p.Length>=6 && p[0]=='v' && p[1]=='e' && p[2]=='r' && p[3]=='z' && p[4]=='e' && p[5]=='_' )

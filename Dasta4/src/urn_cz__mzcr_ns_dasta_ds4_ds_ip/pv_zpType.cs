@@ -291,7 +291,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           this.cispoj = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.cisloPojistenceType>();
         } else if(action.ActionKind == "update") {
 
-          UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.cisloPojistenceType>(action.ChildBlocks);
+          UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.cisloPojistenceType>(action.ChildBlocks, this.cispoj);
         } else throw new Exception("Invalid action kind: " + action.ActionKind);
       } else if(path.Length == 6 && path[0] == 'k' && path[1] == 'o' && path[2] == 'd' && path[3] == 'p' && path[4] == 'o' && path[5] == 'j') {
 

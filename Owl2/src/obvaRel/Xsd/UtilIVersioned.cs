@@ -163,21 +163,21 @@ namespace obvaRel.Xsd
 
         {
             BlockType.Ctx ctx = new BlockType.Ctx();
-            // Replay starts from the first block in sequence order, not from StartBlock. The
-            // caller must therefore pass the chain head first. An empty sequence does nothing.
+            // Replay starts from the chain head (StartBlock), wherever it stands in the sequence.
+            // An empty sequence does nothing.
             if (blocks.Any())
-                blocks.First().ProcessChain<T>(ctx);
+                blocks.StartBlock().ProcessChain<T>(ctx);
         }
 
         /// <summary>
         /// Replays the blocks onto target, the object held where the update points; with no target
-        /// (null) the first block's own object is used, as above.
+        /// (null) the chain head's own object is used, as above.
         /// </summary>
         public static void ApplyChanges<T>(this IEnumerable<BlockType> blocks, T target)
             where T : class, IVersioned<T>, IProcessActions
         {
             if (target != null && blocks.Any())
-                blocks.First().Object = target;
+                blocks.StartBlock().Object = target;
             ApplyChanges<T>(blocks);
         }
 
