@@ -12,6 +12,8 @@ namespace Dasta4
   {
     private eprocVetaType model;
     public eprocVetaType Model { get =>model; set =>model=value; }
+    System.ComponentModel.PropertyChangedEventHandler modelChanged;
+    bool loading;
     /// <summary>
     /// Validation runs against the bound model itself, so it is null until Bind is called.
     /// </summary>
@@ -30,9 +32,14 @@ namespace Dasta4
     public override void Bind(IValidatable model) => BindExact((eprocVetaType) model);
 
     public void BindExact(eprocVetaType model){
-      // Every bind below subscribes its handlers again. Returning here keeps a repeated bind of
-      // the same model from subscribing a second set.
+      // A repeated bind of the same model returns here and changes nothing.
       if (Model == model) return;
+      // Handlers are attached at the first bind only and read Model when they run; while a
+      // bind loads the values they write nothing back, and a later bind moves the model
+      // listener from the model shown before to this one.
+      bool attach = Model == null;
+      if (Model != null) Model.PropertyChanged -= modelChanged;
+      loading = true;
       Model=model;
 
 
@@ -42,17 +49,18 @@ namespace Dasta4
       // Text is assigned before TextChanged is subscribed, so loading the model does not write
       // back into it.
       textBoxKlic.Text =Model.klic;    
-      textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
+      if (attach) textBoxKlic.TextChanged += (o, e) => { if (!loading) TextBoxKlicChanged(); };
       // KeyUp runs the same handler again after TextChanged. This is harmless because the handler
       // only stores the text and revalidates.
-      textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
+      if (attach) textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
       
       SetValidationResult(Model.ValidateNazev, labelNazevError);
       textBoxNazev.Text =Model.nazev;    
       checkBox_textBoxNazev.Checked = textBoxNazev.Enabled = Model.nazev != null;
-      textBoxNazev.TextChanged += (o, e) => TextBoxNazevChanged();
-      textBoxNazev.KeyUp += (o, e) => TextBoxNazevChanged();
-      checkBox_textBoxNazev.CheckedChanged += (e, o) => {
+      if (attach) textBoxNazev.TextChanged += (o, e) => { if (!loading) TextBoxNazevChanged(); };
+      if (attach) textBoxNazev.KeyUp += (o, e) => TextBoxNazevChanged();
+      if (attach) checkBox_textBoxNazev.CheckedChanged += (e, o) => {
+        if (loading) return;
         // The error label is hidden together with the field, so an unchecked optional field shows
         // no error.
         labelNazevError.Visible = textBoxNazev.Enabled = checkBox_textBoxNazev.Checked; 
@@ -70,9 +78,10 @@ namespace Dasta4
       SetValidationResult(Model.ValidateE_ccode, labelE_ccodeError);
       textBoxE_ccode.Text =Model.e_ccode;    
       checkBox_textBoxE_ccode.Checked = textBoxE_ccode.Enabled = Model.e_ccode != null;
-      textBoxE_ccode.TextChanged += (o, e) => TextBoxE_ccodeChanged();
-      textBoxE_ccode.KeyUp += (o, e) => TextBoxE_ccodeChanged();
-      checkBox_textBoxE_ccode.CheckedChanged += (e, o) => {
+      if (attach) textBoxE_ccode.TextChanged += (o, e) => { if (!loading) TextBoxE_ccodeChanged(); };
+      if (attach) textBoxE_ccode.KeyUp += (o, e) => TextBoxE_ccodeChanged();
+      if (attach) checkBox_textBoxE_ccode.CheckedChanged += (e, o) => {
+        if (loading) return;
         labelE_ccodeError.Visible = textBoxE_ccode.Enabled = checkBox_textBoxE_ccode.Checked; 
         if(checkBox_textBoxE_ccode.Checked){
           Model.e_ccode = textBoxE_ccode.Text;
@@ -84,9 +93,10 @@ namespace Dasta4
       SetValidationResult(Model.ValidateE_desc, labelE_descError);
       textBoxE_desc.Text =Model.e_desc;    
       checkBox_textBoxE_desc.Checked = textBoxE_desc.Enabled = Model.e_desc != null;
-      textBoxE_desc.TextChanged += (o, e) => TextBoxE_descChanged();
-      textBoxE_desc.KeyUp += (o, e) => TextBoxE_descChanged();
-      checkBox_textBoxE_desc.CheckedChanged += (e, o) => {
+      if (attach) textBoxE_desc.TextChanged += (o, e) => { if (!loading) TextBoxE_descChanged(); };
+      if (attach) textBoxE_desc.KeyUp += (o, e) => TextBoxE_descChanged();
+      if (attach) checkBox_textBoxE_desc.CheckedChanged += (e, o) => {
+        if (loading) return;
         labelE_descError.Visible = textBoxE_desc.Enabled = checkBox_textBoxE_desc.Checked; 
         if(checkBox_textBoxE_desc.Checked){
           Model.e_desc = textBoxE_desc.Text;
@@ -98,9 +108,10 @@ namespace Dasta4
       SetValidationResult(Model.ValidateE_csid, labelE_csidError);
       textBoxE_csid.Text =Model.e_csid;    
       checkBox_textBoxE_csid.Checked = textBoxE_csid.Enabled = Model.e_csid != null;
-      textBoxE_csid.TextChanged += (o, e) => TextBoxE_csidChanged();
-      textBoxE_csid.KeyUp += (o, e) => TextBoxE_csidChanged();
-      checkBox_textBoxE_csid.CheckedChanged += (e, o) => {
+      if (attach) textBoxE_csid.TextChanged += (o, e) => { if (!loading) TextBoxE_csidChanged(); };
+      if (attach) textBoxE_csid.KeyUp += (o, e) => TextBoxE_csidChanged();
+      if (attach) checkBox_textBoxE_csid.CheckedChanged += (e, o) => {
+        if (loading) return;
         labelE_csidError.Visible = textBoxE_csid.Enabled = checkBox_textBoxE_csid.Checked; 
         if(checkBox_textBoxE_csid.Checked){
           Model.e_csid = textBoxE_csid.Text;
@@ -112,9 +123,10 @@ namespace Dasta4
       SetValidationResult(Model.ValidateE_csver, labelE_csverError);
       textBoxE_csver.Text =Model.e_csver;    
       checkBox_textBoxE_csver.Checked = textBoxE_csver.Enabled = Model.e_csver != null;
-      textBoxE_csver.TextChanged += (o, e) => TextBoxE_csverChanged();
-      textBoxE_csver.KeyUp += (o, e) => TextBoxE_csverChanged();
-      checkBox_textBoxE_csver.CheckedChanged += (e, o) => {
+      if (attach) textBoxE_csver.TextChanged += (o, e) => { if (!loading) TextBoxE_csverChanged(); };
+      if (attach) textBoxE_csver.KeyUp += (o, e) => TextBoxE_csverChanged();
+      if (attach) checkBox_textBoxE_csver.CheckedChanged += (e, o) => {
+        if (loading) return;
         labelE_csverError.Visible = textBoxE_csver.Enabled = checkBox_textBoxE_csver.Checked; 
         if(checkBox_textBoxE_csver.Checked){
           Model.e_csver = textBoxE_csver.Text;
@@ -129,8 +141,9 @@ namespace Dasta4
       if(Model.plati_od.HasValue) nullableDatePickerPlati_od.Value = Model.plati_od.Value;    
       // Date pickers are hidden rather than disabled when unchecked.
       nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked =Model.plati_od!=null;
-      nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
-      checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
+      if (attach) nullableDatePickerPlati_od.ValueChanged += (o, e) => { if (!loading) NullableDatePickerPlati_odChanged(); };
+      if (attach) checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) => {
+        if (loading) return;
         labelPlati_odError.Visible = nullableDatePickerPlati_od.Visible = checkBox_nullableDatePickerPlati_od.Checked; 
         if(checkBox_nullableDatePickerPlati_od.Checked){
           // Checking the box stores whatever the picker currently shows, which may be a value left
@@ -144,8 +157,9 @@ namespace Dasta4
       SetValidationResult(Model.ValidatePlati_do, labelPlati_doError);
       if(Model.plati_do.HasValue) nullableDatePickerPlati_do.Value = Model.plati_do.Value;    
       nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked =Model.plati_do!=null;
-      nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
-      checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
+      if (attach) nullableDatePickerPlati_do.ValueChanged += (o, e) => { if (!loading) NullableDatePickerPlati_doChanged(); };
+      if (attach) checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) => {
+        if (loading) return;
         labelPlati_doError.Visible = nullableDatePickerPlati_do.Visible = checkBox_nullableDatePickerPlati_do.Checked; 
         if(checkBox_nullableDatePickerPlati_do.Checked){
           Model.plati_do =  nullableDatePickerPlati_do.Value;
@@ -157,9 +171,10 @@ namespace Dasta4
       SetValidationResult(Model.ValidatePoradi, labelPoradiError);
       textBoxPoradi.Text =Model.poradi;    
       checkBox_textBoxPoradi.Checked = textBoxPoradi.Enabled = Model.poradi != null;
-      textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
-      textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
-      checkBox_textBoxPoradi.CheckedChanged += (e, o) => {
+      if (attach) textBoxPoradi.TextChanged += (o, e) => { if (!loading) TextBoxPoradiChanged(); };
+      if (attach) textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
+      if (attach) checkBox_textBoxPoradi.CheckedChanged += (e, o) => {
+        if (loading) return;
         labelPoradiError.Visible = textBoxPoradi.Enabled = checkBox_textBoxPoradi.Checked; 
         if(checkBox_textBoxPoradi.Checked){
           Model.poradi = textBoxPoradi.Text;
@@ -172,9 +187,10 @@ namespace Dasta4
       if (Model.ne_epscis.HasValue) nullableBigIntegerTextBoxNe_epscis.Value = Model.ne_epscis.Value;    
       // Big-integer boxes are disabled rather than hidden when unchecked, as the text boxes are.
       nullableBigIntegerTextBoxNe_epscis.Enabled = checkBox_nullableBigIntegerTextBoxNe_epscis.Checked =Model.ne_epscis!=null;
-      nullableBigIntegerTextBoxNe_epscis.TextChanged += (o, e) => NullableBigIntegerTextBoxNe_epscisChanged();
-      nullableBigIntegerTextBoxNe_epscis.KeyUp += (o, e) => NullableBigIntegerTextBoxNe_epscisChanged();
-      checkBox_nullableBigIntegerTextBoxNe_epscis.CheckedChanged += (e, o) => {
+      if (attach) nullableBigIntegerTextBoxNe_epscis.TextChanged += (o, e) => { if (!loading) NullableBigIntegerTextBoxNe_epscisChanged(); };
+      if (attach) nullableBigIntegerTextBoxNe_epscis.KeyUp += (o, e) => NullableBigIntegerTextBoxNe_epscisChanged();
+      if (attach) checkBox_nullableBigIntegerTextBoxNe_epscis.CheckedChanged += (e, o) => {
+        if (loading) return;
         labelNe_epscisError.Visible = nullableBigIntegerTextBoxNe_epscis.Enabled = checkBox_nullableBigIntegerTextBoxNe_epscis.Checked; 
         if(checkBox_nullableBigIntegerTextBoxNe_epscis.Checked){
           // Checking the box stores the box's current value, which may be null if it holds
@@ -188,9 +204,10 @@ namespace Dasta4
       SetValidationResult(Model.ValidateNe_dasta, labelNe_dastaError);
       if (Model.ne_dasta.HasValue) nullableBigIntegerTextBoxNe_dasta.Value = Model.ne_dasta.Value;    
       nullableBigIntegerTextBoxNe_dasta.Enabled = checkBox_nullableBigIntegerTextBoxNe_dasta.Checked =Model.ne_dasta!=null;
-      nullableBigIntegerTextBoxNe_dasta.TextChanged += (o, e) => NullableBigIntegerTextBoxNe_dastaChanged();
-      nullableBigIntegerTextBoxNe_dasta.KeyUp += (o, e) => NullableBigIntegerTextBoxNe_dastaChanged();
-      checkBox_nullableBigIntegerTextBoxNe_dasta.CheckedChanged += (e, o) => {
+      if (attach) nullableBigIntegerTextBoxNe_dasta.TextChanged += (o, e) => { if (!loading) NullableBigIntegerTextBoxNe_dastaChanged(); };
+      if (attach) nullableBigIntegerTextBoxNe_dasta.KeyUp += (o, e) => NullableBigIntegerTextBoxNe_dastaChanged();
+      if (attach) checkBox_nullableBigIntegerTextBoxNe_dasta.CheckedChanged += (e, o) => {
+        if (loading) return;
         labelNe_dastaError.Visible = nullableBigIntegerTextBoxNe_dasta.Enabled = checkBox_nullableBigIntegerTextBoxNe_dasta.Checked; 
         if(checkBox_nullableBigIntegerTextBoxNe_dasta.Checked){
           Model.ne_dasta =  nullableBigIntegerTextBoxNe_dasta.Value;
@@ -200,7 +217,8 @@ namespace Dasta4
       nullableBigIntegerTextBoxNe_dasta.Enabled = checkBox_nullableBigIntegerTextBoxNe_dasta.Checked =Model.ne_dasta!=null;
       // This echoes model changes back into the controls. Assigning Text equal to the current text
       // raises no TextChanged, so an edit that came from the box itself does not loop.
-      model.PropertyChanged+=(o, e) => {
+      loading = false;
+      model.PropertyChanged+=modelChanged=(o, e) => {
       if (e.PropertyName == "klic") {
         textBoxKlic.Text = Model.klic;
         SetValidationResult(Model.ValidateKlic, labelKlicError);

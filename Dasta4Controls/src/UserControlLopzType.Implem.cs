@@ -17,6 +17,8 @@ namespace Dasta4
     /// This field backs Model. It is null until the first bind.
     /// </summary>
     Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopzType _model;
+    PropertyChangedEventHandler modelChanged;
+    bool loading;
 
     public Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.lopzType Model { get => _model; set => _model = value; }
 
@@ -42,9 +44,15 @@ namespace Dasta4
       // model bound last.
       if (Model == model)
         return;
+      // Handlers are attached at the first bind only and read Model when they run; while a
+      // bind loads the values they write nothing back, and a later bind moves the model
+      // listener from the model shown before to this one.
+      bool attach = Model == null;
+      if (Model != null) ((INotifyPropertyChanged)Model).PropertyChanged -= modelChanged;
+      loading = true;
       Model = model;
 
-      linkLabelExLopAny.Click += (o, e) => {
+      if (attach) linkLabelExLopAny.Click += (o, e) => {
         // The link does nothing while the block is absent. The block is created only through its
         // checkbox.
         if (Model.lopAny == null)
@@ -58,7 +66,7 @@ namespace Dasta4
 
       // This opens the resolved record for the current urgency code. A code with no resolved
       // record opens nothing.
-      linkLabelUrg_RefResolver.Click += (o, e) => {
+      if (attach) linkLabelUrg_RefResolver.Click += (o, e) => {
         if (Model.urg_RefResolver == null)
           return;
         var ascont = new UserControlLoupVetaType { Profile = Profile, Ctx=Ctx };
@@ -66,7 +74,7 @@ namespace Dasta4
         new FormDialog(ascont) { Text = "urgentnost zpracování požadavku" }.ShowDialog();
       };
 
-      linkLabelKlic_nclp_RefResolver.Click += (o, e) => {
+      if (attach) linkLabelKlic_nclp_RefResolver.Click += (o, e) => {
         if (Model.klic_nclp_RefResolver == null)
           return;
         var ascont = new UserControlNclppolVetaType { Profile = Profile, Ctx=Ctx };
@@ -74,7 +82,7 @@ namespace Dasta4
         new FormDialog(ascont) { Text = "klíč objednávané položky" }.ShowDialog();
       };
 
-      linkLabelSyst_sp_klic_RefResolver.Click += (o, e) => {
+      if (attach) linkLabelSyst_sp_klic_RefResolver.Click += (o, e) => {
         if (Model.syst_sp_klic_RefResolver == null)
           return;
         var ascont = new UserControlNclpsystVetaType { Profile = Profile, Ctx=Ctx };
@@ -82,7 +90,7 @@ namespace Dasta4
         new FormDialog(ascont) { Text = "klíč specifikace systému objednávané položky" }.ShowDialog();
       };
 
-      linkLabelZiskmat_klic_RefResolver.Click += (o, e) => {
+      if (attach) linkLabelZiskmat_klic_RefResolver.Click += (o, e) => {
         if (Model.ziskmat_klic_RefResolver == null)
           return;
         var ascont = new UserControlNcmpzzmVetaType { Profile = Profile, Ctx=Ctx };
@@ -90,7 +98,7 @@ namespace Dasta4
         new FormDialog(ascont) { Text = "způsob získání zasílaného materiálu (vzorku) - klíč" }.ShowDialog();
       };
 
-      linkLabelSpec_proc_RefResolver.Click += (o, e) => {
+      if (attach) linkLabelSpec_proc_RefResolver.Click += (o, e) => {
         if (Model.spec_proc_RefResolver == null)
           return;
         var ascont = new UserControlNclpprocVetaType { Profile = Profile, Ctx=Ctx };
@@ -98,7 +106,7 @@ namespace Dasta4
         new FormDialog(ascont) { Text = "specifikace procedury (v případě zástupné procedury) - klíč" }.ShowDialog();
       };
 
-      linkLabelExText.Click += (o, e) => {
+      if (attach) linkLabelExText.Click += (o, e) => {
         if (Model.text == null)
           return;
         var ascont = new UserControlTextType { Profile = Profile, Ctx=Ctx };
@@ -106,7 +114,7 @@ namespace Dasta4
         new FormDialog(ascont) { Text = "sdělení upřesňující objednávku" }.ShowDialog();
       };
 
-      linkLabelExLopzAny.Click += (o, e) => {
+      if (attach) linkLabelExLopzAny.Click += (o, e) => {
         if (Model.lopzAny == null)
           return;
         var ascont = new UserControlAnyType { Profile = Profile, Ctx=Ctx };
@@ -120,7 +128,8 @@ namespace Dasta4
         linkLabelExLopAny.BindExact(Model.lopAny);
       }
       linkLabelExLopAny.Visible = checkBox_linkLabelExLopAny.Checked = Model.lopAny != null;
-      checkBox_linkLabelExLopAny.CheckedChanged += (o, e) => {
+      if (attach) checkBox_linkLabelExLopAny.CheckedChanged += (o, e) => {
+        if (loading) return;
         if (checkBox_linkLabelExLopAny.Checked) {
           linkLabelExLopAny.Visible = true;
           if (Model.lopAny == null)
@@ -148,9 +157,10 @@ namespace Dasta4
       // This is set before the CheckedChanged handler is attached, so the initial state raises
       // nothing that writes back to the model.
       checkBox_comboBoxTypedUrg.Checked = comboBoxTypedUrg.Visible = Model.urg!= null;
-      comboBoxTypedUrg.TextChanged += (o, e) => ComboBoxTypedUrgChanged();
-      comboBoxTypedUrg.SelectedValueChanged += (o, e) => ComboBoxTypedUrgChanged();
-      checkBox_comboBoxTypedUrg.CheckedChanged += (e, o) => {
+      if (attach) comboBoxTypedUrg.TextChanged += (o, e) => { if (!loading) ComboBoxTypedUrgChanged(); };
+      if (attach) comboBoxTypedUrg.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedUrgChanged(); };
+      if (attach) checkBox_comboBoxTypedUrg.CheckedChanged += (e, o) => {
+        if (loading) return;
         // With the field unchecked, its error label is hidden along with the input.
         labelUrgError.Visible = comboBoxTypedUrg.Visible = checkBox_comboBoxTypedUrg.Checked;
         if (checkBox_comboBoxTypedUrg.Checked) {
@@ -174,19 +184,20 @@ namespace Dasta4
         from o in Model.klic_nclp_ValueSet
         select new TextValue { Value=o.klic, Text=o.nazev }).ToArray();
       comboBoxTypedKlic_nclp.SetValue(Model.klic_nclp);
-      comboBoxTypedKlic_nclp.TextChanged += (o, e) => ComboBoxTypedKlic_nclpChanged();
-      comboBoxTypedKlic_nclp.SelectedValueChanged += (o, e) => ComboBoxTypedKlic_nclpChanged();
+      if (attach) comboBoxTypedKlic_nclp.TextChanged += (o, e) => { if (!loading) ComboBoxTypedKlic_nclpChanged(); };
+      if (attach) comboBoxTypedKlic_nclp.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedKlic_nclpChanged(); };
 
       SetValidationResult(Model.ValidateSystspec_klic, labelSystspec_klicError);
       textBoxSystspec_klic.Text = Model.systspec_klic;
       // A null value means the field is absent: the box is disabled and the checkbox is clear. An
       // empty string counts as present here.
       checkBox_textBoxSystspec_klic.Checked = textBoxSystspec_klic.Enabled = Model.systspec_klic != null;
-      textBoxSystspec_klic.TextChanged += (o, e) => TextBoxSystspec_klicChanged();
+      if (attach) textBoxSystspec_klic.TextChanged += (o, e) => { if (!loading) TextBoxSystspec_klicChanged(); };
       // KeyUp runs the same update as TextChanged. The update only copies text and revalidates, so
       // running it twice is harmless.
-      textBoxSystspec_klic.KeyUp += (o, e) => TextBoxSystspec_klicChanged();
-      checkBox_textBoxSystspec_klic.CheckedChanged += (e, o) => {
+      if (attach) textBoxSystspec_klic.KeyUp += (o, e) => TextBoxSystspec_klicChanged();
+      if (attach) checkBox_textBoxSystspec_klic.CheckedChanged += (e, o) => {
+        if (loading) return;
         labelSystspec_klicError.Visible = textBoxSystspec_klic.Enabled = checkBox_textBoxSystspec_klic.Checked;
         if (checkBox_textBoxSystspec_klic.Checked) {
           // The text is taken as is, so an empty box stores an empty string here. The TextChanged
@@ -205,9 +216,10 @@ namespace Dasta4
         select new TextValue { Value=o.klic, Text=o.n55 }).ToArray();
       comboBoxTypedSyst_sp_klic.SetValue(Model.syst_sp_klic);
       checkBox_comboBoxTypedSyst_sp_klic.Checked = comboBoxTypedSyst_sp_klic.Visible = Model.syst_sp_klic!= null;
-      comboBoxTypedSyst_sp_klic.TextChanged += (o, e) => ComboBoxTypedSyst_sp_klicChanged();
-      comboBoxTypedSyst_sp_klic.SelectedValueChanged += (o, e) => ComboBoxTypedSyst_sp_klicChanged();
-      checkBox_comboBoxTypedSyst_sp_klic.CheckedChanged += (e, o) => {
+      if (attach) comboBoxTypedSyst_sp_klic.TextChanged += (o, e) => { if (!loading) ComboBoxTypedSyst_sp_klicChanged(); };
+      if (attach) comboBoxTypedSyst_sp_klic.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedSyst_sp_klicChanged(); };
+      if (attach) checkBox_comboBoxTypedSyst_sp_klic.CheckedChanged += (e, o) => {
+        if (loading) return;
         labelSyst_sp_klicError.Visible = comboBoxTypedSyst_sp_klic.Visible = checkBox_comboBoxTypedSyst_sp_klic.Checked;
         if (checkBox_comboBoxTypedSyst_sp_klic.Checked) {
           Model.syst_sp_klic =comboBoxTypedSyst_sp_klic.Value;
@@ -221,9 +233,10 @@ namespace Dasta4
       SetValidationResult(Model.ValidateSubsp_text, labelSubsp_textError);
       textBoxSubsp_text.Text = Model.subsp_text;
       checkBox_textBoxSubsp_text.Checked = textBoxSubsp_text.Enabled = Model.subsp_text != null;
-      textBoxSubsp_text.TextChanged += (o, e) => TextBoxSubsp_textChanged();
-      textBoxSubsp_text.KeyUp += (o, e) => TextBoxSubsp_textChanged();
-      checkBox_textBoxSubsp_text.CheckedChanged += (e, o) => {
+      if (attach) textBoxSubsp_text.TextChanged += (o, e) => { if (!loading) TextBoxSubsp_textChanged(); };
+      if (attach) textBoxSubsp_text.KeyUp += (o, e) => TextBoxSubsp_textChanged();
+      if (attach) checkBox_textBoxSubsp_text.CheckedChanged += (e, o) => {
+        if (loading) return;
         labelSubsp_textError.Visible = textBoxSubsp_text.Enabled = checkBox_textBoxSubsp_text.Checked;
         if (checkBox_textBoxSubsp_text.Checked) {
           Model.subsp_text =textBoxSubsp_text.Text;
@@ -240,9 +253,10 @@ namespace Dasta4
         select new TextValue { Value=o.klic, Text=o.n55 }).ToArray();
       comboBoxTypedZiskmat_klic.SetValue(Model.ziskmat_klic);
       checkBox_comboBoxTypedZiskmat_klic.Checked = comboBoxTypedZiskmat_klic.Visible = Model.ziskmat_klic!= null;
-      comboBoxTypedZiskmat_klic.TextChanged += (o, e) => ComboBoxTypedZiskmat_klicChanged();
-      comboBoxTypedZiskmat_klic.SelectedValueChanged += (o, e) => ComboBoxTypedZiskmat_klicChanged();
-      checkBox_comboBoxTypedZiskmat_klic.CheckedChanged += (e, o) => {
+      if (attach) comboBoxTypedZiskmat_klic.TextChanged += (o, e) => { if (!loading) ComboBoxTypedZiskmat_klicChanged(); };
+      if (attach) comboBoxTypedZiskmat_klic.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedZiskmat_klicChanged(); };
+      if (attach) checkBox_comboBoxTypedZiskmat_klic.CheckedChanged += (e, o) => {
+        if (loading) return;
         labelZiskmat_klicError.Visible = comboBoxTypedZiskmat_klic.Visible = checkBox_comboBoxTypedZiskmat_klic.Checked;
         if (checkBox_comboBoxTypedZiskmat_klic.Checked) {
           Model.ziskmat_klic =comboBoxTypedZiskmat_klic.Value;
@@ -259,9 +273,10 @@ namespace Dasta4
         select new TextValue { Value=o.klic, Text=o.n55 }).ToArray();
       comboBoxTypedSpec_proc.SetValue(Model.spec_proc);
       checkBox_comboBoxTypedSpec_proc.Checked = comboBoxTypedSpec_proc.Visible = Model.spec_proc!= null;
-      comboBoxTypedSpec_proc.TextChanged += (o, e) => ComboBoxTypedSpec_procChanged();
-      comboBoxTypedSpec_proc.SelectedValueChanged += (o, e) => ComboBoxTypedSpec_procChanged();
-      checkBox_comboBoxTypedSpec_proc.CheckedChanged += (e, o) => {
+      if (attach) comboBoxTypedSpec_proc.TextChanged += (o, e) => { if (!loading) ComboBoxTypedSpec_procChanged(); };
+      if (attach) comboBoxTypedSpec_proc.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedSpec_procChanged(); };
+      if (attach) checkBox_comboBoxTypedSpec_proc.CheckedChanged += (e, o) => {
+        if (loading) return;
         labelSpec_procError.Visible = comboBoxTypedSpec_proc.Visible = checkBox_comboBoxTypedSpec_proc.Checked;
         if (checkBox_comboBoxTypedSpec_proc.Checked) {
           Model.spec_proc =comboBoxTypedSpec_proc.Value;
@@ -275,9 +290,10 @@ namespace Dasta4
       SetValidationResult(Model.ValidatePozn_lop, labelPozn_lopError);
       textBoxPozn_lop.Text = Model.pozn_lop;
       checkBox_textBoxPozn_lop.Checked = textBoxPozn_lop.Enabled = Model.pozn_lop != null;
-      textBoxPozn_lop.TextChanged += (o, e) => TextBoxPozn_lopChanged();
-      textBoxPozn_lop.KeyUp += (o, e) => TextBoxPozn_lopChanged();
-      checkBox_textBoxPozn_lop.CheckedChanged += (e, o) => {
+      if (attach) textBoxPozn_lop.TextChanged += (o, e) => { if (!loading) TextBoxPozn_lopChanged(); };
+      if (attach) textBoxPozn_lop.KeyUp += (o, e) => TextBoxPozn_lopChanged();
+      if (attach) checkBox_textBoxPozn_lop.CheckedChanged += (e, o) => {
+        if (loading) return;
         labelPozn_lopError.Visible = textBoxPozn_lop.Enabled = checkBox_textBoxPozn_lop.Checked;
         if (checkBox_textBoxPozn_lop.Checked) {
           Model.pozn_lop =textBoxPozn_lop.Text;
@@ -291,9 +307,10 @@ namespace Dasta4
       SetValidationResult(Model.ValidatePozn_lop_lab, labelPozn_lop_labError);
       textBoxPozn_lop_lab.Text = Model.pozn_lop_lab;
       checkBox_textBoxPozn_lop_lab.Checked = textBoxPozn_lop_lab.Enabled = Model.pozn_lop_lab != null;
-      textBoxPozn_lop_lab.TextChanged += (o, e) => TextBoxPozn_lop_labChanged();
-      textBoxPozn_lop_lab.KeyUp += (o, e) => TextBoxPozn_lop_labChanged();
-      checkBox_textBoxPozn_lop_lab.CheckedChanged += (e, o) => {
+      if (attach) textBoxPozn_lop_lab.TextChanged += (o, e) => { if (!loading) TextBoxPozn_lop_labChanged(); };
+      if (attach) textBoxPozn_lop_lab.KeyUp += (o, e) => TextBoxPozn_lop_labChanged();
+      if (attach) checkBox_textBoxPozn_lop_lab.CheckedChanged += (e, o) => {
+        if (loading) return;
         labelPozn_lop_labError.Visible = textBoxPozn_lop_lab.Enabled = checkBox_textBoxPozn_lop_lab.Checked;
         if (checkBox_textBoxPozn_lop_lab.Checked) {
           Model.pozn_lop_lab =textBoxPozn_lop_lab.Text;
@@ -309,7 +326,8 @@ namespace Dasta4
       }
       // Visibility and checkbox follow whether the text block exists.
       linkLabelExText.Visible = checkBox_linkLabelExText.Checked = Model.text != null;
-      checkBox_linkLabelExText.CheckedChanged += (o, e) => {
+      if (attach) checkBox_linkLabelExText.CheckedChanged += (o, e) => {
+        if (loading) return;
         if (checkBox_linkLabelExText.Checked) {
           linkLabelExText.Visible = true;
           if (Model.text == null)
@@ -326,7 +344,8 @@ namespace Dasta4
         linkLabelExLopzAny.BindExact(Model.lopzAny);
       }
       linkLabelExLopzAny.Visible = checkBox_linkLabelExLopzAny.Checked = Model.lopzAny != null;
-      checkBox_linkLabelExLopzAny.CheckedChanged += (o, e) => {
+      if (attach) checkBox_linkLabelExLopzAny.CheckedChanged += (o, e) => {
+        if (loading) return;
         if (checkBox_linkLabelExLopzAny.Checked) {
           linkLabelExLopzAny.Visible = true;
           if (Model.lopzAny == null)
@@ -339,7 +358,8 @@ namespace Dasta4
         }
       };
 
-      ((INotifyPropertyChanged)model).PropertyChanged += (o, e) => {
+      loading = false;
+      ((INotifyPropertyChanged)model).PropertyChanged += modelChanged = (o, e) => {
         if (e.PropertyName == "lopAny") {
           // For block fields, setting the checkbox runs its CheckedChanged handler. That handler
           // creates or drops the block and shows or hides the link to match.

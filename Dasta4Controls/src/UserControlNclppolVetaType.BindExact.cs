@@ -12,6 +12,8 @@ namespace Dasta4
 
     public partial class UserControlNclppolVetaType : UserControlBaseWithCtx<Ctx>
     {
+        bool loading;
+
         /// <summary>
         /// Binds one record to every field editor. Each field follows the same order: attach the
         /// validator, load the value, set the enabled or visible state, attach change handlers,
@@ -22,6 +24,12 @@ namespace Dasta4
             // A repeated bind with the same instance exits here. Without this check every field
             // would get duplicate TextChanged, KeyUp and CheckedChanged handlers.
             if (Model == model) return;
+            // Handlers are attached at the first bind only and read Model when they run; while a
+            // bind loads the values they write nothing back, and a later bind moves the model
+            // listener from the model shown before to this one.
+            bool attach = Model == null;
+            if (Model != null) ((System.ComponentModel.INotifyPropertyChanged)Model).PropertyChanged -= Model_PropertyChanged;
+            loading = true;
 
             // All handlers below read this.Model when they run, so this assignment must come
             // before any of them is attached.
@@ -29,41 +37,41 @@ namespace Dasta4
 
             // A link does nothing when the record has no resolved entry for that key. The dialog
             // is created and bound only when the link is clicked.
-            this.linkLabelKlicsyst_RefResolver.Click += (o, e) => { if (this.Model.klicsyst_RefResolver == null) return; new FormDialog(new UserControlNclpsystVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klicsyst_RefResolver))) { Text = "klicsyst" }.ShowDialog(); };
+            if (attach) this.linkLabelKlicsyst_RefResolver.Click += (o, e) => { if (this.Model.klicsyst_RefResolver == null) return; new FormDialog(new UserControlNclpsystVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klicsyst_RefResolver))) { Text = "klicsyst" }.ShowDialog(); };
             // Same guard as above: with no resolved entry, clicking the link opens nothing.
-            this.linkLabelKlickomp_RefResolver.Click += (o, e) => { if (this.Model.klickomp_RefResolver == null) return; new FormDialog(new UserControlNclpkompVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klickomp_RefResolver))) { Text = "klickomp" }.ShowDialog(); };
+            if (attach) this.linkLabelKlickomp_RefResolver.Click += (o, e) => { if (this.Model.klickomp_RefResolver == null) return; new FormDialog(new UserControlNclpkompVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klickomp_RefResolver))) { Text = "klickomp" }.ShowDialog(); };
             // Each resolver is read at click time, so a key changed after binding opens the entry
             // it points to at that moment.
-            this.linkLabelKlicdrvl_RefResolver.Click += (o, e) => { if (this.Model.klicdrvl_RefResolver == null) return; new FormDialog(new UserControlNclpdrvlVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klicdrvl_RefResolver))) { Text = "klicdrvl" }.ShowDialog(); };
+            if (attach) this.linkLabelKlicdrvl_RefResolver.Click += (o, e) => { if (this.Model.klicdrvl_RefResolver == null) return; new FormDialog(new UserControlNclpdrvlVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klicdrvl_RefResolver))) { Text = "klicdrvl" }.ShowDialog(); };
             // Opens the linked entry in its own editor, passing on this editor's Profile and Ctx.
-            this.linkLabelKlicproc_RefResolver.Click += (o, e) => { if (this.Model.klicproc_RefResolver == null) return; new FormDialog(new UserControlNclpprocVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klicproc_RefResolver))) { Text = "klicproc" }.ShowDialog(); };
+            if (attach) this.linkLabelKlicproc_RefResolver.Click += (o, e) => { if (this.Model.klicproc_RefResolver == null) return; new FormDialog(new UserControlNclpprocVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klicproc_RefResolver))) { Text = "klicproc" }.ShowDialog(); };
             // Same pattern; the dialog title is the field name shown as is.
-            this.linkLabelKlicjedn_RefResolver.Click += (o, e) => { if (this.Model.klicjedn_RefResolver == null) return; new FormDialog(new UserControlNclpjednVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klicjedn_RefResolver))) { Text = "klicjedn" }.ShowDialog(); };
+            if (attach) this.linkLabelKlicjedn_RefResolver.Click += (o, e) => { if (this.Model.klicjedn_RefResolver == null) return; new FormDialog(new UserControlNclpjednVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klicjedn_RefResolver))) { Text = "klicjedn" }.ShowDialog(); };
             // The typ link opens a code-list editor of its own type, separate from the combo that
             // edits typ below.
-            this.linkLabelTyp_RefResolver.Click += (o, e) => { if (this.Model.typ_RefResolver == null) return; new FormDialog(new UserControlNclpazVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.typ_RefResolver))) { Text = "typ" }.ShowDialog(); };
-            this.linkLabelGesce_RefResolver.Click += (o, e) => { if (this.Model.gesce_RefResolver == null) return; new FormDialog(new UserControlNclptngVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.gesce_RefResolver))) { Text = "gesce" }.ShowDialog(); };
-            this.linkLabelVznik_RefResolver.Click += (o, e) => { if (this.Model.vznik_RefResolver == null) return; new FormDialog(new UserControlNclpvznkVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.vznik_RefResolver))) { Text = "vznik" }.ShowDialog(); };
-            this.linkLabelTypdial_RefResolver.Click += (o, e) => { if (this.Model.typdial_RefResolver == null) return; new FormDialog(new UserControlNclptypdVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.typdial_RefResolver))) { Text = "typdial" }.ShowDialog(); };
-            this.linkLabelFormrm_RefResolver.Click += (o, e) => { if (this.Model.formrm_RefResolver == null) return; new FormDialog(new UserControlNclpfrmVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.formrm_RefResolver))) { Text = "formrm" }.ShowDialog(); };
-            this.linkLabelFormh_RefResolver.Click += (o, e) => { if (this.Model.formh_RefResolver == null) return; new FormDialog(new UserControlNclpfhVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.formh_RefResolver))) { Text = "formh" }.ShowDialog(); };
+            if (attach) this.linkLabelTyp_RefResolver.Click += (o, e) => { if (this.Model.typ_RefResolver == null) return; new FormDialog(new UserControlNclpazVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.typ_RefResolver))) { Text = "typ" }.ShowDialog(); };
+            if (attach) this.linkLabelGesce_RefResolver.Click += (o, e) => { if (this.Model.gesce_RefResolver == null) return; new FormDialog(new UserControlNclptngVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.gesce_RefResolver))) { Text = "gesce" }.ShowDialog(); };
+            if (attach) this.linkLabelVznik_RefResolver.Click += (o, e) => { if (this.Model.vznik_RefResolver == null) return; new FormDialog(new UserControlNclpvznkVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.vznik_RefResolver))) { Text = "vznik" }.ShowDialog(); };
+            if (attach) this.linkLabelTypdial_RefResolver.Click += (o, e) => { if (this.Model.typdial_RefResolver == null) return; new FormDialog(new UserControlNclptypdVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.typdial_RefResolver))) { Text = "typdial" }.ShowDialog(); };
+            if (attach) this.linkLabelFormrm_RefResolver.Click += (o, e) => { if (this.Model.formrm_RefResolver == null) return; new FormDialog(new UserControlNclpfrmVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.formrm_RefResolver))) { Text = "formrm" }.ShowDialog(); };
+            if (attach) this.linkLabelFormh_RefResolver.Click += (o, e) => { if (this.Model.formh_RefResolver == null) return; new FormDialog(new UserControlNclpfhVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.formh_RefResolver))) { Text = "formh" }.ShowDialog(); };
             // dseobj opens the same editor type as the klicveov link in the other file, so both
             // resolve to the same kind of entry.
-            this.linkLabelDseobj_RefResolver.Click += (o, e) => { if (this.Model.dseobj_RefResolver == null) return; new FormDialog(new UserControlNclpveovVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.dseobj_RefResolver))) { Text = "dseobj" }.ShowDialog(); };
-            this.linkLabelSkalast_RefResolver.Click += (o, e) => { if (this.Model.skalast_RefResolver == null) return; new FormDialog(new UserControlNclpsvsVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.skalast_RefResolver))) { Text = "skalast" }.ShowDialog(); };
-            this.linkLabelAlgzpr_RefResolver.Click += (o, e) => { if (this.Model.algzpr_RefResolver == null) return; new FormDialog(new UserControlNclpazpVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.algzpr_RefResolver))) { Text = "algzpr" }.ShowDialog(); };
-            this.linkLabelKatnal_RefResolver.Click += (o, e) => { if (this.Model.katnal_RefResolver == null) return; new FormDialog(new UserControlNclptkVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.katnal_RefResolver))) { Text = "katnal" }.ShowDialog(); };
-            this.linkLabelKlicmat_RefResolver.Click += (o, e) => { if (this.Model.klicmat_RefResolver == null) return; new FormDialog(new UserControlNclpmatVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klicmat_RefResolver))) { Text = "klicmat" }.ShowDialog(); };
-            this.linkLabelKliconp_RefResolver.Click += (o, e) => { if (this.Model.kliconp_RefResolver == null) return; new FormDialog(new UserControlNclponpVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.kliconp_RefResolver))) { Text = "kliconp" }.ShowDialog(); };
+            if (attach) this.linkLabelDseobj_RefResolver.Click += (o, e) => { if (this.Model.dseobj_RefResolver == null) return; new FormDialog(new UserControlNclpveovVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.dseobj_RefResolver))) { Text = "dseobj" }.ShowDialog(); };
+            if (attach) this.linkLabelSkalast_RefResolver.Click += (o, e) => { if (this.Model.skalast_RefResolver == null) return; new FormDialog(new UserControlNclpsvsVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.skalast_RefResolver))) { Text = "skalast" }.ShowDialog(); };
+            if (attach) this.linkLabelAlgzpr_RefResolver.Click += (o, e) => { if (this.Model.algzpr_RefResolver == null) return; new FormDialog(new UserControlNclpazpVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.algzpr_RefResolver))) { Text = "algzpr" }.ShowDialog(); };
+            if (attach) this.linkLabelKatnal_RefResolver.Click += (o, e) => { if (this.Model.katnal_RefResolver == null) return; new FormDialog(new UserControlNclptkVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.katnal_RefResolver))) { Text = "katnal" }.ShowDialog(); };
+            if (attach) this.linkLabelKlicmat_RefResolver.Click += (o, e) => { if (this.Model.klicmat_RefResolver == null) return; new FormDialog(new UserControlNclpmatVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.klicmat_RefResolver))) { Text = "klicmat" }.ShowDialog(); };
+            if (attach) this.linkLabelKliconp_RefResolver.Click += (o, e) => { if (this.Model.kliconp_RefResolver == null) return; new FormDialog(new UserControlNclponpVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.kliconp_RefResolver))) { Text = "kliconp" }.ShowDialog(); };
             // The four skup links share one editor type. They differ only in which resolver they
             // read and in the dialog title.
-            this.linkLabelSkup1_RefResolver.Click += (o, e) => { if (this.Model.skup1_RefResolver == null) return; new FormDialog(new UserControlNclpskupVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.skup1_RefResolver))) { Text = "skup1" }.ShowDialog(); };
+            if (attach) this.linkLabelSkup1_RefResolver.Click += (o, e) => { if (this.Model.skup1_RefResolver == null) return; new FormDialog(new UserControlNclpskupVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.skup1_RefResolver))) { Text = "skup1" }.ShowDialog(); };
             // Same editor type as skup1, bound to the skup2 resolver.
-            this.linkLabelSkup2_RefResolver.Click += (o, e) => { if (this.Model.skup2_RefResolver == null) return; new FormDialog(new UserControlNclpskupVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.skup2_RefResolver))) { Text = "skup2" }.ShowDialog(); };
+            if (attach) this.linkLabelSkup2_RefResolver.Click += (o, e) => { if (this.Model.skup2_RefResolver == null) return; new FormDialog(new UserControlNclpskupVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.skup2_RefResolver))) { Text = "skup2" }.ShowDialog(); };
             // Same editor type as skup1, bound to the skup3 resolver.
-            this.linkLabelSkup3_RefResolver.Click += (o, e) => { if (this.Model.skup3_RefResolver == null) return; new FormDialog(new UserControlNclpskupVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.skup3_RefResolver))) { Text = "skup3" }.ShowDialog(); };
+            if (attach) this.linkLabelSkup3_RefResolver.Click += (o, e) => { if (this.Model.skup3_RefResolver == null) return; new FormDialog(new UserControlNclpskupVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.skup3_RefResolver))) { Text = "skup3" }.ShowDialog(); };
             // Same editor type as skup1, bound to the skup4 resolver.
-            this.linkLabelSkup4_RefResolver.Click += (o, e) => { if (this.Model.skup4_RefResolver == null) return; new FormDialog(new UserControlNclpskupVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.skup4_RefResolver))) { Text = "skup4" }.ShowDialog(); };
+            if (attach) this.linkLabelSkup4_RefResolver.Click += (o, e) => { if (this.Model.skup4_RefResolver == null) return; new FormDialog(new UserControlNclpskupVetaType() { Profile = Profile, Ctx = this.Ctx }.Self(c => c.BindExact(this.Model.skup4_RefResolver))) { Text = "skup4" }.ShowDialog(); };
 
             // Validation result for one value with its corresponding Label
             SetValidationResult(Model.ValidateKlic, labelKlicError);
@@ -73,11 +81,11 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxKlic.TextChanged += (o, e) => TextBoxKlicChanged();
+            if (attach) textBoxKlic.TextChanged += (o, e) => { if (!loading) TextBoxKlicChanged(); };
             // klic is required, so it has no checkbox. The handler runs on both TextChanged and
             // KeyUp, so a single keystroke can run it twice. It must not depend on running only
             // once.
-            textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
+            if (attach) textBoxKlic.KeyUp += (o, e) => TextBoxKlicChanged();
 
             // Validation result for one value with its corresponding Label
             SetValidationResult(Model.ValidateKodskp, labelKodskpError);
@@ -91,14 +99,15 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxKodskp.TextChanged += (o, e) => TextBoxKodskpChanged();
+            if (attach) textBoxKodskp.TextChanged += (o, e) => { if (!loading) TextBoxKodskpChanged(); };
             // The handlers are attached after the text is loaded, so the initial assignment does
             // not write into the model.
-            textBoxKodskp.KeyUp += (o, e) => TextBoxKodskpChanged();
+            if (attach) textBoxKodskp.KeyUp += (o, e) => TextBoxKodskpChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxKodskp.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxKodskp.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelKodskpError.Visible, textBoxKodskp.Enabled) = (checkBox_textBoxKodskp.Checked, checkBox_textBoxKodskp.Checked);
 
                 // Checking the box takes whatever the text box holds, which may be an empty string
@@ -136,10 +145,10 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedKlicsyst.TextChanged += (o, e) => ComboBoxTypedKlicsystChanged();
+            if (attach) comboBoxTypedKlicsyst.TextChanged += (o, e) => { if (!loading) ComboBoxTypedKlicsystChanged(); };
             // Attached after SetValue, so loading the value during binding does not count as a
             // user change.
-            comboBoxTypedKlicsyst.SelectedValueChanged += (o, e) => ComboBoxTypedKlicsystChanged();
+            if (attach) comboBoxTypedKlicsyst.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedKlicsystChanged(); };
 
             // Validation result for one value with its corresponding Label
             SetValidationResult(Model.ValidateKodsyst, labelKodsystError);
@@ -153,14 +162,15 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxKodsyst.TextChanged += (o, e) => TextBoxKodsystChanged();
+            if (attach) textBoxKodsyst.TextChanged += (o, e) => { if (!loading) TextBoxKodsystChanged(); };
             // Same dual trigger as the other text boxes. Repeated calls for one keystroke must
             // leave the model in the same state.
-            textBoxKodsyst.KeyUp += (o, e) => TextBoxKodsystChanged();
+            if (attach) textBoxKodsyst.KeyUp += (o, e) => TextBoxKodsystChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxKodsyst.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxKodsyst.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelKodsystError.Visible, textBoxKodsyst.Enabled) = (checkBox_textBoxKodsyst.Checked, checkBox_textBoxKodsyst.Checked);
 
                 // Checked means present: the current text, which may be empty, is written to the
@@ -195,13 +205,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNsyst.TextChanged += (o, e) => TextBoxNsystChanged();
+            if (attach) textBoxNsyst.TextChanged += (o, e) => { if (!loading) TextBoxNsystChanged(); };
             // Both TextChanged and KeyUp drive the same update.
-            textBoxNsyst.KeyUp += (o, e) => TextBoxNsystChanged();
+            if (attach) textBoxNsyst.KeyUp += (o, e) => TextBoxNsystChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNsyst.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNsyst.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNsystError.Visible, textBoxNsyst.Enabled) = (checkBox_textBoxNsyst.Checked, checkBox_textBoxNsyst.Checked);
 
                 // The enabled state and error label visibility were already updated from Checked
@@ -235,14 +246,15 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            nullableBigIntegerTextBoxIndsps.TextChanged += (o, e) => NullableBigIntegerTextBoxIndspsChanged();
+            if (attach) nullableBigIntegerTextBoxIndsps.TextChanged += (o, e) => { if (!loading) NullableBigIntegerTextBoxIndspsChanged(); };
             // For the big-integer box, the model is loaded only when it holds a value. When it is
             // null, the control keeps whatever it already shows and stays disabled.
-            nullableBigIntegerTextBoxIndsps.KeyUp += (o, e) => NullableBigIntegerTextBoxIndspsChanged();
+            if (attach) nullableBigIntegerTextBoxIndsps.KeyUp += (o, e) => NullableBigIntegerTextBoxIndspsChanged();
 
             // Handle checkBox nulling
-            checkBox_nullableBigIntegerTextBoxIndsps.CheckedChanged += (e, o) =>
+            if (attach) checkBox_nullableBigIntegerTextBoxIndsps.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelIndspsError.Visible, nullableBigIntegerTextBoxIndsps.Enabled) = (checkBox_nullableBigIntegerTextBoxIndsps.Checked, checkBox_nullableBigIntegerTextBoxIndsps.Checked);
 
                 // When the box is checked, the control's Value is copied into the nullable model
@@ -277,9 +289,9 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedKlickomp.TextChanged += (o, e) => ComboBoxTypedKlickompChanged();
+            if (attach) comboBoxTypedKlickomp.TextChanged += (o, e) => { if (!loading) ComboBoxTypedKlickompChanged(); };
             // Text edits and list selection both route to the same change handler.
-            comboBoxTypedKlickomp.SelectedValueChanged += (o, e) => ComboBoxTypedKlickompChanged();
+            if (attach) comboBoxTypedKlickomp.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedKlickompChanged(); };
 
             // Validation result for one value with its corresponding Label
             SetValidationResult(Model.ValidateKodkomp, labelKodkompError);
@@ -293,14 +305,15 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxKodkomp.TextChanged += (o, e) => TextBoxKodkompChanged();
+            if (attach) textBoxKodkomp.TextChanged += (o, e) => { if (!loading) TextBoxKodkompChanged(); };
             // The handlers come after loading, so the initial Text assignment writes nothing back
             // to the model.
-            textBoxKodkomp.KeyUp += (o, e) => TextBoxKodkompChanged();
+            if (attach) textBoxKodkomp.KeyUp += (o, e) => TextBoxKodkompChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxKodkomp.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxKodkomp.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelKodkompError.Visible, textBoxKodkomp.Enabled) = (checkBox_textBoxKodkomp.Checked, checkBox_textBoxKodkomp.Checked);
 
                 // Restores the field from the text box when it is switched back on.
@@ -333,13 +346,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNkomp.TextChanged += (o, e) => TextBoxNkompChanged();
+            if (attach) textBoxNkomp.TextChanged += (o, e) => { if (!loading) TextBoxNkompChanged(); };
             // Each keystroke can run the handler twice, once per event.
-            textBoxNkomp.KeyUp += (o, e) => TextBoxNkompChanged();
+            if (attach) textBoxNkomp.KeyUp += (o, e) => TextBoxNkompChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNkomp.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNkomp.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNkompError.Visible, textBoxNkomp.Enabled) = (checkBox_textBoxNkomp.Checked, checkBox_textBoxNkomp.Checked);
 
                 // Same checkbox pattern as the other optional text fields.
@@ -371,9 +385,9 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedKlicdrvl.TextChanged += (o, e) => ComboBoxTypedKlicdrvlChanged();
+            if (attach) comboBoxTypedKlicdrvl.TextChanged += (o, e) => { if (!loading) ComboBoxTypedKlicdrvlChanged(); };
             // Both events share the handler, which must cope with repeated calls.
-            comboBoxTypedKlicdrvl.SelectedValueChanged += (o, e) => ComboBoxTypedKlicdrvlChanged();
+            if (attach) comboBoxTypedKlicdrvl.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedKlicdrvlChanged(); };
 
             // Validation result for one value with its corresponding Label
             SetValidationResult(Model.ValidateKoddrvl, labelKoddrvlError);
@@ -387,13 +401,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxKoddrvl.TextChanged += (o, e) => TextBoxKoddrvlChanged();
+            if (attach) textBoxKoddrvl.TextChanged += (o, e) => { if (!loading) TextBoxKoddrvlChanged(); };
             // This handler is also attached after the initial text is set.
-            textBoxKoddrvl.KeyUp += (o, e) => TextBoxKoddrvlChanged();
+            if (attach) textBoxKoddrvl.KeyUp += (o, e) => TextBoxKoddrvlChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxKoddrvl.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxKoddrvl.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelKoddrvlError.Visible, textBoxKoddrvl.Enabled) = (checkBox_textBoxKoddrvl.Checked, checkBox_textBoxKoddrvl.Checked);
 
                 // The checkbox decides whether koddrvl is present at all.
@@ -425,13 +440,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNdrvl.TextChanged += (o, e) => TextBoxNdrvlChanged();
+            if (attach) textBoxNdrvl.TextChanged += (o, e) => { if (!loading) TextBoxNdrvlChanged(); };
             // The handler runs on both change and key release.
-            textBoxNdrvl.KeyUp += (o, e) => TextBoxNdrvlChanged();
+            if (attach) textBoxNdrvl.KeyUp += (o, e) => TextBoxNdrvlChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNdrvl.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNdrvl.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNdrvlError.Visible, textBoxNdrvl.Enabled) = (checkBox_textBoxNdrvl.Checked, checkBox_textBoxNdrvl.Checked);
 
                 // ndrvl follows the same presence toggle as the other text fields.
@@ -463,9 +479,9 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedKlicproc.TextChanged += (o, e) => ComboBoxTypedKlicprocChanged();
+            if (attach) comboBoxTypedKlicproc.TextChanged += (o, e) => { if (!loading) ComboBoxTypedKlicprocChanged(); };
             // Typing and selecting both update the model.
-            comboBoxTypedKlicproc.SelectedValueChanged += (o, e) => ComboBoxTypedKlicprocChanged();
+            if (attach) comboBoxTypedKlicproc.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedKlicprocChanged(); };
 
             // Validation result for one value with its corresponding Label
             SetValidationResult(Model.ValidateKodproc, labelKodprocError);
@@ -479,13 +495,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxKodproc.TextChanged += (o, e) => TextBoxKodprocChanged();
+            if (attach) textBoxKodproc.TextChanged += (o, e) => { if (!loading) TextBoxKodprocChanged(); };
             // Attached after the text is loaded, so binding writes nothing back.
-            textBoxKodproc.KeyUp += (o, e) => TextBoxKodprocChanged();
+            if (attach) textBoxKodproc.KeyUp += (o, e) => TextBoxKodprocChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxKodproc.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxKodproc.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelKodprocError.Visible, textBoxKodproc.Enabled) = (checkBox_textBoxKodproc.Checked, checkBox_textBoxKodproc.Checked);
 
                 // kodproc becomes present when the box is checked.
@@ -518,13 +535,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNproc.TextChanged += (o, e) => TextBoxNprocChanged();
+            if (attach) textBoxNproc.TextChanged += (o, e) => { if (!loading) TextBoxNprocChanged(); };
             // Dual trigger, same as the other text boxes.
-            textBoxNproc.KeyUp += (o, e) => TextBoxNprocChanged();
+            if (attach) textBoxNproc.KeyUp += (o, e) => TextBoxNprocChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNproc.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNproc.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNprocError.Visible, textBoxNproc.Enabled) = (checkBox_textBoxNproc.Checked, checkBox_textBoxNproc.Checked);
 
                 // Presence toggle for nproc.
@@ -556,14 +574,15 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            nullableBigIntegerTextBoxIndspp.TextChanged += (o, e) => NullableBigIntegerTextBoxIndsppChanged();
+            if (attach) nullableBigIntegerTextBoxIndspp.TextChanged += (o, e) => { if (!loading) NullableBigIntegerTextBoxIndsppChanged(); };
             // For indspp, the numeric box is loaded only when the model has a value. Otherwise it
             // keeps its previous content while disabled.
-            nullableBigIntegerTextBoxIndspp.KeyUp += (o, e) => NullableBigIntegerTextBoxIndsppChanged();
+            if (attach) nullableBigIntegerTextBoxIndspp.KeyUp += (o, e) => NullableBigIntegerTextBoxIndsppChanged();
 
             // Handle checkBox nulling
-            checkBox_nullableBigIntegerTextBoxIndspp.CheckedChanged += (e, o) =>
+            if (attach) checkBox_nullableBigIntegerTextBoxIndspp.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelIndsppError.Visible, nullableBigIntegerTextBoxIndspp.Enabled) = (checkBox_nullableBigIntegerTextBoxIndspp.Checked, checkBox_nullableBigIntegerTextBoxIndspp.Checked);
 
                 // Checking copies the control's current number into the model.
@@ -600,13 +619,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedKlicjedn.TextChanged += (o, e) => ComboBoxTypedKlicjednChanged();
+            if (attach) comboBoxTypedKlicjedn.TextChanged += (o, e) => { if (!loading) ComboBoxTypedKlicjednChanged(); };
             // Both events update klicjedn.
-            comboBoxTypedKlicjedn.SelectedValueChanged += (o, e) => ComboBoxTypedKlicjednChanged();
+            if (attach) comboBoxTypedKlicjedn.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedKlicjednChanged(); };
 
             // Handle checkBox nulling
-            checkBox_comboBoxTypedKlicjedn.CheckedChanged += (e, o) =>
+            if (attach) checkBox_comboBoxTypedKlicjedn.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelKlicjednError.Visible, comboBoxTypedKlicjedn.Visible) = (checkBox_comboBoxTypedKlicjedn.Checked, checkBox_comboBoxTypedKlicjedn.Checked);
 
                 // When checked, the combo is shown again and its current Value is stored.
@@ -640,13 +660,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNjedn.TextChanged += (o, e) => TextBoxNjednChanged();
+            if (attach) textBoxNjedn.TextChanged += (o, e) => { if (!loading) TextBoxNjednChanged(); };
             // Both events update njedn.
-            textBoxNjedn.KeyUp += (o, e) => TextBoxNjednChanged();
+            if (attach) textBoxNjedn.KeyUp += (o, e) => TextBoxNjednChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNjedn.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNjedn.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNjednError.Visible, textBoxNjedn.Enabled) = (checkBox_textBoxNjedn.Checked, checkBox_textBoxNjedn.Checked);
 
                 // Presence toggle for njedn.
@@ -678,13 +699,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNazev.TextChanged += (o, e) => TextBoxNazevChanged();
+            if (attach) textBoxNazev.TextChanged += (o, e) => { if (!loading) TextBoxNazevChanged(); };
             // Both events update nazev.
-            textBoxNazev.KeyUp += (o, e) => TextBoxNazevChanged();
+            if (attach) textBoxNazev.KeyUp += (o, e) => TextBoxNazevChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNazev.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNazev.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNazevError.Visible, textBoxNazev.Enabled) = (checkBox_textBoxNazev.Checked, checkBox_textBoxNazev.Checked);
 
                 // Presence toggle for nazev.
@@ -716,9 +738,9 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedTyp.TextChanged += (o, e) => ComboBoxTypedTypChanged();
+            if (attach) comboBoxTypedTyp.TextChanged += (o, e) => { if (!loading) ComboBoxTypedTypChanged(); };
             // Both events update typ.
-            comboBoxTypedTyp.SelectedValueChanged += (o, e) => ComboBoxTypedTypChanged();
+            if (attach) comboBoxTypedTyp.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedTypChanged(); };
 
             // Validation result for one value with its corresponding Label
             SetValidationResult(Model.ValidateGesce, labelGesceError);
@@ -736,13 +758,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedGesce.TextChanged += (o, e) => ComboBoxTypedGesceChanged();
+            if (attach) comboBoxTypedGesce.TextChanged += (o, e) => { if (!loading) ComboBoxTypedGesceChanged(); };
             // The handlers are attached after the initial SetValue.
-            comboBoxTypedGesce.SelectedValueChanged += (o, e) => ComboBoxTypedGesceChanged();
+            if (attach) comboBoxTypedGesce.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedGesceChanged(); };
 
             // Handle checkBox nulling
-            checkBox_comboBoxTypedGesce.CheckedChanged += (e, o) =>
+            if (attach) checkBox_comboBoxTypedGesce.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelGesceError.Visible, comboBoxTypedGesce.Visible) = (checkBox_comboBoxTypedGesce.Checked, checkBox_comboBoxTypedGesce.Checked);
 
                 // The combo is shown and its value copied into the model.
@@ -779,13 +802,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedVznik.TextChanged += (o, e) => ComboBoxTypedVznikChanged();
+            if (attach) comboBoxTypedVznik.TextChanged += (o, e) => { if (!loading) ComboBoxTypedVznikChanged(); };
             // Both events update vznik.
-            comboBoxTypedVznik.SelectedValueChanged += (o, e) => ComboBoxTypedVznikChanged();
+            if (attach) comboBoxTypedVznik.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedVznikChanged(); };
 
             // Handle checkBox nulling
-            checkBox_comboBoxTypedVznik.CheckedChanged += (e, o) =>
+            if (attach) checkBox_comboBoxTypedVznik.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelVznikError.Visible, comboBoxTypedVznik.Visible) = (checkBox_comboBoxTypedVznik.Checked, checkBox_comboBoxTypedVznik.Checked);
 
                 // Presence toggle for vznik, using visibility.
@@ -822,13 +846,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedTypdial.TextChanged += (o, e) => ComboBoxTypedTypdialChanged();
+            if (attach) comboBoxTypedTypdial.TextChanged += (o, e) => { if (!loading) ComboBoxTypedTypdialChanged(); };
             // Both events update typdial.
-            comboBoxTypedTypdial.SelectedValueChanged += (o, e) => ComboBoxTypedTypdialChanged();
+            if (attach) comboBoxTypedTypdial.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedTypdialChanged(); };
 
             // Handle checkBox nulling
-            checkBox_comboBoxTypedTypdial.CheckedChanged += (e, o) =>
+            if (attach) checkBox_comboBoxTypedTypdial.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelTypdialError.Visible, comboBoxTypedTypdial.Visible) = (checkBox_comboBoxTypedTypdial.Checked, checkBox_comboBoxTypedTypdial.Checked);
 
                 // The combo is shown and its value stored.
@@ -865,13 +890,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedFormrm.TextChanged += (o, e) => ComboBoxTypedFormrmChanged();
+            if (attach) comboBoxTypedFormrm.TextChanged += (o, e) => { if (!loading) ComboBoxTypedFormrmChanged(); };
             // Both events update formrm.
-            comboBoxTypedFormrm.SelectedValueChanged += (o, e) => ComboBoxTypedFormrmChanged();
+            if (attach) comboBoxTypedFormrm.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedFormrmChanged(); };
 
             // Handle checkBox nulling
-            checkBox_comboBoxTypedFormrm.CheckedChanged += (e, o) =>
+            if (attach) checkBox_comboBoxTypedFormrm.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelFormrmError.Visible, comboBoxTypedFormrm.Visible) = (checkBox_comboBoxTypedFormrm.Checked, checkBox_comboBoxTypedFormrm.Checked);
 
                 // Presence toggle for formrm.
@@ -908,13 +934,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedFormh.TextChanged += (o, e) => ComboBoxTypedFormhChanged();
+            if (attach) comboBoxTypedFormh.TextChanged += (o, e) => { if (!loading) ComboBoxTypedFormhChanged(); };
             // Both events update formh.
-            comboBoxTypedFormh.SelectedValueChanged += (o, e) => ComboBoxTypedFormhChanged();
+            if (attach) comboBoxTypedFormh.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedFormhChanged(); };
 
             // Handle checkBox nulling
-            checkBox_comboBoxTypedFormh.CheckedChanged += (e, o) =>
+            if (attach) checkBox_comboBoxTypedFormh.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelFormhError.Visible, comboBoxTypedFormh.Visible) = (checkBox_comboBoxTypedFormh.Checked, checkBox_comboBoxTypedFormh.Checked);
 
                 // Presence toggle for formh.
@@ -951,13 +978,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedDseobj.TextChanged += (o, e) => ComboBoxTypedDseobjChanged();
+            if (attach) comboBoxTypedDseobj.TextChanged += (o, e) => { if (!loading) ComboBoxTypedDseobjChanged(); };
             // Both events update dseobj.
-            comboBoxTypedDseobj.SelectedValueChanged += (o, e) => ComboBoxTypedDseobjChanged();
+            if (attach) comboBoxTypedDseobj.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedDseobjChanged(); };
 
             // Handle checkBox nulling
-            checkBox_comboBoxTypedDseobj.CheckedChanged += (e, o) =>
+            if (attach) checkBox_comboBoxTypedDseobj.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelDseobjError.Visible, comboBoxTypedDseobj.Visible) = (checkBox_comboBoxTypedDseobj.Checked, checkBox_comboBoxTypedDseobj.Checked);
 
                 // Presence toggle for dseobj.
@@ -990,14 +1018,15 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            nullableDecimalTextBoxMd.TextChanged += (o, e) => NullableDecimalTextBoxMdChanged();
+            if (attach) nullableDecimalTextBoxMd.TextChanged += (o, e) => { if (!loading) NullableDecimalTextBoxMdChanged(); };
             // The decimal boxes follow the number pattern: the control is loaded only from a
             // non-null model value.
-            nullableDecimalTextBoxMd.KeyUp += (o, e) => NullableDecimalTextBoxMdChanged();
+            if (attach) nullableDecimalTextBoxMd.KeyUp += (o, e) => NullableDecimalTextBoxMdChanged();
 
             // Handle checkBox nulling
-            checkBox_nullableDecimalTextBoxMd.CheckedChanged += (e, o) =>
+            if (attach) checkBox_nullableDecimalTextBoxMd.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelMdError.Visible, nullableDecimalTextBoxMd.Enabled) = (checkBox_nullableDecimalTextBoxMd.Checked, checkBox_nullableDecimalTextBoxMd.Checked);
 
                 // Checking stores the decimal currently in the control.
@@ -1030,13 +1059,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            nullableDecimalTextBoxMin.TextChanged += (o, e) => NullableDecimalTextBoxMinChanged();
+            if (attach) nullableDecimalTextBoxMin.TextChanged += (o, e) => { if (!loading) NullableDecimalTextBoxMinChanged(); };
             // Both events update min.
-            nullableDecimalTextBoxMin.KeyUp += (o, e) => NullableDecimalTextBoxMinChanged();
+            if (attach) nullableDecimalTextBoxMin.KeyUp += (o, e) => NullableDecimalTextBoxMinChanged();
 
             // Handle checkBox nulling
-            checkBox_nullableDecimalTextBoxMin.CheckedChanged += (e, o) =>
+            if (attach) checkBox_nullableDecimalTextBoxMin.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelMinError.Visible, nullableDecimalTextBoxMin.Enabled) = (checkBox_nullableDecimalTextBoxMin.Checked, checkBox_nullableDecimalTextBoxMin.Checked);
 
                 // Presence toggle for min.
@@ -1069,13 +1099,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            nullableDecimalTextBoxMax.TextChanged += (o, e) => NullableDecimalTextBoxMaxChanged();
+            if (attach) nullableDecimalTextBoxMax.TextChanged += (o, e) => { if (!loading) NullableDecimalTextBoxMaxChanged(); };
             // Both events update max.
-            nullableDecimalTextBoxMax.KeyUp += (o, e) => NullableDecimalTextBoxMaxChanged();
+            if (attach) nullableDecimalTextBoxMax.KeyUp += (o, e) => NullableDecimalTextBoxMaxChanged();
 
             // Handle checkBox nulling
-            checkBox_nullableDecimalTextBoxMax.CheckedChanged += (e, o) =>
+            if (attach) checkBox_nullableDecimalTextBoxMax.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelMaxError.Visible, nullableDecimalTextBoxMax.Enabled) = (checkBox_nullableDecimalTextBoxMax.Checked, checkBox_nullableDecimalTextBoxMax.Checked);
 
                 // Presence toggle for max.
@@ -1108,13 +1139,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            nullableDecimalTextBoxMh.TextChanged += (o, e) => NullableDecimalTextBoxMhChanged();
+            if (attach) nullableDecimalTextBoxMh.TextChanged += (o, e) => { if (!loading) NullableDecimalTextBoxMhChanged(); };
             // Both events update mh.
-            nullableDecimalTextBoxMh.KeyUp += (o, e) => NullableDecimalTextBoxMhChanged();
+            if (attach) nullableDecimalTextBoxMh.KeyUp += (o, e) => NullableDecimalTextBoxMhChanged();
 
             // Handle checkBox nulling
-            checkBox_nullableDecimalTextBoxMh.CheckedChanged += (e, o) =>
+            if (attach) checkBox_nullableDecimalTextBoxMh.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelMhError.Visible, nullableDecimalTextBoxMh.Enabled) = (checkBox_nullableDecimalTextBoxMh.Checked, checkBox_nullableDecimalTextBoxMh.Checked);
 
                 // Presence toggle for mh.
@@ -1147,13 +1179,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxMtv1.TextChanged += (o, e) => TextBoxMtv1Changed();
+            if (attach) textBoxMtv1.TextChanged += (o, e) => { if (!loading) TextBoxMtv1Changed(); };
             // Both events update mtv1.
-            textBoxMtv1.KeyUp += (o, e) => TextBoxMtv1Changed();
+            if (attach) textBoxMtv1.KeyUp += (o, e) => TextBoxMtv1Changed();
 
             // Handle checkBox nulling
-            checkBox_textBoxMtv1.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxMtv1.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelMtv1Error.Visible, textBoxMtv1.Enabled) = (checkBox_textBoxMtv1.Checked, checkBox_textBoxMtv1.Checked);
 
                 // Presence toggle for mtv1.
@@ -1186,13 +1219,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxMtv2.TextChanged += (o, e) => TextBoxMtv2Changed();
+            if (attach) textBoxMtv2.TextChanged += (o, e) => { if (!loading) TextBoxMtv2Changed(); };
             // Both events update mtv2.
-            textBoxMtv2.KeyUp += (o, e) => TextBoxMtv2Changed();
+            if (attach) textBoxMtv2.KeyUp += (o, e) => TextBoxMtv2Changed();
 
             // Handle checkBox nulling
-            checkBox_textBoxMtv2.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxMtv2.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelMtv2Error.Visible, textBoxMtv2.Enabled) = (checkBox_textBoxMtv2.Checked, checkBox_textBoxMtv2.Checked);
 
                 // Presence toggle for mtv2.
@@ -1225,13 +1259,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxMtv3.TextChanged += (o, e) => TextBoxMtv3Changed();
+            if (attach) textBoxMtv3.TextChanged += (o, e) => { if (!loading) TextBoxMtv3Changed(); };
             // Both events update mtv3.
-            textBoxMtv3.KeyUp += (o, e) => TextBoxMtv3Changed();
+            if (attach) textBoxMtv3.KeyUp += (o, e) => TextBoxMtv3Changed();
 
             // Handle checkBox nulling
-            checkBox_textBoxMtv3.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxMtv3.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelMtv3Error.Visible, textBoxMtv3.Enabled) = (checkBox_textBoxMtv3.Checked, checkBox_textBoxMtv3.Checked);
 
                 // Presence toggle for mtv3.
@@ -1264,13 +1299,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxMtv4.TextChanged += (o, e) => TextBoxMtv4Changed();
+            if (attach) textBoxMtv4.TextChanged += (o, e) => { if (!loading) TextBoxMtv4Changed(); };
             // Both events update mtv4.
-            textBoxMtv4.KeyUp += (o, e) => TextBoxMtv4Changed();
+            if (attach) textBoxMtv4.KeyUp += (o, e) => TextBoxMtv4Changed();
 
             // Handle checkBox nulling
-            checkBox_textBoxMtv4.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxMtv4.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelMtv4Error.Visible, textBoxMtv4.Enabled) = (checkBox_textBoxMtv4.Checked, checkBox_textBoxMtv4.Checked);
 
                 // Presence toggle for mtv4.
@@ -1303,13 +1339,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxSkala.TextChanged += (o, e) => TextBoxSkalaChanged();
+            if (attach) textBoxSkala.TextChanged += (o, e) => { if (!loading) TextBoxSkalaChanged(); };
             // Both events update skala.
-            textBoxSkala.KeyUp += (o, e) => TextBoxSkalaChanged();
+            if (attach) textBoxSkala.KeyUp += (o, e) => TextBoxSkalaChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxSkala.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxSkala.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelSkalaError.Visible, textBoxSkala.Enabled) = (checkBox_textBoxSkala.Checked, checkBox_textBoxSkala.Checked);
 
                 // Presence toggle for skala.
@@ -1346,13 +1383,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedSkalast.TextChanged += (o, e) => ComboBoxTypedSkalastChanged();
+            if (attach) comboBoxTypedSkalast.TextChanged += (o, e) => { if (!loading) ComboBoxTypedSkalastChanged(); };
             // Both events update skalast.
-            comboBoxTypedSkalast.SelectedValueChanged += (o, e) => ComboBoxTypedSkalastChanged();
+            if (attach) comboBoxTypedSkalast.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedSkalastChanged(); };
 
             // Handle checkBox nulling
-            checkBox_comboBoxTypedSkalast.CheckedChanged += (e, o) =>
+            if (attach) checkBox_comboBoxTypedSkalast.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelSkalastError.Visible, comboBoxTypedSkalast.Visible) = (checkBox_comboBoxTypedSkalast.Checked, checkBox_comboBoxTypedSkalast.Checked);
 
                 // Presence toggle for skalast, using visibility.
@@ -1389,13 +1427,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedAlgzpr.TextChanged += (o, e) => ComboBoxTypedAlgzprChanged();
+            if (attach) comboBoxTypedAlgzpr.TextChanged += (o, e) => { if (!loading) ComboBoxTypedAlgzprChanged(); };
             // Both events update algzpr.
-            comboBoxTypedAlgzpr.SelectedValueChanged += (o, e) => ComboBoxTypedAlgzprChanged();
+            if (attach) comboBoxTypedAlgzpr.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedAlgzprChanged(); };
 
             // Handle checkBox nulling
-            checkBox_comboBoxTypedAlgzpr.CheckedChanged += (e, o) =>
+            if (attach) checkBox_comboBoxTypedAlgzpr.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelAlgzprError.Visible, comboBoxTypedAlgzpr.Visible) = (checkBox_comboBoxTypedAlgzpr.Checked, checkBox_comboBoxTypedAlgzpr.Checked);
 
                 // Presence toggle for algzpr.
@@ -1432,13 +1471,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedKatnal.TextChanged += (o, e) => ComboBoxTypedKatnalChanged();
+            if (attach) comboBoxTypedKatnal.TextChanged += (o, e) => { if (!loading) ComboBoxTypedKatnalChanged(); };
             // Both events update katnal.
-            comboBoxTypedKatnal.SelectedValueChanged += (o, e) => ComboBoxTypedKatnalChanged();
+            if (attach) comboBoxTypedKatnal.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedKatnalChanged(); };
 
             // Handle checkBox nulling
-            checkBox_comboBoxTypedKatnal.CheckedChanged += (e, o) =>
+            if (attach) checkBox_comboBoxTypedKatnal.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelKatnalError.Visible, comboBoxTypedKatnal.Visible) = (checkBox_comboBoxTypedKatnal.Checked, checkBox_comboBoxTypedKatnal.Checked);
 
                 // Presence toggle for katnal.
@@ -1471,13 +1511,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxPoradi.TextChanged += (o, e) => TextBoxPoradiChanged();
+            if (attach) textBoxPoradi.TextChanged += (o, e) => { if (!loading) TextBoxPoradiChanged(); };
             // Both events update poradi.
-            textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
+            if (attach) textBoxPoradi.KeyUp += (o, e) => TextBoxPoradiChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxPoradi.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelPoradiError.Visible, textBoxPoradi.Enabled) = (checkBox_textBoxPoradi.Checked, checkBox_textBoxPoradi.Checked);
 
                 // Presence toggle for poradi.
@@ -1514,13 +1555,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedKlicmat.TextChanged += (o, e) => ComboBoxTypedKlicmatChanged();
+            if (attach) comboBoxTypedKlicmat.TextChanged += (o, e) => { if (!loading) ComboBoxTypedKlicmatChanged(); };
             // Both events update klicmat.
-            comboBoxTypedKlicmat.SelectedValueChanged += (o, e) => ComboBoxTypedKlicmatChanged();
+            if (attach) comboBoxTypedKlicmat.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedKlicmatChanged(); };
 
             // Handle checkBox nulling
-            checkBox_comboBoxTypedKlicmat.CheckedChanged += (e, o) =>
+            if (attach) checkBox_comboBoxTypedKlicmat.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelKlicmatError.Visible, comboBoxTypedKlicmat.Visible) = (checkBox_comboBoxTypedKlicmat.Checked, checkBox_comboBoxTypedKlicmat.Checked);
 
                 // Presence toggle for klicmat.
@@ -1557,13 +1599,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedKliconp.TextChanged += (o, e) => ComboBoxTypedKliconpChanged();
+            if (attach) comboBoxTypedKliconp.TextChanged += (o, e) => { if (!loading) ComboBoxTypedKliconpChanged(); };
             // Both events update kliconp.
-            comboBoxTypedKliconp.SelectedValueChanged += (o, e) => ComboBoxTypedKliconpChanged();
+            if (attach) comboBoxTypedKliconp.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedKliconpChanged(); };
 
             // Handle checkBox nulling
-            checkBox_comboBoxTypedKliconp.CheckedChanged += (e, o) =>
+            if (attach) checkBox_comboBoxTypedKliconp.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelKliconpError.Visible, comboBoxTypedKliconp.Visible) = (checkBox_comboBoxTypedKliconp.Checked, checkBox_comboBoxTypedKliconp.Checked);
 
                 // Presence toggle for kliconp.
@@ -1596,11 +1639,12 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            nullableDatePickerPlati_od.ValueChanged += (o, e) => NullableDatePickerPlati_odChanged();
+            if (attach) nullableDatePickerPlati_od.ValueChanged += (o, e) => { if (!loading) NullableDatePickerPlati_odChanged(); };
 
             // Handle checkBox nulling
-            checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
+            if (attach) checkBox_nullableDatePickerPlati_od.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelPlati_odError.Visible, nullableDatePickerPlati_od.Visible) = (checkBox_nullableDatePickerPlati_od.Checked, checkBox_nullableDatePickerPlati_od.Checked);
 
                 // Date pickers listen only to ValueChanged, with no KeyUp. Presence is shown by
@@ -1634,11 +1678,12 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            nullableDatePickerPlati_do.ValueChanged += (o, e) => NullableDatePickerPlati_doChanged();
+            if (attach) nullableDatePickerPlati_do.ValueChanged += (o, e) => { if (!loading) NullableDatePickerPlati_doChanged(); };
 
             // Handle checkBox nulling
-            checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
+            if (attach) checkBox_nullableDatePickerPlati_do.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelPlati_doError.Visible, nullableDatePickerPlati_do.Visible) = (checkBox_nullableDatePickerPlati_do.Checked, checkBox_nullableDatePickerPlati_do.Checked);
 
                 // Presence toggle for plati_do, same as plati_od.
@@ -1671,11 +1716,12 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            nullableDatePickerDat_zmen.ValueChanged += (o, e) => NullableDatePickerDat_zmenChanged();
+            if (attach) nullableDatePickerDat_zmen.ValueChanged += (o, e) => { if (!loading) NullableDatePickerDat_zmenChanged(); };
 
             // Handle checkBox nulling
-            checkBox_nullableDatePickerDat_zmen.CheckedChanged += (e, o) =>
+            if (attach) checkBox_nullableDatePickerDat_zmen.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelDat_zmenError.Visible, nullableDatePickerDat_zmen.Visible) = (checkBox_nullableDatePickerDat_zmen.Checked, checkBox_nullableDatePickerDat_zmen.Checked);
 
                 // Presence toggle for dat_zmen.
@@ -1708,13 +1754,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            nullableBigIntegerTextBoxStav.TextChanged += (o, e) => NullableBigIntegerTextBoxStavChanged();
+            if (attach) nullableBigIntegerTextBoxStav.TextChanged += (o, e) => { if (!loading) NullableBigIntegerTextBoxStavChanged(); };
             // Both events update stav.
-            nullableBigIntegerTextBoxStav.KeyUp += (o, e) => NullableBigIntegerTextBoxStavChanged();
+            if (attach) nullableBigIntegerTextBoxStav.KeyUp += (o, e) => NullableBigIntegerTextBoxStavChanged();
 
             // Handle checkBox nulling
-            checkBox_nullableBigIntegerTextBoxStav.CheckedChanged += (e, o) =>
+            if (attach) checkBox_nullableBigIntegerTextBoxStav.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelStavError.Visible, nullableBigIntegerTextBoxStav.Enabled) = (checkBox_nullableBigIntegerTextBoxStav.Checked, checkBox_nullableBigIntegerTextBoxStav.Checked);
 
                 // Presence toggle for stav.
@@ -1747,13 +1794,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            nullableBigIntegerTextBoxAktual.TextChanged += (o, e) => NullableBigIntegerTextBoxAktualChanged();
+            if (attach) nullableBigIntegerTextBoxAktual.TextChanged += (o, e) => { if (!loading) NullableBigIntegerTextBoxAktualChanged(); };
             // Both events update aktual.
-            nullableBigIntegerTextBoxAktual.KeyUp += (o, e) => NullableBigIntegerTextBoxAktualChanged();
+            if (attach) nullableBigIntegerTextBoxAktual.KeyUp += (o, e) => NullableBigIntegerTextBoxAktualChanged();
 
             // Handle checkBox nulling
-            checkBox_nullableBigIntegerTextBoxAktual.CheckedChanged += (e, o) =>
+            if (attach) checkBox_nullableBigIntegerTextBoxAktual.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelAktualError.Visible, nullableBigIntegerTextBoxAktual.Enabled) = (checkBox_nullableBigIntegerTextBoxAktual.Checked, checkBox_nullableBigIntegerTextBoxAktual.Checked);
 
                 // Presence toggle for aktual.
@@ -1786,13 +1834,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            nullableBigIntegerTextBoxPristup.TextChanged += (o, e) => NullableBigIntegerTextBoxPristupChanged();
+            if (attach) nullableBigIntegerTextBoxPristup.TextChanged += (o, e) => { if (!loading) NullableBigIntegerTextBoxPristupChanged(); };
             // Both events update pristup.
-            nullableBigIntegerTextBoxPristup.KeyUp += (o, e) => NullableBigIntegerTextBoxPristupChanged();
+            if (attach) nullableBigIntegerTextBoxPristup.KeyUp += (o, e) => NullableBigIntegerTextBoxPristupChanged();
 
             // Handle checkBox nulling
-            checkBox_nullableBigIntegerTextBoxPristup.CheckedChanged += (e, o) =>
+            if (attach) checkBox_nullableBigIntegerTextBoxPristup.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelPristupError.Visible, nullableBigIntegerTextBoxPristup.Enabled) = (checkBox_nullableBigIntegerTextBoxPristup.Checked, checkBox_nullableBigIntegerTextBoxPristup.Checked);
 
                 // Presence toggle for pristup.
@@ -1825,13 +1874,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxInfo.TextChanged += (o, e) => TextBoxInfoChanged();
+            if (attach) textBoxInfo.TextChanged += (o, e) => { if (!loading) TextBoxInfoChanged(); };
             // Both events update info.
-            textBoxInfo.KeyUp += (o, e) => TextBoxInfoChanged();
+            if (attach) textBoxInfo.KeyUp += (o, e) => TextBoxInfoChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxInfo.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxInfo.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelInfoError.Visible, textBoxInfo.Enabled) = (checkBox_textBoxInfo.Checked, checkBox_textBoxInfo.Checked);
 
                 // Presence toggle for info.
@@ -1864,13 +1914,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxResjako.TextChanged += (o, e) => TextBoxResjakoChanged();
+            if (attach) textBoxResjako.TextChanged += (o, e) => { if (!loading) TextBoxResjakoChanged(); };
             // Both events update resjako.
-            textBoxResjako.KeyUp += (o, e) => TextBoxResjakoChanged();
+            if (attach) textBoxResjako.KeyUp += (o, e) => TextBoxResjakoChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxResjako.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxResjako.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelResjakoError.Visible, textBoxResjako.Enabled) = (checkBox_textBoxResjako.Checked, checkBox_textBoxResjako.Checked);
 
                 // Presence toggle for resjako.
@@ -1903,13 +1954,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxDruhotna.TextChanged += (o, e) => TextBoxDruhotnaChanged();
+            if (attach) textBoxDruhotna.TextChanged += (o, e) => { if (!loading) TextBoxDruhotnaChanged(); };
             // Both events update druhotna.
-            textBoxDruhotna.KeyUp += (o, e) => TextBoxDruhotnaChanged();
+            if (attach) textBoxDruhotna.KeyUp += (o, e) => TextBoxDruhotnaChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxDruhotna.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxDruhotna.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelDruhotnaError.Visible, textBoxDruhotna.Enabled) = (checkBox_textBoxDruhotna.Checked, checkBox_textBoxDruhotna.Checked);
 
                 // Presence toggle for druhotna.
@@ -1942,13 +1994,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNeaktduv.TextChanged += (o, e) => TextBoxNeaktduvChanged();
+            if (attach) textBoxNeaktduv.TextChanged += (o, e) => { if (!loading) TextBoxNeaktduvChanged(); };
             // Both events update neaktduv.
-            textBoxNeaktduv.KeyUp += (o, e) => TextBoxNeaktduvChanged();
+            if (attach) textBoxNeaktduv.KeyUp += (o, e) => TextBoxNeaktduvChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNeaktduv.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNeaktduv.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNeaktduvError.Visible, textBoxNeaktduv.Enabled) = (checkBox_textBoxNeaktduv.Checked, checkBox_textBoxNeaktduv.Checked);
 
                 // Presence toggle for neaktduv.
@@ -1985,13 +2038,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedSkup1.TextChanged += (o, e) => ComboBoxTypedSkup1Changed();
+            if (attach) comboBoxTypedSkup1.TextChanged += (o, e) => { if (!loading) ComboBoxTypedSkup1Changed(); };
             // Both events update skup1.
-            comboBoxTypedSkup1.SelectedValueChanged += (o, e) => ComboBoxTypedSkup1Changed();
+            if (attach) comboBoxTypedSkup1.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedSkup1Changed(); };
 
             // Handle checkBox nulling
-            checkBox_comboBoxTypedSkup1.CheckedChanged += (e, o) =>
+            if (attach) checkBox_comboBoxTypedSkup1.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelSkup1Error.Visible, comboBoxTypedSkup1.Visible) = (checkBox_comboBoxTypedSkup1.Checked, checkBox_comboBoxTypedSkup1.Checked);
 
                 // Presence toggle for skup1.
@@ -2028,13 +2082,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedSkup2.TextChanged += (o, e) => ComboBoxTypedSkup2Changed();
+            if (attach) comboBoxTypedSkup2.TextChanged += (o, e) => { if (!loading) ComboBoxTypedSkup2Changed(); };
             // Both events update skup2.
-            comboBoxTypedSkup2.SelectedValueChanged += (o, e) => ComboBoxTypedSkup2Changed();
+            if (attach) comboBoxTypedSkup2.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedSkup2Changed(); };
 
             // Handle checkBox nulling
-            checkBox_comboBoxTypedSkup2.CheckedChanged += (e, o) =>
+            if (attach) checkBox_comboBoxTypedSkup2.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelSkup2Error.Visible, comboBoxTypedSkup2.Visible) = (checkBox_comboBoxTypedSkup2.Checked, checkBox_comboBoxTypedSkup2.Checked);
 
                 // Presence toggle for skup2.
@@ -2071,13 +2126,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedSkup3.TextChanged += (o, e) => ComboBoxTypedSkup3Changed();
+            if (attach) comboBoxTypedSkup3.TextChanged += (o, e) => { if (!loading) ComboBoxTypedSkup3Changed(); };
             // Both events update skup3.
-            comboBoxTypedSkup3.SelectedValueChanged += (o, e) => ComboBoxTypedSkup3Changed();
+            if (attach) comboBoxTypedSkup3.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedSkup3Changed(); };
 
             // Handle checkBox nulling
-            checkBox_comboBoxTypedSkup3.CheckedChanged += (e, o) =>
+            if (attach) checkBox_comboBoxTypedSkup3.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelSkup3Error.Visible, comboBoxTypedSkup3.Visible) = (checkBox_comboBoxTypedSkup3.Checked, checkBox_comboBoxTypedSkup3.Checked);
 
                 // Presence toggle for skup3.
@@ -2114,13 +2170,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            comboBoxTypedSkup4.TextChanged += (o, e) => ComboBoxTypedSkup4Changed();
+            if (attach) comboBoxTypedSkup4.TextChanged += (o, e) => { if (!loading) ComboBoxTypedSkup4Changed(); };
             // Both events update skup4.
-            comboBoxTypedSkup4.SelectedValueChanged += (o, e) => ComboBoxTypedSkup4Changed();
+            if (attach) comboBoxTypedSkup4.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedSkup4Changed(); };
 
             // Handle checkBox nulling
-            checkBox_comboBoxTypedSkup4.CheckedChanged += (e, o) =>
+            if (attach) checkBox_comboBoxTypedSkup4.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelSkup4Error.Visible, comboBoxTypedSkup4.Visible) = (checkBox_comboBoxTypedSkup4.Checked, checkBox_comboBoxTypedSkup4.Checked);
 
                 // Presence toggle for skup4.
@@ -2153,13 +2210,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxAtc.TextChanged += (o, e) => TextBoxAtcChanged();
+            if (attach) textBoxAtc.TextChanged += (o, e) => { if (!loading) TextBoxAtcChanged(); };
             // Both events update atc.
-            textBoxAtc.KeyUp += (o, e) => TextBoxAtcChanged();
+            if (attach) textBoxAtc.KeyUp += (o, e) => TextBoxAtcChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxAtc.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxAtc.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelAtcError.Visible, textBoxAtc.Enabled) = (checkBox_textBoxAtc.Checked, checkBox_textBoxAtc.Checked);
 
                 // Presence toggle for atc.
@@ -2192,13 +2250,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxAgens.TextChanged += (o, e) => TextBoxAgensChanged();
+            if (attach) textBoxAgens.TextChanged += (o, e) => { if (!loading) TextBoxAgensChanged(); };
             // Both events update agens.
-            textBoxAgens.KeyUp += (o, e) => TextBoxAgensChanged();
+            if (attach) textBoxAgens.KeyUp += (o, e) => TextBoxAgensChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxAgens.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxAgens.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelAgensError.Visible, textBoxAgens.Enabled) = (checkBox_textBoxAgens.Checked, checkBox_textBoxAgens.Checked);
 
                 // Presence toggle for agens.
@@ -2231,13 +2290,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNahr_pol.TextChanged += (o, e) => TextBoxNahr_polChanged();
+            if (attach) textBoxNahr_pol.TextChanged += (o, e) => { if (!loading) TextBoxNahr_polChanged(); };
             // Both events update nahr_pol.
-            textBoxNahr_pol.KeyUp += (o, e) => TextBoxNahr_polChanged();
+            if (attach) textBoxNahr_pol.KeyUp += (o, e) => TextBoxNahr_polChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNahr_pol.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNahr_pol.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNahr_polError.Visible, textBoxNahr_pol.Enabled) = (checkBox_textBoxNahr_pol.Checked, checkBox_textBoxNahr_pol.Checked);
 
                 // Presence toggle for nahr_pol.
@@ -2270,13 +2330,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNazeven.TextChanged += (o, e) => TextBoxNazevenChanged();
+            if (attach) textBoxNazeven.TextChanged += (o, e) => { if (!loading) TextBoxNazevenChanged(); };
             // Both events update nazeven.
-            textBoxNazeven.KeyUp += (o, e) => TextBoxNazevenChanged();
+            if (attach) textBoxNazeven.KeyUp += (o, e) => TextBoxNazevenChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNazeven.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNazeven.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNazevenError.Visible, textBoxNazeven.Enabled) = (checkBox_textBoxNazeven.Checked, checkBox_textBoxNazeven.Checked);
 
                 // Presence toggle for nazeven.
@@ -2309,13 +2370,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNpuvazba.TextChanged += (o, e) => TextBoxNpuvazbaChanged();
+            if (attach) textBoxNpuvazba.TextChanged += (o, e) => { if (!loading) TextBoxNpuvazbaChanged(); };
             // Both events update npuvazba.
-            textBoxNpuvazba.KeyUp += (o, e) => TextBoxNpuvazbaChanged();
+            if (attach) textBoxNpuvazba.KeyUp += (o, e) => TextBoxNpuvazbaChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNpuvazba.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNpuvazba.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNpuvazbaError.Visible, textBoxNpuvazba.Enabled) = (checkBox_textBoxNpuvazba.Checked, checkBox_textBoxNpuvazba.Checked);
 
                 // Presence toggle for npuvazba.
@@ -2348,13 +2410,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNpucode.TextChanged += (o, e) => TextBoxNpucodeChanged();
+            if (attach) textBoxNpucode.TextChanged += (o, e) => { if (!loading) TextBoxNpucodeChanged(); };
             // Both events update npucode.
-            textBoxNpucode.KeyUp += (o, e) => TextBoxNpucodeChanged();
+            if (attach) textBoxNpucode.KeyUp += (o, e) => TextBoxNpucodeChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNpucode.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNpucode.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNpucodeError.Visible, textBoxNpucode.Enabled) = (checkBox_textBoxNpucode.Checked, checkBox_textBoxNpucode.Checked);
 
                 // Presence toggle for npucode.
@@ -2387,13 +2450,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNpusyst.TextChanged += (o, e) => TextBoxNpusystChanged();
+            if (attach) textBoxNpusyst.TextChanged += (o, e) => { if (!loading) TextBoxNpusystChanged(); };
             // Both events update npusyst.
-            textBoxNpusyst.KeyUp += (o, e) => TextBoxNpusystChanged();
+            if (attach) textBoxNpusyst.KeyUp += (o, e) => TextBoxNpusystChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNpusyst.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNpusyst.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNpusystError.Visible, textBoxNpusyst.Enabled) = (checkBox_textBoxNpusyst.Checked, checkBox_textBoxNpusyst.Checked);
 
                 // Presence toggle for npusyst.
@@ -2426,13 +2490,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNpusystk.TextChanged += (o, e) => TextBoxNpusystkChanged();
+            if (attach) textBoxNpusystk.TextChanged += (o, e) => { if (!loading) TextBoxNpusystkChanged(); };
             // Both events update npusystk.
-            textBoxNpusystk.KeyUp += (o, e) => TextBoxNpusystkChanged();
+            if (attach) textBoxNpusystk.KeyUp += (o, e) => TextBoxNpusystkChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNpusystk.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNpusystk.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNpusystkError.Visible, textBoxNpusystk.Enabled) = (checkBox_textBoxNpusystk.Checked, checkBox_textBoxNpusystk.Checked);
 
                 // Presence toggle for npusystk.
@@ -2465,13 +2530,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNpucomp.TextChanged += (o, e) => TextBoxNpucompChanged();
+            if (attach) textBoxNpucomp.TextChanged += (o, e) => { if (!loading) TextBoxNpucompChanged(); };
             // Both events update npucomp.
-            textBoxNpucomp.KeyUp += (o, e) => TextBoxNpucompChanged();
+            if (attach) textBoxNpucomp.KeyUp += (o, e) => TextBoxNpucompChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNpucomp.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNpucomp.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNpucompError.Visible, textBoxNpucomp.Enabled) = (checkBox_textBoxNpucomp.Checked, checkBox_textBoxNpucomp.Checked);
 
                 // Presence toggle for npucomp.
@@ -2504,13 +2570,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNpucompk.TextChanged += (o, e) => TextBoxNpucompkChanged();
+            if (attach) textBoxNpucompk.TextChanged += (o, e) => { if (!loading) TextBoxNpucompkChanged(); };
             // Both events update npucompk.
-            textBoxNpucompk.KeyUp += (o, e) => TextBoxNpucompkChanged();
+            if (attach) textBoxNpucompk.KeyUp += (o, e) => TextBoxNpucompkChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNpucompk.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNpucompk.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNpucompkError.Visible, textBoxNpucompk.Enabled) = (checkBox_textBoxNpucompk.Checked, checkBox_textBoxNpucompk.Checked);
 
                 // Presence toggle for npucompk.
@@ -2543,13 +2610,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNpukop.TextChanged += (o, e) => TextBoxNpukopChanged();
+            if (attach) textBoxNpukop.TextChanged += (o, e) => { if (!loading) TextBoxNpukopChanged(); };
             // Both events update npukop.
-            textBoxNpukop.KeyUp += (o, e) => TextBoxNpukopChanged();
+            if (attach) textBoxNpukop.KeyUp += (o, e) => TextBoxNpukopChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNpukop.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNpukop.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNpukopError.Visible, textBoxNpukop.Enabled) = (checkBox_textBoxNpukop.Checked, checkBox_textBoxNpukop.Checked);
 
                 // Presence toggle for npukop.
@@ -2582,13 +2650,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNpukopk.TextChanged += (o, e) => TextBoxNpukopkChanged();
+            if (attach) textBoxNpukopk.TextChanged += (o, e) => { if (!loading) TextBoxNpukopkChanged(); };
             // Both events update npukopk.
-            textBoxNpukopk.KeyUp += (o, e) => TextBoxNpukopkChanged();
+            if (attach) textBoxNpukopk.KeyUp += (o, e) => TextBoxNpukopkChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNpukopk.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNpukopk.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNpukopkError.Visible, textBoxNpukopk.Enabled) = (checkBox_textBoxNpukopk.Checked, checkBox_textBoxNpukopk.Checked);
 
                 // Presence toggle for npukopk.
@@ -2621,13 +2690,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNpusdef.TextChanged += (o, e) => TextBoxNpusdefChanged();
+            if (attach) textBoxNpusdef.TextChanged += (o, e) => { if (!loading) TextBoxNpusdefChanged(); };
             // Both events update npusdef.
-            textBoxNpusdef.KeyUp += (o, e) => TextBoxNpusdefChanged();
+            if (attach) textBoxNpusdef.KeyUp += (o, e) => TextBoxNpusdefChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNpusdef.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNpusdef.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNpusdefError.Visible, textBoxNpusdef.Enabled) = (checkBox_textBoxNpusdef.Checked, checkBox_textBoxNpusdef.Checked);
 
                 // Presence toggle for npusdef.
@@ -2660,13 +2730,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNpukv.TextChanged += (o, e) => TextBoxNpukvChanged();
+            if (attach) textBoxNpukv.TextChanged += (o, e) => { if (!loading) TextBoxNpukvChanged(); };
             // Both events update npukv.
-            textBoxNpukv.KeyUp += (o, e) => TextBoxNpukvChanged();
+            if (attach) textBoxNpukv.KeyUp += (o, e) => TextBoxNpukvChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNpukv.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNpukv.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNpukvError.Visible, textBoxNpukv.Enabled) = (checkBox_textBoxNpukv.Checked, checkBox_textBoxNpukv.Checked);
 
                 // Presence toggle for npukv.
@@ -2699,13 +2770,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNpuprep.TextChanged += (o, e) => TextBoxNpuprepChanged();
+            if (attach) textBoxNpuprep.TextChanged += (o, e) => { if (!loading) TextBoxNpuprepChanged(); };
             // Both events update npuprep.
-            textBoxNpuprep.KeyUp += (o, e) => TextBoxNpuprepChanged();
+            if (attach) textBoxNpuprep.KeyUp += (o, e) => TextBoxNpuprepChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNpuprep.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNpuprep.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNpuprepError.Visible, textBoxNpuprep.Enabled) = (checkBox_textBoxNpuprep.Checked, checkBox_textBoxNpuprep.Checked);
 
                 // Presence toggle for npuprep.
@@ -2738,13 +2810,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNpuprepj.TextChanged += (o, e) => TextBoxNpuprepjChanged();
+            if (attach) textBoxNpuprepj.TextChanged += (o, e) => { if (!loading) TextBoxNpuprepjChanged(); };
             // Both events update npuprepj.
-            textBoxNpuprepj.KeyUp += (o, e) => TextBoxNpuprepjChanged();
+            if (attach) textBoxNpuprepj.KeyUp += (o, e) => TextBoxNpuprepjChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNpuprepj.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNpuprepj.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNpuprepjError.Visible, textBoxNpuprepj.Enabled) = (checkBox_textBoxNpuprepj.Checked, checkBox_textBoxNpuprepj.Checked);
 
                 // Presence toggle for npuprepj.
@@ -2777,13 +2850,14 @@ namespace Dasta4
 
             // Sets event handlers on change Control value
             // Update Model value and revalidate, when value changed on interface
-            textBoxNpuprepf.TextChanged += (o, e) => TextBoxNpuprepfChanged();
+            if (attach) textBoxNpuprepf.TextChanged += (o, e) => { if (!loading) TextBoxNpuprepfChanged(); };
             // Both events update npuprepf.
-            textBoxNpuprepf.KeyUp += (o, e) => TextBoxNpuprepfChanged();
+            if (attach) textBoxNpuprepf.KeyUp += (o, e) => TextBoxNpuprepfChanged();
 
             // Handle checkBox nulling
-            checkBox_textBoxNpuprepf.CheckedChanged += (e, o) =>
+            if (attach) checkBox_textBoxNpuprepf.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 (labelNpuprepfError.Visible, textBoxNpuprepf.Enabled) = (checkBox_textBoxNpuprepf.Checked, checkBox_textBoxNpuprepf.Checked);
 
                 // Presence toggle for npuprepf.
@@ -2805,6 +2879,7 @@ namespace Dasta4
             (checkBox_textBoxNpuprepf.Checked, textBoxNpuprepf.Enabled) = (Model.npuprepf != null, Model.npuprepf != null);
 
 
+            loading = false;
             ((System.ComponentModel.INotifyPropertyChanged)model).PropertyChanged += Model_PropertyChanged;
             // The explicit cast in the previous statement throws if the record does not implement
             // INotifyPropertyChanged. Layout then runs once every visibility set during binding is

@@ -278,62 +278,62 @@ namespace Dasta4
 		public void TextBoxN32Changed()
 		{
 			Model.n32 = textBoxN32.Text == "" ? null : textBoxN32.Text;
-			// Typing keeps the checkbox in step with the text: clearing the box unchecks it, which
-			// runs the CheckedChanged handler and sets the model field to null a second time.
-			// Typing into an empty box checks it again.
-			checkBox_textBoxN32.Checked = (Model.n32 != null);
+			// Typing into the box checks it. Clearing the box stores null but leaves it checked
+			// and editable, so a new value can be typed in; the checkbox alone switches it off.
+			if (Model.n32 != null) checkBox_textBoxN32.Checked = true;
 			this.SetValidationResult(Model.ValidateN32, labelN32Error);
 		}
 
 		public void TextBoxN55Changed()
 		{
 			Model.n55 = textBoxN55.Text == "" ? null : textBoxN55.Text;
-			checkBox_textBoxN55.Checked = (Model.n55 != null);
+			if (Model.n55 != null) checkBox_textBoxN55.Checked = true;
 			this.SetValidationResult(Model.ValidateN55, labelN55Error);
 		}
 
 		public void TextBoxPoradiChanged()
 		{
 			Model.poradi = textBoxPoradi.Text == "" ? null : textBoxPoradi.Text;
-			checkBox_textBoxPoradi.Checked = (Model.poradi != null);
+			if (Model.poradi != null) checkBox_textBoxPoradi.Checked = true;
 			this.SetValidationResult(Model.ValidatePoradi, labelPoradiError);
 		}
 
 		/// <summary>
-		/// A value the box cannot parse is expected to come back as null, which unchecks the field.
+		/// A value the box cannot parse comes back as null; like clearing a text box, that leaves the
+		/// field checked.
 		/// </summary>
 		public void NullableBigIntegerTextBoxAktualChanged()
 		{
 			Model.aktual = nullableBigIntegerTextBoxAktual.Value;
-			checkBox_nullableBigIntegerTextBoxAktual.Checked = (Model.aktual != null);
+			if (Model.aktual != null) checkBox_nullableBigIntegerTextBoxAktual.Checked = true;
 			this.SetValidationResult(Model.ValidateAktual, labelAktualError);
 		}
 
 		public void TextBoxNminChanged()
 		{
 			Model.nmin = textBoxNmin.Text == "" ? null : textBoxNmin.Text;
-			checkBox_textBoxNmin.Checked = (Model.nmin != null);
+			if (Model.nmin != null) checkBox_textBoxNmin.Checked = true;
 			this.SetValidationResult(Model.ValidateNmin, labelNminError);
 		}
 
 		public void TextBoxSynonChanged()
 		{
 			Model.synon = textBoxSynon.Text == "" ? null : textBoxSynon.Text;
-			checkBox_textBoxSynon.Checked = (Model.synon != null);
+			if (Model.synon != null) checkBox_textBoxSynon.Checked = true;
 			this.SetValidationResult(Model.ValidateSynon, labelSynonError);
 		}
 
 		public void TextBoxTridaChanged()
 		{
 			Model.trida = textBoxTrida.Text == "" ? null : textBoxTrida.Text;
-			checkBox_textBoxTrida.Checked = (Model.trida != null);
+			if (Model.trida != null) checkBox_textBoxTrida.Checked = true;
 			this.SetValidationResult(Model.ValidateTrida, labelTridaError);
 		}
 
 		public void TextBoxSnomedChanged()
 		{
 			Model.snomed = textBoxSnomed.Text == "" ? null : textBoxSnomed.Text;
-			checkBox_textBoxSnomed.Checked = (Model.snomed != null);
+			if (Model.snomed != null) checkBox_textBoxSnomed.Checked = true;
 			this.SetValidationResult(Model.ValidateSnomed, labelSnomedError);
 		}
 

@@ -13,6 +13,8 @@ namespace Dasta4
     public partial class UserControlPovolaniType : UserControlBaseWithCtx<Ctx>
     {
         public urn_cz__mzcr_ns_dasta_ds4_ds_ip.povolaniType Model { get; set; }
+        System.ComponentModel.PropertyChangedEventHandler modelChanged;
+        bool loading;
 
         public override IValidatable Validatable { get { return Model; } }
 
@@ -27,16 +29,22 @@ namespace Dasta4
 
         /// <summary>
         /// Binding the same instance again returns at once, so its event handlers are not attached
-        /// a second time. Any other model gets the full setup below.
+        /// a second time. Any other model is loaded below.
         /// </summary>
         public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.povolaniType model)
         {
             if (Model == model) return;
+            // Handlers are attached at the first bind only and read Model when they run; while a
+            // bind loads the values they write nothing back, and a later bind moves the model
+            // listener from the model shown before to this one.
+            bool attach = Model == null;
+            if (Model != null) Model.PropertyChanged -= modelChanged;
+            loading = true;
             Model = model;
 
             // The dialog edits Model.autor in place. There is nothing to show while the author is
             // switched off, so a click then does nothing.
-            linkLabelExAutor.Click += (object o, EventArgs e) => {
+            if (attach) linkLabelExAutor.Click += (object o, EventArgs e) => {
                 if (Model.autor == null) return;
                 var c = new UserControlAutorType { Profile = Profile, Ctx = Ctx };
                 c.BindExact(Model.autor);
@@ -44,7 +52,7 @@ namespace Dasta4
                 dg.ShowDialog();
             };
 
-            linkLabelExPovolaniAny.Click += (object o, EventArgs e) => {
+            if (attach) linkLabelExPovolaniAny.Click += (object o, EventArgs e) => {
                 if (Model.povolaniAny == null) return;
                 var c = new UserControlAnyType { Profile = Profile, Ctx = Ctx };
                 c.BindExact(Model.povolaniAny);
@@ -57,10 +65,11 @@ namespace Dasta4
             // The checkbox state is set here, before its CheckedChanged handler is attached, so
             // setting up the control never writes back into the model.
             checkBox_textBoxPovolani_text.Checked = textBoxPovolani_text.Enabled = Model.povolani_text != null;
-            textBoxPovolani_text.TextChanged += (object o, EventArgs e) => TextBoxPovolani_textChanged();
-            textBoxPovolani_text.KeyUp += (object o, KeyEventArgs e) => TextBoxPovolani_textChanged();
-            checkBox_textBoxPovolani_text.CheckedChanged += (object e, EventArgs o) => 
+            if (attach) textBoxPovolani_text.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxPovolani_textChanged(); };
+            if (attach) textBoxPovolani_text.KeyUp += (object o, KeyEventArgs e) => TextBoxPovolani_textChanged();
+            if (attach) checkBox_textBoxPovolani_text.CheckedChanged += (object e, EventArgs o) => 
             {
+                if (loading) return;
                 labelPovolani_textError.Visible = textBoxPovolani_text.Enabled = checkBox_textBoxPovolani_text.Checked;
                 // Re-checking copies the text still in the box back into the model. Text typed
                 // before unchecking therefore comes back instead of being lost.
@@ -74,8 +83,9 @@ namespace Dasta4
                 linkLabelExAutor.BindExact(Model.autor);
             }
             linkLabelExAutor.Visible = checkBox_linkLabelExAutor.Checked = Model.autor != null;
-            checkBox_linkLabelExAutor.CheckedChanged += (object o, EventArgs e) =>
+            if (attach) checkBox_linkLabelExAutor.CheckedChanged += (object o, EventArgs e) =>
             {
+                if (loading) return;
                 if (checkBox_linkLabelExAutor.Checked)
                 {
                     linkLabelExAutor.Visible = true;
@@ -100,8 +110,9 @@ namespace Dasta4
                 dateTimePickerWithPrecisionDat_od.BindExact(Model.dat_od);
                 checkBox_dateTimePickerWithPrecisionDat_od.Checked = true;
             }
-            checkBox_dateTimePickerWithPrecisionDat_od.CheckedChanged += (object o, EventArgs e) =>
+            if (attach) checkBox_dateTimePickerWithPrecisionDat_od.CheckedChanged += (object o, EventArgs e) =>
             {
+                if (loading) return;
                 if (checkBox_dateTimePickerWithPrecisionDat_od.Checked)
                 {
                     if (dateTimePickerWithPrecisionDat_od == null) {
@@ -126,8 +137,9 @@ Init_dateTimePickerWithPrecisionDat_od();
                 dateTimePickerWithPrecisionDat_do.BindExact(Model.dat_do);
                 checkBox_dateTimePickerWithPrecisionDat_do.Checked = true;
             }
-            checkBox_dateTimePickerWithPrecisionDat_do.CheckedChanged += (object o, EventArgs e) =>
+            if (attach) checkBox_dateTimePickerWithPrecisionDat_do.CheckedChanged += (object o, EventArgs e) =>
             {
+                if (loading) return;
                 if (checkBox_dateTimePickerWithPrecisionDat_do.Checked)
                 {
                     if (dateTimePickerWithPrecisionDat_do == null) {
@@ -149,8 +161,9 @@ Init_dateTimePickerWithPrecisionDat_do();
                 linkLabelExPovolaniAny.BindExact(Model.povolaniAny);
             }
             linkLabelExPovolaniAny.Visible = checkBox_linkLabelExPovolaniAny.Checked = Model.povolaniAny != null;
-            checkBox_linkLabelExPovolaniAny.CheckedChanged += (object o, EventArgs e) =>
+            if (attach) checkBox_linkLabelExPovolaniAny.CheckedChanged += (object o, EventArgs e) =>
             {
+                if (loading) return;
                 if (checkBox_linkLabelExPovolaniAny.Checked)
                 {
                     linkLabelExPovolaniAny.Visible = true;
@@ -171,9 +184,10 @@ Init_dateTimePickerWithPrecisionDat_do();
             // picker stays hidden and keeps its current value.
             if (Model.dat_ab.HasValue) nullableDateTimePickerExDat_ab.Value = Model.dat_ab.Value;
             checkBox_nullableDateTimePickerExDat_ab.Checked = nullableDateTimePickerExDat_ab.Visible = Model.dat_ab.HasValue;
-            nullableDateTimePickerExDat_ab.ValueChanged += (object o, EventArgs e) => NullableDateTimePickerExDat_abChanged();
-            checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (object e, EventArgs o) => 
+            if (attach) nullableDateTimePickerExDat_ab.ValueChanged += (object o, EventArgs e) => { if (!loading) NullableDateTimePickerExDat_abChanged(); };
+            if (attach) checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (object e, EventArgs o) => 
             {
+                if (loading) return;
                 labelDat_abError.Visible = nullableDateTimePickerExDat_ab.Visible = checkBox_nullableDateTimePickerExDat_ab.Checked;
                 // Checking copies the picker's current value into the model, so the field becomes
                 // non-null at once. Unchecking sets it back to null.
@@ -185,7 +199,8 @@ Init_dateTimePickerWithPrecisionDat_do();
 
             // Changes made to the model from elsewhere are mirrored into the controls. Writing the
             // text box raises TextChanged, which stores the same value back into the model.
-            model.PropertyChanged += (o,e) => {
+            loading = false;
+            model.PropertyChanged += modelChanged = (o,e) => {
                 if (e.PropertyName== "povolani_text") {
                     textBoxPovolani_text.Text = Model.povolani_text;
                     SetValidationResult(Model.ValidatePovolani_text, labelPovolani_textError);

@@ -105,6 +105,30 @@ namespace Dasta4.Controls.Tests
         }
 
         [Fact]
+        public void AnEditorBoundToASecondRecordLoadsItAsItIsAndOpensItsLinkOnce()
+        {
+            var uc = new UserControlPovolaniType { Ctx = new Ctx() };
+            uc.BindExact(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.povolaniType { povolani_text = "lékař", autor = new urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType() });
+            var second = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.povolaniType { povolani_text = "", autor = new urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType() };
+            uc.BindExact(second);
+            Assert.Equal("", second.povolani_text);
+            Ui.Dialogs(() => Ui.Click(uc.linkLabelExAutor), dlg => Assert.Same(second.autor, Ui.Editor<UserControlAutorType>(dlg).Model));
+        }
+
+        [Fact]
+        public void AnOptionalTextClearedToTypeANewOneStaysEditable()
+        {
+            var veta = new Nclp.ncmpagtkVetaType { n32 = "Stará" };
+            var uc = new UserControlNcmpagtkVetaType();
+            uc.BindExact(veta);
+            uc.textBoxN32.Text = "";
+            Assert.Null(veta.n32);
+            Assert.True(uc.textBoxN32.Enabled);
+            uc.textBoxN32.Text = "Nová";
+            Assert.Equal("Nová", veta.n32);
+        }
+
+        [Fact]
         public void AStringListEntryIsEditedOnOkAndDeleted()
         {
             var vrkpa = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkpaType();
