@@ -31,7 +31,9 @@ namespace obvaRel.Controls
 			{
 				string t = Regex.Replace(this.Text, @"\D+", "");
 				if (t!=this.Text) MessageBoxEx.ShowError("Zadejte prosím číslo. Hodnota "+this.Text+" není číslo.", "Chyba");
-				Value = System.Numerics.BigInteger.Parse(t);
+				// The field, not Value: its setter would rewrite the text without leading zeros, and
+				// setting it back below would start this handler again without end.
+				_Value = System.Numerics.BigInteger.Parse(t);
 				this.Text = t;
 
 
@@ -68,13 +70,14 @@ namespace obvaRel.Controls
 				string t = Regex.Replace(this.Text, @"\D+", "");
 				if (t != this.Text) MessageBoxEx.ShowError("Zadejte prosím číslo. Hodnota " + this.Text + " není číslo.", "Chyba");
 				System.Numerics.BigInteger value;
+				// The field, not Value, as in BigIntegerTextBox: "012" keeps its text.
 				if (System.Numerics.BigInteger.TryParse(t, out value))
 				{
-					Value = value;
+					_Value = value;
 				}
 				else
 				{
-					Value = null;
+					_Value = null;
 					// "" rather than null: Mono raises TextChanged for a null Text even on an empty box,
 					// which would run this handler again without end.
 					t = "";

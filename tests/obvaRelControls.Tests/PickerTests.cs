@@ -58,6 +58,10 @@ namespace obvaRel.Controls.Tests
             Assert.Equal(123, (int)big.Value.Value);
             big.Text = "";
             Assert.Null(big.Value);
+            big.Text = "012"; // a leading zero stays as typed
+            Assert.Equal("012", big.Text);
+            Assert.Equal(12, (int)big.Value.Value);
+            Assert.Equal("007", new BigIntegerTextBox { Text = "007" }.Text);
 
             // A lone minus is accepted while a negative number is typed.
             var integer = new Int32TextBox();
