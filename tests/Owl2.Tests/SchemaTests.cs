@@ -101,6 +101,37 @@ namespace Owl2.Tests
         }
 
         [Fact]
+        public void ACopiedDerivationOwnsItsRestrictionAndItsFacets()
+        {
+            var s = schema.DeserializeFromFile(Write("code.xsd", @"<xs:schema xmlns:xs=""http://www.w3.org/2001/XMLSchema"">
+  <xs:simpleType name=""Code""><xs:restriction base=""xs:string""><xs:maxLength value=""3""/></xs:restriction></xs:simpleType>
+</xs:schema>"));
+            var derivation = s.SimpleTypes.Single().xs_simpleDerivation._choice_0;
+            var copy = (simpleDerivation_group.__choiceType_0)derivation.Clone();
+            Assert.NotSame(derivation.restriction, copy.restriction);
+            Assert.Same(derivation, derivation.restriction.__Parent);
+
+            var facets = derivation.restriction.xs_simpleRestrictionModel.xs_facets.Single()._choice_0;
+            var facetsCopy = (facets_group.__choiceType_0)facets.Clone();
+            facetsCopy.maxLength.value = 5;
+            Assert.Equal(3, (int)facets.maxLength.value);
+            Assert.Same(facets, facets.maxLength.__Parent);
+        }
+
+        [Fact]
+        public void OpenAttributesComeBackFromTheWrittenElement()
+        {
+            var o = new openAttrs { anyAttribute = new obvaRel.Xsd.AtomicTypes.AnyAttribute() };
+            o.anyAttribute.Attrs.Add(new obvaRel.Xsd.AtomicTypes.AnyAttribute.AttrDef { Prefix = "t", Ns = "urn:test", Name = "note", Value = "x" });
+            var sw = new StringWriter();
+            using (var xw = System.Xml.XmlWriter.Create(sw)) o.SerializeAsElement(xw);
+            var xr = new XmlReaderEx(System.Xml.XmlReader.Create(new StringReader(sw.ToString())));
+            xr.MoveToContent();
+            var attr = Assert.Single(openAttrs.Deserialize(xr).anyAttribute.Attrs);
+            Assert.Equal(new[] { "urn:test", "note", "x" }, new[] { attr.Ns, attr.Name, (string)attr.Value });
+        }
+
+        [Fact]
         public void TypesAreBuiltAcrossIncludeAndImport()
         {
             Directory.CreateDirectory(Path.Combine(dir, "lib"));

@@ -265,13 +265,11 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
 			[XmlIgnore]
 			public Object __Parent { get => _Parent; set  => _Parent=value; }
 			public __choiceType_0 CopyTo(__choiceType_0 dest,MappingContext ctx) {
-				// Branches are assigned by reference, not copied, so source and destination share
-				// the same restriction, list or union objects. Assigning through the setter also
-				// sets the shared child's __Parent to dest, so after a copy the child points at
-				// the copy, not at the original.
-				if(restriction!=null) dest.restriction=restriction; else dest.restriction=null;
-				if(list!=null) dest.list=list; else dest.list=null;
-				if(union!=null) dest.union=union; else dest.union=null;
+				// Each branch is copied, as _choice_0 is above, so the copy owns its own restriction,
+				// list or union.
+				if(restriction!=null) dest.restriction=restriction.CopyTo(ctx.GetInstance<restriction>(restriction),ctx); else dest.restriction=null;
+				if(list!=null) dest.list=list.CopyTo(ctx.GetInstance<list>(list),ctx); else dest.list=null;
+				if(union!=null) dest.union=union.CopyTo(ctx.GetInstance<union>(union),ctx); else dest.union=null;
 				ctx.AfterCopy(this,dest);
 				return dest;
 			}

@@ -768,92 +768,91 @@ namespace XMLSchema.http___www_w3_org_2001_XMLSchema {
             }
 
             /// <summary>
-            /// The member instances are shared with this object, not cloned. Each assignment goes
-            /// through the setter, which re-points that instance's __Parent to dest and raises
-            /// PropertyChanged on dest when the reference changes. The ctx argument is used only
-            /// for AfterCopy.
+            /// Each member is cloned, so the copy owns its facets. Each assignment goes through the
+            /// setter, which points the cloned facet's __Parent to dest and raises PropertyChanged on
+            /// dest when the reference changes. The ctx argument is used only for AfterCopy.
             /// </summary>
             public XMLSchema.http___www_w3_org_2001_XMLSchema.facets_group.__choiceType_0 CopyTo(XMLSchema.http___www_w3_org_2001_XMLSchema.facets_group.__choiceType_0 dest, obvaRel.Util.MappingContext ctx) {
                 // minExclusive
                 if ((this.minExclusive != null)) {
-                    dest.minExclusive = this.minExclusive;
+                    dest.minExclusive = (minExclusive)this.minExclusive.Clone();
                 }
                 else {
                     dest.minExclusive = null;
                 }
                 // minInclusive
                 if ((this.minInclusive != null)) {
-                    dest.minInclusive = this.minInclusive;
+                    dest.minInclusive = (minInclusive)this.minInclusive.Clone();
                 }
                 else {
                     dest.minInclusive = null;
                 }
                 // maxExclusive
                 if ((this.maxExclusive != null)) {
-                    dest.maxExclusive = this.maxExclusive;
+                    dest.maxExclusive = (maxExclusive)this.maxExclusive.Clone();
                 }
                 else {
                     dest.maxExclusive = null;
                 }
                 // maxInclusive
                 if ((this.maxInclusive != null)) {
-                    dest.maxInclusive = this.maxInclusive;
+                    dest.maxInclusive = (maxInclusive)this.maxInclusive.Clone();
                 }
                 else {
                     dest.maxInclusive = null;
                 }
                 // totalDigits
                 if ((this.totalDigits != null)) {
-                    dest.totalDigits = this.totalDigits;
+                    dest.totalDigits = (totalDigits)this.totalDigits.Clone();
                 }
                 else {
                     dest.totalDigits = null;
                 }
                 // fractionDigits
                 if ((this.fractionDigits != null)) {
-                    dest.fractionDigits = this.fractionDigits;
+                    dest.fractionDigits = (fractionDigits)this.fractionDigits.Clone();
                 }
                 else {
                     dest.fractionDigits = null;
                 }
                 // length
                 if ((this.length != null)) {
-                    dest.length = this.length;
+                    dest.length = (length)this.length.Clone();
                 }
                 else {
                     dest.length = null;
                 }
                 // minLength
                 if ((this.minLength != null)) {
-                    dest.minLength = this.minLength;
+                    dest.minLength = (minLength)this.minLength.Clone();
                 }
                 else {
                     dest.minLength = null;
                 }
                 // maxLength
                 if ((this.maxLength != null)) {
-                    dest.maxLength = this.maxLength;
+                    dest.maxLength = (maxLength)this.maxLength.Clone();
                 }
                 else {
                     dest.maxLength = null;
                 }
                 // enumeration
                 if ((this.enumeration != null)) {
-                    dest.enumeration = this.enumeration;
+                    dest.enumeration = (enumeration)this.enumeration.Clone();
                 }
                 else {
                     dest.enumeration = null;
                 }
                 // whiteSpace
                 if ((this.whiteSpace != null)) {
-                    dest.whiteSpace = this.whiteSpace;
+                    dest.whiteSpace = (whiteSpace)this.whiteSpace.Clone();
                 }
                 else {
                     dest.whiteSpace = null;
                 }
                 // pattern
                 if ((this.pattern != null)) {
-                    dest.pattern = this.pattern;
+                    dest.pattern = (pattern)this.pattern.Clone();
                 }
                 else {
                     dest.pattern = null;

@@ -62,13 +62,23 @@ this.NotifyListener(new PropertyChangedEventArgs(propertyName));
 			xw.WriteEndElement();
 		}
 		/// <summary>
-		/// Reads one openAttrs element and leaves the reader on the node after its end tag. Only
-		/// the element is consumed here; attributes are not read into anyAttribute, so the result
-		/// keeps a null anyAttribute.
+		/// Reads one openAttrs element and leaves the reader on the node after its end tag. Its
+		/// attributes, other than namespace declarations and xsi ones, go into anyAttribute, which
+		/// stays null when there are none.
 		/// </summary>
 		public static openAttrs Deserialize(XmlReaderEx xr)
 		{
 			var ret = new openAttrs();
+			if (xr.MoveToFirstAttribute())
+			{
+				do
+				{
+					if (xr.NamespaceURI == XmlReaderEx.XmlnsNamespace || xr.NamespaceURI == XmlReaderEx.XsiNamespace) continue;
+					if (ret.anyAttribute == null) ret.anyAttribute = new obvaRel.Xsd.AtomicTypes.AnyAttribute();
+					ret.anyAttribute.Attrs.Add(new obvaRel.Xsd.AtomicTypes.AnyAttribute.AttrDef { Prefix = xr.Prefix, Ns = xr.NamespaceURI, Name = xr.LocalName, Value = xr.Value });
+				} while (xr.MoveToNextAttribute());
+				xr.MoveToElement();
+			}
 			if (!xr.IsEmptyElement)
 			{
 				var depth = xr.Depth;
