@@ -120,9 +120,9 @@ namespace obvaRel.Xsd
         }
 
         /// <summary>
-        /// Synchronous counterpart of ReadResponseAsync; it does not recognize server error shapes
-        /// and only wraps parse failures, adding the body text to the message when a WebException
-        /// is given.
+        /// Synchronous counterpart of ReadResponseAsync; it does not recognize server error shapes.
+        /// An HTTP error reply (a WebException given) and a parse failure throw a SoapException; for
+        /// an error reply the message carries the body text.
         /// </summary>
         T ReadResponse<T>(WebResponse response, CallContext ctx = null, Exception e = null)
         {
@@ -133,6 +133,8 @@ namespace obvaRel.Xsd
 
             try
             {
+                if (e != null)
+                    throw e;
                 return DeserializeJson<T>(s);
             }
             catch (SoapException ex)
@@ -293,8 +295,8 @@ namespace obvaRel.Xsd
             catch (WebException ex)
             {
                 Trace.WriteLine("CallWS exception: " + ex);
-                // An HTTP error with a body is read like a normal reply; without a response, for
-                // example a timeout or DNS failure, the WebException is rethrown as is.
+                // An HTTP error with a body becomes a SoapException with that body; without a
+                // response, for example a timeout or DNS failure, the WebException is rethrown as is.
                 if (ex.Response != null)
                 {
                     var o = ReadResponse<Tout>(ex.Response, ctx, e: ex);

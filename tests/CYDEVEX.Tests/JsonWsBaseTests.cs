@@ -47,6 +47,9 @@ namespace CYDEVEX.Tests
             var ex = await Assert.ThrowsAsync<SoapException>(() => new CodeListApi().HistoryAsync(new DocumentQuery { id = 1 }));
             Assert.Equal("404", ex.Fault.faultcode);
             Assert.Equal("Dokument 1 nenalezen", ex.Fault.faultstring);
+            // the synchronous call fails on the error reply too, with its body
+            var sync = Assert.Throws<SoapException>(() => new CodeListApi().History(new DocumentQuery { id = 1 }));
+            Assert.Contains("Dokument 1 nenalezen", sync.Message);
         }
     }
 }
