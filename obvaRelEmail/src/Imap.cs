@@ -254,7 +254,9 @@ namespace obvaRel.Email
 			SendCmd(cmd);
 			string[] lines = ReadLines();
 
-			Regex rUid = new Regex(@"\* \d+ FETCH \(.*UID (?<uid>\d+).*?FLAGS\s+\((\\(?<flag>\S+))*\).*\)$",
+			// System flags (\Seen) and keywords ($Junk) stand space-separated; a keyword counts as
+			// UserDefined.
+			Regex rUid = new Regex(@"\* \d+ FETCH \(.*UID (?<uid>\d+).*?FLAGS\s+\(((\\(?<flag>[^\s)]+)|(?<keyword>[^\s)]+))\s*)*\).*\)$",
 				RegexOptions.IgnoreCase);
 
 			var uids = new List<MsgRef>();
@@ -280,6 +282,8 @@ namespace obvaRel.Email
 							flags |= (MessageFlags)Enum.Parse(typeof (MessageFlags), flag.Value);
 						}
 					}
+					if (m.Groups["keyword"].Success)
+						flags |= MessageFlags.UserDefined;
 
 					uids.Add(new MsgRef {Uid = uid, Flags = flags});
 				}

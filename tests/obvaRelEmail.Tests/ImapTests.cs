@@ -55,6 +55,21 @@ namespace obvaRel.Email.Tests
         }
 
         [Fact]
+        public void FetchUidsEx_ReadsSeveralFlagsAndAKeyword()
+        {
+            var imap = MailHost.Login();
+            var last = (uint)imap.SelectInbox() - 1;
+            imap.Append(MailHost.Message("flags"), "INBOX");
+            var uid = Assert.Single(imap.FetchUids(last));
+            imap.SendCmd("uid store " + uid + " +flags (\\Flagged $Label1)");
+            imap.ReadLines();
+
+            var flags = Assert.Single(imap.FetchUidsEx(last)).Flags;
+            Assert.True(flags.HasFlag(Imap.MessageFlags.Seen | Imap.MessageFlags.Flagged | Imap.MessageFlags.UserDefined), flags.ToString());
+            imap.Disconnect();
+        }
+
+        [Fact]
         public void FetchSmimeUids_ReturnsOnlySmimeMessages()
         {
             var imap = MailHost.Login();
