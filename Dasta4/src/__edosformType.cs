@@ -464,7 +464,7 @@ namespace Dasta4
                 { VETA.AddRange(obvaRel.Xsd.UtilIVersioned.GetValues<edosformVetaType>(action)); }
                 else if (action.ActionKind == "update")
                 {
-                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<edosformVetaType>(action.ChildBlocks);
+                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<edosformVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, x => x.klic + " " + x.nazev));
                 }
                 else if (action.ActionKind == "delete")
                 { var _obj = VETA.GetValue(action.Key, x => x.klic + " " + x.nazev); VETA.Remove(_obj); }

@@ -428,7 +428,7 @@ namespace Dasta4
             }
             else if (action.ActionKind == "update")
             {
-                action.ChildBlocks.ApplyChanges<asfirmaVetaType>();
+                action.ChildBlocks.ApplyChanges<asfirmaVetaType>(VETA.GetValue<asfirmaVetaType, string>(action.Key, x => x.klic + " " + x.n55));
             }
             else if (action.ActionKind == "delete")
             {

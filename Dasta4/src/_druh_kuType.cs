@@ -337,7 +337,7 @@ if (path.Length == 4 && path[0] == 'V' && path[1] == 'E' && path[2] == 'T' && pa
    if (action.ActionKind == "insert") 
         this.VETA.AddRange(action.GetValues<druh_kuVetaType>());
    else if (action.ActionKind == "update") 
-        action.ChildBlocks.ApplyChanges<druh_kuVetaType>();
+        action.ChildBlocks.ApplyChanges<druh_kuVetaType>(this.VETA.GetValue(action.Key, x => x.klic ?? ""));
    else if (action.ActionKind == "delete") {
         // Records are found by their klic, with null treated as "", the same key GetActions uses
         // for the collection diff.

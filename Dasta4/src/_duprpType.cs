@@ -393,7 +393,7 @@ namespace Dasta4
                 }
                 else if (action.ActionKind == "update")
                 {
-                    action.ChildBlocks.ApplyChanges<duprpVetaType>();//ApplyChanges
+                    action.ChildBlocks.ApplyChanges<duprpVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));//ApplyChanges
                 }
                 else if (action.ActionKind == "delete")
                 {

@@ -343,7 +343,7 @@ namespace Dasta4 {
     					VETA.AddRange(UtilIVersioned.GetValues<eactingVetaType>(action));
     					return;
     				} else if (action.ActionKind == "update") {
-    					UtilIVersioned.ApplyChanges<eactingVetaType>(action.ChildBlocks);
+    					UtilIVersioned.ApplyChanges<eactingVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, x => x.klic + " " + x.nazev));
     					return;
     				} else if (action.ActionKind == "delete") {
     					// Deletion uses the same "klic nazev" key that GetActions uses for VETA,

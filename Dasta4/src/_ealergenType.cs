@@ -480,9 +480,9 @@ namespace Dasta4 {
                 }
                 else {
                     if ((action.ActionKind == "update")) {
-                        // Update works on the action's child blocks, not on this list, so the
-                        // order and count of VETA are left as they are.
-                        action.ChildBlocks.ApplyChanges<ealergenVetaType>();
+                        // Update applies the action's child blocks to the entry found by the
+                        // action's key, so the order and count of VETA are left as they are.
+                        action.ChildBlocks.ApplyChanges<ealergenVetaType>(this.VETA.GetValue<ealergenVetaType,string>(action.Key, x=>x.klic ?? ""));
                     }
                     else {
                         if ((action.ActionKind == "delete")) {

@@ -572,7 +572,7 @@ namespace Dasta4 {
         }
         else {
           if ((action.ActionKind == "update")) {
-            action.ChildBlocks.ApplyChanges<ealergreVetaType>();
+            action.ChildBlocks.ApplyChanges<ealergreVetaType>(this.VETA.GetValue(action.Key, ((ealergreVetaType _x) => (_x.klic + (" " + _x.nazev)))));
           }
           else {
             // A delete finds the record by the key "klic nazev", with klic and nazev joined by one

@@ -170,7 +170,7 @@ Trace.WriteLine("urn:cz-mzcr:ns:dasta:ds4:ds_ip:jazyk_dokType:jazyk_orig: " + ch
 				{
 					// The update branch applies the child blocks to the entries themselves, so the
 					// VETA list is left unchanged.
-					UtilIVersioned.ApplyChanges<ejazykVetaType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<ejazykVetaType>(action.ChildBlocks, VETA.GetValue<ejazykVetaType, string>(action.Key, x=>x.klic+" "+x.nazev));
 				}
 				else if(action.ActionKind == "delete")
 				{

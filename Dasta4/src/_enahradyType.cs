@@ -429,7 +429,7 @@ namespace Dasta4
 					VETA.AddRange(action.GetValues<enahradyVetaType>());
 				}
 				else if (action.ActionKind == "update"){
-					UtilIVersioned.ApplyChanges<enahradyVetaType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<enahradyVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, x => x.klic + " " + x.nazev));
 				}
 				else if (action.ActionKind == "delete"){
 					// Looks the record up by the same key used when the actions were built, klic +

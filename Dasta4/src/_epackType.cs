@@ -494,7 +494,7 @@ namespace Dasta4
                 }
                 else if (action.ActionKind == "update")
                 {
-                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<epackVetaType>(action.ChildBlocks);
+                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<epackVetaType>(action.ChildBlocks, obvaRel.Util.LinqUtil.GetValue<epackVetaType, string>(VETA, action.Key, x => x.klic + " " + x.nazev));
                 }
                 else if (action.ActionKind == "delete")
                 {

@@ -716,9 +716,9 @@ namespace Dasta4
                 {
                     if ((action.ActionKind == "update"))
                     {
-                        // Updates are applied through the action's child blocks, not by looking an
-                        // entry up in VETA here.
-                        UtilIVersioned.ApplyChanges<eprocVetaType>(action.ChildBlocks);
+                        // Updates are applied through the action's child blocks to the entry of
+                        // VETA found by the action's key.
+                        UtilIVersioned.ApplyChanges<eprocVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, (x) => (x.klic + (" " + x.nazev))));
                     }
                     else
                     {

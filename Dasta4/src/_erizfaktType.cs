@@ -501,9 +501,9 @@ namespace Dasta4 {
                 }
                 else if ((action.ActionKind == "update"))
                 {
-                    // Update actions carry their changes in child blocks, so they are applied to
-                    // the entries themselves and not through this list.
-                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.erizfaktVetaType>(action.ChildBlocks);
+                    // Update actions carry their changes in child blocks, which are applied to the
+                    // entry of this list found by the action's key.
+                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.erizfaktVetaType>(action.ChildBlocks, this.VETA.GetValue(action.Key, x => (x.klic + (" " + x.nazev))));
                 }
                 else if ((action.ActionKind == "delete"))
                 {

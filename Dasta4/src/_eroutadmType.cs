@@ -462,7 +462,7 @@ namespace Dasta4
 				}
 				else if (action.ActionKind == "update")
 				{
-					action.ChildBlocks.ApplyChanges<eroutadmVetaType>();
+					action.ChildBlocks.ApplyChanges<eroutadmVetaType>(VETA.GetValue<eroutadmVetaType, string>(action.Key, x => x.klic ?? ""));
 				}
 				else if (action.ActionKind == "delete")
 				{

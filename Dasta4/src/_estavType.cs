@@ -565,7 +565,7 @@ namespace Dasta4
 					this.VETA.AddRange(action.GetValues<estavVetaType>());
 				else if ((action.ActionKind == "update"))
 				{
-					action.ChildBlocks.ApplyChanges<estavVetaType>();
+					action.ChildBlocks.ApplyChanges<estavVetaType>(this.VETA.GetValue<estavVetaType, string>(action.Key, (x => (x.klic ?? ""))));
 				}
 				else if ((action.ActionKind == "delete"))
 				{

@@ -515,7 +515,7 @@ namespace Dasta4
 				}
 				else if (action.ActionKind == "update")
 				{
-					UtilIVersioned.ApplyChanges<etermporVetaType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<etermporVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, x=>x.klic + " "+x.nazev));
 				}
 				else if (action.ActionKind == "delete")
 				{

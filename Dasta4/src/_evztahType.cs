@@ -625,7 +625,7 @@ namespace Dasta4
 				}
 				else if (action.ActionKind == "update")
 				{
-					action.ChildBlocks.ApplyChanges<evztahVetaType>();
+					action.ChildBlocks.ApplyChanges<evztahVetaType>(VETA.GetValue(action.Key, x => x.klic + " " + x.nazev));
 				}
 				else if (action.ActionKind == "delete")
 				{

@@ -539,7 +539,7 @@ namespace Dasta4
                 if(action.ActionKind == "insert")
                     VETA.AddRange(action.GetValues<ezavazVetaType>());
                 else if(action.ActionKind == "update")
-                    action.ChildBlocks.ApplyChanges<ezavazVetaType>();
+                    action.ChildBlocks.ApplyChanges<ezavazVetaType>(VETA.GetValue(action.Key, (x) => { return "" + x.klic + " " + x.nazev; }));
                 else if(action.ActionKind == "delete")
                 {
                     // The row key is klic and nazev joined by one space, for example klic "A1" and

@@ -329,7 +329,7 @@ using System = global::System;
 					VETA.AddRange(action.GetValues<ezdrroleVetaType>());
 				}
 				else if (action.ActionKind == "update") {
-					action.ChildBlocks.ApplyChanges<ezdrroleVetaType>();
+					action.ChildBlocks.ApplyChanges<ezdrroleVetaType>(VETA.GetValue(action.Key, x => x.klic + " " + x.nazev));
 				}
 				else if (action.ActionKind == "delete") {
 					// The row key is klic and nazev joined by one space, e.g. klic "A" and nazev

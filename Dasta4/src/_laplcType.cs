@@ -348,7 +348,7 @@ namespace Dasta4 {
 				if (action.ActionKind == "insert")
 					this.VETA.AddRange(action.GetValues<laplcVetaType>());
 				else if (action.ActionKind == "update")
-					action.ChildBlocks.ApplyChanges<laplcVetaType>();
+					action.ChildBlocks.ApplyChanges<laplcVetaType>(this.VETA.GetValue<laplcVetaType, string>(action.Key, x => x.klic + " " + x.n55));
 				else if (action.ActionKind == "delete") {
 					// The delete lookup uses the same "klic n55" key as GetActions, so changing
 					// one key without the other breaks deletes.

@@ -387,7 +387,7 @@ namespace Dasta4
                 }
                 else if (action.ActionKind == "update")
                 {
-                    action.ChildBlocks.ApplyChanges<laplmVetaType>();
+                    action.ChildBlocks.ApplyChanges<laplmVetaType>(VETA.GetValue(action.Key, x=>x.klic + " " + x.n55));
                 }
                 else if (action.ActionKind == "delete")
                 {

@@ -514,9 +514,9 @@ namespace Dasta4
                 }
                 else if (action.ActionKind == "update")
                 {
-                    // The update is applied through the action's child blocks, not through this
-                    // object's list.
-                    action.ChildBlocks.ApplyChanges<lkkolizeVetaType>();
+                    // The update is applied through the action's child blocks to the row of this
+                    // object's list found by the action's key.
+                    action.ChildBlocks.ApplyChanges<lkkolizeVetaType>(this.VETA.GetValue(action.Key, x => x.klic ?? ""));
                 }
                 else if (action.ActionKind == "delete")
                 {

@@ -389,7 +389,7 @@ namespace Dasta4
 				if (action.ActionKind == "insert")
 					VETA.AddRange(action.GetValues<lmhpuvnVetaType>());
 				else if (action.ActionKind == "update")
-					action.ChildBlocks.ApplyChanges<lmhpuvnVetaType>();
+					action.ChildBlocks.ApplyChanges<lmhpuvnVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
 				else if (action.ActionKind == "delete")
 				{
 					// Delete finds the row by the same klic-or-empty key that GetActions uses, so

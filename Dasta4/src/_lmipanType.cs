@@ -738,7 +738,7 @@ namespace Dasta4
                     VETA.AddRange(obvaRel.Xsd.UtilIVersioned.GetValues<lmipanVetaType>(action));
                 }
                 else if (action.ActionKind == "update") {
-obvaRel.Xsd.UtilIVersioned.ApplyChanges<lmipanVetaType>(action.ChildBlocks);
+obvaRel.Xsd.UtilIVersioned.ApplyChanges<lmipanVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, x => x.klic ?? ""));
                 }
                 else if (action.ActionKind == "delete") {
                     lmipanVetaType oVETA;

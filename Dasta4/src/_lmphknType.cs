@@ -442,7 +442,7 @@ namespace Dasta4
 					VETA.AddRange(action.GetValues<lmphknVetaType>());
 				} else
 				if (action.ActionKind == "update") {
-					action.ChildBlocks.ApplyChanges<lmphknVetaType>();
+					action.ChildBlocks.ApplyChanges<lmphknVetaType>(VETA.GetValue<lmphknVetaType, string>(action.Key, x => x.klic ?? ""));
 				} else
 				if (action.ActionKind == "delete") {
 					// Rows are located for deletion by their klic, with a null klic treated as an

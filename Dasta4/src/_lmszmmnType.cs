@@ -463,7 +463,7 @@ namespace Dasta4
                 }
                 else if (action.ActionKind == "update")
                 {
-                    action.ChildBlocks.ApplyChanges<lmszmmnVetaType>();
+                    action.ChildBlocks.ApplyChanges<lmszmmnVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
                 }
                 else if (action.ActionKind == "delete")
                 {

@@ -437,7 +437,7 @@ namespace Dasta4
                 }
                 else if (action.ActionKind == "update")
                 {
-                    action.ChildBlocks.ApplyChanges<loctoVetaType>();
+                    action.ChildBlocks.ApplyChanges<loctoVetaType>(this.VETA.GetValue(action.Key, x => x.klic ?? ""));
                 }
                 else if (action.ActionKind == "delete")
                 {

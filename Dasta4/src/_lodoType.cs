@@ -399,7 +399,7 @@ namespace Dasta4
 				}
 				else if ( action.ActionKind == "update" )
 				{
-					action.ChildBlocks.ApplyChanges<lodoVetaType>();
+					action.ChildBlocks.ApplyChanges<lodoVetaType>(VETA.GetValue( action.Key, ( x ) => x.klic ?? "" ));
 				}
 				else if ( action.ActionKind == "delete" )
 				{

@@ -530,7 +530,7 @@ namespace Dasta4
 				else
 				if (action.ActionKind == "update")
 				{
-					action.ChildBlocks.ApplyChanges<lopppVetaType>();
+					action.ChildBlocks.ApplyChanges<lopppVetaType>(VETA.GetValue<lopppVetaType, string>(action.Key, x => x.klic ?? ""));
 				}
 				else
 				if (action.ActionKind == "delete")

@@ -551,7 +551,7 @@ namespace Dasta4
                     }
                     else if (action.ActionKind == "update")
                     {
-                        UtilIVersioned.ApplyChanges<lotdvVetaType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<lotdvVetaType>(action.ChildBlocks, this.VETA.GetValue(action.Key, x => x.klic ?? ""));
                     }
                     else if (action.ActionKind == "delete")
                     {

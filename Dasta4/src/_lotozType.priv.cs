@@ -365,9 +365,9 @@ namespace Dasta4
                     this.VETA.AddRange(action.GetValues<lotozVetaType>());
                 }
                 else if (action.ActionKind == "update") {
-                    // Updates are applied through the action's child blocks, not by looking up a
-                    // row by its key here.
-                    action.ChildBlocks.ApplyChanges<lotozVetaType>();
+                    // Updates are applied through the action's child blocks to the row found by its
+                    // key.
+                    action.ChildBlocks.ApplyChanges<lotozVetaType>(this.VETA.GetValue<lotozVetaType, string>(action.Key, x => x.klic??""));
                 }
                 else if (action.ActionKind == "delete") {
                     // The row is found by klic, with null treated as "". Removing a value that is

@@ -393,7 +393,7 @@ namespace Dasta4
 				}
 				else if (action.ActionKind == "update")
 				{
-					action.ChildBlocks.ApplyChanges<loupVetaType>();
+					action.ChildBlocks.ApplyChanges<loupVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
 				}
 				else if (action.ActionKind == "delete")
 				{

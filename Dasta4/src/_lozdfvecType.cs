@@ -327,7 +327,7 @@ if (xr.NodeType != System.Xml.XmlNodeType.EndElement) { xr.AddException(new _ENS
                 if (action.ActionKind == "insert")
                     this.VETA.AddRange(action.GetValues<lozdfvecVetaType>());
                 else if (action.ActionKind == "update")
-                    _ENS.UtilIVersioned.ApplyChanges<lozdfvecVetaType>(action.ChildBlocks);
+                    _ENS.UtilIVersioned.ApplyChanges<lozdfvecVetaType>(action.ChildBlocks, this.VETA.GetValue(action.Key, x => x.klic ?? ""));
                 else if (action.ActionKind == "delete")
                     this.VETA.Remove(this.VETA.GetValue(action.Key, x => x.klic ?? ""));
             }

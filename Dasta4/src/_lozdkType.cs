@@ -364,7 +364,7 @@ namespace Dasta4 {
                 case "insert": this.VETA.AddRange(action.GetValues<lozdkVetaType>()); break;
                 // Update does not touch the VETA list itself; the changes are applied through the
                 // action's child blocks.
-                case "update": action.ChildBlocks.ApplyChanges<lozdkVetaType>(); break;
+                case "update": action.ChildBlocks.ApplyChanges<lozdkVetaType>(this.VETA.GetValue(action.Key, x=>(x.klic??""))); break;
                 // Delete finds the entry by its klic, with a null klic counted as "", so the
                 // action key must be built the same way as in GetActions.
                 case "delete": 

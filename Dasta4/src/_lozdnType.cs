@@ -605,7 +605,7 @@ namespace Dasta4
                 }
                 else if (action.ActionKind == "update")
                 {
-                    action.ChildBlocks.ApplyChanges<lozdnVetaType>();
+                    action.ChildBlocks.ApplyChanges<lozdnVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
                 }
                 else if (action.ActionKind == "delete")
                 {

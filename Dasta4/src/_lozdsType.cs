@@ -361,7 +361,7 @@ namespace Dasta4 {
                 // Inserted rows are appended at the end of the list. Each added row raises
                 // ListChanged and gets its parent set by the handler.
                 if (action.ActionKind == "insert") this.VETA.AddRange(action.GetValues<lozdsVetaType>());
-                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<lozdsVetaType>(action.ChildBlocks);
+                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<lozdsVetaType>(action.ChildBlocks, this.VETA.GetValue(action.Key, x => x.klic ?? ""));
                 else if (action.ActionKind == "delete") {
                     // Rows are found by klic, with null read as empty, which is the same key the
                     // diff in GetActions uses.

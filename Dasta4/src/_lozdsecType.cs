@@ -481,7 +481,7 @@ namespace Dasta4 {
                 }
                 else {
                     if ((action.ActionKind == "update")) {
-                        action.ChildBlocks.ApplyChanges<Dasta4.lozdsecVetaType>();
+                        action.ChildBlocks.ApplyChanges<Dasta4.lozdsecVetaType>(this.VETA.GetValue<Dasta4.lozdsecVetaType, string>(action.Key, x => (x.klic ?? "")));
                     }
                     else {
                         if ((action.ActionKind == "delete")) {

@@ -408,7 +408,7 @@ namespace Dasta4 {
                     // entry's __Parent.
                     VETA.AddRange(action.GetValues<Dasta4.lozdvVetaType>());
                 } else if (action.ActionKind == "update") {
-                    action.ChildBlocks.ApplyChanges<Dasta4.lozdvVetaType>();
+                    action.ChildBlocks.ApplyChanges<Dasta4.lozdvVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
                 } else if (action.ActionKind == "delete") {
                     // Entries are found by klic with null taken as empty, the same key GetActions
                     // uses when it produces these actions.

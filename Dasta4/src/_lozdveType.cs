@@ -588,7 +588,7 @@ namespace Dasta4
                 if (action.ActionKind == "insert")
                     VETA.AddRange(action.GetValues<lozdveVetaType>());
                 else if (action.ActionKind == "update")
-                    action.ChildBlocks.ApplyChanges<lozdveVetaType>();
+                    action.ChildBlocks.ApplyChanges<lozdveVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
                 else if (action.ActionKind == "delete")
                 {
                     // Delete finds the row by the same klic key (null as empty string) that

@@ -456,7 +456,7 @@ public void ProcessDocumentAction(obvaRel.Xsd.https___ezprava_net_xsd.DocumentAc
         }
         else if (action.ActionKind == "update")
         {
-            action.ChildBlocks.ApplyChanges<lozrkVetaType>();
+            action.ChildBlocks.ApplyChanges<lozrkVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
         }
         else if (action.ActionKind == "delete")
         {

@@ -453,7 +453,7 @@ public class _loztsType : INativeSerializable, IValidatable, IVersioned<_loztsTy
             }
             else if (action.ActionKind == "update")
             {
-                action.ChildBlocks.ApplyChanges<loztsVetaType>();
+                action.ChildBlocks.ApplyChanges<loztsVetaType>(VETA.GetValue<loztsVetaType, string>(action.Key, x => x.klic ?? ""));
             }
             else if (action.ActionKind == "delete")
             {

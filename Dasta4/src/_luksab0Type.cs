@@ -312,7 +312,7 @@ namespace Dasta4 {
                 if (action.ActionKind == "insert")
                     this.VETA.AddRange(action.GetValues<luksab0VetaType>());
                 else if (action.ActionKind == "update")
-                    action.ChildBlocks.ApplyChanges<luksab0VetaType>();
+                    action.ChildBlocks.ApplyChanges<luksab0VetaType>(this.VETA.GetValue(action.Key, x => x.klic + " " + x.n55));
                 else if (action.ActionKind == "delete")
                     this.VETA.Remove(this.VETA.GetValue(action.Key, x => x.klic + " " + x.n55));
             }

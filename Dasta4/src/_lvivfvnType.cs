@@ -562,7 +562,7 @@ public class _lvivfvnType: INativeSerializable, IValidatable, IVersioned<Dasta4.
       {
          case "VETA":
             if (action.ActionKind == "insert") { VETA.AddRange(action.GetValues<Dasta4.lvivfvnVetaType>()); }
-            else if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<Dasta4.lvivfvnVetaType>(action.ChildBlocks); }
+            else if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<Dasta4.lvivfvnVetaType>(action.ChildBlocks, this.VETA.GetValue(action.Key, x => x.klic ?? "")); }
             else if (action.ActionKind == "delete") { var o = this.VETA.GetValue(action.Key, x => x.klic ?? ""); this.VETA.Remove(o); }
             break;
          case "dat_gen":

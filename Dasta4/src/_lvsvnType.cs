@@ -357,9 +357,9 @@ namespace Dasta4 {
         			// ListChanged handler sets their parent.
         			VETA.AddRange(action.GetValues<lvsvnVetaType>());
         		} else if (action.ActionKind == "update") {
-        			// Updates are applied by the action to its child blocks. This list itself is
-        			// not touched here.
-        			action.ChildBlocks.ApplyChanges<lvsvnVetaType>();
+        			// Updates are applied through the action's child blocks to the item of this
+        			// list found by the action's key.
+        			action.ChildBlocks.ApplyChanges<lvsvnVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
         
         		} else if (action.ActionKind == "delete") {
         			// The record to delete is found by its klic, with a null klic matched as "".

@@ -367,7 +367,7 @@ namespace Dasta4
                 VETA.AddRange(action.GetValues<lvtsvnVetaType>());
               }
               else if(action.ActionKind == "update")
-                action.ChildBlocks.ApplyChanges<lvtsvnVetaType>();
+                action.ChildBlocks.ApplyChanges<lvtsvnVetaType>(VETA.GetValue(action.Key, (x) => x.klic ?? ""));
             
               else if(action.ActionKind == "delete")
               {	var itemToDelete = VETA.GetValue(action.Key, (x) => x.klic ?? "");

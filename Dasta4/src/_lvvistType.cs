@@ -528,7 +528,7 @@ namespace Dasta4 {
                 if (action.ActionKind == "insert") {
                     this.VETA.AddRange(action.GetValues<lvvistVetaType>());
                 } else if (action.ActionKind == "update") {
-                    action.ChildBlocks.ApplyChanges<lvvistVetaType>();
+                    action.ChildBlocks.ApplyChanges<lvvistVetaType>(this.VETA.GetValue(action.@Key, o => o.klic ?? ""));
                 } else if (action.ActionKind == "delete") {
                     // Delete looks up the record whose klic equals the action key, with a null
                     // klic taken as an empty string; records with equal keys cannot be told apart.

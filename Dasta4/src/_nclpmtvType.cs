@@ -387,7 +387,7 @@ namespace Dasta4
 						// new item's parent.
 						LinqUtil.AddRange(this.VETA, action.GetValues<nclpmtvVetaType>());
 					} else if (action.ActionKind == @"update") {
-						action.ChildBlocks.ApplyChanges<nclpmtvVetaType>();
+						action.ChildBlocks.ApplyChanges<nclpmtvVetaType>(this.VETA.GetValue(action.Key, x => ""+x.klic16+" "+x.klic+" "+x.kod+" "+x.n32o));
 					} else if (action.ActionKind == @"delete") {
 						// Delete finds the item by the same composite key GetActions builds:
 						// klic16, klic, kod and n32o joined by single spaces, for example "A B C

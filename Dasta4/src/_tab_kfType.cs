@@ -637,7 +637,7 @@ namespace Dasta4
                      VETA.AddRange(action.GetValues<tab_kfVetaType>());
                 }
                 else if((action.ActionKind=="update")){
-                    action.ChildBlocks.ApplyChanges<tab_kfVetaType>();
+                    action.ChildBlocks.ApplyChanges<tab_kfVetaType>(VETA.GetValue(action.Key, x=>x.klic??""));
                 }
                 else if((action.ActionKind=="delete")){
         	        // A delete finds its row by the same klic key (null treated as an empty

@@ -580,7 +580,7 @@ namespace Dasta4
         }
         else if (action.ActionKind == "update")
         {
-          action.ChildBlocks.ApplyChanges<tab_taVetaType>();
+          action.ChildBlocks.ApplyChanges<tab_taVetaType>(VETA.GetValue<tab_taVetaType, string>(action.Key, x=>x.klic ?? ""));
         }
         else if (action.ActionKind == "delete")
         {

@@ -376,7 +376,7 @@ namespace Dasta4
 			if (path == "VETA")
 			{
 				if (action.ActionKind == "insert") VETA.AddRange(action.GetValues<tab_toVetaType>());
-				else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<tab_toVetaType>();
+				else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<tab_toVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
 				else if (action.ActionKind == "delete") VETA.Remove(VETA.GetValue(action.Key, x => x.klic ?? ""));	
 			}
 			#region dat_gen

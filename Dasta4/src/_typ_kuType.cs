@@ -527,9 +527,9 @@ namespace Dasta4 {
                     this.VETA.AddRange(action.GetValues<typ_kuVetaType>());
                 }
                 else if ((action.ActionKind == "update")) {
-                    // Update goes through the action's child blocks; VETA is not touched directly
-                    // here.
-                    action.ChildBlocks.ApplyChanges<typ_kuVetaType>();
+                    // Update goes through the action's child blocks to the item of VETA found by
+                    // the action's key.
+                    action.ChildBlocks.ApplyChanges<typ_kuVetaType>(this.VETA.GetValue(action.Key, x => x.klic + " " + x.idku));
                 }
                 else if ((action.ActionKind == "delete")) {
                     // Delete finds the row by the composite key "klic idku". This is the same key

@@ -329,7 +329,7 @@ namespace Dasta4
         if(action.ActionKind == "insert") {
           VETA.AddRange(action.GetValues<v_dsVetaType>());
         } else if(action.ActionKind == "update") {
-          action.ChildBlocks.ApplyChanges<v_dsVetaType>();
+          action.ChildBlocks.ApplyChanges<v_dsVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
         } else if(action.ActionKind == "delete") {
           // Items are matched by klic, with a null klic compared as "". This is the same key
           // GetActions uses for VETA.

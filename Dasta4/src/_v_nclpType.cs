@@ -378,7 +378,7 @@ namespace Dasta4 {
                     // Insert appends to the existing list, so VETA must not be null here.
                     VETA.AddRange(action.GetValues<global::Dasta4.v_nclpVetaType>());
                 } else if (action.ActionKind == @"update") {
-                    action.ChildBlocks.ApplyChanges<global::Dasta4.v_nclpVetaType>();
+                    action.ChildBlocks.ApplyChanges<global::Dasta4.v_nclpVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
                 } else if (action.ActionKind == @"delete") {
                     // Rows are found by klic, with a null klic matched as "", the same key
                     // GetActions uses.

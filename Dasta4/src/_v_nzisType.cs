@@ -494,7 +494,7 @@ namespace Dasta4
 			
 			    else if (action.ActionKind == "update")
 				{
-					action.ChildBlocks.ApplyChanges<v_nzisVetaType>();
+					action.ChildBlocks.ApplyChanges<v_nzisVetaType>(this.VETA.GetValue<v_nzisVetaType, string>(action.Key, v => v.kod ?? ""));
 				}
 			    
 			    else if (action.ActionKind == "delete") 

@@ -382,7 +382,7 @@ namespace Dasta4
                 }
                 else if (action.ActionKind == "update")
                 {
-                    UtilIVersioned.ApplyChanges<z_abalkoVetaType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<z_abalkoVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, x => x.klic ?? ""));
                 }
                 else if (action.ActionKind == "delete")
                 {

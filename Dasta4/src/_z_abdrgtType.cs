@@ -382,7 +382,7 @@ namespace Dasta4
 			VETA.AddRange(UtilIVersioned.GetValues<z_abdrgtVetaType>(action));	          else 
 			if (action.ActionKind == "update") 
           {
-			UtilIVersioned.ApplyChanges<z_abdrgtVetaType>(action.ChildBlocks);	  }          else 
+			UtilIVersioned.ApplyChanges<z_abdrgtVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, x => x.klic ?? ""));	  }          else 
 			if (action.ActionKind == "delete") 
 			{
 				// Items are looked up by klic, with a null key compared as an empty string, which

@@ -370,7 +370,7 @@ namespace Dasta4
 				if (action.ActionKind == "insert") {
 					LinqUtil.AddRange<z_abkurVetaType>(VETA, UtilIVersioned.GetValues<z_abkurVetaType>(action));
 				} else if (action.ActionKind == "update") {
-					UtilIVersioned.ApplyChanges<z_abkurVetaType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<z_abkurVetaType>(action.ChildBlocks, LinqUtil.GetValue<z_abkurVetaType, string>(VETA, action.Key, x => x.klic ?? ""));
 				} else if (action.ActionKind == "delete") {
 					z_abkurVetaType item = LinqUtil.GetValue<z_abkurVetaType, string>(VETA, action.Key, x => x.klic ?? "");
 					VETA.Remove(item);

@@ -331,7 +331,7 @@ namespace Dasta4
                 } else if ("update" == action.ActionKind) {
                     // Update applies the changes to the child blocks carried by the action rather
                     // than looking items up in this list.
-                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.z_barierVetaType>(action.ChildBlocks);
+                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.z_barierVetaType>(action.ChildBlocks, VETA.GetValue<Dasta4.z_barierVetaType, string>(action.Key,   x => x.klic   ?? ""));
                 } else if ("delete" == action.ActionKind) {
                 
                     // Delete finds the item by the same key rule as GetActions uses (klic, null as

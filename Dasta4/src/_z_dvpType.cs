@@ -577,7 +577,7 @@ namespace Dasta4
                 {
                     // An update changes the row objects named in the action's child blocks rather
                     // than replacing list entries, so row identity and order stay the same.
-                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<z_dvpVetaType>(action.ChildBlocks);
+                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<z_dvpVetaType>(action.ChildBlocks, this.VETA.GetValue(action.Key, x => x.klic ?? ""));
                 }
                 
                 else if (action.ActionKind == "delete")

@@ -440,7 +440,7 @@ namespace Dasta4
 				}
 				else if (action.ActionKind == "update")
 				{
-					action.ChildBlocks!.ApplyChanges<z_expozvVetaType>();
+					action.ChildBlocks!.ApplyChanges<z_expozvVetaType>(this.VETA.GetValue(action.Key, x => x.klic ?? ""));
 				}
 				else if (action.ActionKind == "delete")
 				{

@@ -283,7 +283,7 @@ namespace Dasta4 {
 				if(action.ActionKind == "insert") {
 					VETA.AddRange(action.GetValues<z_jistotVetaType>());
 				} else if(action.ActionKind == "update") {
-					action.ChildBlocks.ApplyChanges<z_jistotVetaType>();
+					action.ChildBlocks.ApplyChanges<z_jistotVetaType>(VETA.GetValue<z_jistotVetaType, string>(action.Key, x=>x.klic??""));
 				} else if(action.ActionKind == "delete") {
 					// Delete finds the entry whose klic equals action.Key, with a null klic
 					// compared as the empty string, the same key GetActions uses when building

@@ -393,7 +393,7 @@ public class _z_mknorpType : global::obvaRel.Util.INativeSerializable, global::o
 			}
 			else if(action.ActionKind == "update")
 			{
-				action.ChildBlocks.ApplyChanges<global::Dasta4.z_mknorpVetaType>();
+				action.ChildBlocks.ApplyChanges<global::Dasta4.z_mknorpVetaType>(this.VETA.GetValue(action.Key, x => x.klic ?? ""));
 			}
 			else if(action.ActionKind == "delete")
 			{

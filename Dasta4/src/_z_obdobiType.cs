@@ -332,7 +332,7 @@ namespace Dasta4 {
                 if(action.ActionKind == "insert") {
                     VETA.AddRange(action.GetValues<z_obdobiVetaType>());
                 } else if (action.ActionKind == "update") {
-                    UtilIVersioned.ApplyChanges<z_obdobiVetaType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<z_obdobiVetaType>(action.ChildBlocks, VETA.GetValue(action.Key,x=>x.klic ?? ""));
                 } else if (action.ActionKind == "delete") {
                     // Delete looks up the row whose klic equals action.Key, with a null klic
                     // treated as an empty string. GetActions uses the same key when it compares

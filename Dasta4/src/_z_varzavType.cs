@@ -483,7 +483,7 @@ public partial class _z_varzavType : INativeSerializable, IValidatable, IVersion
 			}
 			else if (action.ActionKind == "update")
 			{
-				action.ChildBlocks.ApplyChanges<z_varzavVetaType>();
+				action.ChildBlocks.ApplyChanges<z_varzavVetaType>(this.VETA.GetValue(action.Key, x => x.klic ?? ""));
 			}
 			else if (action.ActionKind == "delete")
 			{

@@ -432,7 +432,7 @@ namespace Dasta4 {
 					// null list until one is assigned.
 					VETA.AddRange(action.GetValues<_ns.z_zpbydlVetaType>());
 				} else if(action.ActionKind == "update") {
-					action.ChildBlocks.ApplyChanges<_ns.z_zpbydlVetaType>();
+					action.ChildBlocks.ApplyChanges<_ns.z_zpbydlVetaType>(VETA.GetValue(action.Key, (x) => x.klic ?? ""));
 				} else if(action.ActionKind == "delete") {
 					// Items are matched by klic, with a null klic treated as "". If no item
 					// matches, Remove gets whatever GetValue returns for that case.

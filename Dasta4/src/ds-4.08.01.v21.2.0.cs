@@ -123,9 +123,9 @@ namespace Dasta4 {
                 }
                 if (action.ActionKind == "update")
                 {
-                    // The update is dispatched with the action's child blocks only, and this
-                    // instance's own list is not passed in.
-                    UtilIVersioned.ApplyChanges<lvuznVetaType>(action.ChildBlocks);
+                    // The update is dispatched with the action's child blocks and the row of this
+                    // instance's list found by the action's key.
+                    UtilIVersioned.ApplyChanges<lvuznVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, x => x.klic ?? ""));
                     return;
                 }
                 if (action.ActionKind == "delete")

@@ -530,7 +530,7 @@ namespace Dasta4 {
                     this.VETA.AddRange(action.GetValues<lmhcnVetaType>());
                 }
                 else if ((action.ActionKind == "update")) {
-                    action.ChildBlocks.ApplyChanges<lmhcnVetaType>();
+                    action.ChildBlocks.ApplyChanges<lmhcnVetaType>(this.VETA.GetValue<lmhcnVetaType, string>(action.Key, (x => (x.klic ?? ""))));
                 }
                 else if ((action.ActionKind == "delete")) {
                     // Delete finds the entry whose klic equals action.Key, with a null klic

@@ -265,7 +265,7 @@ namespace Dasta4
 								}
 								case @"update":
 								{
-									action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+									action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(vravAny);
 									break;
 								}
 								default: { throw new System.Exception("Invalid action kind: " + action.ActionKind); }

@@ -175,7 +175,7 @@ namespace urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			case "ktext":
 				if (action.ActionKind == "delete") ktext = null;
 				else if (action.ActionKind == "set") ktext = action.GetValue<ktextType>();
-				else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<ktextType>();
+				else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<ktextType>(ktext);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 				break;
 		}

@@ -295,7 +295,7 @@ namespace Dasta4
         {
           if (action.ActionKind == "delete") urffAny = null;
           else if (action.ActionKind == "set") urffAny = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
-          else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+          else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, urffAny);
           else throw new Exception("Invalid action kind: " + action.ActionKind);
         }
         else if (path.Length >= 3 && path[0]=='r' && path[1]=='f' && path[2]=='_')

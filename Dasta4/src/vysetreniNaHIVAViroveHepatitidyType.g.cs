@@ -279,7 +279,7 @@ namespace Dasta4
                         else if( action.ActionKind == @"set")
                          this.smazano = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>();
                         else if( action.ActionKind == @"update")
-                         action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>();
+                         action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(this.smazano);
                         else throw new Exception( "Invalid action kind: " + action.ActionKind);
                         break;
                     }

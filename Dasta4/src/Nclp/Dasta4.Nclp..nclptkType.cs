@@ -478,7 +478,7 @@ public class _nclptkType: INativeSerializable, IValidatable, IVersioned<_nclptkT
                 if (action.ActionKind == "insert")
                     VETA.AddRange(action.GetValues<nclptkVetaType>());
                 else if (action.ActionKind == "update")
-                    action.ChildBlocks.ApplyChanges<nclptkVetaType>();
+                    action.ChildBlocks.ApplyChanges<nclptkVetaType>(VETA.GetValue(action.Key, x=>x.klic ?? ""));
                 else if (action.ActionKind == "delete")
                     VETA.Remove(VETA.GetValue(action.Key, x=>x.klic ?? ""));
                 break;

@@ -464,9 +464,9 @@ namespace Dasta4.Nclp {
                 }
                 else {
                     if ((action.ActionKind == "update")) {
-                        // An update is passed on to the child blocks carried by the action, which
-                        // apply their own changes. The list itself is not touched here.
-                        action.ChildBlocks.ApplyChanges<Nclp.nclptosVetaType>();
+                        // An update is replayed, from the child blocks carried by the action, on
+                        // the row of the list found by the action's key.
+                        action.ChildBlocks.ApplyChanges<Nclp.nclptosVetaType>(VETA.GetValue(action.Key, (x => (x.klic ?? ""))));
                     }
                     else {
                         if ((action.ActionKind == "delete")) {

@@ -528,7 +528,7 @@ namespace Dasta4.Nclp
                 }
                 else if (action.ActionKind == "update")
                 {
-                    action.ChildBlocks.ApplyChanges<nclpazVetaType>();
+                    action.ChildBlocks.ApplyChanges<nclpazVetaType>(this.VETA.GetValue(action.Key, x => x.klic ?? ""));
                 }
                 else if (action.ActionKind == "delete")
                 {

@@ -324,7 +324,7 @@ namespace Dasta4.Nclp {
                 if (action.ActionKind == "insert")
                     this.VETA.AddRange(action.GetValues<nclpazpVetaType>()); 
                 else if (action.ActionKind == "update")
-                    action.ChildBlocks.ApplyChanges<nclpazpVetaType>();
+                    action.ChildBlocks.ApplyChanges<nclpazpVetaType>(this.VETA.GetValue(action.Key, x => x.klic ?? ""));
                 else if (action.ActionKind == "delete") {
                     // Delete looks up the record by the same klic-or-empty key used in GetActions,
                     // so a delete action must carry that key.

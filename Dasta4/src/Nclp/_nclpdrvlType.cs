@@ -346,9 +346,9 @@ namespace Dasta4.Nclp
                 }
                 else if(action.ActionKind == "update")
                 {
-                    // Update is applied through the action's child blocks rather than by looking
-                    // up a record in VETA here; the record key is not used at this step.
-                    UtilIVersioned.ApplyChanges<nclpdrvlVetaType>(action.ChildBlocks);
+                    // Update is applied through the action's child blocks to the record of VETA
+                    // found by the action's key.
+                    UtilIVersioned.ApplyChanges<nclpdrvlVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, (nclpdrvlVetaType xx) => xx.klic + " " + xx.kod + " " + xx.n32));
                 }
                 else if(action.ActionKind == "delete")
                 {

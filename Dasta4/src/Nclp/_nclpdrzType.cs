@@ -393,7 +393,7 @@ namespace Dasta4.Nclp {
 					// insert appends all supplied records after existing ones.
 					VETA.AddRange(/* Multiple */action.GetValues<nclpdrzVetaType>());
 				} else if (action.ActionKind == "update") {
-					/* Multiple */action.ChildBlocks.ApplyChanges<nclpdrzVetaType>();
+					/* Multiple */action.ChildBlocks.ApplyChanges<nclpdrzVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
 				} else if (action.ActionKind == "delete") {
 					// delete finds the record by klic, with a null klic matched as an empty key.
 					var obj = VETA.GetValue(action.Key, x => x.klic ?? "");

@@ -369,7 +369,7 @@ namespace Dasta4.Nclp
                     VETA.AddRange(action.GetValues<nclpfhVetaType>());
                 else
                 if (action.ActionKind == "update")
-                    action.ChildBlocks.ApplyChanges<nclpfhVetaType>();
+                    action.ChildBlocks.ApplyChanges<nclpfhVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
                 else
                 if (action.ActionKind == "delete")
                 {

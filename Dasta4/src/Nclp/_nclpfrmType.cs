@@ -724,7 +724,7 @@ namespace Dasta4.Nclp
                 }
                 else if (action.ActionKind == "update")
                 {
-                    action.ChildBlocks.ApplyChanges<nclpfrmVetaType>();
+                    action.ChildBlocks.ApplyChanges<nclpfrmVetaType>(this.VETA.GetValue(action.Key, s => s.klic ?? ""));
                 }
                 else if (action.ActionKind == "delete")
                 {

@@ -707,7 +707,7 @@ namespace Dasta4.Nclp {
                 else if ((action.ActionKind == "update")) {
                     // Updates are applied to the action's child blocks directly. No record is
                     // looked up in VETA here.
-                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<nclpjednVetaType>(action.ChildBlocks);
+                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<nclpjednVetaType>(action.ChildBlocks, obvaRel.Util.LinqUtil.GetValue<nclpjednVetaType, string>(VETA, action.Key, ((x) => (x.klic + (" " + x.n20)))));
                 }
                 else if ((action.ActionKind == "delete")) {
                     // The key is built exactly as in GetActions (klic, a space, n20), so a delete

@@ -368,7 +368,7 @@ namespace Dasta4.Nclp
 							this.VETA.AddRange(action.GetValues<nclpkompVetaType>());
 							break;
 						case "update":
-							UtilIVersioned.ApplyChanges<nclpkompVetaType>(action.ChildBlocks);
+							UtilIVersioned.ApplyChanges<nclpkompVetaType>(action.ChildBlocks, this.VETA.GetValue(action.Key, o => o.klic + " " + o.kod + " " + o.n55r));
 							break;
 						case "delete":
 							// The key must be built exactly as in GetActions: klic, kod and n55r

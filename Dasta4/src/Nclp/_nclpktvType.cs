@@ -248,7 +248,7 @@ public class _nclpktvType : INativeSerializable, IValidatable, IVersioned<_nclpk
 			if (action.ActionKind=="insert") {
 				VETA.AddRange(action.GetValues<nclpktvVetaType>());
 			} else if (action.ActionKind=="update") {
-				action.ChildBlocks.ApplyChanges<nclpktvVetaType>();
+				action.ChildBlocks.ApplyChanges<nclpktvVetaType>(VETA.GetValue(action.Key, x => x.klic??""));
 			} else if (action.ActionKind=="delete") {
 				nclpktvVetaType obj;
 				// The record to delete is looked up by klic, with a null klic matched as an empty

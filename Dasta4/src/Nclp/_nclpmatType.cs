@@ -305,7 +305,7 @@ public partial class _nclpmatType : INativeSerializable, IValidatable, IVersione
 			}
 			else if(action.ActionKind == "update")
 			{
-				action.ChildBlocks.ApplyChanges<nclpmatVetaType>();
+				action.ChildBlocks.ApplyChanges<nclpmatVetaType>(VETA.GetValue(action.Key, x=>x.klic + " " + x.kod));
 			}
 			else if(action.ActionKind == "delete")
 			{

@@ -388,9 +388,9 @@ namespace Dasta4.Nclp
 
 				else if (action.ActionKind == "update")
 				{
-					// An update applies the child blocks to the existing rows themselves. This
-					// object's list is not touched.
-					obvaRel.Xsd.UtilIVersioned.ApplyChanges<nclponpVetaType>(action.ChildBlocks);
+					// An update applies the child blocks to the existing row found by the action's
+					// key.
+					obvaRel.Xsd.UtilIVersioned.ApplyChanges<nclponpVetaType>(action.ChildBlocks, this.VETA.GetValue(action.Key, o => o.klic+" "+o.kod));
 				}
 
 				else if (action.ActionKind == "delete")

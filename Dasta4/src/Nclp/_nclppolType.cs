@@ -279,7 +279,7 @@ public class _nclppolType : INativeSerializable , IValidatable , IVersioned<_ncl
 				if (action.ActionKind == "insert") {
 					VETA.AddRange(action.GetValues<nclppolVetaType>()); 
 				} else if (action.ActionKind == "update") {
-					action.ChildBlocks.ApplyChanges<nclppolVetaType>();
+					action.ChildBlocks.ApplyChanges<nclppolVetaType>(VETA.GetValue(action.Key, ox => ox.klic ?? ""));
 				} else if (action.ActionKind == "delete") {
 					// Delete looks the item up with the same klic-or-"" key that GetActions uses
 					// when it builds collection updates.

@@ -261,7 +261,7 @@ public class _nclpprocType : INativeSerializable, IValidatable, IVersioned<_nclp
 			if (action.ActionKind=="insert") {
 				VETA.AddRange ( action.GetValues<nclpprocVetaType>() );
 			} else if (action.ActionKind=="update") {
-				action.ChildBlocks.ApplyChanges<nclpprocVetaType>();			
+				action.ChildBlocks.ApplyChanges<nclpprocVetaType>(VETA.GetValue(action.Key, x => x.klic+" "+x.kod+" "+x.n32 ));			
 			} else if (action.ActionKind=="delete") {			
 				// The key is klic, kod and n32 joined with single spaces, for example "A", "B",
 				// "C" gives "A B C". It must stay the same as the key used in GetActions so that

@@ -264,9 +264,9 @@ namespace Dasta4.Nclp
         }
         else if(action.ActionKind=="update")
         {
-          // Updates are applied through the action's child blocks rather than through this list,
-          // so the matching rows are expected to be reached through that path.
-          action.ChildBlocks.ApplyChanges<nclpskalVetaType>();
+          // Updates are applied through the action's child blocks to the row of this list found by
+          // the action's key.
+          action.ChildBlocks.ApplyChanges<nclpskalVetaType>(VETA.GetValue(action.Key,x=>x.kodskal??""));
         }
         else if(action.ActionKind=="delete")
         {

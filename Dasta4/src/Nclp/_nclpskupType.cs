@@ -374,8 +374,9 @@ namespace Dasta4.Nclp {
                 if (action.ActionKind == "insert") {
                     this.VETA.AddRange(action.GetValues<nclpskupVetaType>());
                 } else if (action.ActionKind == "update") {
-                    // Updates are applied by the child blocks themselves, not through this list.
-                    action.ChildBlocks.ApplyChanges<nclpskupVetaType>();
+                    // Updates are applied by the child blocks to the item of this list found by the
+                    // action's key.
+                    action.ChildBlocks.ApplyChanges<nclpskupVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
                 } else if (action.ActionKind == "delete") {
                     // Delete finds the row by the action key using the same klic-or-empty rule as
                     // GetActions.

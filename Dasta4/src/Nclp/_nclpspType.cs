@@ -493,9 +493,9 @@ namespace Dasta4.Nclp {
                 }
                 else if (action.ActionKind == "update")
                 {
-                    // Updates are applied through the child blocks of the action, not by a key
-                    // lookup here.
-                    action.ChildBlocks.ApplyChanges<nclpspVetaType>();
+                    // Updates are applied through the child blocks of the action to the item found
+                    // by the action's key.
+                    action.ChildBlocks.ApplyChanges<nclpspVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
                 }
                 else if (action.ActionKind == "delete")
                 {

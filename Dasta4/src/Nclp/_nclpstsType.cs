@@ -392,9 +392,9 @@ public class _nclpstsType :
             }
             else if (action.ActionKind == "update")
             {
-                // Update goes to the child blocks themselves, keyed by klic, instead of replacing
+                // Update applies the child blocks to the row found by klic instead of replacing
                 // rows in this list.
-                action.ChildBlocks.ApplyChanges<nclpstsVetaType>();
+                action.ChildBlocks.ApplyChanges<nclpstsVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
             }
             else if (action.ActionKind == "delete")
             {

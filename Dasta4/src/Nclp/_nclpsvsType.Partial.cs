@@ -355,7 +355,7 @@ namespace Dasta4.Nclp
                     }
                     if (action.ActionKind == "update")
                     {
-                        action.ChildBlocks.ApplyChanges<nclpsvsVetaType>();
+                        action.ChildBlocks.ApplyChanges<nclpsvsVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
                         return;
                     }
                     if (action.ActionKind == "delete")

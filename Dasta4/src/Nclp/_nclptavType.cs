@@ -390,7 +390,7 @@ namespace Dasta4.Nclp
                 }
                 else if (action.ActionKind == "update") 
                 {
-                    action.ChildBlocks.ApplyChanges<nclptavVetaType>();
+                    action.ChildBlocks.ApplyChanges<nclptavVetaType>(VETA.GetValue<nclptavVetaType, string>(action.Key, x => x.klic ?? ""));
                 }
                 else if (action.ActionKind == "delete") 
                 {

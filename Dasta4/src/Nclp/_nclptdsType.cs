@@ -460,9 +460,9 @@ namespace Dasta4.Nclp {
                 }
                 else {
                     if ((action.ActionKind == "update")) {
-                        // Updates are applied by the child blocks themselves, keyed by row. The
-                        // VETA list is not touched here.
-                        action.ChildBlocks.ApplyChanges<nclptdsVetaType>();
+                        // Updates are applied by the child blocks to the row of VETA found by the
+                        // action's key.
+                        action.ChildBlocks.ApplyChanges<nclptdsVetaType>(VETA.GetValue<nclptdsVetaType, string>(action.Key, x=>x.klic ?? ""));
                     }
                     else {
                         if ((action.ActionKind == "delete")) {

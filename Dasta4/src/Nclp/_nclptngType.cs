@@ -548,7 +548,7 @@ namespace Dasta4.Nclp
                 }
                 else if (path == "VETA" && action.ActionKind == "update")
                 {
-                    action.ChildBlocks.ApplyChanges<nclptngVetaType>();
+                    action.ChildBlocks.ApplyChanges<nclptngVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
                 }
                 else if (path == "VETA" && action.ActionKind == "delete")
                 {

@@ -303,7 +303,7 @@ namespace Dasta4.Nclp
             }
             else if (action.ActionKind == "update")
             {
-               action.ChildBlocks.ApplyChanges<nclptpsVetaType>();
+               action.ChildBlocks.ApplyChanges<nclptpsVetaType>(VETA.GetValue(action.Key, x => x.klic ?? ""));
             }
             else if (action.ActionKind == "delete")
             {

@@ -241,7 +241,7 @@ namespace Dasta4.Nclp {
                 if (action.ActionKind == "insert") {
                     this.VETA.AddRange(action.GetValues<nclptypdVetaType>());
                 } else if (action.ActionKind == "update") {
-                    action.ChildBlocks.ApplyChanges<nclptypdVetaType>();
+                    action.ChildBlocks.ApplyChanges<nclptypdVetaType>(this.VETA.GetValue<nclptypdVetaType, string>(action.Key, x => x.klic ?? ""));
                 } else if (action.ActionKind == "delete") {
                     // A delete finds its row by klic, with null treated as "" exactly as in
                     // GetActions. The keys produced there therefore resolve here.

@@ -346,9 +346,9 @@ namespace Dasta4.Nclp {
                     VETA.AddRange(obvaRel.Xsd.UtilIVersioned.GetValues<nclpuvisVetaType>(action));
                 }
                 else if ((action.ActionKind == "update")) {
-                    // Update applies changes to the records named in the child blocks, not through
-                    // this VETA list.
-                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<nclpuvisVetaType>(action.ChildBlocks);
+                    // Update applies the changes of the child blocks to the record of VETA found by
+                    // the action's key.
+                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<nclpuvisVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, (x) => x.klic ?? ""));
                 }
                 else if ((action.ActionKind == "delete")) {
                     // Delete finds a record by klic, with a null klic treated as the empty string.

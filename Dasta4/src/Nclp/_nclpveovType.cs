@@ -475,9 +475,9 @@ namespace Dasta4.Nclp {
 					// __Parent.
 					this.VETA.AddRange(UtilIVersioned.GetValues<nclpveovVetaType>(action));
 				} else if (action.ActionKind == "update") {
-					// Updates are applied to the existing entries found from the child blocks; the
-					// list itself is not touched.
-					UtilIVersioned.ApplyChanges<nclpveovVetaType>(action.ChildBlocks);
+					// Updates are applied to the existing entry found by the action's key; the list
+					// itself is not changed.
+					UtilIVersioned.ApplyChanges<nclpveovVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, (x) => (x.klic??"")));
 				} else if (action.ActionKind == "delete") {
 					// Entries are matched by klic, with null treated as "", the same key
 					// GetActions uses to build the VETA diff.

@@ -348,7 +348,7 @@ namespace Dasta4.Nclp
                     {
                         // Update applies the changes in the child blocks, with no lookup in this
                         // list.
-                        UtilIVersioned.ApplyChanges<ncmpagVetaType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<ncmpagVetaType>(action.ChildBlocks, LinqUtil.GetValue<ncmpagVetaType, string>(VETA, action.Key, VetaKey));
                     }
                     else if (action.ActionKind == "delete")
                     {

@@ -345,7 +345,7 @@ namespace Dasta4.Nclp {
 							VETA.AddRange(action.GetValues<ncmpagvVetaType>());
 							break;
 						case "update":
-							global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ncmpagvVetaType>(action.ChildBlocks);
+							global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ncmpagvVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, x => x.klic ?? ""));
 							break;
 						case "delete":
 							ncmpagvVetaType itemToDel;

@@ -366,7 +366,7 @@ namespace Dasta4.Nclp
 				}
 				else if (action.ActionKind == "update")
 				{
-					UtilIVersioned.ApplyChanges<ncmpatmlVetaType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<ncmpatmlVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, x => x.klic ?? ""));
 				}
 				else if (action.ActionKind == "delete")
 				{

@@ -515,7 +515,7 @@ namespace Dasta4.Nclp {
 				}
 				else if (action.ActionKind == "update")
 				{
-					obvaRel.Xsd.UtilIVersioned.ApplyChanges<ncmpobjkVetaType>(action.ChildBlocks);
+					obvaRel.Xsd.UtilIVersioned.ApplyChanges<ncmpobjkVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, o => o.klic + " " + o.n55));
 
 				}
 				else if (action.ActionKind == "delete")

@@ -353,9 +353,9 @@ namespace Dasta4.Nclp {
                     if (action.ActionKind == "insert") {
                         VETA.AddRange(action.GetValues<ncmpspmVetaType>() );
                     } else if (action.ActionKind == "update") {
-                        // Updates are applied through the action's child blocks rather than by
-                        // finding an item in VETA here.
-                        action.ChildBlocks.ApplyChanges<ncmpspmVetaType>();
+                        // Updates are applied through the action's child blocks to the item of VETA
+                        // found by the action's key.
+                        action.ChildBlocks.ApplyChanges<ncmpspmVetaType>(VETA.GetValue(action.Key, x => (x.klic16 + " " + x.klic + " " + x.kod)));
                     } else if (action.ActionKind == "delete") {
                         // The record to delete is looked up with the same "klic16 klic kod" key
                         // that GetActions uses.

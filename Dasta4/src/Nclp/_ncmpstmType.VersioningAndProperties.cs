@@ -59,7 +59,7 @@ namespace Dasta4.Nclp
 				}
 				else if (action.ActionKind == "update")
 				{
-					action.ChildBlocks.ApplyChanges<ncmpstmVetaType>();
+					action.ChildBlocks.ApplyChanges<ncmpstmVetaType>(VETA.GetValue<ncmpstmVetaType, string>(action.Key, x => x.klic ?? ""));
 				}
 				else if (action.ActionKind == "delete")
 				{

@@ -511,7 +511,7 @@ namespace Dasta4.Nclp
                 {   this.VETA.AddRange(action.GetValues<ncmpsystVetaType>());}
                 else 
                 if (action.ActionKind == "update")
-                {    action.ChildBlocks.ApplyChanges<ncmpsystVetaType>(); }
+                {    action.ChildBlocks.ApplyChanges<ncmpsystVetaType>(this.VETA.GetValue(action.Key, (x) => x.kod??"")); }
                 else 
                 if (action.ActionKind == "delete")
                 {

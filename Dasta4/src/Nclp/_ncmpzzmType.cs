@@ -278,7 +278,7 @@ namespace Dasta4.Nclp {
             // Inserts append to the end of the list. Deletes find the record by klic, with a null
             // klic matched as "", which is the same key selector GetActions uses.
             if (action.ActionKind == "insert") VETA.AddRange(action.GetValues<Dasta4.Nclp.ncmpzzmVetaType>());
-            else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.Nclp.ncmpzzmVetaType>();
+            else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.Nclp.ncmpzzmVetaType>(VETA.GetValue(action.Key, (x => x.klic ?? "")));
             else if (action.ActionKind == "delete") { var obj = VETA.GetValue(action.Key, (x => x.klic ?? "")); VETA.Remove(obj); }
             return;
         }

@@ -954,7 +954,7 @@ ValidateHoddo(ctx, path);
                     else if (action.ActionKind == "set")
                         s1 = UtilIVersioned.GetValue<number6_6semilogtype>(action);
                     else if (action.ActionKind == "update")
-                        UtilIVersioned.ApplyChanges<number6_6semilogtype>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<number6_6semilogtype>(action.ChildBlocks, s1);
                     else throw new Exception("Invalid action kind: " + action.ActionKind); 
                     break;
                 case "s2":
@@ -964,7 +964,7 @@ ValidateHoddo(ctx, path);
                     else if (action.ActionKind == "set")
                         s2 = UtilIVersioned.GetValue<number6_6semilogtype>(action);
                     else if (action.ActionKind == "update")
-                        UtilIVersioned.ApplyChanges<number6_6semilogtype>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<number6_6semilogtype>(action.ChildBlocks, s2);
                     else throw new Exception("Invalid action kind: " + action.ActionKind); 
                     break;
                 case "s3":
@@ -974,7 +974,7 @@ ValidateHoddo(ctx, path);
                     else if (action.ActionKind == "set")
                         s3 = UtilIVersioned.GetValue<number6_6semilogtype>(action);
                     else if (action.ActionKind == "update")
-                        UtilIVersioned.ApplyChanges<number6_6semilogtype>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<number6_6semilogtype>(action.ChildBlocks, s3);
                     else throw new Exception("Invalid action kind: " + action.ActionKind); 
                     break;
                 case "s4":
@@ -984,7 +984,7 @@ ValidateHoddo(ctx, path);
                     else if (action.ActionKind == "set")
                         s4 = UtilIVersioned.GetValue<number6_6semilogtype>(action);
                     else if (action.ActionKind == "update")
-                        UtilIVersioned.ApplyChanges<number6_6semilogtype>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<number6_6semilogtype>(action.ChildBlocks, s4);
                     else throw new Exception("Invalid action kind: " + action.ActionKind); 
                     break;
                 case "s5":
@@ -994,7 +994,7 @@ ValidateHoddo(ctx, path);
                     else if (action.ActionKind == "set")
                         s5 = UtilIVersioned.GetValue<number6_6semilogtype>(action);
                     else if (action.ActionKind == "update")
-                        UtilIVersioned.ApplyChanges<number6_6semilogtype>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<number6_6semilogtype>(action.ChildBlocks, s5);
                     else throw new Exception("Invalid action kind: " + action.ActionKind); 
                     break;
                 case "s6":
@@ -1004,7 +1004,7 @@ ValidateHoddo(ctx, path);
                     else if (action.ActionKind == "set")
                         s6 = UtilIVersioned.GetValue<number6_6semilogtype>(action);
                     else if (action.ActionKind == "update")
-                        UtilIVersioned.ApplyChanges<number6_6semilogtype>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<number6_6semilogtype>(action.ChildBlocks, s6);
                     else throw new Exception("Invalid action kind: " + action.ActionKind); 
                     break;
                 case "s7":
@@ -1014,7 +1014,7 @@ ValidateHoddo(ctx, path);
                     else if (action.ActionKind == "set")
                         s7 = UtilIVersioned.GetValue<number6_6semilogtype>(action);
                     else if (action.ActionKind == "update")
-                        UtilIVersioned.ApplyChanges<number6_6semilogtype>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<number6_6semilogtype>(action.ChildBlocks, s7);
                     else throw new Exception("Invalid action kind: " + action.ActionKind); 
                     break;
                 case "s8":
@@ -1024,7 +1024,7 @@ ValidateHoddo(ctx, path);
                     else if (action.ActionKind == "set")
                         s8 = UtilIVersioned.GetValue<number6_6semilogtype>(action);
                     else if (action.ActionKind == "update")
-                        UtilIVersioned.ApplyChanges<number6_6semilogtype>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<number6_6semilogtype>(action.ChildBlocks, s8);
                     else throw new Exception("Invalid action kind: " + action.ActionKind); 
                     break;
                 case "druhz":

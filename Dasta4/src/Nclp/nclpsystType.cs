@@ -772,7 +772,7 @@ namespace Dasta4.Nclp {
                             if ((action.ActionKind == "update")) {
                                 // An update is carried by the action's child blocks, which are
                                 // applied to the matching records.
-                                action.ChildBlocks.ApplyChanges<nclpsystVetaType>();
+                                action.ChildBlocks.ApplyChanges<nclpsystVetaType>(VETA.GetValue<nclpsystVetaType, string>(action.Key, (x => (x.klic + (" " + (x.kod + (" " + x.n32)))))));
                             }
                             else {
                                 if ((action.ActionKind == "delete")) {

@@ -688,9 +688,9 @@ private obvaRel.Xsd.https___ezprava_net_xsd.BlockType _Block;
 				}
 				else if (action.ActionKind == "update")
 				{
-					// Update is applied through the action's child blocks rather than through
-					// VETA, so the entries being changed are located by those blocks.
-					action.ChildBlocks.ApplyChanges<ciselnikBodyDecimalVetaType>();
+					// Update is applied through the action's child blocks to the entry of VETA
+					// found by the action's key.
+					action.ChildBlocks.ApplyChanges<ciselnikBodyDecimalVetaType>(VETA.GetValue(action.Key, x => x.kod + " " + x.plati_od + " " + x.plati_do));
 				}
 				else if (action.ActionKind == "delete")
 				{

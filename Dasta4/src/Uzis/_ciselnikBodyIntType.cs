@@ -491,7 +491,7 @@ namespace Dasta4.Uzis
                         VETA.AddRange(action.GetValues<ciselnikBodyIntVetaType>());
  
                     else if (action.ActionKind == "update")
-                        action.ChildBlocks.ApplyChanges<ciselnikBodyIntVetaType>();
+                        action.ChildBlocks.ApplyChanges<ciselnikBodyIntVetaType>(VETA.GetValue(action.Key, x => x.kod + " " + x.plati_od + " " + x.plati_do));
             else if (action.ActionKind == "delete")
                 {
                     // The key is kod, plati_od and plati_do joined by single spaces. It must be

@@ -869,7 +869,7 @@ namespace Dasta4.Uzis
                     if (action.ActionKind == "insert")
                         VETA.AddRange(action.GetValues<ciselnikDgProKontroluLpzVetaType>());
                     else if (action.ActionKind == "update")
-                        action.ChildBlocks.ApplyChanges<ciselnikDgProKontroluLpzVetaType>();
+                        action.ChildBlocks.ApplyChanges<ciselnikDgProKontroluLpzVetaType>(VETA.GetValue(action.Key, x => x.kod + " " + x.plati_od + " " + x.plati_do));
                     else if (action.ActionKind == "delete")
                     {
                         // This key must match the one built in GetActions. For example, kod A00

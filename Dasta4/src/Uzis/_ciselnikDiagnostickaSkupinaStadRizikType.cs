@@ -617,7 +617,7 @@ namespace Dasta4.Uzis {
                     {
                         // Updates are applied to the existing child objects through the action's
                         // child blocks. The VETA list itself is not modified here.
-                        action.ChildBlocks.ApplyChanges<Dasta4.Uzis.ciselnikSpecifickaStadiaVetaType>();
+                        action.ChildBlocks.ApplyChanges<Dasta4.Uzis.ciselnikSpecifickaStadiaVetaType>(VETA.GetValue(action.Key, x => x.kod + " " +x.plati_od + " " +x.plati_do));
                         return;
                     }
                     if ((action.ActionKind == "delete"))

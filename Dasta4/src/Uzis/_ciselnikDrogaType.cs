@@ -866,7 +866,7 @@ namespace Dasta4.Uzis
                 if (action.ActionKind == "insert")
                     VETA.AddRange(action.GetValues<ciselnikDrogaVetaType>());
                 else if (action.ActionKind == "update")
-                    action.ChildBlocks.ApplyChanges<ciselnikDrogaVetaType>();
+                    action.ChildBlocks.ApplyChanges<ciselnikDrogaVetaType>(VETA.GetValue(action.Key, o => $"{o.kod} {o.plati_od} {o.plati_do}"));
                 else if (action.ActionKind == "delete")
                 {
                     // The delete key is built as "kod plati_od plati_do". It must stay the same as

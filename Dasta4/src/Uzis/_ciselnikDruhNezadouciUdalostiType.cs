@@ -603,9 +603,9 @@ public class _ciselnikDruhNezadouciUdalostiType: INativeSerializable, IValidatab
 				}
 				else if (action.ActionKind == "update")
 				{
-					// Updates are applied through the action's child blocks, not through this
-					// list.
-					action.ChildBlocks.ApplyChanges<ciselnikNezadouciUdalostVetaType>();
+					// Updates are applied through the action's child blocks to the entry of this
+					// list found by the action's key.
+					action.ChildBlocks.ApplyChanges<ciselnikNezadouciUdalostVetaType>(VETA.GetValue<ciselnikNezadouciUdalostVetaType, string>(action.Key, x => 		x.kod     + " "   	+ x.plati_od     + " "   	+ x.plati_do));
 				}
 				else if (action.ActionKind == "delete")
 				{

@@ -837,7 +837,7 @@ namespace Dasta4.Uzis
 				{ // aplikovat změny v prvcích VETA uvedených v parametru "childs"
 					// Update hands the child change blocks to the shared versioning helper rather
 					// than changing VETA directly here.
-					UtilIVersioned.ApplyChanges<ciselnikKrajOkresVetaType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<ciselnikKrajOkresVetaType>(action.ChildBlocks, this.VETA.GetValue(action.Key, (x) => x.kod + " " + x.plati_od + " " + x.plati_do));
 				}
 				else if (action.ActionKind == "delete")
 				{ // odebrat prvek uvedený v parametru "key"

@@ -550,7 +550,7 @@ namespace Dasta4.Uzis
 				}
 				else
 				if (action.ActionKind == "update") {
-					action.ChildBlocks.ApplyChanges<ciselnikLekyVetaType>();
+					action.ChildBlocks.ApplyChanges<ciselnikLekyVetaType>(VETA.GetValue<ciselnikLekyVetaType, string>(action.Key, (x) => x.kod + " " + x.plati_od + " " + x.plati_do));
 				}
 				else
 				if (action.ActionKind == "delete") {

@@ -568,7 +568,7 @@ namespace Dasta4.Uzis
                 }
                 else if ("update".Equals(action.ActionKind))
                 {
-                    action.ChildBlocks.ApplyChanges<ciselnikLongVetaType>();
+                    action.ChildBlocks.ApplyChanges<ciselnikLongVetaType>(VETA.GetValue(action.Key, a => a.kod + " " + a.plati_od + " " + a.plati_do));
                 }
                 else if ("delete".Equals(action.ActionKind))
                 {

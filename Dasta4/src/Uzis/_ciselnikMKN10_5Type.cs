@@ -349,7 +349,7 @@ namespace Dasta4.Uzis
           }
           else if (action.ActionKind == "update") {
             // action.ChildBlocks - changed blocks
-            action.ChildBlocks.ApplyChanges<Uzis.ciselnikMkn10_5VetaType>();
+            action.ChildBlocks.ApplyChanges<Uzis.ciselnikMkn10_5VetaType>(VETA.GetValue(action.Key, x => x.kod + " " + x.plati_od + " " + x.plati_do));
           }
           else if (action.ActionKind == "delete") {
             // action.Key - delete keys

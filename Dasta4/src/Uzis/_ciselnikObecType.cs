@@ -473,7 +473,7 @@ namespace Dasta4.Uzis
                     VETA.AddRange(action.GetValues<ciselnikObecVetaType>());
                 }
                 else if (action.ActionKind == "update") {
-                    action.ChildBlocks.ApplyChanges<ciselnikObecVetaType>();
+                    action.ChildBlocks.ApplyChanges<ciselnikObecVetaType>(VETA.GetValue(action.Key, (x) => x.zujedn + " " + x.plati_od + " " + x.plati_do));
                 }
                 else if (action.ActionKind== "delete") {
                     // The key built here must match the key selector used in GetActions, which is

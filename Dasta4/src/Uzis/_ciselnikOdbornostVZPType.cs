@@ -347,7 +347,7 @@ namespace Dasta4.Uzis
     			if (action.ActionKind == "insert") {
     				EzUtil::LinqUtil.AddRange(VETA, Xsd::UtilIVersioned.GetValues<ciselnikOdbornostVZPVetaType>(action));
     			} else if (action.ActionKind == "update") {
-    				Xsd::UtilIVersioned.ApplyChanges<ciselnikOdbornostVZPVetaType>(action.ChildBlocks);
+    				Xsd::UtilIVersioned.ApplyChanges<ciselnikOdbornostVZPVetaType>(action.ChildBlocks, EzUtil::LinqUtil.GetValue(VETA, action.Key, x => @"" + x.kod + @" " + x.plati_od + @" " + x.plati_do));
     			} else if (action.ActionKind == "delete") {
     				// The record key is kod, plati_od and plati_do joined by single spaces. It
     				// must be built exactly as the key in GetActions, or deletes will not find the

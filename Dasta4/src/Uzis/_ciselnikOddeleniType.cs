@@ -517,7 +517,7 @@ namespace Dasta4.Uzis
             {
                 // Updated rows are applied through the action's child blocks, not by replacing
                 // entries in VETA.
-                action.ChildBlocks.ApplyChanges<ciselnikOddeleniVetaType>();
+                action.ChildBlocks.ApplyChanges<ciselnikOddeleniVetaType>(VETA.GetValue(action.Key, x => x.kod+" "+x.plati_od+" "+x.plati_do));
             }
             else if (action.ActionKind == "delete") 
             { 

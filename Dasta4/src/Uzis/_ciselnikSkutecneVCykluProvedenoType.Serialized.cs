@@ -467,7 +467,7 @@ public class _ciselnikSkutecneVCykluProvedenoType : obvaRel.Util.INativeSerializ
 				obvaRel.Util.LinqUtil.AddRange(VETA, obvaRel.Xsd.UtilIVersioned.GetValues<ciselnikSkutecneVCykluProvedenoVetaType>(action));
 			else
 			if (action.ActionKind == "update")
-				obvaRel.Xsd.UtilIVersioned.ApplyChanges<ciselnikSkutecneVCykluProvedenoVetaType>(action.ChildBlocks);
+				obvaRel.Xsd.UtilIVersioned.ApplyChanges<ciselnikSkutecneVCykluProvedenoVetaType>(action.ChildBlocks, obvaRel.Util.LinqUtil.GetValue<ciselnikSkutecneVCykluProvedenoVetaType, string>(VETA, action.Key, x => x.kod + " " + x.plati_od + " " + x.plati_do));
 			else
 			if (action.ActionKind == "delete") {
 				// A list entry is identified by its kod, plati_od and plati_do joined with single

@@ -61,7 +61,7 @@ namespace Dasta4.Uzis {
 				VETA.AddRange(action.GetValues<ciselnikTNMVetaType>());
 			}
 			else if (action.ActionKind == "update") {
-				action.ChildBlocks.ApplyChanges<ciselnikTNMVetaType>();
+				action.ChildBlocks.ApplyChanges<ciselnikTNMVetaType>(VETA.GetValue(action.Key, x => x.kod + " " + x.plati_od + " " + x.plati_do + " " + x.patkod));
 			}
 			else if (action.ActionKind == "delete") {
 				// The key must be built exactly like the one in GetActions, or the row to delete

@@ -555,9 +555,9 @@ namespace Dasta4.Uzis
                     LinqUtil.AddRange<ciselnikTopografieVetaType>(VETA, action.GetValues<ciselnikTopografieVetaType>());
                 } else if (action.ActionKind == "update") 
                 {
-                    // Updates to existing VETA items are applied through the action's child
-                    // blocks, not by looking the item up in VETA here.
-                    action.ChildBlocks.ApplyChanges<ciselnikTopografieVetaType>();
+                    // Updates to existing VETA items are applied through the action's child blocks
+                    // to the item found by the action's key.
+                    action.ChildBlocks.ApplyChanges<ciselnikTopografieVetaType>(LinqUtil.GetValue<ciselnikTopografieVetaType, string>(VETA, action.Key, x => x.kod + " " + x.plati_od + " " + x.plati_do));
                 } else if (action.ActionKind == "delete")
                 {
                     // Same key format as in GetActions; a delete whose key matches no item passes

@@ -116,9 +116,9 @@ namespace Dasta4.Uzis
 				}
 				else if (action.ActionKind == "update")
 				{
-					// Updates to entries go through the child blocks, not through this list, so an
-					// update never adds or removes entries here.
-					action.ChildBlocks.ApplyChanges<ciselnikTypOperaceVetaType>();
+					// Updates go through the child blocks to the entry found by the action's key,
+					// so an update never adds or removes entries here.
+					action.ChildBlocks.ApplyChanges<ciselnikTypOperaceVetaType>(VETA.GetValue(action.Key, x => x.kod + " " + x.plati_od + " " + x.plati_do));
 				}
 				else if (action.ActionKind == "delete")
 				{

@@ -679,9 +679,9 @@ namespace Dasta4.Uzis
                 }
                 if ((action.ActionKind == "update"))
                 {
-                    // An update is applied to the child blocks carried in the action rather than
-                    // by looking up an item in VETA here.
-                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.Uzis.ciselnikTypVetaType>(action.ChildBlocks);
+                    // An update is applied through the child blocks carried in the action to the
+                    // item of VETA found by the action's key.
+                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.Uzis.ciselnikTypVetaType>(action.ChildBlocks, obvaRel.Util.LinqUtil.GetValue<Dasta4.Uzis.ciselnikTypVetaType, string>(this.VETA, action.Key, (o)=>(o.kod + " " + o.plati_od + " " + o.plati_do)));
                     return ;
                 }
                 if ((action.ActionKind == "delete"))

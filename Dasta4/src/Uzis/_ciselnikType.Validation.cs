@@ -168,7 +168,7 @@ namespace Dasta4.Uzis
             			}else if(action.ActionKind == "update"){
             				// Updates are applied to the child blocks carried by the action, not
             				// by looking up an entry in VETA here.
-            				action.ChildBlocks.ApplyChanges<ciselnikVetaType>();
+            				action.ChildBlocks.ApplyChanges<ciselnikVetaType>(VETA.GetValue<ciselnikVetaType,string>(action.Key, x => (x.kod + " " + x.plati_od + " " + x.plati_do)));
             			}else if(action.ActionKind == "delete"){
             				// The delete key must be built exactly as in GetActions: kod, plati_od
             				// and plati_do joined by single spaces. If the two key formats differ,

@@ -524,7 +524,7 @@ namespace Dasta4.Uzis
                 {
                     VETA.AddRange(action.GetValues<ciselnikValriviaVetaType>());
                 }
-                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ciselnikValriviaVetaType>(action.ChildBlocks);
+                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ciselnikValriviaVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, (x) => { return String.Concat(x.plati_od, " ", x.plati_do); }));
                 else if (action.ActionKind == "delete")
                 {
                     // A row is found by the same key that GetActions uses: plati_od and plati_do

@@ -918,7 +918,7 @@ namespace Dasta4.Uzis {
                 else if ((action.ActionKind == "update")) {
                     // Changes to rows are applied through the child blocks of the action, not by
                     // looking rows up in this list.
-                    UtilIVersioned.ApplyChanges<ciselnikVykonyKlinDenominatoruUzisVetaType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<ciselnikVykonyKlinDenominatoruUzisVetaType>(action.ChildBlocks, this.VETA.GetValue(action.Key, (x) => ((x.kod + (" " + (x.plati_od + (" " + x.plati_do)))) .ToString())));
                 }
                 else if ((action.ActionKind == "delete")) {
                     // Retrieve value

@@ -386,7 +386,7 @@ if (VETA!=null) {
 			if (action.ActionKind == "insert")
 				VETA.AddRange(action.GetValues<ciselnikZakladniUzemniJednotkyLpzVetaType>());
 			else if (action.ActionKind == "update")
-				action.ChildBlocks.ApplyChanges<ciselnikZakladniUzemniJednotkyLpzVetaType>();
+				action.ChildBlocks.ApplyChanges<ciselnikZakladniUzemniJednotkyLpzVetaType>(VETA.GetValue(action.Key, x=>x.zujedn+" "+x.plati_od+" "+x.plati_do));
 			else if (action.ActionKind == "delete") {
 				// The delete key must match the key built in GetActions exactly: zujedn, plati_od
 				// and plati_do joined by single spaces. With zujedn "A", plati_od "2015-01-01" and

@@ -531,9 +531,9 @@ namespace Dasta4.Uzis
 				}
 				else if ((action.ActionKind == "update"))
 				{
-					// Updates are applied to the child blocks themselves, so only insert and
-					// delete change VETA here.
-					action.ChildBlocks.ApplyChanges<ciselnikZdrpojVetaType>();
+					// Updates are applied to the entry found by the action's key, so only insert
+					// and delete change VETA here.
+					action.ChildBlocks.ApplyChanges<ciselnikZdrpojVetaType>(VETA.GetValue(action.Key, x => x.kod + " " + x.plati_od + " " + x.plati_do));
 				}
 				else if ((action.ActionKind == "delete"))
 				{

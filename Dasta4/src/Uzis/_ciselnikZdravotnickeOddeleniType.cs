@@ -482,7 +482,7 @@ namespace Dasta4.Uzis
                     VETA.AddRange(action.GetValues<ciselnikZdravotnickeOddeleniVetaType>());
                 }
                 else if ((action.ActionKind == "update")) {
-                    action.ChildBlocks.ApplyChanges<ciselnikZdravotnickeOddeleniVetaType>();
+                    action.ChildBlocks.ApplyChanges<ciselnikZdravotnickeOddeleniVetaType>(VETA.GetValue(action.Key, x => x.kod + " " + x.plati_od + " " + x.plati_do));
                 }
                 else if ((action.ActionKind == "delete")) {
                     // The key joins three row fields with single spaces. For example, kod "A1"

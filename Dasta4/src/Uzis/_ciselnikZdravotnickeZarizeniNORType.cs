@@ -906,7 +906,7 @@ namespace Dasta4.Uzis
 			{
 				case "VETA":
 					if (action.ActionKind == "insert") VETA.AddRange(action.GetValues<ciselnikZdravotnickeZarizeniDetailVetaType>());
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<ciselnikZdravotnickeZarizeniDetailVetaType>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<ciselnikZdravotnickeZarizeniDetailVetaType>(VETA.GetValue(action.Key, x => x.kod + " " + x.plati_od + " " + x.plati_do));
 					else if (action.ActionKind == "delete") VETA.Remove(VETA.GetValue(action.Key, x => x.kod + " " + x.plati_od + " " + x.plati_do));
 					break;
 				case "dat_gen":

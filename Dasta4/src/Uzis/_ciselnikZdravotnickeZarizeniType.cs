@@ -941,9 +941,9 @@ namespace Dasta4.Uzis
         else {
           if ((action.ActionKind == "update"))
           {
-            // An update applies the child blocks through the shared versioning helper. This method
-            // does not look the records up in VETA itself.
-            obvaRel.Xsd.UtilIVersioned.ApplyChanges<ciselnikZdravotnickeZarizeniVetaType>(action.ChildBlocks);
+            // An update applies the child blocks through the shared versioning helper to the record
+            // of VETA found by the action's key.
+            obvaRel.Xsd.UtilIVersioned.ApplyChanges<ciselnikZdravotnickeZarizeniVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, o => o.kod + " " + o.ico + " " + o.pcz + " " + o.naz + " " + o.plati_od + " " + o.plati_do));
           }
           else {
             // Any other action kind on VETA is ignored.

@@ -675,7 +675,7 @@ namespace Dasta4.Uzis {
                 else if ((action.ActionKind == "update")) {
                     // Update hands the child blocks to the shared versioning helper, which applies
                     // them to the matching items rather than replacing the list.
-                    global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ciselnikCzemVetaType>(action.ChildBlocks);
+                    global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ciselnikCzemVetaType>(action.ChildBlocks, this.VETA.GetValue(action.Key, (x) => x.kod + " " + x.a2 + " " + x.a3 + " " + x.plati_od + " " + x.plati_do));
                 }
                 else if ((action.ActionKind == "delete")) {
                     // A row is found by the same key GetActions builds: kod, a2, a3, plati_od and

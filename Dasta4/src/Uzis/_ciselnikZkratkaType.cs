@@ -355,7 +355,7 @@ public class _ciselnikZkratkaType : INativeSerializable, IValidatable, IVersione
 				VETA.AddRange(UtilIVersioned.GetValues<ciselnikZkratkaVetaType>(action));
 			}
 			else if (action.ActionKind=="update")
-				UtilIVersioned.ApplyChanges<ciselnikZkratkaVetaType>(action.ChildBlocks);
+				UtilIVersioned.ApplyChanges<ciselnikZkratkaVetaType>(action.ChildBlocks, VETA.GetValue(action.Key, x=>x.kod + " " + x.plati_od + " " + x.plati_do));
 			else if (action.ActionKind=="delete") {
 				// Entries are found by a key made of kod, plati_od and plati_do joined with
 				// spaces. GetActions at line 345 builds the same key, so both must stay the same

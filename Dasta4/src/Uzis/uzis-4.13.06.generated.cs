@@ -433,7 +433,7 @@ namespace Dasta4.Uzis
             switch(action.Path??"") {
                 case "VETA":
                     if (action.ActionKind == "insert") VETA.AddRange(action.GetValues<ciselnikToxikologieLatkaVetaType>());
-                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<ciselnikToxikologieLatkaVetaType>();
+                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<ciselnikToxikologieLatkaVetaType>(VETA.GetValue(action.Key,x=>x.kod+" "+x.plati_od+" "+x.plati_do));
                     else if (action.ActionKind == "delete") { var o = VETA.GetValue(action.Key,x=>x.kod+" "+x.plati_od+" "+x.plati_do); VETA.Remove(o); }
                     break;
                 case "dat_gen": dat_gen = action.Value._choice_0.DateValue.Value; break;

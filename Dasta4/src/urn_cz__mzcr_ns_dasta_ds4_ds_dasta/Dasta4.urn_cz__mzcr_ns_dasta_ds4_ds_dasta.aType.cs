@@ -1822,9 +1822,9 @@ using System.Runtime.Serialization;
                 } else if (action.ActionKind == "set") {
                     this.dat_od = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
                 } else if (action.ActionKind == "update") {
-                    // The update is applied through the child blocks of the action. The dat_od
-                    // instance held here is not passed in.
-                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                    // The update is applied through the child blocks of the action to the dat_od
+                    // instance held here.
+                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_od);
                 } else {
                     // Object-valued paths accept only delete, set and update. Any other kind is
                     // rejected, unlike scalar paths, which accept every kind.
@@ -1838,7 +1838,7 @@ using System.Runtime.Serialization;
                 } else if (action.ActionKind == "set") {
                     this.dat_do = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
                 } else if (action.ActionKind == "update") {
-                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_do);
                 } else {
                     throw new System.Exception("Invalid action kind: " + action.ActionKind);
                 }
@@ -1892,7 +1892,7 @@ using System.Runtime.Serialization;
                 } else if (action.ActionKind == "set") {
                     this.autor = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action);
                 } else if (action.ActionKind == "update") {
-                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks, this.autor);
                 } else {
                     throw new System.Exception("Invalid action kind: " + action.ActionKind);
                 }
@@ -1924,7 +1924,7 @@ using System.Runtime.Serialization;
                 } else if (action.ActionKind == "set") {
                     this.aAny = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
                 } else if (action.ActionKind == "update") {
-                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.aAny);
                 } else {
                     throw new System.Exception("Invalid action kind: " + action.ActionKind);
                 }
@@ -1974,7 +1974,7 @@ using System.Runtime.Serialization;
                 } else if (action.ActionKind == "set") {
                     this.gps = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.gpsType>(action);
                 } else if (action.ActionKind == "update") {
-                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.gpsType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.gpsType>(action.ChildBlocks, this.gps);
                 } else {
                     throw new System.Exception("Invalid action kind: " + action.ActionKind);
                 }

@@ -487,7 +487,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta
                     this.asAny = global::obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
                 }
                 else if ((action.ActionKind == "update")) {
-                    global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                    global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.asAny);
                 }
                 else {
                     throw new System.Exception(("Invalid action kind: " + action.ActionKind));

@@ -514,13 +514,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 				// throws.
 				if (action.ActionKind == "delete") zdroj_is = null;
 				else if (action.ActionKind == "set") zdroj_is = obvaRel.Xsd.UtilIVersioned.GetValue<zdroj_isType>(action);
-				else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<zdroj_isType>(action.ChildBlocks);
+				else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<zdroj_isType>(action.ChildBlocks, zdroj_is);
 				else throw new System.Exception("Invalid action kind: " + action.ActionKind);
 			} else if (subPath.Length >= 1 && subPath[0] == 'p') {
 				if (subPath.Length == 2 && subPath[1] == 'm') {
 					if (action.ActionKind == "delete") pm = null;
 					else if (action.ActionKind == "set") pm = obvaRel.Xsd.UtilIVersioned.GetValue<pmType>(action);
-					else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pmType>(action.ChildBlocks);
+					else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pmType>(action.ChildBlocks, pm);
 					else throw new System.Exception("Invalid action kind: " + action.ActionKind);
 				} else if (subPath.Length == 9 && subPath[1] == 'o' && subPath[2] == 't' && subPath[3] == 'v' && subPath[4] == 'r' && subPath[5] == 'z' && subPath[6] == 'e' && subPath[7] == 'n' && subPath[8] == 'i') {
 					// Attribute actions read the new value from action.Value without checking
@@ -530,18 +530,18 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 			} else if (subPath.Length == 10 && subPath[0] == 'g' && subPath[1] == 'a' && subPath[2] == 'r' && subPath[3] == 'a' && subPath[4] == 'n' && subPath[5] == 't' && subPath[6] == '_' && subPath[7] == 'd' && subPath[8] == 'a' && subPath[9] == 't') {
 				if (action.ActionKind == "delete") garant_dat = null;
 				else if (action.ActionKind == "set") garant_dat = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType>(action);
-				else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType>(action.ChildBlocks);
+				else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType>(action.ChildBlocks, garant_dat);
 				else throw new System.Exception("Invalid action kind: " + action.ActionKind);
 			} else if (subPath.Length == 9 && subPath[0] == '_' && subPath[1] == 'c' && subPath[2] == 'h' && subPath[3] == 'o' && subPath[4] == 'i' && subPath[5] == 'c' && subPath[6] == 'e' && subPath[7] == '_' && subPath[8] == '0') {
 				if (action.ActionKind == "delete") _choice_0 = null;
 				else if (action.ActionKind == "set") _choice_0 = obvaRel.Xsd.UtilIVersioned.GetValue<__choiceType_0>(action);
-				else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks);
+				else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks, _choice_0);
 				else throw new System.Exception("Invalid action kind: " + action.ActionKind);
 			} else if (subPath.Length >= 2 && subPath[0] == 'd' && subPath[1] == 'a') {
 				if (subPath.Length == 8 && subPath[2] == 's' && subPath[3] == 't' && subPath[4] == 'a' && subPath[5] == 'A' && subPath[6] == 'n' && subPath[7] == 'y') {
 					if (action.ActionKind == "delete") dastaAny = null;
 					else if (action.ActionKind == "set") dastaAny = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
-					else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+					else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, dastaAny);
 					else throw new System.Exception("Invalid action kind: " + action.ActionKind);
 				} else if (subPath.Length == 6 && subPath[2] == 't' && subPath[3] == '_' && subPath[4] == 'v' && subPath[5] == 'b') {
 					// Value is read straight from the nullable. An action without a DateTimeValue
@@ -1548,7 +1548,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 					} else if (subPath[0] == 'p' && subPath[1] == 'd') {
 						if (action.ActionKind == "delete") pd = null;
 						else if (action.ActionKind == "set") pd = obvaRel.Xsd.UtilIVersioned.GetValue<pdType>(action);
-						else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pdType>(action.ChildBlocks);
+						else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pdType>(action.ChildBlocks, pd);
 						else throw new System.Exception("Invalid action kind: " + action.ActionKind);
 					}
 				}

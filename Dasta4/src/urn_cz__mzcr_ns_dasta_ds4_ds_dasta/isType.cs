@@ -392,12 +392,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 				if (path.Length == 1) {
 					if (action.ActionKind == "delete") { this.a = null; } 
 					else if (action.ActionKind == "set") { this.a = action.GetValue<a>(); } 
-					else if (action.ActionKind == "update") { action.ChildBlocks.ApplyChanges<a>(); } 
+					else if (action.ActionKind == "update") { action.ChildBlocks.ApplyChanges<a>(this.a); } 
 					else { throw new Exception("Invalid action kind: " + action.ActionKind); }
 				} else if (path.Length == 2 && path[1] == 's') {
 					if (action.ActionKind == "delete") { this.@as = null; } 
 					else if (action.ActionKind == "set") { this.@as = action.GetValue<@as>(); } 
-					else if (action.ActionKind == "update") { action.ChildBlocks.ApplyChanges<@as>(); } 
+					else if (action.ActionKind == "update") { action.ChildBlocks.ApplyChanges<@as>(this.@as); } 
 					else { throw new Exception("Invalid action kind: " + action.ActionKind); }
 				} else if (path.Length == 3 && path[1] == 'n' && path[2] == 'y') {
 				}
@@ -428,7 +428,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
 				if (path.Length == 5 && path[1] == 's' && path[2] == 'A' && path[3] == 'n' && path[4] == 'y') {
 					if (action.ActionKind == "delete") { this.isAny = null; } 
 					else if (action.ActionKind == "set") { this.isAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(); } 
-					else if (action.ActionKind == "update") { action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(); } 
+					else if (action.ActionKind == "update") { action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.isAny); } 
 					else { throw new Exception("Invalid action kind: " + action.ActionKind); }
 				} else if (path.Length >= 2 && path[1] == 'c') {
 					if (path.Length == 3 && path[2] == 'o') {

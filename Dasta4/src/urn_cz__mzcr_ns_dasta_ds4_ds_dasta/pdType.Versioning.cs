@@ -129,7 +129,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
                         return ;
                                             }
                                             if ((action.ActionKind == "update")) {
-                                                UtilIVersioned.ApplyChanges<chyba_pdType>(action.ChildBlocks);
+                                                UtilIVersioned.ApplyChanges<chyba_pdType>(action.ChildBlocks, this.chyba_pd.GetValue(action.Key, x => (x.kod ?? "")));
                         return ;
                                             }
                                             if ((action.ActionKind == "delete")) {
@@ -152,7 +152,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
                                                 }
                                                 else {
                                                     if ((action.ActionKind == "update")) {
-                                                        UtilIVersioned.ApplyChanges<asType>(action.ChildBlocks);
+                                                        UtilIVersioned.ApplyChanges<asType>(action.ChildBlocks, this.@as);
                                                     }
                                                     else {
                                                         throw new Exception(("Invalid action kind: " + action.ActionKind));
@@ -178,7 +178,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
                                                                 }
                                                                 else {
                                                                     if ((action.ActionKind == "update")) {
-                                                                        UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                                                                        UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_os);
                                                                     }
                                                                     else {
                                                                         throw new Exception(("Invalid action kind: " + action.ActionKind));
@@ -199,7 +199,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
                                                                 }
                                                                 else {
                                                                     if ((action.ActionKind == "update")) {
-                                                                        UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                                                                        UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_ps);
                                                                     }
                                                                     else {
                                                                         throw new Exception(("Invalid action kind: " + action.ActionKind));

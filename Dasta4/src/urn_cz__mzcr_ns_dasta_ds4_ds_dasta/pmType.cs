@@ -348,13 +348,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
         if (actionPath.Length == 1) {
           if (action.ActionKind == "delete") this.a = null;
           else if (action.ActionKind == "set") this.a = action.GetValue<aType>();
-          else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<aType>(action.ChildBlocks);
+          else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<aType>(action.ChildBlocks, this.a);
           else throw new Exception("Invalid action kind: " + action.ActionKind);
         }
         else if (actionPath.Length == 2 && actionPath[1] == 's') {
           if (action.ActionKind == "delete") this.@as = null;
           else if (action.ActionKind == "set") this.@as = action.GetValue<asType>();
-          else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<asType>(action.ChildBlocks);
+          else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<asType>(action.ChildBlocks, this.@as);
           else throw new Exception("Invalid action kind: " + action.ActionKind);
         }
       }
@@ -362,7 +362,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta {
         if (actionPath.Length == 5 && actionPath[1] == 'm' && actionPath[2] == 'A' && actionPath[3] == 'n' && actionPath[4] == 'y') {
           if (action.ActionKind == "delete") pmAny = null;
           else if (action.ActionKind == "set") pmAny = action.GetValue<AnyType>();
-          else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks);
+          else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, pmAny);
           else throw new Exception("Invalid action kind: " + action.ActionKind);
         }
         else if (actionPath.Length == 3 && actionPath[1] == 'c' && actionPath[2] == 'z') {

@@ -300,7 +300,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta
 				// whatever the kind.
 				if (action.ActionKind == "delete") zdrojisAny = null;
 				else if (action.ActionKind == "set") zdrojisAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
-				else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+				else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(zdrojisAny);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 			}
 			else if (path.Length >= 4 && path[0] == 'k' && path[1] == 'o' && path[2] == 'd' && path[3] == '_' && true) {	// non-recursive

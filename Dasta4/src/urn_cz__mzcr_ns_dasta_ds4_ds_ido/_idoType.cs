@@ -381,9 +381,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido
                     {
                         if ((action.ActionKind == "update"))
                         {
-                            // The update is applied through the action's child blocks rather than
-                            // through the current choice instance.
-                            global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<_idoType.__choiceType_0>(action.ChildBlocks);
+                            // The update is applied through the action's child blocks to the
+                            // current choice instance.
+                            global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<_idoType.__choiceType_0>(action.ChildBlocks, this._choice_0);
                         }
                         else
                         {
@@ -857,7 +857,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido
                             {
                                 if ((action.ActionKind == "update"))
                                 {
-                                    global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<zzs_vl_oType>(action.ChildBlocks);
+                                    global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<zzs_vl_oType>(action.ChildBlocks, this.zzs_vl_o);
                                 }
                                 else
                                 {

@@ -480,7 +480,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido
                         text = action.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>();
                     }
                     else if (action.ActionKind == "update") {
-                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>();
+                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(text);
                     }
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
@@ -492,7 +492,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido
                         dat_vb = action.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
                     }
                     else if (action.ActionKind == "update") {
-                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(dat_vb);
                     }
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
@@ -504,7 +504,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido
                         zzs_vl_oAny = action.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
                     }
                     else if (action.ActionKind == "update") {
-                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(zzs_vl_oAny);
                     }
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;

@@ -318,31 +318,31 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido {
     		case @"pracoviste":
     			if (action.ActionKind == "delete") this.pracoviste = null;
     			else if (action.ActionKind == "set") this.pracoviste = action.GetValue<pracovisteType>();
-    			else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks);
+    			else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, this.pracoviste);
     			else throw new System.Exception("Invalid action kind: " + action.ActionKind);
     			break;
     		case @"_choice_0":
     			if (action.ActionKind == "delete") this._choice_0 = null;
     			else if (action.ActionKind == "set") this._choice_0 = action.GetValue<__choiceType_0>();
-    			else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks);
+    			else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks, this._choice_0);
     			else throw new System.Exception("Invalid action kind: " + action.ActionKind);
     			break;
     		case @"text":
     			if (action.ActionKind == "delete") this.text = null;
     			else if (action.ActionKind == "set") this.text = action.GetValue<textType>();
-    			else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks);
+    			else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, this.text);
     			else throw new System.Exception("Invalid action kind: " + action.ActionKind);
     			break;
     		case @"garant_dat":
     			if (action.ActionKind == "delete") this.garant_dat = null;
     			else if (action.ActionKind == "set") this.garant_dat = action.GetValue<garant_datType>();
-    			else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<garant_datType>(action.ChildBlocks);
+    			else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<garant_datType>(action.ChildBlocks, this.garant_dat);
     			else throw new System.Exception("Invalid action kind: " + action.ActionKind);
     			break;
     		case @"zzs_vl_zAny":
     			if (action.ActionKind == "delete") this.zzs_vl_zAny = null;
     			else if (action.ActionKind == "set") this.zzs_vl_zAny = action.GetValue<AnyType>();
-    			else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks);
+    			else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, this.zzs_vl_zAny);
     			else throw new System.Exception("Invalid action kind: " + action.ActionKind);
     			break;
     		case @"stav_prac":
@@ -809,7 +809,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ido {
                     if (path == @"zzs_luzka") {
                         if (action.ActionKind == "delete") this.zzs_luzka = null;
                         else if (action.ActionKind == "set") this.zzs_luzka = action.GetValue<zzs_luzkaType>();
-                        else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<zzs_luzkaType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<zzs_luzkaType>(action.ChildBlocks, this.zzs_luzka);
                         else throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     } else if (path == @"zzs_chyba") {
                     }

@@ -30,7 +30,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu
                     // must match exactly, including case, so "Delete", an empty kind or a null
                     // kind all reach the throw. The exception message carries the kind as
                     // received; for a null kind it ends right after the colon and space.
-                    if (action.ActionKind == "delete") nrzpit = null; else if (action.ActionKind == "set") nrzpit = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType>(action); else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType>(action.ChildBlocks); else throw new System.Exception("Invalid action kind: " + action.ActionKind);
+                    if (action.ActionKind == "delete") nrzpit = null; else if (action.ActionKind == "set") nrzpit = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType>(action); else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu.nrzpitType>(action.ChildBlocks, nrzpit); else throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 // From here on every path is a single value and ActionKind plays no part. The
                 // value is always taken from action.Value._choice_0, whatever the kind says. The

@@ -116,7 +116,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 				case "nr":
 					if (action.ActionKind == "delete") nr = null;
 					else if (action.ActionKind == "set") nr = action.GetValue<_iduType._nrType>();
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<_iduType._nrType>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<_iduType._nrType>(nr);
 					break;
 			}
 		}
@@ -332,12 +332,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 				switch (action.Path ?? "") {
 					case "nrh":
 						if (action.ActionKind == "insert") nrh.AddRange(action.GetValues<_nrhType>());
-						else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<_nrhType>();
+						else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<_nrhType>(nrh.GetValue<_nrhType, string>(action.Key, x => x + ""));
 						else if (action.ActionKind == "delete") nrh.Remove(nrh.GetValue<_nrhType, string>(action.Key, x => x + ""));
 						break;
 					case "nrz":
 						if (action.ActionKind == "insert") nrz.AddRange(action.GetValues<nrzType>());
-						else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<nrzType>();
+						else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<nrzType>(nrz.GetValue<nrzType, string>(action.Key, x => x + ""));
 						else if (action.ActionKind == "delete") nrz.Remove(nrz.GetValue<nrzType, string>(action.Key, x => x + ""));
 						break;
 					case "any":
@@ -569,7 +569,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 						case "nrhh":
 							if (action.ActionKind == "delete") nrhh = null;
 							else if (action.ActionKind == "set") nrhh = action.GetValue<nrhhType>();
-							else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<nrhhType>();
+							else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<nrhhType>(nrhh);
 							break;
 					}
 				}

@@ -235,19 +235,18 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu {
 						if (path.Length >= 4 && path[3] == 'p') {
 							if (path.Length >= 5 && path[4] == 'r') {
 								if (path.Length == 5) {
-									// Date-time fields follow their own action rules: delete
-									// clears the field, set replaces it, and update calls
-									// ApplyChanges with the child blocks. The result of that call
-									// is not stored in this field. Any other kind throws.
-									if (action.ActionKind == "delete") this.hdapr = null; else if (action.ActionKind == "set") this.hdapr = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(action.ChildBlocks); else throw new Exception("Invalid action kind: " + action.ActionKind);
+									// Date-time fields follow their own action rules: delete clears
+									// the field, set replaces it, and update applies the child
+									// blocks to the value held in the field. Any other kind throws.
+									if (action.ActionKind == "delete") this.hdapr = null; else if (action.ActionKind == "set") this.hdapr = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(action.ChildBlocks, this.hdapr); else throw new Exception("Invalid action kind: " + action.ActionKind);
 								} else if (path.Length == 6 && path[5] == 'i') {
-									if (action.ActionKind == "delete") this.hdapri = null; else if (action.ActionKind == "set") this.hdapri = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(action.ChildBlocks); else throw new Exception("Invalid action kind: " + action.ActionKind);
+									if (action.ActionKind == "delete") this.hdapri = null; else if (action.ActionKind == "set") this.hdapri = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(action.ChildBlocks, this.hdapri); else throw new Exception("Invalid action kind: " + action.ActionKind);
 								}
 							} else if (path.Length == 5 && path[4] == 'p') {
-								if (action.ActionKind == "delete") this.hdapp = null; else if (action.ActionKind == "set") this.hdapp = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(action.ChildBlocks); else throw new Exception("Invalid action kind: " + action.ActionKind);
+								if (action.ActionKind == "delete") this.hdapp = null; else if (action.ActionKind == "set") this.hdapp = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(action.ChildBlocks, this.hdapp); else throw new Exception("Invalid action kind: " + action.ActionKind);
 							}
 						} else if (path.Length == 5 && path[3] == 'o' && path[4] == 'p') {
-							if (action.ActionKind == "delete") this.hdaop = null; else if (action.ActionKind == "set") this.hdaop = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(action.ChildBlocks); else throw new Exception("Invalid action kind: " + action.ActionKind);
+							if (action.ActionKind == "delete") this.hdaop = null; else if (action.ActionKind == "set") this.hdaop = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(action.ChildBlocks, this.hdaop); else throw new Exception("Invalid action kind: " + action.ActionKind);
 						} else if (path.Length == 7 && path[3] == 't' && path[4] == 'n' && path[5] == 'a' && path[6] == 'r') {
 							// The birth date is read with DateValue.Value, so a null DateValue
 							// throws here instead of clearing the required field.

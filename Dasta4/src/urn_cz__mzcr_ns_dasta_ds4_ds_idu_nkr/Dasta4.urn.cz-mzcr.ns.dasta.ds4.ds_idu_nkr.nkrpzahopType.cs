@@ -344,7 +344,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                         if ((action.ActionKind == "update")) {
                             // Update applies the child blocks to the existing items in place. The
                             // list itself is neither replaced nor reordered.
-                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.polozkaCiselnikaType>(action.ChildBlocks);
+                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.polozkaCiselnikaType>(action.ChildBlocks, obvaRel.Util.LinqUtil.GetValue(this.oper_pristup, action.Key, (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.polozkaCiselnikaType x) => (x.kod + "")));
                         }
                         else {
                             if ((action.ActionKind == "delete")) {
@@ -388,7 +388,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>(action.ChildBlocks);
+                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>(action.ChildBlocks, this.datum_op);
                             }
                             else {
                                 throw new System.Exception(("Invalid action kind: " + action.ActionKind));

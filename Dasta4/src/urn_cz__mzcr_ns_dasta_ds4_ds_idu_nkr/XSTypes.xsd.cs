@@ -234,7 +234,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr
 								}
 								else if (action.ActionKind == "update")
 								{
-									action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>();
+									action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>(this.predoperace.GetValue(action.Key, x => x.kod + ""));
 								}
 								else if (action.ActionKind == "delete")
 								{

@@ -257,7 +257,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 					if (action.ActionKind == "insert")
 						patol_nativni.AddRange(action.GetValues<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.polozkaCiselnikaType>());
 					else if (action.ActionKind == "update")
-						action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.polozkaCiselnikaType>();
+						action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr.polozkaCiselnikaType>(patol_nativni.GetValue(action.Key, x => x.kod + ""));
 					else if (action.ActionKind == "delete") {
 						// Items are identified by their kod rendered as a string, the same key
 						// GetActions uses when it diffs the collection.

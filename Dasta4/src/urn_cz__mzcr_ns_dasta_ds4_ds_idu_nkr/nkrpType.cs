@@ -472,7 +472,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                     else if (action.ActionKind == "update") {
                         // An "update" hands the child blocks to ApplyChanges. The section
                         // reference itself is left as it is.
-                        UtilIVersioned.ApplyChanges<nkrppacType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<nkrppacType>(action.ChildBlocks, this.pacient);
                     }
                     else {
                         throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -487,7 +487,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                             this.prijem = UtilIVersioned.GetValue<nkrpprjType>(action);
                         }
                         else if (action.ActionKind == "update") {
-                            UtilIVersioned.ApplyChanges<nkrpprjType>(action.ChildBlocks);
+                            UtilIVersioned.ApplyChanges<nkrpprjType>(action.ChildBlocks, this.prijem);
                         }
                         else {
                             throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -502,7 +502,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                                 this.predchozi = UtilIVersioned.GetValue<nkrppreType>(action);
                             }
                             else if (action.ActionKind == "update") {
-                                UtilIVersioned.ApplyChanges<nkrppreType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<nkrppreType>(action.ChildBlocks, this.predchozi);
                             }
                             else {
                                 throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -516,7 +516,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                                 this.predoperacni = UtilIVersioned.GetValue<nkrppredType>(action);
                             }
                             else if (action.ActionKind == "update") {
-                                UtilIVersioned.ApplyChanges<nkrppredType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<nkrppredType>(action.ChildBlocks, this.predoperacni);
                             }
                             else {
                                 throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -532,7 +532,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                         this.pooperacni = UtilIVersioned.GetValue<nkrpoopType>(action);
                     }
                     else if (action.ActionKind == "update") {
-                        UtilIVersioned.ApplyChanges<nkrpoopType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<nkrpoopType>(action.ChildBlocks, this.pooperacni);
                     }
                     else {
                         throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -547,7 +547,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                     this.kardialni = UtilIVersioned.GetValue<nkrpkarType>(action);
                 }
                 else if (action.ActionKind == "update") {
-                    UtilIVersioned.ApplyChanges<nkrpkarType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<nkrpkarType>(action.ChildBlocks, this.kardialni);
                 }
                 else {
                     throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -561,7 +561,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                     this.rizikove = UtilIVersioned.GetValue<nkrprizType>(action);
                 }
                 else if (action.ActionKind == "update") {
-                    UtilIVersioned.ApplyChanges<nkrprizType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<nkrprizType>(action.ChildBlocks, this.rizikove);
                 }
                 else {
                     throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -575,7 +575,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                     this.srdecni = UtilIVersioned.GetValue<nkrpsrdType>(action);
                 }
                 else if (action.ActionKind == "update") {
-                    UtilIVersioned.ApplyChanges<nkrpsrdType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<nkrpsrdType>(action.ChildBlocks, this.srdecni);
                 }
                 else {
                     throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -589,7 +589,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                     this.zahajeni = UtilIVersioned.GetValue<nkrpzahopType>(action);
                 }
                 else if (action.ActionKind == "update") {
-                    UtilIVersioned.ApplyChanges<nkrpzahopType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<nkrpzahopType>(action.ChildBlocks, this.zahajeni);
                 }
                 else {
                     throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -603,7 +603,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                     this.bypass = UtilIVersioned.GetValue<nkrpbypassType>(action);
                 }
                 else if (action.ActionKind == "update") {
-                    UtilIVersioned.ApplyChanges<nkrpbypassType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<nkrpbypassType>(action.ChildBlocks, this.bypass);
                 }
                 else {
                     throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -617,7 +617,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                     this.chlopen = UtilIVersioned.GetValue<nkrpchlType>(action);
                 }
                 else if (action.ActionKind == "update") {
-                    UtilIVersioned.ApplyChanges<nkrpchlType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<nkrpchlType>(action.ChildBlocks, this.chlopen);
                 }
                 else {
                     throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -631,7 +631,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                     this.intervence = UtilIVersioned.GetValue<nkrpintType>(action);
                 }
                 else if (action.ActionKind == "update") {
-                    UtilIVersioned.ApplyChanges<nkrpintType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<nkrpintType>(action.ChildBlocks, this.intervence);
                 }
                 else {
                     throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -645,7 +645,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                     this.mo = UtilIVersioned.GetValue<nkrpmoType>(action);
                 }
                 else if (action.ActionKind == "update") {
-                    UtilIVersioned.ApplyChanges<nkrpmoType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<nkrpmoType>(action.ChildBlocks, this.mo);
                 }
                 else {
                     throw new Exception("Invalid action kind: " + action.ActionKind);

@@ -668,7 +668,7 @@ public class nkrpchlType : INativeSerializable, IValidatable, IVersioned<nkrpchl
 				else if (action.ActionKind == "set")
 					this.ao = action.GetValue<aoType>();
 				else if (action.ActionKind == "update")
-					action.ChildBlocks.ApplyChanges<aoType>();
+					action.ChildBlocks.ApplyChanges<aoType>(this.ao);
 				else
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 				break;
@@ -684,7 +684,7 @@ public class nkrpchlType : INativeSerializable, IValidatable, IVersioned<nkrpchl
 				if (action.ActionKind == "insert") {
 					this.ao_zachovni_op_moz.AddRange(action.GetValues<polozkaCiselnikaType>());
 				} else if (action.ActionKind == "update") {
-					action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>();
+					action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>(this.ao_zachovni_op_moz.GetValue(action.Key, x => $"{x.kod}"));
 				} else if (action.ActionKind == "delete") {
 					// The item to remove is looked up by the same kod key that GetActions uses.
 					var filteredEl = this.ao_zachovni_op_moz.GetValue(action.Key, x => $"{x.kod}");
@@ -704,7 +704,7 @@ public class nkrpchlType : INativeSerializable, IValidatable, IVersioned<nkrpchl
 				else if (action.ActionKind == "set")
 					this.mi = action.GetValue<nkrchlopType>();
 				else if (action.ActionKind == "update")
-					action.ChildBlocks.ApplyChanges<nkrchlopType>();
+					action.ChildBlocks.ApplyChanges<nkrchlopType>(this.mi);
 				else
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 				break;
@@ -714,7 +714,7 @@ public class nkrpchlType : INativeSerializable, IValidatable, IVersioned<nkrpchl
 				if (action.ActionKind == "insert") {
 					this.mi_typ_plastika.AddRange(action.GetValues<polozkaCiselnikaType>());
 				} else if (action.ActionKind == "update") {
-					action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>();
+					action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>(this.mi_typ_plastika.GetValue(action.Key, x => $"{x.kod}"));
 				} else if (action.ActionKind == "delete") {
 					var filteredEl = this.mi_typ_plastika.GetValue(action.Key, x => $"{x.kod}");
 					this.mi_typ_plastika.Remove(filteredEl);
@@ -733,7 +733,7 @@ public class nkrpchlType : INativeSerializable, IValidatable, IVersioned<nkrpchl
 				else if (action.ActionKind == "set")
 					this.tr = action.GetValue<nkrchlopType>();
 				else if (action.ActionKind == "update")
-					action.ChildBlocks.ApplyChanges<nkrchlopType>();
+					action.ChildBlocks.ApplyChanges<nkrchlopType>(this.tr);
 				else
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 				break;
@@ -750,7 +750,7 @@ public class nkrpchlType : INativeSerializable, IValidatable, IVersioned<nkrpchl
 				else if (action.ActionKind == "set")
 					this.pl = action.GetValue<nkrchlopType>();
 				else if (action.ActionKind == "update")
-					action.ChildBlocks.ApplyChanges<nkrchlopType>();
+					action.ChildBlocks.ApplyChanges<nkrchlopType>(this.pl);
 				else
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 				break;

@@ -302,7 +302,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 					if (action.ActionKind == "insert")
 						LinqUtil.AddRange(jintervence, UtilIVersioned.GetValues<polozkaCiselnikaType>(action));
 					else if (action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, LinqUtil.GetValue<polozkaCiselnikaType, string>(jintervence, action.Key, x => x.kod+""));
 					else if (action.ActionKind == "delete")
 						jintervence.Remove(LinqUtil.GetValue<polozkaCiselnikaType, string>(jintervence, action.Key, x => x.kod+""));
 					break;
@@ -310,7 +310,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 					if (action.ActionKind == "insert")
 						LinqUtil.AddRange(segment, UtilIVersioned.GetValues<polozkaCiselnikaType>(action));
 					else if (action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, LinqUtil.GetValue<polozkaCiselnikaType, string>(segment, action.Key, x => x.kod+""));
 					else if (action.ActionKind == "delete")
 						segment.Remove(LinqUtil.GetValue<polozkaCiselnikaType, string>(segment, action.Key, x => x.kod+""));
 					break;
@@ -318,7 +318,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 					if (action.ActionKind == "insert")
 						LinqUtil.AddRange(vykon_aorta, UtilIVersioned.GetValues<polozkaCiselnikaType>(action));
 					else if (action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, LinqUtil.GetValue<polozkaCiselnikaType, string>(vykon_aorta, action.Key, x => x.kod+""));
 					else if (action.ActionKind == "delete")
 						vykon_aorta.Remove(LinqUtil.GetValue<polozkaCiselnikaType, string>(vykon_aorta, action.Key, x => x.kod+""));
 					break;
@@ -326,7 +326,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
 					if (action.ActionKind == "insert")
 						LinqUtil.AddRange(jine_kardio, UtilIVersioned.GetValues<polozkaCiselnikaType>(action));
 					else if (action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, LinqUtil.GetValue<polozkaCiselnikaType, string>(jine_kardio, action.Key, x => x.kod+""));
 					else if (action.ActionKind == "delete")
 						jine_kardio.Remove(LinqUtil.GetValue<polozkaCiselnikaType, string>(jine_kardio, action.Key, x => x.kod+""));
 					break;

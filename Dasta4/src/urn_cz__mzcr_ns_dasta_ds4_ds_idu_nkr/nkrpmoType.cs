@@ -440,9 +440,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                   this.druh_zastavy.AddRange(action.GetValues<polozkaCiselnikaType>());
                }
                else if (action.ActionKind == "update") {
-                  // Update changes the existing items found through the action's child blocks. The
-                  // list itself is not touched here.
-                  UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                  // Update changes, through the action's child blocks, the existing item found by
+                  // the action's key.
+                  UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, druh_zastavy.GetValue(action.Key, x => x.kod + ""));
                }
                else if (action.ActionKind == "delete") {
                   // Delete finds the item by its kod text, the same key GetActions uses when it
@@ -463,7 +463,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                this.casove.AddRange(action.GetValues<polozkaCiselnikaType>());
             }
             else if (action.ActionKind == "update") {
-               UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+               UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, casove.GetValue(action.Key, x => x.kod + ""));
             }
             else if (action.ActionKind == "delete") {
                var item = casove.GetValue(action.Key, x => x.kod + "");
@@ -476,7 +476,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                   this.zpusob.AddRange(action.GetValues<polozkaCiselnikaType>());
                }
                else if (action.ActionKind == "update") {
-                  UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                  UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, zpusob.GetValue(action.Key, x => x.kod + ""));
                }
                else if (action.ActionKind == "delete") {
                   var item = zpusob.GetValue(action.Key, x => x.kod + "");
@@ -493,7 +493,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                   this.teplota.AddRange(action.GetValues<polozkaCiselnikaType>());
                }
                else if (action.ActionKind == "update") {
-                  UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                  UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, teplota.GetValue(action.Key, x => x.kod + ""));
                }
                else if (action.ActionKind == "delete") {
                   var item = teplota.GetValue(action.Key, x => x.kod + "");
@@ -522,7 +522,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                this.iabk.AddRange(action.GetValues<polozkaCiselnikaType>());
             }
             else if (action.ActionKind == "update") {
-               UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+               UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, iabk.GetValue(action.Key, x => x.kod + ""));
             }
             else if (action.ActionKind == "delete") {
                var item = iabk.GetValue(action.Key, x => x.kod + "");

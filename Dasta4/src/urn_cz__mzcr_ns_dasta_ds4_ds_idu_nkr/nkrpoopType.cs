@@ -100,9 +100,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                         // entries.
                         this.revize.AddRange(action.GetValues<polozkaCiselnikaType>());
                     } else if (action.ActionKind == "update") {
-                        // The changes are applied to the child blocks carried by the action
-                        // itself. This list is not searched.
-                        action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>();
+                        // The changes carried by the action's child blocks are applied to the item
+                        // of this list found by the action's key.
+                        action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>(this.revize.GetValue(action.Key, x => x.kod+""));
                     } else if (action.ActionKind == "delete") {
                         // An item is found by its kod rendered as a string, the same key
                         // GetActions uses. For example, kod 3 matches key "3".
@@ -120,7 +120,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                     if (action.ActionKind == "insert") {
                         this.jneurkomp.AddRange(action.GetValues<polozkaCiselnikaType>());
                     } else if (action.ActionKind == "update") {
-                        action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>();
+                        action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>(this.jneurkomp.GetValue(action.Key, x => x.kod+""));
                     } else if (action.ActionKind == "delete") {
                         polozkaCiselnikaType item = this.jneurkomp.GetValue(action.Key, x => x.kod+"");
                         this.jneurkomp.Remove(item);
@@ -133,7 +133,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                     if (action.ActionKind == "insert") {
                         this.rannekomp.AddRange(action.GetValues<polozkaCiselnikaType>());
                     } else if (action.ActionKind == "update") {
-                        action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>();
+                        action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>(this.rannekomp.GetValue(action.Key, x => x.kod+""));
                     } else if (action.ActionKind == "delete") {
                         polozkaCiselnikaType item = this.rannekomp.GetValue(action.Key, x => x.kod+"");
                         this.rannekomp.Remove(item);
@@ -143,7 +143,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                     if (action.ActionKind == "insert") {
                         this.jkomp.AddRange(action.GetValues<polozkaCiselnikaType>());
                     } else if (action.ActionKind == "update") {
-                        action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>();
+                        action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>(this.jkomp.GetValue(action.Key, x => x.kod+""));
                     } else if (action.ActionKind == "delete") {
                         polozkaCiselnikaType item = this.jkomp.GetValue(action.Key, x => x.kod+"");
                         this.jkomp.Remove(item);
@@ -153,7 +153,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                     if (action.ActionKind == "insert") {
                         this.terapie.AddRange(action.GetValues<polozkaCiselnikaType>());
                     } else if (action.ActionKind == "update") {
-                        action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>();
+                        action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>(this.terapie.GetValue(action.Key, x => x.kod+""));
                     } else if (action.ActionKind == "delete") {
                         polozkaCiselnikaType item = this.terapie.GetValue(action.Key, x => x.kod+"");
                         this.terapie.Remove(item);
@@ -175,7 +175,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                     // this record its parent.
                     if (action.ActionKind == "delete") this.d_propusteni = null;
                     else if (action.ActionKind == "set") this.d_propusteni = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>();
-                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>();
+                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>(this.d_propusteni);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "propusten":
@@ -219,13 +219,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                 case "d_prijem_jip":
                     if (action.ActionKind == "delete") this.d_prijem_jip = null;
                     else if (action.ActionKind == "set") this.d_prijem_jip = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>();
-                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>();
+                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>(this.d_prijem_jip);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "d_extubace":
                     if (action.ActionKind == "delete") this.d_extubace = null;
                     else if (action.ActionKind == "set") this.d_extubace = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>();
-                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>();
+                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>(this.d_extubace);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "reintubace":
@@ -238,7 +238,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                 case "d_prop_jip":
                     if (action.ActionKind == "delete") this.d_prop_jip = null;
                     else if (action.ActionKind == "set") this.d_prop_jip = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>();
-                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>();
+                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>(this.d_prop_jip);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
             }

@@ -334,7 +334,7 @@ public class nkrppredType: INativeSerializable, IValidatable, IVersioned<nkrppre
 				// The target list must be non-null here. An instance built with new
 				// nkrppredType(false) has null lists.
 				case "insert": duvod_operace.AddRange(action.GetValues<polozkaCiselnikaType>()); break;
-				case "update": UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks); break;
+				case "update": UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, duvod_operace.GetValue(action.Key, (polozkaCiselnikaType x) => string.Concat(x.kod))); break;
 				case "delete":
 					// Items are found by kod turned into a string, the same key that GetActions
 					// uses. A null kod gives "", so items without a code share one key.
@@ -346,7 +346,7 @@ public class nkrppredType: INativeSerializable, IValidatable, IVersioned<nkrppre
 		case "medikamenty":
 			switch (action.ActionKind) {
 				case "insert": medikamenty.AddRange(action.GetValues<polozkaCiselnikaType>()); break;
-				case "update": UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks); break;
+				case "update": UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, medikamenty.GetValue(action.Key, (polozkaCiselnikaType x) => string.Concat(x.kod))); break;
 				case "delete":
 					var __arg1 = medikamenty.GetValue(action.Key, (polozkaCiselnikaType x) => string.Concat(x.kod));
 					this.medikamenty.Remove(__arg1);

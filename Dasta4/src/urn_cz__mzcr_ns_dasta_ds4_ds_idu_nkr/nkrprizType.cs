@@ -450,7 +450,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                         this.ledvinne.AddRange(action.GetValues<polozkaCiselnikaType>());
                     else
                     if (action.ActionKind == "update")
-                        action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>();
+                        action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>(this.ledvinne.GetValue(action.Key, (x) => (x.kod + "")));
                     else
                     if (action.ActionKind == "delete") {
                         // Items are keyed by kod rendered as text, the same key GetActions uses,
@@ -474,7 +474,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                             this.lecba_dm_kod.AddRange(action.GetValues<polozkaCiselnikaType>());
                         else
                         if (action.ActionKind == "update")
-                            action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>();
+                            action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>(this.lecba_dm_kod.GetValue(action.Key, (x) => (x.kod + "")));
                         else
                         if (action.ActionKind == "delete") {
                             polozkaCiselnikaType childObjToDelete = this.lecba_dm_kod.GetValue(action.Key, (x) => (x.kod + ""));
@@ -490,7 +490,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                         this.neurologicke.AddRange(action.GetValues<polozkaCiselnikaType>());
                     else
                     if (action.ActionKind == "update")
-                        action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>();
+                        action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>(this.neurologicke.GetValue(action.Key, (x) => (x.kod + "")));
                     else
                     if (action.ActionKind == "delete") {
                         polozkaCiselnikaType childObjToDelete = this.neurologicke.GetValue(action.Key, (x) => (x.kod + ""));
@@ -509,7 +509,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr {
                         this.pridruzena.AddRange(action.GetValues<polozkaCiselnikaType>());
                     else
                     if (action.ActionKind == "update")
-                        action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>();
+                        action.ChildBlocks.ApplyChanges<polozkaCiselnikaType>(this.pridruzena.GetValue(action.Key, (x) => (x.kod + "")));
                     else
                     if (action.ActionKind == "delete") {
                         polozkaCiselnikaType childObjToDelete = this.pridruzena.GetValue(action.Key, (x) => (x.kod + ""));

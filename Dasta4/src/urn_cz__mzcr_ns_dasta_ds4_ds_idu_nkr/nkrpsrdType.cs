@@ -475,9 +475,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nkr
                     // Insert appends the action's values to the end of the list. Each one gets
                     // __Parent set through the ListChanged hook.
                     case "insert": katetrizace.AddRange(obvaRel.Xsd.UtilIVersioned.GetValues<polozkaCiselnikaType>(action)); break;
-                    // Update applies changes to the child blocks themselves; this list is not
-                    // touched.
-                    case "update": obvaRel.Xsd.UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks); break;
+                    // Update applies the changes of the child blocks to the item of this list found
+                    // by the action's key.
+                    case "update": obvaRel.Xsd.UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, katetrizace.GetValue(action.Key, x => x.kod + "")); break;
                     // Items are matched by kod converted to a string, the same key GetActions uses
                     // when it builds collection actions.
                     case "delete": var o_katetrizace = katetrizace.GetValue(action.Key, x => x.kod + ""); katetrizace.Remove(o_katetrizace);

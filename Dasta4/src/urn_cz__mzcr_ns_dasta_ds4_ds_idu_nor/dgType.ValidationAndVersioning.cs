@@ -330,7 +330,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nor{
           else if (action.ActionKind == "set")
             dg_stan = UtilIVersioned.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_cisidu.dgstanType>(action);
           else if (action.ActionKind == "update")
-            UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_cisidu.dgstanType>(action.ChildBlocks);
+            UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_cisidu.dgstanType>(action.ChildBlocks, dg_stan);
           else
             throw new Exception("Invalid action kind: " + action.ActionKind);
           break;

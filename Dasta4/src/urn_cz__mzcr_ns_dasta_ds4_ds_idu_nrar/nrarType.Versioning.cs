@@ -35,10 +35,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar
                     }
                     else if (action.ActionKind == "update")
                     {
-                        // The update is applied through the action's child blocks, and this list
-                        // is not passed in. Whatever those blocks change, this method makes no
-                        // direct edit to the list here.
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<kodVykonuType>(action.ChildBlocks);
+                        // The update is applied through the action's child blocks to the entry of
+                        // this list found by the action's key; the list itself is not edited here.
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<kodVykonuType>(action.ChildBlocks, obvaRel.Util.LinqUtil.GetValue<kodVykonuType, string>(kod_vykonu_zp, action.Key, x => (x.kod == null ? "" : x.kod)));
                     }
                     else if (action.ActionKind == "delete")
                     {
@@ -201,7 +200,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrar
                         }
                         else if (action.ActionKind == "update")
                         {
-                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<pgt_cilType>(action.ChildBlocks);
+                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<pgt_cilType>(action.ChildBlocks, obvaRel.Util.LinqUtil.GetValue<pgt_cilType, string>(pgt_cil, action.Key, x => (x.kod == null ? "" : x.kod)));
                         }
                         else if (action.ActionKind == "delete")
                         {

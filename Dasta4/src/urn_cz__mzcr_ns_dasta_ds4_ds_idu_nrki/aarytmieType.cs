@@ -691,9 +691,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
         }
         else if (action.ActionKind == "update")
         {
-          // The update is applied through the action's child blocks, not by looking up an item in
-          // this list.
-          action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>();
+          // The update is applied through the action's child blocks to the item of this list found
+          // by the action's key.
+          action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>(oblast_fibrilace.GetValue(action.Key, x => x.kod + ""));
         }
         else if (action.ActionKind == "delete") {
           // The key is kod + "", the same selector GetActions uses. The two must stay in sync or a
@@ -711,7 +711,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
         }
         else if (action.ActionKind == "update")
         {
-          action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>();
+          action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>(pricina_kt.GetValue(action.Key, x => x.kod + ""));
         }
         else if (action.ActionKind == "delete") {
           var value = pricina_kt.GetValue(action.Key, x => x.kod + "");
@@ -740,7 +740,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
         }
         else if (action.ActionKind == "update")
         {
-          action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>();
+          action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>(lokal_kt.GetValue(action.Key, x => x.kod + ""));
         }
         else if (action.ActionKind == "delete") {
           var value = lokal_kt.GetValue(action.Key, x => x.kod + "");
@@ -764,7 +764,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
         }
         else if (action.ActionKind == "update")
         {
-          action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>();
+          action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>(typ_s_tachykardie.GetValue(action.Key, x => x.kod + ""));
         }
         else if (action.ActionKind == "delete") {
           var value = typ_s_tachykardie.GetValue(action.Key, x => x.kod + "");
@@ -791,7 +791,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
         }
         else if (action.ActionKind == "update")
         {
-          action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>();
+          action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>(ablace_bradyarytmie.GetValue(action.Key, x => x.kod + ""));
         }
         else if (action.ActionKind == "delete") {
           var value = ablace_bradyarytmie.GetValue(action.Key, x => x.kod + "");

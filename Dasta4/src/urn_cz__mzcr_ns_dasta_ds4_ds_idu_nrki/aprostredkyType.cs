@@ -187,7 +187,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                     if (action.ActionKind == "insert") {
                         this.katetr.AddRange(action.GetValues<polozkaCiselnikuType>());
                     } else if (action.ActionKind == "update") {
-                        action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>();
+                        action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>(this.katetr.GetValue(action.Key, x => x.kod + ""));
                     } else if (action.ActionKind == "delete") {
                         var o = this.katetr.GetValue(action.Key, x => x.kod + "");
                         this.katetr.Remove(o);

@@ -418,7 +418,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                     else if (action.ActionKind == "set")
                         abl_prostredky = action.GetValue<aprostredkyType>();
                     else if (action.ActionKind == "update")
-                        action.ChildBlocks.ApplyChanges<aprostredkyType>();
+                        action.ChildBlocks.ApplyChanges<aprostredkyType>(abl_prostredky);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "abl_pristup":
@@ -427,7 +427,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                     // unknown kind.
                     switch(action.ActionKind) {
                         case "insert": abl_pristup.AddRange(action.GetValues<polozkaCiselnikuType>()); break;
-                        case "update": action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>(); break;
+                        case "update": action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>(abl_pristup.GetValue(action.Key, x => x.kod + "")); break;
                         case "delete":
                             // Deletion finds the item by the same kod-as-text key that GetActions
                             // uses, so action keys must be made with that key too.
@@ -443,7 +443,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                 case "abl_navigace":
                     switch(action.ActionKind) {
                         case "insert": abl_navigace.AddRange(action.GetValues<polozkaCiselnikuType>()); break;
-                        case "update": action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>(); break;
+                        case "update": action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>(abl_navigace.GetValue(action.Key, x => x.kod + "")); break;
                         case "delete":
                             polozkaCiselnikuType delItem = abl_navigace.GetValue(action.Key, x => x.kod + "");
                             abl_navigace.Remove(delItem);
@@ -457,7 +457,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                     else if (action.ActionKind == "set")
                         abl_mapovani = action.GetValue<amapovaniType>();
                     else if (action.ActionKind == "update")
-                        action.ChildBlocks.ApplyChanges<amapovaniType>();
+                        action.ChildBlocks.ApplyChanges<amapovaniType>(abl_mapovani);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "vykon_delka": vykon_delka = (action.Value._choice_0.IntegerValue); break;
@@ -467,7 +467,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                     else if (action.ActionKind == "set")
                         abl_zobrazeni = action.GetValue<azobrazeniType>();
                     else if (action.ActionKind == "update")
-                        action.ChildBlocks.ApplyChanges<azobrazeniType>();
+                        action.ChildBlocks.ApplyChanges<azobrazeniType>(abl_zobrazeni);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "abl_energie":
@@ -476,7 +476,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                     else if (action.ActionKind == "set")
                         abl_energie = action.GetValue<aenergieType>();
                     else if (action.ActionKind == "update")
-                        action.ChildBlocks.ApplyChanges<aenergieType>();
+                        action.ChildBlocks.ApplyChanges<aenergieType>(abl_energie);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "abl_skiaskopie":
@@ -485,7 +485,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                     else if (action.ActionKind == "set")
                         abl_skiaskopie = action.GetValue<skiaskopieType>();
                     else if (action.ActionKind == "update")
-                        action.ChildBlocks.ApplyChanges<skiaskopieType>();
+                        action.ChildBlocks.ApplyChanges<skiaskopieType>(abl_skiaskopie);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
             }

@@ -353,7 +353,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                                 return;
                                             }
                                             if ((action.ActionKind == "update")) {
-                                                global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.rizikaType>(action.ChildBlocks);
+                                                global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.rizikaType>(action.ChildBlocks, this.rizika);
                                                 return;
                                             }
                                             // The field name matched but the kind is not delete,
@@ -386,7 +386,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                                     return;
                                                 }
                                                 if ((action.ActionKind == "update")) {
-                                                    global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.klinikaType>(action.ChildBlocks);
+                                                    global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.klinikaType>(action.ChildBlocks, this.klinika);
                                                     return;
                                                 }
                                                 throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -413,7 +413,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                                     return;
                                                 }
                                                 if ((action.ActionKind == "update")) {
-                                                    global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.operaceType>(action.ChildBlocks);
+                                                    global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.operaceType>(action.ChildBlocks, this.operace);
                                                     return;
                                                 }
                                                 throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -448,7 +448,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                                                         return;
                                                                     }
                                                                     if ((action.ActionKind == "update")) {
-                                                                        global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.predmiType>(action.ChildBlocks);
+                                                                        global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.predmiType>(action.ChildBlocks, this.predchozi_mi);
                                                                         return;
                                                                     }
                                                                     throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -485,7 +485,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                                                         return;
                                                                     }
                                                                     if ((action.ActionKind == "update")) {
-                                                                        global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.tmvropType>(action.ChildBlocks);
+                                                                        global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.tmvropType>(action.ChildBlocks, this.operace_tmvr);
                                                                         return;
                                                                     }
                                                                     throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -526,7 +526,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                                                             return;
                                                                         }
                                                                         if ((action.ActionKind == "update")) {
-                                                                            global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.ukonceniType>(action.ChildBlocks);
+                                                                            global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.ukonceniType>(action.ChildBlocks, this.ukonceni_hosp);
                                                                             return;
                                                                         }
                                                                         throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -569,7 +569,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                                                                 return;
                                                                             }
                                                                             if ((action.ActionKind == "update")) {
-                                                                                global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.tmvrdiagType>(action.ChildBlocks);
+                                                                                global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.tmvrdiagType>(action.ChildBlocks, this.vysetreni_tmvr);
                                                                                 return;
                                                                             }
                                                                             throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -610,7 +610,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                                                                 return;
                                                                             }
                                                                             if ((action.ActionKind == "update")) {
-                                                                                global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.salkomplType>(action.ChildBlocks);
+                                                                                global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.salkomplType>(action.ChildBlocks, this.sal_komplikace);
                                                                                 return;
                                                                             }
                                                                             throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -657,7 +657,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                                                                     return;
                                                                                 }
                                                                                 if ((action.ActionKind == "update")) {
-                                                                                    global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.tmvrpoopType>(action.ChildBlocks);
+                                                                                    global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.tmvrpoopType>(action.ChildBlocks, this.pooperacni_tmvr);
                                                                                     return;
                                                                                 }
                                                                                 throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -702,7 +702,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                                                                     return;
                                                                                 }
                                                                                 if ((action.ActionKind == "update")) {
-                                                                                    global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.komplikaceType>(action.ChildBlocks);
+                                                                                    global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki.komplikaceType>(action.ChildBlocks, this.poop_komplikace);
                                                                                     return;
                                                                                 }
                                                                                 throw new System.Exception(("Invalid action kind: " + action.ActionKind));

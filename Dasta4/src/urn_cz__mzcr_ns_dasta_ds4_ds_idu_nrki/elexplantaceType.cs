@@ -363,7 +363,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 							this.extrakce_popis = 
 								action.GetValue<extrakceType>();
 						else if ( action.ActionKind == @"update" )
-							action.ChildBlocks.ApplyChanges<extrakceType>();
+							action.ChildBlocks.ApplyChanges<extrakceType>(this.extrakce_popis);
 						else throw new Exception( $"Invalid action kind: {action.ActionKind}" );
 						break;
 					}

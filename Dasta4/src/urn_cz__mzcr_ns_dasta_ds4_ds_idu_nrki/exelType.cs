@@ -402,7 +402,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		                    if (action.ActionKind == "insert")
 		                        this.ex_duvod.AddRange(action.GetValues<polozkaCiselnikuType>());
 		                    else if (action.ActionKind == "update")
-		                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks);
+		                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks, this.ex_duvod.GetValue(action.Key, x => "" + x.kod));
 		                    else if (action.ActionKind == "delete") {
 		                        // Items are matched on their kod rendered as a string, the same
 		                        // key GetActions uses. Removing a value that is not in the list
@@ -423,7 +423,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		                    if (action.ActionKind == "insert")
 		                        this.extrakce_zpusob.AddRange(action.GetValues<polozkaCiselnikuType>());
 		                    else if (action.ActionKind == "update")
-		                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks);
+		                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks, this.extrakce_zpusob.GetValue(action.Key, x => "" + x.kod));
 		                    else if (action.ActionKind == "delete") {
 		                        // The key is kod as a string, matching GetActions.
 		                        polozkaCiselnikuType toDelete = this.extrakce_zpusob.GetValue(action.Key, x => "" + x.kod);
@@ -440,7 +440,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 		            else if (action.ActionKind == "set")
 		                this.elektroda = action.GetValue<zprostredekType>();
 		            else if (action.ActionKind == "update")
-		                obvaRel.Xsd.UtilIVersioned.ApplyChanges<zprostredekType>(action.ChildBlocks);
+		                obvaRel.Xsd.UtilIVersioned.ApplyChanges<zprostredekType>(action.ChildBlocks, this.elektroda);
 		            else throw new Exception("Invalid action kind: " + action.ActionKind);
 		        }
 		    }

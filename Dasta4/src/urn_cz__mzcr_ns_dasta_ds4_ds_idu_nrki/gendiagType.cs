@@ -481,7 +481,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 					// sets __Parent on each appended item. An update is applied through the
 					// action's child blocks.
 					if (action.ActionKind == "insert") this.predrytmus.AddRange(action.GetValues<polozkaCiselnikuType>());
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>(this.predrytmus.GetValue(action.Key, x => x.kod+""));
 					else if (action.ActionKind == "delete") {
 						// For a delete, the item is looked up by kod converted to a string, the
 						// same key that GetActions uses for this collection.

@@ -326,7 +326,7 @@ if (path.Length == "klinika_gen".Length && path[0]=='k' && path[1]=='l' && path[
   else if (action.ActionKind == "set")
     this.klinika_gen = action.GetValue<genklinikaType>();
   else if (action.ActionKind == "update")
-    action.ChildBlocks.ApplyChanges<genklinikaType>();
+    action.ChildBlocks.ApplyChanges<genklinikaType>(this.klinika_gen);
   else
     throw new Exception("Invalid action kind: " + action.ActionKind);
 }
@@ -337,7 +337,7 @@ else if (path.Length == "predchozi_gen".Length && path[0]=='p' && path[1]=='r' &
   else if (action.ActionKind == "set")
     this.predchozi_gen = action.GetValue<genpredchoziType>();
   else if (action.ActionKind == "update")
-    action.ChildBlocks.ApplyChanges<genpredchoziType>();
+    action.ChildBlocks.ApplyChanges<genpredchoziType>(this.predchozi_gen);
   else
     throw new Exception("Invalid action kind: " + action.ActionKind);
 }
@@ -348,7 +348,7 @@ else if (path.Length == "diagnostika_gen".Length && path[0]=='d' && path[1]=='i'
   else if (action.ActionKind == "set")
     this.diagnostika_gen = action.GetValue<gendiagType>();
   else if (action.ActionKind == "update")
-    action.ChildBlocks.ApplyChanges<gendiagType>();
+    action.ChildBlocks.ApplyChanges<gendiagType>(this.diagnostika_gen);
   else
     throw new Exception("Invalid action kind: " + action.ActionKind);
 }
@@ -359,7 +359,7 @@ else if (path.Length == "vykon_gen".Length && path[0]=='v' && path[1]=='y' && pa
   else if (action.ActionKind == "set")
     this.vykon_gen = action.GetValue<genvykonType>();
   else if (action.ActionKind == "update")
-    action.ChildBlocks.ApplyChanges<genvykonType>();
+    action.ChildBlocks.ApplyChanges<genvykonType>(this.vykon_gen);
   else
     throw new Exception("Invalid action kind: " + action.ActionKind);
 }
@@ -370,7 +370,7 @@ else if (path.Length == "implantace_gen".Length && path[0]=='i' && path[1]=='m' 
   else if (action.ActionKind == "set")
     this.implantace_gen = action.GetValue<genimplantaceType>();
   else if (action.ActionKind == "update")
-    action.ChildBlocks.ApplyChanges<genimplantaceType>();
+    action.ChildBlocks.ApplyChanges<genimplantaceType>(this.implantace_gen);
   else
     throw new Exception("Invalid action kind: " + action.ActionKind);
 }
@@ -381,7 +381,7 @@ else if (path.Length == "implantace_el".Length && path[0]=='i' && path[1]=='m' &
   else if (action.ActionKind == "set")
     this.implantace_el = action.GetValue<elimplantaceType>();
   else if (action.ActionKind == "update")
-    action.ChildBlocks.ApplyChanges<elimplantaceType>();
+    action.ChildBlocks.ApplyChanges<elimplantaceType>(this.implantace_el);
   else
     throw new Exception("Invalid action kind: " + action.ActionKind);
 }
@@ -392,7 +392,7 @@ else if (path.Length == "explantace_gen".Length && path[0]=='e' && path[1]=='x' 
   else if (action.ActionKind == "set")
     this.explantace_gen = action.GetValue<genexplantaceType>();
   else if (action.ActionKind == "update")
-    action.ChildBlocks.ApplyChanges<genexplantaceType>();
+    action.ChildBlocks.ApplyChanges<genexplantaceType>(this.explantace_gen);
   else
     throw new Exception("Invalid action kind: " + action.ActionKind);
 }
@@ -403,7 +403,7 @@ else if (path.Length == "explantace_el".Length && path[0]=='e' && path[1]=='x' &
   else if (action.ActionKind == "set")
     this.explantace_el = action.GetValue<elexplantaceType>();
   else if (action.ActionKind == "update")
-    action.ChildBlocks.ApplyChanges<elexplantaceType>();
+    action.ChildBlocks.ApplyChanges<elexplantaceType>(this.explantace_el);
   else
     throw new Exception("Invalid action kind: " + action.ActionKind);
 }

@@ -326,7 +326,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				if(action.ActionKind == "insert") {
 					symptomy.AddRange(UtilIVersioned.GetValues<polozkaCiselnikuType>(action));
 				} else if(action.ActionKind == "update") {
-					UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks, symptomy.GetValue(action.Key, x=>"" + x.kod));
 				} else if(action.ActionKind == "delete") {
 					// Items are identified by their kod converted to a string, the same key
 					// GetActions uses when it builds collection updates.
@@ -337,7 +337,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
 				if(action.ActionKind == "insert") {
 					ehra.AddRange(UtilIVersioned.GetValues<polozkaCiselnikuType>(action));
 				} else if(action.ActionKind == "update") {
-					UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks, ehra.GetValue(action.Key, x=>"" + x.kod));
 				} else if(action.ActionKind == "delete") {
 					var remItem = ehra.GetValue(action.Key, x=>"" + x.kod);
 					ehra.Remove(remItem);

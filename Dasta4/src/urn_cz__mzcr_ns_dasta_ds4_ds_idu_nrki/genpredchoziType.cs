@@ -397,9 +397,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki
                 }
                 else if (action.ActionKind == "update")
                 {
-                    // Update is applied by the child blocks themselves, so this object's list is
-                    // left untouched.
-                    action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>();
+                    // Update is applied by the child blocks to the item found by the action's key,
+                    // so this object's list keeps its items.
+                    action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>(this.onem_predvykony.GetValue(action.Key, x => x.kod + ""));
                 }
                 else if (action.ActionKind == "delete")
                 {

@@ -273,7 +273,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 				else if (action.ActionKind == "set")
 					skiaskopie = UtilIVersioned.GetValue<skiaskopieType>(action);
 				else if (action.ActionKind == "update")				
-					UtilIVersioned.ApplyChanges<skiaskopieType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<skiaskopieType>(action.ChildBlocks, skiaskopie);
 				else
 					throw new Exception("Invalid action kind: "+action.ActionKind);
 				return;

@@ -761,7 +761,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                         return;
                     }
                     if ((action.ActionKind == "update")) {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>(action.ChildBlocks, this.krvaceni_d);
                         return;
                     }
                     throw new System.Exception("Invalid action kind: " + action.ActionKind);

@@ -727,7 +727,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                     }
                     else {
                         if ((action.ActionKind == "update")) {
-                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<pacientType>(action.ChildBlocks);
+                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<pacientType>(action.ChildBlocks, this.pacient);
                         }
                         else {
                             throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -754,7 +754,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<anamnezaType>(action.ChildBlocks);
+                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<anamnezaType>(action.ChildBlocks, this.anamneza);
                             }
                             else {
                                 throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -798,7 +798,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                     }
                                     else {
                                         if ((action.ActionKind == "update")) {
-                                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<nrkipintType>(action.ChildBlocks);
+                                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<nrkipintType>(action.ChildBlocks, this.koronarni_intervence);
                                         }
                                         else {
                                             throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -904,7 +904,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                         }
                                         else {
                                             if ((action.ActionKind == "update")) {
-                                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<ablaceType>(action.ChildBlocks);
+                                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<ablaceType>(action.ChildBlocks, this.katetrova_ablace);
                                             }
                                             else {
                                                 throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -1005,7 +1005,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                         }
                                         else {
                                             if ((action.ActionKind == "update")) {
-                                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<taviType>(action.ChildBlocks);
+                                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<taviType>(action.ChildBlocks, this.tavi_intervence);
                                             }
                                             else {
                                                 throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -1038,7 +1038,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                             }
                                             else {
                                                 if ((action.ActionKind == "update")) {
-                                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<tmvrType>(action.ChildBlocks);
+                                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<tmvrType>(action.ChildBlocks, this.tmvr_intervence);
                                                 }
                                                 else {
                                                     throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -1071,7 +1071,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                                 }
                                                 else {
                                                     if ((action.ActionKind == "update")) {
-                                                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<ttviType>(action.ChildBlocks);
+                                                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<ttviType>(action.ChildBlocks, this.ttvi_intervence);
                                                     }
                                                     else {
                                                         throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -1131,7 +1131,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                         }
                                         else {
                                             if ((action.ActionKind == "update")) {
-                                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<generatoryType>(action.ChildBlocks);
+                                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<generatoryType>(action.ChildBlocks, this.implantabilni_generatory);
                                             }
                                             else {
                                                 throw new System.Exception(("Invalid action kind: " + action.ActionKind));

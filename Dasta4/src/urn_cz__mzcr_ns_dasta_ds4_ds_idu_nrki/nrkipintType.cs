@@ -457,7 +457,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 				cs_zac_bolesti = action.GetValue<dateTime>();
 				break;
 			case "update":
-                action.ChildBlocks.ApplyChanges<dateTime>();
+                action.ChildBlocks.ApplyChanges<dateTime>(cs_zac_bolesti);
 				break;
 			default:
 				throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -472,7 +472,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 				cs_ekg = action.GetValue<dateTime>();
 				break;
 			case "update":
-                action.ChildBlocks.ApplyChanges<dateTime>();
+                action.ChildBlocks.ApplyChanges<dateTime>(cs_ekg);
 				break;
 			default:
 				throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -487,7 +487,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 				cs_prijezd_pci = action.GetValue<dateTime>();
 				break;
 			case "update":
-                action.ChildBlocks.ApplyChanges<dateTime>();
+                action.ChildBlocks.ApplyChanges<dateTime>(cs_prijezd_pci);
 				break;
 			default:
 				throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -502,7 +502,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 				cs_rekanalizace = action.GetValue<dateTime>();
 				break;
 			case "update":
-                action.ChildBlocks.ApplyChanges<dateTime>();
+                action.ChildBlocks.ApplyChanges<dateTime>(cs_rekanalizace);
 				break;
 			default:
 				throw new Exception("Invalid action kind: " + action.ActionKind);

@@ -244,7 +244,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
         else if (action.ActionKind == "set")
           this.prichod_op = action.GetValue<dateTime>();
         else if (action.ActionKind == "update")
-          UtilIVersioned.ApplyChanges<dateTime>(action.ChildBlocks);
+          UtilIVersioned.ApplyChanges<dateTime>(action.ChildBlocks, this.prichod_op);
         else
           throw new Exception("Invalid action kind: " + action.ActionKind);
       } else if (path.Length >= 1 && path[0]=='z') {
@@ -255,7 +255,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
           else if (action.ActionKind == "set")
             this.zacatek_op = action.GetValue<dateTime>();
           else if (action.ActionKind == "update")
-            UtilIVersioned.ApplyChanges<dateTime>(action.ChildBlocks);
+            UtilIVersioned.ApplyChanges<dateTime>(action.ChildBlocks, this.zacatek_op);
           else
             throw new Exception("Invalid action kind: " + action.ActionKind);
         } else if (path.Length == 11 && path[1]=='o' && path[2]=='b' && path[3]=='r' && path[4]=='a' && path[5]=='z' && path[6]=='o' && path[7]=='v' && path[8]=='a' && path[9]=='c' && path[10]=='i') {
@@ -270,7 +270,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
         else if (action.ActionKind == "set")
           this.konec_op = action.GetValue<dateTime>();
         else if (action.ActionKind == "update")
-          UtilIVersioned.ApplyChanges<dateTime>(action.ChildBlocks);
+          UtilIVersioned.ApplyChanges<dateTime>(action.ChildBlocks, this.konec_op);
         else
           throw new Exception("Invalid action kind: " + action.ActionKind);
       } else if (path.Length >= 1 && path[0]=='t') {

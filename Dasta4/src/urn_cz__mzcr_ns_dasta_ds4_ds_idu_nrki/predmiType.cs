@@ -765,7 +765,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                 // GetActions uses. Changing how the key is built on one side without the other
                 // would make deletes fail to find their items.
                 if (action.ActionKind == "insert") this.kch_typ.AddRange(action.GetValues<polozkaCiselnikuType>());
-                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks);
+                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks, this.kch_typ.GetValue(action.Key, x => "" + x.kod));
                 else if (action.ActionKind == "delete") this.kch_typ.Remove(this.kch_typ.GetValue(action.Key, x => "" + x.kod));
             }
             else if (path == "kch_jina") {
@@ -779,7 +779,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
             else if (path == "kat_jchlop") {
                 // Same insert, update and delete handling as kch_typ, also keyed by kod.
                 if (action.ActionKind == "insert") this.kat_jchlop.AddRange(action.GetValues<polozkaCiselnikuType>());
-                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks);
+                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks, this.kat_jchlop.GetValue(action.Key, x => "" + x.kod));
                 else if (action.ActionKind == "delete") this.kat_jchlop.Remove(this.kat_jchlop.GetValue(action.Key, x => "" + x.kod));
             }
             else if (path == "kat_jchlopd_d") {

@@ -1055,9 +1055,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                         }
                         else if (action.ActionKind == "update")
                         {
-                            // The update goes to the action's child blocks and not to this list;
-                            // which items change is decided by ApplyChanges.
-                            action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>();
+                            // The update applies the action's child blocks to the item of this list
+                            // found by the action's key.
+                            action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>(this.kch_typ.GetValue(action.Key, x => x.kod + ""));
                         }
                         else if (action.ActionKind == "delete")
                         {
@@ -1090,7 +1090,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                         }
                         else if (action.ActionKind == "update")
                         {
-                            action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>();
+                            action.ChildBlocks.ApplyChanges<polozkaCiselnikuType>(this.kat_jchlop.GetValue(action.Key, x => x.kod + ""));
                         }
                         else if (action.ActionKind == "delete")
                         {

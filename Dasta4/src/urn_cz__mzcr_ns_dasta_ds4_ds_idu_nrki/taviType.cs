@@ -359,61 +359,61 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                     // the action's value.
                     if (action.ActionKind == "delete") {  this.klinika = null; }
                     else if (action.ActionKind == "set") {  this.klinika = action.GetValue<klinikaType>(); }
-                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<klinikaType>(action.ChildBlocks); }
+                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<klinikaType>(action.ChildBlocks, this.klinika); }
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "predchozi_ao":
                     if (action.ActionKind == "delete") {  this.predchozi_ao = null; }
                     else if (action.ActionKind == "set") {  this.predchozi_ao = action.GetValue<predaoType>(); }
-                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<predaoType>(action.ChildBlocks); }
+                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<predaoType>(action.ChildBlocks, this.predchozi_ao); }
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "rizika":
                     if (action.ActionKind == "delete") {  this.rizika = null; }
                     else if (action.ActionKind == "set") {  this.rizika = action.GetValue<rizikaType>(); }
-                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<rizikaType>(action.ChildBlocks); }
+                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<rizikaType>(action.ChildBlocks, this.rizika); }
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "vysetreni_tavi":
                     if (action.ActionKind == "delete") {  this.vysetreni_tavi = null; }
                     else if (action.ActionKind == "set") {  this.vysetreni_tavi = action.GetValue<tavidiagType>(); }
-                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<tavidiagType>(action.ChildBlocks); }
+                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<tavidiagType>(action.ChildBlocks, this.vysetreni_tavi); }
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "operace":
                     if (action.ActionKind == "delete") {  this.operace = null; }
                     else if (action.ActionKind == "set") {  this.operace = action.GetValue<operaceType>(); }
-                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<operaceType>(action.ChildBlocks); }
+                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<operaceType>(action.ChildBlocks, this.operace); }
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "operace_tavi":
                     if (action.ActionKind == "delete") {  this.operace_tavi = null; }
                     else if (action.ActionKind == "set") {  this.operace_tavi = action.GetValue<taviopType>(); }
-                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<taviopType>(action.ChildBlocks); }
+                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<taviopType>(action.ChildBlocks, this.operace_tavi); }
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "sal_komplikace":
                     if (action.ActionKind == "delete") {  this.sal_komplikace = null; }
                     else if (action.ActionKind == "set") {  this.sal_komplikace = action.GetValue<salkomplType>(); }
-                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<salkomplType>(action.ChildBlocks); }
+                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<salkomplType>(action.ChildBlocks, this.sal_komplikace); }
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "pooperacni_tavi":
                     if (action.ActionKind == "delete") {  this.pooperacni_tavi = null; }
                     else if (action.ActionKind == "set") {  this.pooperacni_tavi = action.GetValue<tavipoopType>(); }
-                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<tavipoopType>(action.ChildBlocks); }
+                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<tavipoopType>(action.ChildBlocks, this.pooperacni_tavi); }
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "poop_komplikace":
                     if (action.ActionKind == "delete") {  this.poop_komplikace = null; }
                     else if (action.ActionKind == "set") {  this.poop_komplikace = action.GetValue<komplikaceType>(); }
-                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<komplikaceType>(action.ChildBlocks); }
+                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<komplikaceType>(action.ChildBlocks, this.poop_komplikace); }
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "ukonceni_hosp":
                     if (action.ActionKind == "delete") {  this.ukonceni_hosp = null; }
                     else if (action.ActionKind == "set") {  this.ukonceni_hosp = action.GetValue<ukonceniType>(); }
-                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<ukonceniType>(action.ChildBlocks); }
+                    else if (action.ActionKind == "update") {  UtilIVersioned.ApplyChanges<ukonceniType>(action.ChildBlocks, this.ukonceni_hosp); }
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
             }

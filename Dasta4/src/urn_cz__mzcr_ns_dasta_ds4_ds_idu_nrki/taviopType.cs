@@ -478,7 +478,7 @@ public class taviopType: INativeSerializable, IValidatable, IVersioned<taviopTyp
 							if(action.ActionKind == "insert") {
 								this.tavi_pristup.AddRange(UtilIVersioned.GetValues<polozkaCiselnikuType>(action));
 							} else if(action.ActionKind == "update") {
-								UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks);
+								UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks, this.tavi_pristup.GetValue(action.Key, x => x.kod + ""));
 							} else if(action.ActionKind == "delete") {
 								// Delete finds the item whose kod, concatenated with an empty
 								// string, equals action.Key. The same key selector is used in
@@ -491,7 +491,7 @@ public class taviopType: INativeSerializable, IValidatable, IVersioned<taviopTyp
 							if(action.ActionKind == "insert") {
 								this.tavi_pristup_s.AddRange(UtilIVersioned.GetValues<polozkaCiselnikuType>(action));
 							} else if(action.ActionKind == "update") {
-								UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks);
+								UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks, this.tavi_pristup_s.GetValue(action.Key, x => x.kod + ""));
 							} else if(action.ActionKind == "delete") {
 								var objOfDoc = this.tavi_pristup_s.GetValue(action.Key, x => x.kod + "");
 								this.tavi_pristup_s.Remove(objOfDoc);
@@ -558,7 +558,7 @@ public class taviopType: INativeSerializable, IValidatable, IVersioned<taviopTyp
 			else if(action.ActionKind == "set")
 				this.fluoroskopie = UtilIVersioned.GetValue<fluoroskopieType>(action);
 			else if(action.ActionKind == "update")
-				UtilIVersioned.ApplyChanges<fluoroskopieType>(action.ChildBlocks);
+				UtilIVersioned.ApplyChanges<fluoroskopieType>(action.ChildBlocks, this.fluoroskopie);
 			else
 				throw new Exception("Invalid action kind: " + action.ActionKind);
 		} else if(path.Length == 11 
@@ -569,7 +569,7 @@ public class taviopType: INativeSerializable, IValidatable, IVersioned<taviopTyp
 			if(action.ActionKind == "insert") {
 				this.soubezne_ao.AddRange(UtilIVersioned.GetValues<polozkaCiselnikuType>(action));
 			} else if(action.ActionKind == "update") {
-				UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks);
+				UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks, this.soubezne_ao.GetValue(action.Key, x => x.kod + ""));
 			} else if(action.ActionKind == "delete") {
 				var objOfDoc = this.soubezne_ao.GetValue(action.Key, x => x.kod + "");
 				this.soubezne_ao.Remove(objOfDoc);

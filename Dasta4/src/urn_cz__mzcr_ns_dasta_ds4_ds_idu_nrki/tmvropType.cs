@@ -1155,10 +1155,10 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                             }
                             else {
                                 if ((action.ActionKind == "update")) {
-                                    // An update is applied to the child blocks carried in the
-                                    // action, not to an entry looked up in tmvr_pristup, so the
-                                    // list itself is not searched here.
-                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks);
+                                    // An update is applied through the child blocks carried in the
+                                    // action to the entry of tmvr_pristup found by the action's
+                                    // key.
+                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks, obvaRel.Util.LinqUtil.GetValue(this.tmvr_pristup, action.Key, x => ("" + x.kod)));
                                 }
                                 else {
                                     if ((action.ActionKind == "delete")) {
@@ -1180,7 +1180,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                 }
                                 else {
                                     if ((action.ActionKind == "update")) {
-                                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks);
+                                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks, obvaRel.Util.LinqUtil.GetValue(this.tmvr_pristup_s, action.Key, x => ("" + x.kod)));
                                     }
                                     else {
                                         if ((action.ActionKind == "delete")) {
@@ -1320,7 +1320,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<fluoroskopieType>(action.ChildBlocks);
+                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<fluoroskopieType>(action.ChildBlocks, this.fluoroskopie);
                             }
                             else {
                                 // An unknown action kind throws only on this path. The list and
@@ -1394,7 +1394,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
                                 }
                                 else {
                                     if ((action.ActionKind == "update")) {
-                                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks);
+                                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<polozkaCiselnikuType>(action.ChildBlocks, obvaRel.Util.LinqUtil.GetValue(this.soubezne_mitr, action.Key, x => ("" + x.kod)));
                                     }
                                     else {
                                         if ((action.ActionKind == "delete")) {

@@ -639,10 +639,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 								ttvi_pristup.AddRange(action.GetValues<polozkaCiselnikuType >());
 							}
 							else if (action.ActionKind == "update") {
-								// Updates act on the child blocks of the action itself, which
-								// carry their own target references. The list here is not searched
-								// for them.
-								UtilIVersioned.ApplyChanges<polozkaCiselnikuType >(action.ChildBlocks);
+								// Updates apply the child blocks of the action to the item of this
+								// list found by the action's key.
+								UtilIVersioned.ApplyChanges<polozkaCiselnikuType >(action.ChildBlocks, ttvi_pristup.GetValue(action.Key, x => "" + x.kod));
 							}
 							else if (action.ActionKind == "delete") {
 								// Items of this list are identified by their kod rendered as a
@@ -656,7 +655,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 								ttvi_pristup_s.AddRange(action.GetValues<polozkaCiselnikuType >());
 							}
 							else if (action.ActionKind == "update") {
-								UtilIVersioned.ApplyChanges<polozkaCiselnikuType >(action.ChildBlocks);
+								UtilIVersioned.ApplyChanges<polozkaCiselnikuType >(action.ChildBlocks, ttvi_pristup_s.GetValue(action.Key, x => "" + x.kod));
 							}
 							else if (action.ActionKind == "delete") {
 								var val = ttvi_pristup_s.GetValue(action.Key, x => "" + x.kod);
@@ -709,7 +708,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 			else if (line.Length == 12 && line[0] == 'f' && line[1] == 'l' && line[2] == 'u' && line[3] == 'o' && line[4] == 'r' && line[5] == 'o' && line[6] == 's' && line[7] == 'k' && line[8] == 'o' && line[9] == 'p' && line[10] == 'i' && line[11] == 'e') {
 				// This is the only branch that throws. Any kind other than delete, set or update
 				// raises an exception and leaves the field unchanged.
-				if (action.ActionKind == "delete") fluoroskopie = null; else if (action.ActionKind == "set") fluoroskopie = action.GetValue<fluoroskopieType>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<fluoroskopieType>(action.ChildBlocks); else throw new System.Exception("Invalid action kind: " + action.ActionKind); 
+				if (action.ActionKind == "delete") fluoroskopie = null; else if (action.ActionKind == "set") fluoroskopie = action.GetValue<fluoroskopieType>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<fluoroskopieType>(action.ChildBlocks, fluoroskopie); else throw new System.Exception("Invalid action kind: " + action.ActionKind); 
 			}
 			else if (line.Length >= 5 && line[0] == 'k' && line[1] == 'l' && line[2] == 'i' && line[3] == 'p' && line[4] == '_') {
 				if (line.Length == 8 && line[5] == 't' && line[6] == 'y' && line[7] == 'p') {
@@ -737,7 +736,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrki {
 						soubezne_mitr.AddRange(action.GetValues<polozkaCiselnikuType >());
 					}
 					else if (action.ActionKind == "update") {
-						UtilIVersioned.ApplyChanges<polozkaCiselnikuType >(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<polozkaCiselnikuType >(action.ChildBlocks, soubezne_mitr.GetValue(action.Key, x => "" + x.kod));
 					}
 					else if (action.ActionKind == "delete") {
 						var val = soubezne_mitr.GetValue(action.Key, x => "" + x.kod);

@@ -251,11 +251,11 @@ if (path.StartsWith("datum_prop")) {
 if (path == "datum_prop") {
 if (action.ActionKind == "delete") datum_prop = null;
 else if (action.ActionKind == "set") datum_prop = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>(action);
-else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>(action.ChildBlocks); else throw new Exception("Invalid action kind: "+action.ActionKind);
+else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>(action.ChildBlocks, datum_prop); else throw new Exception("Invalid action kind: "+action.ActionKind);
 } else if (path == "datum_prop_jip") {
 if (action.ActionKind == "delete") datum_prop_jip = null;
 else if (action.ActionKind == "set") datum_prop_jip = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>(action);
-else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>(action.ChildBlocks); else throw new Exception("Invalid action kind: "+action.ActionKind);
+else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTime>(action.ChildBlocks, datum_prop_jip); else throw new Exception("Invalid action kind: "+action.ActionKind);
 }
 } else if (path == "datum_exitu") {
 datum_exitu = action.Value._choice_0.DateValue;

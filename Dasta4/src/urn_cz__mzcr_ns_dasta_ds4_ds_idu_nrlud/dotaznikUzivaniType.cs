@@ -115,7 +115,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud
 					if (action.ActionKind == "delete") smazano = null;
 				else
 					if (action.ActionKind == "update") 
-						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(action.ChildBlocks, smazano);
 				else
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 			};

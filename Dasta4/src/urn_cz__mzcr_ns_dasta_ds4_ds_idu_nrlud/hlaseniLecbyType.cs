@@ -985,7 +985,7 @@ namespace     Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud {
                                     case "set": this.hodn_zdra_zivo_soc_fung = action.GetValue<hodnoceniZdraviZivotaSocFungovaniType>(); break;
                                     // An update hands the child blocks to ApplyChanges, and the
                                     // current field is not reassigned here.
-                                    case "update": global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<hodnoceniZdraviZivotaSocFungovaniType>(action.ChildBlocks); break;
+                                    case "update": global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<hodnoceniZdraviZivotaSocFungovaniType>(action.ChildBlocks, this.hodn_zdra_zivo_soc_fung); break;
                                     // Object-valued paths accept only delete, set and update. Any
                                     // other kind throws.
                                     default: throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
@@ -997,7 +997,7 @@ namespace     Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud {
                             switch (action.ActionKind) {
                                     case "delete": this.ukonceni_lecby = null; break;
                                     case "set": this.ukonceni_lecby = action.GetValue<ukonceniLecbyType>(); break;
-                                    case "update": global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ukonceniLecbyType>(action.ChildBlocks); break;
+                                    case "update": global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ukonceniLecbyType>(action.ChildBlocks, this.ukonceni_lecby); break;
                                     default: throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                                     }                        
                             break;
@@ -1221,7 +1221,7 @@ namespace     Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud {
                             switch (action.ActionKind) {
                                     case "delete": this.smazano = null; break;
                                     case "set": this.smazano = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(); break;
-                                    case "update": global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(action.ChildBlocks); break;
+                                    case "update": global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dateTimeMin>(action.ChildBlocks, this.smazano); break;
                                     default: throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                                     }                        
                             break;

@@ -426,9 +426,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud
 			{
 				case "delete": hodn_zdrav_zivo_soc_fung = null; break;
 				case "set": hodn_zdrav_zivo_soc_fung = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud.hodnoceniZdraviZivotaSocFungovaniType>(); break;
-				// For update, the child blocks are passed to UtilIVersioned.ApplyChanges, and the
-				// result is not assigned to hodn_zdrav_zivo_soc_fung here.
-				case "update": UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud.hodnoceniZdraviZivotaSocFungovaniType>(action.ChildBlocks); break;
+				// For update, UtilIVersioned.ApplyChanges applies the child blocks to the value
+				// held in hodn_zdrav_zivo_soc_fung.
+				case "update": UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrlud.hodnoceniZdraviZivotaSocFungovaniType>(action.ChildBlocks, hodn_zdrav_zivo_soc_fung); break;
 				// An unknown action kind is rejected only for this object field. Unknown paths in
 				// the outer switch are ignored without any error.
 				default: throw new Exception("Invalid action kind: " + action.ActionKind);

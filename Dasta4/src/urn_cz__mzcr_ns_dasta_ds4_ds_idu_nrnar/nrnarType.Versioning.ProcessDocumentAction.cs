@@ -34,9 +34,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                             return;
                         }
                         if (action.ActionKind == "update") {
-                            // Update passes only action.ChildBlocks to ApplyChanges. This list is
-                            // not referenced, so entries are neither added nor removed here.
-                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                            // Update applies action.ChildBlocks to the entry found by the action's
+                            // key, so entries are neither added nor removed here.
+                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, npecesal.GetValue<polozkaCiselnikaType, string>(action.Key, x => string.Concat(x.kod)));
                             return;
                         }
                         if (action.ActionKind == "delete") {
@@ -146,7 +146,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                             return;
                         }
                         if (action.ActionKind == "update") {
-                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, nlecsal.GetValue<polozkaCiselnikaType, string>(action.Key, x => string.Concat(x.kod)));
                             return;
                         }
                         if (action.ActionKind == "delete") {
@@ -162,7 +162,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                             return;
                         }
                         if (action.ActionKind == "update") {
-                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, nlecodd.GetValue<polozkaCiselnikaType, string>(action.Key, x => string.Concat(x.kod)));
                             return;
                         }
                         if (action.ActionKind == "delete") {
@@ -224,7 +224,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                             return;
                         }
                         if (action.ActionKind == "update") {
-                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, nnem.GetValue<polozkaCiselnikaType, string>(action.Key, x => string.Concat(x.kod)));
                             return;
                         }
                         if (action.ActionKind == "delete") {
@@ -240,7 +240,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                             return;
                         }
                         if (action.ActionKind == "update") {
-                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, nnropter.GetValue<polozkaCiselnikaType, string>(action.Key, x => string.Concat(x.kod)));
                             return;
                         }
                         if (action.ActionKind == "delete") {
@@ -275,7 +275,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                                 return;
                             }
                             if (action.ActionKind == "update") {
-                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, nskrin.GetValue<polozkaCiselnikaType, string>(action.Key, x => string.Concat(x.kod)));
                                 return;
                             }
                             if (action.ActionKind == "delete") {
@@ -301,7 +301,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                                     return;
                                 }
                                 if (action.ActionKind == "update") {
-                                    UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                                    UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, nsepsepozdnityp.GetValue<polozkaCiselnikaType, string>(action.Key, x => string.Concat(x.kod)));
                                     return;
                                 }
                                 if (action.ActionKind == "delete") {
@@ -411,7 +411,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                                     return;
                                 }
                                 if (action.ActionKind == "update") {
-                                    UtilIVersioned.ApplyChanges<polozkaCiselnikaDgType>(action.ChildBlocks);
+                                    UtilIVersioned.ApplyChanges<polozkaCiselnikaDgType>(action.ChildBlocks, ndgvv.GetValue<polozkaCiselnikaDgType, string>(action.Key, x => x.kod ?? ""));
                                     return;
                                 }
                                 if (action.ActionKind == "delete") {
@@ -431,7 +431,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                                     return;
                                 }
                                 if (action.ActionKind == "update") {
-                                    UtilIVersioned.ApplyChanges<polozkaCiselnikaDgType>(action.ChildBlocks);
+                                    UtilIVersioned.ApplyChanges<polozkaCiselnikaDgType>(action.ChildBlocks, ndgvedlejsi.GetValue<polozkaCiselnikaDgType, string>(action.Key, x => x.kod ?? ""));
                                     return;
                                 }
                                 if (action.ActionKind == "delete") {
@@ -519,7 +519,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                                 return;
                             }
                             if (action.ActionKind == "update") {
-                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, nintervencejaka.GetValue<polozkaCiselnikaType, string>(action.Key, x => string.Concat(x.kod)));
                                 return;
                             }
                             if (action.ActionKind == "delete") {
@@ -551,7 +551,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                                 return;
                             }
                             if (action.ActionKind == "update") {
-                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, nkortikobpd.GetValue<polozkaCiselnikaType, string>(action.Key, x => string.Concat(x.kod)));
                                 return;
                             }
                             if (action.ActionKind == "delete") {
@@ -567,7 +567,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                                 return;
                             }
                             if (action.ActionKind == "update") {
-                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, nkomplgit.GetValue<polozkaCiselnikaType, string>(action.Key, x => string.Concat(x.kod)));
                                 return;
                             }
                             if (action.ActionKind == "delete") {
@@ -590,7 +590,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                                 return;
                             }
                             if (action.ActionKind == "update") {
-                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, nkrevder.GetValue<polozkaCiselnikaType, string>(action.Key, x => string.Concat(x.kod)));
                                 return;
                             }
                             if (action.ActionKind == "delete") {
@@ -625,7 +625,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                             return;
                         }
                         if (action.ActionKind == "update") {
-                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, nhspdater.GetValue<polozkaCiselnikaType, string>(action.Key, x => string.Concat(x.kod)));
                             return;
                         }
                         if (action.ActionKind == "delete") {
@@ -642,7 +642,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrnar {
                                 return;
                             }
                             if (action.ActionKind == "update") {
-                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, nhypotenzeter.GetValue<polozkaCiselnikaType, string>(action.Key, x => string.Concat(x.kod)));
                                 return;
                             }
                             if (action.ActionKind == "delete") {

@@ -401,7 +401,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                         if ((action.ActionKind == "update")) {
                             // Update leaves the nr reference in place and applies the changes from
                             // the action's child blocks instead of replacing the object.
-                            action.ChildBlocks.ApplyChanges<_iduType._nrType>();
+                            action.ChildBlocks.ApplyChanges<_iduType._nrType>(this.nr);
                         }
                         else {
                             // Within the "nr" path, any kind other than delete, set or update is

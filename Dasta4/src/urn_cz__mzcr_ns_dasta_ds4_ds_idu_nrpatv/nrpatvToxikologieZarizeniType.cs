@@ -231,7 +231,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv
         else if (action.ActionKind == "set")
           this.lekari = action.GetValue<lekariType>();
         else if (action.ActionKind == "update")
-          UtilIVersioned.ApplyChanges<lekariType>(action.ChildBlocks);
+          UtilIVersioned.ApplyChanges<lekariType>(action.ChildBlocks, this.lekari);
         else
           throw new Exception("Invalid action kind: " + action.ActionKind);
       }

@@ -1147,10 +1147,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                // The "update" result is not assigned back to this field. The
-                                // child blocks are passed to ApplyChanges, and the current list
-                                // reference stays as it is.
-                                UtilIVersioned.ApplyChanges<seznam_testovanych_latekType>(action.ChildBlocks);
+                                // An "update" applies the child blocks to the value held in this
+                                // field, and the field itself is not reassigned.
+                                UtilIVersioned.ApplyChanges<seznam_testovanych_latekType>(action.ChildBlocks, this.seznam_testovanych_latek);
                             }
                             else {
                                 throw new global::System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -1168,7 +1167,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                UtilIVersioned.ApplyChanges<seznam_vysetreniType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<seznam_vysetreniType>(action.ChildBlocks, this.seznam_vysetreni);
                             }
                             else {
                                 throw new global::System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -1186,7 +1185,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                UtilIVersioned.ApplyChanges<seznam_zarizeniType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<seznam_zarizeniType>(action.ChildBlocks, this.seznam_zarizeni);
                             }
                             else {
                                 throw new global::System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -1204,7 +1203,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpatv {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                UtilIVersioned.ApplyChanges<seznam_diagnozType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<seznam_diagnozType>(action.ChildBlocks, this.seznam_diagnoz);
                             }
                             else {
                                 throw new global::System.Exception(("Invalid action kind: " + action.ActionKind));

@@ -123,7 +123,7 @@ public class seznam_testovanych_latekType : INativeSerializable, IValidatable, I
       // Only the exact path "skupina" is handled; any other path is silently ignored. Deletes look
       // the item up by its kod, with null treated as "", which matches the key used when the
       // actions were produced in GetActions.
-      if (__path.Length == 7 && __path[0] == 's' && __path[1] == 'k' && __path[2] == 'u' && __path[3] == 'p' && __path[4] == 'i' && __path[5] == 'n' && __path[6] == 'a') { if (action.ActionKind == "insert") skupina.AddRange(UtilIVersioned.GetValues<nrpatvTestovanaSkupinaLatekType>(action)); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<nrpatvTestovanaSkupinaLatekType>(action.ChildBlocks); else if (action.ActionKind == "delete") { var __o = skupina.GetValue(action.Key, x => x.kod ?? ""); skupina.Remove(__o); } };
+      if (__path.Length == 7 && __path[0] == 's' && __path[1] == 'k' && __path[2] == 'u' && __path[3] == 'p' && __path[4] == 'i' && __path[5] == 'n' && __path[6] == 'a') { if (action.ActionKind == "insert") skupina.AddRange(UtilIVersioned.GetValues<nrpatvTestovanaSkupinaLatekType>(action)); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<nrpatvTestovanaSkupinaLatekType>(action.ChildBlocks, skupina.GetValue(action.Key, x => x.kod ?? "")); else if (action.ActionKind == "delete") { var __o = skupina.GetValue(action.Key, x => x.kod ?? ""); skupina.Remove(__o); } };
     }
     public List<DocumentAction> GetActions(ActionsContext ctx, object newVersion)
     {

@@ -41,12 +41,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
                         return; 
                     }
                     
-                    // An update is handed to UtilIVersioned with the action's child blocks only.
-                    // The rteh list itself is not passed, so this branch changes nothing on the
-                    // list directly.
+                    // An update is handed to UtilIVersioned with the action's child blocks and the
+                    // item of rteh found by the action's key; the list itself is not changed.
                     if (action.ActionKind == "update")
                     {
-                        UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, rteh.GetValue(action.Key, x => x.kod + ""));
                         return;
                     }
                     
@@ -77,7 +76,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
                             
                             if (action.ActionKind == "update")
                             {
-                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, rindduvod.GetValue(action.Key, x => x.kod + ""));
                                 return;
                             }
                             
@@ -99,7 +98,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
                             
                             if (action.ActionKind == "update")
                             {
-                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, rindmet.GetValue(action.Key, x => x.kod + ""));
                                 return;
                             }
                             
@@ -165,7 +164,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
                             
                             if (action.ActionKind == "update")
                             {
-                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, rscindikace.GetValue(action.Key, x => x.kod + ""));
                                 return;
                             }
                             
@@ -259,7 +258,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
                             
                             if (action.ActionKind == "update")
                             {
-                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, rsest.GetValue(action.Key, x => x.kod + ""));
                                 return;
                             }
                             
@@ -327,7 +326,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
                             
                             if (action.ActionKind == "update")
                             {
-                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, ranalgezie.GetValue(action.Key, x => x.kod + ""));
                                 return;
                             }
                             
@@ -356,7 +355,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
                         
                         if (action.ActionKind == "update")
                         {
-                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, rasist.GetValue(action.Key, x => x.kod + ""));
                             return;
                         }
                         
@@ -387,7 +386,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
                                 
                                 if (action.ActionKind == "update")
                                 {
-                                    UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                                    UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, rporod.GetValue(action.Key, x => x.kod + ""));
                                     return;
                                 }
                                 
@@ -409,7 +408,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
                                 
                                 if (action.ActionKind == "update")
                                 {
-                                    UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                                    UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, rporaneni.GetValue(action.Key, x => x.kod + ""));
                                     return;
                                 }
                                 
@@ -469,7 +468,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
                                 
                                 if (action.ActionKind == "update")
                                 {
-                                    UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                                    UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, rleky.GetValue(action.Key, x => x.kod + ""));
                                     return;
                                 }
                                 
@@ -493,7 +492,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
                                 
                                 if (action.ActionKind == "update")
                                 {
-                                    UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                                    UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, rlekyteh.GetValue(action.Key, x => x.kod + ""));
                                     return;
                                 }
                                 
@@ -523,7 +522,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
                         
                         if (action.ActionKind == "update")
                         {
-                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, rlecsest.GetValue(action.Key, x => x.kod + ""));
                             return;
                         }
                         
@@ -550,7 +549,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrrod
                         
                         if (action.ActionKind == "update")
                         {
-                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+                            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, rdoprovod.GetValue(action.Key, x => x.kod + ""));
                             return;
                         }
                         

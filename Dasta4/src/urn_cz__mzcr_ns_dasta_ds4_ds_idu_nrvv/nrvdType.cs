@@ -389,7 +389,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv {
                             }
                             else {
                                 if ((action.ActionKind == "update")) {
-                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<nrvsType>(action.ChildBlocks);
+                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<nrvsType>(action.ChildBlocks, this.nrvs);
                                 }
                                 else {
                                     throw new System.Exception(("Invalid action kind: " + action.ActionKind));

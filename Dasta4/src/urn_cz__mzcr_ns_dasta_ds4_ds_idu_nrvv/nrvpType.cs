@@ -473,7 +473,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
                         }
                         // Only "delete", "set" and "update" are accepted for nrvs; any other kind
                         // throws. Unknown kinds on the other members are ignored without error.
-                        UtilIVersioned.ApplyChanges<nrvsType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<nrvsType>(action.ChildBlocks, this.nrvs);
                     }
                 }
             }

@@ -896,9 +896,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
             }
             else if (action.ActionKind == "update")
             {
-            // Update actions are applied to the child blocks themselves; which list the changed
-            // item belongs to is not used here.
-            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+            // Update actions are applied through the child blocks to the item of vduvvys found by
+            // the action's key.
+            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, this.vduvvys.GetValue(action.Key, x => ""+x.kod));
             }
             else if (action.ActionKind == "delete")
             {
@@ -917,7 +917,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
             }
             else if (action.ActionKind == "update")
             {
-            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, this.vduvnepr.GetValue(action.Key, x => ""+x.kod));
             }
             else if (action.ActionKind == "delete")
             {
@@ -946,7 +946,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
             }
             else if (action.ActionKind == "update")
             {
-            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, this.vmetoda.GetValue(action.Key, x => ""+x.kod));
             }
             else if (action.ActionKind == "delete")
             {
@@ -966,7 +966,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
             }
             else if (action.ActionKind == "update")
             {
-            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, this.vvysetr.GetValue(action.Key, x => ""+x.kod));
             }
             else if (action.ActionKind == "delete")
             {
@@ -982,7 +982,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
             }
             else if (action.ActionKind == "update")
             {
-            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, this.vvyspost.GetValue(action.Key, x => ""+x.kod));
             }
             else if (action.ActionKind == "delete")
             {
@@ -1015,7 +1015,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
             }
             else if (action.ActionKind == "update")
             {
-            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, this.vpredne.GetValue(action.Key, x => ""+x.kod));
             }
             else if (action.ActionKind == "delete")
             {
@@ -1047,7 +1047,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
             }
             else if (action.ActionKind == "update")
             {
-            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks);
+            UtilIVersioned.ApplyChanges<polozkaCiselnikaType>(action.ChildBlocks, this.vpostdg.GetValue(action.Key, x => ""+x.kod));
             }
             else if (action.ActionKind == "delete")
             {
@@ -1085,7 +1085,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrvv
             }
             else if (action.ActionKind == "update")
             {
-            UtilIVersioned.ApplyChanges<vlekType>(action.ChildBlocks);
+            UtilIVersioned.ApplyChanges<vlekType>(action.ChildBlocks, this.vlek.GetValue(action.Key, x => x.kod ?? ""));
             }
             else if (action.ActionKind == "delete")
             {

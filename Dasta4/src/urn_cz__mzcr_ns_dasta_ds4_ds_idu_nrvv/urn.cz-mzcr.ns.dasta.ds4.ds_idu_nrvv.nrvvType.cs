@@ -203,7 +203,7 @@ public void ProcessDocumentAction(DocumentActionType action) {
 		case "_choice_0": 
 			if(action.ActionKind == "delete") this._choice_0 = null;
 			else if(action.ActionKind == "set") this._choice_0 = UtilIVersioned.GetValue<__choiceType_0>(action);
-			else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks);
+			else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks, this._choice_0);
 			else throw new Exception("Invalid action kind: " + action.ActionKind);
 			break;
 		case "vvv": 
@@ -418,13 +418,13 @@ public List<DocumentAction> GetActions(ActionsContext ctx, nrvvType newVersion) 
 				case "nrvp": 
 					if(action.ActionKind == "delete") this.nrvp = null;
 					else if(action.ActionKind == "set") this.nrvp = UtilIVersioned.GetValue<nrvpType>(action);
-					else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<nrvpType>(action.ChildBlocks);
+					else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<nrvpType>(action.ChildBlocks, this.nrvp);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
 				case "nrvd": 
 					if(action.ActionKind == "delete") this.nrvd = null;
 					else if(action.ActionKind == "set") this.nrvd = UtilIVersioned.GetValue<nrvdType>(action);
-					else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<nrvdType>(action.ChildBlocks);
+					else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<nrvdType>(action.ChildBlocks, this.nrvd);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
 				default: break;

@@ -331,7 +331,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb
                     else if ((action.ActionKind == "set"))
                         this.lp = UtilIVersioned.GetValue<lpType>(action);
                     else if ((action.ActionKind == "update"))
-                        UtilIVersioned.ApplyChanges<lpType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<lpType>(action.ChildBlocks, this.lp);
                     else
                         throw new Exception(("Invalid action kind: " + action.ActionKind));
                 }
@@ -345,7 +345,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb
                         else if ((action.ActionKind == "set"))
                             this.lph = UtilIVersioned.GetValue<lphType>(action);
                         else if ((action.ActionKind == "update"))
-                            UtilIVersioned.ApplyChanges<lphType>(action.ChildBlocks);
+                            UtilIVersioned.ApplyChanges<lphType>(action.ChildBlocks, this.lph);
                         else
                             throw new Exception(("Invalid action kind: " + action.ActionKind));
                     }
@@ -363,7 +363,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb
                     else if ((action.ActionKind == "set"))
                         this.ehk = UtilIVersioned.GetValue<ehkType>(action);
                     else if ((action.ActionKind == "update"))
-                        UtilIVersioned.ApplyChanges<ehkType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<ehkType>(action.ChildBlocks, this.ehk);
                     else
                         throw new Exception(("Invalid action kind: " + action.ActionKind));
                 }

@@ -305,7 +305,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb {
                 // Only delete, set and update are accepted for priloha. Any other kind throws.
                 if ((action.ActionKind == "delete")) this.priloha = null;
                 else if ((action.ActionKind == "set")) this.priloha = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType>(action);
-                else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType>(action.ChildBlocks);
+                else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType>(action.ChildBlocks, this.priloha);
                 else throw new System.Exception(("Invalid action kind: " + action.ActionKind));
             }
             else if (((path.Length == 8) 

@@ -232,7 +232,7 @@ public void ProcessDocumentAction(obvaRel.Xsd.https___ezprava_net_xsd.DocumentAc
         // the new child gets its __Parent back-reference.
         if (action.ActionKind == "delete") { lp_zp = null; }
         else if (action.ActionKind == "set") { lp_zp = action.GetValue<_lp_zpType>(); }
-        else if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<_lp_zpType>(action.ChildBlocks); }
+        else if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<_lp_zpType>(action.ChildBlocks, lp_zp); }
         else throw new Exception("Invalid action kind: " + action.ActionKind);
     }
     else if (path.Length >= 1 && path[0] == 'd')

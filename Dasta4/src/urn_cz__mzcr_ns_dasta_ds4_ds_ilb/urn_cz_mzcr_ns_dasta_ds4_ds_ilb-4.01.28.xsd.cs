@@ -648,7 +648,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilb {
                 if (path.Length == 7 && path[0] == 'p' && path[1] == 'r' && path[2] == 'i' && path[3] == 'l' && path[4] == 'o' && path[5] == 'h' && path[6] == 'a') { // Child block prilohaType
                     if (action.ActionKind == "delete") priloha=null;
                     else if (action.ActionKind == "set") priloha = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType>();
-                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType>();
+                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType>(priloha);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 } else if (path.Length == 8 && path[0] == 'i' && path[1] == 'n' && path[2] == 't' && path[3] == '_' && path[4] == 'p' && path[5] == 'r' && path[6] == 'i' && path[7] == 'l') { // Child block int_prilType
                     // Added attachments get __Parent through the ListChanged handler attached in

@@ -739,7 +739,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ilc
                 {
                     // An update leaves priloha as the same object and applies the nested changes
                     // through the action's child blocks.
-                    action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType>();
+                    action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType>(priloha);
                     return;
                 }
                 throw new Exception("Invalid action kind: " + action.ActionKind);

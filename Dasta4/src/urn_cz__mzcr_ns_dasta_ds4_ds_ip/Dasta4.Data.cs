@@ -259,7 +259,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           else if(action.ActionKind == "set")
             autor = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action);
           else if(action.ActionKind == "update")
-            obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks);
+            obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks, autor);
           else
             throw new System.Exception("Invalid action kind: " + action.ActionKind);
         } else
@@ -272,7 +272,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
               else if(action.ActionKind == "set")
                 iid = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidType>(action);
               else if(action.ActionKind == "update")
-                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidType>(action.ChildBlocks);
+                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidType>(action.ChildBlocks, iid);
               else
                 throw new System.Exception("Invalid action kind: " + action.ActionKind);
             } else
@@ -290,7 +290,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           else if(action.ActionKind == "set")
             fzsAny = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
           else if(action.ActionKind == "update")
-            obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+            obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, fzsAny);
           else
             throw new System.Exception("Invalid action kind: " + action.ActionKind);
         } else

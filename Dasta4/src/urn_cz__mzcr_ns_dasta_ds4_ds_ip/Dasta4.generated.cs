@@ -181,7 +181,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 // of the three members is ignored.
                 if (action.ActionKind == "delete") this.dat_za = null;
                 else if (action.ActionKind == "set") dat_za = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
-                else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, dat_za);
                 else throw new System.Exception("Invalid action kind: " + action.ActionKind);
             }
         }

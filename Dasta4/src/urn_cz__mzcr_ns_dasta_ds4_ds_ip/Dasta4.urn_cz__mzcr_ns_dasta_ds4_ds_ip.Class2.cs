@@ -414,7 +414,7 @@ ValidatePoznamka(ctx, path);
 				// Each single-valued path supports delete (sets null), set (takes the value
 				// carried by the action) and update (applies the child blocks); any other kind
 				// throws.
-				case "dat_vys_prij": if (action.ActionKind=="delete") dat_vys_prij=null; else if (action.ActionKind=="set") dat_vys_prij=UtilIVersioned.GetValue<dat_xxType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
+				case "dat_vys_prij": if (action.ActionKind=="delete") dat_vys_prij=null; else if (action.ActionKind=="set") dat_vys_prij=UtilIVersioned.GetValue<dat_xxType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, dat_vys_prij); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
 case "prij_pracovnik": 
 // Insert appends the carried items at the end of the list; their position in the incoming document
 // is not used.
@@ -434,7 +434,7 @@ if (action.ActionKind=="delete") {
 break;
 
 // poznamka is assigned from the action's string value whatever the action kind is.
-case "poznamka": poznamka = action.Value._choice_0.StringValue; break;case "vys_a_text": if (action.ActionKind=="delete") vys_a_text=null; else if (action.ActionKind=="set") vys_a_text=UtilIVersioned.GetValue<textType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
+case "poznamka": poznamka = action.Value._choice_0.StringValue; break;case "vys_a_text": if (action.ActionKind=="delete") vys_a_text=null; else if (action.ActionKind=="set") vys_a_text=UtilIVersioned.GetValue<textType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, vys_a_text); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
 case "vys_a_pracovnik": 
 if (action.ActionKind=="insert") { 
     vys_a_pracovnik.AddRange(UtilIVersioned.GetValues<pracovnikType>(action));
@@ -448,7 +448,7 @@ if (action.ActionKind=="delete") {
 }
 break;
 
-case "vys_f_text": if (action.ActionKind=="delete") vys_f_text=null; else if (action.ActionKind=="set") vys_f_text=UtilIVersioned.GetValue<textType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
+case "vys_f_text": if (action.ActionKind=="delete") vys_f_text=null; else if (action.ActionKind=="set") vys_f_text=UtilIVersioned.GetValue<textType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, vys_f_text); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
 case "vys_f_pracovnik": 
 if (action.ActionKind=="insert") { 
     vys_f_pracovnik.AddRange(UtilIVersioned.GetValues<pracovnikType>(action));
@@ -462,7 +462,7 @@ if (action.ActionKind=="delete") {
 }
 break;
 
-case "vys_s_text": if (action.ActionKind=="delete") vys_s_text=null; else if (action.ActionKind=="set") vys_s_text=UtilIVersioned.GetValue<textType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
+case "vys_s_text": if (action.ActionKind=="delete") vys_s_text=null; else if (action.ActionKind=="set") vys_s_text=UtilIVersioned.GetValue<textType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, vys_s_text); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
 case "vys_s_pracovnik": 
 if (action.ActionKind=="insert") { 
     vys_s_pracovnik.AddRange(UtilIVersioned.GetValues<pracovnikType>(action));
@@ -476,8 +476,8 @@ if (action.ActionKind=="delete") {
 }
 break;
 
-case "dat_hodn_fs": if (action.ActionKind=="delete") dat_hodn_fs=null; else if (action.ActionKind=="set") dat_hodn_fs=UtilIVersioned.GetValue<dat_xxType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
-case "vys_fs_text": if (action.ActionKind=="delete") vys_fs_text=null; else if (action.ActionKind=="set") vys_fs_text=UtilIVersioned.GetValue<textType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
+case "dat_hodn_fs": if (action.ActionKind=="delete") dat_hodn_fs=null; else if (action.ActionKind=="set") dat_hodn_fs=UtilIVersioned.GetValue<dat_xxType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, dat_hodn_fs); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
+case "vys_fs_text": if (action.ActionKind=="delete") vys_fs_text=null; else if (action.ActionKind=="set") vys_fs_text=UtilIVersioned.GetValue<textType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, vys_fs_text); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
 case "vys_fs_form": 
 if (action.ActionKind=="insert") { 
     vys_fs_form.AddRange(UtilIVersioned.GetValues<vys_fs_formType>(action));
@@ -504,8 +504,8 @@ if (action.ActionKind=="delete") {
 }
 break;
 
-case "_choice_0": if (action.ActionKind=="delete") _choice_0=null; else if (action.ActionKind=="set") _choice_0=UtilIVersioned.GetValue<__choiceType_0>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
-case "_choice_1": if (action.ActionKind=="delete") _choice_1=null; else if (action.ActionKind=="set") _choice_1=UtilIVersioned.GetValue<__choiceType_1>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<__choiceType_1>(action.ChildBlocks); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
+case "_choice_0": if (action.ActionKind=="delete") _choice_0=null; else if (action.ActionKind=="set") _choice_0=UtilIVersioned.GetValue<__choiceType_0>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks, _choice_0); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
+case "_choice_1": if (action.ActionKind=="delete") _choice_1=null; else if (action.ActionKind=="set") _choice_1=UtilIVersioned.GetValue<__choiceType_1>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<__choiceType_1>(action.ChildBlocks, _choice_1); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
 			}
 		}
 
@@ -725,8 +725,8 @@ XmlUtil.WriteSerializableElement(xw, vys_a_param, "vys_a_param", "urn:cz-mzcr:ns
 			/// </summary>
 			public void ProcessDocumentAction(obvaRel.Xsd.https___ezprava_net_xsd.DocumentActionType action) {
 				switch (action.Path ?? "") {
-					case "h": if (action.ActionKind=="delete") h=null; else if (action.ActionKind=="set") h=UtilIVersioned.GetValue<hType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<hType>(action.ChildBlocks); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
-case "vys_a_param": if (action.ActionKind=="delete") vys_a_param=null; else if (action.ActionKind=="set") vys_a_param=UtilIVersioned.GetValue<p_zap_vysType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<p_zap_vysType>(action.ChildBlocks); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
+					case "h": if (action.ActionKind=="delete") h=null; else if (action.ActionKind=="set") h=UtilIVersioned.GetValue<hType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<hType>(action.ChildBlocks, h); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
+case "vys_a_param": if (action.ActionKind=="delete") vys_a_param=null; else if (action.ActionKind=="set") vys_a_param=UtilIVersioned.GetValue<p_zap_vysType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<p_zap_vysType>(action.ChildBlocks, vys_a_param); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
 				}
 			}
 			
@@ -993,8 +993,8 @@ XmlUtil.WriteSerializableElement(xw, vys_f_param, "vys_f_param", "urn:cz-mzcr:ns
 			} private obvaRel.Xsd.https___ezprava_net_xsd.AccessControl _AccessControlPrev;
 			public void ProcessDocumentAction(obvaRel.Xsd.https___ezprava_net_xsd.DocumentActionType action) {
 				switch (action.Path ?? "") {
-					case "fyznal": if (action.ActionKind=="delete") fyznal=null; else if (action.ActionKind=="set") fyznal=UtilIVersioned.GetValue<fyznalType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<fyznalType>(action.ChildBlocks); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
-case "vys_f_param": if (action.ActionKind=="delete") vys_f_param=null; else if (action.ActionKind=="set") vys_f_param=UtilIVersioned.GetValue<p_zap_vysType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<p_zap_vysType>(action.ChildBlocks); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
+					case "fyznal": if (action.ActionKind=="delete") fyznal=null; else if (action.ActionKind=="set") fyznal=UtilIVersioned.GetValue<fyznalType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<fyznalType>(action.ChildBlocks, fyznal); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
+case "vys_f_param": if (action.ActionKind=="delete") vys_f_param=null; else if (action.ActionKind=="set") vys_f_param=UtilIVersioned.GetValue<p_zap_vysType>(action); else if (action.ActionKind=="update") UtilIVersioned.ApplyChanges<p_zap_vysType>(action.ChildBlocks, vys_f_param); else throw new Exception("Invalid action kind: "+action.ActionKind); break;
 				}
 			}
 			

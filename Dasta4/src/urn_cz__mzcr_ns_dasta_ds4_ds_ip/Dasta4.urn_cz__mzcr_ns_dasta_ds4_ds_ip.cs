@@ -689,7 +689,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             }
                             else {
                                 if ((action.ActionKind == "update")) {
-                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_expirace);
                                 }
                                 else {
                                     throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -707,7 +707,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             }
                             else {
                                 if ((action.ActionKind == "update")) {
-                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action.ChildBlocks);
+                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action.ChildBlocks, this.dat_du);
                                 }
                                 else {
                                     throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -726,7 +726,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.davkaAny);
                             }
                             else {
                                 throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -747,7 +747,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks);
+                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks, this.autor);
                             }
                             else {
                                 throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -778,7 +778,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>(action.ChildBlocks);
+                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>(action.ChildBlocks, this.pracoviste);
                             }
                             else {
                                 throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -2198,7 +2198,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_or);
                             }
                             else {
                                 throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -2220,7 +2220,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks);
+                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks, this.autor);
                             }
                             else {
                                 throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -2238,7 +2238,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.reakceAny);
                             }
                             else {
                                 throw new System.Exception(("Invalid action kind: " + action.ActionKind));

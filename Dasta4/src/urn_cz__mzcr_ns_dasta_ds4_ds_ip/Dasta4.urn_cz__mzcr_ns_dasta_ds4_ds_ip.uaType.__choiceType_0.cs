@@ -186,7 +186,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "uaf":
                     if (action.ActionKind=="delete") uaf = null;
                     else if (action.ActionKind=="set") uaf = UtilIVersioned.GetValue<uafType>(action);
-                    else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<uafType>();
+                    else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<uafType>(uaf);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 default:

@@ -486,7 +486,7 @@ XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 552
             case "_choice_0":
                 if (action.ActionKind=="delete") _choice_0 = null;
                 else if (action.ActionKind=="set") _choice_0 = UtilIVersioned.GetValue<__choiceType_0>(action);
-                else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.uaType.__choiceType_0>();
+                else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.uaType.__choiceType_0>(_choice_0);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
                 break;
             // Members that are plain values take the new value from action.Value._choice_0
@@ -503,19 +503,19 @@ XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 552
             case "autor":
                 if (action.ActionKind=="delete") autor = null;
                 else if (action.ActionKind=="set") autor = UtilIVersioned.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action);
-                else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>();
+                else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(autor);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
                 break;
             case "dat_du":
                 if (action.ActionKind=="delete") dat_du = null;
                 else if (action.ActionKind=="set") dat_du = UtilIVersioned.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action);
-                else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
+                else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(dat_du);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
                 break;
             case "dat_up":
                 if (action.ActionKind=="delete") dat_up = null;
                 else if (action.ActionKind=="set") dat_up = UtilIVersioned.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action);
-                else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
+                else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(dat_up);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
                 break;
             case "dat_ab":
@@ -531,7 +531,7 @@ XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 552
             case "iid":
                 if (action.ActionKind=="delete") iid = null;
                 else if (action.ActionKind=="set") iid = UtilIVersioned.GetValue<iidType>(action);
-                else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<iidType>();
+                else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<iidType>(iid);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
                 break;
             case "ind_oprav_sd":
@@ -540,7 +540,7 @@ XsdPath = "C:\\hg\\dasta4\\ds042604\\xsd\\ds_ip-4.15.02.xsd", XsdLineNr = 552
             case "uaAny":
                 if (action.ActionKind=="delete") uaAny = null;
                 else if (action.ActionKind=="set") uaAny = UtilIVersioned.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
-                else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+                else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(uaAny);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
                 break;
             case "typ":

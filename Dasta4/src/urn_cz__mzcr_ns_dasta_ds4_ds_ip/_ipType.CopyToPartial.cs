@@ -212,7 +212,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     } else if (action.ActionKind == "set") {
                         this._choice_0 = action.GetValue<__choiceType_0_d1>();
                     } else if (action.ActionKind == "update") {
-                        action.ChildBlocks.ApplyChanges<__choiceType_0_d1>();
+                        action.ChildBlocks.ApplyChanges<__choiceType_0_d1>(this._choice_0);
                     } else throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
             }

@@ -44,7 +44,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         }
                         else if(action.ActionKind == "update") 
                         {
-                            action.ChildBlocks.ApplyChanges<ku_pType>();
+                            action.ChildBlocks.ApplyChanges<ku_pType>(this.ku_p.GetValue<ku_pType, String>(action.Key, (x) => x.idku ?? ""));
                         }
                         else if(action.ActionKind == "delete") 
                         {
@@ -63,7 +63,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         // error.
                         if(action.ActionKind == "delete") this._sequence_0 = null;
                         else if (action.ActionKind == "set") this._sequence_0 = action.GetValue<_ipType._kuType.__choiceType_0_d1.__sequenceType_0_d2>();
-                        else if(action.ActionKind == "update") action.ChildBlocks.ApplyChanges<_ipType._kuType.__choiceType_0_d1.__sequenceType_0_d2>();
+                        else if(action.ActionKind == "update") action.ChildBlocks.ApplyChanges<_ipType._kuType.__choiceType_0_d1.__sequenceType_0_d2>(this._sequence_0);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                     }
                 }
@@ -402,7 +402,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                                     }
                                     else if(action.ActionKind == "update") 
                                     {
-                                        action.ChildBlocks.ApplyChanges<ku_zType>();
+                                        action.ChildBlocks.ApplyChanges<ku_zType>(this.ku_z.GetValue<ku_zType, String>(action.Key, (x) => x.idku ?? ""));
                                     }
                                     else if(action.ActionKind == "delete") 
                                     {
@@ -421,7 +421,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                                     }
                                     else if(action.ActionKind == "update") 
                                     {
-                                        action.ChildBlocks.ApplyChanges<ku_oType>();
+                                        action.ChildBlocks.ApplyChanges<ku_oType>(this.ku_o.GetValue<ku_oType, String>(action.Key, (x) => x.idku ?? ""));
                                     }
                                     else if(action.ActionKind == "delete") 
                                     {
@@ -437,7 +437,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                                     }
                                     else if(action.ActionKind == "update") 
                                     {
-                                        action.ChildBlocks.ApplyChanges<ku_aType>();
+                                        action.ChildBlocks.ApplyChanges<ku_aType>(this.ku_a.GetValue<ku_aType, String>(action.Key, (x) => x.idku ?? ""));
                                     }
                                     else if(action.ActionKind == "delete") 
                                     {
@@ -453,7 +453,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                                 // throws.
                                 if(action.ActionKind == "delete") this.kuAny = null;
                                 else if (action.ActionKind == "set") this.kuAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
-                                else if(action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+                                else if(action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.kuAny);
                                 else throw new Exception("Invalid action kind: " + action.ActionKind);
                             }
                         }

@@ -312,7 +312,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
           if(action.ActionKind == @"delete") 
             a = null;
           else if(action.ActionKind == @"set") a = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>(action);
-          else if(action.ActionKind == @"update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>(action.ChildBlocks); 
+          else if(action.ActionKind == @"update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>(action.ChildBlocks, a); 
           else throw new Exception("Invalid action kind: " + action.ActionKind); break;
         case @"astat": 
           astat = action.Value._choice_0.StringValue; break;
@@ -326,13 +326,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
           if(action.ActionKind == @"delete") 
             dath_od = null;
           else if(action.ActionKind == @"set") dath_od = UtilIVersioned.GetValue<dath_xxType>(action);
-          else if(action.ActionKind == @"update") UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks); 
+          else if(action.ActionKind == @"update") UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks, dath_od); 
           else throw new Exception("Invalid action kind: " + action.ActionKind); break;
         case @"dath_do": 
           if(action.ActionKind == @"delete") 
             dath_do = null;
           else if(action.ActionKind == @"set") dath_do = UtilIVersioned.GetValue<dath_xxType>(action);
-          else if(action.ActionKind == @"update") UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks); 
+          else if(action.ActionKind == @"update") UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks, dath_do); 
           else throw new Exception("Invalid action kind: " + action.ActionKind); break;
         }
       }

@@ -248,7 +248,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					switch (action.ActionKind) {
 						case "delete": garant_dat=null; break;
 						case "set": garant_dat=action.GetValue<garant_datType>(); break;
-						case "update": UtilIVersioned.ApplyChanges<garant_datType>(action.ChildBlocks); break;
+						case "update": UtilIVersioned.ApplyChanges<garant_datType>(action.ChildBlocks, garant_dat); break;
 						default: throw new Exception("Invalid action kind: "+action.ActionKind);
 					}
 					break;
@@ -256,7 +256,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					switch (action.ActionKind) {
 						case "delete": this.text=null; break;
 						case "set": this.text=action.GetValue<textType>(); break;
-						case "update": UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks); break;
+						case "update": UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, this.text); break;
 						default: throw new Exception("Invalid action kind: "+action.ActionKind);
 					}
 					break;
@@ -264,7 +264,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					switch (action.ActionKind) {
 						case "delete": autor=null; break;
 						case "set": autor=action.GetValue<autorType>(); break;
-						case "update": UtilIVersioned.ApplyChanges<autorType>(action.ChildBlocks); break;
+						case "update": UtilIVersioned.ApplyChanges<autorType>(action.ChildBlocks, autor); break;
 						default: throw new Exception("Invalid action kind: "+action.ActionKind);
 					}
 					break;
@@ -272,7 +272,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					switch (action.ActionKind) {
 						case "delete": dat_ak=null; break;
 						case "set": dat_ak=action.GetValue<dat_xxType>(); break;
-						case "update": UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks); break;
+						case "update": UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, dat_ak); break;
 						default: throw new Exception("Invalid action kind: "+action.ActionKind);
 					}
 					break;
@@ -285,7 +285,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					switch (action.ActionKind) {
 						case "delete": iid=null; break;
 						case "set": iid=action.GetValue<iidType>(); break;
-						case "update": UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks); break;
+						case "update": UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks, iid); break;
 						default: throw new Exception("Invalid action kind: "+action.ActionKind);
 					}
 					break;
@@ -293,7 +293,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					switch (action.ActionKind) {
 						case "delete": anAny=null; break;
 						case "set": anAny=action.GetValue<AnyType>(); break;
-						case "update": UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks); break;
+						case "update": UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, anAny); break;
 						default: throw new Exception("Invalid action kind: "+action.ActionKind);
 					}
 					break;

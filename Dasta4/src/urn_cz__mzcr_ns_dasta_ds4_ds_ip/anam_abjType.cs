@@ -341,7 +341,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         if ((action.ActionKind == "update")) {
                             // An update edits the child blocks named in the action. The list
                             // itself keeps its members and order.
-                            UtilIVersioned.ApplyChanges<mknorphaType>(action.ChildBlocks);
+                            UtilIVersioned.ApplyChanges<mknorphaType>(action.ChildBlocks, LinqUtil.GetValue<mknorphaType, string>(this.abj_kod, action.Key, (x) => (x.kod ?? "")));
                         }
                         else {
                             if ((action.ActionKind == "delete")) {

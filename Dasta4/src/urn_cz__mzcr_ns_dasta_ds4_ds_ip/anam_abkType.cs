@@ -308,14 +308,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 						// Date blocks support delete, set and update. Any other kind throws.
 						if (action.ActionKind == "delete") this.abk_dat_od = null;
 						else if (action.ActionKind == "set") this.abk_dat_od = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
-						else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+						else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.abk_dat_od);
 						else throw new System.Exception("Invalid action kind: " + action.ActionKind);
 					}
 					else if (path.Length == 10 && path[8]=='d' && path[9]=='o')
 					{
 						if (action.ActionKind == "delete") this.abk_dat_do = null;
 						else if (action.ActionKind == "set") this.abk_dat_do = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
-						else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+						else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.abk_dat_do);
 						else throw new System.Exception("Invalid action kind: " + action.ActionKind);
 					}
 				}

@@ -311,19 +311,19 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 				case "inf_dat_od":
 					if (action.ActionKind == "delete") this.inf_dat_od = null;
 					else if (action.ActionKind == "set") this.inf_dat_od = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
-					else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+					else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.inf_dat_od);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
 				case "inf_dat_do":
 					if (action.ActionKind == "delete") this.inf_dat_do = null;
 					else if (action.ActionKind == "set") this.inf_dat_do = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
-					else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+					else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.inf_dat_do);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
 				case "inf_agens":
 					if (action.ActionKind == "delete") this.inf_agens = null;
 					else if (action.ActionKind == "set") this.inf_agens = UtilIVersioned.GetValue<mknorphaType>(action);
-					else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<mknorphaType>(action.ChildBlocks);
+					else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<mknorphaType>(action.ChildBlocks, this.inf_agens);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
 				case "inf_expoz_text":

@@ -271,22 +271,22 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			// Code items are found for deletion by their kod, with a null kod compared as an empty
 			// string. Insert appends the items in the order given. Any other action kind is
 			// ignored.
-			if (path.Length == 8 && path[6]=='o' && path[7]=='d') { if (action.ActionKind == "insert") prob_kod.AddRange(action.GetValues<mknorphaType>()); else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<mknorphaType>(); else if (action.ActionKind == "delete") { var value = prob_kod.GetValue(action.Key, x => x.kod ?? "");  prob_kod.Remove(value); } return;}
+			if (path.Length == 8 && path[6]=='o' && path[7]=='d') { if (action.ActionKind == "insert") prob_kod.AddRange(action.GetValues<mknorphaType>()); else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<mknorphaType>(prob_kod.GetValue(action.Key, x => x.kod ?? "")); else if (action.ActionKind == "delete") { var value = prob_kod.GetValue(action.Key, x => x.kod ?? "");  prob_kod.Remove(value); } return;}
 			else if (path.Length == 9 && path[6]=='l' && path[7]=='i' && path[8]=='n') { prob_klin = action.Value._choice_0.StringValue; return;}
 			}
 			else if (path.Length >= 9 && path[5]=='d' && path[6]=='a' && path[7]=='t' && path[8]=='_')
 			{
 			// Unlike the text fields and code lists, the date fields accept only delete, set and
 			// update, and any other kind throws.
-			if (path.Length == 11 && path[9]=='o' && path[10]=='d') { if (action.ActionKind == "delete") prob_dat_od = null; else if (action.ActionKind == "set") prob_dat_od = action.GetValue<dat_xxType>(); else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dat_xxType>(); else throw new Exception("Invalid action kind: " + action.ActionKind); return;}
-			else if (path.Length == 11 && path[9]=='d' && path[10]=='o') { if (action.ActionKind == "delete") prob_dat_do = null; else if (action.ActionKind == "set") prob_dat_do = action.GetValue<dat_xxType>(); else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dat_xxType>(); else throw new Exception("Invalid action kind: " + action.ActionKind); return;}
+			if (path.Length == 11 && path[9]=='o' && path[10]=='d') { if (action.ActionKind == "delete") prob_dat_od = null; else if (action.ActionKind == "set") prob_dat_od = action.GetValue<dat_xxType>(); else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dat_xxType>(prob_dat_od); else throw new Exception("Invalid action kind: " + action.ActionKind); return;}
+			else if (path.Length == 11 && path[9]=='d' && path[10]=='o') { if (action.ActionKind == "delete") prob_dat_do = null; else if (action.ActionKind == "set") prob_dat_do = action.GetValue<dat_xxType>(); else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dat_xxType>(prob_dat_do); else throw new Exception("Invalid action kind: " + action.ActionKind); return;}
 			}
 			else if (path.Length == 9 && path[5]=='o' && path[6]=='k' && path[7]=='o' && path[8]=='l') { prob_okol = action.Value._choice_0.StringValue; return;}
 			else if (path.Length == 13 && path[5]=='z' && path[6]=='a' && path[7]=='v' && path[8]=='_' && path[9]=='t' && path[10]=='e' && path[11]=='x' && path[12]=='t') { prob_zav_text = action.Value._choice_0.StringValue; return;}
 			else if (path.Length >= 10 && path[5]=='s' && path[6]=='t' && path[7]=='a' && path[8]=='d' && path[9]=='_')
 			{
 			if (path.Length == 14 && path[10]=='t' && path[11]=='e' && path[12]=='x' && path[13]=='t') { prob_stad_text = action.Value._choice_0.StringValue; return;}
-			else if (path.Length == 13 && path[10]=='k' && path[11]=='o' && path[12]=='d') { if (action.ActionKind == "insert") prob_stad_kod.AddRange(action.GetValues<mknorphaType>()); else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<mknorphaType>(); else if (action.ActionKind == "delete") { var value = prob_stad_kod.GetValue(action.Key, x => x.kod ?? "");  prob_stad_kod.Remove(value); } return;}
+			else if (path.Length == 13 && path[10]=='k' && path[11]=='o' && path[12]=='d') { if (action.ActionKind == "insert") prob_stad_kod.AddRange(action.GetValues<mknorphaType>()); else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<mknorphaType>(prob_stad_kod.GetValue(action.Key, x => x.kod ?? "")); else if (action.ActionKind == "delete") { var value = prob_stad_kod.GetValue(action.Key, x => x.kod ?? "");  prob_stad_kod.Remove(value); } return;}
 			}
 			}
 		}

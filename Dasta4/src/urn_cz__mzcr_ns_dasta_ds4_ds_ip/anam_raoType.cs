@@ -735,7 +735,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             else if (action.ActionKind == "update") {
                                 // update applies changes to child blocks and does not replace the
                                 // member.
-                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.rao_dat_nar);
                             }
                             else { throw new Exception("Invalid action kind: " + action.ActionKind); }
                         }
@@ -747,7 +747,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 this.rao_dat_um = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
                             }
                             else if (action.ActionKind == "update") {
-                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.rao_dat_um);
                             }
                             else { throw new Exception("Invalid action kind: " + action.ActionKind); }
                         }
@@ -760,7 +760,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             this.rao_duvum_kod = action.GetValue<mknorphaType>();
                         }
                         else if (action.ActionKind == "update") {
-                            action.ChildBlocks.ApplyChanges<mknorphaType>();
+                            action.ChildBlocks.ApplyChanges<mknorphaType>(this.rao_duvum_kod);
                         }
                         else { throw new Exception("Invalid action kind: " + action.ActionKind); }
                     }
@@ -772,7 +772,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         this.rao_zdrprob_kod.AddRange(action.GetValues<mknorphaType>());
                     }
                     else if (action.ActionKind == "update") {
-                        action.ChildBlocks.ApplyChanges<mknorphaType>();
+                        action.ChildBlocks.ApplyChanges<mknorphaType>(this.rao_zdrprob_kod.GetValue(action.Key, x => x.kod ?? ""));
                     }
                     else if (action.ActionKind == "delete") {
                         // The item is found by action.Key against kod, with a null kod counted as

@@ -138,7 +138,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 							else if(action.ActionKind == "set")
 								anam_sa = action.GetValue<anam_saType>();
 							else if(action.ActionKind == "update")
-								UtilIVersioned.ApplyChanges<anam_saType>(action.ChildBlocks);
+								UtilIVersioned.ApplyChanges<anam_saType>(action.ChildBlocks, anam_sa);
 							else
 								throw new Exception("Invalid action kind: " + action.ActionKind);
 						}
@@ -179,7 +179,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 								else if(action.ActionKind == "set")
 									anam_abj = action.GetValue<anam_abjType>();
 								else if(action.ActionKind == "update")
-									UtilIVersioned.ApplyChanges<anam_abjType>(action.ChildBlocks);
+									UtilIVersioned.ApplyChanges<anam_abjType>(action.ChildBlocks, anam_abj);
 								else
 									throw new Exception("Invalid action kind: " + action.ActionKind);
 							}
@@ -191,7 +191,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						else if(action.ActionKind == "set")
 							anAny = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
 						else if(action.ActionKind == "update")
-							UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+							UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, anAny);
 						else
 							throw new Exception("Invalid action kind: " + action.ActionKind);
 					}
@@ -202,7 +202,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if(action.ActionKind == "set")
 						autor = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>();
 					else if(action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks, autor);
 					else
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 				}
@@ -213,7 +213,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				else if(action.ActionKind == "set")
 					garant_dat = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType>();
 				else if(action.ActionKind == "update")
-					UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType>(action.ChildBlocks, garant_dat);
 				else
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 			}
@@ -223,7 +223,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				else if(action.ActionKind == "set")
 					dat_ab = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
 				else if(action.ActionKind == "update")
-					UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, dat_ab);
 				else
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 			}
@@ -233,7 +233,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				else if(action.ActionKind == "set")
 					iid = action.GetValue<iidType>();
 				else if(action.ActionKind == "update")
-					UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks, iid);
 				else
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 			}

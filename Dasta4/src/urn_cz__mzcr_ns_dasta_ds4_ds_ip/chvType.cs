@@ -456,14 +456,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         // throws so an unknown action is not silently lost.
                         if (action.ActionKind == "delete") this.alv_form = null;
                         else if (action.ActionKind == "set") this.alv_form = action.GetValue<textType>();
-                        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<textType>();
+                        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<textType>(this.alv_form);
                         else throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     }
                 }
                 else if (path.Length == 5 && path[1] == 'u' && path[2] == 't' && path[3] == 'o' && path[4] == 'r') {
                     if (action.ActionKind == "delete") this.autor = null;
                     else if (action.ActionKind == "set") this.autor = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>();
-                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>();
+                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(this.autor);
                     else throw new System.Exception("Invalid action kind: " + action.ActionKind);
                 }
             }
@@ -479,7 +479,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             LinqUtil.AddRange(duvod_kod, action.GetValues<mknorphaType>());
                         }
                         else if (action.ActionKind == "update") {
-                            action.ChildBlocks.ApplyChanges<mknorphaType>();
+                            action.ChildBlocks.ApplyChanges<mknorphaType>(LinqUtil.GetValue<mknorphaType, string>(duvod_kod, action.Key, x => x.kod ?? ""));
                         }
                         else if (action.ActionKind == "delete") {
                             // A delete finds the item by the action key compared with each item's
@@ -493,7 +493,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if (path.Length == 7 && path[4] == 'v' && path[5] == 'y' && path[6] == 'k') {
                         if (action.ActionKind == "delete") this.dat_vyk = null;
                         else if (action.ActionKind == "set") this.dat_vyk = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
-                        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
+                        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(this.dat_vyk);
                         else throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     }
                     else if (path.Length == 6 && path[4] == 'a' && path[5] == 'b') {
@@ -509,7 +509,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     LinqUtil.AddRange(komplikace, action.GetValues<mknorphaType>());
                 }
                 else if (action.ActionKind == "update") {
-                    action.ChildBlocks.ApplyChanges<mknorphaType>();
+                    action.ChildBlocks.ApplyChanges<mknorphaType>(LinqUtil.GetValue<mknorphaType, string>(komplikace, action.Key, x => x.kod ?? ""));
                 }
                 else if (action.ActionKind == "delete") {
                     var item = LinqUtil.GetValue<mknorphaType, string>(komplikace, action.Key, x => x.kod ?? "");
@@ -522,7 +522,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 if (path.Length == 3 && path[1] == 'i' && path[2] == 'd') {
                     if (action.ActionKind == "delete") this.iid = null;
                     else if (action.ActionKind == "set") this.iid = action.GetValue<iidType>();
-                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<iidType>();
+                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<iidType>(this.iid);
                     else throw new System.Exception("Invalid action kind: " + action.ActionKind);
                 }
                 else if (path.Length >= 2 && path[1] == 'n') {
@@ -538,7 +538,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 if (path.Length == 6 && path[3] == 'A' && path[4] == 'n' && path[5] == 'y') {
                     if (action.ActionKind == "delete") this.chvAny = null;
                     else if (action.ActionKind == "set") this.chvAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
-                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.chvAny);
                     else throw new System.Exception("Invalid action kind: " + action.ActionKind);
                 }
                 else if (path.Length >= 6 && path[3] == 'p' && path[4] == 's' && path[5] == '_') {

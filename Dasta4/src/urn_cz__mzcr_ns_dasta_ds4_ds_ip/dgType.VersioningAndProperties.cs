@@ -288,7 +288,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             this.dgAny = action.GetValue<AnyType>();
                         }
                         else if ((action.ActionKind == "update")) {
-                            global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks);
+                            global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, this.dgAny);
                         }
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                     }

@@ -856,7 +856,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             else if (action.ActionKind == "set")
                                 this.diag = action.GetValue<dgzType._diagType>();
                             else if (action.ActionKind == "update")
-                                action.ChildBlocks.ApplyChanges<dgzType._diagType>();
+                                action.ChildBlocks.ApplyChanges<dgzType._diagType>(this.diag);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                             return;
                         }
@@ -877,7 +877,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             else if (action.ActionKind == "set")
                                 this.dat_du = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
                             else if (action.ActionKind == "update")
-                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
+                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(this.dat_du);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                             return;
                         }
@@ -887,7 +887,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             else if (action.ActionKind == "set")
                                 this.dat_up = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
                             else if (action.ActionKind == "update")
-                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
+                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(this.dat_up);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                             return;
                         }
@@ -897,7 +897,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             else if (action.ActionKind == "set")
                                 this.dat_vb = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
                             else if (action.ActionKind == "update")
-                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_vb);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                             return;
                         }
@@ -907,7 +907,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             else if (action.ActionKind == "set")
                                 this.dgzAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
                             else if (action.ActionKind == "update")
-                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.dgzAny);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                             return;
                         }
@@ -962,7 +962,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             else if (action.ActionKind == "set")
                                 this.autor = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>();
                             else if (action.ActionKind == "update")
-                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>();
+                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(this.autor);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                             return;
                         }
@@ -977,7 +977,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             else if (action.ActionKind == "set")
                                 this.iid = action.GetValue<iidType>();
                             else if (action.ActionKind == "update")
-                                action.ChildBlocks.ApplyChanges<iidType>();
+                                action.ChildBlocks.ApplyChanges<iidType>(this.iid);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                             return;
                         }

@@ -623,19 +623,19 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     case "dat_poz":
                         if (action.ActionKind == "delete") this.dat_poz = null;
                         else if (action.ActionKind == "set") this.dat_poz = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_poz);
                         else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "dat_prov_od":
                         if (action.ActionKind == "delete") this.dat_prov_od = null;
                         else if (action.ActionKind == "set") this.dat_prov_od = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_prov_od);
                         else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "dat_prov_do":
                         if (action.ActionKind == "delete") this.dat_prov_do = null;
                         else if (action.ActionKind == "set") this.dat_prov_do = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_prov_do);
                         else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     // To delete a diagnosis, the list is searched for the one item whose diff
@@ -660,31 +660,31 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     case "z_pracoviste":
                         if (action.ActionKind == "delete") this.z_pracoviste = null;
                         else if (action.ActionKind == "set") this.z_pracoviste = obvaRel.Xsd.UtilIVersioned.GetValue<pracovisteType>(action);
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, this.z_pracoviste);
                         else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "z_pracovnik":
                         if (action.ActionKind == "delete") this.z_pracovnik = null;
                         else if (action.ActionKind == "set") this.z_pracovnik = obvaRel.Xsd.UtilIVersioned.GetValue<pracovnikType>(action);
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks, this.z_pracovnik);
                         else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "p_pracoviste":
                         if (action.ActionKind == "delete") this.p_pracoviste = null;
                         else if (action.ActionKind == "set") this.p_pracoviste = obvaRel.Xsd.UtilIVersioned.GetValue<pracovisteType>(action);
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, this.p_pracoviste);
                         else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "p_pracovnik":
                         if (action.ActionKind == "delete") this.p_pracovnik = null;
                         else if (action.ActionKind == "set") this.p_pracovnik = obvaRel.Xsd.UtilIVersioned.GetValue<pracovnikType>(action);
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks, this.p_pracovnik);
                         else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "pv_ku":
                         if (action.ActionKind == "delete") this.pv_ku = null;
                         else if (action.ActionKind == "set") this.pv_ku = obvaRel.Xsd.UtilIVersioned.GetValue<pv_kuType>(action);
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pv_kuType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pv_kuType>(action.ChildBlocks, this.pv_ku);
                         else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     // Works the same way as dg_poz: the item is matched by content, and exactly
@@ -702,25 +702,25 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     case "studie":
                         if (action.ActionKind == "delete") this.studie = null;
                         else if (action.ActionKind == "set") this.studie = obvaRel.Xsd.UtilIVersioned.GetValue<studieType>(action);
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<studieType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<studieType>(action.ChildBlocks, this.studie);
                         else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "lek_poz":
                         if (action.ActionKind == "delete") this.lek_poz = null;
                         else if (action.ActionKind == "set") this.lek_poz = obvaRel.Xsd.UtilIVersioned.GetValue<leType>(action);
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<leType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<leType>(action.ChildBlocks, this.lek_poz);
                         else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "leg_vyk":
                         if (action.ActionKind == "delete") this.leg_vyk = null;
                         else if (action.ActionKind == "set") this.leg_vyk = obvaRel.Xsd.UtilIVersioned.GetValue<legVykType>(action);
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<legVykType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<legVykType>(action.ChildBlocks, this.leg_vyk);
                         else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "urg_poz":
                         if (action.ActionKind == "delete") this.urg_poz = null;
                         else if (action.ActionKind == "set") this.urg_poz = obvaRel.Xsd.UtilIVersioned.GetValue<uType>(action);
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<uType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<uType>(action.ChildBlocks, this.urg_poz);
                         else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "urgentni":
@@ -731,13 +731,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     case "kuoAny":
                         if (action.ActionKind == "delete") this.kuoAny = null;
                         else if (action.ActionKind == "set") this.kuoAny = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.kuoAny);
                         else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "text_zadosti":
                         if (action.ActionKind == "delete") this.text_zadosti = null;
                         else if (action.ActionKind == "set") this.text_zadosti = obvaRel.Xsd.UtilIVersioned.GetValue<textType>(action);
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, this.text_zadosti);
                         else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "typku":
@@ -749,7 +749,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     case "_choice_0":
                         if (action.ActionKind == "delete") this._choice_0 = null;
                         else if (action.ActionKind == "set") this._choice_0 = obvaRel.Xsd.UtilIVersioned.GetValue<__choiceType_0>(action);
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks, this._choice_0);
                         else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "fazespec":
@@ -1962,7 +1962,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         case "ku_o_rdg":
                             if (action.ActionKind == "delete") this.ku_o_rdg = null;
                             else if (action.ActionKind == "set") this.ku_o_rdg = obvaRel.Xsd.UtilIVersioned.GetValue<ku_o_rdgType>(action);
-                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_o_rdgType>(action.ChildBlocks);
+                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_o_rdgType>(action.ChildBlocks, this.ku_o_rdg);
                             else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                             break;
                         case "ku_o_lab":
@@ -1984,7 +1984,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 this.ku_o_vypis.AddRange(obvaRel.Xsd.UtilIVersioned.GetValues<ku_o_vypisType>(action));
                             }
                             else if (action.ActionKind == "update") {
-                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_o_vypisType>(action.ChildBlocks);
+                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_o_vypisType>(action.ChildBlocks, this.ku_o_vypis.GetValue(action.Key, x => (x.idku + "")));
                             }
                             else if (action.ActionKind == "delete") {
                                 // ku_o_vypis items are keyed by idku, so delete finds the item

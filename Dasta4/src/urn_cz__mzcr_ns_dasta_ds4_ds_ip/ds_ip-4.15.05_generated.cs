@@ -596,7 +596,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             else if (action.ActionKind == "set")
               this.dat_poz = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
             else if (action.ActionKind == "update")
-              action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+              action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_poz);
             else
               throw new System.Exception("Invalid action kind: " + action.ActionKind);
           }
@@ -609,7 +609,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
               else if (action.ActionKind == "set")
                 this.dat_prov_od = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
               else if (action.ActionKind == "update")
-                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_prov_od);
               else
                 throw new System.Exception("Invalid action kind: " + action.ActionKind);
             }
@@ -620,7 +620,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
               else if (action.ActionKind == "set")
                 this.dat_prov_do = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
               else if (action.ActionKind == "update")
-                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_prov_do);
               else
                 throw new System.Exception("Invalid action kind: " + action.ActionKind);
             }
@@ -657,7 +657,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           else if (action.ActionKind == "set")
             this.z_pracoviste = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>();
           else if (action.ActionKind == "update")
-            action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>();
+            action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>(this.z_pracoviste);
           else
             throw new System.Exception("Invalid action kind: " + action.ActionKind);
         }
@@ -668,7 +668,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           else if (action.ActionKind == "set")
             this.z_pracovnik = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType>();
           else if (action.ActionKind == "update")
-            action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType>();
+            action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType>(this.z_pracovnik);
           else
             throw new System.Exception("Invalid action kind: " + action.ActionKind);
         }
@@ -682,7 +682,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           else if (action.ActionKind == "set")
             this.p_pracoviste = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>();
           else if (action.ActionKind == "update")
-            action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>();
+            action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>(this.p_pracoviste);
           else
             throw new System.Exception("Invalid action kind: " + action.ActionKind);
         }
@@ -693,7 +693,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           else if (action.ActionKind == "set")
             this.pv_tp = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pv_kuType>();
           else if (action.ActionKind == "update")
-            action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pv_kuType>();
+            action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pv_kuType>(this.pv_tp);
           else
             throw new System.Exception("Invalid action kind: " + action.ActionKind);
         }
@@ -707,7 +707,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           else if (action.ActionKind == "set")
             this.text_zadosti = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>();
           else if (action.ActionKind == "update")
-            action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>();
+            action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(this.text_zadosti);
           else
             throw new System.Exception("Invalid action kind: " + action.ActionKind);
         }

@@ -251,7 +251,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             else if( action.ActionKind == "set")
                 this.aktivita_typ = action.GetValue<textType>();
             else if(action.ActionKind == "update")
-                action.ChildBlocks.ApplyChanges<textType>();
+                action.ChildBlocks.ApplyChanges<textType>(this.aktivita_typ);
             else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
             else if(idx.Length == 14 && idx[9] == 'p' && idx[10] == 'o' && idx[11] == 'p' && idx[12] == 'i' && idx[13] == 's') {
@@ -260,7 +260,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             else if( action.ActionKind == "set")
                 this.aktivita_popis = action.GetValue<textType>();
             else if(action.ActionKind == "update")
-                action.ChildBlocks.ApplyChanges<textType>();
+                action.ChildBlocks.ApplyChanges<textType>(this.aktivita_popis);
             else throw new Exception("Invalid action kind: " + action.ActionKind);
             }}
             else if(idx.Length == 12 && idx[0] == 's' && idx[1] == 'p' && idx[2] == 'e' && idx[3] == 'c' && idx[4] == 'i' && idx[5] == 'f' && idx[6] == '_' && idx[7] == 'a' && idx[8] == 't' && idx[9] == 'r' && idx[10] == 'i' && idx[11] == 'b') {

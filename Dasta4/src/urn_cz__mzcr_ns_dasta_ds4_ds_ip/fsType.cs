@@ -339,7 +339,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     // kind throws an exception.
                     if (action.ActionKind == "delete") this.text = null;
                     else if (action.ActionKind == "set") this.text = global::obvaRel.Xsd.UtilIVersioned.GetValue<textType>(action);
-                    else if (action.ActionKind == "update") global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, this.text);
                     else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                 }
                 else if (path.Length == 3 && path[1] == 'y' && path[2] == 'p') {
@@ -351,14 +351,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             else if (path.Length == 5 && path[0] == 'a' && path[1] == 'u' && path[2] == 't' && path[3] == 'o' && path[4] == 'r') {
                 if (action.ActionKind == "delete") this.autor = null;
                 else if (action.ActionKind == "set") this.autor = global::obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action);
-                else if (action.ActionKind == "update") global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks);
+                else if (action.ActionKind == "update") global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks, this.autor);
                 else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
             }
             else if (path.Length >= 1 && path[0] == 'i') {
                 if (path.Length == 3 && path[1] == 'i' && path[2] == 'd') {
                     if (action.ActionKind == "delete") this.iid = null;
                     else if (action.ActionKind == "set") this.iid = global::obvaRel.Xsd.UtilIVersioned.GetValue<iidType>(action);
-                    else if (action.ActionKind == "update") global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks, this.iid);
                     else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
                 }
                 else if (path.Length == 12 && path[1] == 'n' && path[2] == 'd' && path[3] == '_' && path[4] == 'o' && path[5] == 'p' && path[6] == 'r' && path[7] == 'a' && path[8] == 'v' && path[9] == '_' && path[10] == 's' && path[11] == 'd') {
@@ -368,7 +368,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             else if (path.Length == 5 && path[0] == 'f' && path[1] == 's' && path[2] == 'A' && path[3] == 'n' && path[4] == 'y') {
                 if (action.ActionKind == "delete") this.fsAny = null;
                 else if (action.ActionKind == "set") this.fsAny = global::obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
-                else if (action.ActionKind == "update") global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                else if (action.ActionKind == "update") global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.fsAny);
                 else throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
             }
             else if (path.Length == 6 && path[0] == 'd' && path[1] == 'a' && path[2] == 't' && path[3] == '_' && path[4] == 'a' && path[5] == 'b') {

@@ -411,9 +411,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 				{
 					if (pth.Length == 7 && pth[4] == 'v' && pth[5] == 'y' && pth[6] == 's')
 					{
-						// Note that update applies the child blocks through UtilIVersioned and
-						// does not reference the current dat_vys instance here.
-						if (action.ActionKind == "delete") dat_vys = null; else if (action.ActionKind == "set") dat_vys = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks); else throw new Exception("Invalid action kind: " + action.ActionKind);
+						// Note that update applies the child blocks through UtilIVersioned to the
+						// current dat_vys instance.
+						if (action.ActionKind == "delete") dat_vys = null; else if (action.ActionKind == "set") dat_vys = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, dat_vys); else throw new Exception("Invalid action kind: " + action.ActionKind);
 					}
 					else if (pth.Length == 6 && pth[4] == 'a' && pth[5] == 'b')
 						dat_ab = action.Value._choice_0.DateTimeValue;
@@ -421,20 +421,20 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			}
 			else if (pth.Length == 5 && pth[0] == 'a' && pth[1] == 'u' && pth[2] == 't' && pth[3] == 'o' && pth[4] == 'r')
 			{
-				if (action.ActionKind == "delete") autor = null; else if (action.ActionKind == "set") autor = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks); else throw new Exception("Invalid action kind: " + action.ActionKind);
+				if (action.ActionKind == "delete") autor = null; else if (action.ActionKind == "set") autor = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks, autor); else throw new Exception("Invalid action kind: " + action.ActionKind);
 			}
 			else if (pth.Length >= 1 && pth[0] == 'i')
 			{
 				if (pth.Length == 3 && pth[1] == 'i' && pth[2] == 'd')
 				{
-					if (action.ActionKind == "delete") iid = null; else if (action.ActionKind == "set") iid = action.GetValue<iidType>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks); else throw new Exception("Invalid action kind: " + action.ActionKind);
+					if (action.ActionKind == "delete") iid = null; else if (action.ActionKind == "set") iid = action.GetValue<iidType>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks, iid); else throw new Exception("Invalid action kind: " + action.ActionKind);
 				}
 				else if (pth.Length == 12 && pth[1] == 'n' && pth[2] == 'd' && pth[3] == '_' && pth[4] == 'o' && pth[5] == 'p' && pth[6] == 'r' && pth[7] == 'a' && pth[8] == 'v' && pth[9] == '_' && pth[10] == 's' && pth[11] == 'd')
 					ind_oprav_sd = action.Value._choice_0.StringValue;
 			}
 			else if (pth.Length == 9 && pth[0] == 'f' && pth[1] == 'y' && pth[2] == 'z' && pth[3] == 'n' && pth[4] == 'a' && pth[5] == 'l' && pth[6] == 'A' && pth[7] == 'n' && pth[8] == 'y')
 			{
-				if (action.ActionKind == "delete") fyznalAny = null; else if (action.ActionKind == "set") fyznalAny = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks); else throw new Exception("Invalid action kind: " + action.ActionKind);
+				if (action.ActionKind == "delete") fyznalAny = null; else if (action.ActionKind == "set") fyznalAny = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, fyznalAny); else throw new Exception("Invalid action kind: " + action.ActionKind);
 			}
 		}
 

@@ -446,7 +446,7 @@ using global::System.ComponentModel.DataAnnotations.Schema;
                 case "gravAny": { 
                     if (action.ActionKind == "delete") gravAny = null;
                     else if (action.ActionKind == "set") gravAny= action.GetValue<AnyType>();
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, gravAny);
                     else throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 }
@@ -456,7 +456,7 @@ using global::System.ComponentModel.DataAnnotations.Schema;
                 case "dat_vys": { 
                     if (action.ActionKind == "delete") dat_vys = null;
                     else if (action.ActionKind == "set") dat_vys= action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, dat_vys);
                     else throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 }
@@ -466,14 +466,14 @@ using global::System.ComponentModel.DataAnnotations.Schema;
                 case "autor": { 
                     if (action.ActionKind == "delete") autor = null;
                     else if (action.ActionKind == "set") autor= action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>();
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks, autor);
                     else throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 }
                 case "iid": { 
                     if (action.ActionKind == "delete") iid = null;
                     else if (action.ActionKind == "set") iid= action.GetValue<iidType>();
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks, iid);
                     else throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 }

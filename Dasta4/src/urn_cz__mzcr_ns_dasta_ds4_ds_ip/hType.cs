@@ -308,7 +308,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             } else if (path == "autor") {
                 if (action.ActionKind == "delete") this.autor = null; 
                 else if (action.ActionKind == "set") this.autor = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>();
-                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks); else throw new Exception("Invalid action kind: " + action.ActionKind);
+                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks, this.autor); else throw new Exception("Invalid action kind: " + action.ActionKind);
             } else if (path.StartsWith("dat_")) {
                 if (path == "dat_vys") {
                     this.dat_vys = action.Value._choice_0.DateTimeValue;
@@ -318,12 +318,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             } else if (path == "iid") {
                 if (action.ActionKind == "delete") this.iid = null; 
                 else if (action.ActionKind == "set") this.iid = action.GetValue<iidType>();
-                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks); else throw new Exception("Invalid action kind: " + action.ActionKind);
+                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks, this.iid); else throw new Exception("Invalid action kind: " + action.ActionKind);
             } else if (path.StartsWith("h")) {
                 if (path == "hAny") {
                     if (action.ActionKind == "delete") this.hAny = null; 
                     else if (action.ActionKind == "set") this.hAny = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks); else throw new Exception("Invalid action kind: " + action.ActionKind);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.hAny); else throw new Exception("Invalid action kind: " + action.ActionKind);
                 } else if (path == "hmotnost") {
                     this.hmotnost = action.Value._choice_0.DecimalValue;
                 }

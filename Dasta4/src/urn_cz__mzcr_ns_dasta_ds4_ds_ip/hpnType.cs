@@ -908,7 +908,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                             // other kind throws.
                             if (action.ActionKind == "delete") chpn = null;
                             else if (action.ActionKind == "set") chpn = action.GetValue<chpnType>();
-                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<chpnType>(action.ChildBlocks);
+                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<chpnType>(action.ChildBlocks, chpn);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                     } else if (path.Length == 4 && path[1] == 'f' && path[2] == 'r' && path[3] == 'm') {
                             // The value is read through IntegerValue.Value, so the action must
@@ -920,12 +920,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     if (path.Length == 3 && path[1] == 'd' && path[2] == 'l') {
                             if (action.ActionKind == "delete") idl = null;
                             else if (action.ActionKind == "set") idl = action.GetValue<idlType>();
-                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<idlType>(action.ChildBlocks);
+                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<idlType>(action.ChildBlocks, idl);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                     } else if (path.Length == 4 && path[1] == 'z' && path[2] == 'a' && path[3] == 'm') {
                             if (action.ActionKind == "delete") izam = null;
                             else if (action.ActionKind == "set") izam = action.GetValue<izamType>();
-                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<izamType>(action.ChildBlocks);
+                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<izamType>(action.ChildBlocks, izam);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                     } else if (path.Length >= 4 && path[1] == 'n' && path[2] == 'd' && path[3] == '_') {
                             if (path.Length == 12 && path[4] == 'o' && path[5] == 'p' && path[6] == 'r' && path[7] == 'a' && path[8] == 'v' && path[9] == '_' && path[10] == 's' && path[11] == 'd') {
@@ -943,7 +943,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     if (path.Length == 4 && path[1] == 'h' && path[2] == 'p' && path[3] == 'n') {
                             if (action.ActionKind == "delete") ahpn = null;
                             else if (action.ActionKind == "set") ahpn = action.GetValue<ahpnType>();
-                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<ahpnType>(action.ChildBlocks);
+                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<ahpnType>(action.ChildBlocks, ahpn);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                     } else if (path.Length == 5 && path[1] == 's' && path[2] == 't' && path[3] == 'a' && path[4] == 't') {
                             astat = action.Value._choice_0.StringValue;
@@ -955,7 +955,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     if (path.Length == 4 && path[1] == 'c' && path[2] == 'h' && path[3] == 'z') {
                         if (action.ActionKind == "delete") vchz = null;
                         else if (action.ActionKind == "set") vchz = action.GetValue<vchzType>();
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<vchzType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<vchzType>(action.ChildBlocks, vchz);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                     }
                     break;
@@ -963,7 +963,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     if (path.Length == 3 && path[1] == 's' && path[2] == 'p') {
                         if (action.ActionKind == "delete") hsp = null;
                         else if (action.ActionKind == "set") hsp = action.GetValue<hspType>();
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<hspType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<hspType>(action.ChildBlocks, hsp);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                     }
                     break;
@@ -971,7 +971,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     if (path.Length == 5 && path[1] == 'p' && path[2] == 's' && path[3] == 'h' && path[4] == 'l') {
                         if (action.ActionKind == "delete") zpshl = null;
                         else if (action.ActionKind == "set") zpshl = action.GetValue<zpshlType>();
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<zpshlType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<zpshlType>(action.ChildBlocks, zpshl);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                     }
                     break;
@@ -984,28 +984,28 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                                 if (path.Length == 12 && path[6] == 'i' && path[7] == 'a' && path[8] == 'g' && path[9] == '_' && path[10] == 'z' && path[11] == 'm') {
                             if (action.ActionKind == "delete") dath_diag_zm = null;
                             else if (action.ActionKind == "set") dath_diag_zm = action.GetValue<dath_xxType>();
-                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks);
+                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks, dath_diag_zm);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                         } else if (path.Length == 7 && path[6] == 'u') {
                             if (action.ActionKind == "delete") dath_du = null;
                             else if (action.ActionKind == "set") dath_du = action.GetValue<dath_xxType>();
-                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks);
+                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks, dath_du);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                         } else if (path.Length == 7 && path[6] == 'o') {
                             if (action.ActionKind == "delete") dath_do = null;
                             else if (action.ActionKind == "set") dath_do = action.GetValue<dath_xxType>();
-                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks);
+                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks, dath_do);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                         }
                     } else if (path.Length == 7 && path[5] == 'o' && path[6] == 'd') {
                             if (action.ActionKind == "delete") dath_od = null;
                             else if (action.ActionKind == "set") dath_od = action.GetValue<dath_xxType>();
-                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks);
+                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks, dath_od);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                     } else if (path.Length == 7 && path[5] == 'r' && path[6] == 'u') {
                             if (action.ActionKind == "delete") dath_ru = null;
                             else if (action.ActionKind == "set") dath_ru = action.GetValue<dath_xxType>();
-                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks);
+                            else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks, dath_ru);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                     }
                     } else if (path.Length >= 5 && path[1] == 'i' && path[2] == 'a' && path[3] == 'g' && path[4] == '_') {
@@ -1025,7 +1025,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                             if (path.Length == 5 && path[2] == 's' && path[3] == 's' && path[4] == 'z') {
                         if (action.ActionKind == "delete") urssz = null;
                         else if (action.ActionKind == "set") urssz = action.GetValue<ursszType>();
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<ursszType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<ursszType>(action.ChildBlocks, urssz);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                     } else if (path.Length == 8 && path[2] == 'a' && path[3] == 'z' && path[4] == '_' && path[5] == 'k' && path[6] == 'o' && path[7] == 'd') {
                             uraz_kod = action.Value._choice_0.StringValue;
@@ -1038,7 +1038,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     if (path.Length == 7 && path[1] == 'e' && path[2] == 'c' && path[3] == 'e' && path[4] == '_' && path[5] == 'z' && path[6] == 'm') {
                         if (action.ActionKind == "delete") pece_zm = null;
                         else if (action.ActionKind == "set") pece_zm = action.GetValue<pece_zmType>();
-                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pece_zmType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pece_zmType>(action.ChildBlocks, pece_zm);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                     } else if (path.Length == 14 && path[1] == 'o' && path[2] == 'r' && path[3] == 'u' && path[4] == 's' && path[5] == '_' && path[6] == 'r' && path[7] == 'z' && path[8] == 'm' && path[9] == '_' && path[10] == 'p' && path[11] == 'o' && path[12] == 'z' && path[13] == 'n') {
                             porus_rzm_pozn = action.Value._choice_0.StringValue;

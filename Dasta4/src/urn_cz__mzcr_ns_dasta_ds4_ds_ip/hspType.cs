@@ -138,12 +138,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				case "dath_od":
 					if (action.ActionKind == "delete") dath_od = null;
 					else if (action.ActionKind == "set") dath_od = action.GetValue<dath_xxType>();
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dath_xxType>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dath_xxType>(dath_od);
 					break;
 				case "dath_do":
 					if (action.ActionKind == "delete") dath_do = null;
 					else if (action.ActionKind == "set") dath_do = action.GetValue<dath_xxType>();
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dath_xxType>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dath_xxType>(dath_do);
 					break;
 			}
 		}

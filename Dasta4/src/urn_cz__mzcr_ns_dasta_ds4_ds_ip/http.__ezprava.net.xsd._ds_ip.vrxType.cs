@@ -222,7 +222,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 else if (action.ActionKind == "set")
                     nazvy = action.GetValue<nazvyType>();
                 else if (action.ActionKind == "update")
-                    action.ChildBlocks.ApplyChanges<nazvyType>();
+                    action.ChildBlocks.ApplyChanges<nazvyType>(nazvy);
                 else
                     throw new Exception("Invalid action kind: " + action.ActionKind);
                 return;
@@ -247,7 +247,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 else if (action.ActionKind == "set")
                     vrxAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
                 else if (action.ActionKind == "update")
-                    action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+                    action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(vrxAny);
                 else
                     throw new Exception("Invalid action kind: " + action.ActionKind);
                 return;

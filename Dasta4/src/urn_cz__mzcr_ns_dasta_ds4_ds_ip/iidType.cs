@@ -242,7 +242,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			if(path.Length == 4 && path[0]=='r' && path[1]=='o' && path[2]=='o' && path[3]=='t') {
 				if(action.ActionKind == "delete") root = null;
 				else if(action.ActionKind == "set") root = obvaRel.Xsd.UtilIVersioned.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidrootType>(action);
-				else if(action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidrootType>(action.ChildBlocks);
+				else if(action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidrootType>(action.ChildBlocks, root);
 				else throw new System.Exception("Invalid action kind: " + action.ActionKind);
 			} else 
 			if(path.Length == 3 && path[0]=='e' && path[1]=='x' && path[2]=='t') {

@@ -413,7 +413,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if (action.ActionKind == "set") 
                         this.a = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>();
                     else if (action.ActionKind == "update") 
-                        action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>();
+                        action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>(this.a);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 } else if (path.Length == 5 && path[1] == 'u' && path[2] == 't' && path[3] == 'o' && path[4] == 'r') {
                     if (action.ActionKind == "delete") 
@@ -421,7 +421,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if (action.ActionKind == "set") 
                         this.autor = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>();
                     else if (action.ActionKind == "update") 
-                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>();
+                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(this.autor);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
                 
@@ -432,7 +432,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if (action.ActionKind == "set") 
                         this.dat_od = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
                     else if (action.ActionKind == "update") 
-                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
+                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(this.dat_od);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 } else if (path.Length == 6 && path[4] == 'd' && path[5] == 'o') {
                     if (action.ActionKind == "delete") 
@@ -440,7 +440,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if (action.ActionKind == "set") 
                         this.dat_do = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
                     else if (action.ActionKind == "update") 
-                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
+                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(this.dat_do);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 } else if (path.Length == 6 && path[4] == 'a' && path[5] == 'b') {
                     // dat_ab takes the DateTime value of the action, so a null there clears it.
@@ -454,7 +454,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if (action.ActionKind == "set") 
                         this.jazykAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
                     else if (action.ActionKind == "update") 
-                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.jazykAny);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 } else if (path.Length >= 6 && path[5] == '_') {
                     if (path.Length == 10 && path[6] == 'k' && path[7] == 'l' && path[8] == 'i' && path[9] == 'c') {

@@ -526,7 +526,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if (action.ActionKind == "set")
                         this.@dat_prij = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
                     else if (action.ActionKind == "update")
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.@dat_prij);
                     else
                         throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
@@ -538,7 +538,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if (action.ActionKind == "set")
                         this.@prij_pracovnik = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType>(action);
                     else if (action.ActionKind == "update")
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType>(action.ChildBlocks, this.@prij_pracovnik);
                     else
                         throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
@@ -555,7 +555,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if (action.ActionKind == "set")
                         this.@dop_pracovnik = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType>(action);
                     else if (action.ActionKind == "update")
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType>(action.ChildBlocks, this.@dop_pracovnik);
                     else
                         throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
@@ -567,7 +567,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if (action.ActionKind == "set")
                         this.@dop_pracoviste = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>(action);
                     else if (action.ActionKind == "update")
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>(action.ChildBlocks, this.@dop_pracoviste);
                     else
                         throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
@@ -585,7 +585,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     }
                     else if (action.ActionKind == "update")
                     {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.mknorphaType>(action.ChildBlocks); 
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.mknorphaType>(action.ChildBlocks, this.@duv_prij_kod.GetValue(action.Key, x => x.kod ?? "")); 
                         break;
                     }
                     else if (action.ActionKind == "delete")
@@ -626,7 +626,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if (action.ActionKind == "set")
                         this.@dat_prop = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
                     else if (action.ActionKind == "update")
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.@dat_prop);
                     else
                         throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
@@ -643,7 +643,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if (action.ActionKind == "set")
                         this.@prop_pracoviste = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>(action);
                     else if (action.ActionKind == "update")
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>(action.ChildBlocks, this.@prop_pracoviste);
                     else
                         throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;

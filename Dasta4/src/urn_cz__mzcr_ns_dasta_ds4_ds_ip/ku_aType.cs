@@ -464,20 +464,20 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			if (path.Length == 7 && path[0] == 'd' && path[1] == 'a' && path[2] == 't' && path[3] == '_' && path[4] == 'a' && path[5] == 'k' && path[6] == 'c') { // dat_akc
 				if (action.ActionKind == "delete") this.dat_akc = null;
 				else if (action.ActionKind == "set") this.dat_akc = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
-				else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+				else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_akc);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 			}
 			else if (path.Length >= 10 && path[0] == 'a' && path[1] == 'k' && path[2] == 'c' && path[3] == '_' && path[4] == 'p' && path[5] == 'r' && path[6] == 'a' && path[7] == 'c' && path[8] == 'o' && path[9] == 'v') {
 				if (path.Length == 14 && path[10] == 'i' && path[11] == 's' && path[12] == 't' && path[13] == 'e') {
 					if (action.ActionKind == "delete") this.akc_pracoviste = null;
 					else if (action.ActionKind == "set") this.akc_pracoviste = action.GetValue<pracovisteType>();
-					else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks);
+					else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, this.akc_pracoviste);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 				}
 				else if (path.Length == 13 && path[10] == 'n' && path[11] == 'i' && path[12] == 'k') {
 					if (action.ActionKind == "delete") this.akc_pracovnik = null;
 					else if (action.ActionKind == "set") this.akc_pracovnik = action.GetValue<pracovnikType>();
-					else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks);
+					else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks, this.akc_pracovnik);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 				}
 			}
@@ -485,7 +485,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				if (path.Length == 4 && path[1] == 'e' && path[2] == 'x' && path[3] == 't') { // text
 					if (action.ActionKind == "delete") this.text = null;
 					else if (action.ActionKind == "set") this.text = action.GetValue<textType>();
-					else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks);
+					else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, this.text);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 				}
 				else if (path.Length >= 5 && path[1] == 'y' && path[2] == 'p' && path[3] == 'k' && path[4] == 'u') {
@@ -522,7 +522,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				else if (path.Length == 6 && path[2] == 'a' && path[3] == 'A' && path[4] == 'n' && path[5] == 'y') {
 					if (action.ActionKind == "delete") this.kuaAny = null;
 					else if (action.ActionKind == "set") this.kuaAny = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
-					else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+					else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.kuaAny);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 				}
 			}

@@ -250,7 +250,7 @@ var path = action.Path ?? "";
 if (path.Length==9 && path[0]=='_' && path[1]=='c' && path[2]=='h' && path[3]=='o' && path[4]=='i' && path[5]=='c' && path[6]=='e' && path[7]=='_' && path[8]=='0') {
  if (action.ActionKind=="delete")  _choice_0 = null;
  else if (action.ActionKind=="set")  _choice_0 = action.GetValue<__choiceType_0>();
- else if (action.ActionKind=="update")  UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks);
+ else if (action.ActionKind=="update")  UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks, _choice_0);
  else throw new Exception("Invalid action kind: "+action.ActionKind);
 }else
 if (path.Length==3 && path[0]=='l' && path[1]=='o' && path[2]=='p') {
@@ -258,7 +258,7 @@ if (path.Length==3 && path[0]=='l' && path[1]=='o' && path[2]=='p') {
   lop.AddRange(action.GetValues<lopType>());
  } else
  if (action.ActionKind=="update") {
-  UtilIVersioned.ApplyChanges<lopType>(action.ChildBlocks);
+  UtilIVersioned.ApplyChanges<lopType>(action.ChildBlocks, lop.GetValue(action.Key, (x => x.klic_nclp ?? "")));
  } else
  if (action.ActionKind=="delete") {
   // Items are found by klic_nclp. A null key is treated as "", the same key selector GetActions
@@ -270,7 +270,7 @@ if (path.Length==3 && path[0]=='l' && path[1]=='o' && path[2]=='p') {
 if (path.Length==6 && path[0]=='d' && path[1]=='a' && path[2]=='t' && path[3]=='_' && path[4]=='p' && path[5]=='l') {
  if (action.ActionKind=="delete")  dat_pl = null;
  else if (action.ActionKind=="set")  dat_pl = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
- else if (action.ActionKind=="update")  UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+ else if (action.ActionKind=="update")  UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, dat_pl);
  else throw new Exception("Invalid action kind: "+action.ActionKind);
 }else
 if (path.Length>=4 && path[0]=='i' && path[1]=='d' && path[2]=='_' && path[3]=='l') {
@@ -426,7 +426,7 @@ var path = action.Path ?? "";
 if (path.Length==10 && path[0]=='p' && path[1]=='r' && path[2]=='i' && path[3]=='j' && path[4]=='a' && path[5]=='t' && path[6]=='o' && path[7]=='_' && path[8]=='o' && path[9]=='k') {
  if (action.ActionKind=="delete")  prijato_ok = null;
  else if (action.ActionKind=="set")  prijato_ok = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.emptyType>();
- else if (action.ActionKind=="update")  UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.emptyType>(action.ChildBlocks);
+ else if (action.ActionKind=="update")  UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.emptyType>(action.ChildBlocks, prijato_ok);
  else throw new Exception("Invalid action kind: "+action.ActionKind);
 }else
 if (path.Length==8 && path[0]=='k' && path[1]=='o' && path[2]=='l' && path[3]=='i' && path[4]=='z' && path[5]=='e' && path[6]=='_' && path[7]=='v') {
@@ -436,7 +436,7 @@ if (path.Length==8 && path[0]=='k' && path[1]=='o' && path[2]=='l' && path[3]=='
   kolize_v.AddRange(action.GetValues<kolize_vType>());
  } else
  if (action.ActionKind=="update") {
-  UtilIVersioned.ApplyChanges<kolize_vType>(action.ChildBlocks);
+  UtilIVersioned.ApplyChanges<kolize_vType>(action.ChildBlocks, kolize_v.GetValue(action.Key, (x => x.klic_nclp ?? "")));
  } else
  if (action.ActionKind=="delete") {
   var item = kolize_v.GetValue(action.Key, (x => x.klic_nclp ?? ""));

@@ -351,12 +351,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						// Single children accept delete, set and update. Any other kind throws.
 						if(action.ActionKind == "delete") dat_poc_hosp = null;
 						else if(action.ActionKind == ("set")) dat_poc_hosp = UtilIVersioned.GetValue<dat_xxType>(action);
-						else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks);
+						else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, dat_poc_hosp);
 						else throw new Exception("Invalid action kind: " + action.ActionKind);
 					} else if(actionPath.Length == 6 && actionPath[4] == 'd' && actionPath[5] == 'u'){
 						if(action.ActionKind == "delete") dat_du = null;
 						else if(action.ActionKind == ("set")) dat_du = UtilIVersioned.GetValue<dat_duType>(action);
-						else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_duType>(action.ChildBlocks);
+						else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_duType>(action.ChildBlocks, dat_du);
 						else throw new Exception("Invalid action kind: " + action.ActionKind);
 					}
 				}else if(actionPath.Length == 6 && actionPath[1] == 'o' && actionPath[2] == 'd' && actionPath[3] == 'a' && actionPath[4] == 'n' && actionPath[5] == 'i'){
@@ -371,7 +371,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					if(actionPath.Length == 3 && actionPath[2] == 's'){
 						if(action.ActionKind == "delete") los = null;
 						else if(action.ActionKind == ("set")) los = UtilIVersioned.GetValue<losType>(action);
-						else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<losType>(action.ChildBlocks);
+						else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<losType>(action.ChildBlocks, los);
 						else throw new Exception("Invalid action kind: " + action.ActionKind);
 					} else if(actionPath.Length == 3 && actionPath[2] == 'i'){
 						// loi items have no key. A delete therefore finds the one item whose diff
@@ -389,7 +389,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						if(actionPath.Length == 3){
 							if(action.ActionKind == ("insert")) {
 								this.lop.AddRange(UtilIVersioned.GetValues<lopType>(action));
-							}else if(action.ActionKind == ("update")) UtilIVersioned.ApplyChanges<lopType>(action.ChildBlocks);
+							}else if(action.ActionKind == ("update")) UtilIVersioned.ApplyChanges<lopType>(action.ChildBlocks, this.lop.GetValue<lopType, string>(action.Key, x => x.klic_nclp ?? ""));
 							else if(action.ActionKind == "delete"){
 								var toDelete = this.lop.GetValue<lopType, string>(action.Key, x => x.klic_nclp ?? "");
 								lop.Remove(toDelete);
@@ -397,7 +397,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						}else if(actionPath.Length == 4 && actionPath[3] == 'k'){
 							if(action.ActionKind == ("insert")) {
 								this.lopk.AddRange(UtilIVersioned.GetValues<lopkType>(action));
-							}else if(action.ActionKind == ("update")) UtilIVersioned.ApplyChanges<lopkType>(action.ChildBlocks);
+							}else if(action.ActionKind == ("update")) UtilIVersioned.ApplyChanges<lopkType>(action.ChildBlocks, this.lopk.GetValue<lopkType, string>(action.Key, x => x.klic_nclp ?? ""));
 							else if(action.ActionKind == "delete"){
 								var toDelete = this.lopk.GetValue<lopkType, string>(action.Key, x => x.klic_nclp ?? "");
 								lopk.Remove(toDelete);
@@ -405,7 +405,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						}else if(actionPath.Length == 4 && actionPath[3] == 'z'){
 							if(action.ActionKind == ("insert")) {
 								this.lopz.AddRange(UtilIVersioned.GetValues<lopzType>(action));
-							}else if(action.ActionKind == ("update")) UtilIVersioned.ApplyChanges<lopzType>(action.ChildBlocks);
+							}else if(action.ActionKind == ("update")) UtilIVersioned.ApplyChanges<lopzType>(action.ChildBlocks, this.lopz.GetValue<lopzType, string>(action.Key, x => x.klic_nclp ?? ""));
 							else if(action.ActionKind == "delete"){
 								var toDelete = this.lopz.GetValue<lopzType, string>(action.Key, x => x.klic_nclp ?? "");
 								lopz.Remove(toDelete);
@@ -413,7 +413,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						}else if(actionPath.Length == 4 && actionPath[3] == 'r'){
 							if(action.ActionKind == ("insert")) {
 								this.lopr.AddRange(UtilIVersioned.GetValues<loprType>(action));
-							}else if(action.ActionKind == ("update")) UtilIVersioned.ApplyChanges<loprType>(action.ChildBlocks);
+							}else if(action.ActionKind == ("update")) UtilIVersioned.ApplyChanges<loprType>(action.ChildBlocks, this.lopr.GetValue<loprType, string>(action.Key, x => x.klic_nclp ?? ""));
 							else if(action.ActionKind == "delete"){
 								var toDelete = this.lopr.GetValue<loprType, string>(action.Key, x => x.klic_nclp ?? "");
 								lopr.Remove(toDelete);
@@ -423,7 +423,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				}else if(actionPath.Length == 3 && actionPath[1] == 'i' && actionPath[2] == 'p'){
 					if(action.ActionKind == ("insert")) {
 						this.lip.AddRange(UtilIVersioned.GetValues<lipType>(action));
-					}else if(action.ActionKind == ("update")) UtilIVersioned.ApplyChanges<lipType>(action.ChildBlocks);
+					}else if(action.ActionKind == ("update")) UtilIVersioned.ApplyChanges<lipType>(action.ChildBlocks, this.lip.GetValue<lipType, string>(action.Key, x => x.klic_nclp ?? ""));
 					else if(action.ActionKind == "delete"){
 						var toDelete = this.lip.GetValue<lipType, string>(action.Key, x => x.klic_nclp ?? "");
 						lip.Remove(toDelete);
@@ -432,7 +432,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			}else if(actionPath.Length == 9 && actionPath[0] == 'k' && actionPath[1] == 'u' && actionPath[2] == 'o' && actionPath[3] == 'l' && actionPath[4] == 'a' && actionPath[5] == 'b' && actionPath[6] == 'A' && actionPath[7] == 'n' && actionPath[8] == 'y'){
 				if(action.ActionKind == "delete") kuolabAny = null;
 				else if(action.ActionKind == ("set")) kuolabAny = UtilIVersioned.GetValue<AnyType>(action);
-				else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks);
+				else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, kuolabAny);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 			}else if(actionPath.Length == 8 && actionPath[0] == 'i' && actionPath[1] == 'd' && actionPath[2] == '_' && actionPath[3] == 'l' && actionPath[4] == 'o' && actionPath[5] == '_' && actionPath[6] == 'i' && actionPath[7] == 's'){
 				id_lo_is = action.Value._choice_0.StringValue;

@@ -347,7 +347,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     // throws.
                     if (action.ActionKind == "delete") { this.diagnoza = default(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.mknorphaType);
                     } else if (action.ActionKind == "set") { this.diagnoza = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.mknorphaType>();
-                    } else if (action.ActionKind == "update") { obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.mknorphaType>(action.ChildBlocks);
+                    } else if (action.ActionKind == "update") { obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.mknorphaType>(action.ChildBlocks, this.diagnoza);
                     } else { throw new System.Exception("Invalid action kind: " + action.ActionKind); }
                     ;
                 }
@@ -385,7 +385,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         // Same delete, set and update handling as diagnoza, for the company block.
                         if (action.ActionKind == "delete") { this.kuordgAny = default(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType);
                         } else if (action.ActionKind == "set") { this.kuordgAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
-                        } else if (action.ActionKind == "update") { obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                        } else if (action.ActionKind == "update") { obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.kuordgAny);
                         } else { throw new System.Exception("Invalid action kind: " + action.ActionKind); }
                         ;
                     }

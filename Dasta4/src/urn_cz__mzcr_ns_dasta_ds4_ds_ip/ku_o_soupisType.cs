@@ -363,13 +363,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 if (path.Length == 13 && path[11] == 'o' && path[12] == 'd') {
                     if(action.ActionKind == "delete") { this.dat_soupis_od = null; }
                     else if(action.ActionKind == "set") { this.dat_soupis_od = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(); }
-                    else if(action.ActionKind == "update") { action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(); }
+                    else if(action.ActionKind == "update") { action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_soupis_od); }
                     else throw new System.Exception("Invalid action kind: " + action.ActionKind);
                 }
                 if (path.Length == 13 && path[11] == 'd' && path[12] == 'o') {
                     if(action.ActionKind == "delete") { this.dat_soupis_do = null; }
                     else if(action.ActionKind == "set") { this.dat_soupis_do = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(); }
-                    else if(action.ActionKind == "update") { action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(); }
+                    else if(action.ActionKind == "update") { action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_soupis_do); }
                     else throw new System.Exception("Invalid action kind: " + action.ActionKind);
                 }
             }
@@ -397,7 +397,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             if (path.Length == 12 && path[0] == 'k' && path[1] == 'u' && path[2] == 'o' && path[3] == 's' && path[4] == 'o' && path[5] == 'u' && path[6] == 'p' && path[7] == 'i' && path[8] == 's' && path[9] == 'A' && path[10] == 'n' && path[11] == 'y') {
                 if(action.ActionKind == "delete") { this.kuosoupisAny = null; }
                 else if(action.ActionKind == "set") { this.kuosoupisAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(); }
-                else if(action.ActionKind == "update") { action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(); }
+                else if(action.ActionKind == "update") { action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.kuosoupisAny); }
                 else throw new System.Exception("Invalid action kind: " + action.ActionKind);
             }
         }

@@ -525,7 +525,7 @@ namespace  Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     else if ((action.ActionKind == @"set"))
                         this.dat_vypis_od = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
                     else if ((action.ActionKind == @"update"))
-                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_vypis_od);
                     else
                         throw new System.Exception("Invalid action kind: " + action.ActionKind);
                 }
@@ -536,7 +536,7 @@ namespace  Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     else if ((action.ActionKind == @"set"))
                         this.dat_vypis_do = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
                     else if ((action.ActionKind == @"update"))
-                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_vypis_do);
                     else
                         throw new System.Exception("Invalid action kind: " + action.ActionKind);
                 }
@@ -583,7 +583,7 @@ namespace  Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     else if ((action.ActionKind == @"set"))
                         this.kuovypisAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
                     else if ((action.ActionKind == @"update"))
-                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.kuovypisAny);
                     else
                         throw new System.Exception("Invalid action kind: " + action.ActionKind);
                 }

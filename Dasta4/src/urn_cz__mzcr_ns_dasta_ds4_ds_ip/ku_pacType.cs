@@ -261,7 +261,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				case "dat_dn":
 					if (action.ActionKind == "delete") dat_dn = null;
 					else if (action.ActionKind == "set") dat_dn = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(dat_dn);
 					break;
 				case "stat_pris":
 					stat_pris = action.Value._choice_0.StringValue;
@@ -280,12 +280,12 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					break;
 				case "ident_pac":
 					if (action.ActionKind == "insert") ident_pac.AddRange(action.GetValues<ident_pacType>());
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<ident_pacType>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<ident_pacType>(ident_pac.GetValue<ident_pacType, string>(action.Key, x => x + ""));
 					else if (action.ActionKind == "delete") ident_pac.Remove(ident_pac.GetValue<ident_pacType, string>(action.Key, x => x + ""));
 					break;
 				case "a":
 					if (action.ActionKind == "insert") a.AddRange(action.GetValues<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>());
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>(a.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a, string>(action.Key, x => x + ""));
 					else if (action.ActionKind == "delete") a.Remove(a.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a, string>(action.Key, x => x + ""));
 					break;
 			}

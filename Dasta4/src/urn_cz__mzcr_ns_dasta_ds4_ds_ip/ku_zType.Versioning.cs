@@ -36,7 +36,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 						// throws, unlike the string members, which ignore the kind.
 						if (action.ActionKind == "delete") iid = null;
 						else if (action.ActionKind == "set") iid = UtilIVersioned.GetValue<iidType>(action);
-						else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks);
+						else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks, iid);
 						else throw new Exception("Invalid action kind: " + action.ActionKind);
 					}
 					else if (path.Length >= 2 && path[1] == 'd') // id*
@@ -74,7 +74,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					{
 						if (action.ActionKind == "delete") jazyk_dok = null;
 						else if (action.ActionKind == "set") jazyk_dok = UtilIVersioned.GetValue<jazyk_dokType>(action);
-						else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<jazyk_dokType>(action.ChildBlocks);
+						else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<jazyk_dokType>(action.ChildBlocks, jazyk_dok);
 						else throw new Exception("Invalid action kind: " + action.ActionKind);
 					}
 					break;
@@ -89,14 +89,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 							{
 								if (action.ActionKind == "delete") dat_prov = null;
 								else if (action.ActionKind == "set") dat_prov = UtilIVersioned.GetValue<dat_xxType>(action);
-								else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks);
+								else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, dat_prov);
 								else throw new Exception("Invalid action kind: " + action.ActionKind);
 							}
 							else if (path.Length == 7 && path[5] == 'o' && path[6] == 'z') // dat_poz
 							{
 								if (action.ActionKind == "delete") dat_poz = null;
 								else if (action.ActionKind == "set") dat_poz = UtilIVersioned.GetValue<dat_xxType>(action);
-								else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks);
+								else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, dat_poz);
 								else throw new Exception("Invalid action kind: " + action.ActionKind);
 							}
 						}
@@ -108,14 +108,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 							{
 								if (action.ActionKind == "delete") dat_real_od = null;
 								else if (action.ActionKind == "set") dat_real_od = UtilIVersioned.GetValue<dat_xxType>(action);
-								else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks);
+								else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, dat_real_od);
 								else throw new Exception("Invalid action kind: " + action.ActionKind);
 							}
 							else if (path.Length == 11 && path[9] == 'd' && path[10] == 'o') // dat_real_do
 							{
 								if (action.ActionKind == "delete") dat_real_do = null;
 								else if (action.ActionKind == "set") dat_real_do = UtilIVersioned.GetValue<dat_xxType>(action);
-								else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks);
+								else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, dat_real_do);
 								else throw new Exception("Invalid action kind: " + action.ActionKind);
 							}
 						}
@@ -123,7 +123,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 						{
 							if (action.ActionKind == "delete") dat_vydani = null;
 							else if (action.ActionKind == "set") dat_vydani = UtilIVersioned.GetValue<dat_xxType>(action);
-							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks);
+							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, dat_vydani);
 							else throw new Exception("Invalid action kind: " + action.ActionKind);
 						}
 					}
@@ -195,14 +195,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 						{
 							if (action.ActionKind == "delete") z_pracoviste = null;
 							else if (action.ActionKind == "set") z_pracoviste = UtilIVersioned.GetValue<pracovisteType>(action);
-							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks);
+							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, z_pracoviste);
 							else throw new Exception("Invalid action kind: " + action.ActionKind);
 						}
 						else if (path.Length == 11 && path[8] == 'n' && path[9] == 'i' && path[10] == 'k') // z_pracovnik
 						{
 							if (action.ActionKind == "delete") z_pracovnik = null;
 							else if (action.ActionKind == "set") z_pracovnik = UtilIVersioned.GetValue<pracovnikType>(action);
-							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks);
+							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks, z_pracovnik);
 							else throw new Exception("Invalid action kind: " + action.ActionKind);
 						}
 					}
@@ -210,7 +210,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					{
 						if (action.ActionKind == "delete") zpo = null;
 						else if (action.ActionKind == "set") zpo = UtilIVersioned.GetValue<zpoType>(action);
-						else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<zpoType>(action.ChildBlocks);
+						else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<zpoType>(action.ChildBlocks, zpo);
 						else throw new Exception("Invalid action kind: " + action.ActionKind);
 					}
 					break;
@@ -221,14 +221,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 						{
 							if (action.ActionKind == "delete") p_pracoviste = null;
 							else if (action.ActionKind == "set") p_pracoviste = UtilIVersioned.GetValue<pracovisteType>(action);
-							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks);
+							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, p_pracoviste);
 							else throw new Exception("Invalid action kind: " + action.ActionKind);
 						}
 						else if (path.Length == 11 && path[8] == 'n' && path[9] == 'i' && path[10] == 'k') // p_pracovnik
 						{
 							if (action.ActionKind == "delete") p_pracovnik = null;
 							else if (action.ActionKind == "set") p_pracovnik = UtilIVersioned.GetValue<pracovnikType>(action);
-							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks);
+							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks, p_pracovnik);
 							else throw new Exception("Invalid action kind: " + action.ActionKind);
 						}
 					}
@@ -236,7 +236,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					{
 						if (action.ActionKind == "delete") pv_ku = null;
 						else if (action.ActionKind == "set") pv_ku = UtilIVersioned.GetValue<pv_kuType>(action);
-						else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pv_kuType>(action.ChildBlocks);
+						else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pv_kuType>(action.ChildBlocks, pv_ku);
 						else throw new Exception("Invalid action kind: " + action.ActionKind);
 					}
 					break;
@@ -262,7 +262,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					{
 						if (action.ActionKind == "delete") studie = null;
 						else if (action.ActionKind == "set") studie = UtilIVersioned.GetValue<studieType>(action);
-						else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<studieType>(action.ChildBlocks);
+						else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<studieType>(action.ChildBlocks, studie);
 						else throw new Exception("Invalid action kind: " + action.ActionKind);
 					}
 					break;
@@ -271,7 +271,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					{
 						if (action.ActionKind == "delete") garant_dat = null;
 						else if (action.ActionKind == "set") garant_dat = UtilIVersioned.GetValue<garant_datType>(action);
-						else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<garant_datType>(action.ChildBlocks);
+						else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<garant_datType>(action.ChildBlocks, garant_dat);
 						else throw new Exception("Invalid action kind: " + action.ActionKind);
 					}
 					break;
@@ -284,21 +284,21 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 						{
 							if (action.ActionKind == "delete") lek_poz = null;
 							else if (action.ActionKind == "set") lek_poz = UtilIVersioned.GetValue<leType>(action);
-							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<leType>(action.ChildBlocks);
+							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<leType>(action.ChildBlocks, lek_poz);
 							else throw new Exception("Invalid action kind: " + action.ActionKind);
 						}
 						else if (path.Length == 7 && path[2] == 'g' && path[3] == '_' && path[4] == 'v' && path[5] == 'y' && path[6] == 'k') // leg_vyk
 						{
 							if (action.ActionKind == "delete") leg_vyk = null;
 							else if (action.ActionKind == "set") leg_vyk = UtilIVersioned.GetValue<legVykType>(action);
-							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<legVykType>(action.ChildBlocks);
+							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<legVykType>(action.ChildBlocks, leg_vyk);
 							else throw new Exception("Invalid action kind: " + action.ActionKind);
 						}
 						else if (path.Length == 6 && path[2] == '_' && path[3] == 'v' && path[4] == 'y' && path[5] == 's') // le_vys
 						{
 							if (action.ActionKind == "delete") le_vys = null;
 							else if (action.ActionKind == "set") le_vys = UtilIVersioned.GetValue<leType>(action);
-							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<leType>(action.ChildBlocks);
+							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<leType>(action.ChildBlocks, le_vys);
 							else throw new Exception("Invalid action kind: " + action.ActionKind);
 						}
 					}
@@ -315,7 +315,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 							{
 								if (action.ActionKind == "delete") urg_poz = null;
 								else if (action.ActionKind == "set") urg_poz = UtilIVersioned.GetValue<uType>(action);
-								else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<uType>(action.ChildBlocks);
+								else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<uType>(action.ChildBlocks, urg_poz);
 								else throw new Exception("Invalid action kind: " + action.ActionKind);
 							}
 							else if (path.Length == 8 && path[4] == 'i' && path[5] == 'n' && path[6] == 'f' && path[7] == 'o') // urg_info
@@ -340,7 +340,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 							// unclear next to the textType members below.
 							if (action.ActionKind == "delete") this.text = null;
 							else if (action.ActionKind == "set") this.text = UtilIVersioned.GetValue<textType>(action);
-							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks);
+							else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, this.text);
 							else throw new Exception("Invalid action kind: " + action.ActionKind);
 						}
 						else if (path.Length >= 5 && path[4] == '_') // text_*
@@ -349,14 +349,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 							{
 								if (action.ActionKind == "delete") text_zaver = null;
 								else if (action.ActionKind == "set") text_zaver = UtilIVersioned.GetValue<textType>(action);
-								else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks);
+								else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, text_zaver);
 								else throw new Exception("Invalid action kind: " + action.ActionKind);
 							}
 							else if (path.Length == 7 && path[5] == 'p' && path[6] == 'p') // text_pp
 							{
 								if (action.ActionKind == "delete") text_pp = null;
 								else if (action.ActionKind == "set") text_pp = UtilIVersioned.GetValue<textType>(action);
-								else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks);
+								else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, text_pp);
 								else throw new Exception("Invalid action kind: " + action.ActionKind);
 							}
 						}
@@ -382,7 +382,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					{
 						if (action.ActionKind == "delete") _choice_0 = null;
 						else if (action.ActionKind == "set") _choice_0 = UtilIVersioned.GetValue<__choiceType_0>(action);
-						else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks);
+						else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks, _choice_0);
 						else throw new Exception("Invalid action kind: " + action.ActionKind);
 					}
 					break;
@@ -412,7 +412,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 						// rules as other complex members.
 						if (action.ActionKind == "delete") kuzAny = null;
 						else if (action.ActionKind == "set") kuzAny = UtilIVersioned.GetValue<AnyType>(action);
-						else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks);
+						else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, kuzAny);
 						else throw new Exception("Invalid action kind: " + action.ActionKind);
 					}
 					break;

@@ -147,7 +147,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             this.ku_z_rdg = obvaRel.Xsd.UtilIVersioned.GetValue<ku_z_rdgType>(action);
                         }
                         else if ((action.ActionKind == "update")) {
-                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_rdgType>(action.ChildBlocks);
+                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_rdgType>(action.ChildBlocks, this.ku_z_rdg);
                         }
                         else {
                             throw new System.Exception("Invalid action kind: " + action.ActionKind);
@@ -168,7 +168,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             this.ku_z_lab.AddRange(obvaRel.Xsd.UtilIVersioned.GetValues<ku_z_labType>(action));
                         }
                         else if ((action.ActionKind == "update")) {
-                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_labType>(action.ChildBlocks);
+                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_labType>(action.ChildBlocks, this.ku_z_lab.GetValue(action.Key, (x) => (x.klic_nclp ?? "")));
                         }
                         else if ((action.ActionKind == "delete")) {
                             // Delete finds the item by its klic_nclp key, with a null key read as
@@ -224,7 +224,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                     this.ku_z_patsumsest = obvaRel.Xsd.UtilIVersioned.GetValue<ku_z_patsumsestType>(action);
                                 }
                                 else if ((action.ActionKind == "update")) {
-                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_patsumsestType>(action.ChildBlocks);
+                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_patsumsestType>(action.ChildBlocks, this.ku_z_patsumsest);
                                 }
                                 else {
                                     throw new System.Exception("Invalid action kind: " + action.ActionKind);
@@ -243,7 +243,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 this.ku_z_propz = obvaRel.Xsd.UtilIVersioned.GetValue<ku_z_propzType>(action);
                             }
                             else if ((action.ActionKind == "update")) {
-                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propzType>(action.ChildBlocks);
+                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propzType>(action.ChildBlocks, this.ku_z_propz);
                             }
                             else {
                                 throw new System.Exception("Invalid action kind: " + action.ActionKind);
@@ -264,7 +264,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             this.ku_z_soupis = obvaRel.Xsd.UtilIVersioned.GetValue<ku_z_soupisType>(action);
                         }
                         else if ((action.ActionKind == "update")) {
-                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_soupisType>(action.ChildBlocks);
+                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_soupisType>(action.ChildBlocks, this.ku_z_soupis);
                         }
                         else {
                             throw new System.Exception("Invalid action kind: " + action.ActionKind);
@@ -290,7 +290,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         this._sequence_0 = obvaRel.Xsd.UtilIVersioned.GetValue<__sequenceType_0_d1>(action);
                     }
                     else if ((action.ActionKind == "update")) {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<__sequenceType_0_d1>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<__sequenceType_0_d1>(action.ChildBlocks, this._sequence_0);
                     }
                     else {
                         throw new System.Exception("Invalid action kind: " + action.ActionKind);

@@ -267,7 +267,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                             else if(action.ActionKind == "set")
                                 ku_pac = action.GetValue<ku_pacType>();
                             else if(action.ActionKind == "update")
-                                UtilIVersioned.ApplyChanges<ku_pacType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<ku_pacType>(action.ChildBlocks, ku_pac);
                             else
                                 throw new Exception("Invalid action kind: " + action.ActionKind);
                             return;
@@ -279,7 +279,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                             else if(action.ActionKind == "set")
                                 ku_z_patsumdat = action.GetValue<ku_z_patsumdatType>();
                             else if(action.ActionKind == "update")
-                                UtilIVersioned.ApplyChanges<ku_z_patsumdatType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<ku_z_patsumdatType>(action.ChildBlocks, ku_z_patsumdat);
                             else
                                 throw new Exception("Invalid action kind: " + action.ActionKind);
                             return;

@@ -197,7 +197,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set")
 						this.dat_du = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action);
 					else if(action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action.ChildBlocks, this.dat_du);
 					else
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
@@ -207,7 +207,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set")
 						this.dat_zt = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
 					else if(action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_zt);
 					else
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
@@ -217,7 +217,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set")
 						this.dat_pl = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
 					else if(action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_pl);
 					else
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
@@ -227,7 +227,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set")
 						this.dat_vv = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
 					else if(action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_vv);
 					else
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
@@ -243,7 +243,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set")
 						this.autor = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action);
 					else if(action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks, this.autor);
 					else
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
@@ -259,7 +259,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set")
 						this.odeslal = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.odeslalType>(action);
 					else if(action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.odeslalType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.odeslalType>(action.ChildBlocks, this.odeslal);
 					else
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
@@ -277,9 +277,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					}
 					else if (action.ActionKind == "update")
 					{
-						// Update hands only the child blocks to ApplyChanges and never touches the
-						// sci reference itself.
-						UtilIVersioned.ApplyChanges<sciType>(action.ChildBlocks);
+						// Update applies the child blocks to the item of sci found by the action's
+						// key; the sci reference itself stays.
+						UtilIVersioned.ApplyChanges<sciType>(action.ChildBlocks, LinqUtil.GetValue<sciType, string>(sci, action.Key, x => x.klic_nclp ?? ""));
 					}
 					else if (action.ActionKind == "delete")
 					{
@@ -369,7 +369,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set")
 						this.text = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(action);
 					else if(action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(action.ChildBlocks, this.text);
 					else
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
@@ -381,7 +381,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set")
 						this._choice_0 = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_labType.__choiceType_0>(action);
 					else if(action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_labType.__choiceType_0>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_labType.__choiceType_0>(action.ChildBlocks, this._choice_0);
 					else
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
@@ -406,7 +406,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set")
 						this.kuzlabAny = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
 					else if(action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.kuzlabAny);
 					else
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;

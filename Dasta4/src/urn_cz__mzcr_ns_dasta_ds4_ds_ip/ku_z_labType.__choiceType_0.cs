@@ -553,9 +553,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if ((((local.Length == 3) 
                                 && (local[2] == 'n'))
                                 && (action.ActionKind == "update"))) {
-                        // The changes go to UtilIVersioned using only the child blocks. The
-                        // current member instance is not passed along.
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrnType>(action.ChildBlocks);
+                        // The changes go to UtilIVersioned with the child blocks and the member instance held
+                        // here.
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrnType>(action.ChildBlocks, this.vrn);
                         return;
                     }
                     if (((local.Length == 3) 
@@ -580,7 +580,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if ((((local.Length == 3) 
                                 && (local[2] == 'f'))
                                 && (action.ActionKind == "update"))) {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrfType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrfType>(action.ChildBlocks, this.vrf);
                         return;
                     }
                     if (((local.Length == 3) 
@@ -603,7 +603,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if ((((local.Length == 3) 
                                 && (local[2] == 's'))
                                 && (action.ActionKind == "update"))) {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrsType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrsType>(action.ChildBlocks, this.vrs);
                         return;
                     }
                     if (((local.Length == 3) 
@@ -626,7 +626,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if ((((local.Length == 3) 
                                 && (local[2] == 'x'))
                                 && (action.ActionKind == "update"))) {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrxType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrxType>(action.ChildBlocks, this.vrx);
                         return;
                     }
                     if (((local.Length == 3) 
@@ -649,7 +649,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if ((((local.Length == 3) 
                                 && (local[2] == 'k'))
                                 && (action.ActionKind == "update"))) {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrkType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrkType>(action.ChildBlocks, this.vrk);
                         return;
                     }
                     if (((local.Length == 3) 
@@ -672,7 +672,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if ((((local.Length == 3) 
                                 && (local[2] == 'b'))
                                 && (action.ActionKind == "update"))) {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrbType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrbType>(action.ChildBlocks, this.vrb);
                         return;
                     }
                     if (((local.Length == 3) 
@@ -695,7 +695,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if ((((local.Length == 3) 
                                 && (local[2] == 'r'))
                                 && (action.ActionKind == "update"))) {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrrType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrrType>(action.ChildBlocks, this.vrr);
                         return;
                     }
                     if (((local.Length == 3) 
@@ -718,7 +718,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if ((((local.Length == 3) 
                                 && (local[2] == 'd'))
                                 && (action.ActionKind == "update"))) {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrdType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrdType>(action.ChildBlocks, this.vrd);
                         return;
                     }
                     if (((local.Length == 3) 
@@ -741,7 +741,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if ((((local.Length == 3) 
                                 && (local[2] == 'p'))
                                 && (action.ActionKind == "update"))) {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrpType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrpType>(action.ChildBlocks, this.vrp);
                         return;
                     }
                     if (((local.Length == 3) 
@@ -764,7 +764,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if ((((local.Length == 3) 
                                 && (local[2] == 'o'))
                                 && (action.ActionKind == "update"))) {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vroType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vroType>(action.ChildBlocks, this.vro);
                         return;
                     }
                     if (((local.Length == 3) 
@@ -787,7 +787,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if ((((local.Length == 3) 
                                 && (local[2] == 'z'))
                                 && (action.ActionKind == "update"))) {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrzType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrzType>(action.ChildBlocks, this.vrz);
                         return;
                     }
                     if (((local.Length == 3) 
@@ -810,7 +810,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if ((((local.Length == 3) 
                                 && (local[2] == 'c'))
                                 && (action.ActionKind == "update"))) {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrcType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<vrcType>(action.ChildBlocks, this.vrc);
                         return;
                     }
                     if (((local.Length == 3) 

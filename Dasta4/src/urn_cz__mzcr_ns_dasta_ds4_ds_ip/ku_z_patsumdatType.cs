@@ -571,7 +571,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     // blocks through UtilIVersioned. Any other kind throws.
                     if (action.ActionKind == "delete") pv_pac = null;
                     else if (action.ActionKind == "set") pv_pac = action.GetValue<pv_pacType>();
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pv_pacType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pv_pacType>(action.ChildBlocks, pv_pac);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
             }
@@ -607,14 +607,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 {
                     if (action.ActionKind == "delete") fzs = null;
                     else if (action.ActionKind == "set") fzs = action.GetValue<fzsType>();
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<fzsType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<fzsType>(action.ChildBlocks, fzs);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
                 else if (path == "fs")
                 {
                     if (action.ActionKind == "delete") fs = null;
                     else if (action.ActionKind == "set") fs = action.GetValue<fsType>();
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<fsType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<fsType>(action.ChildBlocks, fs);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
             }
@@ -622,14 +622,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             {
                 if (action.ActionKind == "delete") grav = null;
                 else if (action.ActionKind == "set") grav = action.GetValue<gravType>();
-                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<gravType>(action.ChildBlocks);
+                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<gravType>(action.ChildBlocks, grav);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
             else if (path == "u")
             {
                 if (action.ActionKind == "delete") u = null;
                 else if (action.ActionKind == "set") u = action.GetValue<uType>();
-                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<uType>(action.ChildBlocks);
+                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<uType>(action.ChildBlocks, u);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
             else if (path.Length >= 2 && path[0] == 'a' && path[1] == 'n')
@@ -638,14 +638,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 {
                     if (action.ActionKind == "delete") an = null;
                     else if (action.ActionKind == "set") an = action.GetValue<anType>();
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<anType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<anType>(action.ChildBlocks, an);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
                 else if (path == "anf")
                 {
                     if (action.ActionKind == "delete") anf = null;
                     else if (action.ActionKind == "set") anf = action.GetValue<anfType>();
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<anfType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<anfType>(action.ChildBlocks, anf);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
             }
@@ -653,14 +653,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             {
                 if (action.ActionKind == "delete") oc = null;
                 else if (action.ActionKind == "set") oc = action.GetValue<ocType>();
-                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ocType>(action.ChildBlocks);
+                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ocType>(action.ChildBlocks, oc);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
             else if (path == "dg")
             {
                 if (action.ActionKind == "delete") dg = null;
                 else if (action.ActionKind == "set") dg = action.GetValue<dgType>();
-                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dgType>(action.ChildBlocks);
+                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dgType>(action.ChildBlocks, dg);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
             else if (path.Length >= 1 && path[0] == 'l')
@@ -669,14 +669,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 {
                     if (action.ActionKind == "delete") le = null;
                     else if (action.ActionKind == "set") le = action.GetValue<leType>();
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<leType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<leType>(action.ChildBlocks, le);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
                 else if (path == "ld")
                 {
                     if (action.ActionKind == "delete") ld = null;
                     else if (action.ActionKind == "set") ld = action.GetValue<ldType>();
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ldType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ldType>(action.ChildBlocks, ld);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
             }
@@ -697,7 +697,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             {
                 if (action.ActionKind == "delete") zdroj_sw = null;
                 else if (action.ActionKind == "set") zdroj_sw = action.GetValue<ds_dasta.zdroj_isType>();
-                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ds_dasta.zdroj_isType>(action.ChildBlocks);
+                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ds_dasta.zdroj_isType>(action.ChildBlocks, zdroj_sw);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
         }

@@ -404,7 +404,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						else if ((action.ActionKind == "update")) {
 							// An update hands the child blocks to ApplyChanges and does not
 							// reassign the field here.
-							global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propz_admuType>(action.ChildBlocks);
+							global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propz_admuType>(action.ChildBlocks, this.ku_z_propz_admu);
 						}
 						else {
 							// Only delete, set and update are accepted for single fields. Any
@@ -420,7 +420,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 							this.ku_z_propz_anam = global::obvaRel.Xsd.UtilIVersioned.GetValue<ku_z_propz_anamType>(action);
 						}
 						else if ((action.ActionKind == "update")) {
-							global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propz_anamType>(action.ChildBlocks);
+							global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propz_anamType>(action.ChildBlocks, this.ku_z_propz_anam);
 						}
 						else {
 							throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
@@ -457,7 +457,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 							this.ku_z_propz_dopor = global::obvaRel.Xsd.UtilIVersioned.GetValue<ku_z_propz_doporType>(action);
 						}
 						else if ((action.ActionKind == "update")) {
-							global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propz_doporType>(action.ChildBlocks);
+							global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propz_doporType>(action.ChildBlocks, this.ku_z_propz_dopor);
 						}
 						else {
 							throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
@@ -472,7 +472,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						this.ku_z_propz_urg = global::obvaRel.Xsd.UtilIVersioned.GetValue<ku_z_propz_urgType>(action);
 					}
 					else if ((action.ActionKind == "update")) {
-						global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propz_urgType>(action.ChildBlocks);
+						global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propz_urgType>(action.ChildBlocks, this.ku_z_propz_urg);
 					}
 					else {
 						throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
@@ -486,7 +486,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						this.ku_z_propz_hosp = global::obvaRel.Xsd.UtilIVersioned.GetValue<ku_z_propz_hospType>(action);
 					}
 					else if ((action.ActionKind == "update")) {
-						global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propz_hospType>(action.ChildBlocks);
+						global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propz_hospType>(action.ChildBlocks, this.ku_z_propz_hosp);
 					}
 					else {
 						throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
@@ -501,7 +501,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 							this.ku_z_propz_sprij = global::obvaRel.Xsd.UtilIVersioned.GetValue<ku_z_propz_sprijType>(action);
 						}
 						else if ((action.ActionKind == "update")) {
-							global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propz_sprijType>(action.ChildBlocks);
+							global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propz_sprijType>(action.ChildBlocks, this.ku_z_propz_sprij);
 						}
 						else {
 							throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
@@ -515,7 +515,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 							this.ku_z_propz_sprop = global::obvaRel.Xsd.UtilIVersioned.GetValue<ku_z_propz_spropType>(action);
 						}
 						else if ((action.ActionKind == "update")) {
-							global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propz_spropType>(action.ChildBlocks);
+							global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propz_spropType>(action.ChildBlocks, this.ku_z_propz_sprop);
 						}
 						else {
 							throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
@@ -530,7 +530,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						this.ku_z_propz_prubh = global::obvaRel.Xsd.UtilIVersioned.GetValue<ku_z_propz_prubhType>(action);
 					}
 					else if ((action.ActionKind == "update")) {
-						global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propz_prubhType>(action.ChildBlocks);
+						global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<ku_z_propz_prubhType>(action.ChildBlocks, this.ku_z_propz_prubh);
 					}
 					else {
 						throw new global::System.Exception("Invalid action kind: " + action.ActionKind);
@@ -545,7 +545,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					this.vrnAny = global::obvaRel.Xsd.UtilIVersioned.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
 				}
 				else if ((action.ActionKind == "update")) {
-					global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+					global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.vrnAny);
 				}
 				else {
 					throw new global::System.Exception("Invalid action kind: " + action.ActionKind);

@@ -629,7 +629,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "p_pracovnik":
                     if (action.ActionKind == "delete") this.p_pracovnik = null;
                     else if (action.ActionKind == "set") this.p_pracovnik = UtilIVersioned.GetValue<pracovnikType>(action);
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks, this.p_pracovnik);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
 
                     return;
@@ -637,7 +637,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "p_pracoviste":
                     if (action.ActionKind == "delete") this.p_pracoviste = null;
                     else if (action.ActionKind == "set") this.p_pracoviste = UtilIVersioned.GetValue<pracovisteType>(action);
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, this.p_pracoviste);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
 
                     return;
@@ -645,7 +645,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "a_pracovnik":
                     if (action.ActionKind == "delete") this.a_pracovnik = null;
                     else if (action.ActionKind == "set") this.a_pracovnik = UtilIVersioned.GetValue<pracovnikType>(action);
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks, this.a_pracovnik);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
 
                     return;
@@ -653,7 +653,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "a_pracoviste":
                     if (action.ActionKind == "delete") this.a_pracoviste = null;
                     else if (action.ActionKind == "set") this.a_pracoviste = UtilIVersioned.GetValue<pracovisteType>(action);
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, this.a_pracoviste);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
 
                     return;
@@ -661,7 +661,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "dat_a_mod":
                     if (action.ActionKind == "delete") this.dat_a_mod = null;
                     else if (action.ActionKind == "set") this.dat_a_mod = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_a_mod);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
 
                     return;
@@ -669,7 +669,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "o_pracovnik":
                     if (action.ActionKind == "delete") this.o_pracovnik = null;
                     else if (action.ActionKind == "set") this.o_pracovnik = UtilIVersioned.GetValue<pracovnikType>(action);
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks, this.o_pracovnik);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
 
                     return;
@@ -677,7 +677,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "o_pracoviste":
                     if (action.ActionKind == "delete") this.o_pracoviste = null;
                     else if (action.ActionKind == "set") this.o_pracoviste = UtilIVersioned.GetValue<pracovisteType>(action);
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, this.o_pracoviste);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
 
                     return;
@@ -685,7 +685,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "dat_overeni":
                     if (action.ActionKind == "delete") this.dat_overeni = null;
                     else if (action.ActionKind == "set") this.dat_overeni = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_overeni);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
 
                     return;
@@ -693,7 +693,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "z_pracovnik":
                     if (action.ActionKind == "delete") this.z_pracovnik = null;
                     else if (action.ActionKind == "set") this.z_pracovnik = UtilIVersioned.GetValue<pracovnikType>(action);
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks, this.z_pracovnik);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
 
                     return;
@@ -701,7 +701,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "z_pracoviste":
                     if (action.ActionKind == "delete") this.z_pracoviste = null;
                     else if (action.ActionKind == "set") this.z_pracoviste = UtilIVersioned.GetValue<pracovisteType>(action);
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, this.z_pracoviste);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
 
                     return;
@@ -709,7 +709,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "dat_autorizace":
                     if (action.ActionKind == "delete") this.dat_autorizace = null;
                     else if (action.ActionKind == "set") this.dat_autorizace = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_autorizace);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
 
                     return;
@@ -728,7 +728,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "dat_dokum":
                     if (action.ActionKind == "delete") this.dat_dokum = null;
                     else if (action.ActionKind == "set") this.dat_dokum = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_dokum);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
 
                     return;

@@ -662,7 +662,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           else if (action.ActionKind == "set")
             anam_sa = action.GetValue<anam_saType>();
           else if (action.ActionKind == "update")
-            action.ChildBlocks.ApplyChanges<anam_saType>();
+            action.ChildBlocks.ApplyChanges<anam_saType>(anam_sa);
           else
             throw new System.Exception("Invalid action kind: " + action.ActionKind);
         }
@@ -716,7 +716,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
           else if (action.ActionKind == "set")
             anam_abj = action.GetValue<anam_abjType>();
           else if (action.ActionKind == "update")
-            action.ChildBlocks.ApplyChanges<anam_abjType>();
+            action.ChildBlocks.ApplyChanges<anam_abjType>(anam_abj);
           else
             throw new System.Exception("Invalid action kind: " + action.ActionKind);
         }

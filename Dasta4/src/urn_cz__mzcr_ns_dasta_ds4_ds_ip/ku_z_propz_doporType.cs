@@ -317,9 +317,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                     this.pp_nemstav.AddRange(action.GetValues<mknorphaType>());
                                 }
                                 else if (action.ActionKind == "update") {
-                                    // Update applies the child blocks through UtilIVersioned and
-                                    // does not look items up in this list.
-                                    UtilIVersioned.ApplyChanges<mknorphaType>(action.ChildBlocks);
+                                    // Update applies the child blocks through UtilIVersioned to the
+                                    // item of this list found by the action's key.
+                                    UtilIVersioned.ApplyChanges<mknorphaType>(action.ChildBlocks, this.pp_nemstav.GetValue(action.Key, x => x.kod ?? ""));
                                 }
                                 else if (action.ActionKind == "delete") {
                                     // Items are keyed by kod, with a null kod matching the empty
@@ -359,7 +359,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             if (action.ActionKind == "delete") this.ppo_dat_od = null;
                             else if (action.ActionKind == "set") this.ppo_dat_od =
     action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
-                            else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                            else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.ppo_dat_od);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
             
                         }
@@ -367,7 +367,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             if (action.ActionKind == "delete") this.ppo_dat_do = null;
                             else if (action.ActionKind == "set") this.ppo_dat_do =
     action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
-                            else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                            else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.ppo_dat_do);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
             
                         }
@@ -383,7 +383,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             else if (path_523a1.Length == 8 && path_523a1[0] == 'm' && path_523a1[1] == 'e' && path_523a1[2] == 'd' && path_523a1[3] == 'i' && path_523a1[4] == 'k' && path_523a1[5] == 'a' && path_523a1[6] == 'c' && path_523a1[7] == 'e') {
                 if (action.ActionKind == "delete") this.medikace = null;
                 else if (action.ActionKind == "set") this.medikace = action.GetValue<leType>();
-                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<leType>(action.ChildBlocks);
+                else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<leType>(action.ChildBlocks, this.medikace);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             
             }

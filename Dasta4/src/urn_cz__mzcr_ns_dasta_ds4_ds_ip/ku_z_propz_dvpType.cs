@@ -268,7 +268,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					else if (action.ActionKind == "set")
 						this.dat_dvp = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
 					else if (action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_dvp);
 					else 
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 				} // dat_dvp
@@ -293,7 +293,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 							if (action.ActionKind == "insert") {
 								this.dvp_dotstav.AddRange(action.GetValues<mknorphaType>()); 
 							} else if (action.ActionKind == "update") {
-								UtilIVersioned.ApplyChanges<mknorphaType>(action.ChildBlocks);
+								UtilIVersioned.ApplyChanges<mknorphaType>(action.ChildBlocks, this.dvp_dotstav.GetValue(action.Key, x => x.kod ?? ""));
 							} else if (action.ActionKind == "delete") {
 								// Collection items are keyed by kod, and a null kod counts as "".
 								// The same key function is used in GetActions, so that keys
@@ -308,7 +308,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 							else if (action.ActionKind == "set")
 								this.dvp_dokum = action.GetValue<textType>();
 							else if (action.ActionKind == "update")
-								UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks);
+								UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, this.dvp_dokum);
 							else 
 								throw new Exception("Invalid action kind: " + action.ActionKind);
 						} // kum

@@ -251,11 +251,11 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 // prefix matches neither branch and the action is ignored.
                 if (path.Length == 10 && path[8] == 'o' && path[9] == 'd')
                 {
-                    if (action.ActionKind == "delete") this.dat_pob_od = null; else if (action.ActionKind == "set") this.dat_pob_od = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks); else throw new Exception("Invalid action kind: " + action.ActionKind);
+                    if (action.ActionKind == "delete") this.dat_pob_od = null; else if (action.ActionKind == "set") this.dat_pob_od = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_pob_od); else throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
                 else if (path.Length == 10 && path[8] == 'd' && path[9] == 'o')
                 {
-                    if (action.ActionKind == "delete") this.dat_pob_do = null; else if (action.ActionKind == "set") this.dat_pob_do = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks); else throw new Exception("Invalid action kind: " + action.ActionKind);
+                    if (action.ActionKind == "delete") this.dat_pob_do = null; else if (action.ActionKind == "set") this.dat_pob_do = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(); else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_pob_do); else throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
             }
             else if (path.Length >= 4 && path[0] == 'o' && path[1] == 'd' && path[2] == 'd' && path[3] == '_')

@@ -422,7 +422,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         // Updates are applied only to ku_z_propz_prubh_v and le. For the other
                         // lists an "update" action, like any unknown kind, is silently ignored.
-                        action.ChildBlocks.ApplyChanges<ku_z_propz_prubh_vType>();
+                        action.ChildBlocks.ApplyChanges<ku_z_propz_prubh_vType>(ku_z_propz_prubh_v.GetValue(action.Key, o => o.idku ?? ""));
                     }
                     else if (action.ActionKind == "delete")
                     {
@@ -481,7 +481,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 else if (action.ActionKind == "set")
                     this.le = action.GetValue<leType>();
                 else if (action.ActionKind == "update")
-                    action.ChildBlocks.ApplyChanges<leType>();
+                    action.ChildBlocks.ApplyChanges<leType>(this.le);
                 else
                     throw new System.Exception("Invalid action kind: " + action.ActionKind);
             }

@@ -633,7 +633,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                             {
                                 if ((action.ActionKind == "update"))
                                 {
-                                    action.ChildBlocks.ApplyChanges<mknorphaType>();
+                                    action.ChildBlocks.ApplyChanges<mknorphaType>(this.prob_kod.GetValue(action.Key, x => (x.kod ?? "")));
                                 }
                                 else
                                 {
@@ -694,7 +694,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                                     {
                                         if ((action.ActionKind == "update"))
                                         {
-                                            action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+                                            action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.prob_dat_od);
                                         }
                                         else
                                         {
@@ -723,7 +723,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                                         {
                                             if ((action.ActionKind == "update"))
                                             {
-                                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+                                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.prob_dat_do);
                                             }
                                             else
                                             {
@@ -780,7 +780,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                                                 {
                                                     if ((action.ActionKind == "update"))
                                                     {
-                                                        action.ChildBlocks.ApplyChanges<mknorphaType>();
+                                                        action.ChildBlocks.ApplyChanges<mknorphaType>(this.prob_stad_kod.GetValue(action.Key, x => (x.kod ?? "")));
                                                     }
                                                     else
                                                     {

@@ -388,8 +388,8 @@ public class ku_z_propz_prubh_vType : INativeSerializable, IValidatable, IVersio
                     case "delete": { this.dat_vys = null; break; }
                     case "set": { this.dat_vys = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action); break; }
                     // An update passes the nested blocks to the helper, which applies them to the
-                    // referenced objects. The field itself is not reassigned.
-                    case "update": { UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks); break; }
+                    // object held in the field. The field itself is not reassigned.
+                    case "update": { UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_vys); break; }
                     default: throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
                 break;
@@ -402,7 +402,7 @@ public class ku_z_propz_prubh_vType : INativeSerializable, IValidatable, IVersio
                 switch (action.ActionKind) {
                     case "delete": { this.iid = null; break; }
                     case "set": { this.iid = UtilIVersioned.GetValue<iidType>(action); break; }
-                    case "update": { UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks); break; }
+                    case "update": { UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks, this.iid); break; }
                     default: throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
                 break;
@@ -413,7 +413,7 @@ public class ku_z_propz_prubh_vType : INativeSerializable, IValidatable, IVersio
                 switch (action.ActionKind) {
                     case "delete": { this.text_puvod = null; break; }
                     case "set": { this.text_puvod = UtilIVersioned.GetValue<textType>(action); break; }
-                    case "update": { UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks); break; }
+                    case "update": { UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, this.text_puvod); break; }
                     default: throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
                 break;
@@ -421,7 +421,7 @@ public class ku_z_propz_prubh_vType : INativeSerializable, IValidatable, IVersio
                 switch (action.ActionKind) {
                     case "delete": { this.text_uprav = null; break; }
                     case "set": { this.text_uprav = UtilIVersioned.GetValue<textType>(action); break; }
-                    case "update": { UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks); break; }
+                    case "update": { UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, this.text_uprav); break; }
                     default: throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
                 break;
@@ -435,7 +435,7 @@ public class ku_z_propz_prubh_vType : INativeSerializable, IValidatable, IVersio
                 switch (action.ActionKind) {
                     case "delete": { this._choice_0 = null; break; }
                     case "set": { this._choice_0 = UtilIVersioned.GetValue<__choiceType_0>(action); break; }
-                    case "update": { UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks); break; }
+                    case "update": { UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks, this._choice_0); break; }
                     default: throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
                 break;
@@ -450,7 +450,7 @@ public class ku_z_propz_prubh_vType : INativeSerializable, IValidatable, IVersio
                 switch (action.ActionKind) {
                     case "delete": { this.pracoviste = null; break; }
                     case "set": { this.pracoviste = UtilIVersioned.GetValue<pracovisteType>(action); break; }
-                    case "update": { UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks); break; }
+                    case "update": { UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, this.pracoviste); break; }
                     default: throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
                 break;
@@ -943,7 +943,7 @@ public class ku_z_propz_prubh_vType : INativeSerializable, IValidatable, IVersio
 					// An insert creates the list on demand, because a choice that was parsed or
 					// copied may have left this branch null.
 					if (action.ActionKind == "insert") { if (ku_z_lab == null) ku_z_lab = new BindingList<ku_z_labType>(); ku_z_lab.AddRange(UtilIVersioned.GetValues<ku_z_labType>(action)); }
-					else if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<ku_z_labType>(action.ChildBlocks); }
+					else if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<ku_z_labType>(action.ChildBlocks, ku_z_lab.GetValue(action.Key, x => x.klic_nclp ?? "")); }
 					else if (action.ActionKind == "delete") { var oldVal = ku_z_lab.GetValue(action.Key, x => x.klic_nclp ?? ""); ku_z_lab.Remove(oldVal); }
 	                break;
 	            case "ku_z_pat_n":
@@ -956,7 +956,7 @@ public class ku_z_propz_prubh_vType : INativeSerializable, IValidatable, IVersio
 	                break;
 	            case "vys_v_snomed":
 					if (action.ActionKind == "insert") { if (vys_v_snomed == null) vys_v_snomed = new BindingList<vys_v_snomedType>(); vys_v_snomed.AddRange(UtilIVersioned.GetValues<vys_v_snomedType>(action)); }
-					else if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<vys_v_snomedType>(action.ChildBlocks); }
+					else if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<vys_v_snomedType>(action.ChildBlocks, vys_v_snomed.GetValue(action.Key, x => x.kod ?? "")); }
 					else if (action.ActionKind == "delete") { var oldVal = vys_v_snomed.GetValue(action.Key, x => x.kod ?? ""); vys_v_snomed.Remove(oldVal); }
 	                break;
 	        }

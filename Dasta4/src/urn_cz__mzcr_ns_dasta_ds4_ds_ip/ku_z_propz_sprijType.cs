@@ -589,9 +589,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     } else if (action.ActionKind == "set") { // set
                         dat_vys_prij = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
                     } else if (action.ActionKind == "update") { // update
-                        // The update branch does not touch the current field value. It relies on
-                        // the child blocks to reach the target object.
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                        // The update branch applies the child blocks to the current field value
+                        // without reassigning the field.
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, dat_vys_prij);
                     } else { // None
                         throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     }
@@ -601,7 +601,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     } else if (action.ActionKind == "set") { // set
                         dat_hodn_fs = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
                     } else if (action.ActionKind == "update") { // update
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, dat_hodn_fs);
                     } else { // None
                         throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     }
@@ -629,7 +629,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         } else if (action.ActionKind == "set") { // set
                             vys_a_text = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(action);
                         } else if (action.ActionKind == "update") { // update
-                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(action.ChildBlocks);
+                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(action.ChildBlocks, vys_a_text);
                         } else { // None
                             throw new System.Exception("Invalid action kind: " + action.ActionKind);
                         }
@@ -656,7 +656,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 } else if (action.ActionKind == "set") { // set
                                     vys_f_text = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(action);
                                 } else if (action.ActionKind == "update") { // update
-                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(action.ChildBlocks);
+                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(action.ChildBlocks, vys_f_text);
                                 } else { // None
                                     throw new System.Exception("Invalid action kind: " + action.ActionKind);
                                 }
@@ -677,7 +677,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             } else if (action.ActionKind == "set") { // set
                                 vys_fs_text = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(action);
                             } else if (action.ActionKind == "update") { // update
-                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(action.ChildBlocks);
+                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(action.ChildBlocks, vys_fs_text);
                             } else { // None
                                 throw new System.Exception("Invalid action kind: " + action.ActionKind);
                             }
@@ -706,7 +706,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         } else if (action.ActionKind == "set") { // set
                             vys_s_text = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(action);
                         } else if (action.ActionKind == "update") { // update
-                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(action.ChildBlocks);
+                            obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.textType>(action.ChildBlocks, vys_s_text);
                         } else { // None
                             throw new System.Exception("Invalid action kind: " + action.ActionKind);
                         }
@@ -729,7 +729,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     } else if (action.ActionKind == "set") { // set
                         _choice_0 = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_propz_sprijType.__choiceType_0>(action);
                     } else if (action.ActionKind == "update") { // update
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_propz_sprijType.__choiceType_0>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_propz_sprijType.__choiceType_0>(action.ChildBlocks, _choice_0);
                     } else { // None
                         throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     }
@@ -739,7 +739,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     } else if (action.ActionKind == "set") { // set
                         _choice_1 = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_propz_sprijType.__choiceType_1>(action);
                     } else if (action.ActionKind == "update") { // update
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_propz_sprijType.__choiceType_1>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_z_propz_sprijType.__choiceType_1>(action.ChildBlocks, _choice_1);
                     } else { // None
                         throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     }
@@ -1471,7 +1471,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     } else if (action.ActionKind == "set") { // set
                         h = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.hType>(action);
                     } else if (action.ActionKind == "update") { // update
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.hType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.hType>(action.ChildBlocks, h);
                     } else { // None
                         throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     }
@@ -1481,7 +1481,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     } else if (action.ActionKind == "set") { // set
                         vys_a_param = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.p_zap_vysType>(action);
                     } else if (action.ActionKind == "update") { // update
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.p_zap_vysType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.p_zap_vysType>(action.ChildBlocks, vys_a_param);
                     } else { // None
                         throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     }
@@ -1798,7 +1798,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     } else if (action.ActionKind == "set") { // set
                         fyznal = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.fyznalType>(action);
                     } else if (action.ActionKind == "update") { // update
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.fyznalType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.fyznalType>(action.ChildBlocks, fyznal);
                     } else { // None
                         throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     }
@@ -1808,7 +1808,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     } else if (action.ActionKind == "set") { // set
                         vys_f_param = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.p_zap_vysType>(action);
                     } else if (action.ActionKind == "update") { // update
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.p_zap_vysType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.p_zap_vysType>(action.ChildBlocks, vys_f_param);
                     } else { // None
                         throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     }

@@ -338,7 +338,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						obvaRel.Util.LinqUtil.AddRange<mknorphaType>(this.var_stav, obvaRel.Xsd.UtilIVersioned.GetValues<mknorphaType>(action));
 					}
 					else if ((action.ActionKind == "update")) {
-						obvaRel.Xsd.UtilIVersioned.ApplyChanges<mknorphaType>(action.ChildBlocks);
+						obvaRel.Xsd.UtilIVersioned.ApplyChanges<mknorphaType>(action.ChildBlocks, obvaRel.Util.LinqUtil.GetValue(this.var_stav, action.Key, (mknorphaType x) => (x.kod ?? "")));
 					}
 					else if ((action.ActionKind == "delete")) {
 						// Finds the item to remove by its kod value, using the same key rule as
@@ -361,7 +361,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						this.var_dat_od = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
 					}
 					else if ((action.ActionKind == "update")) {
-						obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+						obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.var_dat_od);
 					}
 					else {
 						throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -375,7 +375,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						this.var_dat_do = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
 					}
 					else if ((action.ActionKind == "update")) {
-						obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+						obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.var_dat_do);
 					}
 					else {
 						throw new System.Exception(("Invalid action kind: " + action.ActionKind));

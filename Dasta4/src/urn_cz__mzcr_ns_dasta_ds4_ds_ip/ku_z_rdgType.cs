@@ -357,7 +357,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         this.diagnoza = UtilIVersioned.GetValue<mknorphaType>(action);
                     }
                     else if ((action.ActionKind == "update")) {
-                        UtilIVersioned.ApplyChanges<mknorphaType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<mknorphaType>(action.ChildBlocks, this.diagnoza);
                     }
                     else {
                         throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -408,7 +408,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         this.kuzrdgAny = UtilIVersioned.GetValue<AnyType>(action);
                     }
                     else if ((action.ActionKind == "update")) {
-                        UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, this.kuzrdgAny);
                     }
                     else {
                         throw new Exception("Invalid action kind: " + action.ActionKind);

@@ -310,7 +310,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     else if (action.ActionKind == "update") {
                         // The update applies the child block changes through UtilIVersioned.
                         // This.kuzrdgeAny is not reassigned.
-                        UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, this.kuzrdgeAny);
                     }
                     else {
                         throw new Exception("Invalid action kind: " + action.ActionKind);

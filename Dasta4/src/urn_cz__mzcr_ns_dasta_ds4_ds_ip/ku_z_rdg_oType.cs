@@ -435,7 +435,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         // An update applies the child blocks to the existing object through the
                         // helper. The property itself is not reassigned, so no change notification
                         // is raised for it here.
-                        UtilIVersioned.ApplyChanges<rdg_lokalType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<rdg_lokalType>(action.ChildBlocks, this.ku_o_rdg_lokal);
                     }
                     else {
                         // Only delete, set and update are valid for single child objects. Any
@@ -459,7 +459,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         this.kuzrdgoAny = UtilIVersioned.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
                     }
                     else if ((action.ActionKind == "update")) {
-                        UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.kuzrdgoAny);
                     }
                     else {
                         throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -478,7 +478,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     this.text = UtilIVersioned.GetValue<textType>(action);
                 }
                 else if ((action.ActionKind == "update")) {
-                    UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, this.text);
                 }
                 else {
                     throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -499,7 +499,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     this.priloha = UtilIVersioned.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType>(action);
                 }
                 else if ((action.ActionKind == "update")) {
-                    UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.prilohaType>(action.ChildBlocks, this.priloha);
                 }
                 else {
                     throw new System.Exception(("Invalid action kind: " + action.ActionKind));

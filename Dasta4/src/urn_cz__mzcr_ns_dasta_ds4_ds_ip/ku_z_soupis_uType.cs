@@ -495,7 +495,7 @@ public class ku_z_soupis_uType : INativeSerializable, IValidatable, IVersioned<k
 					// kind.
 					if (action.ActionKind == "delete") this.dat_prov = null;
                     else if (action.ActionKind == "set") this.dat_prov = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
-		            else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+		            else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_prov);
             		else throw new Exception("Invalid action kind: " + action.ActionKind);
 				}
 				else if ((p.Length >= 9) && (p[4] == 'r') && (p[5] == 'e') && (p[6] == 'a') && (p[7] == 'l') && (p[8] == '_'))
@@ -506,14 +506,14 @@ public class ku_z_soupis_uType : INativeSerializable, IValidatable, IVersioned<k
 					{
 						if (action.ActionKind == "delete") this.dat_real_od = null;
                         else if (action.ActionKind == "set") this.dat_real_od = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
-		                else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+		                else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_real_od);
             		    else throw new Exception("Invalid action kind: " + action.ActionKind);
 					}
 					else if ((p.Length == 11) && (p[9] == 'd') && (p[10] == 'o'))
 					{
 						if (action.ActionKind == "delete") this.dat_real_do = null;
                         else if (action.ActionKind == "set") this.dat_real_do = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
-		                else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+		                else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_real_do);
             		    else throw new Exception("Invalid action kind: " + action.ActionKind);
 					}
 				}
@@ -521,7 +521,7 @@ public class ku_z_soupis_uType : INativeSerializable, IValidatable, IVersioned<k
 				{
 					if (action.ActionKind == "delete") this.dat_vydani = null;
                     else if (action.ActionKind == "set") this.dat_vydani = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
-		            else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+		            else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_vydani);
             		else throw new Exception("Invalid action kind: " + action.ActionKind);
 				}
 			}
@@ -568,14 +568,14 @@ public class ku_z_soupis_uType : INativeSerializable, IValidatable, IVersioned<k
 			{
 				if (action.ActionKind == "delete") this.p_pracoviste = null;
                 else if (action.ActionKind == "set") this.p_pracoviste = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>();
-		        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>();
+		        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovisteType>(this.p_pracoviste);
             	else throw new Exception("Invalid action kind: " + action.ActionKind);
 			}
 			else if ((p.Length == 11) && (p[8] == 'n') && (p[9] == 'i') && (p[10] == 'k'))
 			{
 				if (action.ActionKind == "delete") this.p_pracovnik = null;
                 else if (action.ActionKind == "set") this.p_pracovnik = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType>();
-		        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType>();
+		        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pracovnikType>(this.p_pracovnik);
             	else throw new Exception("Invalid action kind: " + action.ActionKind);
 			}
 		}
@@ -583,7 +583,7 @@ public class ku_z_soupis_uType : INativeSerializable, IValidatable, IVersioned<k
 		{
 			if (action.ActionKind == "delete") this.kuzAny = null;
             else if (action.ActionKind == "set") this.kuzAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
-		    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+		    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.kuzAny);
             else throw new Exception("Invalid action kind: " + action.ActionKind);
 		}
 		else if ((p.Length >= 5) && (p[0] == 't') && (p[1] == 'y') && (p[2] == 'p') && (p[3] == 'k') && (p[4] == 'u'))

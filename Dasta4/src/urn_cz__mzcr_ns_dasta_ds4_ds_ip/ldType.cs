@@ -269,7 +269,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if (action.ActionKind=="delete") { this.text = null; }
                     else if (action.ActionKind=="set") { this.text = obvaRel.Xsd.UtilIVersioned.GetValue<textType>(action); }
                     else if (action.ActionKind=="update") {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, this.text);
                     } else throw new Exception("Invalid action kind: " + action.ActionKind);
                     return;
                 }
@@ -285,7 +285,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 if (action.ActionKind=="delete") { this.autor = null; }
                 else if (action.ActionKind=="set") { this.autor = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action); }
                 else if (action.ActionKind=="update") {
-                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks);
+                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks, this.autor);
                 } else throw new Exception("Invalid action kind: " + action.ActionKind);
                 return;
             }
@@ -294,7 +294,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if (action.ActionKind=="delete") { this.iid = null; }
                     else if (action.ActionKind=="set") { this.iid = obvaRel.Xsd.UtilIVersioned.GetValue<iidType>(action); }
                     else if (action.ActionKind=="update") {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks, this.iid);
                     } else throw new Exception("Invalid action kind: " + action.ActionKind);
                     return;
                 }
@@ -307,7 +307,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 if (action.ActionKind=="delete") { this.ldAny = null; }
                 else if (action.ActionKind=="set") { this.ldAny = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action); }
                 else if (action.ActionKind=="update") {
-                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.ldAny);
                 } else throw new Exception("Invalid action kind: " + action.ActionKind);
                 return;
             }

@@ -53,7 +53,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					if (action.ActionKind == "insert")
 						ind_m_kod.AddRange(UtilIVersioned.GetValues<mknorphaType>(action));
 					else if (action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<mknorphaType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<mknorphaType>(action.ChildBlocks, ind_m_kod.GetValue<mknorphaType, string>(action.Key, x => x.kod ?? ""));
 					else if (action.ActionKind == "delete")
 					{
 						// The delete key is matched against each item's kod with null read as "",
@@ -99,7 +99,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set")
 						lez_obal_leku = UtilIVersioned.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_ip.leType._lezType._lez_obal_lekuType>(action);
 					else if (action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_ip.leType._lezType._lez_obal_lekuType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_ip.leType._lezType._lez_obal_lekuType>(action.ChildBlocks, lez_obal_leku);
 					else 
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
@@ -114,7 +114,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set")
 						dat_od = UtilIVersioned.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
 					else if (action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, dat_od);
 					else 
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
@@ -128,7 +128,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set")
 						dat_do = UtilIVersioned.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
 					else if (action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, dat_do);
 					else 
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
@@ -163,7 +163,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set")
 						autor = UtilIVersioned.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action);
 					else if (action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks, autor);
 					else 
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
@@ -177,7 +177,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set")
 						dat_vb = UtilIVersioned.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
 					else if (action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, dat_vb);
 					else 
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
@@ -191,7 +191,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set")
 						iid = UtilIVersioned.GetValue<iidType>(action);
 					else if (action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks, iid);
 					else 
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
@@ -206,7 +206,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind == "set")
 						lezAny = UtilIVersioned.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
 					else if (action.ActionKind == "update")
-						UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+						UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, lezAny);
 					else 
 						throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;

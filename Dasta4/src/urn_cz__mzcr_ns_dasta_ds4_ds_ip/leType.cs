@@ -241,7 +241,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
         	    if (path.Length == 5 && path[2] == 'A' && path[3] == 'n' && path[4] == 'y') {
                     if (action.ActionKind == "delete") leAny = null;
                     else if (action.ActionKind == "set") leAny = action.GetValue<AnyType>();
-                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>();
+                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>(leAny);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     return;
                 }

@@ -940,7 +940,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         // throws, but scalar members below never look at the kind.
                         if (action.ActionKind == "delete") dat_du = null;
                         else if (action.ActionKind == "set") dat_du = UtilIVersioned.GetValue<dat_duType>(action);
-                        else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_duType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_duType>(action.ChildBlocks, dat_du);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "rozpis_v":
@@ -958,7 +958,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     case "lekvAny":
                         if (action.ActionKind == "delete") lekvAny = null;
                         else if (action.ActionKind == "set") lekvAny = UtilIVersioned.GetValue<AnyType>(action);
-                        else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, lekvAny);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "nazev_lek":
@@ -1119,7 +1119,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 case "garant_dat":
                     if (action.ActionKind == "delete") garant_dat = null;
                     else if (action.ActionKind == "set") garant_dat = UtilIVersioned.GetValue<garant_datType>(action);
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<garant_datType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<garant_datType>(action.ChildBlocks, garant_dat);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "lek_v":
@@ -1142,7 +1142,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 case "lekAny":
                     if (action.ActionKind == "delete") lekAny = null;
                     else if (action.ActionKind == "set") lekAny = UtilIVersioned.GetValue<AnyType>(action);
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, lekAny);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "dat_ab":

@@ -298,7 +298,7 @@ public class lipType
 				else if (action.ActionKind == "set")
 					this.lipAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
 				else if (action.ActionKind == "update")
-					action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+					action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.lipAny);
 				else
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 				break;

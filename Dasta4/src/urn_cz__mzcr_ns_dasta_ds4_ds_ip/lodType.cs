@@ -298,7 +298,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				// Only lodAny accepts delete, set or update. Any other kind throws.
 				if (action.ActionKind == "delete") lodAny = null;
 				else if (action.ActionKind == "set") lodAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
-				else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+				else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, lodAny);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 			} else if (path.Length == 9 && path[0] == 'k' && path[1] == 'l' && path[2] == 'i' && path[3] == 'c' && path[4] == '_' && path[5] == 'n' && path[6] == 'c' && path[7] == 'l' && path[8] == 'p') {
 				// Attribute actions always take the value from _choice_0.StringValue, whatever

@@ -557,7 +557,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						case "set": this.o_pracovnik=UtilIVersioned.GetValue<pracovnikType>(action); break;
 						// The update is applied through the action's child blocks and does not
 						// replace the current child object.
-						case "update": UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks); break;
+						case "update": UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks, this.o_pracovnik); break;
 						default: throw new Exception("Invalid action kind: "+action.ActionKind);
 					}
 					break;
@@ -565,7 +565,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					switch(action.ActionKind) {
 						case "delete": this.text=null; break;
 						case "set": this.text=UtilIVersioned.GetValue<textType>(action); break;
-						case "update": UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks); break;
+						case "update": UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, this.text); break;
 						default: throw new Exception("Invalid action kind: "+action.ActionKind);
 					}
 					break;
@@ -581,7 +581,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 							sci.AddRange(UtilIVersioned.GetValues<sciType>(action));
 							break;
 						case "update":
-							UtilIVersioned.ApplyChanges<sciType>(action.ChildBlocks);
+							UtilIVersioned.ApplyChanges<sciType>(action.ChildBlocks, sci.GetValue(action.Key, x=>(x.klic_nclp ?? "")));
 							break;
 						case "delete":
 							// The item to delete is found by klic_nclp, with null counted as "".
@@ -620,7 +620,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					switch(action.ActionKind) {
 						case "delete": this.dat_zt=null; break;
 						case "set": this.dat_zt=UtilIVersioned.GetValue<dat_xxType>(action); break;
-						case "update": UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks); break;
+						case "update": UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, this.dat_zt); break;
 						default: throw new Exception("Invalid action kind: "+action.ActionKind);
 					}
 					break;
@@ -630,7 +630,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 							lod.AddRange(UtilIVersioned.GetValues<lodType>(action));
 							break;
 						case "update":
-							UtilIVersioned.ApplyChanges<lodType>(action.ChildBlocks);
+							UtilIVersioned.ApplyChanges<lodType>(action.ChildBlocks, lod.GetValue(action.Key, x=>(x.klic_nclp ?? "")));
 							break;
 						case "delete":
 							var itemToDelete=lod.GetValue(action.Key, x=>(x.klic_nclp ?? ""));
@@ -644,7 +644,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 							lop.AddRange(UtilIVersioned.GetValues<lopType>(action));
 							break;
 						case "update":
-							UtilIVersioned.ApplyChanges<lopType>(action.ChildBlocks);
+							UtilIVersioned.ApplyChanges<lopType>(action.ChildBlocks, lop.GetValue(action.Key, x=>(x.klic_nclp ?? "")));
 							break;
 						case "delete":
 							var itemToDelete=lop.GetValue(action.Key, x=>(x.klic_nclp ?? ""));
@@ -658,7 +658,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 							lopk.AddRange(UtilIVersioned.GetValues<lopkType>(action));
 							break;
 						case "update":
-							UtilIVersioned.ApplyChanges<lopkType>(action.ChildBlocks);
+							UtilIVersioned.ApplyChanges<lopkType>(action.ChildBlocks, lopk.GetValue(action.Key, x=>(x.klic_nclp ?? "")));
 							break;
 						case "delete":
 							var itemToDelete=lopk.GetValue(action.Key, x=>(x.klic_nclp ?? ""));
@@ -670,7 +670,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					switch(action.ActionKind) {
 						case "delete": this.loiAny=null; break;
 						case "set": this.loiAny=UtilIVersioned.GetValue<AnyType>(action); break;
-						case "update": UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks); break;
+						case "update": UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, this.loiAny); break;
 						default: throw new Exception("Invalid action kind: "+action.ActionKind);
 					}
 					break;

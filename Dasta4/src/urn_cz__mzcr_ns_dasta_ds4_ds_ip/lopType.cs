@@ -419,7 +419,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					// attribute cases below do not check the kind and always assign the value.
 					if(action.ActionKind == "delete") lopAny = null;
 					else if(action.ActionKind == "set") this.lopAny = UtilIVersioned.GetValue<AnyType>(action);
-					else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks);
+					else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, this.lopAny);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
 				case "urg":

@@ -369,7 +369,7 @@ public class lopkType : INativeSerializable, IValidatable, IVersioned<lopkType>,
                   this.lopkAny = action.GetValue<AnyType>();
                   break;
                 case "update":
-                  UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks);
+                  UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, this.lopkAny);
                   break;
                 // Only the lopkAny branch rejects unknown action kinds; unknown kinds for lopok
                 // fall through silently, and unknown paths are ignored.

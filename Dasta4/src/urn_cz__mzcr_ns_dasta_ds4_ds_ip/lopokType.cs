@@ -263,7 +263,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				else if (action.ActionKind == "set")
 					lopokAny = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
 				else if (action.ActionKind == "update")
-					UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, lopokAny);
 				else
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 			} else if (p.Length >= 7 && p[0] == 'o' && p[1] == 'b' && p[2] == 'j' && p[3] == '_' && p[4] == 'm' && p[5] == 'v' && p[6] == '_') {

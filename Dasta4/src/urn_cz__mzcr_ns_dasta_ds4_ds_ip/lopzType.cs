@@ -231,13 +231,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				case "text":
 					if(action.ActionKind == "delete") text = null;
 					else if(action.ActionKind == "set") text = action.GetValue<textType>();
-					else if(action.ActionKind == "update") action.ChildBlocks.ApplyChanges<textType>();
+					else if(action.ActionKind == "update") action.ChildBlocks.ApplyChanges<textType>(text);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
 				case "lopzAny":
 					if(action.ActionKind == "delete") lopzAny = null;
 					else if(action.ActionKind == "set") lopzAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
-					else if(action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+					else if(action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(lopzAny);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
 			}

@@ -1110,7 +1110,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
   				// attribute branches below simply take the value.
   				if (action.ActionKind == "delete") losAny = null;
   				else if (action.ActionKind == "set") losAny = action.GetValue<AnyType>();
-  				else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>();
+  				else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>(losAny);
   				else throw new Exception("Invalid action kind: " + action.ActionKind);
   				return;
   			}

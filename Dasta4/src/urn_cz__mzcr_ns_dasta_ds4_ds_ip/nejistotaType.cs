@@ -225,14 +225,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 						// the caller catches it.
 						if ((action.ActionKind == "delete")) this.nejist_var1 = null;
 						else if ((action.ActionKind == "set")) this.nejist_var1 = obvaRel.Xsd.UtilIVersioned.GetValue<_nejist_var1Type>(action);
-						else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<_nejist_var1Type>(action.ChildBlocks);
+						else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<_nejist_var1Type>(action.ChildBlocks, this.nejist_var1);
 						else throw new global::System.Exception(("Invalid action kind: " + action.ActionKind));
 					}
 					else if ((pth.Length == 11) 
 								&& (pth[10] == '2')) {
 						if ((action.ActionKind == "delete")) this.nejist_var2 = null;
 						else if ((action.ActionKind == "set")) this.nejist_var2 = obvaRel.Xsd.UtilIVersioned.GetValue<_nejist_var2Type>(action);
-						else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<_nejist_var2Type>(action.ChildBlocks);
+						else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<_nejist_var2Type>(action.ChildBlocks, this.nejist_var2);
 						else throw new global::System.Exception(("Invalid action kind: " + action.ActionKind));
 					}
 				}
@@ -245,7 +245,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 							&& (pth[11] == 'y')) {
 					if ((action.ActionKind == "delete")) this.nejistotaAny = null;
 					else if ((action.ActionKind == "set")) this.nejistotaAny = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
-					else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+					else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.nejistotaAny);
 					else throw new global::System.Exception(("Invalid action kind: " + action.ActionKind));
 				}
 			}
@@ -690,7 +690,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 							&& (pth[12] == 'y')) {
 					if ((action.ActionKind == "delete")) this.nejistvar1Any = null;
 					else if ((action.ActionKind == "set")) this.nejistvar1Any = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
-					else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+					else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.nejistvar1Any);
 					else throw new global::System.Exception(("Invalid action kind: " + action.ActionKind));
 				}
 				else if ((pth.Length == 8) 
@@ -1173,7 +1173,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 							&& (pth[12] == 'y')) {
 					if ((action.ActionKind == "delete")) this.nejistvar2Any = null;
 					else if ((action.ActionKind == "set")) this.nejistvar2Any = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
-					else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+					else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.nejistvar2Any);
 					else throw new global::System.Exception(("Invalid action kind: " + action.ActionKind));
 				}
 				else if ((pth.Length >= 9) 

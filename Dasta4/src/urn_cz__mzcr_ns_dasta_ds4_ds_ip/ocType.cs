@@ -552,7 +552,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 // (f) path: garant_dat = garant_datType
                 if ((action.ActionKind == "delete")) this.garant_dat = null;
                 else if ((action.ActionKind == "set")) this.garant_dat = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType>(action);
-                else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType>(action.ChildBlocks);
+                else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType>(action.ChildBlocks, this.garant_dat);
                 else throw new System.Exception(("Invalid action kind: " + action.ActionKind));
             }
             else if ((p == "ocz")) {
@@ -575,14 +575,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 // (f) path: ocAny = AnyType
                 if ((action.ActionKind == "delete")) this.ocAny = null;
                 else if ((action.ActionKind == "set")) this.ocAny = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
-                else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.ocAny);
                 else throw new System.Exception(("Invalid action kind: " + action.ActionKind));
             }
             else if ((p == "dat_ak")) {
                 // (f) path: dat_ak = dat_xxType
                 if ((action.ActionKind == "delete")) this.dat_ak = null;
                 else if ((action.ActionKind == "set")) this.dat_ak = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
-                else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.dat_ak);
                 else throw new System.Exception(("Invalid action kind: " + action.ActionKind));
             }
             else if ((p == "dat_ab")) {
@@ -593,7 +593,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 // (f) path: iid = iidType
                 if ((action.ActionKind == "delete")) this.iid = null;
                 else if ((action.ActionKind == "set")) this.iid = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidType>(action);
-                else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidType>(action.ChildBlocks);
+                else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidType>(action.ChildBlocks, this.iid);
                 else throw new System.Exception(("Invalid action kind: " + action.ActionKind));
             }
             else if ((p == "typ")) {

@@ -470,7 +470,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			// Nested objects accept delete, set or update; any other kind throws.
 			if (action.ActionKind == "delete") iid = null;	
 			else if (action.ActionKind == "set") iid = action.GetValue<iidType>();
-			else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<iidType>();
+			else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<iidType>(iid);
 			else throw new Exception("Invalid action kind: " + action.ActionKind);
 			}
 			else if (path.Length >= 11 && path[1] == 'd' && path[2] == '_' && path[3] == 'o' && path[4] == 'c' && path[5] == 'k' && path[6] == 'o' && path[7] == 'v' && path[8] == 'a' && path[9] == 'n' && path[10] == 'i')
@@ -530,7 +530,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 			{
 			if (action.ActionKind == "delete") oczAny = null;	
 			else if (action.ActionKind == "set") oczAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
-			else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+			else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(oczAny);
 			else throw new Exception("Invalid action kind: " + action.ActionKind);
 			}
 			else if (path.Length >= 7 && path[0] == 't' && path[1] == 'y' && path[2] == 'p' && path[3] == '_' && path[4] == 'o' && path[5] == 'c' && path[6] == '_')

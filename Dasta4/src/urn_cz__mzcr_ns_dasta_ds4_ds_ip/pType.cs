@@ -515,7 +515,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					// so a corrupted action stops the apply instead of being skipped.
 					if (action.ActionKind == "delete") cispoj = null;
 					else if (action.ActionKind == "set") cispoj = action.GetValue<cisloPojistenceType>();
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<cisloPojistenceType>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<cisloPojistenceType>(cispoj);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
 				case "kodpoj":
@@ -539,25 +539,25 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 				case "dat_pp":
 					if (action.ActionKind == "delete") dat_pp = null;
 					else if (action.ActionKind == "set") dat_pp = action.GetValue<dat_xxType>();
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dat_xxType>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dat_xxType>(dat_pp);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
 				case "dat_od":
 					if (action.ActionKind == "delete") dat_od = null;
 					else if (action.ActionKind == "set") dat_od = action.GetValue<dat_xxType>();
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dat_xxType>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dat_xxType>(dat_od);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
 				case "dat_do":
 					if (action.ActionKind == "delete") dat_do = null;
 					else if (action.ActionKind == "set") dat_do = action.GetValue<dat_xxType>();
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dat_xxType>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dat_xxType>(dat_do);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
 				case "a":
 					if (action.ActionKind == "delete") a = null;
 					else if (action.ActionKind == "set") a = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>();
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>(a);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
 				case "pozn":
@@ -566,13 +566,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 				case "autor":
 					if (action.ActionKind == "delete") autor = null;
 					else if (action.ActionKind == "set") autor = action.GetValue<autorType>();
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<autorType>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<autorType>(autor);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
 				case "pAny":
 					if (action.ActionKind == "delete") pAny = null;
 					else if (action.ActionKind == "set") pAny = action.GetValue<AnyType>();
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>(pAny);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 					break;
 				case "ind_oprav_sd":

@@ -211,7 +211,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     this._choice_0 = action.GetValue<__choiceType_0>();
                 }
                 else if (action.ActionKind == "update") {
-                    action.ChildBlocks.ApplyChanges<__choiceType_0>();
+                    action.ChildBlocks.ApplyChanges<__choiceType_0>(this._choice_0);
                 }
                 else {
                     throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -581,7 +581,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             this.vys_v_snomed.AddRange(action.GetValues<vys_v_snomedType>());
                         }
                         else if (action.ActionKind == "update") {
-                            action.ChildBlocks.ApplyChanges<vys_v_snomedType>();
+                            action.ChildBlocks.ApplyChanges<vys_v_snomedType>(this.vys_v_snomed.GetValue<vys_v_snomedType, string>(action.Key, x => x.kod ?? ""));
                         }
                         else if (action.ActionKind == "delete") {
                             var itemToRemove = this.vys_v_snomed.GetValue<vys_v_snomedType, string>(action.Key, x => x.kod ?? "");
@@ -600,7 +600,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             this.vys_v_nclp.AddRange(action.GetValues<ku_z_labType>());
                         }
                         else if (action.ActionKind == "update") {
-                            action.ChildBlocks.ApplyChanges<ku_z_labType>();
+                            action.ChildBlocks.ApplyChanges<ku_z_labType>(this.vys_v_nclp.GetValue<ku_z_labType, string>(action.Key, x => x.klic_nclp ?? ""));
                         }
                         else if (action.ActionKind == "delete") {
                             var itemToRemove = this.vys_v_nclp.GetValue<ku_z_labType, string>(action.Key, x => x.klic_nclp ?? "");

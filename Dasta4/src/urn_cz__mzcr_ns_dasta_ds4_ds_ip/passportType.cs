@@ -276,7 +276,7 @@ public class passportType : INativeSerializable, IValidatable, IVersioned<passpo
 						dat_pl = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
 						break;
 					case "update":
-						action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+						action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(dat_pl);
 						break;
 					default:
 						// Only delete, set and update are accepted for the nested date; any other

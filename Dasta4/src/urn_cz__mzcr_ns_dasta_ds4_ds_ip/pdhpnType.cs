@@ -189,7 +189,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     chyba_pd.AddRange(action.GetValues<chyba_pdType>());
                 }
                 else if (action.ActionKind=="update") {
-                    action.ChildBlocks.ApplyChanges<chyba_pdType>();
+                    action.ChildBlocks.ApplyChanges<chyba_pdType>(chyba_pd.GetValue(action.Key, x => x.kod ?? "" ));
                 }
                 else if (action.ActionKind=="delete") {
                     // Delete finds the item by its kod, with null treated as an empty string,

@@ -159,13 +159,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 			if (path.Length == 7 && path[0]=='d' && path[1]=='a' && path[2]=='t' && path[3]=='h' && path[4]=='_' && path[5]=='z' && path[6]=='m') {
 				if (action.ActionKind == "delete") this.dath_zm = null; else
 				if (action.ActionKind == "set") this.dath_zm = UtilIVersioned.GetValue<dath_xxType>(action); else
-				if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks); else
+				if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks, this.dath_zm); else
 				throw new Exception("Invalid action kind: "+action.ActionKind);
 			} else if (path.Length >= 1 && path[0]=='i') {
 				if (path.Length == 3 && path[1]=='d' && path[2]=='l') {
 					if (action.ActionKind == "delete") this.idl = null; else
 					if (action.ActionKind == "set") this.idl = UtilIVersioned.GetValue<idlType>(action); else
-					if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<idlType>(action.ChildBlocks); else
+					if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<idlType>(action.ChildBlocks, this.idl); else
 					throw new Exception("Invalid action kind: "+action.ActionKind);
 				} else if (path.Length >= 7 && path[1]=='n' && path[2]=='d' && path[3]=='_' && path[4]=='p' && path[5]=='_'
 				&& path[6]=='p') {

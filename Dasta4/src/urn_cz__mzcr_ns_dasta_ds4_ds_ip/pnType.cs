@@ -222,13 +222,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "_choice_0":
                     if (action.ActionKind == "delete") _choice_0 = null;
                     else if (action.ActionKind == "set") _choice_0 = UtilIVersioned.GetValue<__choiceType_0>(action);
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks, _choice_0);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "pnAny":
                     if (action.ActionKind == "delete") pnAny = null;
                     else if (action.ActionKind == "set") pnAny = UtilIVersioned.GetValue<ds_type.AnyType>(action);
-                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ds_type.AnyType>(action.ChildBlocks);
+                    else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ds_type.AnyType>(action.ChildBlocks, pnAny);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case "dat_ab":
@@ -614,13 +614,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     case "pdhpn":
                         if (action.ActionKind == "delete") pdhpn = null;
                         else if (action.ActionKind == "set") pdhpn = UtilIVersioned.GetValue<pdhpnType>(action);
-                        else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pdhpnType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pdhpnType>(action.ChildBlocks, pdhpn);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case "hpn":
                         if (action.ActionKind == "delete") hpn = null;
                         else if (action.ActionKind == "set") hpn = UtilIVersioned.GetValue<hpnType>(action);
-                        else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<hpnType>(action.ChildBlocks);
+                        else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<hpnType>(action.ChildBlocks, hpn);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                         break;
                 }
@@ -1154,19 +1154,19 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         case "dat_od":
                             if (action.ActionKind == "delete") dat_od = null;
                             else if (action.ActionKind == "set") dat_od = UtilIVersioned.GetValue<ds_type.dat_xxType>(action);
-                            else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ds_type.dat_xxType>(action.ChildBlocks);
+                            else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ds_type.dat_xxType>(action.ChildBlocks, dat_od);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                             break;
                         case "dat_du":
                             if (action.ActionKind == "delete") dat_du = null;
                             else if (action.ActionKind == "set") dat_du = UtilIVersioned.GetValue<ds_type.dat_duType>(action);
-                            else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ds_type.dat_duType>(action.ChildBlocks);
+                            else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ds_type.dat_duType>(action.ChildBlocks, dat_du);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                             break;
                         case "dat_do":
                             if (action.ActionKind == "delete") dat_do = null;
                             else if (action.ActionKind == "set") dat_do = UtilIVersioned.GetValue<ds_type.dat_xxType>(action);
-                            else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ds_type.dat_xxType>(action.ChildBlocks);
+                            else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ds_type.dat_xxType>(action.ChildBlocks, dat_do);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                             break;
                         case "diag_poc":
@@ -1186,7 +1186,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         case "pnzAny":
                             if (action.ActionKind == "delete") pnzAny = null;
                             else if (action.ActionKind == "set") pnzAny = UtilIVersioned.GetValue<ds_type.AnyType>(action);
-                            else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ds_type.AnyType>(action.ChildBlocks);
+                            else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<ds_type.AnyType>(action.ChildBlocks, pnzAny);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                             break;
                         case "cislo_tiskopisu":

@@ -266,25 +266,25 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         // kind throws.
                         if(action.ActionKind == "delete") autor = null; 
                         else if(action.ActionKind == "set") autor = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>();
-                        else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks); 
+                        else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks, autor); 
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case @"dat_od":
                         if(action.ActionKind == "delete") dat_od = null; 
                         else if(action.ActionKind == "set") dat_od = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
-                        else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action.ChildBlocks); 
+                        else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action.ChildBlocks, dat_od); 
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case @"dat_do":
                         if(action.ActionKind == "delete") dat_do = null; 
                         else if(action.ActionKind == "set") dat_do = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
-                        else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action.ChildBlocks); 
+                        else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action.ChildBlocks, dat_do); 
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case @"povolaniAny":
                         if(action.ActionKind == "delete") povolaniAny = null; 
                         else if(action.ActionKind == "set") povolaniAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
-                        else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks); 
+                        else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, povolaniAny); 
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                         break;
                     case @"dat_ab":

@@ -559,7 +559,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					else if( action.ActionKind == "set" )
 						pracovisteAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
 					else if( action.ActionKind == "update" )
-						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>( action.ChildBlocks );
+						UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>( action.ChildBlocks, pracovisteAny);
 					else
 						throw new Exception( "Invalid action kind: " + action.ActionKind );
 					return;
@@ -580,7 +580,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 				else if( action.ActionKind == "set" )
 					a = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>();
 				else if( action.ActionKind == "update" )
-					UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>( action.ChildBlocks );
+					UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>( action.ChildBlocks, a);
 				else
 					throw new Exception( "Invalid action kind: " + action.ActionKind );
 				return;

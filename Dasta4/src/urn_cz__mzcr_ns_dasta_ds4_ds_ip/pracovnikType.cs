@@ -449,7 +449,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     // new value, and update applies the child blocks. Any other kind throws.
                     if ((action.ActionKind == "delete")) this.pracovnikAny = null;
                     else if ((action.ActionKind == "set")) this.pracovnikAny = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
-                    else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                    else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.pracovnikAny);
                     else throw new System.Exception(("Invalid action kind: " + action.ActionKind));
                 }
             }
@@ -457,7 +457,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         && (path[0] == 'a'))) {
                 if ((action.ActionKind == "delete")) this.a = null;
                 else if ((action.ActionKind == "set")) this.a = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>(action);
-                else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>(action.ChildBlocks);
+                else if ((action.ActionKind == "update")) obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.a>(action.ChildBlocks, this.a);
                 else throw new System.Exception(("Invalid action kind: " + action.ActionKind));
             }
             else if (((path.Length >= 1) 

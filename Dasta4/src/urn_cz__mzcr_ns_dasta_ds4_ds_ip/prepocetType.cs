@@ -238,7 +238,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 else if(action.ActionKind == "set") 
                     this.skala_lok = action.GetValue<skalaType>();
                 else if(action.ActionKind == "update") 
-                    UtilIVersioned.ApplyChanges<skalaType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<skalaType>(action.ChildBlocks, this.skala_lok);
                 else
                     throw new Exception("Invalid action kind: "+action.ActionKind);
             } else if(path.Length>=4 && path[0]=='p' && path[1]=='r' && path[2]=='e' && path[3]=='p') {
@@ -248,7 +248,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     else if(action.ActionKind == "set") 
                         this.prepocetAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
                     else if(action.ActionKind == "update") 
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.prepocetAny);
                     else
                         throw new Exception("Invalid action kind: "+action.ActionKind);
                 } else if(path.Length==7 && path[4]=='f' && path[5]=='a' && path[6]=='k') {
@@ -257,7 +257,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     else if(action.ActionKind == "set") 
                         this.prepfak = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>();
                     else if(action.ActionKind == "update") 
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks, this.prepfak);
                     else
                         throw new Exception("Invalid action kind: "+action.ActionKind);
                 }
@@ -267,7 +267,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 else if(action.ActionKind == "set") 
                     this.hodnota_lok = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>();
                 else if(action.ActionKind == "update") 
-                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks, this.hodnota_lok);
                 else
                     throw new Exception("Invalid action kind: "+action.ActionKind);
             } else if(path.Length==13 && path[0]=='j' && path[1]=='e' && path[2]=='d' && path[3]=='n' && path[4]=='o' && path[5]=='t' && path[6]=='k' && path[7]=='a' && path[8]=='_' && path[9]=='l' && path[10]=='c' && path[11]=='l' && path[12]=='p') {

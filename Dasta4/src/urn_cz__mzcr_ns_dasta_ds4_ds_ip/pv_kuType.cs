@@ -248,21 +248,21 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 // members; any other kind throws.
                 if (action.ActionKind == "delete") _choice_0 = null;
                 else if (action.ActionKind == "set") _choice_0 = action.GetValue<__choiceType_0>();
-                else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<__choiceType_0>();
+                else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<__choiceType_0>(_choice_0);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
             else if (path.Length == 1 && path[0] == 'a')
             {
                 if (action.ActionKind == "delete") a = null;
                 else if (action.ActionKind == "set") a = action.GetValue<a>();
-                else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<a>();
+                else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<a>(a);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
             else if (path.Length == 8 && path[0] == 'p' && path[1] == 'v' && path[2] == '_' && path[3] == 'k' && path[4] == 'u' && path[5] == 'A' && path[6] == 'n' && path[7] == 'y')
             {
                 if (action.ActionKind == "delete") pv_kuAny = null;
                 else if (action.ActionKind == "set") pv_kuAny = action.GetValue<AnyType>();
-                else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>();
+                else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>(pv_kuAny);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
             else if (path.Length == 6 && path[0] == 't' && path[1] == 'y' && path[2] == 'p' && path[3] == '_' && path[4] == 'p' && path[5] == 'v')
@@ -557,23 +557,23 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         if (path.Length == 5) {
                             if (action.ActionKind == "delete") pv_zp = null;
                             else if (action.ActionKind == "set") pv_zp = action.GetValue<pv_zpType>();
-                            else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<pv_zpType>();
+                            else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<pv_zpType>(pv_zp);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                         } else if (path.Length == 7 && path[5] == 'e' && path[6] == 'u') {
                             if (action.ActionKind == "delete") pv_zpeu = null;
                             else if (action.ActionKind == "set") pv_zpeu = action.GetValue<pv_zpeuType>();
-                            else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<pv_zpeuType>();
+                            else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<pv_zpeuType>(pv_zpeu);
                             else throw new Exception("Invalid action kind: " + action.ActionKind);
                         }
                     } else if (path.Length == 5 && path[3] == 'j' && path[4] == 'p') {
                         if (action.ActionKind == "delete") pv_jp = null;
                         else if (action.ActionKind == "set") pv_jp = action.GetValue<pv_jpType>();
-                        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<pv_jpType>();
+                        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<pv_jpType>(pv_jp);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                     } else if (path.Length == 5 && path[3] == 's' && path[4] == 't') {
                         if (action.ActionKind == "delete") pv_st = null;
                         else if (action.ActionKind == "set") pv_st = action.GetValue<studieType>();
-                        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<studieType>();
+                        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<studieType>(pv_st);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                     }
                 }

@@ -464,7 +464,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip{
 				else if (action.ActionKind == "set")
 					sciAny = action.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
 				else if (action.ActionKind == "update")
-					action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+					action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(sciAny);
 				else 
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 			}

@@ -286,7 +286,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         if (action.ActionKind == "delete") pracoviste = null;
                         else if (action.ActionKind == "set") pracoviste = action.GetValue<pracovisteType>();
-                        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<pracovisteType>();
+                        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<pracovisteType>(pracoviste);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                     }
                     else if (path.Length == 9 && path[6] == 'n' && path[7] == 'i' && path[8] == 'k')
@@ -325,7 +325,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             {
                 if (action.ActionKind == "delete") dat_zaslani = null;
                 else if (action.ActionKind == "set") dat_zaslani = action.GetValue<dat_xxType>();
-                else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dat_xxType>();
+                else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dat_xxType>(dat_zaslani);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
         }

@@ -628,7 +628,7 @@ if (interpret_g_z != null) {
           else if (action.ActionKind == "set") 
              this.s1 = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action);
           else if (action.ActionKind == "update") 
-             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks);                   //[m02f]
+             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks, this.s1);                   //[m02f]
           else throw new Exception("Invalid action kind: "+action.ActionKind);
         }
         else if (path.Length == 2 && path[1] == '2') {
@@ -637,7 +637,7 @@ if (interpret_g_z != null) {
           else if (action.ActionKind == "set") 
              this.s2 = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action);
           else if (action.ActionKind == "update") 
-             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks);                   //[m02f]
+             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks, this.s2);                   //[m02f]
           else throw new Exception("Invalid action kind: "+action.ActionKind);
         }
         else if (path.Length == 2 && path[1] == '3') {
@@ -646,7 +646,7 @@ if (interpret_g_z != null) {
           else if (action.ActionKind == "set") 
              this.s3 = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action);
           else if (action.ActionKind == "update") 
-             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks);                   //[m02f]
+             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks, this.s3);                   //[m02f]
           else throw new Exception("Invalid action kind: "+action.ActionKind);
         }
         else if (path.Length == 2 && path[1] == '4') {
@@ -655,7 +655,7 @@ if (interpret_g_z != null) {
           else if (action.ActionKind == "set") 
              this.s4 = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action);
           else if (action.ActionKind == "update") 
-             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks);                   //[m02f]
+             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks, this.s4);                   //[m02f]
           else throw new Exception("Invalid action kind: "+action.ActionKind);
         }
         else if (path.Length == 2 && path[1] == '5') {
@@ -664,7 +664,7 @@ if (interpret_g_z != null) {
           else if (action.ActionKind == "set") 
              this.s5 = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action);
           else if (action.ActionKind == "update") 
-             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks);                   //[m02f]
+             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks, this.s5);                   //[m02f]
           else throw new Exception("Invalid action kind: "+action.ActionKind);
         }
         else if (path.Length == 2 && path[1] == '6') {
@@ -673,7 +673,7 @@ if (interpret_g_z != null) {
           else if (action.ActionKind == "set") 
              this.s6 = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action);
           else if (action.ActionKind == "update") 
-             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks);                   //[m02f]
+             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks, this.s6);                   //[m02f]
           else throw new Exception("Invalid action kind: "+action.ActionKind);
         }
         else if (path.Length == 2 && path[1] == '7') {
@@ -682,7 +682,7 @@ if (interpret_g_z != null) {
           else if (action.ActionKind == "set") 
              this.s7 = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action);
           else if (action.ActionKind == "update") 
-             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks);                   //[m02f]
+             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks, this.s7);                   //[m02f]
           else throw new Exception("Invalid action kind: "+action.ActionKind);
         }
         else if (path.Length == 2 && path[1] == '8') {
@@ -691,7 +691,7 @@ if (interpret_g_z != null) {
           else if (action.ActionKind == "set") 
              this.s8 = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action);
           else if (action.ActionKind == "update") 
-             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks);                   //[m02f]
+             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks, this.s8);                   //[m02f]
           else throw new Exception("Invalid action kind: "+action.ActionKind);
         }
         else if (path.Length == 8 && path[1] == 'k' && path[2] == 'a' && path[3] == 'l' && path[4] == 'a' && path[5] == 'A' && path[6] == 'n' && path[7] == 'y') {
@@ -700,7 +700,7 @@ if (interpret_g_z != null) {
           else if (action.ActionKind == "set") 
              this.skalaAny = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
           else if (action.ActionKind == "update") 
-             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);                              //[m02f]
+             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.skalaAny);                              //[m02f]
           else throw new Exception("Invalid action kind: "+action.ActionKind);
         }
         else if (path.Length == 8 && path[1] == '_' && path[2] == 'h' && path[3] == 'o' && path[4] == 'd' && path[5] == 'n' && path[6] == '_' && path[7] == 'o') {
@@ -731,7 +731,7 @@ if (interpret_g_z != null) {
              this.atribut = null; else if (action.ActionKind == "set")
              this.atribut = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.skalaType._atributType>(action);
           else if (action.ActionKind == "update")
-             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.skalaType._atributType>(action.ChildBlocks);
+             UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.skalaType._atributType>(action.ChildBlocks, this.atribut);
           else throw new Exception("Invalid action kind: " + action.ActionKind);
         } else if (path.Length == 10 && path[1] == 'l' && path[2] == 'g' && path[3] == 'o' && path[4] == 'r' && path[5] == 'i' && path[6] == 't' && path[7] == 'm' && path[8] == 'u' && path[9] == 's') {
           this.algoritmus = action.Value._choice_0.StringValue;

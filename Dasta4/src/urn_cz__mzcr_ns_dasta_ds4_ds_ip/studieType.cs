@@ -422,9 +422,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             this.platnost_od = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
                             break;
                         case "update":
-                            // The changes are applied to the child blocks of the action; the
-                            // current platnost_od is not replaced.
-                            UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                            // The changes of the action's child blocks are applied to the current
+                            // platnost_od, which is not replaced.
+                            UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.platnost_od);
                             break;
                         default:
                             throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -440,7 +440,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             this.platnost_do = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
                             break;
                         case "update":
-                            UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                            UtilIVersioned.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, this.platnost_do);
                             break;
                         default:
                             throw new Exception("Invalid action kind: " + action.ActionKind);

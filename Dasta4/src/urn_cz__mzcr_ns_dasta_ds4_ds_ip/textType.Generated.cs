@@ -628,19 +628,19 @@ string.Concat(textAny),
                     // kind throws.
                     if (action.ActionKind == "delete") this.ptext = null;
                     else if (action.ActionKind == "set") this.ptext = action.GetValue<ptext>();
-                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<ptext>();
+                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<ptext>(this.ptext);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case @"_choice_0":
                     if (action.ActionKind == "delete") this._choice_0 = null;
                     else if (action.ActionKind == "set") this._choice_0 = action.GetValue<__choiceType_0>();
-                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<__choiceType_0>();
+                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<__choiceType_0>(this._choice_0);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
                 case @"textAny":
                     if (action.ActionKind == "delete") this.textAny = null;
                     else if (action.ActionKind == "set") this.textAny = action.GetValue<AnyType>();
-                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>();
+                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>(this.textAny);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                     break;
             }

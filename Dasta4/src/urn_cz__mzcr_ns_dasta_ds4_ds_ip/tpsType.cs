@@ -238,7 +238,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             if ((action.ActionKind == "update")) {
               // For "update", the changes are passed along as child blocks; _choice_0 itself is
               // not reassigned here.
-              obvaRel.Xsd.UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks);
+              obvaRel.Xsd.UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks, _choice_0);
             }
             else {
               // Any action kind other than delete, set or update throws, even though the path
@@ -661,7 +661,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
               }
               else {
                 if ((action.ActionKind == "update")) {
-                  obvaRel.Xsd.UtilIVersioned.ApplyChanges<tps_zType>(action.ChildBlocks);
+                  obvaRel.Xsd.UtilIVersioned.ApplyChanges<tps_zType>(action.ChildBlocks, tps_z);
                 }
                 else {
                   throw new Exception(("Invalid action kind: " + action.ActionKind));
@@ -681,7 +681,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 }
                 else {
                   if ((action.ActionKind == "update")) {
-                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<tps_oType>(action.ChildBlocks);
+                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<tps_oType>(action.ChildBlocks, tps_o);
                   }
                   else {
                     throw new Exception(("Invalid action kind: " + action.ActionKind));
@@ -701,7 +701,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                   }
                   else {
                     if ((action.ActionKind == "update")) {
-                      obvaRel.Xsd.UtilIVersioned.ApplyChanges<tps_aType>(action.ChildBlocks);
+                      obvaRel.Xsd.UtilIVersioned.ApplyChanges<tps_aType>(action.ChildBlocks, tps_a);
                     }
                     else {
                       throw new Exception(("Invalid action kind: " + action.ActionKind));
@@ -721,7 +721,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     }
                     else {
                       if ((action.ActionKind == "update")) {
-                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<tps_vType>(action.ChildBlocks);
+                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<tps_vType>(action.ChildBlocks, tps_v);
                       }
                       else {
                         throw new Exception(("Invalid action kind: " + action.ActionKind));

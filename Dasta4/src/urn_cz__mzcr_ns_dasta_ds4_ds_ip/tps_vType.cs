@@ -289,7 +289,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         else 
                             if (action.ActionKind == "update") {
-                                UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, dat_vraceni);
                             }
                             else {
                                 // Only "delete", "set" and "update" are accepted, and the
@@ -308,7 +308,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         else 
                             if (action.ActionKind == "update") {
-                                UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, z_pracoviste);
                             }
                             else {
                                 throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -324,7 +324,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         else 
                             if (action.ActionKind == "update") {
-                                UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, p_pracoviste);
                             }
                             else {
                                 throw new Exception("Invalid action kind: " + action.ActionKind);
@@ -340,7 +340,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         else 
                             if (action.ActionKind == "update") {
-                                UtilIVersioned.ApplyChanges<tp_vType>(action.ChildBlocks);
+                                UtilIVersioned.ApplyChanges<tp_vType>(action.ChildBlocks, tp_v);
                             }
                             else {
                                 throw new Exception("Invalid action kind: " + action.ActionKind);

@@ -275,7 +275,7 @@ switch (action.Path ?? "") {
 case "dat_vydani":
 if (action.ActionKind == "delete") dat_vydani = null;
 else if (action.ActionKind == "set") dat_vydani = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
-else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, dat_vydani);
 else throw new Exception("Invalid action kind: " + action.ActionKind);
 break;
 case "dg_vys":
@@ -297,25 +297,25 @@ break;
 case "z_pracoviste":
 if (action.ActionKind == "delete") z_pracoviste = null;
 else if (action.ActionKind == "set") z_pracoviste = action.GetValue<pracovisteType>();
-else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks);
+else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, z_pracoviste);
 else throw new Exception("Invalid action kind: " + action.ActionKind);
 break;
 case "p_pracoviste":
 if (action.ActionKind == "delete") p_pracoviste = null;
 else if (action.ActionKind == "set") p_pracoviste = action.GetValue<pracovisteType>();
-else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks);
+else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, p_pracoviste);
 else throw new Exception("Invalid action kind: " + action.ActionKind);
 break;
 case "p_pracovnik":
 if (action.ActionKind == "delete") p_pracovnik = null;
 else if (action.ActionKind == "set") p_pracovnik = action.GetValue<pracovnikType>();
-else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks);
+else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks, p_pracovnik);
 else throw new Exception("Invalid action kind: " + action.ActionKind);
 break;
 case "pv_tps":
 if (action.ActionKind == "delete") pv_tps = null;
 else if (action.ActionKind == "set") pv_tps = action.GetValue<pv_kuType>();
-else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pv_kuType>(action.ChildBlocks);
+else if (action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<pv_kuType>(action.ChildBlocks, pv_tps);
 else throw new Exception("Invalid action kind: " + action.ActionKind);
 break;
 case "fazespec":

@@ -204,7 +204,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             if ((p.Length == 9 && p[0]=='_' && p[1]=='c' && p[2]=='h' && p[3]=='o' && p[4]=='i' && p[5]=='c' && p[6]=='e' && p[7]=='_' && p[8]=='0')) {
                 if ((action.ActionKind == "delete")) this._choice_0 = null;
                 else if ((action.ActionKind == "set")) this._choice_0 = UtilIVersioned.GetValue<__choiceType_0>(action);
-                else if ((action.ActionKind == "update")) UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks);
+                else if ((action.ActionKind == "update")) UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks, this._choice_0);
                 else throw new System.Exception("Invalid action kind: " + action.ActionKind);
             }
         }
@@ -493,13 +493,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     if ((p.Length == 4 && p[3]=='z')) {
                         if ((action.ActionKind == "delete")) this.ts_z = null;
                         else if ((action.ActionKind == "set")) this.ts_z = UtilIVersioned.GetValue<ts_zType>(action);
-                        else if ((action.ActionKind == "update")) UtilIVersioned.ApplyChanges<ts_zType>(action.ChildBlocks);
+                        else if ((action.ActionKind == "update")) UtilIVersioned.ApplyChanges<ts_zType>(action.ChildBlocks, this.ts_z);
                         else throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     }
                     else if ((p.Length == 4 && p[3]=='o')) {
                         if ((action.ActionKind == "delete")) this.ts_o = null;
                         else if ((action.ActionKind == "set")) this.ts_o = UtilIVersioned.GetValue<ts_oType>(action);
-                        else if ((action.ActionKind == "update")) UtilIVersioned.ApplyChanges<ts_oType>(action.ChildBlocks);
+                        else if ((action.ActionKind == "update")) UtilIVersioned.ApplyChanges<ts_oType>(action.ChildBlocks, this.ts_o);
                         else throw new System.Exception("Invalid action kind: " + action.ActionKind);
                     }
                 }

@@ -427,43 +427,43 @@ public class ts_oType: object, INativeSerializable, obvaRel.Xsd.IValidatable, ob
 			case "dar":
 				if (action.ActionKind == "delete") dar = null; 
 				else if (action.ActionKind == "set") dar = UtilIVersioned.GetValue<darType>(action);
-				else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<darType>(action.ChildBlocks);
+				else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<darType>(action.ChildBlocks, dar);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 				break;
 			case "dat_poz":
 				if (action.ActionKind == "delete") dat_poz = null; 
 				else if (action.ActionKind == "set") dat_poz = UtilIVersioned.GetValue<dat_xxType>(action);
-				else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks);
+				else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, dat_poz);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 				break;
 			case "dat_odb":
 				if (action.ActionKind == "delete") dat_odb = null; 
 				else if (action.ActionKind == "set") dat_odb = UtilIVersioned.GetValue<dat_xxType>(action);
-				else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks);
+				else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, dat_odb);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 				break;
 			case "z_pracoviste":
 				if (action.ActionKind == "delete") z_pracoviste = null; 
 				else if (action.ActionKind == "set") z_pracoviste = UtilIVersioned.GetValue<pracovisteType>(action);
-				else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks);
+				else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, z_pracoviste);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 				break;
 			case "z_pracovnik":
 				if (action.ActionKind == "delete") z_pracovnik = null; 
 				else if (action.ActionKind == "set") z_pracovnik = UtilIVersioned.GetValue<pracovnikType>(action);
-				else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks);
+				else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovnikType>(action.ChildBlocks, z_pracovnik);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 				break;
 			case "p_pracoviste":
 				if (action.ActionKind == "delete") p_pracoviste = null; 
 				else if (action.ActionKind == "set") p_pracoviste = UtilIVersioned.GetValue<pracovisteType>(action);
-				else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks);
+				else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<pracovisteType>(action.ChildBlocks, p_pracoviste);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 				break;
 			case "text_zadosti":
 				if (action.ActionKind == "delete") text_zadosti = null; 
 				else if (action.ActionKind == "set") text_zadosti = UtilIVersioned.GetValue<textType>(action);
-				else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks);
+				else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, text_zadosti);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 				break;
 			case "fazespec":

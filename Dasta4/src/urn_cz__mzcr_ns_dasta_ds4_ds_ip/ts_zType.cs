@@ -415,7 +415,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
           else if (action.ActionKind == "set")
             this.dar = action.GetValue<darType>();
           else if (action.ActionKind == "update")
-            action.ChildBlocks.ApplyChanges<darType>();
+            action.ChildBlocks.ApplyChanges<darType>(this.dar);
           else throw new Exception("Invalid action kind: " + action.ActionKind);
         }
         else if (path.Length >= 4 && path[2] == 't' && path[3] == '_')
@@ -427,7 +427,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
             else if (action.ActionKind == "set")
               this.dat_poz = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
             else if (action.ActionKind == "update")
-              action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+              action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_poz);
             else throw new Exception("Invalid action kind: " + action.ActionKind);
           }
           else if (path.Length >= 8 && path[4] == 'o' && path[5] == 'd' && path[6] == 'b' && path[7] == '_')
@@ -439,7 +439,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
               else if (action.ActionKind == "set")
                 this.dat_odb_zac = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
               else if (action.ActionKind == "update")
-                action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+                action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_odb_zac);
               else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
             else if (path.Length == 13 && path[8] == 'k' && path[9] == 'o' && path[10] == 'n' && path[11] == 'e' && path[12] == 'c')
@@ -449,7 +449,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
               else if (action.ActionKind == "set")
                 this.dat_odb_konec = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
               else if (action.ActionKind == "update")
-                action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>();
+                action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(this.dat_odb_konec);
               else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
           }
@@ -468,7 +468,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
           else if (action.ActionKind == "set")
             this.text = action.GetValue<textType>();
           else if (action.ActionKind == "update")
-            action.ChildBlocks.ApplyChanges<textType>();
+            action.ChildBlocks.ApplyChanges<textType>(this.text);
           else throw new Exception("Invalid action kind: " + action.ActionKind);
         }
         else if (path.Length == 10 && path[1] == 'y' && path[2] == 'p' && path[3] == '_' && path[4] == 'o' && path[5] == 'd' && path[6] == 'b' && path[7] == 'e' && path[8] == 'r' && path[9] == 'u')
@@ -483,7 +483,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
           else if (action.ActionKind == "set")
             this.p_pracoviste = action.GetValue<pracovisteType>();
           else if (action.ActionKind == "update")
-            action.ChildBlocks.ApplyChanges<pracovisteType>();
+            action.ChildBlocks.ApplyChanges<pracovisteType>(this.p_pracoviste);
           else throw new Exception("Invalid action kind: " + action.ActionKind);
         }
         else if (path.Length == 11 && path[8] == 'n' && path[9] == 'i' && path[10] == 'k')
@@ -493,7 +493,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
           else if (action.ActionKind == "set")
             this.p_pracovnik = action.GetValue<pracovnikType>();
           else if (action.ActionKind == "update")
-            action.ChildBlocks.ApplyChanges<pracovnikType>();
+            action.ChildBlocks.ApplyChanges<pracovnikType>(this.p_pracovnik);
           else throw new Exception("Invalid action kind: " + action.ActionKind);
         }
       }
@@ -504,7 +504,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
         else if (action.ActionKind == "set")
           this.z_pracoviste = action.GetValue<pracovisteType>();
         else if (action.ActionKind == "update")
-          action.ChildBlocks.ApplyChanges<pracovisteType>();
+          action.ChildBlocks.ApplyChanges<pracovisteType>(this.z_pracoviste);
         else throw new Exception("Invalid action kind: " + action.ActionKind);
       }
       else if (path.Length == 8 && path[0] == 'f' && path[1] == 'a' && path[2] == 'z' && path[3] == 'e' && path[4] == 's' && path[5] == 'p' && path[6] == 'e' && path[7] == 'c')

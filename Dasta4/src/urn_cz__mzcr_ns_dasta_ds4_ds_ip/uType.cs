@@ -342,7 +342,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 						// new value.
 						if(action.ActionKind == "delete") this.garant_dat = null;
 					else if(action.ActionKind == "set") this.garant_dat = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType>();
-					else if(action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType>(action.ChildBlocks);
+					else if(action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.garant_datType>(action.ChildBlocks, this.garant_dat);
 					else throw new System.Exception("Invalid action kind: " + action.ActionKind);
 					break;
 				case "ua":
@@ -392,7 +392,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 				case "uks":
 						if(action.ActionKind == "delete") this.uks = null;
 					else if(action.ActionKind == "set") this.uks = action.GetValue<uksType>();
-					else if(action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<uksType>(action.ChildBlocks);
+					else if(action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<uksType>(action.ChildBlocks, this.uks);
 					else throw new System.Exception("Invalid action kind: " + action.ActionKind);
 					break;
 				case "uot":
@@ -407,7 +407,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 				case "uAny":
 						if(action.ActionKind == "delete") this.uAny = null;
 					else if(action.ActionKind == "set") this.uAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
-					else if(action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+					else if(action.ActionKind == "update") obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.uAny);
 					else throw new System.Exception("Invalid action kind: " + action.ActionKind);
 					break;
 			}

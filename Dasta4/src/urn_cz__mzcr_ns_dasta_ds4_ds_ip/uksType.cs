@@ -432,7 +432,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 else if(action.ActionKind == "set")
                     _choice_0 = UtilIVersioned.GetValue<__choiceType_0>(action);
                 else if(action.ActionKind == "update")
-                    UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks, _choice_0);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
             else if(pp.Length == 5 && pp[0] == 'a' && pp[1] == 'u' && pp[2] == 't' && pp[3] == 'o' && pp[4] == 'r')
@@ -442,7 +442,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 else if(action.ActionKind == "set")
                     autor = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action);
                 else if(action.ActionKind == "update")
-                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks, autor);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
             else if(pp.Length >= 4 && pp[0] == 'd' && pp[1] == 'a' && pp[2] == 't' && pp[3] == '_')
@@ -454,7 +454,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if(action.ActionKind == "set")
                         dat_du = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action);
                     else if(action.ActionKind == "update")
-                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action.ChildBlocks, dat_du);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
                 else if(pp.Length >= 5 && pp[4] == 'a')
@@ -466,7 +466,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         else if(action.ActionKind == "set")
                             dat_ak = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action);
                         else if(action.ActionKind == "update")
-                            UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+                            UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, dat_ak);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                     }
                     else if(pp.Length == 6 && pp[5] == 'b')
@@ -488,7 +488,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if(action.ActionKind == "set")
                         iid = UtilIVersioned.GetValue<iidType>(action);
                     else if(action.ActionKind == "update")
-                        UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks, iid);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
                 else if(pp.Length == 12 && pp[1] == 'n' && pp[2] == 'd' && pp[3] == '_' && pp[4] == 'o' && pp[5] == 'p' && pp[6] == 'r' && pp[7] == 'a' && pp[8] == 'v' && pp[9] == '_' && pp[10] == 's' && pp[11] == 'd')
@@ -505,7 +505,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 else if(action.ActionKind == "set")
                     uksAny = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
                 else if(action.ActionKind == "update")
-                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, uksAny);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
         }
@@ -1280,7 +1280,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         else if(action.ActionKind == "set")
                             _sequence_0 = UtilIVersioned.GetValue<__sequenceType_0_d1>(action);
                         else if(action.ActionKind == "update")
-                            UtilIVersioned.ApplyChanges<__sequenceType_0_d1>(action.ChildBlocks);
+                            UtilIVersioned.ApplyChanges<__sequenceType_0_d1>(action.ChildBlocks, _sequence_0);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                     }
                     else if(pp.Length == 11 && pp[10] == '1')
@@ -1290,7 +1290,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         else if(action.ActionKind == "set")
                             _sequence_1 = UtilIVersioned.GetValue<__sequenceType_1_d1>(action);
                         else if(action.ActionKind == "update")
-                            UtilIVersioned.ApplyChanges<__sequenceType_1_d1>(action.ChildBlocks);
+                            UtilIVersioned.ApplyChanges<__sequenceType_1_d1>(action.ChildBlocks, _sequence_1);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                     }
                 }

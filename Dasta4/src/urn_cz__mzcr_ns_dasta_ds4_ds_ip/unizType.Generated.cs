@@ -903,7 +903,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "_choice_0":
                     if (action.ActionKind == "delete") { this._choice_0 = null; return; }
                     if (action.ActionKind == "set") { this._choice_0 = action.GetValue<__choiceType_0>(); return; }
-                    if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks); return; }
+                    if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks, this._choice_0); return; }
                     throw new Exception("Invalid action kind: " + action.ActionKind);
                 
                 case "duvod_text":
@@ -918,7 +918,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     }
                     if (action.ActionKind == "update")
                     {
-                        UtilIVersioned.ApplyChanges<mknorphaType>(action.ChildBlocks);
+                        UtilIVersioned.ApplyChanges<mknorphaType>(action.ChildBlocks, this.duvod_kod.GetValue(action.Key, x => x.kod ?? ""));
                         break;
                     }
                     if (action.ActionKind == "delete")
@@ -934,19 +934,19 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "autor":
                     if (action.ActionKind == "delete") { this.autor = null; return; }
                     if (action.ActionKind == "set") { this.autor = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(); return; }
-                    if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks); return; }
+                    if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks, this.autor); return; }
                     throw new Exception("Invalid action kind: " + action.ActionKind);
                 
                 case "dat_du":
                     if (action.ActionKind == "delete") { this.dat_du = null; return; }
                     if (action.ActionKind == "set") { this.dat_du = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(); return; }
-                    if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action.ChildBlocks); return; }
+                    if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action.ChildBlocks, this.dat_du); return; }
                     throw new Exception("Invalid action kind: " + action.ActionKind);
                 
                 case "dat_up":
                     if (action.ActionKind == "delete") { this.dat_up = null; return; }
                     if (action.ActionKind == "set") { this.dat_up = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(); return; }
-                    if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action.ChildBlocks); return; }
+                    if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action.ChildBlocks, this.dat_up); return; }
                     throw new Exception("Invalid action kind: " + action.ActionKind);
                 
                 case "dat_ab":
@@ -955,13 +955,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 case "iid":
                     if (action.ActionKind == "delete") { this.iid = null; return; }
                     if (action.ActionKind == "set") { this.iid = action.GetValue<iidType>(); return; }
-                    if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks); return; }
+                    if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<iidType>(action.ChildBlocks, this.iid); return; }
                     throw new Exception("Invalid action kind: " + action.ActionKind);
                 
                 case "unizAny":
                     if (action.ActionKind == "delete") { this.unizAny = null; return; }
                     if (action.ActionKind == "set") { this.unizAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(); return; }
-                    if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks); return; }
+                    if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.unizAny); return; }
                     throw new Exception("Invalid action kind: " + action.ActionKind);
                 
                 case "typ":
@@ -1239,7 +1239,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     case "unizf":
                         if (action.ActionKind == "delete") { this.unizf = null; return; }
                         if (action.ActionKind == "set") { this.unizf = action.GetValue<unizfType>(); return; }
-                        if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<unizfType>(action.ChildBlocks); return; }
+                        if (action.ActionKind == "update") { UtilIVersioned.ApplyChanges<unizfType>(action.ChildBlocks, this.unizf); return; }
                         throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
             }

@@ -449,7 +449,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 				// throws.
 				if (action.ActionKind == "delete") this.unizfAny = null;
 				else if (action.ActionKind == "set") this.unizfAny = action.GetValue<AnyType>();
-				else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>();
+				else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>(this.unizfAny);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 
 			}

@@ -304,7 +304,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 else if (action.ActionKind == "set")
                 	this._choice_0 = action.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType.__choiceType_0>();
                 else if (action.ActionKind == "update")
-                	action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType.__choiceType_0>();
+                	action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urfType.__choiceType_0>(this._choice_0);
                 else throw new global::System.Exception("Invalid action kind: "+action.ActionKind);
             }
             else if (path.Length == 5 && path[0] == 'a' && path[1] == 'u' && path[2] == 't' && path[3] == 'o' && path[4] == 'r') {
@@ -313,7 +313,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 else if (action.ActionKind == "set")
                 	this.autor = action.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>();
                 else if (action.ActionKind == "update")
-                	action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>();
+                	action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(this.autor);
                 else throw new global::System.Exception("Invalid action kind: "+action.ActionKind);
             }
             else if (path.Length >= 4 && path[0] == 'd' && path[1] == 'a' && path[2] == 't' && path[3] == '_') {
@@ -323,7 +323,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     else if (action.ActionKind == "set")
                     	this.dat_du = action.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
                     else if (action.ActionKind == "update")
-                    	action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
+                    	action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(this.dat_du);
                     else throw new global::System.Exception("Invalid action kind: "+action.ActionKind);
                 }
                 else if (path.Length == 6 && path[4] == 'u' && path[5] == 'p') {
@@ -332,7 +332,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     else if (action.ActionKind == "set")
                     	this.dat_up = action.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
                     else if (action.ActionKind == "update")
-                    	action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
+                    	action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(this.dat_up);
                     else throw new global::System.Exception("Invalid action kind: "+action.ActionKind);
                 }
                 else if (path.Length == 6 && path[4] == 'a' && path[5] == 'b') {
@@ -348,7 +348,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     else if (action.ActionKind == "set")
                     	this.iid = action.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidType>();
                     else if (action.ActionKind == "update")
-                    	action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidType>();
+                    	action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.iidType>(this.iid);
                     else throw new global::System.Exception("Invalid action kind: "+action.ActionKind);
                 }
                 else if (path.Length == 12 && path[1] == 'n' && path[2] == 'd' && path[3] == '_' && path[4] == 'o' && path[5] == 'p' && path[6] == 'r' && path[7] == 'a' && path[8] == 'v' && path[9] == '_' && path[10] == 's' && path[11] == 'd') {
@@ -361,7 +361,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 else if (action.ActionKind == "set")
                 	this.urfAny = action.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
                 else if (action.ActionKind == "update")
-                	action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+                	action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.urfAny);
                 else throw new global::System.Exception("Invalid action kind: "+action.ActionKind);
             }
             else if (path.Length == 3 && path[0] == 't' && path[1] == 'y' && path[2] == 'p') {
@@ -929,7 +929,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         else if (action.ActionKind == "set")
                         	this.urff = action.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urffType>();
                         else if (action.ActionKind == "update")
-                        	action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urffType>();
+                        	action.ChildBlocks.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.urffType>(this.urff);
                         else throw new global::System.Exception("Invalid action kind: "+action.ActionKind);
                     }
                 }

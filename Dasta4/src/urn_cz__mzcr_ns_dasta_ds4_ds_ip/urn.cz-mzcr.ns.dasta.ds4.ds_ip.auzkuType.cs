@@ -398,7 +398,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     // update throws.
                     if (action.ActionKind == "delete") dat_du = null;
                     else if (action.ActionKind == "set") dat_du = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
-                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>();
+                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(dat_du);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
                 else if (name.Length >= 7 && name[1] == 'o' && name[2] == 'k' && name[3] == 'l' && name[4] == 'a' && name[5] == 'd' && name[6] == '_')
@@ -423,7 +423,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             {
                 if (action.ActionKind == "delete") _choice_0 = null;
                 else if (action.ActionKind == "set") _choice_0 = action.GetValue<auzkuType.__choiceType_0>();
-                else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<auzkuType.__choiceType_0>();
+                else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<auzkuType.__choiceType_0>(_choice_0);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
             else if (name.Length >= 1 && name[0] == 'p')
@@ -434,14 +434,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     {
                         if (action.ActionKind == "delete") p_pracoviste = null;
                         else if (action.ActionKind == "set") p_pracoviste = action.GetValue<pracovisteType>();
-                        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<pracovisteType>();
+                        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<pracovisteType>(p_pracoviste);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                     }
                     else if (name.Length == 11 && name[8] == 'n' && name[9] == 'i' && name[10] == 'k')
                     {
                         if (action.ActionKind == "delete") p_pracovnik = null;
                         else if (action.ActionKind == "set") p_pracovnik = action.GetValue<pracovnikType>();
-                        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<pracovnikType>();
+                        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<pracovnikType>(p_pracovnik);
                         else throw new Exception("Invalid action kind: " + action.ActionKind);
                     }
                 }
@@ -454,7 +454,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             {
                 if (action.ActionKind == "delete") auzkuAny = null;
                 else if (action.ActionKind == "set") auzkuAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
-                else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+                else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(auzkuAny);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
             else if (name.Length == 8 && name[0] == 'i' && name[1] == 'n' && name[2] == 'd' && name[3] == 'i' && name[4] == 'k' && name[5] == 'a' && name[6] == 'c' && name[7] == 'e')
@@ -1199,14 +1199,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 {
                     if (action.ActionKind == "delete") vykon = null;
                     else if (action.ActionKind == "set") vykon = action.GetValue<vykonType>();
-                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<vykonType>();
+                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<vykonType>(vykon);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
                 else if (name.Length == 3 && name[0] == 'z' && name[1] == 'u' && name[2] == 'm')
                 {
                     if (action.ActionKind == "delete") zum = null;
                     else if (action.ActionKind == "set") zum = action.GetValue<zumType>();
-                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<zumType>();
+                    else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<zumType>(zum);
                     else throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
             }

@@ -186,7 +186,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         switch (action.ActionKind) {
                             case "delete": rdglokalAny = null; break;
                             case "set": rdglokalAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(); break;
-                            case "update": UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks); break;
+                            case "update": UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, rdglokalAny); break;
                             default: throw new Exception("Invalid action kind: " + action.ActionKind);
                         }
                         break;

@@ -456,7 +456,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					// throws instead of being ignored.
 					if (action.ActionKind == "delete") this.uafAny = null; //[Element]
 					else if (action.ActionKind == "set") this.uafAny = UtilIVersioned.GetValue<AnyType>(action); //[Element]
-					else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks); //[Element]
+					else if (action.ActionKind == "update") UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, this.uafAny); //[Element]
 					else throw new Exception("Invalid action kind: " + action.ActionKind);					
 					break;
 				

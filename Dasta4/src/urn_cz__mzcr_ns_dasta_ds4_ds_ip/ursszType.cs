@@ -173,7 +173,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
             if (path.Length == 7 && path[0] == 'd' && path[1] == 'a' && path[2] == 't' && path[3] == 'h' && path[4] == '_' && path[5] == 'u' && path[6] == 'k') {
                 if (action.ActionKind == "delete") dath_uk = null; else
                 if (action.ActionKind == "set") dath_uk = action.GetValue<dath_xxType>(); else
-                if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dath_xxType>(); else
+                if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dath_xxType>(dath_uk); else
                 throw new Exception("Invalid action kind: " + action.ActionKind);
             } else if (path.Length == 7 && path[0] == 's' && path[1] == 's' && path[2] == 'z' && path[3] == '_' && path[4] == 'k' && path[5] == 'o' && path[6] == 'd') {
                 // For ssz_kod every action kind is treated as a set from the first choice's string

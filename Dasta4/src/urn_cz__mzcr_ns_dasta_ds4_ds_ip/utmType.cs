@@ -374,28 +374,28 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (p.Length == (0+6) && p[1] == 't' && p[2] == 'm' && p[3] == 'A' && p[4] == 'n' && p[5] == 'y') {
 						if (action.ActionKind=="delete") utmAny = null;
 						else if(action.ActionKind=="set") utmAny = global::obvaRel.Xsd.UtilIVersioned.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action); 
-						else if (action.ActionKind=="update") global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+						else if (action.ActionKind=="update") global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, utmAny);
 						else throw new System.Exception(@"Invalid action kind: " + action.ActionKind);
 					}	
 				}	
 				else if (p.Length == (0+5) && p[0] == 'a' && p[1] == 'u' && p[2] == 't' && p[3] == 'o' && p[4] == 'r') {
 					if (action.ActionKind=="delete") autor = null;
 					else if(action.ActionKind=="set") autor = global::obvaRel.Xsd.UtilIVersioned.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action); 
-					else if (action.ActionKind=="update") global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks);
+					else if (action.ActionKind=="update") global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.autorType>(action.ChildBlocks, autor);
 					else throw new System.Exception(@"Invalid action kind: " + action.ActionKind);
 				}	
 				else if (p.Length >= (0+4) && p[0] == 'd' && p[1] == 'a' && p[2] == 't' && p[3] == '_') {
 					if (p.Length == (0+4+2) && p[4] == 'd' && p[5] == 'u') {
 						if (action.ActionKind=="delete") dat_du = null;
 						else if(action.ActionKind=="set") dat_du = global::obvaRel.Xsd.UtilIVersioned.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action); 
-						else if (action.ActionKind=="update") global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action.ChildBlocks);
+						else if (action.ActionKind=="update") global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_duType>(action.ChildBlocks, dat_du);
 						else throw new System.Exception(@"Invalid action kind: " + action.ActionKind);
 					}	
 					else if (p.Length >= (0+4+1) && p[4] == 'a') {
 						if (p.Length == (0+4+2) && p[5] == 'k') {
 							if (action.ActionKind=="delete") dat_ak = null;
 							else if(action.ActionKind=="set") dat_ak = global::obvaRel.Xsd.UtilIVersioned.GetValue<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action); 
-							else if (action.ActionKind=="update") global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks);
+							else if (action.ActionKind=="update") global::obvaRel.Xsd.UtilIVersioned.ApplyChanges<global::Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.dat_xxType>(action.ChildBlocks, dat_ak);
 							else throw new System.Exception(@"Invalid action kind: " + action.ActionKind);
 						}
 						else if (p.Length == (0+4+2) && p[5] == 'b') {

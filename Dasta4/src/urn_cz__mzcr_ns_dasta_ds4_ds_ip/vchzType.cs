@@ -307,7 +307,7 @@ public class vchzType : INativeSerializable, obvaRel.Xsd.IValidatable, obvaRel.X
                     dath_od = action.GetValue<dath_xxType>();
                 else 
                 if (action.ActionKind=="update") 
-                    UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks, dath_od);
                 else
                     throw new Exception("Invalid action kind: " + action.ActionKind);
                 break;

@@ -265,7 +265,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 				if(action.ActionKind == "delete") nazvy = null;
 				else if(action.ActionKind == "set") nazvy = action.GetValue<nazvyType>();
 				else if(action.ActionKind == "update")
-					action.ChildBlocks.ApplyChanges<nazvyType>();
+					action.ChildBlocks.ApplyChanges<nazvyType>(nazvy);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 			}
 			else if(p.Length >= 1 && p[0]=='t')
@@ -277,7 +277,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 						if(action.ActionKind == "delete") this.text = null;
 						else if(action.ActionKind == "set") this.text = action.GetValue<textType>();
 						else if(action.ActionKind == "update")
-							action.ChildBlocks.ApplyChanges<textType>();
+							action.ChildBlocks.ApplyChanges<textType>(this.text);
 						else throw new Exception("Invalid action kind: " + action.ActionKind);
 					}
 					else if(p.Length == 8 && p[4]=='_' && p[5]=='o' && p[6]=='b' && p[7]=='j')
@@ -285,7 +285,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 						if(action.ActionKind == "delete") text_obj = null;
 						else if(action.ActionKind == "set") text_obj = action.GetValue<textType>();
 						else if(action.ActionKind == "update")
-							action.ChildBlocks.ApplyChanges<textType>();
+							action.ChildBlocks.ApplyChanges<textType>(text_obj);
 						else throw new Exception("Invalid action kind: " + action.ActionKind);
 					}
 				}
@@ -299,7 +299,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 				if(action.ActionKind == "delete") vrbAny = null;
 				else if(action.ActionKind == "set") vrbAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
 				else if(action.ActionKind == "update")
-					action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+					action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(vrbAny);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 			}
 			else if(p.Length == 12 && p[0]=='m' && p[1]=='i' && p[2]=='s' && p[3]=='t' && p[4]=='o' && p[5]=='_' && p[6]=='v' && p[7]=='z' && p[8]=='n' && p[9]=='i' && p[10]=='k' && p[11]=='u')

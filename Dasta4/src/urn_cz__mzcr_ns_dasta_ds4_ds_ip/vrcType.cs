@@ -216,13 +216,13 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 // An action kind other than delete, set or update on a child block throws.
                 if (action.ActionKind=="delete") nazvy = null;
                 else if (action.ActionKind=="set") nazvy = action.GetValue<nazvyType>();
-                else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<nazvyType>();
+                else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<nazvyType>(nazvy);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
             else if(p.Length == 6 && p[0]=='v' && p[1]=='r' && p[2]=='c' && p[3]=='A' && p[4]=='n' && p[5]=='y') {
                 if (action.ActionKind=="delete") vrcAny = null;
                 else if (action.ActionKind=="set") vrcAny = action.GetValue<AnyType>();
-                else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<AnyType>();
+                else if (action.ActionKind=="update") action.ChildBlocks.ApplyChanges<AnyType>(vrcAny);
                 else throw new Exception("Invalid action kind: " + action.ActionKind);
             }
             else if(p.Length == 7 && p[0]=='h' && p[1]=='o' && p[2]=='d' && p[3]=='n' && p[4]=='o' && p[5]=='t' && p[6]=='a') {

@@ -180,7 +180,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
       case "nazvy":
         if (action.ActionKind == "delete") nazvy = null;
         else if (action.ActionKind == "set") nazvy = action.GetValue<nazvyType>();
-        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<nazvyType>();
+        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<nazvyType>(nazvy);
         else throw new System.Exception("Invalid action kind: " + action.ActionKind);
         break;
       case "dat_dv":
@@ -191,7 +191,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
       case "vrdAny":
         if (action.ActionKind == "delete") vrdAny = null;
         else if (action.ActionKind == "set") vrdAny = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
-        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+        else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(vrdAny);
         else throw new System.Exception("Invalid action kind: " + action.ActionKind);
         break;
       }

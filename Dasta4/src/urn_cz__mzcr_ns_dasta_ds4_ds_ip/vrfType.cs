@@ -299,7 +299,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 else if (action.ActionKind == "set")
                     nazvy = UtilIVersioned.GetValue<nazvyType>(action);
                 else if (action.ActionKind == "update")
-                    UtilIVersioned.ApplyChanges<nazvyType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<nazvyType>(action.ChildBlocks, nazvy);
                 else
                     throw new Exception("Invalid action kind: " + action.ActionKind);
             }
@@ -329,7 +329,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 else if (action.ActionKind == "set")
                     vrfAny = UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
                 else if (action.ActionKind == "update")
-                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, vrfAny);
                 else
                     throw new Exception("Invalid action kind: " + action.ActionKind);
             }

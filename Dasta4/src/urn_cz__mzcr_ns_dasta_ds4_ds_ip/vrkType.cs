@@ -787,7 +787,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                 else if ((action.ActionKind == "update")) {
                     // An "update" leaves this.nazvy in place; the changes are applied through the
                     // action's child blocks.
-                    action.ChildBlocks.ApplyChanges<nazvyType>();
+                    action.ChildBlocks.ApplyChanges<nazvyType>(this.nazvy);
                 }
                 else {
                     throw new System.Exception(("Invalid action kind: " + action.ActionKind));
@@ -866,7 +866,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             this.vrkAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
                         }
                         else if ((action.ActionKind == "update")) {
-                            action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+                            action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.vrkAny);
                         }
                         else {
                             throw new System.Exception(("Invalid action kind: " + action.ActionKind));

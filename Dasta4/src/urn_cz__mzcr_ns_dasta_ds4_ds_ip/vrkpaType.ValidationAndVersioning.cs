@@ -350,10 +350,9 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                // An update edits the existing kvantita object through the
-                                // action's child blocks and does not assign this.kvantita, so it
-                                // relies on the child blocks referring to that object.
-                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<kvantitaType>(action.ChildBlocks);
+                                // An update edits the existing kvantita object through the action's
+                                // child blocks and does not assign this.kvantita.
+                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<kvantitaType>(action.ChildBlocks, this.kvantita);
                             }
                             else {
                                 // Unlike the list and string branches, an unknown action kind here
@@ -422,7 +421,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                                 }
                                                 else {
                                                     if ((action.ActionKind == "update")) {
-                                                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                                                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.vrkpaAny);
                                                     }
                                                     else {
                                                         throw new System.Exception(("Invalid action kind: " + action.ActionKind));

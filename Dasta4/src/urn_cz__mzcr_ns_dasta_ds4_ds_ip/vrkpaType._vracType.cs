@@ -41,7 +41,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind=="set")
 					kvantita=action.GetValue<kvantitaType>();
 					else if (action.ActionKind=="update")
-					action.ChildBlocks.ApplyChanges<kvantitaType>();
+					action.ChildBlocks.ApplyChanges<kvantitaType>(kvantita);
 					else throw new Exception("Invalid action kind: "+action.ActionKind);
 					break;
 					case "autor":
@@ -67,7 +67,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					else if (action.ActionKind=="set")
 					vracAny=action.GetValue<AnyType>();
 					else if (action.ActionKind=="update")
-					action.ChildBlocks.ApplyChanges<AnyType>();
+					action.ChildBlocks.ApplyChanges<AnyType>(vracAny);
 					else throw new Exception("Invalid action kind: "+action.ActionKind);
 					break;
 					case "latka_kod":

@@ -500,7 +500,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<nazvyType>(action.ChildBlocks);
+                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<nazvyType>(action.ChildBlocks, this.nazvy);
                             }
                             else {
                                 throw new System.Exception("Invalid action kind: " + action.ActionKind);
@@ -527,7 +527,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             }
                             else {
                                 if ((action.ActionKind == "update")) {
-                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<nejistotaType>(action.ChildBlocks);
+                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<nejistotaType>(action.ChildBlocks, this.nejistota);
                                 }
                                 else {
                                     throw new System.Exception("Invalid action kind: " + action.ActionKind);
@@ -558,7 +558,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 }
                                 else {
                                     if ((action.ActionKind == "update")) {
-                                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<prepocetType>(action.ChildBlocks);
+                                        obvaRel.Xsd.UtilIVersioned.ApplyChanges<prepocetType>(action.ChildBlocks, this.prepocet);
                                     }
                                     else {
                                         throw new System.Exception("Invalid action kind: " + action.ActionKind);
@@ -613,7 +613,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             }
                             else {
                                 if ((action.ActionKind == "update")) {
-                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks);
+                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.number6_6semilog>(action.ChildBlocks, this.hodnota);
                                 }
                                 else {
                                     throw new System.Exception("Invalid action kind: " + action.ActionKind);
@@ -666,7 +666,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                         }
                                         else {
                                             if ((action.ActionKind == "update")) {
-                                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks);
+                                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<__choiceType_0>(action.ChildBlocks, this._choice_0);
                                             }
                                             else {
                                                 throw new System.Exception("Invalid action kind: " + action.ActionKind);
@@ -691,7 +691,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                             }
                                             else {
                                                 if ((action.ActionKind == "update")) {
-                                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.vrnAny);
                                                 }
                                                 else {
                                                     throw new System.Exception("Invalid action kind: " + action.ActionKind);
@@ -1521,7 +1521,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                         }
                         else {
                             if ((action.ActionKind == "update")) {
-                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<hodnoceniType>(action.ChildBlocks);
+                                obvaRel.Xsd.UtilIVersioned.ApplyChanges<hodnoceniType>(action.ChildBlocks, this.hodnoceni);
                             }
                             else {
                                 throw new System.Exception("Invalid action kind: " + action.ActionKind);
@@ -1545,7 +1545,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                             }
                             else {
                                 if ((action.ActionKind == "update")) {
-                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<skalaType>(action.ChildBlocks);
+                                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<skalaType>(action.ChildBlocks, this.skala);
                                 }
                                 else {
                                     throw new System.Exception("Invalid action kind: " + action.ActionKind);

@@ -305,7 +305,7 @@ public class vroType: INativeSerializable, IValidatable, IVersioned<vroType>, IV
 		    	} else if (action.ActionKind == "set") {
 		    		nazvy = action.GetValue<nazvyType>();
 		    	} else if (action.ActionKind == "update") {
-					action.ChildBlocks.ApplyChanges<nazvyType>();
+					action.ChildBlocks.ApplyChanges<nazvyType>(nazvy);
 		    	} else {
 		    		throw new Exception("Invalid action kind: " + action.ActionKind);
 		    	}
@@ -315,7 +315,7 @@ public class vroType: INativeSerializable, IValidatable, IVersioned<vroType>, IV
 		    	} else if (action.ActionKind == "set") {
 		    		text = action.GetValue<textType>();
 		    	} else if (action.ActionKind == "update") {
-					action.ChildBlocks.ApplyChanges<textType>();
+					action.ChildBlocks.ApplyChanges<textType>(text);
 		    	} else {
 		    		throw new Exception("Invalid action kind: " + action.ActionKind);
 		    	}
@@ -347,7 +347,7 @@ public class vroType: INativeSerializable, IValidatable, IVersioned<vroType>, IV
 		    	} else if (action.ActionKind == "set") {
 		    		vroAny = action.GetValue<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
 		    	} else if (action.ActionKind == "update") {
-					action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+					action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(vroAny);
 		    	} else {
 		    		throw new Exception("Invalid action kind: " + action.ActionKind);
 		    	}

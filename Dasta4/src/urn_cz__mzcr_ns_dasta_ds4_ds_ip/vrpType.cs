@@ -270,7 +270,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				}
 				else
 				if (action.ActionKind == "update") {
-					UtilIVersioned.ApplyChanges<nazvyType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<nazvyType>(action.ChildBlocks, nazvy);
 				}
 				else throw new Exception("Invalid action kind: " +action.ActionKind);
 			}
@@ -286,7 +286,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				}
 				else
 				if (action.ActionKind == "update") {
-					UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, vrpAny);
 				}
 				else throw new Exception("Invalid action kind: " +action.ActionKind);
 			}

@@ -558,7 +558,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 else if ((action.ActionKind == "set"))
                     this.text = obvaRel.Xsd.UtilIVersioned.GetValue<textType>(action);
                 else if ((action.ActionKind == "update"))
-                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks);
+                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, this.text);
                 else
                     throw new System.Exception(("Invalid action kind: " + action.ActionKind));
             }
@@ -576,7 +576,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 else if ((action.ActionKind == "set"))
                     this.vrrAny = obvaRel.Xsd.UtilIVersioned.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action);
                 else if ((action.ActionKind == "update"))
-                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks);
+                    obvaRel.Xsd.UtilIVersioned.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(action.ChildBlocks, this.vrrAny);
                 else
                     throw new System.Exception(("Invalid action kind: " + action.ActionKind));
             }

@@ -266,7 +266,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                     }
                     else {
                         if ((action.ActionKind == "update")) {
-                            action.ChildBlocks.ApplyChanges<nazvyType>();
+                            action.ChildBlocks.ApplyChanges<nazvyType>(this.nazvy);
                         }
                         else {
                             throw new System.Exception("Invalid action kind: " + action.ActionKind);
@@ -313,7 +313,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 }
                                 else {
                                     if ((action.ActionKind == "update")) {
-                                        action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+                                        action.ChildBlocks.ApplyChanges<urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.vrsAny);
                                     }
                                     else {
                                         throw new System.Exception("Invalid action kind: " + action.ActionKind);

@@ -243,7 +243,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
       if(Enumerable.SequenceEqual(path, "vrshAny")) {
         if(action.ActionKind == "delete") vrshAny = null;
         else if(action.ActionKind == "set") vrshAny = action.GetValue<AnyType>();
-        else if(action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>();
+        else if(action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>(vrshAny);
         else throw new Exception("Invalid action kind: " + action.ActionKind);
       } else if(Enumerable.SequenceEqual(path.Take(7), "hodnota")) {
         // Both branches share the "hodnota" prefix: characters 7 and 8 ("1_" or "2_") pick the
@@ -259,7 +259,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
           if(Enumerable.SequenceEqual(path.Skip(9), "cislo")) {
             if(action.ActionKind == "delete") hodnota2_cislo = null;
             else if(action.ActionKind == "set") hodnota2_cislo = action.GetValue<number6_6semilog>();
-            else if(action.ActionKind == "update") action.ChildBlocks.ApplyChanges<number6_6semilog>();
+            else if(action.ActionKind == "update") action.ChildBlocks.ApplyChanges<number6_6semilog>(hodnota2_cislo);
             else throw new Exception("Invalid action kind: " + action.ActionKind);
           }
           else if(Enumerable.SequenceEqual(path.Skip(9), "klic")) { hodnota2_klic = action.Value._choice_0.StringValue; }

@@ -238,7 +238,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				else if (action.ActionKind == "set")
 					text = action.GetValue<textType>();
 				else if (action.ActionKind == "update")
-					UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, text);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 			}
 			else if (p.Length == 6 && p[0] == 'v' && p[1] == 'r' && p[2] == 'z' && p[3] == 'A' && p[4] == 'n' && p[5] == 'y') {
@@ -247,7 +247,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 				else if (action.ActionKind == "set")
 					vrzAny = action.GetValue<AnyType>();
 				else if (action.ActionKind == "update")
-					UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, vrzAny);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 			}
 		}

@@ -750,7 +750,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
                                 // Update does not replace the child. It applies the nested block
                                 // changes in place, so vykonAny keeps its identity and its parent
                                 // link.
-                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+                                action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.vykonAny);
                                 return;
                             }
                             else {

@@ -228,7 +228,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 		    if(localName.Length == 10 && localName[0] == 'd' && localName[1] == 'a' && localName[2] == 't' && localName[3] == '_' && localName[4] == 'v' && localName[5] == 'z' && localName[6] == 'n' && localName[7] == '_' && localName[8] == 'f' && localName[9] == 'o' ){
 				if(action.ActionKind == "delete") this.dat_vzn_fo = null;
 	            else if(action.ActionKind == "set") this.dat_vzn_fo =  UtilIVersioned.GetValue<dat_xxType>(action);
-	            else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks);
+	            else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<dat_xxType>(action.ChildBlocks, this.dat_vzn_fo);
 	            else throw new Exception("Invalid action kind: " + action.ActionKind);
 		    }
 			else if(localName.Length >= 7 && localName[0] == 'v' && localName[1] == 'y' && localName[2] == 's' && localName[3] == '_' && localName[4] == 'f' && localName[5] == 'o' && localName[6] == '_' ){
@@ -238,19 +238,19 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 	        	if(localName.Length == 11 && localName[7] == 't' && localName[8] == 'e' && localName[9] == 'x' && localName[10] == 't' ){
 	        		if(action.ActionKind == "delete") this.vys_fo_text = null;
 	                else if(action.ActionKind == "set") this.vys_fo_text =  UtilIVersioned.GetValue<textType>(action);
-	                else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks);
+	                else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, this.vys_fo_text);
 	                else throw new Exception("Invalid action kind: " + action.ActionKind);
 	        	}
 	        	else if(localName.Length == 12 && localName[7] == 'p' && localName[8] == 'o' && localName[9] == 'p' && localName[10] == 'i' && localName[11] == 's' ){
 	        		if(action.ActionKind == "delete") this.vys_fo_popis = null;
 	                else if(action.ActionKind == "set") this.vys_fo_popis =  UtilIVersioned.GetValue<textType>(action);
-	                else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks);
+	                else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, this.vys_fo_popis);
 	                else throw new Exception("Invalid action kind: " + action.ActionKind);
 	        	}
 	        	else if(localName.Length == 11 && localName[7] == 'f' && localName[8] == 'o' && localName[9] == 'r' && localName[10] == 'm' ){
 	        		if(action.ActionKind == "delete") this.vys_fo_form = null;
 	                else if(action.ActionKind == "set") this.vys_fo_form =  UtilIVersioned.GetValue<textType>(action);
-	                else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks);
+	                else if(action.ActionKind == "update") UtilIVersioned.ApplyChanges<textType>(action.ChildBlocks, this.vys_fo_form);
 	                else throw new Exception("Invalid action kind: " + action.ActionKind);
 	        	}
 	        }

@@ -876,14 +876,14 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 					// rejected with an exception rather than silently skipped.
 					if (action.ActionKind == "delete") dat_vysetreni = null;
 					else if (action.ActionKind == "set") dat_vysetreni = action.GetValue<dat_xxType>();
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dat_xxType>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dat_xxType>(dat_vysetreni);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 				}
 				else
 				if ((varPath.Length == 10) && (varPath[6] == 'd') && (varPath[7] == 'a') && (varPath[8] == 'n') && (varPath[9] == 'i')) {
 					if (action.ActionKind == "delete") dat_vydani = null;
 					else if (action.ActionKind == "set") dat_vydani = action.GetValue<dat_xxType>();
-					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dat_xxType>();
+					else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<dat_xxType>(dat_vydani);
 					else throw new Exception("Invalid action kind: " + action.ActionKind);
 				}
 			}
@@ -923,7 +923,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
 						if ((varPath.Length == 15) && (varPath[11] == 'i') && (varPath[12] == 's') && (varPath[13] == 't') && (varPath[14] == 'e')) {
 							if (action.ActionKind == "delete") vysl_pracoviste = null;
 							else if (action.ActionKind == "set") vysl_pracoviste = action.GetValue<pracovisteType>();
-							else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<pracovisteType>();
+							else if (action.ActionKind == "update") action.ChildBlocks.ApplyChanges<pracovisteType>(vysl_pracoviste);
 							else throw new Exception("Invalid action kind: " + action.ActionKind);
 						}
 					}

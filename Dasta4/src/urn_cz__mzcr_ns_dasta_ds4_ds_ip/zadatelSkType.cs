@@ -329,7 +329,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 else if(action.ActionKind == "set")
                     dsip_zadatelElemGroup = UtilIVersioned.GetValue<zadatelElemGroup_group>(action);
                 else if(action.ActionKind == "update")
-                    UtilIVersioned.ApplyChanges<zadatelElemGroup_group>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<zadatelElemGroup_group>(action.ChildBlocks, dsip_zadatelElemGroup);
                 else
                     throw new Exception("Invalid action kind: " + action.ActionKind);
             }
@@ -340,7 +340,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 else if(action.ActionKind == "set")
                     zadatelSkAny = UtilIVersioned.GetValue<AnyType>(action);
                 else if(action.ActionKind == "update")
-                    UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks);
+                    UtilIVersioned.ApplyChanges<AnyType>(action.ChildBlocks, zadatelSkAny);
                 else
                     throw new Exception("Invalid action kind: " + action.ActionKind);
             }

@@ -412,7 +412,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         }
                         // For "update", the changes are applied by the child blocks of the action.
                         // The current group reference stays the same object.
-                        action.ChildBlocks.ApplyChanges<zadatelElemGroup_group>();
+                        action.ChildBlocks.ApplyChanges<zadatelElemGroup_group>(this.dsip_zadatelElemGroup);
                     }
                 }
             }
@@ -445,7 +445,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                         {
                             throw new Exception("Invalid action kind: " + action.ActionKind);
                         }
-                        action.ChildBlocks.ApplyChanges<AnyType>();
+                        action.ChildBlocks.ApplyChanges<AnyType>(this.zadatelAny);
                     }
                 }
             }

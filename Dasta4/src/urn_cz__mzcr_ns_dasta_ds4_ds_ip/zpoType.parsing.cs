@@ -381,7 +381,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if (action.ActionKind == "set")
                         this.a_p = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.aType>();
                     else if (action.ActionKind == "update")
-                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.aType>();
+                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.aType>(this.a_p);
                     else
                         throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
@@ -392,7 +392,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if (action.ActionKind == "set")
                         this.a_zo = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.aType>();
                     else if (action.ActionKind == "update")
-                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.aType>();
+                        action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_dasta.aType>(this.a_zo);
                     else
                         throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
@@ -425,7 +425,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                     else if (action.ActionKind == "set")
                         this.iid_zp = action.GetValue<iidType>();
                     else if (action.ActionKind == "update")
-                        action.ChildBlocks.ApplyChanges<iidType>();
+                        action.ChildBlocks.ApplyChanges<iidType>(this.iid_zp);
                     else
                         throw new Exception("Invalid action kind: " + action.ActionKind);
                 }
@@ -452,7 +452,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip
                 else if (action.ActionKind == "set")
                     this.zpoAny = action.GetValue<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
                 else if (action.ActionKind == "update")
-                    action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>();
+                    action.ChildBlocks.ApplyChanges<Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType>(this.zpoAny);
                 else
                     throw new Exception("Invalid action kind: " + action.ActionKind);
             }

@@ -207,7 +207,7 @@ namespace Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip {
 					dath_vy = UtilIVersioned.GetValue<dath_xxType>(action);
 				}
 				else if(action.ActionKind == "update")
-					UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<dath_xxType>(action.ChildBlocks, dath_vy);
 				else throw new Exception("Invalid action kind: " + action.ActionKind);
 
 			}

@@ -279,7 +279,7 @@ public class zumType : INativeSerializable,IValidatable,IVersioned<zumType>,IVer
                 // Only zumAny supports the delete, set and update kinds; any other kind throws.
                 if(action.ActionKind == "delete") zumAny = null; else
                 if(action.ActionKind == "set") zumAny = action.GetValue<AnyType>(); else
-                if(action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>(); else
+                if(action.ActionKind == "update") action.ChildBlocks.ApplyChanges<AnyType>(zumAny); else
                 throw new Exception("Invalid action kind: " + action.ActionKind);
                 break;
             case "skupina":

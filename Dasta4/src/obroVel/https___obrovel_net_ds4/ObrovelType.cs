@@ -82,7 +82,7 @@ namespace obroVel.https___obrovel_net_ds4
 				else if (action.ActionKind == "set")
 					SegmentsMapping = action.GetValue<SegmentsMappingType>();
 				else if (action.ActionKind == "update")
-					UtilIVersioned.ApplyChanges<SegmentsMappingType>(action.ChildBlocks);
+					UtilIVersioned.ApplyChanges<SegmentsMappingType>(action.ChildBlocks, SegmentsMapping);
 				else
 					throw new Exception("Invalid action kind: " + action.ActionKind);
 			}
