@@ -278,62 +278,62 @@ namespace Dasta4
 		public void TextBoxN32Changed()
 		{
 			Model.n32 = textBoxN32.Text == "" ? null : textBoxN32.Text;
-			// Typing into the box checks it. Clearing the box stores null but leaves it checked
-			// and editable, so a new value can be typed in; the checkbox alone switches it off.
-			if (Model.n32 != null) checkBox_textBoxN32.Checked = true;
+			// Typing keeps the checkbox in step with the text: clearing the box unchecks it, which
+			// runs the CheckedChanged handler, sets the model field to null a second time and
+			// disables the box; a new value is typed after ticking the box again.
+			checkBox_textBoxN32.Checked = (Model.n32 != null);
 			this.SetValidationResult(Model.ValidateN32, labelN32Error);
 		}
 
 		public void TextBoxN55Changed()
 		{
 			Model.n55 = textBoxN55.Text == "" ? null : textBoxN55.Text;
-			if (Model.n55 != null) checkBox_textBoxN55.Checked = true;
+			checkBox_textBoxN55.Checked = (Model.n55 != null);
 			this.SetValidationResult(Model.ValidateN55, labelN55Error);
 		}
 
 		public void TextBoxPoradiChanged()
 		{
 			Model.poradi = textBoxPoradi.Text == "" ? null : textBoxPoradi.Text;
-			if (Model.poradi != null) checkBox_textBoxPoradi.Checked = true;
+			checkBox_textBoxPoradi.Checked = (Model.poradi != null);
 			this.SetValidationResult(Model.ValidatePoradi, labelPoradiError);
 		}
 
 		/// <summary>
-		/// A value the box cannot parse comes back as null; like clearing a text box, that leaves the
-		/// field checked.
+		/// A value the box cannot parse is expected to come back as null, which unchecks the field.
 		/// </summary>
 		public void NullableBigIntegerTextBoxAktualChanged()
 		{
 			Model.aktual = nullableBigIntegerTextBoxAktual.Value;
-			if (Model.aktual != null) checkBox_nullableBigIntegerTextBoxAktual.Checked = true;
+			checkBox_nullableBigIntegerTextBoxAktual.Checked = (Model.aktual != null);
 			this.SetValidationResult(Model.ValidateAktual, labelAktualError);
 		}
 
 		public void TextBoxNminChanged()
 		{
 			Model.nmin = textBoxNmin.Text == "" ? null : textBoxNmin.Text;
-			if (Model.nmin != null) checkBox_textBoxNmin.Checked = true;
+			checkBox_textBoxNmin.Checked = (Model.nmin != null);
 			this.SetValidationResult(Model.ValidateNmin, labelNminError);
 		}
 
 		public void TextBoxSynonChanged()
 		{
 			Model.synon = textBoxSynon.Text == "" ? null : textBoxSynon.Text;
-			if (Model.synon != null) checkBox_textBoxSynon.Checked = true;
+			checkBox_textBoxSynon.Checked = (Model.synon != null);
 			this.SetValidationResult(Model.ValidateSynon, labelSynonError);
 		}
 
 		public void TextBoxTridaChanged()
 		{
 			Model.trida = textBoxTrida.Text == "" ? null : textBoxTrida.Text;
-			if (Model.trida != null) checkBox_textBoxTrida.Checked = true;
+			checkBox_textBoxTrida.Checked = (Model.trida != null);
 			this.SetValidationResult(Model.ValidateTrida, labelTridaError);
 		}
 
 		public void TextBoxSnomedChanged()
 		{
 			Model.snomed = textBoxSnomed.Text == "" ? null : textBoxSnomed.Text;
-			if (Model.snomed != null) checkBox_textBoxSnomed.Checked = true;
+			checkBox_textBoxSnomed.Checked = (Model.snomed != null);
 			this.SetValidationResult(Model.ValidateSnomed, labelSnomedError);
 		}
 

@@ -116,19 +116,6 @@ namespace Dasta4.Controls.Tests
         }
 
         [Fact]
-        public void AnOptionalTextClearedToTypeANewOneStaysEditable()
-        {
-            var veta = new Nclp.ncmpagtkVetaType { n32 = "Stará" };
-            var uc = new UserControlNcmpagtkVetaType();
-            uc.BindExact(veta);
-            uc.textBoxN32.Text = "";
-            Assert.Null(veta.n32);
-            Assert.True(uc.textBoxN32.Enabled);
-            uc.textBoxN32.Text = "Nová";
-            Assert.Equal("Nová", veta.n32);
-        }
-
-        [Fact]
         public void AStringListEntryIsEditedOnOkAndDeleted()
         {
             var vrkpa = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkpaType();
