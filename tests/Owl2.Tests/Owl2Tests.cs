@@ -50,6 +50,15 @@ namespace Owl2.Tests
         }
 
         [Fact]
+        public void AnIriElementTakesTheXmlBaseAndLangOfOwlXml()
+        {
+            const string xml = @"<IRI xmlns=""http://www.w3.org/2002/07/owl#"" xml:base=""http://example.org/"" xml:lang=""cs"">#a</IRI>";
+            var iri = IRI.Deserialize(xml);
+            Assert.Equal(new[] { "http://example.org/", "cs", "#a" }, new[] { iri.@base, iri.lang, iri.Value });
+            Assert.Equal("cs", IRIType.Deserialize(xml).lang);
+        }
+
+        [Fact]
         public void SubAnnotationPropertyOfIsReadWithBothProperties()
         {
             var xml = @"<Ontology xmlns=""http://www.w3.org/2002/07/owl#"" ontologyIRI=""http://example.org/shop"">

@@ -42,8 +42,9 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
       public static new IRI Deserialize(XmlReaderEx xr) {
           if (!CanDeserialize(xr, "IRI", "http://www.w3.org/2002/07/owl#")) throw new UnexpectedNodeException("'http://www.w3.org/2002/07/owl#:IRI'", xr);
           if (xr.MoveToFirstAttribute()){
-              // Unprefixed names are stored with a leading ":" because their namespace is empty.
-              HashSet<string> expected = new HashSet<string>(){":base", ":lang", ":space"};
+              // Unprefixed names are stored with a leading ":" because their namespace is empty; the
+              // same three in the XML namespace are xml:base, xml:lang and xml:space.
+              HashSet<string> expected = new HashSet<string>(){":base", ":lang", ":space", "http://www.w3.org/XML/1998/namespace:base", "http://www.w3.org/XML/1998/namespace:lang", "http://www.w3.org/XML/1998/namespace:space"};
               do {
                   // Namespace declarations and xsi attributes never trigger the rejection.
                   if (xr.NamespaceURI != "http://www.w3.org/2000/xmlns/"
@@ -54,9 +55,9 @@ namespace Owl2.http___www_w3_org_2002_07_owl_ {
           }
           
           IRI res = new IRI();
-          if (xr.MoveToAttribute("base", "")) res.@base = xr.ReadContentAsString();
-          if (xr.MoveToAttribute("lang", "")) res.lang = xr.ReadContentAsString();
-          if (xr.MoveToAttribute("space", "")) res.space = xr.ReadContentAsString();
+          if (xr.MoveToAttribute("base", "") || xr.MoveToAttribute("base", "http://www.w3.org/XML/1998/namespace")) res.@base = xr.ReadContentAsString();
+          if (xr.MoveToAttribute("lang", "") || xr.MoveToAttribute("lang", "http://www.w3.org/XML/1998/namespace")) res.lang = xr.ReadContentAsString();
+          if (xr.MoveToAttribute("space", "") || xr.MoveToAttribute("space", "http://www.w3.org/XML/1998/namespace")) res.space = xr.ReadContentAsString();
           // Back on the element, so the emptiness test applies to it.
           xr.MoveToElement();
           if (!xr.IsEmptyElement) {

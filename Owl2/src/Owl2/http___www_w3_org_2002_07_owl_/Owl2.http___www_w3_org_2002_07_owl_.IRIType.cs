@@ -138,8 +138,8 @@ namespace Owl2.http___www_w3_org_2002_07_owl_
         }
         
 	    /// <summary>
-	    /// This follows the same attribute rules as other types: only unqualified base, lang and
-	    /// space are accepted.
+	    /// Only base, lang and space are accepted, unqualified as this model writes them or in the
+	    /// XML namespace (xml:base, xml:lang, xml:space) as OWL/XML documents carry them.
 	    /// </summary>
 	    public static IRIType Deserialize(XmlReaderEx xr)
 	    {
@@ -148,6 +148,9 @@ namespace Owl2.http___www_w3_org_2002_07_owl_
             allowedAttributes.Add(":base");
             allowedAttributes.Add(":lang");
             allowedAttributes.Add(":space");
+            allowedAttributes.Add("http://www.w3.org/XML/1998/namespace:base");
+            allowedAttributes.Add("http://www.w3.org/XML/1998/namespace:lang");
+            allowedAttributes.Add("http://www.w3.org/XML/1998/namespace:space");
             if (xr.MoveToFirstAttribute())
             {
                 do
@@ -168,11 +171,11 @@ namespace Owl2.http___www_w3_org_2002_07_owl_
             }
 
                 var obj = new IRIType();
-            if (xr.MoveToAttribute("base", ""))
+            if (xr.MoveToAttribute("base", "") || xr.MoveToAttribute("base", "http://www.w3.org/XML/1998/namespace"))
                 obj.@base = xr.ReadContentAsString();
-            if (xr.MoveToAttribute("lang", ""))
+            if (xr.MoveToAttribute("lang", "") || xr.MoveToAttribute("lang", "http://www.w3.org/XML/1998/namespace"))
                 obj.lang = xr.ReadContentAsString();
-            if (xr.MoveToAttribute("space", ""))
+            if (xr.MoveToAttribute("space", "") || xr.MoveToAttribute("space", "http://www.w3.org/XML/1998/namespace"))
                 obj.space = xr.ReadContentAsString();
 
 	        xr.MoveToElement();
