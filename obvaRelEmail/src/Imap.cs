@@ -591,12 +591,12 @@ namespace obvaRel.Email
 
 				string[] final = ret.ToArray();
 
-				// the last line could contain something like
-				// "29849 OK UID FETCH completed" - strip from the first space until the end
+				// the last line could be the tagged completion, something like
+				// "29849 OK UID FETCH completed" - strip from the first space until the end; a body line stays whole
 				if (final.Length > 0)
 				{
 					int latest_space = final[final.Length - 1].IndexOf(' ');
-					if (latest_space > -1)
+					if (latest_space > -1 && final[final.Length - 1].StartsWith(Tag + " "))
 						final[final.Length - 1] = final[final.Length - 1].Substring(0, latest_space);
 				}
 

@@ -51,6 +51,12 @@ namespace obvaRel.Email.Tests
             var fetched = imap.FetchMessageBytes(uids[0]);
             Assert.Equal(Encoding.ASCII.GetString(msg).TrimEnd('\r', '\n'), Encoding.ASCII.GetString(fetched));
             Assert.Throws<Exception>(() => imap.FetchMessageBytes(uids[0] + 1000));
+
+            // A last body line with a space comes back whole.
+            var plain = MailHost.Message("append plain", body: "hello world");
+            imap.Append(plain, "INBOX");
+            var plainUid = imap.FetchUids(uids[0]).Single();
+            Assert.Equal(Encoding.ASCII.GetString(plain).TrimEnd('\r', '\n'), Encoding.ASCII.GetString(imap.FetchMessageBytes(plainUid)));
             imap.Disconnect();
         }
 
