@@ -171,6 +171,7 @@ namespace obvaRel.Xsd
             byte[] input = GetInputBytes(args);
 
             var request = GetRequest();
+            request.Timeout = Timeout_ms;
             if (ServerCertificateValidationCallback != null)
                 request.ServerCertificateValidationCallback = ServerCertificateValidationCallback;
 

@@ -271,6 +271,7 @@ namespace obvaRel.Xsd
             Trace.WriteLine($"CallWS: {Url}{path}");
 
             var httpRequest = GetRequestByPath(verb, path);
+            httpRequest.Timeout = Timeout_ms;
             OnBeforeRequest(httpRequest);
 
             // Only POST carries a body; for other verbs the arguments reach the server only

@@ -39,6 +39,13 @@ namespace CYDEVEX.Tests
             Assert.Equal(5283, h.id);
             Assert.Equal("5283/ciselnik_icp.zip", Assert.Single(Assert.Single(h.versions).files).uri);
             Assert.StartsWith("{", ctx.OutputEnvelope);
+
+            // A server that never answers fails the call after Timeout_ms.
+            var silent = new CodeListApi { Url = ProxyTests.SilentServerUrl(), Timeout_ms = 1000 };
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            var timeout = Assert.Throws<System.Net.WebException>(() => silent.History(new DocumentQuery { id = 5283 }));
+            Assert.Equal(System.Net.WebExceptionStatus.Timeout, timeout.Status);
+            Assert.True(watch.Elapsed < System.TimeSpan.FromSeconds(30), "" + watch.Elapsed);
         }
 
         [Fact]

@@ -70,6 +70,25 @@ namespace CYDEVEX.Tests
             var polozka = Assert.Single(o.seznamOdbornosti.odbornost);
             Assert.Equal(new[] { "12345002", "014", "VZP" }, new[] { polozka.ICP, polozka.odbornost.kod, polozka.zdravotniPojistovna.zkratka });
             Assert.Contains("<kodOdbornosti>014</kodOdbornosti>", ctx.InputEnvelope);
+
+            // A server that never answers fails the call after Timeout_ms.
+            var ws = Registrace();
+            ws.Url = SilentServerUrl();
+            ws.Timeout_ms = 1000;
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            var timeout = Assert.Throws<System.Net.WebException>(() => ws.process(Pozadavek("1234567890", "014")));
+            Assert.Equal(System.Net.WebExceptionStatus.Timeout, timeout.Status);
+            Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30), "" + watch.Elapsed);
+        }
+
+        /// <summary>A loopback port that takes connections and never answers; the field keeps it open.</summary>
+        static readonly System.Net.Sockets.TcpListener silent = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+
+        internal static string SilentServerUrl()
+        {
+            lock (silent)
+                if (!silent.Server.IsBound) silent.Start();
+            return "http://" + silent.LocalEndpoint + "/";
         }
 
         [Fact]
