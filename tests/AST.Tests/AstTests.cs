@@ -239,5 +239,19 @@ namespace AST.Tests
             Assert.Equal(2, minCost["C"]);
             Assert.Equal(3, minCost["D"]);
         }
+
+        [Fact]
+        public void RestorableStackAsksWithoutPopping()
+        {
+            var stack = new RestorableStack<string>();
+            stack.Push("a");
+            stack.TakeSnapshot();
+            Assert.True(stack.IsCurrentStateEmpty());
+            stack.Push("b");
+            Assert.False(stack.IsCurrentStateEmpty());
+            Assert.Equal("b", stack.Peek());
+            stack.Restore();
+            Assert.Equal("a", stack.Peek());
+        }
     }
 }

@@ -327,8 +327,8 @@ namespace AST
 
         public bool IsCurrentStateEmpty()
         {
-            // This pops: when it returns false the current state had an item and has now lost it.
-            return !TryPopFromLatestState(out T res);
+            // The test of TryPopFromLatestState, without its pop.
+            return !(Current.CurrentRW >= Current.StartRW);
         }
 
         public T Peek()
