@@ -70,14 +70,22 @@ namespace Dasta4
             BindExact((gravType)model);
         }
 
+        System.ComponentModel.PropertyChangedEventHandler modelChanged;
+        bool loading;
         /// <summary>
         /// Přiřadí instanci modelu do uživatelského pole.
         /// </summary>
         public void BindExact(gravType model)
         {
             if (Model == model) return;
+            // Handlers are attached at the first bind only and read Model when they run; while a
+            // bind loads the values they write nothing back, and a later bind moves the model
+            // listener from the model shown before to this one.
+            bool attach = Model == null;
+            if (Model != null) Model.PropertyChanged -= modelChanged;
+            loading = true;
             Model = model;
-            linkLabelEx.Click += (o2, e2) =>
+            if (attach) linkLabelEx.Click += (o2, e2) =>
             {
                 var udgv = new UserControlDataGridView {Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right};
                 Action edit = () =>
@@ -114,7 +122,7 @@ namespace Dasta4
                 f.ShowDialog();
                 dataGridViewExGrav_tp.DoubleClick -= gridDoubleClick;
             };
-            linkLabelExAutor.Click += (o, e) =>
+            if (attach) linkLabelExAutor.Click += (o, e) =>
             {
                 if (Model.autor == null) return;
                 var u = new UserControlAutorType { Profile = Profile, Ctx = Ctx };
@@ -122,7 +130,7 @@ namespace Dasta4
                 var dg = new FormDialog(u) { Text = "autor vložení údaje" };
                 dg.ShowDialog();
             };
-            linkLabelExIid.Click += (o, e) =>
+            if (attach) linkLabelExIid.Click += (o, e) =>
             {
                 if (Model.iid == null) return;
                 var u = new UserControlIidType { Profile = Profile, Ctx = Ctx };
@@ -130,7 +138,7 @@ namespace Dasta4
                 var dg = new FormDialog(u) { Text = "instance identifikátor" };
                 dg.ShowDialog();
             };
-            linkLabelExGravAny.Click += (o, e) =>
+            if (attach) linkLabelExGravAny.Click += (o, e) =>
             {
                 if (Model.gravAny == null) return;
                 var u = new UserControlAnyType { Profile = Profile, Ctx = Ctx };
@@ -142,21 +150,20 @@ namespace Dasta4
             SetValidationResult(Model.ValidateDat_poc, labelDat_pocError);
             if (Model.dat_poc != null) nullableDatePickerDat_poc.Value = Model.dat_poc.Value;
             checkBox_nullableDatePickerDat_poc.Checked = nullableDatePickerDat_poc.Visible = Model.dat_poc != null;
-            nullableDatePickerDat_poc.ValueChanged += (o, e) => NullableDatePickerDat_pocChanged();
-            checkBox_nullableDatePickerDat_poc.CheckedChanged += (e, o) =>
+            if (attach) nullableDatePickerDat_poc.ValueChanged += (o, e) => { if (!loading) NullableDatePickerDat_pocChanged(); };
+            if (attach) checkBox_nullableDatePickerDat_poc.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelDat_pocError.Visible = nullableDatePickerDat_poc.Visible = checkBox_nullableDatePickerDat_poc.Checked;
                 if (checkBox_nullableDatePickerDat_poc.Checked) { Model.dat_poc = nullableDatePickerDat_poc.Value; nullableDatePickerDat_poc.Select(); }
                 else Model.dat_poc = null;
             };
             checkBox_nullableDatePickerDat_poc.Checked = nullableDatePickerDat_poc.Visible = Model.dat_poc != null;
-            if (Model.autor != null)
-            {
-                linkLabelExAutor.BindExact(Model.autor);
-            }
+            linkLabelExAutor.BindExact(Model.autor);
             checkBox_linkLabelExAutor.Checked = linkLabelExAutor.Visible = Model.autor != null;
-            checkBox_linkLabelExAutor.CheckedChanged += (o, e) =>
+            if (attach) checkBox_linkLabelExAutor.CheckedChanged += (o, e) =>
             {
+                if (loading) return;
                 if (checkBox_linkLabelExAutor.Checked)
                 {
                     linkLabelExAutor.Visible = true;
@@ -175,8 +182,9 @@ namespace Dasta4
                 dateTimePickerWithPrecisionDat_vys.BindExact(Model.dat_vys);
                 checkBox_dateTimePickerWithPrecisionDat_vys.Checked = true;
             }
-            checkBox_dateTimePickerWithPrecisionDat_vys.CheckedChanged += (o, e) =>
+            if (attach) checkBox_dateTimePickerWithPrecisionDat_vys.CheckedChanged += (o, e) =>
             {
+                if (loading) return;
                 if (checkBox_dateTimePickerWithPrecisionDat_vys.Checked)
                 {
                     if (dateTimePickerWithPrecisionDat_vys == null) { Init_dateTimePickerWithPrecisionDat_vys(); }
@@ -190,13 +198,11 @@ namespace Dasta4
                     dateTimePickerWithPrecisionDat_vys.Visible = false;
                 }
             };
-            if (Model.iid != null)
-            {
-                linkLabelExIid.BindExact(Model.iid);
-            }
+            linkLabelExIid.BindExact(Model.iid);
             checkBox_linkLabelExIid.Checked = linkLabelExIid.Visible = Model.iid != null;
-            checkBox_linkLabelExIid.CheckedChanged += (o, e) =>
+            if (attach) checkBox_linkLabelExIid.CheckedChanged += (o, e) =>
             {
+                if (loading) return;
                 if (checkBox_linkLabelExIid.Checked)
                 {
                     linkLabelExIid.Visible = true;
@@ -209,13 +215,11 @@ namespace Dasta4
                     linkLabelExIid.Visible = false;
                 }
             };
-            if (Model.gravAny != null)
-            {
-                linkLabelExGravAny.BindExact(Model.gravAny);
-            }
+            linkLabelExGravAny.BindExact(Model.gravAny);
             checkBox_linkLabelExGravAny.Checked = linkLabelExGravAny.Visible = Model.gravAny != null;
-            checkBox_linkLabelExGravAny.CheckedChanged += (o, e) =>
+            if (attach) checkBox_linkLabelExGravAny.CheckedChanged += (o, e) =>
             {
+                if (loading) return;
                 if (checkBox_linkLabelExGravAny.Checked)
                 {
                     linkLabelExGravAny.Visible = true;
@@ -230,15 +234,16 @@ namespace Dasta4
             };
             SetValidationResult(Model.ValidateTyp, labelTypError);
             comboBoxTypedTyp.Value = Model.typ;
-            comboBoxTypedTyp.TextChanged += (o, e) => ComboBoxTypedTypChanged();
-            comboBoxTypedTyp.SelectedValueChanged += (o, e) => ComboBoxTypedTypChanged();
+            if (attach) comboBoxTypedTyp.TextChanged += (o, e) => { if (!loading) ComboBoxTypedTypChanged(); };
+            if (attach) comboBoxTypedTyp.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedTypChanged(); };
             SetValidationResult(Model.ValidateInfo_text, labelInfo_textError);
             textBoxInfo_text.Text = Model.info_text;
             checkBox_textBoxInfo_text.Checked = textBoxInfo_text.Enabled = Model.info_text != null;
-            textBoxInfo_text.TextChanged += (o, e) => TextBoxInfo_textChanged();
-            textBoxInfo_text.KeyUp += (o, e) => TextBoxInfo_textChanged();
-            checkBox_textBoxInfo_text.CheckedChanged += (e, o) =>
+            if (attach) textBoxInfo_text.TextChanged += (o, e) => { if (!loading) TextBoxInfo_textChanged(); };
+            if (attach) textBoxInfo_text.KeyUp += (o, e) => TextBoxInfo_textChanged();
+            if (attach) checkBox_textBoxInfo_text.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelInfo_textError.Visible = textBoxInfo_text.Enabled = checkBox_textBoxInfo_text.Checked;
                 if (checkBox_textBoxInfo_text.Checked) { Model.info_text = textBoxInfo_text.Text; textBoxInfo_text.Select(); }
                 else Model.info_text = null;
@@ -247,9 +252,10 @@ namespace Dasta4
             SetValidationResult(Model.ValidateDat_ab, labelDat_abError);
             if (Model.dat_ab != null) nullableDateTimePickerExDat_ab.Value = Model.dat_ab.Value;
             checkBox_nullableDateTimePickerExDat_ab.Checked = nullableDateTimePickerExDat_ab.Visible = Model.dat_ab != null;
-            nullableDateTimePickerExDat_ab.ValueChanged += (o, e) => NullableDateTimePickerExDat_abChanged();
-            checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (e, o) =>
+            if (attach) nullableDateTimePickerExDat_ab.ValueChanged += (o, e) => { if (!loading) NullableDateTimePickerExDat_abChanged(); };
+            if (attach) checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelDat_abError.Visible = nullableDateTimePickerExDat_ab.Visible = checkBox_nullableDateTimePickerExDat_ab.Checked;
                 if (checkBox_nullableDateTimePickerExDat_ab.Checked) { Model.dat_ab = nullableDateTimePickerExDat_ab.Value; nullableDateTimePickerExDat_ab.Select(); }
                 else Model.dat_ab = null;
@@ -257,11 +263,12 @@ namespace Dasta4
             checkBox_nullableDateTimePickerExDat_ab.Checked = nullableDateTimePickerExDat_ab.Visible = Model.dat_ab != null;
             SetValidationResult(Model.ValidateInd_oprav_sd, labelInd_oprav_sdError);
             comboBoxTypedInd_oprav_sd.Value = Model.ind_oprav_sd;
-            comboBoxTypedInd_oprav_sd.TextChanged += (o, e) => ComboBoxTypedInd_oprav_sdChanged();
-            comboBoxTypedInd_oprav_sd.SelectedValueChanged += (o, e) => ComboBoxTypedInd_oprav_sdChanged();
+            if (attach) comboBoxTypedInd_oprav_sd.TextChanged += (o, e) => { if (!loading) ComboBoxTypedInd_oprav_sdChanged(); };
+            if (attach) comboBoxTypedInd_oprav_sd.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedInd_oprav_sdChanged(); };
             linkLabelEx.Text = "grav_tp" + (Model.grav_tp.Any() ? " (" + Model.grav_tp.Count() + ")" : "");
             Model.grav_tp.ListChanged += (o, e) => linkLabelEx.Text = "grav_tp" + (Model.grav_tp.Any() ? " (" + Model.grav_tp.Count() + ")" : "");
-            model.PropertyChanged += (o, e) =>
+            loading = false;
+            model.PropertyChanged += modelChanged = (o, e) =>
             {
                 if (e.PropertyName == "dat_poc")
                 {

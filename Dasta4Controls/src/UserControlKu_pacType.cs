@@ -38,18 +38,24 @@ namespace Dasta4
             BindExact((urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_pacType)model);
         }
 
+        System.ComponentModel.PropertyChangedEventHandler modelChanged;
+        bool loading;
         public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_pacType model)
         {
-            // Rebinding the same model is a no-op. Binding a different model runs everything below
-            // again and adds another set of handlers to the same controls, so each earlier model
-            // keeps receiving edits.
+            // Rebinding the same model is a no-op. Any other model is loaded below.
             if (Model == model)
                 return;
+            // Handlers are attached at the first bind only and read Model when they run; while a
+            // bind loads the values they write nothing back, and a later bind moves the model
+            // listener from the model shown before to this one.
+            bool attach = Model == null;
+            if (Model != null) ((INotifyPropertyChanged)Model).PropertyChanged -= modelChanged;
+            loading = true;
 
             Model = model;
 
             // komplexní obsah 'ident_pac'
-            linkLabelEx.Click += (o2, e2) =>
+            if (attach) linkLabelEx.Click += (o2, e2) =>
             {
                 var dgv = new UserControlDataGridView() { Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Bottom };
                 Action edit = () =>
@@ -106,10 +112,11 @@ namespace Dasta4
             // A null value means the element is absent: the box is unchecked and the text box
             // disabled. An empty string counts as present.
             checkBox_textBoxJmeno.Checked = textBoxJmeno.Enabled = Model.jmeno != null;
-            textBoxJmeno.TextChanged += (o, e) => TextBoxJmenoChanged();
-            textBoxJmeno.KeyUp += (o, e) => TextBoxJmenoChanged();
-            checkBox_textBoxJmeno.CheckedChanged += (e, o) =>
+            if (attach) textBoxJmeno.TextChanged += (o, e) => { if (!loading) TextBoxJmenoChanged(); };
+            if (attach) textBoxJmeno.KeyUp += (o, e) => TextBoxJmenoChanged();
+            if (attach) checkBox_textBoxJmeno.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 // Unchecking hides the error label and sets the value to null. Checking writes the
                 // current text back, so an empty box yields an empty string rather than null.
                 labelJmenoError.Visible = textBoxJmeno.Enabled = checkBox_textBoxJmeno.Checked;
@@ -127,17 +134,18 @@ namespace Dasta4
             // Surname has no presence checkbox, so the text box is always enabled and its value is
             // null whenever the box is empty.
             textBoxPrijmeni.Text = Model.prijmeni;
-            textBoxPrijmeni.TextChanged += (o, e) => TextBoxPrijmeniChanged();
-            textBoxPrijmeni.KeyUp += (o, e) => TextBoxPrijmeniChanged();
+            if (attach) textBoxPrijmeni.TextChanged += (o, e) => { if (!loading) TextBoxPrijmeniChanged(); };
+            if (attach) textBoxPrijmeni.KeyUp += (o, e) => TextBoxPrijmeniChanged();
 
             // prvek 'titul_pred'
             SetValidationResult(Model.ValidateTitul_pred, labelTitul_predError);
             textBoxTitul_pred.Text = Model.titul_pred;
             checkBox_textBoxTitul_pred.Checked = textBoxTitul_pred.Enabled = Model.titul_pred != null;
-            textBoxTitul_pred.TextChanged += (o, e) => TextBoxTitul_predChanged();
-            textBoxTitul_pred.KeyUp += (o, e) => TextBoxTitul_predChanged();
-            checkBox_textBoxTitul_pred.CheckedChanged += (e, o) =>
+            if (attach) textBoxTitul_pred.TextChanged += (o, e) => { if (!loading) TextBoxTitul_predChanged(); };
+            if (attach) textBoxTitul_pred.KeyUp += (o, e) => TextBoxTitul_predChanged();
+            if (attach) checkBox_textBoxTitul_pred.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelTitul_predError.Visible = textBoxTitul_pred.Enabled = checkBox_textBoxTitul_pred.Checked;
                 if (checkBox_textBoxTitul_pred.Checked)
                 {
@@ -152,10 +160,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidateTitul_za, labelTitul_zaError);
             textBoxTitul_za.Text = Model.titul_za;
             checkBox_textBoxTitul_za.Checked = textBoxTitul_za.Enabled = Model.titul_za != null;
-            textBoxTitul_za.TextChanged += (o, e) => TextBoxTitul_zaChanged();
-            textBoxTitul_za.KeyUp += (o, e) => TextBoxTitul_zaChanged();
-            checkBox_textBoxTitul_za.CheckedChanged += (e, o) =>
+            if (attach) textBoxTitul_za.TextChanged += (o, e) => { if (!loading) TextBoxTitul_zaChanged(); };
+            if (attach) textBoxTitul_za.KeyUp += (o, e) => TextBoxTitul_zaChanged();
+            if (attach) checkBox_textBoxTitul_za.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelTitul_zaError.Visible = textBoxTitul_za.Enabled = checkBox_textBoxTitul_za.Checked;
                 if (checkBox_textBoxTitul_za.Checked)
                 {
@@ -174,8 +183,9 @@ namespace Dasta4
                 dateTimePickerWithPrecisionDat_dn.BindExact(Model.dat_dn);
                 checkBox_dateTimePickerWithPrecisionDat_dn.Checked = true;
             }
-            checkBox_dateTimePickerWithPrecisionDat_dn.CheckedChanged += (o, e) =>
+            if (attach) checkBox_dateTimePickerWithPrecisionDat_dn.CheckedChanged += (o, e) =>
             {
+                if (loading) return;
                 if (checkBox_dateTimePickerWithPrecisionDat_dn.Checked)
                 {
                     if (dateTimePickerWithPrecisionDat_dn == null)
@@ -198,10 +208,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidateStat_pris, labelStat_prisError);
             textBoxStat_pris.Text = Model.stat_pris;
             checkBox_textBoxStat_pris.Checked = textBoxStat_pris.Enabled = Model.stat_pris != null;
-            textBoxStat_pris.TextChanged += (o, e) => TextBoxStat_prisChanged();
-            textBoxStat_pris.KeyUp += (o, e) => TextBoxStat_prisChanged();
-            checkBox_textBoxStat_pris.CheckedChanged += (e, o) =>
+            if (attach) textBoxStat_pris.TextChanged += (o, e) => { if (!loading) TextBoxStat_prisChanged(); };
+            if (attach) textBoxStat_pris.KeyUp += (o, e) => TextBoxStat_prisChanged();
+            if (attach) checkBox_textBoxStat_pris.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelStat_prisError.Visible = textBoxStat_pris.Enabled = checkBox_textBoxStat_pris.Checked;
                 if (checkBox_textBoxStat_pris.Checked)
                 {
@@ -217,10 +228,11 @@ namespace Dasta4
             comboBoxTypedSex.Value = Model.sex;
             // For the combo boxes absence hides the control instead of disabling it.
             checkBox_comboBoxTypedSex.Checked = comboBoxTypedSex.Visible = Model.sex != null;
-            comboBoxTypedSex.TextChanged += (o, e) => ComboBoxTypedSexChanged();
-            comboBoxTypedSex.SelectedValueChanged += (o, e) => ComboBoxTypedSexChanged();
-            checkBox_comboBoxTypedSex.CheckedChanged += (e, o) =>
+            if (attach) comboBoxTypedSex.TextChanged += (o, e) => { if (!loading) ComboBoxTypedSexChanged(); };
+            if (attach) comboBoxTypedSex.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedSexChanged(); };
+            if (attach) checkBox_comboBoxTypedSex.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelSexError.Visible = comboBoxTypedSex.Visible = checkBox_comboBoxTypedSex.Checked;
                 if (checkBox_comboBoxTypedSex.Checked)
                 {
@@ -235,10 +247,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidateSex_klin, labelSex_klinError);
             comboBoxTypedSex_klin.Value = Model.sex_klin;
             checkBox_comboBoxTypedSex_klin.Checked = comboBoxTypedSex_klin.Visible = Model.sex_klin != null;
-            comboBoxTypedSex_klin.TextChanged += (o, e) => ComboBoxTypedSex_klinChanged();
-            comboBoxTypedSex_klin.SelectedValueChanged += (o, e) => ComboBoxTypedSex_klinChanged();
-            checkBox_comboBoxTypedSex_klin.CheckedChanged += (e, o) =>
+            if (attach) comboBoxTypedSex_klin.TextChanged += (o, e) => { if (!loading) ComboBoxTypedSex_klinChanged(); };
+            if (attach) comboBoxTypedSex_klin.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedSex_klinChanged(); };
+            if (attach) checkBox_comboBoxTypedSex_klin.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelSex_klinError.Visible = comboBoxTypedSex_klin.Visible = checkBox_comboBoxTypedSex_klin.Checked;
                 if (checkBox_comboBoxTypedSex_klin.Checked)
                 {
@@ -253,10 +266,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidateRod_prijm, labelRod_prijmError);
             textBoxRod_prijm.Text = Model.rod_prijm;
             checkBox_textBoxRod_prijm.Checked = textBoxRod_prijm.Enabled = Model.rod_prijm != null;
-            textBoxRod_prijm.TextChanged += (o, e) => TextBoxRod_prijmChanged();
-            textBoxRod_prijm.KeyUp += (o, e) => TextBoxRod_prijmChanged();
-            checkBox_textBoxRod_prijm.CheckedChanged += (e, o) =>
+            if (attach) textBoxRod_prijm.TextChanged += (o, e) => { if (!loading) TextBoxRod_prijmChanged(); };
+            if (attach) textBoxRod_prijm.KeyUp += (o, e) => TextBoxRod_prijmChanged();
+            if (attach) checkBox_textBoxRod_prijm.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelRod_prijmError.Visible = textBoxRod_prijm.Enabled = checkBox_textBoxRod_prijm.Checked;
                 if (checkBox_textBoxRod_prijm.Checked)
                 {
@@ -271,10 +285,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidateJine_idu, labelJine_iduError);
             textBoxJine_idu.Text = Model.jine_idu;
             checkBox_textBoxJine_idu.Checked = textBoxJine_idu.Enabled = Model.jine_idu != null;
-            textBoxJine_idu.TextChanged += (o, e) => TextBoxJine_iduChanged();
-            textBoxJine_idu.KeyUp += (o, e) => TextBoxJine_iduChanged();
-            checkBox_textBoxJine_idu.CheckedChanged += (e, o) =>
+            if (attach) textBoxJine_idu.TextChanged += (o, e) => { if (!loading) TextBoxJine_iduChanged(); };
+            if (attach) textBoxJine_idu.KeyUp += (o, e) => TextBoxJine_iduChanged();
+            if (attach) checkBox_textBoxJine_idu.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelJine_iduError.Visible = textBoxJine_idu.Enabled = checkBox_textBoxJine_idu.Checked;
                 if (checkBox_textBoxJine_idu.Checked)
                 {
@@ -286,7 +301,7 @@ namespace Dasta4
             };
 
             // komplexní obsah 'a'
-            linkLabelEx2.Click += (o2, e2) =>
+            if (attach) linkLabelEx2.Click += (o2, e2) =>
             {
                 var dgv = new UserControlDataGridView() { Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Bottom };
                 Action edit = () =>
@@ -327,8 +342,8 @@ namespace Dasta4
             // prvek 'id_pac'
             SetValidationResult(Model.ValidateId_pac, labelId_pacError);
             textBoxId_pac.Text = Model.id_pac;
-            textBoxId_pac.TextChanged += (o, e) => TextBoxId_pacChanged();
-            textBoxId_pac.KeyUp += (o, e) => TextBoxId_pacChanged();
+            if (attach) textBoxId_pac.TextChanged += (o, e) => { if (!loading) TextBoxId_pacChanged(); };
+            if (attach) textBoxId_pac.KeyUp += (o, e) => TextBoxId_pacChanged();
             // The link text shows the item count in brackets, for example "ident_pac (2)", and
             // only the bare name when the list is empty. This overrides the designer caption.
             linkLabelEx.Text = "ident_pac" + (Model.ident_pac.Any() ? " (" + Model.ident_pac.Count() + ")" : "");
@@ -337,7 +352,8 @@ namespace Dasta4
             Model.ident_pac.ListChanged += (o, e) => linkLabelEx.Text = "ident_pac" + (Model.ident_pac.Any() ? " (" + Model.ident_pac.Count() + ")" : "");
             linkLabelEx2.Text = "a" + (Model.a.Any() ? " (" + Model.a.Count() + ")" : "");
             Model.a.ListChanged += (o, e) => linkLabelEx2.Text = "a" + (Model.a.Any() ? " (" + Model.a.Count() + ")" : "");
-            ((INotifyPropertyChanged)model).PropertyChanged += (o, e) =>
+            loading = false;
+            ((INotifyPropertyChanged)model).PropertyChanged += modelChanged = (o, e) =>
             {
                 if (e.PropertyName == nameof(urn_cz__mzcr_ns_dasta_ds4_ds_ip.ku_pacType.jmeno))
                 {

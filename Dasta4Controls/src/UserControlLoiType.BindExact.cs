@@ -16,15 +16,21 @@ namespace Dasta4
 {
     public partial class UserControlLoiType : UserControlBaseWithCtx<Ctx>
     {
+        bool loading;
         public void BindExact(loiType model)
         {
 
-            // Binding the same model again does nothing. A different model goes through the whole
-            // method again and subscribes every handler below once more. The handlers read Model
-            // when they fire, so they act on the newest model.
+            // Binding the same model again does nothing. The handlers read Model when they fire, so
+            // they act on the newest model.
             if (Model == model) return;
+            // Handlers are attached at the first bind only and read Model when they run; while a
+            // bind loads the values they write nothing back, and a later bind moves the model
+            // listener from the model shown before to this one.
+            bool attach = Model == null;
+            if (Model != null) Model.PropertyChanged -= Model_PropertyChanged;
+            loading = true;
             Model = model;
-            linkLabelExO_pracovnik.Click += (o, e) =>
+            if (attach) linkLabelExO_pracovnik.Click += (o, e) =>
             {
                 // The link is only visible while the section is switched on. The null check stops
                 // the dialog from opening on a section that was switched off.
@@ -34,7 +40,7 @@ namespace Dasta4
                 FormDialog dg = new FormDialog(dgv) { Text = "odebírající pracovník", };
                 dg.ShowDialog();
             };
-            linkLabelExText.Click += (o, e) =>
+            if (attach) linkLabelExText.Click += (o, e) =>
             {
                 if (Model.text == null) return;
                 UserControlTextType dgv = new UserControlTextType { Profile = Profile, Ctx = Ctx };
@@ -42,7 +48,7 @@ namespace Dasta4
                 FormDialog dg = new FormDialog(dgv) { Text = "poznámka objednavatele", };
                 dg.ShowDialog();
             };
-            linkLabelEx.Click += (o2, e2) =>
+            if (attach) linkLabelEx.Click += (o2, e2) =>
             {
                 // The grid page stretches with the dialog on all four sides.
                 var dgv = new UserControlDataGridView { Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right) };
@@ -93,7 +99,7 @@ namespace Dasta4
                 dialog.ShowDialog();
                 dataGridViewExSci.DoubleClick -= gridDoubleClick;
             };
-            linkLabelEx2.Click += (o2, e2) =>
+            if (attach) linkLabelEx2.Click += (o2, e2) =>
             {
                 var dgv = new UserControlDataGridView { Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right) };
                 Action edit = () =>
@@ -133,7 +139,7 @@ namespace Dasta4
                 dialog.ShowDialog();
                 dataGridViewExLod.DoubleClick -= gridDoubleClick;
             };
-            linkLabelEx3.Click += (o2, e2) =>
+            if (attach) linkLabelEx3.Click += (o2, e2) =>
             {
                 var dgv = new UserControlDataGridView { Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right) };
                 Action edit = () =>
@@ -173,7 +179,7 @@ namespace Dasta4
                 dialog.ShowDialog();
                 dataGridViewExLop.DoubleClick -= gridDoubleClick;
             };
-            linkLabelEx4.Click += (o2, e2) =>
+            if (attach) linkLabelEx4.Click += (o2, e2) =>
             {
                 var dgv = new UserControlDataGridView { Anchor = (AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right) };
                 Action edit = () =>
@@ -213,7 +219,7 @@ namespace Dasta4
                 dialog.ShowDialog();
                 dataGridViewExLopk.DoubleClick -= gridDoubleClick;
             };
-            linkLabelExLoiAny.Click += (o, e) =>
+            if (attach) linkLabelExLoiAny.Click += (o, e) =>
             {
                 // Same guard for the company block: no dialog opens while it is switched off.
                 if (Model.loiAny == null) return;
@@ -222,7 +228,7 @@ namespace Dasta4
                 FormDialog dg = new FormDialog(dgv) { Text = "firemní blok", };
                 dg.ShowDialog();
             };
-            linkLabelTyp_znac_RefResolver.Click += (o, e) =>
+            if (attach) linkLabelTyp_znac_RefResolver.Click += (o, e) =>
             {
                 // The resolved code-list entry may be missing, for example when no code is set,
                 // and then no detail dialog is shown.
@@ -232,7 +238,7 @@ namespace Dasta4
                 FormDialog dg = new FormDialog(dgv) { Text = "typ značení transportního obalu zasílaného do laboratoře", };
                 dg.ShowDialog();
             };
-            linkLabelTyp_obalu_RefResolver.Click += (o, e) =>
+            if (attach) linkLabelTyp_obalu_RefResolver.Click += (o, e) =>
             {
                 if (Model.typ_obalu_RefResolver == null) return;
                 UserControlNclponpVetaType dgv = new UserControlNclponpVetaType { Profile = Profile, Ctx = Ctx };
@@ -240,7 +246,7 @@ namespace Dasta4
                 FormDialog dg = new FormDialog(dgv) { Text = "typ transportního obalu a přídavku", };
                 dg.ShowDialog();
             };
-            linkLabelMaterial_RefResolver.Click += (o, e) =>
+            if (attach) linkLabelMaterial_RefResolver.Click += (o, e) =>
             {
                 if (Model.material_RefResolver == null) return;
                 UserControlNclpmatVetaType dgv = new UserControlNclpmatVetaType { Profile = Profile, Ctx = Ctx };
@@ -248,7 +254,7 @@ namespace Dasta4
                 FormDialog dg = new FormDialog(dgv) { Text = "zasílaný materiál", };
                 dg.ShowDialog();
             };
-            linkLabelAnal_vzorek_RefResolver.Click += (o, e) =>
+            if (attach) linkLabelAnal_vzorek_RefResolver.Click += (o, e) =>
             {
                 if (Model.anal_vzorek_RefResolver == null) return;
                 UserControlNclptavVetaType dgv = new UserControlNclptavVetaType { Profile = Profile, Ctx = Ctx };
@@ -256,7 +262,7 @@ namespace Dasta4
                 FormDialog dg = new FormDialog(dgv) { Text = "analytický vzorek", };
                 dg.ShowDialog();
             };
-            linkLabelUrg_RefResolver.Click += (o, e) =>
+            if (attach) linkLabelUrg_RefResolver.Click += (o, e) =>
             {
                 if (Model.urg_RefResolver == null) return;
                 UserControlLoupVetaType dgv = new UserControlLoupVetaType { Profile = Profile, Ctx = Ctx };
@@ -264,20 +270,18 @@ namespace Dasta4
                 FormDialog dg = new FormDialog(dgv) { Text = "urgentnost zpracování vzorku", };
                 dg.ShowDialog();
             };
-            if (Model.o_pracovnik != null)
-            {
-                linkLabelExO_pracovnik.BindExact(Model.o_pracovnik);
-            }
+            linkLabelExO_pracovnik.BindExact(Model.o_pracovnik);
             linkLabelExO_pracovnik.Visible = checkBox_linkLabelExO_pracovnik.Checked = (Model.o_pracovnik != null);
-            checkBox_linkLabelExO_pracovnik.CheckedChanged += (o, e) =>
+            if (attach) checkBox_linkLabelExO_pracovnik.CheckedChanged += (o, e) =>
             {
+                if (loading) return;
                 if (checkBox_linkLabelExO_pracovnik.Checked)
                 {
                     linkLabelExO_pracovnik.Visible = true;
                     // When the box is checked again, the object the link label still holds is
                     // reused, so unchecking and rechecking gives back the earlier staff record
                     // instead of an empty one. A new pracovnikType is made only when the label
-                    // never had one.
+                    // holds none.
                     if (Model.o_pracovnik == null) Model.o_pracovnik = (pracovnikType)linkLabelExO_pracovnik.Model ?? (new pracovnikType());
                     linkLabelExO_pracovnik.BindExact(Model.o_pracovnik);
                 }
@@ -289,13 +293,11 @@ namespace Dasta4
                     linkLabelExO_pracovnik.Visible = false;
                 }
             };
-            if (Model.text != null)
-            {
-                linkLabelExText.BindExact(Model.text);
-            }
+            linkLabelExText.BindExact(Model.text);
             linkLabelExText.Visible = checkBox_linkLabelExText.Checked = (Model.text != null);
-            checkBox_linkLabelExText.CheckedChanged += (o, e) =>
+            if (attach) checkBox_linkLabelExText.CheckedChanged += (o, e) =>
             {
+                if (loading) return;
                 if (checkBox_linkLabelExText.Checked)
                 {
                     linkLabelExText.Visible = true;
@@ -318,8 +320,9 @@ namespace Dasta4
                 dateTimePickerWithPrecisionDat_zt.BindExact(Model.dat_zt);
                 checkBox_dateTimePickerWithPrecisionDat_zt.Checked = true;
             }
-            checkBox_dateTimePickerWithPrecisionDat_zt.CheckedChanged += (o, e) =>
+            if (attach) checkBox_dateTimePickerWithPrecisionDat_zt.CheckedChanged += (o, e) =>
             {
+                if (loading) return;
                 if (checkBox_dateTimePickerWithPrecisionDat_zt.Checked)
                 {
                     // The picker may still be null here if the model had no date when it was
@@ -344,13 +347,11 @@ namespace Dasta4
             dataGridViewExLod.DataSource = Model.lod;
             dataGridViewExLop.DataSource = Model.lop;
             dataGridViewExLopk.DataSource = Model.lopk;
-            if (Model.loiAny != null)
-            {
-                linkLabelExLoiAny.BindExact(Model.loiAny);
-            }
+            linkLabelExLoiAny.BindExact(Model.loiAny);
             linkLabelExLoiAny.Visible = checkBox_linkLabelExLoiAny.Checked = (Model.loiAny != null);
-            checkBox_linkLabelExLoiAny.CheckedChanged += (o, e) =>
+            if (attach) checkBox_linkLabelExLoiAny.CheckedChanged += (o, e) =>
             {
+                if (loading) return;
                 if (checkBox_linkLabelExLoiAny.Checked)
                 {
                     linkLabelExLoiAny.Visible = true;
@@ -372,24 +373,25 @@ namespace Dasta4
             ControlUtil.SetValue(comboBoxTypedTyp_znac, Model.typ_znac);
             // Both events are handled so that typed text and picks from the list both reach the
             // model.
-            comboBoxTypedTyp_znac.TextChanged += (o, e) => ComboBoxTypedTyp_znacChanged();
-            comboBoxTypedTyp_znac.SelectedValueChanged += (o, e) => ComboBoxTypedTyp_znacChanged();
+            if (attach) comboBoxTypedTyp_znac.TextChanged += (o, e) => { if (!loading) ComboBoxTypedTyp_znacChanged(); };
+            if (attach) comboBoxTypedTyp_znac.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedTyp_znacChanged(); };
             SetValidationResult(Model.ValidateId_loi_is, labelId_loi_isError);
             textBoxId_loi_is.Text = Model.id_loi_is;
-            textBoxId_loi_is.TextChanged += (o, e) => TextBoxId_loi_isChanged();
+            if (attach) textBoxId_loi_is.TextChanged += (o, e) => { if (!loading) TextBoxId_loi_isChanged(); };
             // KeyUp is handled as well as TextChanged, so the change handler may run twice for one
             // keystroke and must be safe to repeat.
-            textBoxId_loi_is.KeyUp += (o, e) => TextBoxId_loi_isChanged();
+            if (attach) textBoxId_loi_is.KeyUp += (o, e) => TextBoxId_loi_isChanged();
 
             SetValidationResult(Model.ValidateOdber_mist, labelOdber_mistError);
             textBoxOdber_mist.Text = Model.odber_mist;
             // Null in the model means the optional field is off: the checkbox is cleared and the
             // box is disabled. An empty string still counts as on.
             checkBox_textBoxOdber_mist.Checked = textBoxOdber_mist.Enabled = (Model.odber_mist != null);
-            textBoxOdber_mist.TextChanged += (o, e) => TextBoxOdber_mistChanged();
-            textBoxOdber_mist.KeyUp += (o, e) => TextBoxOdber_mistChanged();
-            checkBox_textBoxOdber_mist.CheckedChanged += (e, o) =>
+            if (attach) textBoxOdber_mist.TextChanged += (o, e) => { if (!loading) TextBoxOdber_mistChanged(); };
+            if (attach) textBoxOdber_mist.KeyUp += (o, e) => TextBoxOdber_mistChanged();
+            if (attach) checkBox_textBoxOdber_mist.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 // The error label is hidden together with the field, so a switched-off field shows
                 // no validation message.
                 labelOdber_mistError.Visible = textBoxOdber_mist.Enabled = checkBox_textBoxOdber_mist.Checked;
@@ -409,17 +411,18 @@ namespace Dasta4
             SetValidationResult(Model.ValidateTyp_obalu, labelTyp_obaluError);
             comboBoxTypedTyp_obalu.DataSource = Model.typ_obalu_ValueSet.Select(o => new TextValue { Value = o.klic, Text = o.n55 }).ToArray();
             ControlUtil.SetValue(comboBoxTypedTyp_obalu, Model.typ_obalu);
-            comboBoxTypedTyp_obalu.TextChanged += (o, e) => ComboBoxTypedTyp_obaluChanged();
-            comboBoxTypedTyp_obalu.SelectedValueChanged += (o, e) => ComboBoxTypedTyp_obaluChanged();
+            if (attach) comboBoxTypedTyp_obalu.TextChanged += (o, e) => { if (!loading) ComboBoxTypedTyp_obaluChanged(); };
+            if (attach) comboBoxTypedTyp_obalu.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedTyp_obaluChanged(); };
             SetValidationResult(Model.ValidatePoc_obalu, labelPoc_obaluError);
             // The box is filled only when a count exists. With a null count the box keeps its
             // current value, and checking the box later copies that value into the model.
             if (Model.poc_obalu != null) nullableBigIntegerTextBoxPoc_obalu.Value = Model.poc_obalu.Value;
             checkBox_nullableBigIntegerTextBoxPoc_obalu.Checked = nullableBigIntegerTextBoxPoc_obalu.Enabled = Model.poc_obalu != null;
-            nullableBigIntegerTextBoxPoc_obalu.TextChanged += (o, e) => NullableBigIntegerTextBoxPoc_obaluChanged();
-            nullableBigIntegerTextBoxPoc_obalu.KeyUp += (o, e) => NullableBigIntegerTextBoxPoc_obaluChanged();
-            checkBox_nullableBigIntegerTextBoxPoc_obalu.CheckedChanged += (e, o) =>
+            if (attach) nullableBigIntegerTextBoxPoc_obalu.TextChanged += (o, e) => { if (!loading) NullableBigIntegerTextBoxPoc_obaluChanged(); };
+            if (attach) nullableBigIntegerTextBoxPoc_obalu.KeyUp += (o, e) => NullableBigIntegerTextBoxPoc_obaluChanged();
+            if (attach) checkBox_nullableBigIntegerTextBoxPoc_obalu.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelPoc_obaluError.Visible = nullableBigIntegerTextBoxPoc_obalu.Enabled = checkBox_nullableBigIntegerTextBoxPoc_obalu.Checked;
                 if (checkBox_nullableBigIntegerTextBoxPoc_obalu.Checked)
                 {
@@ -434,18 +437,19 @@ namespace Dasta4
             SetValidationResult(Model.ValidateMaterial, labelMaterialError);
             comboBoxTypedMaterial.DataSource = Model.material_ValueSet.Select(o => new TextValue { Value = o.klic, Text = o.n55 }).ToArray();
             ControlUtil.SetValue(comboBoxTypedMaterial, Model.material);
-            comboBoxTypedMaterial.TextChanged += (o, e) => ComboBoxTypedMaterialChanged();
-            comboBoxTypedMaterial.SelectedValueChanged += (o, e) => ComboBoxTypedMaterialChanged();
+            if (attach) comboBoxTypedMaterial.TextChanged += (o, e) => { if (!loading) ComboBoxTypedMaterialChanged(); };
+            if (attach) comboBoxTypedMaterial.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedMaterialChanged(); };
             SetValidationResult(Model.ValidateAnal_vzorek, labelAnal_vzorekError);
             comboBoxTypedAnal_vzorek.DataSource = Model.anal_vzorek_ValueSet.Select(o => new TextValue { Value = o.klic, Text = o.n55 }).ToArray();
             ControlUtil.SetValue(comboBoxTypedAnal_vzorek, Model.anal_vzorek);
             // Optional code-list fields are hidden when off, while optional text and number fields
             // are only disabled. The checkbox handlers below follow the same split.
             checkBox_comboBoxTypedAnal_vzorek.Checked = comboBoxTypedAnal_vzorek.Visible = (Model.anal_vzorek != null);
-            comboBoxTypedAnal_vzorek.TextChanged += (o, e) => ComboBoxTypedAnal_vzorekChanged();
-            comboBoxTypedAnal_vzorek.SelectedValueChanged += (o, e) => ComboBoxTypedAnal_vzorekChanged();
-            checkBox_comboBoxTypedAnal_vzorek.CheckedChanged += (e, o) =>
+            if (attach) comboBoxTypedAnal_vzorek.TextChanged += (o, e) => { if (!loading) ComboBoxTypedAnal_vzorekChanged(); };
+            if (attach) comboBoxTypedAnal_vzorek.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedAnal_vzorekChanged(); };
+            if (attach) checkBox_comboBoxTypedAnal_vzorek.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelAnal_vzorekError.Visible = comboBoxTypedAnal_vzorek.Visible = checkBox_comboBoxTypedAnal_vzorek.Checked;
                 if (checkBox_comboBoxTypedAnal_vzorek.Checked)
                 {
@@ -462,10 +466,11 @@ namespace Dasta4
             // combo.
             comboBoxTypedIndikace.Value = Model.indikace;
             checkBox_comboBoxTypedIndikace.Checked = comboBoxTypedIndikace.Visible = (Model.indikace != null);
-            comboBoxTypedIndikace.TextChanged += (o, e) => ComboBoxTypedIndikaceChanged();
-            comboBoxTypedIndikace.SelectedValueChanged += (o, e) => ComboBoxTypedIndikaceChanged();
-            checkBox_comboBoxTypedIndikace.CheckedChanged += (e, o) =>
+            if (attach) comboBoxTypedIndikace.TextChanged += (o, e) => { if (!loading) ComboBoxTypedIndikaceChanged(); };
+            if (attach) comboBoxTypedIndikace.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedIndikaceChanged(); };
+            if (attach) checkBox_comboBoxTypedIndikace.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelIndikaceError.Visible = comboBoxTypedIndikace.Visible = checkBox_comboBoxTypedIndikace.Checked;
                 if (checkBox_comboBoxTypedIndikace.Checked)
                 {
@@ -479,10 +484,11 @@ namespace Dasta4
             comboBoxTypedUrg.DataSource = Model.urg_ValueSet.Select(o => new TextValue { Value = o.klic, Text = o.n55 }).ToArray();
             ControlUtil.SetValue(comboBoxTypedUrg, Model.urg);
             checkBox_comboBoxTypedUrg.Checked = comboBoxTypedUrg.Visible = (Model.urg != null);
-            comboBoxTypedUrg.TextChanged += (o, e) => ComboBoxTypedUrgChanged();
-            comboBoxTypedUrg.SelectedValueChanged += (o, e) => ComboBoxTypedUrgChanged();
-            checkBox_comboBoxTypedUrg.CheckedChanged += (e, o) =>
+            if (attach) comboBoxTypedUrg.TextChanged += (o, e) => { if (!loading) ComboBoxTypedUrgChanged(); };
+            if (attach) comboBoxTypedUrg.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedUrgChanged(); };
+            if (attach) checkBox_comboBoxTypedUrg.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelUrgError.Visible = comboBoxTypedUrg.Visible = checkBox_comboBoxTypedUrg.Checked;
                 if (checkBox_comboBoxTypedUrg.Checked)
                 {
@@ -495,10 +501,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidatePozn_loi, labelPozn_loiError);
             textBoxPozn_loi.Text = Model.pozn_loi;
             checkBox_textBoxPozn_loi.Checked = textBoxPozn_loi.Enabled = (Model.pozn_loi != null);
-            textBoxPozn_loi.TextChanged += (o, e) => TextBoxPozn_loiChanged();
-            textBoxPozn_loi.KeyUp += (o, e) => TextBoxPozn_loiChanged();
-            checkBox_textBoxPozn_loi.CheckedChanged += (e, o) =>
+            if (attach) textBoxPozn_loi.TextChanged += (o, e) => { if (!loading) TextBoxPozn_loiChanged(); };
+            if (attach) textBoxPozn_loi.KeyUp += (o, e) => TextBoxPozn_loiChanged();
+            if (attach) checkBox_textBoxPozn_loi.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelPozn_loiError.Visible = textBoxPozn_loi.Enabled = checkBox_textBoxPozn_loi.Checked;
                 if (checkBox_textBoxPozn_loi.Checked)
                 {
@@ -525,6 +532,7 @@ namespace Dasta4
             linkLabelEx4.Text = "lopk" + (Model.lopk.Any() ? " (" + Model.lopk.Count() + ")" : "");
             Model.lopk.ListChanged += (o, e) => linkLabelEx4.Text = "lopk" + (Model.lopk.Any() ? " (" + Model.lopk.Count() + ")" : "");
 
+            loading = false;
             // The parameter is the same object as Model at this point, so this follows property
             // changes on the bound model.
             model.PropertyChanged += Model_PropertyChanged;

@@ -242,6 +242,8 @@ namespace Dasta4
 
         #region "Bind"
 
+        System.ComponentModel.PropertyChangedEventHandler modelChanged;
+        bool loading;
         /// <summary>
         /// Naplní ovládací prvky hodnotami z modelu.
         /// </summary>
@@ -251,10 +253,16 @@ namespace Dasta4
             // second time.
             if(Model == model)
                 return;
+            // Handlers are attached at the first bind only and read Model when they run; while a
+            // bind loads the values they write nothing back, and a later bind moves the model
+            // listener from the model shown before to this one.
+            bool attach = Model == null;
+            if (Model != null) Model.PropertyChanged -= modelChanged;
+            loading = true;
             Model = model;
             // Opens a dialog that hosts the kch_typ grid. The grid is never added to this panel's
             // own Controls in InitializeComponent, so it shows only inside this dialog.
-            linkLabelEx.Click +=
+            if (attach) linkLabelEx.Click +=
                 (object o2, EventArgs e2) =>
                 {
                     UserControlDataGridView w;
@@ -331,7 +339,7 @@ namespace Dasta4
                     dataGridViewExKch_typ.DoubleClick -= gridDoubleClick;
                 };
             // Same dialog flow as for kch_typ, but for the kat_jchlop grid and list.
-            linkLabelEx2.Click +=
+            if (attach) linkLabelEx2.Click +=
                 (object o2, EventArgs e2) =>
                 {
                     UserControlDataGridView w;
@@ -415,13 +423,14 @@ namespace Dasta4
             checkBox_textBoxOpmi.Checked = textBoxOpmi.Enabled = (Model.opmi != null);
             // KeyUp and TextChanged both push the text into the model, so the model follows every
             // keystroke.
-            textBoxOpmi.TextChanged += (object o, EventArgs e) => TextBoxOpmiChanged();
-            textBoxOpmi.KeyUp += (object o, KeyEventArgs e) => TextBoxOpmiChanged();
+            if (attach) textBoxOpmi.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxOpmiChanged(); };
+            if (attach) textBoxOpmi.KeyUp += (object o, KeyEventArgs e) => TextBoxOpmiChanged();
             // Unchecking sets the model field to null and hides the error label. Checking writes
             // the current text, which may be "", and moves focus to the box.
-            checkBox_textBoxOpmi.CheckedChanged +=
+            if (attach) checkBox_textBoxOpmi.CheckedChanged +=
                 (object e, EventArgs o) =>
                 {
+                    if (loading) return;
                     labelOpmiError.Visible = textBoxOpmi.Enabled = checkBox_textBoxOpmi.Checked;
                     if(checkBox_textBoxOpmi.Checked)
                     {
@@ -441,12 +450,13 @@ namespace Dasta4
                 nullableDatePickerOpmi_d.Value = Model.opmi_d;
             // Date fields are hidden when off, unlike text fields, which are only disabled.
             checkBox_nullableDatePickerOpmi_d.Checked = nullableDatePickerOpmi_d.Visible = (Model.opmi_d != null);
-            nullableDatePickerOpmi_d.ValueChanged += (object o, EventArgs e) => NullableDatePickerOpmi_dChanged();
+            if (attach) nullableDatePickerOpmi_d.ValueChanged += (object o, EventArgs e) => { if (!loading) NullableDatePickerOpmi_dChanged(); };
             // Checking the box writes the picker's current value into the model. Unchecking it
             // writes null.
-            checkBox_nullableDatePickerOpmi_d.CheckedChanged +=
+            if (attach) checkBox_nullableDatePickerOpmi_d.CheckedChanged +=
                 (object e, EventArgs o) =>
                 {
+                    if (loading) return;
                     labelOpmi_dError.Visible = nullableDatePickerOpmi_d.Visible = checkBox_nullableDatePickerOpmi_d.Checked;
                     if(checkBox_nullableDatePickerOpmi_d.Checked)
                     {
@@ -460,11 +470,12 @@ namespace Dasta4
             SetValidationResult(Model.ValidateOpmi_typ, labelOpmi_typError);
             textBoxOpmi_typ.Text = Model.opmi_typ;
             checkBox_textBoxOpmi_typ.Checked = textBoxOpmi_typ.Enabled = (Model.opmi_typ != null);
-            textBoxOpmi_typ.TextChanged += (object o, EventArgs e) => TextBoxOpmi_typChanged();
-            textBoxOpmi_typ.KeyUp += (object o, KeyEventArgs e) => TextBoxOpmi_typChanged();
-            checkBox_textBoxOpmi_typ.CheckedChanged +=
+            if (attach) textBoxOpmi_typ.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxOpmi_typChanged(); };
+            if (attach) textBoxOpmi_typ.KeyUp += (object o, KeyEventArgs e) => TextBoxOpmi_typChanged();
+            if (attach) checkBox_textBoxOpmi_typ.CheckedChanged +=
                 (object e, EventArgs o) =>
                 {
+                    if (loading) return;
                     labelOpmi_typError.Visible = textBoxOpmi_typ.Enabled = checkBox_textBoxOpmi_typ.Checked;
                     if(checkBox_textBoxOpmi_typ.Checked)
                     {
@@ -481,13 +492,14 @@ namespace Dasta4
             if(Model.opmi_nahrada_typ != null)
                 nullableBigIntegerTextBoxOpmi_nahrada_typ.Value = Model.opmi_nahrada_typ;
             checkBox_nullableBigIntegerTextBoxOpmi_nahrada_typ.Checked = nullableBigIntegerTextBoxOpmi_nahrada_typ.Enabled = (Model.opmi_nahrada_typ != null);
-            nullableBigIntegerTextBoxOpmi_nahrada_typ.TextChanged += (object o, EventArgs e) => NullableBigIntegerTextBoxOpmi_nahrada_typChanged();
-            nullableBigIntegerTextBoxOpmi_nahrada_typ.KeyUp += (object o, KeyEventArgs e) => NullableBigIntegerTextBoxOpmi_nahrada_typChanged();
+            if (attach) nullableBigIntegerTextBoxOpmi_nahrada_typ.TextChanged += (object o, EventArgs e) => { if (!loading) NullableBigIntegerTextBoxOpmi_nahrada_typChanged(); };
+            if (attach) nullableBigIntegerTextBoxOpmi_nahrada_typ.KeyUp += (object o, KeyEventArgs e) => NullableBigIntegerTextBoxOpmi_nahrada_typChanged();
             // Checking the box takes the numeric value the box holds, which may be null.
             // Unchecking clears the model field.
-            checkBox_nullableBigIntegerTextBoxOpmi_nahrada_typ.CheckedChanged +=
+            if (attach) checkBox_nullableBigIntegerTextBoxOpmi_nahrada_typ.CheckedChanged +=
                 (object e, EventArgs o) =>
                 {
+                    if (loading) return;
                     labelOpmi_nahrada_typError.Visible = nullableBigIntegerTextBoxOpmi_nahrada_typ.Enabled = checkBox_nullableBigIntegerTextBoxOpmi_nahrada_typ.Checked;
                     if(checkBox_nullableBigIntegerTextBoxOpmi_nahrada_typ.Checked)
                     {
@@ -501,11 +513,12 @@ namespace Dasta4
             SetValidationResult(Model.ValidateOpmi_prstenec, labelOpmi_prstenecError);
             textBoxOpmi_prstenec.Text = Model.opmi_prstenec;
             checkBox_textBoxOpmi_prstenec.Checked = textBoxOpmi_prstenec.Enabled = (Model.opmi_prstenec != null);
-            textBoxOpmi_prstenec.TextChanged += (object o, EventArgs e) => TextBoxOpmi_prstenecChanged();
-            textBoxOpmi_prstenec.KeyUp += (object o, KeyEventArgs e) => TextBoxOpmi_prstenecChanged();
-            checkBox_textBoxOpmi_prstenec.CheckedChanged +=
+            if (attach) textBoxOpmi_prstenec.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxOpmi_prstenecChanged(); };
+            if (attach) textBoxOpmi_prstenec.KeyUp += (object o, KeyEventArgs e) => TextBoxOpmi_prstenecChanged();
+            if (attach) checkBox_textBoxOpmi_prstenec.CheckedChanged +=
                 (object e, EventArgs o) =>
                 {
+                    if (loading) return;
                     labelOpmi_prstenecError.Visible = textBoxOpmi_prstenec.Enabled = checkBox_textBoxOpmi_prstenec.Checked;
                     if(checkBox_textBoxOpmi_prstenec.Checked)
                     {
@@ -519,11 +532,12 @@ namespace Dasta4
             SetValidationResult(Model.ValidateOpmi_implantat, labelOpmi_implantatError);
             textBoxOpmi_implantat.Text = Model.opmi_implantat;
             checkBox_textBoxOpmi_implantat.Checked = textBoxOpmi_implantat.Enabled = (Model.opmi_implantat != null);
-            textBoxOpmi_implantat.TextChanged += (object o, EventArgs e) => TextBoxOpmi_implantatChanged();
-            textBoxOpmi_implantat.KeyUp += (object o, KeyEventArgs e) => TextBoxOpmi_implantatChanged();
-            checkBox_textBoxOpmi_implantat.CheckedChanged +=
+            if (attach) textBoxOpmi_implantat.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxOpmi_implantatChanged(); };
+            if (attach) textBoxOpmi_implantat.KeyUp += (object o, KeyEventArgs e) => TextBoxOpmi_implantatChanged();
+            if (attach) checkBox_textBoxOpmi_implantat.CheckedChanged +=
                 (object e, EventArgs o) =>
                 {
+                    if (loading) return;
                     labelOpmi_implantatError.Visible = textBoxOpmi_implantat.Enabled = checkBox_textBoxOpmi_implantat.Checked;
                     if(checkBox_textBoxOpmi_implantat.Checked)
                     {
@@ -538,11 +552,12 @@ namespace Dasta4
             if(Model.opmi_vel != null)
                 nullableBigIntegerTextBoxOpmi_vel.Value = Model.opmi_vel;
             checkBox_nullableBigIntegerTextBoxOpmi_vel.Checked = nullableBigIntegerTextBoxOpmi_vel.Enabled = (Model.opmi_vel != null);
-            nullableBigIntegerTextBoxOpmi_vel.TextChanged += (object o, EventArgs e) => NullableBigIntegerTextBoxOpmi_velChanged();
-            nullableBigIntegerTextBoxOpmi_vel.KeyUp += (object o, KeyEventArgs e) => NullableBigIntegerTextBoxOpmi_velChanged();
-            checkBox_nullableBigIntegerTextBoxOpmi_vel.CheckedChanged +=
+            if (attach) nullableBigIntegerTextBoxOpmi_vel.TextChanged += (object o, EventArgs e) => { if (!loading) NullableBigIntegerTextBoxOpmi_velChanged(); };
+            if (attach) nullableBigIntegerTextBoxOpmi_vel.KeyUp += (object o, KeyEventArgs e) => NullableBigIntegerTextBoxOpmi_velChanged();
+            if (attach) checkBox_nullableBigIntegerTextBoxOpmi_vel.CheckedChanged +=
                 (object e, EventArgs o) =>
                 {
+                    if (loading) return;
                     labelOpmi_velError.Visible = nullableBigIntegerTextBoxOpmi_vel.Enabled = checkBox_nullableBigIntegerTextBoxOpmi_vel.Checked;
                     if(checkBox_nullableBigIntegerTextBoxOpmi_vel.Checked)
                     {
@@ -556,11 +571,12 @@ namespace Dasta4
             SetValidationResult(Model.ValidateKch_jina, labelKch_jinaError);
             textBoxKch_jina.Text = Model.kch_jina;
             checkBox_textBoxKch_jina.Checked = textBoxKch_jina.Enabled = (Model.kch_jina != null);
-            textBoxKch_jina.TextChanged += (object o, EventArgs e) => TextBoxKch_jinaChanged();
-            textBoxKch_jina.KeyUp += (object o, KeyEventArgs e) => TextBoxKch_jinaChanged();
-            checkBox_textBoxKch_jina.CheckedChanged +=
+            if (attach) textBoxKch_jina.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxKch_jinaChanged(); };
+            if (attach) textBoxKch_jina.KeyUp += (object o, KeyEventArgs e) => TextBoxKch_jinaChanged();
+            if (attach) checkBox_textBoxKch_jina.CheckedChanged +=
                 (object e, EventArgs o) =>
                 {
+                    if (loading) return;
                     labelKch_jinaError.Visible = textBoxKch_jina.Enabled = checkBox_textBoxKch_jina.Checked;
                     if(checkBox_textBoxKch_jina.Checked)
                     {
@@ -575,10 +591,11 @@ namespace Dasta4
             if(Model.kch_d != null)
                 nullableDatePickerKch_d.Value = Model.kch_d;
             checkBox_nullableDatePickerKch_d.Checked = nullableDatePickerKch_d.Visible = (Model.kch_d != null);
-            nullableDatePickerKch_d.ValueChanged += (object o, EventArgs e) => NullableDatePickerKch_dChanged();
-            checkBox_nullableDatePickerKch_d.CheckedChanged +=
+            if (attach) nullableDatePickerKch_d.ValueChanged += (object o, EventArgs e) => { if (!loading) NullableDatePickerKch_dChanged(); };
+            if (attach) checkBox_nullableDatePickerKch_d.CheckedChanged +=
                 (object e, EventArgs o) =>
                 {
+                    if (loading) return;
                     labelKch_dError.Visible = nullableDatePickerKch_d.Visible = checkBox_nullableDatePickerKch_d.Checked;
                     if(checkBox_nullableDatePickerKch_d.Checked)
                     {
@@ -592,11 +609,12 @@ namespace Dasta4
             SetValidationResult(Model.ValidateTmvr, labelTmvrError);
             textBoxTmvr.Text = Model.tmvr;
             checkBox_textBoxTmvr.Checked = textBoxTmvr.Enabled = (Model.tmvr != null);
-            textBoxTmvr.TextChanged += (object o, EventArgs e) => TextBoxTmvrChanged();
-            textBoxTmvr.KeyUp += (object o, KeyEventArgs e) => TextBoxTmvrChanged();
-            checkBox_textBoxTmvr.CheckedChanged +=
+            if (attach) textBoxTmvr.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxTmvrChanged(); };
+            if (attach) textBoxTmvr.KeyUp += (object o, KeyEventArgs e) => TextBoxTmvrChanged();
+            if (attach) checkBox_textBoxTmvr.CheckedChanged +=
                 (object e, EventArgs o) =>
                 {
+                    if (loading) return;
                     labelTmvrError.Visible = textBoxTmvr.Enabled = checkBox_textBoxTmvr.Checked;
                     if(checkBox_textBoxTmvr.Checked)
                     {
@@ -611,10 +629,11 @@ namespace Dasta4
             if(Model.tmvr_d != null)
                 nullableDatePickerTmvr_d.Value = Model.tmvr_d;
             checkBox_nullableDatePickerTmvr_d.Checked = nullableDatePickerTmvr_d.Visible = (Model.tmvr_d != null);
-            nullableDatePickerTmvr_d.ValueChanged += (object o, EventArgs e) => NullableDatePickerTmvr_dChanged();
-            checkBox_nullableDatePickerTmvr_d.CheckedChanged +=
+            if (attach) nullableDatePickerTmvr_d.ValueChanged += (object o, EventArgs e) => { if (!loading) NullableDatePickerTmvr_dChanged(); };
+            if (attach) checkBox_nullableDatePickerTmvr_d.CheckedChanged +=
                 (object e, EventArgs o) =>
                 {
+                    if (loading) return;
                     labelTmvr_dError.Visible = nullableDatePickerTmvr_d.Visible = checkBox_nullableDatePickerTmvr_d.Checked;
                     if(checkBox_nullableDatePickerTmvr_d.Checked)
                     {
@@ -629,11 +648,12 @@ namespace Dasta4
             if(Model.tmvr_typ != null)
                 nullableBigIntegerTextBoxTmvr_typ.Value = Model.tmvr_typ;
             checkBox_nullableBigIntegerTextBoxTmvr_typ.Checked = nullableBigIntegerTextBoxTmvr_typ.Enabled = (Model.tmvr_typ != null);
-            nullableBigIntegerTextBoxTmvr_typ.TextChanged += (object o, EventArgs e) => NullableBigIntegerTextBoxTmvr_typChanged();
-            nullableBigIntegerTextBoxTmvr_typ.KeyUp += (object o, KeyEventArgs e) => NullableBigIntegerTextBoxTmvr_typChanged();
-            checkBox_nullableBigIntegerTextBoxTmvr_typ.CheckedChanged +=
+            if (attach) nullableBigIntegerTextBoxTmvr_typ.TextChanged += (object o, EventArgs e) => { if (!loading) NullableBigIntegerTextBoxTmvr_typChanged(); };
+            if (attach) nullableBigIntegerTextBoxTmvr_typ.KeyUp += (object o, KeyEventArgs e) => NullableBigIntegerTextBoxTmvr_typChanged();
+            if (attach) checkBox_nullableBigIntegerTextBoxTmvr_typ.CheckedChanged +=
                 (object e, EventArgs o) =>
                 {
+                    if (loading) return;
                     labelTmvr_typError.Visible = nullableBigIntegerTextBoxTmvr_typ.Enabled = checkBox_nullableBigIntegerTextBoxTmvr_typ.Checked;
                     if(checkBox_nullableBigIntegerTextBoxTmvr_typ.Checked)
                     {
@@ -648,10 +668,11 @@ namespace Dasta4
             if(Model.kat_jchlopd_d != null)
                 nullableDatePickerKat_jchlopd_d.Value = Model.kat_jchlopd_d;
             checkBox_nullableDatePickerKat_jchlopd_d.Checked = nullableDatePickerKat_jchlopd_d.Visible = (Model.kat_jchlopd_d != null);
-            nullableDatePickerKat_jchlopd_d.ValueChanged += (object o, EventArgs e) => NullableDatePickerKat_jchlopd_dChanged();
-            checkBox_nullableDatePickerKat_jchlopd_d.CheckedChanged +=
+            if (attach) nullableDatePickerKat_jchlopd_d.ValueChanged += (object o, EventArgs e) => { if (!loading) NullableDatePickerKat_jchlopd_dChanged(); };
+            if (attach) checkBox_nullableDatePickerKat_jchlopd_d.CheckedChanged +=
                 (object e, EventArgs o) =>
                 {
+                    if (loading) return;
                     labelKat_jchlopd_dError.Visible = nullableDatePickerKat_jchlopd_d.Visible = checkBox_nullableDatePickerKat_jchlopd_d.Checked;
                     if(checkBox_nullableDatePickerKat_jchlopd_d.Checked)
                     {
@@ -665,11 +686,12 @@ namespace Dasta4
             SetValidationResult(Model.ValidatePredpci, labelPredpciError);
             textBoxPredpci.Text = Model.predpci;
             checkBox_textBoxPredpci.Checked = textBoxPredpci.Enabled = (Model.predpci != null);
-            textBoxPredpci.TextChanged += (object o, EventArgs e) => TextBoxPredpciChanged();
-            textBoxPredpci.KeyUp += (object o, KeyEventArgs e) => TextBoxPredpciChanged();
-            checkBox_textBoxPredpci.CheckedChanged +=
+            if (attach) textBoxPredpci.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxPredpciChanged(); };
+            if (attach) textBoxPredpci.KeyUp += (object o, KeyEventArgs e) => TextBoxPredpciChanged();
+            if (attach) checkBox_textBoxPredpci.CheckedChanged +=
                 (object e, EventArgs o) =>
                 {
+                    if (loading) return;
                     labelPredpciError.Visible = textBoxPredpci.Enabled = checkBox_textBoxPredpci.Checked;
                     if(checkBox_textBoxPredpci.Checked)
                     {
@@ -684,10 +706,11 @@ namespace Dasta4
             if(Model.predpci_d != null)
                 nullableDatePickerPredpci_d.Value = Model.predpci_d;
             checkBox_nullableDatePickerPredpci_d.Checked = nullableDatePickerPredpci_d.Visible = (Model.predpci_d != null);
-            nullableDatePickerPredpci_d.ValueChanged += (object o, EventArgs e) => NullableDatePickerPredpci_dChanged();
-            checkBox_nullableDatePickerPredpci_d.CheckedChanged +=
+            if (attach) nullableDatePickerPredpci_d.ValueChanged += (object o, EventArgs e) => { if (!loading) NullableDatePickerPredpci_dChanged(); };
+            if (attach) checkBox_nullableDatePickerPredpci_d.CheckedChanged +=
                 (object e, EventArgs o) =>
                 {
+                    if (loading) return;
                     labelPredpci_dError.Visible = nullableDatePickerPredpci_d.Visible = checkBox_nullableDatePickerPredpci_d.Checked;
                     if(checkBox_nullableDatePickerPredpci_d.Checked)
                     {
@@ -706,10 +729,11 @@ namespace Dasta4
             Model.kch_typ.ListChanged += (object o, ListChangedEventArgs e) => { linkLabelEx.Text = "kch_typ" + (Model.kch_typ.Any() ? " (" + Model.kch_typ.Count() + ")" : ""); };
             linkLabelEx2.Text = "kat_jchlop" + (Model.kat_jchlop.Any() ? " (" + Model.kat_jchlop.Count() + ")" : "");
             Model.kat_jchlop.ListChanged += (object o, ListChangedEventArgs e) => { linkLabelEx2.Text = "kat_jchlop" + (Model.kat_jchlop.Any() ? " (" + Model.kat_jchlop.Count() + ")" : ""); };
+            loading = false;
             // Pushes model changes made elsewhere back into the controls and refreshes the
             // matching error label. Writing back the same text to a TextBox raises no TextChanged,
             // which stops the round trip between control and model.
-            Model.PropertyChanged +=
+            Model.PropertyChanged += modelChanged =
                 (object o, PropertyChangedEventArgs e) =>
                 {
                     // Property names are compared as literal strings. Renaming a model property

@@ -70,17 +70,23 @@ namespace Dasta4
             BindExact((unizType) model);
         }
 
+        System.ComponentModel.PropertyChangedEventHandler modelChanged;
+        bool loading;
         public void BindExact(unizType model)
         {
-            // Binding the same instance twice is a no-op, so the event handlers wired below are
-            // attached once per model. Binding a different model subscribes them again, and the
-            // handlers from earlier binds stay attached and keep reading the current Model.
+            // Binding the same instance twice is a no-op. Any other model is loaded below.
             if (Model == model) return;
+            // Handlers are attached at the first bind only and read Model when they run; while a
+            // bind loads the values they write nothing back, and a later bind moves the model
+            // listener from the model shown before to this one.
+            bool attach = Model == null;
+            if (Model != null) Model.PropertyChanged -= modelChanged;
+            loading = true;
 
             Model = model;
             // Each click builds a new dialog, moves the shared grid into it, and attaches edit
             // handlers; the grid's double-click handler is detached when the dialog closes.
-            linkLabelEx.Click += (o2, e2) =>
+            if (attach) linkLabelEx.Click += (o2, e2) =>
             {
                 var d = new UserControlDataGridView
                 {
@@ -133,7 +139,7 @@ namespace Dasta4
                 dlg1.ShowDialog();
                 dataGridViewExDuvod_kod.DoubleClick -= gridDoubleClick;
             };
-            linkLabelExAutor.Click += (o, e) =>
+            if (attach) linkLabelExAutor.Click += (o, e) =>
             {
                 // The link only opens the editor when an autor exists. While the field is switched
                 // off, a click does nothing.
@@ -146,7 +152,7 @@ namespace Dasta4
                 FormDialog dlg = new FormDialog(userControl) { Text = "autor vložení nebo aktualizace údaje ”náhrady, implantáty, zařízení”" };
                 dlg.ShowDialog();
             };
-            linkLabelExIid.Click += (o, e) =>
+            if (attach) linkLabelExIid.Click += (o, e) =>
             {
                 if (Model.iid == null) return;
                 var userControl = new UserControlIidType {
@@ -157,7 +163,7 @@ namespace Dasta4
                 FormDialog dlg = new FormDialog(userControl) { Text = "instance identifikátor" };
                 dlg.ShowDialog();
             };
-            linkLabelExUnizAny.Click += (o, e) =>
+            if (attach) linkLabelExUnizAny.Click += (o, e) =>
             {
                 if (Model.unizAny == null) return;
                 var userControl = new UserControlAnyType {
@@ -177,8 +183,9 @@ namespace Dasta4
             bool b;
             // The group box starts visible only when the model already carries the choice block.
             groupBox_choice_0.Visible = checkBox_userControl_choice_0.Checked = b =  Model._choice_0 != null;
-            checkBox_userControl_choice_0.CheckedChanged += (o, e) =>
+            if (attach) checkBox_userControl_choice_0.CheckedChanged += (o, e) =>
             {
+                if (loading) return;
                 if (checkBox_userControl_choice_0.Checked)
                 {
                     groupBox_choice_0.Visible = true;
@@ -203,10 +210,11 @@ namespace Dasta4
             SetValidationResult((e, p) => Model.ValidateDuvod_text(e, p), labelDuvod_textError);
             textBoxDuvod_text.Text = Model.duvod_text;
             checkBox_textBoxDuvod_text.Checked = textBoxDuvod_text.Enabled = b = Model.duvod_text != null;
-            textBoxDuvod_text.TextChanged += (o, e) => TextBoxDuvod_textChanged();
-            textBoxDuvod_text.KeyUp += (o, e) => TextBoxDuvod_textChanged();
-            checkBox_textBoxDuvod_text.CheckedChanged += (e, o) =>
+            if (attach) textBoxDuvod_text.TextChanged += (o, e) => { if (!loading) TextBoxDuvod_textChanged(); };
+            if (attach) textBoxDuvod_text.KeyUp += (o, e) => TextBoxDuvod_textChanged();
+            if (attach) checkBox_textBoxDuvod_text.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 // The checkbox state drives three things in one expression: the error label's
                 // visibility, whether the text box is enabled, and the model value. When the box
                 // is unchecked, duvod_text becomes null even if the text box still holds text.
@@ -221,16 +229,17 @@ namespace Dasta4
             textBoxDuvod_text.Enabled = checkBox_textBoxDuvod_text.Checked = b = Model.duvod_text != null;
 
             dataGridViewExDuvod_kod.DataSource = Model.duvod_kod;
-            if (Model.autor != null) { linkLabelExAutor.BindExact(Model.autor); }
+            linkLabelExAutor.BindExact(Model.autor);
             checkBox_linkLabelExAutor.Checked = linkLabelExAutor.Visible = b = Model.autor != null;
-            checkBox_linkLabelExAutor.CheckedChanged += (o, e) =>
+            if (attach) checkBox_linkLabelExAutor.CheckedChanged += (o, e) =>
             {
+                if (loading) return;
                 if (checkBox_linkLabelExAutor.Checked)
                 {
                     linkLabelExAutor.Visible = true;
                     // Same reuse pattern as the choice block. The link label's last bound autor is
-                    // restored on re-check, and a fresh autorType is created only when none was
-                    // ever bound.
+                    // restored on re-check, and a fresh autorType is created only when the label
+                    // holds none.
                     if (Model.autor == null) Model.autor = (autorType) linkLabelExAutor.Model ?? new autorType();
                     linkLabelExAutor.BindExact(Model.autor);
                 }
@@ -250,8 +259,9 @@ namespace Dasta4
                 dateTimePickerWithPrecisionDat_du.BindExact(Model.dat_du);
                 checkBox_dateTimePickerWithPrecisionDat_du.Checked = true;
             }
-            checkBox_dateTimePickerWithPrecisionDat_du.CheckedChanged += (o, e) =>
+            if (attach) checkBox_dateTimePickerWithPrecisionDat_du.CheckedChanged += (o, e) =>
             {
+                if (loading) return;
                 if (checkBox_dateTimePickerWithPrecisionDat_du.Checked)
                 {
                     if (dateTimePickerWithPrecisionDat_du == null)
@@ -276,8 +286,9 @@ namespace Dasta4
                 dateTimePickerWithPrecisionDat_up.BindExact(Model.dat_up);
                 checkBox_dateTimePickerWithPrecisionDat_up.Checked = true;
             }
-            checkBox_dateTimePickerWithPrecisionDat_up.CheckedChanged += (o, e) =>
+            if (attach) checkBox_dateTimePickerWithPrecisionDat_up.CheckedChanged += (o, e) =>
             {
+                if (loading) return;
                 if (checkBox_dateTimePickerWithPrecisionDat_up.Checked)
                 {
                     if (dateTimePickerWithPrecisionDat_up == null)
@@ -295,10 +306,11 @@ namespace Dasta4
                 }
             };
 
-            if (Model.iid != null) { linkLabelExIid.BindExact(Model.iid); }
+            linkLabelExIid.BindExact(Model.iid);
             checkBox_linkLabelExIid.Checked = linkLabelExIid.Visible = b = Model.iid != null;
-            checkBox_linkLabelExIid.CheckedChanged += (o, e) =>
+            if (attach) checkBox_linkLabelExIid.CheckedChanged += (o, e) =>
             {
+                if (loading) return;
                 if (checkBox_linkLabelExIid.Checked)
                 {
                     linkLabelExIid.Visible = true;
@@ -312,10 +324,11 @@ namespace Dasta4
                 }
             };
 
-            if (Model.unizAny != null) { linkLabelExUnizAny.BindExact(Model.unizAny); }
+            linkLabelExUnizAny.BindExact(Model.unizAny);
             checkBox_linkLabelExUnizAny.Checked = linkLabelExUnizAny.Visible = b = Model.unizAny != null;
-            checkBox_linkLabelExUnizAny.CheckedChanged += (o, e) =>
+            if (attach) checkBox_linkLabelExUnizAny.CheckedChanged += (o, e) =>
             {
+                if (loading) return;
                 if (checkBox_linkLabelExUnizAny.Checked)
                 {
                     linkLabelExUnizAny.Visible = true;
@@ -331,17 +344,18 @@ namespace Dasta4
 
             SetValidationResult((e, p) => Model.ValidateTyp(e, p), labelTypError);
             comboBoxTypedTyp.Value = Model.typ;
-            comboBoxTypedTyp.TextChanged += (o, e) => ComboBoxTypedTypChanged();
-            comboBoxTypedTyp.SelectedValueChanged += (o, e) => ComboBoxTypedTypChanged();
+            if (attach) comboBoxTypedTyp.TextChanged += (o, e) => { if (!loading) ComboBoxTypedTypChanged(); };
+            if (attach) comboBoxTypedTyp.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedTypChanged(); };
             SetValidationResult((e, p) => Model.ValidateDat_ab(e, p), labelDat_abError);
             // The cast to object makes this a plain null test on the nullable value. Because of
             // that test, the default(DateTime) fallback is never actually assigned.
             if ((object) Model.dat_ab != null)
             	nullableDateTimePickerExDat_ab.Value = Model.dat_ab ?? default(System.DateTime);
             nullableDateTimePickerExDat_ab.Visible = checkBox_nullableDateTimePickerExDat_ab.Checked = b = (object) Model.dat_ab != null;
-            nullableDateTimePickerExDat_ab.ValueChanged += (o, e) => NullableDateTimePickerExDat_abChanged();
-            checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (e, o) =>
+            if (attach) nullableDateTimePickerExDat_ab.ValueChanged += (o, e) => { if (!loading) NullableDateTimePickerExDat_abChanged(); };
+            if (attach) checkBox_nullableDateTimePickerExDat_ab.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 // This works like the duvod_text checkbox. Unchecking stores null in the model and
                 // hides both the picker and its error label. Checking stores the picker's current
                 // value.
@@ -356,8 +370,8 @@ namespace Dasta4
 
             SetValidationResult((e, p) => Model.ValidateInd_oprav_sd(e, p), labelInd_oprav_sdError);
             comboBoxTypedInd_oprav_sd.Value = Model.ind_oprav_sd;
-            comboBoxTypedInd_oprav_sd.TextChanged += (o, e) => ComboBoxTypedInd_oprav_sdChanged();
-            comboBoxTypedInd_oprav_sd.SelectedValueChanged += (o, e) => ComboBoxTypedInd_oprav_sdChanged();
+            if (attach) comboBoxTypedInd_oprav_sd.TextChanged += (o, e) => { if (!loading) ComboBoxTypedInd_oprav_sdChanged(); };
+            if (attach) comboBoxTypedInd_oprav_sd.SelectedValueChanged += (o, e) => { if (!loading) ComboBoxTypedInd_oprav_sdChanged(); };
 
             // The link text shows the entry count only when the list is non-empty. For example,
             // three entries give "duvod_kod (3)", and no entries give just "duvod_kod".
@@ -365,10 +379,11 @@ namespace Dasta4
             // ListChanged keeps the count current after adds from the dialog and after row
             // deletions in the grid.
             Model.duvod_kod.ListChanged += (o, e) => linkLabelEx.Text = "duvod_kod" + (Model.duvod_kod.Any() ? " (" + Model.duvod_kod.Count() + ")" : "");
+            loading = false;
             // These handlers push changes made to the model elsewhere back into the controls.
             // Setting a checkbox here raises its CheckedChanged handler, which may re-bind the
             // value or null it.
-            model.PropertyChanged += (o, e) =>
+            model.PropertyChanged += modelChanged = (o, e) =>
             {
                 if (e.PropertyName == "duvod_text")
                 {

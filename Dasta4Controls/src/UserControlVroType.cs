@@ -40,15 +40,23 @@ namespace Dasta4 {
       // control lifecycle => bind => public/exact & default (zvenčí io zevnitř) => set/get .Model
 
 
+      System.ComponentModel.PropertyChangedEventHandler modelChanged;
+      bool loading;
       public void BindExact(urn_cz__mzcr_ns_dasta_ds4_ds_ip.vroType model) {
          // Binding the same instance again is a no-op, so the handlers below are not attached a
          // second time for it.
          if (Model == model) return;
+         // Handlers are attached at the first bind only and read Model when they run; while a
+         // bind loads the values they write nothing back, and a later bind moves the model
+         // listener from the model shown before to this one.
+         bool attach = Model == null;
+         if (Model != null) (Model as System.ComponentModel.INotifyPropertyChanged).PropertyChanged -= modelChanged;
+         loading = true;
          Model = model;
 
          // odtud...
 
-         linkLabelExNazvy.Click += (o, e) => {
+         if (attach) linkLabelExNazvy.Click += (o, e) => {
             // An unchecked section has a null element, so clicking the link does nothing.
             if (Model.nazvy == null) return;
             var userControlNazvyType = new UserControlNazvyType { Profile = Profile, Ctx = Ctx };
@@ -56,14 +64,14 @@ namespace Dasta4 {
             new obvaRel.Controls.FormDialog(userControlNazvyType) { Text = "nadpisy pro tvorbu nálezů" }.ShowDialog();
          };
 
-         linkLabelExText.Click += (o, e) => {
+         if (attach) linkLabelExText.Click += (o, e) => {
             if (Model.text == null) return;
             var userControlTextType = new UserControlTextType { Profile = Profile, Ctx = Ctx };
             userControlTextType.BindExact(Model.text);
             new obvaRel.Controls.FormDialog(userControlTextType) { Text = "popis obrazové přílohy, komentář" }.ShowDialog();
          };
 
-         linkLabelEx.Click += (o, e) => {
+         if (attach) linkLabelEx.Click += (o, e) => {
             var userControlDataGridView = new obvaRel.Controls.UserControlDataGridView { Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right };
             var edit = new System.Action(() => {
                if (dataGridViewExPriloha.SelectedRows.Count > 0) {
@@ -102,7 +110,7 @@ namespace Dasta4 {
             dataGridViewExPriloha.DoubleClick -= gridDoubleClick;
          };
 
-         linkLabelEx2.Click += (o, e) => {
+         if (attach) linkLabelEx2.Click += (o, e) => {
             var userControlDataGridView = new obvaRel.Controls.UserControlDataGridView { Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right };
             var edit = new System.Action(() => {
                if (dataGridViewExInt_pril.SelectedRows.Count > 0) {
@@ -135,7 +143,7 @@ namespace Dasta4 {
             dataGridViewExInt_pril.DoubleClick -= gridDoubleClick;
          };
 
-         linkLabelExVroAny.Click += (o, e) => {
+         if (attach) linkLabelExVroAny.Click += (o, e) => {
             if (Model.vroAny == null) return;
             var userControlAnyType = new UserControlAnyType { Profile = Profile, Ctx = Ctx };
             userControlAnyType.BindExact(Model.vroAny);
@@ -143,13 +151,12 @@ namespace Dasta4 {
          };
 
 
-         if (Model.nazvy != null) {
-            linkLabelExNazvy.BindExact(Model.nazvy);
-         }
+         linkLabelExNazvy.BindExact(Model.nazvy);
          // Checked is set before CheckedChanged is subscribed, so this initial sync does not run
          // the handler or touch the model.
          linkLabelExNazvy.Visible = checkBox_linkLabelExNazvy.Checked = (Model.nazvy != null);
-         checkBox_linkLabelExNazvy.CheckedChanged += (o, e) => {
+         if (attach) checkBox_linkLabelExNazvy.CheckedChanged += (o, e) => {
+            if (loading) return;
             if (checkBox_linkLabelExNazvy.Checked) {
                linkLabelExNazvy.Visible = true;
                // Reusing the link label's previous model means unchecking and then re-checking
@@ -164,11 +171,10 @@ namespace Dasta4 {
             }
          };
 
-         if (Model.text != null) {
-            linkLabelExText.BindExact(Model.text);
-         }
+         linkLabelExText.BindExact(Model.text);
          linkLabelExText.Visible = checkBox_linkLabelExText.Checked = (Model.text != null);
-         checkBox_linkLabelExText.CheckedChanged += (o, e) => {
+         if (attach) checkBox_linkLabelExText.CheckedChanged += (o, e) => {
+            if (loading) return;
             if (checkBox_linkLabelExText.Checked) {
                linkLabelExText.Visible = true;
                // Same reuse rule as for nazvy: a re-check brings back the last text object bound
@@ -197,11 +203,10 @@ namespace Dasta4 {
 
          dataGridViewExInt_pril.DataSource = Model.int_pril;
 
-         if (Model.vroAny != null) {
-            linkLabelExVroAny.BindExact(Model.vroAny);
-         }
+         linkLabelExVroAny.BindExact(Model.vroAny);
          linkLabelExVroAny.Visible = checkBox_linkLabelExVroAny.Checked = (Model.vroAny != null);
-         checkBox_linkLabelExVroAny.CheckedChanged += (o, e) => {
+         if (attach) checkBox_linkLabelExVroAny.CheckedChanged += (o, e) => {
+            if (loading) return;
             if (checkBox_linkLabelExVroAny.Checked) {
                linkLabelExVroAny.Visible = true;
                // Same reuse rule: a re-check brings back the last vendor block bound to the link
@@ -214,7 +219,8 @@ namespace Dasta4 {
             }
          };
 
-         (model as System.ComponentModel.INotifyPropertyChanged).PropertyChanged += (o, e) => {
+         loading = false;
+         (model as System.ComponentModel.INotifyPropertyChanged).PropertyChanged += modelChanged = (o, e) => {
             if (e.PropertyName == "nazvy") {
                // Setting Checked raises the CheckedChanged handler above. Because the property is
                // already non-null, that handler keeps the new object rather than replacing it.

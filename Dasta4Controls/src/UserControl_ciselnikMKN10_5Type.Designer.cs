@@ -123,6 +123,8 @@ namespace Dasta4
 			BindExact((_ciselnikMKN10_5Type)model);
 		}
 
+		System.ComponentModel.PropertyChangedEventHandler modelChanged;
+		bool loading;
 		/// <summary>
 		/// Naplní obsah FormCollectionCiselnikMkn10_5Type ze zadaného modelu
 		/// </summary>
@@ -130,8 +132,14 @@ namespace Dasta4
 		public void BindExact(_ciselnikMKN10_5Type model)
 		{
 			if (Model == model) return;
+			// Handlers are attached at the first bind only and read Model when they run; while a
+			// bind loads the values they write nothing back, and a later bind moves the model
+			// listener from the model shown before to this one.
+			bool attach = Model == null;
+			if (Model != null) Model.PropertyChanged -= modelChanged;
+			loading = true;
 			Model = model;
-			linkLabelEx.Click += delegate(object o2, EventArgs e2)
+			if (attach) linkLabelEx.Click += delegate(object o2, EventArgs e2)
 																					{
 																						Action edit;
 																						var dg = new obvaRel.Controls.UserControlDataGridView
@@ -182,12 +190,14 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateDat_gen, labelDat_genError);
 			if (Model.dat_gen != null) nullableDatePickerDat_gen.Value = Model.dat_gen.Value;
 			nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked = Model.dat_gen != null;
-			nullableDatePickerDat_gen.ValueChanged += delegate
+			if (attach) nullableDatePickerDat_gen.ValueChanged += delegate
 																 {
+																	 if (loading) return;
 																	 NullableDatePickerDat_genChanged();
 																 };
-			checkBox_nullableDatePickerDat_gen.CheckedChanged += delegate
+			if (attach) checkBox_nullableDatePickerDat_gen.CheckedChanged += delegate
 			{
+				if (loading) return;
 				labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
 				if(checkBox_nullableDatePickerDat_gen.Checked)
 				{
@@ -203,12 +213,14 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateCas_gen, labelCas_genError);
 			if (Model.cas_gen != null) nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
 			nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked = Model.cas_gen != null;
-			nullableTimePickerCas_gen.ValueChanged += delegate
+			if (attach) nullableTimePickerCas_gen.ValueChanged += delegate
 																 {
+																	 if (loading) return;
 																	 NullableTimePickerCas_genChanged();
 																 };
-			checkBox_nullableTimePickerCas_gen.CheckedChanged += delegate
+			if (attach) checkBox_nullableTimePickerCas_gen.CheckedChanged += delegate
 			{
+				if (loading) return;
 				labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
 				if(checkBox_nullableTimePickerCas_gen.Checked)
 				{
@@ -223,37 +235,41 @@ namespace Dasta4
 			checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen != null;
 			SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
 			textBoxVer_nclp.Text = Model.ver_nclp;
-			textBoxVer_nclp.TextChanged += delegate
+			if (attach) textBoxVer_nclp.TextChanged += delegate
 											  {
+												  if (loading) return;
 												  TextBoxVer_nclpChanged();
 											  };
-			textBoxVer_nclp.KeyUp += delegate
+			if (attach) textBoxVer_nclp.KeyUp += delegate
 											  {
 												  TextBoxVer_nclpChanged();
 											  };
 			SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
 			textBoxVer_ds.Text = Model.ver_ds;
-			textBoxVer_ds.TextChanged += delegate
+			if (attach) textBoxVer_ds.TextChanged += delegate
 											  {
+												  if (loading) return;
 												  TextBoxVer_dsChanged();
 											  };
-			textBoxVer_ds.KeyUp += delegate
+			if (attach) textBoxVer_ds.KeyUp += delegate
 											  {
 												  TextBoxVer_dsChanged();
 											  };
 			SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
 			textBoxUzivatel.Text = Model.uzivatel;
 			checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
-			textBoxUzivatel.TextChanged += delegate
+			if (attach) textBoxUzivatel.TextChanged += delegate
+											  {
+												  if (loading) return;
+												  TextBoxUzivatelChanged();
+											  };
+			if (attach) textBoxUzivatel.KeyUp += delegate
 											  {
 												  TextBoxUzivatelChanged();
 											  };
-			textBoxUzivatel.KeyUp += delegate
-											  {
-												  TextBoxUzivatelChanged();
-											  };
-			checkBox_textBoxUzivatel.CheckedChanged += delegate
+			if (attach) checkBox_textBoxUzivatel.CheckedChanged += delegate
 			{
+				if (loading) return;
 				labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
 				if(checkBox_textBoxUzivatel.Checked)
 				{
@@ -269,16 +285,18 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
 			textBoxCis_klic.Text = Model.cis_klic;
 			checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
-			textBoxCis_klic.TextChanged += delegate
+			if (attach) textBoxCis_klic.TextChanged += delegate
+											  {
+												  if (loading) return;
+												  TextBoxCis_klicChanged();
+											  };
+			if (attach) textBoxCis_klic.KeyUp += delegate
 											  {
 												  TextBoxCis_klicChanged();
 											  };
-			textBoxCis_klic.KeyUp += delegate
-											  {
-												  TextBoxCis_klicChanged();
-											  };
-			checkBox_textBoxCis_klic.CheckedChanged += delegate
+			if (attach) checkBox_textBoxCis_klic.CheckedChanged += delegate
 			{
+				if (loading) return;
 				labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
 				if(checkBox_textBoxCis_klic.Checked)
 				{
@@ -293,27 +311,30 @@ namespace Dasta4
 			checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
 			SetValidationResult(Model.ValidateUzis_verze, labelUzis_verzeError);
 			textBoxUzis_verze.Text = Model.uzis_verze;
-			textBoxUzis_verze.TextChanged += delegate
+			if (attach) textBoxUzis_verze.TextChanged += delegate
 											  {
+												  if (loading) return;
 												  TextBoxUzis_verzeChanged();
 											  };
-			textBoxUzis_verze.KeyUp += delegate
+			if (attach) textBoxUzis_verze.KeyUp += delegate
 											  {
 												  TextBoxUzis_verzeChanged();
 											  };
 			SetValidationResult(Model.ValidateZkratka, labelZkratkaError);
 			textBoxZkratka.Text = Model.zkratka;
 			checkBox_textBoxZkratka.Checked = textBoxZkratka.Enabled = Model.zkratka != null;
-			textBoxZkratka.TextChanged += delegate
+			if (attach) textBoxZkratka.TextChanged += delegate
+											  {
+												  if (loading) return;
+												  TextBoxZkratkaChanged();
+											  };
+			if (attach) textBoxZkratka.KeyUp += delegate
 											  {
 												  TextBoxZkratkaChanged();
 											  };
-			textBoxZkratka.KeyUp += delegate
-											  {
-												  TextBoxZkratkaChanged();
-											  };
-			checkBox_textBoxZkratka.CheckedChanged += delegate
+			if (attach) checkBox_textBoxZkratka.CheckedChanged += delegate
 			{
+				if (loading) return;
 				labelZkratkaError.Visible = textBoxZkratka.Enabled = checkBox_textBoxZkratka.Checked;
 				if(checkBox_textBoxZkratka.Checked)
 				{
@@ -329,12 +350,14 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateU_plati_od, labelU_plati_odError);
 			if (Model.u_plati_od != null) nullableDatePickerU_plati_od.Value = Model.u_plati_od.Value;
 			nullableDatePickerU_plati_od.Visible = checkBox_nullableDatePickerU_plati_od.Checked = Model.u_plati_od != null;
-			nullableDatePickerU_plati_od.ValueChanged += delegate
+			if (attach) nullableDatePickerU_plati_od.ValueChanged += delegate
 																 {
+																	 if (loading) return;
 																	 NullableDatePickerU_plati_odChanged();
 																 };
-			checkBox_nullableDatePickerU_plati_od.CheckedChanged += delegate
+			if (attach) checkBox_nullableDatePickerU_plati_od.CheckedChanged += delegate
 			{
+				if (loading) return;
 				labelU_plati_odError.Visible = nullableDatePickerU_plati_od.Visible = checkBox_nullableDatePickerU_plati_od.Checked;
 				if(checkBox_nullableDatePickerU_plati_od.Checked)
 				{
@@ -349,37 +372,41 @@ namespace Dasta4
 			checkBox_nullableDatePickerU_plati_od.Checked = nullableDatePickerU_plati_od.Visible = Model.u_plati_od != null;
 			SetValidationResult(Model.ValidateNazev, labelNazevError);
 			textBoxNazev.Text = Model.nazev;
-			textBoxNazev.TextChanged += delegate
+			if (attach) textBoxNazev.TextChanged += delegate
 											  {
+												  if (loading) return;
 												  TextBoxNazevChanged();
 											  };
-			textBoxNazev.KeyUp += delegate
+			if (attach) textBoxNazev.KeyUp += delegate
 											  {
 												  TextBoxNazevChanged();
 											  };
 			SetValidationResult(Model.ValidatePopis, labelPopisError);
 			textBoxPopis.Text = Model.popis;
-			textBoxPopis.TextChanged += delegate
+			if (attach) textBoxPopis.TextChanged += delegate
 											  {
+												  if (loading) return;
 												  TextBoxPopisChanged();
 											  };
-			textBoxPopis.KeyUp += delegate
+			if (attach) textBoxPopis.KeyUp += delegate
 											  {
 												  TextBoxPopisChanged();
 											  };
 			SetValidationResult(Model.ValidatePopis_eng, labelPopis_engError);
 			textBoxPopis_eng.Text = Model.popis_eng;
 			checkBox_textBoxPopis_eng.Checked = textBoxPopis_eng.Enabled = Model.popis_eng != null;
-			textBoxPopis_eng.TextChanged += delegate
+			if (attach) textBoxPopis_eng.TextChanged += delegate
+											  {
+												  if (loading) return;
+												  TextBoxPopis_engChanged();
+											  };
+			if (attach) textBoxPopis_eng.KeyUp += delegate
 											  {
 												  TextBoxPopis_engChanged();
 											  };
-			textBoxPopis_eng.KeyUp += delegate
-											  {
-												  TextBoxPopis_engChanged();
-											  };
-			checkBox_textBoxPopis_eng.CheckedChanged += delegate
+			if (attach) checkBox_textBoxPopis_eng.CheckedChanged += delegate
 			{
+				if (loading) return;
 				labelPopis_engError.Visible = textBoxPopis_eng.Enabled = checkBox_textBoxPopis_eng.Checked;
 				if(checkBox_textBoxPopis_eng.Checked)
 				{
@@ -394,11 +421,12 @@ namespace Dasta4
 			checkBox_textBoxPopis_eng.Checked = textBoxPopis_eng.Enabled = Model.popis_eng != null;
 			SetValidationResult(Model.ValidateSpravce, labelSpravceError);
 			textBoxSpravce.Text = Model.spravce;
-			textBoxSpravce.TextChanged += delegate
+			if (attach) textBoxSpravce.TextChanged += delegate
 											  {
+												  if (loading) return;
 												  TextBoxSpravceChanged();
 											  };
-			textBoxSpravce.KeyUp += delegate
+			if (attach) textBoxSpravce.KeyUp += delegate
 											  {
 												  TextBoxSpravceChanged();
 											  };
@@ -407,7 +435,8 @@ namespace Dasta4
 											   {
 												   linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? " ("+Model.VETA.Count()+")" : "");
 											   };
-			Model.PropertyChanged += delegate(object o, PropertyChangedEventArgs e)
+			loading = false;
+			Model.PropertyChanged += modelChanged = delegate(object o, PropertyChangedEventArgs e)
 											   {
 												   if (e.PropertyName == "dat_gen")
 												   {

@@ -111,20 +111,28 @@ namespace Dasta4
             BindExact((_ciselnikOddeleniType)model);
         }
 
+        System.ComponentModel.PropertyChangedEventHandler modelChanged;
+        bool loading;
         /// <summary>
         /// Binds the control to a model. Binding the model already held does nothing. A new model
-        /// gets a fresh set of event handlers, so this method wires all UI to model sync.
+        /// is loaded into the controls, whose handlers keep the UI and the model in sync.
         /// </summary>
         public void BindExact(_ciselnikOddeleniType model)
         {
             // Reference comparison. The same instance returns early, so its handlers are not
             // attached a second time.
             if (Model == model) return;
+            // Handlers are attached at the first bind only and read Model when they run; while a
+            // bind loads the values they write nothing back, and a later bind moves the model
+            // listener from the model shown before to this one.
+            bool attach = Model == null;
+            if (Model != null) ((INotifyPropertyChanged)Model).PropertyChanged -= modelChanged;
+            loading = true;
             Model = model;
 
             // Each click builds a new dialog around the same grid instance. The grid keeps its
             // data source, so the dialog shows the live Model.VETA list.
-            linkLabelEx.Click += (o2, e2) =>
+            if (attach) linkLabelEx.Click += (o2, e2) =>
             {
                 var userControlDataGridView = new UserControlDataGridView
                 {
@@ -203,11 +211,12 @@ namespace Dasta4
             // as it was and is not copied to the model.
             checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible =
                 Model.dat_gen.HasValue;
-            nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+            if (attach) nullableDatePickerDat_gen.ValueChanged += (o, e) => { if (!loading) NullableDatePickerDat_genChanged(); };
             // Ticking the box writes the picker's current value into the model. Clearing it sets
             // the model to null, so the box decides whether the field is present.
-            checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
+            if (attach) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelDat_genError.Visible = nullableDatePickerDat_gen.Visible =
                     checkBox_nullableDatePickerDat_gen.Checked;
                 if (checkBox_nullableDatePickerDat_gen.Checked)
@@ -228,9 +237,10 @@ namespace Dasta4
                 nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
             checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible =
                 Model.cas_gen.HasValue;
-            nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
-            checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
+            if (attach) nullableTimePickerCas_gen.ValueChanged += (o, e) => { if (!loading) NullableTimePickerCas_genChanged(); };
+            if (attach) checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelCas_genError.Visible = nullableTimePickerCas_gen.Visible =
                     checkBox_nullableTimePickerCas_gen.Checked;
                 if (checkBox_nullableTimePickerCas_gen.Checked)
@@ -249,14 +259,14 @@ namespace Dasta4
             textBoxVer_nclp.Text = Model.ver_nclp;
             // TextChanged and KeyUp both sync the field. A key that leaves the text as it was
             // still revalidates it.
-            textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
-            textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+            if (attach) textBoxVer_nclp.TextChanged += (o, e) => { if (!loading) TextBoxVer_nclpChanged(); };
+            if (attach) textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
 
 
             SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
             textBoxVer_ds.Text = Model.ver_ds;
-            textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-            textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+            if (attach) textBoxVer_ds.TextChanged += (o, e) => { if (!loading) TextBoxVer_dsChanged(); };
+            if (attach) textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
 
 
             // Optional text fields track presence with Enabled rather than Visible. Null means
@@ -264,10 +274,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
             textBoxUzivatel.Text = Model.uzivatel;
             checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
-            textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-            textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
-            checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
+            if (attach) textBoxUzivatel.TextChanged += (o, e) => { if (!loading) TextBoxUzivatelChanged(); };
+            if (attach) textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+            if (attach) checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelUzivatelError.Visible = textBoxUzivatel.Enabled =
                     checkBox_textBoxUzivatel.Checked;
                 if (checkBox_textBoxUzivatel.Checked)
@@ -286,10 +297,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
             textBoxCis_klic.Text = Model.cis_klic;
             checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
-            textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-            textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
-            checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
+            if (attach) textBoxCis_klic.TextChanged += (o, e) => { if (!loading) TextBoxCis_klicChanged(); };
+            if (attach) textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+            if (attach) checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelCis_klicError.Visible = textBoxCis_klic.Enabled =
                     checkBox_textBoxCis_klic.Checked;
                 if (checkBox_textBoxCis_klic.Checked)
@@ -304,17 +316,18 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateUzis_verze, labelUzis_verzeError);
             textBoxUzis_verze.Text = Model.uzis_verze;
-            textBoxUzis_verze.TextChanged += (o, e) => TextBoxUzis_verzeChanged();
-            textBoxUzis_verze.KeyUp += (o, e) => TextBoxUzis_verzeChanged();
+            if (attach) textBoxUzis_verze.TextChanged += (o, e) => { if (!loading) TextBoxUzis_verzeChanged(); };
+            if (attach) textBoxUzis_verze.KeyUp += (o, e) => TextBoxUzis_verzeChanged();
 
 
             SetValidationResult(Model.ValidateZkratka, labelZkratkaError);
             textBoxZkratka.Text = Model.zkratka;
             checkBox_textBoxZkratka.Checked = textBoxZkratka.Enabled = Model.zkratka != null;
-            textBoxZkratka.TextChanged += (o, e) => TextBoxZkratkaChanged();
-            textBoxZkratka.KeyUp += (o, e) => TextBoxZkratkaChanged();
-            checkBox_textBoxZkratka.CheckedChanged += (e, o) =>
+            if (attach) textBoxZkratka.TextChanged += (o, e) => { if (!loading) TextBoxZkratkaChanged(); };
+            if (attach) textBoxZkratka.KeyUp += (o, e) => TextBoxZkratkaChanged();
+            if (attach) checkBox_textBoxZkratka.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelZkratkaError.Visible = textBoxZkratka.Enabled =
                     checkBox_textBoxZkratka.Checked;
                 if (checkBox_textBoxZkratka.Checked)
@@ -332,10 +345,11 @@ namespace Dasta4
                 nullableDatePickerU_plati_od.Value = Model.u_plati_od.Value;
             checkBox_nullableDatePickerU_plati_od.Checked =
                 nullableDatePickerU_plati_od.Visible = Model.u_plati_od.HasValue;
-            nullableDatePickerU_plati_od.ValueChanged +=
-                (o, e) => NullableDatePickerU_plati_odChanged();
-            checkBox_nullableDatePickerU_plati_od.CheckedChanged += (e, o) =>
+            if (attach) nullableDatePickerU_plati_od.ValueChanged +=
+                (o, e) => { if (!loading) NullableDatePickerU_plati_odChanged(); };
+            if (attach) checkBox_nullableDatePickerU_plati_od.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelU_plati_odError.Visible = nullableDatePickerU_plati_od.Visible =
                     checkBox_nullableDatePickerU_plati_od.Checked;
                 if (checkBox_nullableDatePickerU_plati_od.Checked)
@@ -351,23 +365,24 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateNazev, labelNazevError);
             textBoxNazev.Text = Model.nazev;
-            textBoxNazev.TextChanged += (o, e) => TextBoxNazevChanged();
-            textBoxNazev.KeyUp += (o, e) => TextBoxNazevChanged();
+            if (attach) textBoxNazev.TextChanged += (o, e) => { if (!loading) TextBoxNazevChanged(); };
+            if (attach) textBoxNazev.KeyUp += (o, e) => TextBoxNazevChanged();
 
 
             SetValidationResult(Model.ValidatePopis, labelPopisError);
             textBoxPopis.Text = Model.popis;
-            textBoxPopis.TextChanged += (o, e) => TextBoxPopisChanged();
-            textBoxPopis.KeyUp += (o, e) => TextBoxPopisChanged();
+            if (attach) textBoxPopis.TextChanged += (o, e) => { if (!loading) TextBoxPopisChanged(); };
+            if (attach) textBoxPopis.KeyUp += (o, e) => TextBoxPopisChanged();
 
 
             SetValidationResult(Model.ValidatePopis_eng, labelPopis_engError);
             textBoxPopis_eng.Text = Model.popis_eng;
             checkBox_textBoxPopis_eng.Checked = textBoxPopis_eng.Enabled = Model.popis_eng != null;
-            textBoxPopis_eng.TextChanged += (o, e) => TextBoxPopis_engChanged();
-            textBoxPopis_eng.KeyUp += (o, e) => TextBoxPopis_engChanged();
-            checkBox_textBoxPopis_eng.CheckedChanged += (e, o) =>
+            if (attach) textBoxPopis_eng.TextChanged += (o, e) => { if (!loading) TextBoxPopis_engChanged(); };
+            if (attach) textBoxPopis_eng.KeyUp += (o, e) => TextBoxPopis_engChanged();
+            if (attach) checkBox_textBoxPopis_eng.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelPopis_engError.Visible = textBoxPopis_eng.Enabled =
                     checkBox_textBoxPopis_eng.Checked;
                 if (checkBox_textBoxPopis_eng.Checked)
@@ -383,8 +398,8 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateSpravce, labelSpravceError);
             textBoxSpravce.Text = Model.spravce;
-            textBoxSpravce.TextChanged += (o, e) => TextBoxSpravceChanged();
-            textBoxSpravce.KeyUp += (o, e) => TextBoxSpravceChanged();
+            if (attach) textBoxSpravce.TextChanged += (o, e) => { if (!loading) TextBoxSpravceChanged(); };
+            if (attach) textBoxSpravce.KeyUp += (o, e) => TextBoxSpravceChanged();
 
 
 
@@ -404,7 +419,8 @@ namespace Dasta4
                           Model.VETA.Count() + ")"
                         : "");
 
-            ((INotifyPropertyChanged)model).PropertyChanged += (o, e) =>
+            loading = false;
+            ((INotifyPropertyChanged)model).PropertyChanged += modelChanged = (o, e) =>
             {
                 // Pushes model changes from code back into the controls and revalidates. When the
                 // model was set from a control, the control receives the value it already holds,

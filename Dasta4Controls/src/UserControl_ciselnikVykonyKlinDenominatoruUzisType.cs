@@ -670,17 +670,25 @@ namespace Dasta4 {
       BindExact((_ciselnikVykonyKlinDenominatoruUzisType)model);
     }
 
+    System.ComponentModel.PropertyChangedEventHandler modelChanged;
+    bool loading;
     public void BindExact(_ciselnikVykonyKlinDenominatoruUzisType model) {
       // Binding the same instance again returns at once, so its event handlers are not attached a
       // second time.
       if(Model == model)
         return;
+      // Handlers are attached at the first bind only and read Model when they run; while a
+      // bind loads the values they write nothing back, and a later bind moves the model
+      // listener from the model shown before to this one.
+      bool attach = Model == null;
+      if (Model != null) Model.PropertyChanged -= modelChanged;
+      loading = true;
 
       Model = model;
 
       // Each click builds a new dialog panel and attaches fresh edit, add and delete handlers to
       // it.
-      linkLabelEx.Click += (o2, e2) => {
+      if (attach) linkLabelEx.Click += (o2, e2) => {
         var panelDgv = new UserControlDataGridView {
           Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right,
         };
@@ -744,9 +752,10 @@ namespace Dasta4 {
       checkBox_nullableDatePickerDat_gen.Checked = 
         (nullableDatePickerDat_gen.Visible = 
           Model.dat_gen != null);
-      nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
-      checkBox_nullableDatePickerDat_gen.CheckedChanged += 
+      if (attach) nullableDatePickerDat_gen.ValueChanged += (o, e) => { if (!loading) NullableDatePickerDat_genChanged(); };
+      if (attach) checkBox_nullableDatePickerDat_gen.CheckedChanged += 
         (e, o) => {
+          if (loading) return;
           labelDat_genError.Visible = 
           nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
           // Checking the box copies the picker's current value into the model. Unchecking clears
@@ -772,9 +781,10 @@ namespace Dasta4 {
       checkBox_nullableTimePickerCas_gen.Checked = 
         (nullableTimePickerCas_gen.Visible = 
           Model.cas_gen != null);
-      nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
-      checkBox_nullableTimePickerCas_gen.CheckedChanged += 
+      if (attach) nullableTimePickerCas_gen.ValueChanged += (o, e) => { if (!loading) NullableTimePickerCas_genChanged(); };
+      if (attach) checkBox_nullableTimePickerCas_gen.CheckedChanged += 
         (e, o) => {
+          if (loading) return;
           labelCas_genError.Visible = 
           nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
           if(checkBox_nullableTimePickerCas_gen.Checked) {
@@ -794,14 +804,14 @@ namespace Dasta4 {
             textBoxVer_nclp.Text = Model.ver_nclp;
       // TextChanged and KeyUp both push the text into the model. The assignment gives the same
       // result when both run for one keystroke.
-      textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
-      textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+      if (attach) textBoxVer_nclp.TextChanged += (o, e) => { if (!loading) TextBoxVer_nclpChanged(); };
+      if (attach) textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
 
 
       SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
             textBoxVer_ds.Text = Model.ver_ds;
-      textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-      textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+      if (attach) textBoxVer_ds.TextChanged += (o, e) => { if (!loading) TextBoxVer_dsChanged(); };
+      if (attach) textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
 
 
       SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
@@ -809,10 +819,11 @@ namespace Dasta4 {
       checkBox_textBoxUzivatel.Checked = 
         (textBoxUzivatel.Enabled = 
           Model.uzivatel != null);
-      textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-      textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
-      checkBox_textBoxUzivatel.CheckedChanged += 
+      if (attach) textBoxUzivatel.TextChanged += (o, e) => { if (!loading) TextBoxUzivatelChanged(); };
+      if (attach) textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+      if (attach) checkBox_textBoxUzivatel.CheckedChanged += 
         (e, o) => {
+          if (loading) return;
           labelUzivatelError.Visible = 
           textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
           if(checkBox_textBoxUzivatel.Checked) {
@@ -835,10 +846,11 @@ namespace Dasta4 {
       checkBox_textBoxCis_klic.Checked = 
         (textBoxCis_klic.Enabled = 
           Model.cis_klic != null);
-      textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-      textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
-      checkBox_textBoxCis_klic.CheckedChanged += 
+      if (attach) textBoxCis_klic.TextChanged += (o, e) => { if (!loading) TextBoxCis_klicChanged(); };
+      if (attach) textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+      if (attach) checkBox_textBoxCis_klic.CheckedChanged += 
         (e, o) => {
+          if (loading) return;
           labelCis_klicError.Visible = 
           textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
           if(checkBox_textBoxCis_klic.Checked) {
@@ -856,8 +868,8 @@ namespace Dasta4 {
 
       SetValidationResult(Model.ValidateUzis_verze, labelUzis_verzeError);
             textBoxUzis_verze.Text = Model.uzis_verze;
-      textBoxUzis_verze.TextChanged += (o, e) => TextBoxUzis_verzeChanged();
-      textBoxUzis_verze.KeyUp += (o, e) => TextBoxUzis_verzeChanged();
+      if (attach) textBoxUzis_verze.TextChanged += (o, e) => { if (!loading) TextBoxUzis_verzeChanged(); };
+      if (attach) textBoxUzis_verze.KeyUp += (o, e) => TextBoxUzis_verzeChanged();
 
 
       SetValidationResult(Model.ValidateZkratka, labelZkratkaError);
@@ -865,10 +877,11 @@ namespace Dasta4 {
       checkBox_textBoxZkratka.Checked = 
         (textBoxZkratka.Enabled = 
           Model.zkratka != null);
-      textBoxZkratka.TextChanged += (o, e) => TextBoxZkratkaChanged();
-      textBoxZkratka.KeyUp += (o, e) => TextBoxZkratkaChanged();
-      checkBox_textBoxZkratka.CheckedChanged += 
+      if (attach) textBoxZkratka.TextChanged += (o, e) => { if (!loading) TextBoxZkratkaChanged(); };
+      if (attach) textBoxZkratka.KeyUp += (o, e) => TextBoxZkratkaChanged();
+      if (attach) checkBox_textBoxZkratka.CheckedChanged += 
         (e, o) => {
+          if (loading) return;
           labelZkratkaError.Visible = 
           textBoxZkratka.Enabled = checkBox_textBoxZkratka.Checked;
           if(checkBox_textBoxZkratka.Checked) {
@@ -890,9 +903,10 @@ namespace Dasta4 {
       checkBox_nullableDatePickerU_plati_od.Checked = 
         (nullableDatePickerU_plati_od.Visible = 
           Model.u_plati_od != null);
-      nullableDatePickerU_plati_od.ValueChanged += (o, e) => NullableDatePickerU_plati_odChanged();
-      checkBox_nullableDatePickerU_plati_od.CheckedChanged += 
+      if (attach) nullableDatePickerU_plati_od.ValueChanged += (o, e) => { if (!loading) NullableDatePickerU_plati_odChanged(); };
+      if (attach) checkBox_nullableDatePickerU_plati_od.CheckedChanged += 
         (e, o) => {
+          if (loading) return;
           labelU_plati_odError.Visible = 
           nullableDatePickerU_plati_od.Visible = checkBox_nullableDatePickerU_plati_od.Checked;
           if(checkBox_nullableDatePickerU_plati_od.Checked) {
@@ -910,14 +924,14 @@ namespace Dasta4 {
 
       SetValidationResult(Model.ValidateNazev, labelNazevError);
             textBoxNazev.Text = Model.nazev;
-      textBoxNazev.TextChanged += (o, e) => TextBoxNazevChanged();
-      textBoxNazev.KeyUp += (o, e) => TextBoxNazevChanged();
+      if (attach) textBoxNazev.TextChanged += (o, e) => { if (!loading) TextBoxNazevChanged(); };
+      if (attach) textBoxNazev.KeyUp += (o, e) => TextBoxNazevChanged();
 
 
       SetValidationResult(Model.ValidatePopis, labelPopisError);
             textBoxPopis.Text = Model.popis;
-      textBoxPopis.TextChanged += (o, e) => TextBoxPopisChanged();
-      textBoxPopis.KeyUp += (o, e) => TextBoxPopisChanged();
+      if (attach) textBoxPopis.TextChanged += (o, e) => { if (!loading) TextBoxPopisChanged(); };
+      if (attach) textBoxPopis.KeyUp += (o, e) => TextBoxPopisChanged();
 
 
       SetValidationResult(Model.ValidatePopis_eng, labelPopis_engError);
@@ -925,10 +939,11 @@ namespace Dasta4 {
       checkBox_textBoxPopis_eng.Checked = 
         (textBoxPopis_eng.Enabled = 
           Model.popis_eng != null);
-      textBoxPopis_eng.TextChanged += (o, e) => TextBoxPopis_engChanged();
-      textBoxPopis_eng.KeyUp += (o, e) => TextBoxPopis_engChanged();
-      checkBox_textBoxPopis_eng.CheckedChanged += 
+      if (attach) textBoxPopis_eng.TextChanged += (o, e) => { if (!loading) TextBoxPopis_engChanged(); };
+      if (attach) textBoxPopis_eng.KeyUp += (o, e) => TextBoxPopis_engChanged();
+      if (attach) checkBox_textBoxPopis_eng.CheckedChanged += 
         (e, o) => {
+          if (loading) return;
           labelPopis_engError.Visible = 
           textBoxPopis_eng.Enabled = checkBox_textBoxPopis_eng.Checked;
           if(checkBox_textBoxPopis_eng.Checked) {
@@ -946,8 +961,8 @@ namespace Dasta4 {
 
       SetValidationResult(Model.ValidateSpravce, labelSpravceError);
             textBoxSpravce.Text = Model.spravce;
-      textBoxSpravce.TextChanged += (o, e) => TextBoxSpravceChanged();
-      textBoxSpravce.KeyUp += (o, e) => TextBoxSpravceChanged();
+      if (attach) textBoxSpravce.TextChanged += (o, e) => { if (!loading) TextBoxSpravceChanged(); };
+      if (attach) textBoxSpravce.KeyUp += (o, e) => TextBoxSpravceChanged();
 
         // The link shows the entry count when there is at least one, for example "VETA (3)" for
         // three entries, and plain "VETA" for none.
@@ -956,11 +971,12 @@ namespace Dasta4 {
         // dialogs.
         Model.VETA.ListChanged += (o, e) => linkLabelEx.Text = "VETA"+(Model.VETA.Any() ? $" ({Model.VETA.Count()})" : "");
         
+        loading = false;
         // Model changes made elsewhere are written back into the matching control and revalidated.
         // Text and value setters raise change events only on a real change, so the round trip
         // through the change handlers stops after one pass. Each branch returns because a
         // notification names one property.
-        model.PropertyChanged += (o, e) => {
+        model.PropertyChanged += modelChanged = (o, e) => {
             if(e.PropertyName == "dat_gen") {
               nullableDatePickerDat_gen.Value = Model.dat_gen;
             SetValidationResult(Model.ValidateDat_gen, labelDat_genError);

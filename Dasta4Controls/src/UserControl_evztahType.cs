@@ -96,17 +96,24 @@ namespace Dasta4
             BindExact((_evztahType)model);
         }
 
+        bool loading;
         public void BindExact(_evztahType model)
         {
             // Binding the same instance again returns here, so the handlers below are not attached
             // a second time for that model.
             if (Model == model) return;
+            // Handlers are attached at the first bind only and read Model when they run; while a
+            // bind loads the values they write nothing back, and a later bind moves the model
+            // listener from the model shown before to this one.
+            bool attach = Model == null;
+            if (Model != null) Model.PropertyChanged -= OnPropertyChanged;
+            loading = true;
 
             Model = model;
 
             // Opens the sub-record list in its own dialog. Adding the grid to the dialog's panel
             // takes it out of this control, because a WinForms control has only one parent.
-            linkLabelEx.Click += (o2, e2) =>
+            if (attach) linkLabelEx.Click += (o2, e2) =>
             {
                 var vysledek = new UserControlDataGridView() { Anchor = AnchorStyles.Left | AnchorStyles.Top | AnchorStyles.Right | AnchorStyles.Bottom };
 
@@ -168,11 +175,12 @@ namespace Dasta4
             // This runs before the CheckedChanged handler exists, so the initial state does not
             // write back into Model.
             checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen.HasValue;
-            nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
+            if (attach) nullableDatePickerDat_gen.ValueChanged += (o, e) => { if (!loading) NullableDatePickerDat_genChanged(); };
             // The checkbox decides whether the optional date is present. Checking it copies the
             // picker's current value into the model. Unchecking it sets the model to null and
             // hides the error label.
-            checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) => {
+            if (attach) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) => {
+                if (loading) return;
                 labelDat_genError.Visible =
                     nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
                 if (checkBox_nullableDatePickerDat_gen.Checked)
@@ -190,8 +198,9 @@ namespace Dasta4
             SetValidationResult(Model.ValidateCas_gen, labelCas_genError);
             if (Model.cas_gen.HasValue) nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
             checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen.HasValue;
-            nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
-            checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) => {
+            if (attach) nullableTimePickerCas_gen.ValueChanged += (o, e) => { if (!loading) NullableTimePickerCas_genChanged(); };
+            if (attach) checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) => {
+                if (loading) return;
                 labelCas_genError.Visible =
                     nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
                 if (checkBox_nullableTimePickerCas_gen.Checked)
@@ -208,24 +217,25 @@ namespace Dasta4
             // The version fields have no presence checkbox. An empty box is still stored as null
             // by the change handler.
             textBoxVer_nclp.Text = Model.ver_nclp;
-            textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
+            if (attach) textBoxVer_nclp.TextChanged += (o, e) => { if (!loading) TextBoxVer_nclpChanged(); };
             // KeyUp also runs the handler, so the model and the message are refreshed on
             // keystrokes as well as on text changes.
-            textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+            if (attach) textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
 
             SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
             textBoxVer_ds.Text = Model.ver_ds;
-            textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-            textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+            if (attach) textBoxVer_ds.TextChanged += (o, e) => { if (!loading) TextBoxVer_dsChanged(); };
+            if (attach) textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
 
             SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
             textBoxUzivatel.Text = Model.uzivatel;
             // Presence depends on null, not on emptiness. An empty string from the model still
             // counts as present and leaves the box enabled.
             checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
-            textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-            textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
-            checkBox_textBoxUzivatel.CheckedChanged += (e, o) => {
+            if (attach) textBoxUzivatel.TextChanged += (o, e) => { if (!loading) TextBoxUzivatelChanged(); };
+            if (attach) textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+            if (attach) checkBox_textBoxUzivatel.CheckedChanged += (e, o) => {
+                if (loading) return;
                 labelUzivatelError.Visible =
                     textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
                 // Checking the box stores the current text, even if it is empty, until the next
@@ -237,9 +247,10 @@ namespace Dasta4
             SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
             textBoxCis_klic.Text = Model.cis_klic;
             checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
-            textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-            textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
-            checkBox_textBoxCis_klic.CheckedChanged += (e, o) => {
+            if (attach) textBoxCis_klic.TextChanged += (o, e) => { if (!loading) TextBoxCis_klicChanged(); };
+            if (attach) textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+            if (attach) checkBox_textBoxCis_klic.CheckedChanged += (e, o) => {
+                if (loading) return;
                 labelCis_klicError.Visible =
                     textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
                 if (checkBox_textBoxCis_klic.Checked) { Model.cis_klic = textBoxCis_klic.Text; textBoxCis_klic.Select(); } else Model.cis_klic = null;
@@ -249,9 +260,10 @@ namespace Dasta4
             SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
             textBoxE_vsid.Text = Model.e_vsid;
             checkBox_textBoxE_vsid.Checked = textBoxE_vsid.Enabled = Model.e_vsid != null;
-            textBoxE_vsid.TextChanged += (o, e) => TextBoxE_vsidChanged();
-            textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
-            checkBox_textBoxE_vsid.CheckedChanged += (e, o) => {
+            if (attach) textBoxE_vsid.TextChanged += (o, e) => { if (!loading) TextBoxE_vsidChanged(); };
+            if (attach) textBoxE_vsid.KeyUp += (o, e) => TextBoxE_vsidChanged();
+            if (attach) checkBox_textBoxE_vsid.CheckedChanged += (e, o) => {
+                if (loading) return;
                 labelE_vsidError.Visible =
                     textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked;
                 if (checkBox_textBoxE_vsid.Checked) { Model.e_vsid = textBoxE_vsid.Text; textBoxE_vsid.Select(); } else Model.e_vsid = null;
@@ -261,9 +273,10 @@ namespace Dasta4
             SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
             textBoxE_vsname.Text = Model.e_vsname;
             checkBox_textBoxE_vsname.Checked = textBoxE_vsname.Enabled = Model.e_vsname != null;
-            textBoxE_vsname.TextChanged += (o, e) => TextBoxE_vsnameChanged();
-            textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
-            checkBox_textBoxE_vsname.CheckedChanged += (e, o) => {
+            if (attach) textBoxE_vsname.TextChanged += (o, e) => { if (!loading) TextBoxE_vsnameChanged(); };
+            if (attach) textBoxE_vsname.KeyUp += (o, e) => TextBoxE_vsnameChanged();
+            if (attach) checkBox_textBoxE_vsname.CheckedChanged += (e, o) => {
+                if (loading) return;
                 labelE_vsnameError.Visible =
                     textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked;
                 if (checkBox_textBoxE_vsname.Checked) { Model.e_vsname = textBoxE_vsname.Text; textBoxE_vsname.Select(); } else Model.e_vsname = null;
@@ -273,9 +286,10 @@ namespace Dasta4
             SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
             textBoxE_vsverid.Text = Model.e_vsverid;
             checkBox_textBoxE_vsverid.Checked = textBoxE_vsverid.Enabled = Model.e_vsverid != null;
-            textBoxE_vsverid.TextChanged += (o, e) => TextBoxE_vsveridChanged();
-            textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
-            checkBox_textBoxE_vsverid.CheckedChanged += (e, o) => {
+            if (attach) textBoxE_vsverid.TextChanged += (o, e) => { if (!loading) TextBoxE_vsveridChanged(); };
+            if (attach) textBoxE_vsverid.KeyUp += (o, e) => TextBoxE_vsveridChanged();
+            if (attach) checkBox_textBoxE_vsverid.CheckedChanged += (e, o) => {
+                if (loading) return;
                 labelE_vsveridError.Visible =
                     textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked;
                 if (checkBox_textBoxE_vsverid.Checked) { Model.e_vsverid = textBoxE_vsverid.Text; textBoxE_vsverid.Select(); } else Model.e_vsverid = null;
@@ -286,6 +300,7 @@ namespace Dasta4
             linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? $" ({Model.VETA.Count()})" : "");
             Model.VETA.ListChanged += (o, e) => linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? $" ({Model.VETA.Count()})" : "");
 
+            loading = false;
             // Here model is the parameter, which is the same instance just assigned to Model.
             model.PropertyChanged += OnPropertyChanged;
             // Layout runs after all visibility flags are set, so hidden pickers and labels are

@@ -45,16 +45,21 @@ namespace Dasta4 {
       BindExact((_lozdsecType)model);
     }
 
+    bool loading;
     public void BindExact(_lozdsecType model) {
-      // Binding the model already shown is a no-op. This guard matters because every handler below
-      // is attached again on each new bind, so rebinding to a different model stacks a second set
-      // of handlers on the same controls.
+      // Binding the model already shown is a no-op. Any other model is loaded below.
       if (Model == model) return;
+      // Handlers are attached at the first bind only and read Model when they run; while a
+      // bind loads the values they write nothing back, and a later bind moves the model
+      // listener from the model shown before to this one.
+      bool attach = Model == null;
+      if (Model != null) Model.PropertyChanged -= Model_PropertyChanged;
+      loading = true;
       Model = model;
 
       // The row editor is built only when the link is clicked. It moves dataGridViewExVETA out of
       // this panel into the dialog's grid panel and does not put it back.
-      linkLabelEx.Click += delegate (object o2, EventArgs e2) {
+      if (attach) linkLabelEx.Click += delegate (object o2, EventArgs e2) {
         // Only the first selected row is edited. The row object is bound directly, so edits land
         // in Model.VETA even when the dialog is cancelled.
         var edit = new Action(() => {
@@ -114,22 +119,22 @@ namespace Dasta4 {
       // previous value rather than clearing it.
       if (Model.dat_gen != null) nullableDatePickerDat_gen.Value = Model.dat_gen.Value;
       checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen.HasValue;
-      nullableDatePickerDat_gen.ValueChanged += delegate (object o, EventArgs e) { NullableDatePickerDat_genChanged(); };
+      if (attach) nullableDatePickerDat_gen.ValueChanged += delegate (object o, EventArgs e) { if (loading) return; NullableDatePickerDat_genChanged(); };
       // Unticking the box writes null into the model and hides the error label. Ticking it writes
       // the picker's current value back into the model and moves focus to the picker.
-      checkBox_nullableDatePickerDat_gen.CheckedChanged += delegate(object e, EventArgs o) { labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked; if (checkBox_nullableDatePickerDat_gen.Checked) { Model.dat_gen = nullableDatePickerDat_gen.Value; nullableDatePickerDat_gen.Select(); } else Model.dat_gen = null; };
+      if (attach) checkBox_nullableDatePickerDat_gen.CheckedChanged += delegate(object e, EventArgs o) { if (loading) return; labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked; if (checkBox_nullableDatePickerDat_gen.Checked) { Model.dat_gen = nullableDatePickerDat_gen.Value; nullableDatePickerDat_gen.Select(); } else Model.dat_gen = null; };
 
-      // This runs after the handler is attached, so any change to the box here goes through
-      // CheckedChanged and leaves the model in step with the box.
+      // This runs after the handler is attached; the box was set to the same state above, and the
+      // handler does nothing while a bind loads.
       nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked = Model.dat_gen.HasValue;
 
       SetValidationResult(Model.ValidateCas_gen, labelCas_genError);
       if (Model.cas_gen != null) nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
       checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen.HasValue;
-      nullableTimePickerCas_gen.ValueChanged += delegate (object o, EventArgs e) { NullableTimePickerCas_genChanged(); };
+      if (attach) nullableTimePickerCas_gen.ValueChanged += delegate (object o, EventArgs e) { if (loading) return; NullableTimePickerCas_genChanged(); };
       // This is the same tick and untick rule as for dat_gen: unticked means cas_gen is null, and
       // ticked takes the picker's value.
-      checkBox_nullableTimePickerCas_gen.CheckedChanged += delegate(object e, EventArgs o) { labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked; if (checkBox_nullableTimePickerCas_gen.Checked) { Model.cas_gen = nullableTimePickerCas_gen.Value; nullableTimePickerCas_gen.Select(); } else Model.cas_gen = null; };
+      if (attach) checkBox_nullableTimePickerCas_gen.CheckedChanged += delegate(object e, EventArgs o) { if (loading) return; labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked; if (checkBox_nullableTimePickerCas_gen.Checked) { Model.cas_gen = nullableTimePickerCas_gen.Value; nullableTimePickerCas_gen.Select(); } else Model.cas_gen = null; };
 
       nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked = Model.cas_gen.HasValue;
 
@@ -137,50 +142,50 @@ namespace Dasta4 {
       // The text box listens to both TextChanged and KeyUp, so each keystroke reaches the model,
       // sometimes twice. ver_nclp and ver_ds have no tick box, so an empty text is the only way to
       // make them null.
-      textBoxVer_nclp.Text = Model.ver_nclp; textBoxVer_nclp.TextChanged += delegate(object o, EventArgs e) { TextBoxVer_nclpChanged(); }; textBoxVer_nclp.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxVer_nclpChanged(); };
+      textBoxVer_nclp.Text = Model.ver_nclp; if (attach) textBoxVer_nclp.TextChanged += delegate(object o, EventArgs e) { if (loading) return; TextBoxVer_nclpChanged(); }; if (attach) textBoxVer_nclp.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxVer_nclpChanged(); };
       SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
-      textBoxVer_ds.Text = Model.ver_ds; textBoxVer_ds.TextChanged += delegate(object o, EventArgs e) { TextBoxVer_dsChanged(); }; textBoxVer_ds.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxVer_dsChanged(); };
+      textBoxVer_ds.Text = Model.ver_ds; if (attach) textBoxVer_ds.TextChanged += delegate(object o, EventArgs e) { if (loading) return; TextBoxVer_dsChanged(); }; if (attach) textBoxVer_ds.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxVer_dsChanged(); };
       SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
       textBoxUzivatel.Text = Model.uzivatel;
       // The tick box reflects whether the value is present. An empty string in the model still
       // counts as ticked here, even though typing an empty string stores null.
       textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked = Model.uzivatel != null;
-      textBoxUzivatel.TextChanged += delegate(object o, EventArgs e) { TextBoxUzivatelChanged(); }; textBoxUzivatel.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxUzivatelChanged(); };
-      checkBox_textBoxUzivatel.CheckedChanged += delegate(object e, EventArgs o) { labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked; if (checkBox_textBoxUzivatel.Checked) { Model.uzivatel = textBoxUzivatel.Text; textBoxUzivatel.Select(); } else Model.uzivatel = null; };
+      if (attach) textBoxUzivatel.TextChanged += delegate(object o, EventArgs e) { if (loading) return; TextBoxUzivatelChanged(); }; if (attach) textBoxUzivatel.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxUzivatelChanged(); };
+      if (attach) checkBox_textBoxUzivatel.CheckedChanged += delegate(object e, EventArgs o) { if (loading) return; labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked; if (checkBox_textBoxUzivatel.Checked) { Model.uzivatel = textBoxUzivatel.Text; textBoxUzivatel.Select(); } else Model.uzivatel = null; };
 
-      // Setting Checked again after CheckedChanged is attached runs the handler when the state
-      // differs. That rewrites Model.uzivatel from the text box.
+      // Checked is set again after CheckedChanged is attached; the handler does nothing while a
+      // bind loads, so Model.uzivatel is not rewritten from the text box.
       textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked = Model.uzivatel != null;
 
       SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
       textBoxCis_klic.Text = Model.cis_klic;
       textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked = Model.cis_klic != null;
-      textBoxCis_klic.TextChanged += delegate(object o, EventArgs e) { TextBoxCis_klicChanged(); }; textBoxCis_klic.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxCis_klicChanged(); };
-      checkBox_textBoxCis_klic.CheckedChanged += delegate(object e, EventArgs o) { labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked; if (checkBox_textBoxCis_klic.Checked) { Model.cis_klic = textBoxCis_klic.Text; textBoxCis_klic.Select(); } else Model.cis_klic = null; };
+      if (attach) textBoxCis_klic.TextChanged += delegate(object o, EventArgs e) { if (loading) return; TextBoxCis_klicChanged(); }; if (attach) textBoxCis_klic.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxCis_klicChanged(); };
+      if (attach) checkBox_textBoxCis_klic.CheckedChanged += delegate(object e, EventArgs o) { if (loading) return; labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked; if (checkBox_textBoxCis_klic.Checked) { Model.cis_klic = textBoxCis_klic.Text; textBoxCis_klic.Select(); } else Model.cis_klic = null; };
 
       textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked = Model.cis_klic != null;
 
       SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
       textBoxE_vsid.Text = Model.e_vsid;
       textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked = Model.e_vsid != null;
-      textBoxE_vsid.TextChanged += delegate(object o, EventArgs e) { TextBoxE_vsidChanged(); }; textBoxE_vsid.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxE_vsidChanged(); };
-      checkBox_textBoxE_vsid.CheckedChanged += delegate(object e, EventArgs o) { labelE_vsidError.Visible = textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked; if (checkBox_textBoxE_vsid.Checked) { Model.e_vsid = textBoxE_vsid.Text; textBoxE_vsid.Select(); } else Model.e_vsid = null; };
+      if (attach) textBoxE_vsid.TextChanged += delegate(object o, EventArgs e) { if (loading) return; TextBoxE_vsidChanged(); }; if (attach) textBoxE_vsid.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxE_vsidChanged(); };
+      if (attach) checkBox_textBoxE_vsid.CheckedChanged += delegate(object e, EventArgs o) { if (loading) return; labelE_vsidError.Visible = textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked; if (checkBox_textBoxE_vsid.Checked) { Model.e_vsid = textBoxE_vsid.Text; textBoxE_vsid.Select(); } else Model.e_vsid = null; };
 
       textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked = Model.e_vsid != null;
 
       SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
       textBoxE_vsname.Text = Model.e_vsname;
       textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked = Model.e_vsname != null;
-      textBoxE_vsname.TextChanged += delegate(object o, EventArgs e) { TextBoxE_vsnameChanged(); }; textBoxE_vsname.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxE_vsnameChanged(); };
-      checkBox_textBoxE_vsname.CheckedChanged += delegate(object e, EventArgs o) { labelE_vsnameError.Visible = textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked; if (checkBox_textBoxE_vsname.Checked) { Model.e_vsname = textBoxE_vsname.Text; textBoxE_vsname.Select(); } else Model.e_vsname = null; };
+      if (attach) textBoxE_vsname.TextChanged += delegate(object o, EventArgs e) { if (loading) return; TextBoxE_vsnameChanged(); }; if (attach) textBoxE_vsname.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxE_vsnameChanged(); };
+      if (attach) checkBox_textBoxE_vsname.CheckedChanged += delegate(object e, EventArgs o) { if (loading) return; labelE_vsnameError.Visible = textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked; if (checkBox_textBoxE_vsname.Checked) { Model.e_vsname = textBoxE_vsname.Text; textBoxE_vsname.Select(); } else Model.e_vsname = null; };
 
       textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked = Model.e_vsname != null;
 
       SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
       textBoxE_vsverid.Text = Model.e_vsverid;
       textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked = Model.e_vsverid != null;
-      textBoxE_vsverid.TextChanged += delegate(object o, EventArgs e) { TextBoxE_vsveridChanged(); }; textBoxE_vsverid.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxE_vsveridChanged(); };
-      checkBox_textBoxE_vsverid.CheckedChanged += delegate(object e, EventArgs o) { labelE_vsveridError.Visible = textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked; if (checkBox_textBoxE_vsverid.Checked) { Model.e_vsverid = textBoxE_vsverid.Text; textBoxE_vsverid.Select(); } else Model.e_vsverid = null; };
+      if (attach) textBoxE_vsverid.TextChanged += delegate(object o, EventArgs e) { if (loading) return; TextBoxE_vsveridChanged(); }; if (attach) textBoxE_vsverid.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxE_vsveridChanged(); };
+      if (attach) checkBox_textBoxE_vsverid.CheckedChanged += delegate(object e, EventArgs o) { if (loading) return; labelE_vsveridError.Visible = textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked; if (checkBox_textBoxE_vsverid.Checked) { Model.e_vsverid = textBoxE_vsverid.Text; textBoxE_vsverid.Select(); } else Model.e_vsverid = null; };
 
       textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked = Model.e_vsverid != null;
       
@@ -188,8 +193,9 @@ namespace Dasta4 {
       // reads just "VETA".
       this.linkLabelEx.Text = @"VETA" + (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : "");
       Model.VETA.ListChanged += delegate(object o, ListChangedEventArgs e) { this.linkLabelEx.Text = @"VETA" + (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : ""); };
-      // This subscribes the model's changes back into the controls. It is never removed, so a
-      // model bound earlier keeps updating this panel.
+      loading = false;
+      // This subscribes the model's changes back into the controls. A later bind removes it from
+      // this model, so a model bound earlier no longer updates this panel.
       model.PropertyChanged += Model_PropertyChanged;
       VerticalFlowLayout.DoLayout(this);
       // OnBound is called last, after layout, so anything it does sees the final control state.

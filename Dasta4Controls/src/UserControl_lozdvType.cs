@@ -39,15 +39,22 @@ namespace Dasta4 {
 		}
 
 
+		bool loading;
 		public void BindExact(_lozdvType model) {
 			// Binding the same model again returns here, so its event handlers are not added a
 			// second time.
 			if (Model == model)
 				return;
+			// Handlers are attached at the first bind only and read Model when they run; while a
+			// bind loads the values they write nothing back, and a later bind moves the model
+			// listener from the model shown before to this one.
+			bool attach = Model == null;
+			if (Model != null) Model.PropertyChanged -= Model_PropertyChanged;
+			loading = true;
 			Model = model;
 			// VETA
 			#region __1     Vytvořím datagrid, naplním jeho items hodnotami pole, nahodím editaci.
-			linkLabelEx.Click += (object o2, EventArgs e2) => {
+			if (attach) linkLabelEx.Click += (object o2, EventArgs e2) => {
 
 				// A new dialog host is made on every click, but the same grid instance is moved
 				// into it.
@@ -114,10 +121,11 @@ namespace Dasta4 {
 			// The CheckedChanged handler is not attached yet, so this only sets the UI and does
 			// not write dat_gen back to the model.
 			checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen != null;
-			nullableDatePickerDat_gen.ValueChanged += (object o, EventArgs e) => NullableDatePickerDat_genChanged();
+			if (attach) nullableDatePickerDat_gen.ValueChanged += (object o, EventArgs e) => { if (!loading) NullableDatePickerDat_genChanged(); };
 			// Při odškrtnutí checkbox se skryje NullableDatePicker a nastaví se hodnota na null
 			// Při zašktnutí checkbox se zobrazí NullableDatePicker a nastaví se Model
-			checkBox_nullableDatePickerDat_gen.CheckedChanged += (object e, EventArgs o) => {
+			if (attach) checkBox_nullableDatePickerDat_gen.CheckedChanged += (object e, EventArgs o) => {
+				if (loading) return;
 				// The error label hides with the picker, so a cleared optional value shows no
 				// message.
 				labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
@@ -137,10 +145,11 @@ namespace Dasta4 {
 			// Pokud je hodnota zadána, zaškrnu checkbox checkBox_nullableTimePickerCas_gen
 			if (Model.cas_gen != null) nullableTimePickerCas_gen.Value = Model.cas_gen;
 			checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen != null;
-			nullableTimePickerCas_gen.ValueChanged += (object o, EventArgs e) => NullableTimePickerCas_genChanged();
+			if (attach) nullableTimePickerCas_gen.ValueChanged += (object o, EventArgs e) => { if (!loading) NullableTimePickerCas_genChanged(); };
 			// Při odškrtnutí checkbox se skryje NullableTimePicker a nastaví se hodnota na null
 			// Při zašktnutí checkbox se zobrazí NullableTimePicker a nastaví se Model
-			checkBox_nullableTimePickerCas_gen.CheckedChanged += (object e, EventArgs o) => {
+			if (attach) checkBox_nullableTimePickerCas_gen.CheckedChanged += (object e, EventArgs o) => {
+				if (loading) return;
 				labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
 				if (checkBox_nullableTimePickerCas_gen.Checked) {
 					Model.cas_gen = nullableTimePickerCas_gen.Value;
@@ -154,18 +163,18 @@ namespace Dasta4 {
 
 			textBoxVer_nclp.Text = Model.ver_nclp;
 			SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
-			textBoxVer_nclp.TextChanged += (object o, EventArgs e) => TextBoxVer_nclpChanged();
+			if (attach) textBoxVer_nclp.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxVer_nclpChanged(); };
 			// Both events call the same handler. It reads the text again each time, so a second
 			// call gives the same model value and message.
-			textBoxVer_nclp.KeyUp += (object o, KeyEventArgs e) => TextBoxVer_nclpChanged();
+			if (attach) textBoxVer_nclp.KeyUp += (object o, KeyEventArgs e) => TextBoxVer_nclpChanged();
 			#endregion
 			// ver_ds
 			#region __5
 
 			textBoxVer_ds.Text = Model.ver_ds;
 			SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
-			textBoxVer_ds.TextChanged += (object o, EventArgs e) => TextBoxVer_dsChanged();
-			textBoxVer_ds.KeyUp += (object o, KeyEventArgs e) => TextBoxVer_dsChanged();
+			if (attach) textBoxVer_ds.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxVer_dsChanged(); };
+			if (attach) textBoxVer_ds.KeyUp += (object o, KeyEventArgs e) => TextBoxVer_dsChanged();
 			#endregion
 			// uzivatel
 			#region __6
@@ -177,10 +186,11 @@ namespace Dasta4 {
 			// The CheckedChanged handler is added only below, so setting Checked here does not
 			// write uzivatel.
 			checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
-			textBoxUzivatel.TextChanged += (object o, EventArgs e) => TextBoxUzivatelChanged();
-			textBoxUzivatel.KeyUp += (object o, KeyEventArgs e) => TextBoxUzivatelChanged();
+			if (attach) textBoxUzivatel.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxUzivatelChanged(); };
+			if (attach) textBoxUzivatel.KeyUp += (object o, KeyEventArgs e) => TextBoxUzivatelChanged();
 
-			checkBox_textBoxUzivatel.CheckedChanged += (object e, EventArgs o) => {
+			if (attach) checkBox_textBoxUzivatel.CheckedChanged += (object e, EventArgs o) => {
+				if (loading) return;
 				labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
 				if (checkBox_textBoxUzivatel.Checked) {
 					// The current text is written even when it is empty. An empty string is stored
@@ -199,10 +209,11 @@ namespace Dasta4 {
 			SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
 			textBoxCis_klic.Text = Model.cis_klic;
 			checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
-			textBoxCis_klic.TextChanged += (object o, EventArgs e) => TextBoxCis_klicChanged();
-			textBoxCis_klic.KeyUp += (object o, KeyEventArgs e) => TextBoxCis_klicChanged();
+			if (attach) textBoxCis_klic.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxCis_klicChanged(); };
+			if (attach) textBoxCis_klic.KeyUp += (object o, KeyEventArgs e) => TextBoxCis_klicChanged();
 
-			checkBox_textBoxCis_klic.CheckedChanged += (object e, EventArgs o) => {
+			if (attach) checkBox_textBoxCis_klic.CheckedChanged += (object e, EventArgs o) => {
+				if (loading) return;
 				labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
 				if (checkBox_textBoxCis_klic.Checked) {
 					Model.cis_klic = textBoxCis_klic.Text;
@@ -219,10 +230,11 @@ namespace Dasta4 {
 			SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
 			textBoxE_vsid.Text = Model.e_vsid;
 			checkBox_textBoxE_vsid.Checked = textBoxE_vsid.Enabled = Model.e_vsid != null;
-			textBoxE_vsid.TextChanged += (object o, EventArgs e) => TextBoxE_vsidChanged();
-			textBoxE_vsid.KeyUp += (object o, KeyEventArgs e) => TextBoxE_vsidChanged();
+			if (attach) textBoxE_vsid.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxE_vsidChanged(); };
+			if (attach) textBoxE_vsid.KeyUp += (object o, KeyEventArgs e) => TextBoxE_vsidChanged();
 
-			checkBox_textBoxE_vsid.CheckedChanged += (object e, EventArgs o) => {
+			if (attach) checkBox_textBoxE_vsid.CheckedChanged += (object e, EventArgs o) => {
+				if (loading) return;
 				labelE_vsidError.Visible = textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked;
 				if (checkBox_textBoxE_vsid.Checked) {
 					Model.e_vsid = textBoxE_vsid.Text;
@@ -239,10 +251,11 @@ namespace Dasta4 {
 			SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
 			textBoxE_vsname.Text = Model.e_vsname;
 			checkBox_textBoxE_vsname.Checked = textBoxE_vsname.Enabled = Model.e_vsname != null;
-			textBoxE_vsname.TextChanged += (object o, EventArgs e) => TextBoxE_vsnameChanged();
-			textBoxE_vsname.KeyUp += (object o, KeyEventArgs e) => TextBoxE_vsnameChanged();
+			if (attach) textBoxE_vsname.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxE_vsnameChanged(); };
+			if (attach) textBoxE_vsname.KeyUp += (object o, KeyEventArgs e) => TextBoxE_vsnameChanged();
 
-			checkBox_textBoxE_vsname.CheckedChanged += (object e, EventArgs o) => {
+			if (attach) checkBox_textBoxE_vsname.CheckedChanged += (object e, EventArgs o) => {
+				if (loading) return;
 				labelE_vsnameError.Visible = textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked;
 				if (checkBox_textBoxE_vsname.Checked) {
 					Model.e_vsname = textBoxE_vsname.Text;
@@ -259,10 +272,11 @@ namespace Dasta4 {
 			SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
 			textBoxE_vsverid.Text = Model.e_vsverid;
 			checkBox_textBoxE_vsverid.Checked = textBoxE_vsverid.Enabled = Model.e_vsverid != null;
-			textBoxE_vsverid.TextChanged += (object o, EventArgs e) => TextBoxE_vsveridChanged();
-			textBoxE_vsverid.KeyUp += (object o, KeyEventArgs e) => TextBoxE_vsveridChanged();
+			if (attach) textBoxE_vsverid.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxE_vsveridChanged(); };
+			if (attach) textBoxE_vsverid.KeyUp += (object o, KeyEventArgs e) => TextBoxE_vsveridChanged();
 
-			checkBox_textBoxE_vsverid.CheckedChanged += (object e, EventArgs o) => {
+			if (attach) checkBox_textBoxE_vsverid.CheckedChanged += (object e, EventArgs o) => {
+				if (loading) return;
 				labelE_vsveridError.Visible = textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked;
 				if (checkBox_textBoxE_vsverid.Checked) {
 					Model.e_vsverid = textBoxE_vsverid.Text;
@@ -277,6 +291,7 @@ namespace Dasta4 {
             // The count stays current because the label is rebuilt on every list change, including
             // deletes made from the grid.
             Model.VETA.ListChanged += (object o, ListChangedEventArgs e) => linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? $" ({Model.VETA.Count()})" : "");
+			loading = false;
 			Model.PropertyChanged += Model_PropertyChanged;
 
             // Layout runs after all visibility flags are set, because hidden pickers change the

@@ -68,15 +68,22 @@ namespace Dasta4
 		/// </summary>
 		public override void Bind(IValidatable model) => BindExact((_nclpexkvType)model);
 
+		System.ComponentModel.PropertyChangedEventHandler modelChanged;
+		bool loading;
 		public void BindExact(_nclpexkvType model)
 		{
-			// Binding the same model again returns at once. Every step below subscribes new
-			// handlers, so running it twice for one model would make each change fire twice.
+			// Binding the same model again returns at once. Any other model is loaded below.
 			if(Model == model)
 				return;
+			// Handlers are attached at the first bind only and read Model when they run; while a
+			// bind loads the values they write nothing back, and a later bind moves the model
+			// listener from the model shown before to this one.
+			bool attach = Model == null;
+			if (Model != null) ((INotifyPropertyChanged)Model).PropertyChanged -= modelChanged;
+			loading = true;
 			Model = model;
 			#region linkLabelEx.Click
-			linkLabelEx.Click += (o2, e2) =>
+			if (attach) linkLabelEx.Click += (o2, e2) =>
 			{
 				var userControl_nclpexkvVetaTypeCollection = new UserControlDataGridView()
 				{
@@ -134,9 +141,10 @@ namespace Dasta4
 			if(Model.dat_gen != null)
 				nullableDatePickerDat_gen.Value = Model.dat_gen;
 			checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen != null;
-			nullableDatePickerDat_gen.ValueChanged += (o, e) => NullableDatePickerDat_genChanged();
-			checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
+			if (attach) nullableDatePickerDat_gen.ValueChanged += (o, e) => { if (!loading) NullableDatePickerDat_genChanged(); };
+			if (attach) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
 			{
+				if (loading) return;
 				// The error label is hidden together with the field, so an old message never shows
 				// next to a value that is absent.
 				labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
@@ -159,9 +167,10 @@ namespace Dasta4
 			if(Model.cas_gen != null)
 				nullableTimePickerCas_gen.Value = Model.cas_gen;
 			checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen != null;
-			nullableTimePickerCas_gen.ValueChanged += (o, e) => NullableTimePickerCas_genChanged();
-			checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
+			if (attach) nullableTimePickerCas_gen.ValueChanged += (o, e) => { if (!loading) NullableTimePickerCas_genChanged(); };
+			if (attach) checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
 			{
+				if (loading) return;
 				labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
 				if(checkBox_nullableTimePickerCas_gen.Checked)
 				{
@@ -176,23 +185,24 @@ namespace Dasta4
 			#region textBoxVer_nclp
 			SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
 			textBoxVer_nclp.Text = Model.ver_nclp;
-			textBoxVer_nclp.TextChanged += (o, e) => TextBoxVer_nclpChanged();
-			textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
+			if (attach) textBoxVer_nclp.TextChanged += (o, e) => { if (!loading) TextBoxVer_nclpChanged(); };
+			if (attach) textBoxVer_nclp.KeyUp += (o, e) => TextBoxVer_nclpChanged();
 			#endregion
 			#region textBoxVer_ds
 			SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
 			textBoxVer_ds.Text = Model.ver_ds;
-			textBoxVer_ds.TextChanged += (o, e) => TextBoxVer_dsChanged();
-			textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
+			if (attach) textBoxVer_ds.TextChanged += (o, e) => { if (!loading) TextBoxVer_dsChanged(); };
+			if (attach) textBoxVer_ds.KeyUp += (o, e) => TextBoxVer_dsChanged();
 			#endregion
 			#region textBoxUzivatel embedded
 			SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
 			textBoxUzivatel.Text = Model.uzivatel;
 			checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
-			textBoxUzivatel.TextChanged += (o, e) => TextBoxUzivatelChanged();
-			textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
-			checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
+			if (attach) textBoxUzivatel.TextChanged += (o, e) => { if (!loading) TextBoxUzivatelChanged(); };
+			if (attach) textBoxUzivatel.KeyUp += (o, e) => TextBoxUzivatelChanged();
+			if (attach) checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
 			{
+				if (loading) return;
 				labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
 				if(checkBox_textBoxUzivatel.Checked)
 				{
@@ -208,10 +218,11 @@ namespace Dasta4
 			SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
 			textBoxCis_klic.Text = Model.cis_klic;
 			checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
-			textBoxCis_klic.TextChanged += (o, e) => TextBoxCis_klicChanged();
-			textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
-			checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
+			if (attach) textBoxCis_klic.TextChanged += (o, e) => { if (!loading) TextBoxCis_klicChanged(); };
+			if (attach) textBoxCis_klic.KeyUp += (o, e) => TextBoxCis_klicChanged();
+			if (attach) checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
 			{
+				if (loading) return;
 				labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
 				if(checkBox_textBoxCis_klic.Checked)
 				{
@@ -229,7 +240,8 @@ namespace Dasta4
 			// The label is refreshed on every list change, so adds and removals from any dialog
 			// show at once.
 			Model.VETA.ListChanged += (o, e) => linkLabelEx.Text = $"VETA{(Model.VETA.Any() ? $" ({Model.VETA.Count()})" : "")}";
-			((INotifyPropertyChanged)model).PropertyChanged += (o, e) =>
+			loading = false;
+			((INotifyPropertyChanged)model).PropertyChanged += modelChanged = (o, e) =>
 			{
 				// This pushes changes made to the model elsewhere back into the controls and
 				// refreshes each field's error label. Property names not listed here are ignored.

@@ -42,11 +42,18 @@ namespace Dasta4
 
         public override ValidationProfile Profile { get; set; }
 
+        bool loading;
         public void BindExact(_ncmpsystType model)
         {
             // Binding the same instance again returns here, so its handlers are not attached a
             // second time and the controls keep their current state.
             if (this.Model == model) return;
+            // Handlers are attached at the first bind only and read Model when they run; while a
+            // bind loads the values they write nothing back, and a later bind moves the model
+            // listener from the model shown before to this one.
+            bool attach = Model == null;
+            if (Model != null) Model.PropertyChanged -= o_PropertyChanged;
+            loading = true;
 
             Model = model;
 
@@ -55,7 +62,7 @@ namespace Dasta4
             // Each click builds a new host panel and dialog, and moves the existing
             // dataGridViewExVETA into that panel. The grid is never recreated, so its bound data
             // source and handlers carry over between clicks.
-            this.linkLabelEx.Click += (o2, e2) =>
+            if (attach) this.linkLabelEx.Click += (o2, e2) =>
                         {
                             #region VETA
                             var dgv = new UserControlDataGridView
@@ -131,12 +138,13 @@ namespace Dasta4
             // picker's own value in place and hides it behind the unchecked box.
             if (Model.dat_gen.HasValue) this.nullableDatePickerDat_gen.Value = Model.dat_gen.Value;
             this.checkBox_nullableDatePickerDat_gen.Checked = this.nullableDatePickerDat_gen.Visible = Model.dat_gen.HasValue;
-            this.nullableDatePickerDat_gen.ValueChanged += (o, e) => this.NullableDatePickerDat_genChanged();
+            if (attach) this.nullableDatePickerDat_gen.ValueChanged += (o, e) => { if (!loading) this.NullableDatePickerDat_genChanged(); };
             // The checkbox marks the optional date as present. Unchecking stores null. Checking
             // copies the picker's value, still held while hidden, back into the model, so toggling
             // off and on restores the last date.
-            this.checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
+            if (attach) this.checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 this.labelDat_genError.Visible =
                 this.nullableDatePickerDat_gen.Visible = this.checkBox_nullableDatePickerDat_gen.Checked;
                 if (this.checkBox_nullableDatePickerDat_gen.Checked)
@@ -147,17 +155,18 @@ namespace Dasta4
                 else
                     Model.dat_gen = null;
             };
-            // Checked and Visible are set again after the handlers are attached. If this changes
-            // Checked, CheckedChanged runs and the model takes the picker's value.
+            // Checked and Visible are set again after the handlers are attached; CheckedChanged does
+            // nothing while a bind loads, so the model keeps its value.
             this.nullableDatePickerDat_gen.Visible = this.checkBox_nullableDatePickerDat_gen.Checked = Model.dat_gen.HasValue;
             SetValidationResult(Model.ValidateCas_gen, this.labelCas_genError);
             if (Model.cas_gen.HasValue) this.nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
             this.checkBox_nullableTimePickerCas_gen.Checked = this.nullableTimePickerCas_gen.Visible = Model.cas_gen.HasValue;
-            this.nullableTimePickerCas_gen.ValueChanged += (o, e) => this.NullableTimePickerCas_genChanged();
+            if (attach) this.nullableTimePickerCas_gen.ValueChanged += (o, e) => { if (!loading) this.NullableTimePickerCas_genChanged(); };
             // Same presence rule as dat_gen: checked means the picker value is stored, unchecked
             // means null.
-            this.checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
+            if (attach) this.checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 this.labelCas_genError.Visible =
                 this.nullableTimePickerCas_gen.Visible = this.checkBox_nullableTimePickerCas_gen.Checked;
                 if (this.checkBox_nullableTimePickerCas_gen.Checked)
@@ -171,25 +180,26 @@ namespace Dasta4
             this.nullableTimePickerCas_gen.Visible = this.checkBox_nullableTimePickerCas_gen.Checked = Model.cas_gen.HasValue;
             SetValidationResult(Model.ValidateVer_nclp, this.labelVer_nclpError);
             this.textBoxVer_nclp.Text = Model.ver_nclp;
-            this.textBoxVer_nclp.TextChanged += (o, e) => this.TextBoxVer_nclpChanged();
+            if (attach) this.textBoxVer_nclp.TextChanged += (o, e) => { if (!loading) this.TextBoxVer_nclpChanged(); };
             // KeyUp also calls the handler. Storing the same text twice gives the same model
             // value, so the repeat is harmless.
-            this.textBoxVer_nclp.KeyUp += (o, e) => this.TextBoxVer_nclpChanged();
+            if (attach) this.textBoxVer_nclp.KeyUp += (o, e) => this.TextBoxVer_nclpChanged();
             SetValidationResult(Model.ValidateVer_ds, this.labelVer_dsError);
             this.textBoxVer_ds.Text = Model.ver_ds;
-            this.textBoxVer_ds.TextChanged += (o, e) => this.TextBoxVer_dsChanged();
-            this.textBoxVer_ds.KeyUp += (o, e) => this.TextBoxVer_dsChanged();
+            if (attach) this.textBoxVer_ds.TextChanged += (o, e) => { if (!loading) this.TextBoxVer_dsChanged(); };
+            if (attach) this.textBoxVer_ds.KeyUp += (o, e) => this.TextBoxVer_dsChanged();
             SetValidationResult(Model.ValidateUzivatel, this.labelUzivatelError);
             this.textBoxUzivatel.Text = Model.uzivatel;
             // The optional text fields are enabled only while their box is checked, and a box is
             // checked exactly when the model value is not null.
             this.textBoxUzivatel.Enabled = this.checkBox_textBoxUzivatel.Checked = Model.uzivatel != null;
-            this.textBoxUzivatel.TextChanged += (o, e) => this.TextBoxUzivatelChanged();
-            this.textBoxUzivatel.KeyUp += (o, e) => this.TextBoxUzivatelChanged();
+            if (attach) this.textBoxUzivatel.TextChanged += (o, e) => { if (!loading) this.TextBoxUzivatelChanged(); };
+            if (attach) this.textBoxUzivatel.KeyUp += (o, e) => this.TextBoxUzivatelChanged();
             // Unchecking stores null even if the box still holds text. Checking stores the current
             // text, which may be "" until TextChanged turns it into null.
-            this.checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
+            if (attach) this.checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 this.labelUzivatelError.Visible =
                 this.textBoxUzivatel.Enabled = this.checkBox_textBoxUzivatel.Checked;
                 if (this.checkBox_textBoxUzivatel.Checked)
@@ -204,10 +214,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidateCis_klic, this.labelCis_klicError);
             this.textBoxCis_klic.Text = Model.cis_klic;
             this.textBoxCis_klic.Enabled = this.checkBox_textBoxCis_klic.Checked = Model.cis_klic != null;
-            this.textBoxCis_klic.TextChanged += (o, e) => this.TextBoxCis_klicChanged();
-            this.textBoxCis_klic.KeyUp += (o, e) => this.TextBoxCis_klicChanged();
-            this.checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
+            if (attach) this.textBoxCis_klic.TextChanged += (o, e) => { if (!loading) this.TextBoxCis_klicChanged(); };
+            if (attach) this.textBoxCis_klic.KeyUp += (o, e) => this.TextBoxCis_klicChanged();
+            if (attach) this.checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 this.labelCis_klicError.Visible =
                 this.textBoxCis_klic.Enabled = this.checkBox_textBoxCis_klic.Checked;
                 if (this.checkBox_textBoxCis_klic.Checked)
@@ -225,6 +236,7 @@ namespace Dasta4
             // Keeps the count in step with adds and removals made anywhere on the bound list.
             Model.VETA.ListChanged += (o, e) => this.linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? " (" + (Model.VETA.Count()) + ")" : "");
 
+            loading = false;
             // Model changes made elsewhere are pushed back into the controls by o_PropertyChanged.
             Model.PropertyChanged += o_PropertyChanged;
 

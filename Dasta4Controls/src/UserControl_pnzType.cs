@@ -108,15 +108,21 @@ public override void Bind(IValidatable model) {
   BindExact((Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pnType.__choiceType_0._pnzType)model);
 }
 
+System.ComponentModel.PropertyChangedEventHandler modelChanged;
+bool loading;
 public void BindExact(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pnType.__choiceType_0._pnzType model) {
-  // Binding the same instance again returns here, so the handlers below are attached only once for
-  // that instance. Each call that gets past this check attaches a further set of handlers to the
-  // controls.
+  // Binding the same instance again returns here. Any other model is loaded below.
   if (Model == model)
     return;
+  // Handlers are attached at the first bind only and read Model when they run; while a
+  // bind loads the values they write nothing back, and a later bind moves the model
+  // listener from the model shown before to this one.
+  bool attach = Model == null;
+  if (Model != null) Model.PropertyChanged -= modelChanged;
+  loading = true;
 
   Model = model;
-  linkLabelExPnzAny.Click += (object o, EventArgs e) => {
+  if (attach) linkLabelExPnzAny.Click += (object o, EventArgs e) => {
     // The dialog needs a block to edit. With nothing bound, the click does nothing instead of
     // opening an empty editor.
     if (Model.pnzAny == null) return;
@@ -132,7 +138,7 @@ public void BindExact(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pnType.__choiceType
     };
     formDialog.ShowDialog();
   };
-  linkLabelDiag_poc_RefResolver.Click += (object o, EventArgs e) => {
+  if (attach) linkLabelDiag_poc_RefResolver.Click += (object o, EventArgs e) => {
     // Viewing the resolved code-list entry requires a resolved reference. While it is null, the
     // link does nothing.
     if (Model.diag_poc_RefResolver == null) return;
@@ -148,7 +154,7 @@ public void BindExact(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pnType.__choiceType
     };
     formDialog.ShowDialog();
   };
-  linkLabelDiag_kon_RefResolver.Click += (object o, EventArgs e) => {
+  if (attach) linkLabelDiag_kon_RefResolver.Click += (object o, EventArgs e) => {
     if (Model.diag_kon_RefResolver == null) return;
 
     var userControl = new UserControlCiselnikMkn10_5VetaType() {
@@ -171,7 +177,8 @@ public void BindExact(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pnType.__choiceType
     dateTimePickerWithPrecisionDat_du.BindExact(Model.dat_du);
     checkBox_dateTimePickerWithPrecisionDat_du.Checked = true;
   }
-  checkBox_dateTimePickerWithPrecisionDat_du.CheckedChanged += (object o, EventArgs e) => {
+  if (attach) checkBox_dateTimePickerWithPrecisionDat_du.CheckedChanged += (object o, EventArgs e) => {
+    if (loading) return;
     if (checkBox_dateTimePickerWithPrecisionDat_du.Checked) {
       if (dateTimePickerWithPrecisionDat_du == null) {
         Init_dateTimePickerWithPrecisionDat_du();
@@ -199,7 +206,8 @@ public void BindExact(Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_ip.pnType.__choiceType
     dateTimePickerWithPrecisionDat_do.BindExact(Model.dat_do);
     checkBox_dateTimePickerWithPrecisionDat_do.Checked = true;
   }
-  checkBox_dateTimePickerWithPrecisionDat_do.CheckedChanged += (object o, EventArgs e) => {
+  if (attach) checkBox_dateTimePickerWithPrecisionDat_do.CheckedChanged += (object o, EventArgs e) => {
+    if (loading) return;
     if (checkBox_dateTimePickerWithPrecisionDat_do.Checked) {
       if (dateTimePickerWithPrecisionDat_do == null) {
         Init_dateTimePickerWithPrecisionDat_do();
@@ -224,9 +232,10 @@ textBoxPozn.Text = Model.pozn;
   // Checked is set here before its CheckedChanged handler exists. The initial state therefore
   // comes only from whether the model value is non-null, and the model is not overwritten.
   checkBox_textBoxPozn.Checked = textBoxPozn.Enabled = Model.pozn != null;
-textBoxPozn.TextChanged += (object o, EventArgs e) => TextBoxPoznChanged();
-textBoxPozn.KeyUp += (object o, KeyEventArgs e) => TextBoxPoznChanged();
-checkBox_textBoxPozn.CheckedChanged += (object e, EventArgs o) => {
+if (attach) textBoxPozn.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxPoznChanged(); };
+if (attach) textBoxPozn.KeyUp += (object o, KeyEventArgs e) => TextBoxPoznChanged();
+if (attach) checkBox_textBoxPozn.CheckedChanged += (object e, EventArgs o) => {
+  if (loading) return;
   labelPoznError.Visible = textBoxPozn.Enabled = checkBox_textBoxPozn.Checked;
   if (checkBox_textBoxPozn.Checked) {
     Model.pozn = textBoxPozn.Text;
@@ -239,15 +248,14 @@ checkBox_textBoxPozn.CheckedChanged += (object e, EventArgs o) => {
   // to the box during binding.
   checkBox_textBoxPozn.Checked = textBoxPozn.Enabled = Model.pozn != null;
 
-if (Model.pnzAny != null) {
-  linkLabelExPnzAny.BindExact(Model.pnzAny);
-}
+linkLabelExPnzAny.BindExact(Model.pnzAny);
   checkBox_linkLabelExPnzAny.Checked = linkLabelExPnzAny.Visible = Model.pnzAny != null;
-checkBox_linkLabelExPnzAny.CheckedChanged += (object o, EventArgs e) => {
+if (attach) checkBox_linkLabelExPnzAny.CheckedChanged += (object o, EventArgs e) => {
+  if (loading) return;
   if (checkBox_linkLabelExPnzAny.Checked) {
     linkLabelExPnzAny.Visible = true;
     // LinkLabelEx exposes its model without the specific type, so it is cast back to AnyType. A
-    // fresh empty block is created only when the link has never been bound.
+    // fresh empty block is created only when the link holds none.
     if (Model.pnzAny == null) Model.pnzAny = (Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType)linkLabelExPnzAny.Model ?? new Dasta4.urn_cz__mzcr_ns_dasta_ds4_ds_type.AnyType();
     linkLabelExPnzAny.BindExact(Model.pnzAny);
   }
@@ -263,9 +271,10 @@ checkBox_linkLabelExPnzAny.CheckedChanged += (object o, EventArgs e) => {
 SetValidationResult(Model.ValidateCislo_tiskopisu, labelCislo_tiskopisuError);
 textBoxCislo_tiskopisu.Text = Model.cislo_tiskopisu;
   checkBox_textBoxCislo_tiskopisu.Checked = textBoxCislo_tiskopisu.Enabled = Model.cislo_tiskopisu != null;
-textBoxCislo_tiskopisu.TextChanged += (object o, EventArgs e) => TextBoxCislo_tiskopisuChanged();
-textBoxCislo_tiskopisu.KeyUp += (object o, KeyEventArgs e) => TextBoxCislo_tiskopisuChanged();
-checkBox_textBoxCislo_tiskopisu.CheckedChanged += (object e, EventArgs o) => {
+if (attach) textBoxCislo_tiskopisu.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxCislo_tiskopisuChanged(); };
+if (attach) textBoxCislo_tiskopisu.KeyUp += (object o, KeyEventArgs e) => TextBoxCislo_tiskopisuChanged();
+if (attach) checkBox_textBoxCislo_tiskopisu.CheckedChanged += (object e, EventArgs o) => {
+  if (loading) return;
   labelCislo_tiskopisuError.Visible = textBoxCislo_tiskopisu.Enabled = checkBox_textBoxCislo_tiskopisu.Checked;
   if (checkBox_textBoxCislo_tiskopisu.Checked) {
     Model.cislo_tiskopisu = textBoxCislo_tiskopisu.Text;
@@ -277,8 +286,8 @@ checkBox_textBoxCislo_tiskopisu.CheckedChanged += (object e, EventArgs o) => {
 // Validation here runs on every edit, because the field cannot be switched off.
 SetValidationResult(Model.ValidateInd_oprav_sd, labelInd_oprav_sdError);
 textBoxInd_oprav_sd.Text = Model.ind_oprav_sd;
-textBoxInd_oprav_sd.TextChanged += (object o, EventArgs e) => TextBoxInd_oprav_sdChanged();
-textBoxInd_oprav_sd.KeyUp += (object o, KeyEventArgs e) => TextBoxInd_oprav_sdChanged();
+if (attach) textBoxInd_oprav_sd.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxInd_oprav_sdChanged(); };
+if (attach) textBoxInd_oprav_sd.KeyUp += (object o, KeyEventArgs e) => TextBoxInd_oprav_sdChanged();
 SetValidationResult(Model.ValidateDiag_poc, labelDiag_pocError);
 // The list is built once per bind from the model's value set, with kod as the stored value and naz
 // as the shown text. SetValue on the next line can only select a code that is present in this
@@ -286,9 +295,10 @@ SetValidationResult(Model.ValidateDiag_poc, labelDiag_pocError);
 comboBoxTypedDiag_poc.DataSource = Model.diag_poc_ValueSet.Select(o => new obvaRel.Controls.TextValue() { Value = o.kod, Text = o.naz }).ToArray();
   comboBoxTypedDiag_poc.SetValue(Model.diag_poc);
   checkBox_comboBoxTypedDiag_poc.Checked = comboBoxTypedDiag_poc.Visible = Model.diag_poc != null;
-comboBoxTypedDiag_poc.TextChanged += (object o, EventArgs e) => ComboBoxTypedDiag_pocChanged();
-comboBoxTypedDiag_poc.SelectedValueChanged += (object o, EventArgs e) => ComboBoxTypedDiag_pocChanged();
-checkBox_comboBoxTypedDiag_poc.CheckedChanged += (object e, EventArgs o) => {
+if (attach) comboBoxTypedDiag_poc.TextChanged += (object o, EventArgs e) => { if (!loading) ComboBoxTypedDiag_pocChanged(); };
+if (attach) comboBoxTypedDiag_poc.SelectedValueChanged += (object o, EventArgs e) => { if (!loading) ComboBoxTypedDiag_pocChanged(); };
+if (attach) checkBox_comboBoxTypedDiag_poc.CheckedChanged += (object e, EventArgs o) => {
+  if (loading) return;
   labelDiag_pocError.Visible = comboBoxTypedDiag_poc.Visible = checkBox_comboBoxTypedDiag_poc.Checked;
   if (checkBox_comboBoxTypedDiag_poc.Checked) {
     Model.diag_poc = comboBoxTypedDiag_poc.Value;
@@ -300,9 +310,10 @@ checkBox_comboBoxTypedDiag_poc.CheckedChanged += (object e, EventArgs o) => {
 SetValidationResult(Model.ValidateUraz_prac, labelUraz_pracError);
 textBoxUraz_prac.Text = Model.uraz_prac;
   checkBox_textBoxUraz_prac.Checked = textBoxUraz_prac.Enabled = Model.uraz_prac != null;
-textBoxUraz_prac.TextChanged += (object o, EventArgs e) => TextBoxUraz_pracChanged();
-textBoxUraz_prac.KeyUp += (object o, KeyEventArgs e) => TextBoxUraz_pracChanged();
-checkBox_textBoxUraz_prac.CheckedChanged += (object e, EventArgs o) => {
+if (attach) textBoxUraz_prac.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxUraz_pracChanged(); };
+if (attach) textBoxUraz_prac.KeyUp += (object o, KeyEventArgs e) => TextBoxUraz_pracChanged();
+if (attach) checkBox_textBoxUraz_prac.CheckedChanged += (object e, EventArgs o) => {
+  if (loading) return;
   labelUraz_pracError.Visible = textBoxUraz_prac.Enabled = checkBox_textBoxUraz_prac.Checked;
   if (checkBox_textBoxUraz_prac.Checked) {
     Model.uraz_prac = textBoxUraz_prac.Text;
@@ -314,9 +325,10 @@ checkBox_textBoxUraz_prac.CheckedChanged += (object e, EventArgs o) => {
 SetValidationResult(Model.ValidateUraz_ostatni, labelUraz_ostatniError);
 textBoxUraz_ostatni.Text = Model.uraz_ostatni;
   checkBox_textBoxUraz_ostatni.Checked = textBoxUraz_ostatni.Enabled = Model.uraz_ostatni != null;
-textBoxUraz_ostatni.TextChanged += (object o, EventArgs e) => TextBoxUraz_ostatniChanged();
-textBoxUraz_ostatni.KeyUp += (object o, KeyEventArgs e) => TextBoxUraz_ostatniChanged();
-checkBox_textBoxUraz_ostatni.CheckedChanged += (object e, EventArgs o) => {
+if (attach) textBoxUraz_ostatni.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxUraz_ostatniChanged(); };
+if (attach) textBoxUraz_ostatni.KeyUp += (object o, KeyEventArgs e) => TextBoxUraz_ostatniChanged();
+if (attach) checkBox_textBoxUraz_ostatni.CheckedChanged += (object e, EventArgs o) => {
+  if (loading) return;
   labelUraz_ostatniError.Visible = textBoxUraz_ostatni.Enabled = checkBox_textBoxUraz_ostatni.Checked;
   if (checkBox_textBoxUraz_ostatni.Checked) {
     Model.uraz_ostatni = textBoxUraz_ostatni.Text;
@@ -328,9 +340,10 @@ checkBox_textBoxUraz_ostatni.CheckedChanged += (object e, EventArgs o) => {
 SetValidationResult(Model.ValidateUraz_zavineny, labelUraz_zavinenyError);
 textBoxUraz_zavineny.Text = Model.uraz_zavineny;
   checkBox_textBoxUraz_zavineny.Checked = textBoxUraz_zavineny.Enabled = Model.uraz_zavineny != null;
-textBoxUraz_zavineny.TextChanged += (object o, EventArgs e) => TextBoxUraz_zavinenyChanged();
-textBoxUraz_zavineny.KeyUp += (object o, KeyEventArgs e) => TextBoxUraz_zavinenyChanged();
-checkBox_textBoxUraz_zavineny.CheckedChanged += (object e, EventArgs o) => {
+if (attach) textBoxUraz_zavineny.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxUraz_zavinenyChanged(); };
+if (attach) textBoxUraz_zavineny.KeyUp += (object o, KeyEventArgs e) => TextBoxUraz_zavinenyChanged();
+if (attach) checkBox_textBoxUraz_zavineny.CheckedChanged += (object e, EventArgs o) => {
+  if (loading) return;
   labelUraz_zavinenyError.Visible = textBoxUraz_zavineny.Enabled = checkBox_textBoxUraz_zavineny.Checked;
   if (checkBox_textBoxUraz_zavineny.Checked) {
     Model.uraz_zavineny = textBoxUraz_zavineny.Text;
@@ -342,9 +355,10 @@ checkBox_textBoxUraz_zavineny.CheckedChanged += (object e, EventArgs o) => {
 SetValidationResult(Model.ValidateNemoc_povol, labelNemoc_povolError);
 textBoxNemoc_povol.Text = Model.nemoc_povol;
   checkBox_textBoxNemoc_povol.Checked = textBoxNemoc_povol.Enabled = Model.nemoc_povol != null;
-textBoxNemoc_povol.TextChanged += (object o, EventArgs e) => TextBoxNemoc_povolChanged();
-textBoxNemoc_povol.KeyUp += (object o, KeyEventArgs e) => TextBoxNemoc_povolChanged();
-checkBox_textBoxNemoc_povol.CheckedChanged += (object e, EventArgs o) => {
+if (attach) textBoxNemoc_povol.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxNemoc_povolChanged(); };
+if (attach) textBoxNemoc_povol.KeyUp += (object o, KeyEventArgs e) => TextBoxNemoc_povolChanged();
+if (attach) checkBox_textBoxNemoc_povol.CheckedChanged += (object e, EventArgs o) => {
+  if (loading) return;
   labelNemoc_povolError.Visible = textBoxNemoc_povol.Enabled = checkBox_textBoxNemoc_povol.Checked;
   if (checkBox_textBoxNemoc_povol.Checked) {
     Model.nemoc_povol = textBoxNemoc_povol.Text;
@@ -356,9 +370,10 @@ checkBox_textBoxNemoc_povol.CheckedChanged += (object e, EventArgs o) => {
 SetValidationResult(Model.ValidateAlkohol, labelAlkoholError);
 textBoxAlkohol.Text = Model.alkohol;
   checkBox_textBoxAlkohol.Checked = textBoxAlkohol.Enabled = Model.alkohol != null;
-textBoxAlkohol.TextChanged += (object o, EventArgs e) => TextBoxAlkoholChanged();
-textBoxAlkohol.KeyUp += (object o, KeyEventArgs e) => TextBoxAlkoholChanged();
-checkBox_textBoxAlkohol.CheckedChanged += (object e, EventArgs o) => {
+if (attach) textBoxAlkohol.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxAlkoholChanged(); };
+if (attach) textBoxAlkohol.KeyUp += (object o, KeyEventArgs e) => TextBoxAlkoholChanged();
+if (attach) checkBox_textBoxAlkohol.CheckedChanged += (object e, EventArgs o) => {
+  if (loading) return;
   labelAlkoholError.Visible = textBoxAlkohol.Enabled = checkBox_textBoxAlkohol.Checked;
   if (checkBox_textBoxAlkohol.Checked) {
     Model.alkohol = textBoxAlkohol.Text;
@@ -370,9 +385,10 @@ checkBox_textBoxAlkohol.CheckedChanged += (object e, EventArgs o) => {
 SetValidationResult(Model.ValidateDrogy, labelDrogyError);
 textBoxDrogy.Text = Model.drogy;
   checkBox_textBoxDrogy.Checked = textBoxDrogy.Enabled = Model.drogy != null;
-textBoxDrogy.TextChanged += (object o, EventArgs e) => TextBoxDrogyChanged();
-textBoxDrogy.KeyUp += (object o, KeyEventArgs e) => TextBoxDrogyChanged();
-checkBox_textBoxDrogy.CheckedChanged += (object e, EventArgs o) => {
+if (attach) textBoxDrogy.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxDrogyChanged(); };
+if (attach) textBoxDrogy.KeyUp += (object o, KeyEventArgs e) => TextBoxDrogyChanged();
+if (attach) checkBox_textBoxDrogy.CheckedChanged += (object e, EventArgs o) => {
+  if (loading) return;
   labelDrogyError.Visible = textBoxDrogy.Enabled = checkBox_textBoxDrogy.Checked;
   if (checkBox_textBoxDrogy.Checked) {
     Model.drogy = textBoxDrogy.Text;
@@ -384,9 +400,10 @@ checkBox_textBoxDrogy.CheckedChanged += (object e, EventArgs o) => {
 SetValidationResult(Model.ValidateJinemu_lekari, labelJinemu_lekariError);
 textBoxJinemu_lekari.Text = Model.jinemu_lekari;
   checkBox_textBoxJinemu_lekari.Checked = textBoxJinemu_lekari.Enabled = Model.jinemu_lekari != null;
-textBoxJinemu_lekari.TextChanged += (object o, EventArgs e) => TextBoxJinemu_lekariChanged();
-textBoxJinemu_lekari.KeyUp += (object o, KeyEventArgs e) => TextBoxJinemu_lekariChanged();
-checkBox_textBoxJinemu_lekari.CheckedChanged += (object e, EventArgs o) => {
+if (attach) textBoxJinemu_lekari.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxJinemu_lekariChanged(); };
+if (attach) textBoxJinemu_lekari.KeyUp += (object o, KeyEventArgs e) => TextBoxJinemu_lekariChanged();
+if (attach) checkBox_textBoxJinemu_lekari.CheckedChanged += (object e, EventArgs o) => {
+  if (loading) return;
   labelJinemu_lekariError.Visible = textBoxJinemu_lekari.Enabled = checkBox_textBoxJinemu_lekari.Checked;
   if (checkBox_textBoxJinemu_lekari.Checked) {
     Model.jinemu_lekari = textBoxJinemu_lekari.Text;
@@ -399,9 +416,10 @@ SetValidationResult(Model.ValidateDiag_kon, labelDiag_konError);
 comboBoxTypedDiag_kon.DataSource = Model.diag_kon_ValueSet.Select(o => new obvaRel.Controls.TextValue() { Value = o.kod, Text = o.naz }).ToArray();
   comboBoxTypedDiag_kon.SetValue(Model.diag_kon);
   checkBox_comboBoxTypedDiag_kon.Checked = comboBoxTypedDiag_kon.Visible = Model.diag_kon != null;
-comboBoxTypedDiag_kon.TextChanged += (object o, EventArgs e) => ComboBoxTypedDiag_konChanged();
-comboBoxTypedDiag_kon.SelectedValueChanged += (object o, EventArgs e) => ComboBoxTypedDiag_konChanged();
-checkBox_comboBoxTypedDiag_kon.CheckedChanged += (object e, EventArgs o) => {
+if (attach) comboBoxTypedDiag_kon.TextChanged += (object o, EventArgs e) => { if (!loading) ComboBoxTypedDiag_konChanged(); };
+if (attach) comboBoxTypedDiag_kon.SelectedValueChanged += (object o, EventArgs e) => { if (!loading) ComboBoxTypedDiag_konChanged(); };
+if (attach) checkBox_comboBoxTypedDiag_kon.CheckedChanged += (object e, EventArgs o) => {
+  if (loading) return;
   labelDiag_konError.Visible = comboBoxTypedDiag_kon.Visible = checkBox_comboBoxTypedDiag_kon.Checked;
   if (checkBox_comboBoxTypedDiag_kon.Checked) {
     Model.diag_kon = comboBoxTypedDiag_kon.Value;
@@ -410,10 +428,11 @@ checkBox_comboBoxTypedDiag_kon.CheckedChanged += (object e, EventArgs o) => {
   else Model.diag_kon = null;
 };
   checkBox_comboBoxTypedDiag_kon.Checked = comboBoxTypedDiag_kon.Visible = Model.diag_kon != null;
+  loading = false;
   // Model changes made elsewhere, such as a pick through the Vybrat links or edits in another
   // view, come back through this handler. It keeps each control and its error label in step with
   // the model.
-  model.PropertyChanged += (object o, PropertyChangedEventArgs e) => {
+  model.PropertyChanged += modelChanged = (object o, PropertyChangedEventArgs e) => {
     if (e.PropertyName == "dat_du") {
       // Setting Checked here can fire the checkbox handler. That handler creates the picker if
       // needed, so it exists before the BindExact below.

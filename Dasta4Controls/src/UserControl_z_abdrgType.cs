@@ -24,17 +24,23 @@ public class UserControl_z_abdrgType: UserControlBaseWithCtx<Ctx> {
         BindExact((_z_abdrgType)model);
     }
 
+    System.ComponentModel.PropertyChangedEventHandler modelChanged;
+    bool loading;
     public void BindExact(_z_abdrgType model) {
-        // Binding the same instance again returns early, so the handlers below are attached only
-        // once per model; binding a different model attaches a further set on top of the earlier
-        // ones.
+        // Binding the same instance again returns early. Any other model is loaded below.
         if (Model == model) return;
+        // Handlers are attached at the first bind only and read Model when they run; while a
+        // bind loads the values they write nothing back, and a later bind moves the model
+        // listener from the model shown before to this one.
+        bool attach = Model == null;
+        if (Model != null) Model.PropertyChanged -= modelChanged;
+        loading = true;
         Model = model;
 
         // The grid lives in this control but is moved into the dialog's panel on each click, and
         // every click adds edit, add and delete handlers to the new dialog's buttons and, while
         // the dialog is open, a double-click handler to the grid.
-        linkLabelEx.Click += delegate(object o2, EventArgs e2) {
+        if (attach) linkLabelEx.Click += delegate(object o2, EventArgs e2) {
             var dialogContent = new UserControlDataGridView() {
                 Anchor = AnchorStyles.Top | AnchorStyles.Bottom 
                 | AnchorStyles.Left | AnchorStyles.Right,
@@ -97,10 +103,11 @@ public class UserControl_z_abdrgType: UserControlBaseWithCtx<Ctx> {
         // the absence.
         if (Model.dat_gen.HasValue) nullableDatePickerDat_gen.Value = Model.dat_gen.Value;
         checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen.HasValue;
-        nullableDatePickerDat_gen.ValueChanged += delegate(object o, EventArgs e) { NullableDatePickerDat_genChanged(); };
+        if (attach) nullableDatePickerDat_gen.ValueChanged += delegate(object o, EventArgs e) { if (loading) return; NullableDatePickerDat_genChanged(); };
         // Unchecking stores null in the model, and checking stores whatever the picker holds at
         // that moment.
-        checkBox_nullableDatePickerDat_gen.CheckedChanged += delegate(object e, EventArgs o) {
+        if (attach) checkBox_nullableDatePickerDat_gen.CheckedChanged += delegate(object e, EventArgs o) {
+            if (loading) return;
             labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
             if (checkBox_nullableDatePickerDat_gen.Checked) {
                 Model.dat_gen = nullableDatePickerDat_gen.Value;
@@ -115,9 +122,10 @@ public class UserControl_z_abdrgType: UserControlBaseWithCtx<Ctx> {
         SetValidationResult(Model.ValidateCas_gen, labelCas_genError);
         if (Model.cas_gen.HasValue) nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
         checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen.HasValue;
-        nullableTimePickerCas_gen.ValueChanged += delegate(object o, EventArgs e) { NullableTimePickerCas_genChanged(); };
+        if (attach) nullableTimePickerCas_gen.ValueChanged += delegate(object o, EventArgs e) { if (loading) return; NullableTimePickerCas_genChanged(); };
         // Same pattern as dat_gen: the checkbox decides between the picker's value and null.
-        checkBox_nullableTimePickerCas_gen.CheckedChanged += delegate(object e, EventArgs o) {
+        if (attach) checkBox_nullableTimePickerCas_gen.CheckedChanged += delegate(object e, EventArgs o) {
+            if (loading) return;
             labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
             if (checkBox_nullableTimePickerCas_gen.Checked) {
                 Model.cas_gen = nullableTimePickerCas_gen.Value;
@@ -129,16 +137,16 @@ public class UserControl_z_abdrgType: UserControlBaseWithCtx<Ctx> {
         // Element ver_nclp(type1) nullable min0 max1
         SetValidationResult(Model.ValidateVer_nclp, labelVer_nclpError);
         textBoxVer_nclp.Text = Model.ver_nclp;
-        textBoxVer_nclp.TextChanged += delegate(object o, EventArgs e) { TextBoxVer_nclpChanged(); };
+        if (attach) textBoxVer_nclp.TextChanged += delegate(object o, EventArgs e) { if (loading) return; TextBoxVer_nclpChanged(); };
         // KeyUp repeats the TextChanged work, so one keystroke can run the update twice; both
         // calls write the same value.
-        textBoxVer_nclp.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxVer_nclpChanged(); };
+        if (attach) textBoxVer_nclp.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxVer_nclpChanged(); };
 
         // Element ver_ds(type1) nullable min0 max1
         SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
         textBoxVer_ds.Text = Model.ver_ds;
-        textBoxVer_ds.TextChanged += delegate(object o, EventArgs e) { TextBoxVer_dsChanged(); };
-        textBoxVer_ds.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxVer_dsChanged(); };
+        if (attach) textBoxVer_ds.TextChanged += delegate(object o, EventArgs e) { if (loading) return; TextBoxVer_dsChanged(); };
+        if (attach) textBoxVer_ds.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxVer_dsChanged(); };
 
         // Attribute uzivatel(type2) optional
         SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
@@ -146,11 +154,12 @@ public class UserControl_z_abdrgType: UserControlBaseWithCtx<Ctx> {
         // An optional attribute counts as present when it is not null; an empty string from the
         // model also counts as present here.
         textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked = Model.uzivatel != null;
-        textBoxUzivatel.TextChanged += delegate(object o, EventArgs e) { TextBoxUzivatelChanged(); };
-        textBoxUzivatel.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxUzivatelChanged(); };
+        if (attach) textBoxUzivatel.TextChanged += delegate(object o, EventArgs e) { if (loading) return; TextBoxUzivatelChanged(); };
+        if (attach) textBoxUzivatel.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxUzivatelChanged(); };
         // Checking copies the current text, which may be empty, into the model; unchecking clears
         // it to null while the text box keeps its text.
-        checkBox_textBoxUzivatel.CheckedChanged += delegate(object e, EventArgs o) {
+        if (attach) checkBox_textBoxUzivatel.CheckedChanged += delegate(object e, EventArgs o) {
+            if (loading) return;
             labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
             if (checkBox_textBoxUzivatel.Checked) {
                 Model.uzivatel = textBoxUzivatel.Text;
@@ -163,9 +172,10 @@ public class UserControl_z_abdrgType: UserControlBaseWithCtx<Ctx> {
         SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
         textBoxCis_klic.Text = Model.cis_klic;
         textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked = Model.cis_klic != null;
-        textBoxCis_klic.TextChanged += delegate(object o, EventArgs e) { TextBoxCis_klicChanged(); };
-        textBoxCis_klic.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxCis_klicChanged(); };
-        checkBox_textBoxCis_klic.CheckedChanged += delegate(object e, EventArgs o) {
+        if (attach) textBoxCis_klic.TextChanged += delegate(object o, EventArgs e) { if (loading) return; TextBoxCis_klicChanged(); };
+        if (attach) textBoxCis_klic.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxCis_klicChanged(); };
+        if (attach) checkBox_textBoxCis_klic.CheckedChanged += delegate(object e, EventArgs o) {
+            if (loading) return;
             labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
             if (checkBox_textBoxCis_klic.Checked) {
                 Model.cis_klic = textBoxCis_klic.Text;
@@ -178,9 +188,10 @@ public class UserControl_z_abdrgType: UserControlBaseWithCtx<Ctx> {
         SetValidationResult(Model.ValidateE_vsid, labelE_vsidError);
         textBoxE_vsid.Text = Model.e_vsid;
         textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked = Model.e_vsid != null;
-        textBoxE_vsid.TextChanged += delegate(object o, EventArgs e) { TextBoxE_vsidChanged(); };
-        textBoxE_vsid.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxE_vsidChanged(); };
-        checkBox_textBoxE_vsid.CheckedChanged += delegate(object e, EventArgs o) {
+        if (attach) textBoxE_vsid.TextChanged += delegate(object o, EventArgs e) { if (loading) return; TextBoxE_vsidChanged(); };
+        if (attach) textBoxE_vsid.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxE_vsidChanged(); };
+        if (attach) checkBox_textBoxE_vsid.CheckedChanged += delegate(object e, EventArgs o) {
+            if (loading) return;
             labelE_vsidError.Visible = textBoxE_vsid.Enabled = checkBox_textBoxE_vsid.Checked;
             if (checkBox_textBoxE_vsid.Checked) {
                 Model.e_vsid = textBoxE_vsid.Text;
@@ -193,9 +204,10 @@ public class UserControl_z_abdrgType: UserControlBaseWithCtx<Ctx> {
         SetValidationResult(Model.ValidateE_vsname, labelE_vsnameError);
         textBoxE_vsname.Text = Model.e_vsname;
         textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked = Model.e_vsname != null;
-        textBoxE_vsname.TextChanged += delegate(object o, EventArgs e) { TextBoxE_vsnameChanged(); };
-        textBoxE_vsname.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxE_vsnameChanged(); };
-        checkBox_textBoxE_vsname.CheckedChanged += delegate(object e, EventArgs o) {
+        if (attach) textBoxE_vsname.TextChanged += delegate(object o, EventArgs e) { if (loading) return; TextBoxE_vsnameChanged(); };
+        if (attach) textBoxE_vsname.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxE_vsnameChanged(); };
+        if (attach) checkBox_textBoxE_vsname.CheckedChanged += delegate(object e, EventArgs o) {
+            if (loading) return;
             labelE_vsnameError.Visible = textBoxE_vsname.Enabled = checkBox_textBoxE_vsname.Checked;
             if (checkBox_textBoxE_vsname.Checked) {
                 Model.e_vsname = textBoxE_vsname.Text;
@@ -208,9 +220,10 @@ public class UserControl_z_abdrgType: UserControlBaseWithCtx<Ctx> {
         SetValidationResult(Model.ValidateE_vsverid, labelE_vsveridError);
         textBoxE_vsverid.Text = Model.e_vsverid;
         textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked = Model.e_vsverid != null;
-        textBoxE_vsverid.TextChanged += delegate(object o, EventArgs e) { TextBoxE_vsveridChanged(); };
-        textBoxE_vsverid.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxE_vsveridChanged(); };
-        checkBox_textBoxE_vsverid.CheckedChanged += delegate(object e, EventArgs o) {
+        if (attach) textBoxE_vsverid.TextChanged += delegate(object o, EventArgs e) { if (loading) return; TextBoxE_vsveridChanged(); };
+        if (attach) textBoxE_vsverid.KeyUp += delegate(object o, KeyEventArgs e) { TextBoxE_vsveridChanged(); };
+        if (attach) checkBox_textBoxE_vsverid.CheckedChanged += delegate(object e, EventArgs o) {
+            if (loading) return;
             labelE_vsveridError.Visible = textBoxE_vsverid.Enabled = checkBox_textBoxE_vsverid.Checked;
             if (checkBox_textBoxE_vsverid.Checked) {
                 Model.e_vsverid = textBoxE_vsverid.Text;
@@ -223,9 +236,10 @@ public class UserControl_z_abdrgType: UserControlBaseWithCtx<Ctx> {
         // list shows just "VETA".
         linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : "");
         Model.VETA.ListChanged += delegate(object o, System.ComponentModel.ListChangedEventArgs e) { linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? " (" + Model.VETA.Count() + ")" : ""); };
+        loading = false;
         // The handler is attached to the parameter, which is the same object as Model, since Model
         // was assigned from it above.
-        model.PropertyChanged += delegate(object o, System.ComponentModel.PropertyChangedEventArgs e) {
+        model.PropertyChanged += modelChanged = delegate(object o, System.ComponentModel.PropertyChangedEventArgs e) {
                 if (e.PropertyName == "dat_gen") {
 
                     // Writing the value back to the control raises its change event, which writes

@@ -113,6 +113,17 @@ namespace Dasta4.Controls.Tests
             uc.BindExact(second);
             Assert.Equal("", second.povolani_text);
             Ui.Dialogs(() => Ui.Click(uc.linkLabelExAutor), dlg => Assert.Same(second.autor, Ui.Editor<UserControlAutorType>(dlg).Model));
+
+            // A block ticked on the second record is its own, not the first record's.
+            var vro = new UserControlVroType { Ctx = new Ctx() };
+            var firstVro = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vroType { nazvy = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.nazvyType() };
+            vro.BindExact(firstVro);
+            var secondVro = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vroType();
+            vro.BindExact(secondVro);
+            vro.checkBox_linkLabelExNazvy.Checked = true;
+            Assert.NotNull(secondVro.nazvy);
+            Assert.NotSame(firstVro.nazvy, secondVro.nazvy);
+            Ui.Dialogs(() => Ui.Click(vro.linkLabelExNazvy), dlg => Assert.Same(secondVro.nazvy, Ui.Editor<UserControlNazvyType>(dlg).Model));
         }
 
         [Fact]
