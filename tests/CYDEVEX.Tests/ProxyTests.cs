@@ -84,12 +84,9 @@ namespace CYDEVEX.Tests
         /// <summary>A loopback port that takes connections and never answers; the field keeps it open.</summary>
         static readonly System.Net.Sockets.TcpListener silent = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
 
-        internal static string SilentServerUrl()
-        {
-            lock (silent)
-                if (!silent.Server.IsBound) silent.Start();
-            return "http://" + silent.LocalEndpoint + "/";
-        }
+        static ProxyTests() { silent.Start(); }
+
+        internal static string SilentServerUrl() => "http://" + silent.LocalEndpoint + "/";
 
         [Fact]
         public async Task SoapFaultBecomesSoapException()

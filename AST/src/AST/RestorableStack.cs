@@ -328,7 +328,7 @@ namespace AST
         public bool IsCurrentStateEmpty()
         {
             // The test of TryPopFromLatestState, without its pop.
-            return !(Current.CurrentRW >= Current.StartRW);
+            return Current.CurrentRW < Current.StartRW;
         }
 
         public T Peek()
