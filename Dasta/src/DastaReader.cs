@@ -751,7 +751,7 @@ namespace Dasta
 
         private static void AppendToSouborId(XmlDocument emptyDoc, string suffix)
         {
-            var dastaElement = (XmlElement)emptyDoc.SelectSingleNode("dasta"); //nebude tu nsmgr nemam jistotu, jestli namespacy vubec cteme (tady)
+            var dastaElement = (XmlElement)emptyDoc.SelectSingleNode("ds:dasta", GetDastaNamespaceManager(emptyDoc));
             var soubor_id = dastaElement.GetAttribute("id_soubor");
             dastaElement.SetAttribute("id_soubor", soubor_id + suffix);
         }
@@ -760,10 +760,11 @@ namespace Dasta
         {
             var filename = Path.GetFileNameWithoutExtension(path);
             var doc = ReadXmlDocument(path);
-            if (doc.SelectNodes("/dasta/is/ip").Count <= 1) //can't split
+            var nsmgr = GetDastaNamespaceManager(doc);
+            if (doc.SelectNodes("/ds:dasta/ds:is/dsip:ip", nsmgr).Count <= 1) //can't split
                 return false;
 
-            var nodesIs = doc.SelectNodes("/dasta/is").Cast<XmlNode>().ToList();
+            var nodesIs = doc.SelectNodes("/ds:dasta/ds:is", nsmgr).Cast<XmlNode>().ToList();
 
             //remove all "is" from the original dasta
             foreach (XmlNode nodeIs in nodesIs)
@@ -777,8 +778,8 @@ namespace Dasta
             foreach (XmlNode nodeIs in nodesIs) //loop all "is" from the original doc
             {
                 var currentDoc = ReadXmlDocument(emptyDasta);
-                currentDoc.SelectSingleNode("dasta").AppendChild(currentDoc.ImportNode(nodeIs, true));
-                var patients = currentDoc.SelectNodes("/dasta/is/ip");
+                currentDoc.SelectSingleNode("ds:dasta", GetDastaNamespaceManager(currentDoc)).AppendChild(currentDoc.ImportNode(nodeIs, true));
+                var patients = currentDoc.SelectNodes("/ds:dasta/ds:is/dsip:ip", GetDastaNamespaceManager(currentDoc));
                 if (patients.Count <= 1) //is con contain only one patient (but may contain more results)
                 {
                     AppendToSouborId(currentDoc, "-" + number + "_0");
@@ -798,7 +799,7 @@ namespace Dasta
                     {
                         var currentIpDoc = ReadXmlDocument(ipEmptyDasta);
                         AppendToSouborId(currentIpDoc, "-" + number + "_" + ipNumber);
-                        currentIpDoc.SelectSingleNode("dasta/is").AppendChild(currentIpDoc.ImportNode(nodeIp, true));
+                        currentIpDoc.SelectSingleNode("ds:dasta/ds:is", GetDastaNamespaceManager(currentIpDoc)).AppendChild(currentIpDoc.ImportNode(nodeIp, true));
                         currentIpDoc.Save(Path.Combine(destinationDir, filename + "-" + number + "_" + ipNumber + ".XML")); 
                         ipNumber++;
                     }

@@ -66,6 +66,8 @@ namespace Dasta4
             BindExact((_ciselnikZdravotnickeOddeleniType)model);
         }
 
+        System.ComponentModel.PropertyChangedEventHandler modelChanged;
+        bool loading;
         /// <summary>
         /// Binds UserControlXxx to model of exact type
         /// 
@@ -73,15 +75,18 @@ namespace Dasta4
         /// </summary>
         public void BindExact(_ciselnikZdravotnickeOddeleniType model)
         {
-            // Binding the same instance again does nothing, so its handlers are attached only once
-            // for that model.
+            // Binding the same instance again does nothing.
             if (this.Model == model)
                 return;
+            // Handlers are attached at the first bind only and read Model when they run; while a
+            // bind loads the values they write nothing back, and a later bind moves the model
+            // listener from the model shown before to this one.
+            bool attach = this.Model == null;
+            if (this.Model != null) this.Model.PropertyChanged -= modelChanged;
+            loading = true;
             this.Model = model;
 
-            // The handlers created here stay attached to the controls and act on the Model
-            // captured at bind time.
-            linkLabelEx.Click += (object o2, EventArgs e2) =>
+            if (attach) linkLabelEx.Click += (object o2, EventArgs e2) =>
             {
                 var edit = new Action(() =>
                 {
@@ -142,9 +147,10 @@ namespace Dasta4
             // This runs before the CheckedChanged handler is attached, so setting the box here
             // does not write back to the model.
             checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen != null;
-            nullableDatePickerDat_gen.ValueChanged += (object o, EventArgs e) => NullableDatePickerDat_genChanged();
-            checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
+            if (attach) nullableDatePickerDat_gen.ValueChanged += (object o, EventArgs e) => { if (!loading) NullableDatePickerDat_genChanged(); };
+            if (attach) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 // The error label is hidden together with the field, so a switched-off field shows
                 // no message.
                 labelDat_genError.Visible = nullableDatePickerDat_gen.Visible = checkBox_nullableDatePickerDat_gen.Checked;
@@ -166,9 +172,10 @@ namespace Dasta4
             if (Model.cas_gen != null)
                 nullableTimePickerCas_gen.Value = Model.cas_gen.Value;
             checkBox_nullableTimePickerCas_gen.Checked = nullableTimePickerCas_gen.Visible = Model.cas_gen != null;
-            nullableTimePickerCas_gen.ValueChanged += (object o, EventArgs e) => NullableTimePickerCas_genChanged();
-            checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
+            if (attach) nullableTimePickerCas_gen.ValueChanged += (object o, EventArgs e) => { if (!loading) NullableTimePickerCas_genChanged(); };
+            if (attach) checkBox_nullableTimePickerCas_gen.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelCas_genError.Visible = nullableTimePickerCas_gen.Visible = checkBox_nullableTimePickerCas_gen.Checked;
                 if (checkBox_nullableTimePickerCas_gen.Checked)
                 {
@@ -184,23 +191,24 @@ namespace Dasta4
             textBoxVer_nclp.Text = Model.ver_nclp;
             // TextChanged and KeyUp both call the same handler. Running it twice for one edit
             // gives the same model value.
-            textBoxVer_nclp.TextChanged += (object o, EventArgs e) => TextBoxVer_nclpChanged();
-            textBoxVer_nclp.KeyUp += (object o, KeyEventArgs e) => TextBoxVer_nclpChanged();
+            if (attach) textBoxVer_nclp.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxVer_nclpChanged(); };
+            if (attach) textBoxVer_nclp.KeyUp += (object o, KeyEventArgs e) => TextBoxVer_nclpChanged();
 
             SetValidationResult(Model.ValidateVer_ds, labelVer_dsError);
             textBoxVer_ds.Text = Model.ver_ds;
-            textBoxVer_ds.TextChanged += (object o, EventArgs e) => TextBoxVer_dsChanged();
-            textBoxVer_ds.KeyUp += (object o, KeyEventArgs e) => TextBoxVer_dsChanged();
+            if (attach) textBoxVer_ds.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxVer_dsChanged(); };
+            if (attach) textBoxVer_ds.KeyUp += (object o, KeyEventArgs e) => TextBoxVer_dsChanged();
 
             SetValidationResult(Model.ValidateUzivatel, labelUzivatelError);
             textBoxUzivatel.Text = Model.uzivatel;
             // Text fields are disabled rather than hidden when switched off, while the date and
             // time pickers are hidden.
             checkBox_textBoxUzivatel.Checked = textBoxUzivatel.Enabled = Model.uzivatel != null;
-            textBoxUzivatel.TextChanged += (object o, EventArgs e) => TextBoxUzivatelChanged();
-            textBoxUzivatel.KeyUp += (object o, KeyEventArgs e) => TextBoxUzivatelChanged();
-            checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
+            if (attach) textBoxUzivatel.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxUzivatelChanged(); };
+            if (attach) textBoxUzivatel.KeyUp += (object o, KeyEventArgs e) => TextBoxUzivatelChanged();
+            if (attach) checkBox_textBoxUzivatel.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelUzivatelError.Visible = textBoxUzivatel.Enabled = checkBox_textBoxUzivatel.Checked;
                 if (checkBox_textBoxUzivatel.Checked)
                 {
@@ -218,10 +226,11 @@ namespace Dasta4
             SetValidationResult(Model.ValidateCis_klic, labelCis_klicError);
             textBoxCis_klic.Text = Model.cis_klic;
             checkBox_textBoxCis_klic.Checked = textBoxCis_klic.Enabled = Model.cis_klic != null;
-            textBoxCis_klic.TextChanged += (object o, EventArgs e) => TextBoxCis_klicChanged();
-            textBoxCis_klic.KeyUp += (object o, KeyEventArgs e) => TextBoxCis_klicChanged();
-            checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
+            if (attach) textBoxCis_klic.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxCis_klicChanged(); };
+            if (attach) textBoxCis_klic.KeyUp += (object o, KeyEventArgs e) => TextBoxCis_klicChanged();
+            if (attach) checkBox_textBoxCis_klic.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelCis_klicError.Visible = textBoxCis_klic.Enabled = checkBox_textBoxCis_klic.Checked;
                 if (checkBox_textBoxCis_klic.Checked)
                 {
@@ -235,16 +244,17 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateUzis_verze, labelUzis_verzeError);
             textBoxUzis_verze.Text = Model.uzis_verze;
-            textBoxUzis_verze.TextChanged += (object o, EventArgs e) => TextBoxUzis_verzeChanged();
-            textBoxUzis_verze.KeyUp += (object o, KeyEventArgs e) => TextBoxUzis_verzeChanged();
+            if (attach) textBoxUzis_verze.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxUzis_verzeChanged(); };
+            if (attach) textBoxUzis_verze.KeyUp += (object o, KeyEventArgs e) => TextBoxUzis_verzeChanged();
 
             SetValidationResult(Model.ValidateZkratka, labelZkratkaError);
             textBoxZkratka.Text = Model.zkratka;
             checkBox_textBoxZkratka.Checked = textBoxZkratka.Enabled = Model.zkratka != null;
-            textBoxZkratka.TextChanged += (object o, EventArgs e) => TextBoxZkratkaChanged();
-            textBoxZkratka.KeyUp += (object o, KeyEventArgs e) => TextBoxZkratkaChanged();
-            checkBox_textBoxZkratka.CheckedChanged += (e, o) =>
+            if (attach) textBoxZkratka.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxZkratkaChanged(); };
+            if (attach) textBoxZkratka.KeyUp += (object o, KeyEventArgs e) => TextBoxZkratkaChanged();
+            if (attach) checkBox_textBoxZkratka.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelZkratkaError.Visible = textBoxZkratka.Enabled = checkBox_textBoxZkratka.Checked;
                 if (checkBox_textBoxZkratka.Checked)
                 {
@@ -260,9 +270,10 @@ namespace Dasta4
             if (Model.u_plati_od != null)
                 nullableDatePickerU_plati_od.Value = Model.u_plati_od.Value;
             checkBox_nullableDatePickerU_plati_od.Checked = nullableDatePickerU_plati_od.Visible = Model.u_plati_od != null;
-            nullableDatePickerU_plati_od.ValueChanged += (object o, EventArgs e) => NullableDatePickerU_plati_odChanged();
-            checkBox_nullableDatePickerU_plati_od.CheckedChanged += (e, o) =>
+            if (attach) nullableDatePickerU_plati_od.ValueChanged += (object o, EventArgs e) => { if (!loading) NullableDatePickerU_plati_odChanged(); };
+            if (attach) checkBox_nullableDatePickerU_plati_od.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelU_plati_odError.Visible = nullableDatePickerU_plati_od.Visible = checkBox_nullableDatePickerU_plati_od.Checked;
                 if (checkBox_nullableDatePickerU_plati_od.Checked)
                 {
@@ -276,21 +287,22 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateNazev, labelNazevError);
             textBoxNazev.Text = Model.nazev;
-            textBoxNazev.TextChanged += (object o, EventArgs e) => TextBoxNazevChanged();
-            textBoxNazev.KeyUp += (object o, KeyEventArgs e) => TextBoxNazevChanged();
+            if (attach) textBoxNazev.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxNazevChanged(); };
+            if (attach) textBoxNazev.KeyUp += (object o, KeyEventArgs e) => TextBoxNazevChanged();
 
             SetValidationResult(Model.ValidatePopis, labelPopisError);
             textBoxPopis.Text = Model.popis;
-            textBoxPopis.TextChanged += (object o, EventArgs e) => TextBoxPopisChanged();
-            textBoxPopis.KeyUp += (object o, KeyEventArgs e) => TextBoxPopisChanged();
+            if (attach) textBoxPopis.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxPopisChanged(); };
+            if (attach) textBoxPopis.KeyUp += (object o, KeyEventArgs e) => TextBoxPopisChanged();
 
             SetValidationResult(Model.ValidatePopis_eng, labelPopis_engError);
             textBoxPopis_eng.Text = Model.popis_eng;
             checkBox_textBoxPopis_eng.Checked = textBoxPopis_eng.Enabled = Model.popis_eng != null;
-            textBoxPopis_eng.TextChanged += (object o, EventArgs e) => TextBoxPopis_engChanged();
-            textBoxPopis_eng.KeyUp += (object o, KeyEventArgs e) => TextBoxPopis_engChanged();
-            checkBox_textBoxPopis_eng.CheckedChanged += (e, o) =>
+            if (attach) textBoxPopis_eng.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxPopis_engChanged(); };
+            if (attach) textBoxPopis_eng.KeyUp += (object o, KeyEventArgs e) => TextBoxPopis_engChanged();
+            if (attach) checkBox_textBoxPopis_eng.CheckedChanged += (e, o) =>
             {
+                if (loading) return;
                 labelPopis_engError.Visible = textBoxPopis_eng.Enabled = checkBox_textBoxPopis_eng.Checked;
                 if (checkBox_textBoxPopis_eng.Checked)
                 {
@@ -304,8 +316,8 @@ namespace Dasta4
 
             SetValidationResult(Model.ValidateSpravce, labelSpravceError);
             textBoxSpravce.Text = Model.spravce;
-            textBoxSpravce.TextChanged += (object o, EventArgs e) => TextBoxSpravceChanged();
-            textBoxSpravce.KeyUp += (object o, KeyEventArgs e) => TextBoxSpravceChanged();
+            if (attach) textBoxSpravce.TextChanged += (object o, EventArgs e) => { if (!loading) TextBoxSpravceChanged(); };
+            if (attach) textBoxSpravce.KeyUp += (object o, KeyEventArgs e) => TextBoxSpravceChanged();
 
             // Example: three entries give "VETA (3)"; an empty list gives just "VETA".
             linkLabelEx.Text = "VETA" + (Model.VETA.Any() ? $" ({Model.VETA.Count()})" : "");
@@ -315,7 +327,8 @@ namespace Dasta4
             // Changes made to the model outside this panel are copied back into the matching
             // control, and that field's validation is shown again. Property names not listed here
             // are ignored.
-            Model.PropertyChanged += (object o, System.ComponentModel.PropertyChangedEventArgs e) =>
+            loading = false;
+            Model.PropertyChanged += modelChanged = (object o, System.ComponentModel.PropertyChangedEventArgs e) =>
             {
                 switch (e.PropertyName)
                 {

@@ -111,22 +111,23 @@ namespace Dasta4
 				{
 					if (dataGridViewExVETA.SelectedRows.Count > 0)
 					{
-						// Only the first selected row is edited. The item is bound directly, so
-						// changes made in the dialog reach the model even when the dialog is
-						// cancelled.
+						// Only the first selected row is edited. The dialog edits a copy of the
+						// item, which is copied back into the model only when the dialog returns OK.
 						var item = (druh_kuVetaType)dataGridViewExVETA.SelectedRows[0].DataBoundItem;
+						var copy = (druh_kuVetaType)item.Clone();
+						copy.__Parent = Model;
 						var frm =
 				 new UserControlDruh_kuVetaType()
 						{
 							Profile = Profile,
 							Ctx = Ctx
 						};
-						frm.BindExact(item);
+						frm.BindExact(copy);
 						var dlg = new FormDialog(frm)
 						{
 							Text = "VETA"
 						};
-						dlg.ShowDialog();
+						if (dlg.ShowDialog() == DialogResult.OK) copy.CopyTo(item, new MappingContext());
 					}
 				};
 

@@ -423,11 +423,13 @@ namespace Dasta4 {
 
         Action edit = () => {
           if(dataGridViewExNrpot.SelectedRows.Count > 0) {
-            // DataBoundItem is the live nrpotType from Model.nrpot, so the edit dialog changes the
-            // list item in place. There is nothing to copy back afterwards.
+            // DataBoundItem is the live nrpotType from Model.nrpot. The dialog edits a copy, which
+            // is copied back into the list item only when the dialog returns OK.
             var m = (nrpotType)dataGridViewExNrpot.SelectedRows[0].DataBoundItem;
-            var uc = new UserControlNrpotType { Profile = this.Profile, Ctx = this.Ctx }; uc.BindExact(m);
-            var dg = new obvaRel.Controls.FormDialog(uc) { Text = "Hlášení potratu a mimoděložního těhotenství" }; dg.ShowDialog();
+            var copy = (nrpotType)m.Clone(); copy.__Parent = Model;
+            var uc = new UserControlNrpotType { Profile = this.Profile, Ctx = this.Ctx }; uc.BindExact(copy);
+            var dg = new obvaRel.Controls.FormDialog(uc) { Text = "Hlášení potratu a mimoděložního těhotenství" };
+            if (dg.ShowDialog() == DialogResult.OK) copy.CopyTo(m, new obvaRel.Util.MappingContext());
           }
         };
         // This is kept in a variable so that the exact same delegate can be removed once the

@@ -130,11 +130,12 @@ namespace Dasta4
     public void BindExact(typ_kuVetaType model)
     {
       // Rebinding the same instance returns at once, so its values are not reloaded and no second
-      // set of handlers is attached to it. Any other model, including null, goes on to the full
-      // setup below.
+      // set of handlers is attached to it. Null leaves the panel without a model and stops
+      // there; any other model goes on to the full setup below.
       if (Model == model) return;
 
       Model = model;
+      if (model == null) return;
 
       if (!m_druh_ku_RefResolverHooked)
       {

@@ -60,18 +60,20 @@ namespace Dasta4 {
       // The row editor is built only when the link is clicked. It moves dataGridViewExVETA out of
       // this panel into the dialog's grid panel and does not put it back.
       if (attach) linkLabelEx.Click += delegate (object o2, EventArgs e2) {
-        // Only the first selected row is edited. The row object is bound directly, so edits land
-        // in Model.VETA even when the dialog is cancelled.
+        // Only the first selected row is edited. The dialog edits a copy of the row object, which
+        // is copied back into Model.VETA only when the dialog returns OK.
         var edit = new Action(() => {
           if (dataGridViewExVETA.SelectedRows.Count > 0) {
             var model2 = (lozdsecVetaType)dataGridViewExVETA.SelectedRows[0].DataBoundItem;
+            var copy = (lozdsecVetaType)model2.Clone();
+            copy.__Parent = Model;
             var ucnt = new UserControlLozdsecVetaType();
             ucnt.Profile = Profile;
             ucnt.Ctx = this.Ctx;
-            ucnt.BindExact(model2);
+            ucnt.BindExact(copy);
             var dlg = new FormDialog(ucnt);
             dlg.Text = @"VETA";
-            dlg.ShowDialog();
+            if (dlg.ShowDialog() == DialogResult.OK) copy.CopyTo(model2, new MappingContext());
           }
         });
 

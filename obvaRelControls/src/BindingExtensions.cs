@@ -738,7 +738,7 @@ namespace obvaRel.Controls
                         }
                     };
                 }
-                else if (genericType == typeof(Dialog<>))
+                else if (genericType == typeof(Dialog<>) || genericType == typeof(DialogT<,,>))
                 {
                     button.Click += (o, e_) =>
                         {

@@ -238,12 +238,13 @@ namespace obvaRel.Controls
 			}
 		}
 		/// <summary>
-		/// TryParse writes straight into _Value and sets it to 0 when the text is rejected, e.g.
-		/// for "300".
+		/// A rejected text, e.g. "300", leaves _Value as it was.
 		/// </summary>
 		protected override void OnTextValidating(object sender, TextValidatingEventArgs e)
 		{
-			e.Cancel = !Byte.TryParse(e.NewText, out _Value);
+			Byte value;
+			e.Cancel = !Byte.TryParse(e.NewText, out value);
+			if (!e.Cancel) _Value = value;
 		}
 	}
 	public class SByteTextBox : ValidatingTextBox
@@ -276,8 +277,9 @@ namespace obvaRel.Controls
 
 		protected override void OnTextValidating(object sender, TextValidatingEventArgs e)
 		{
-			// This writes straight into _Value, which becomes 0 when the text is rejected.
-			e.Cancel = !UInt16.TryParse(e.NewText, out _Value);
+			UInt16 value;
+			e.Cancel = !UInt16.TryParse(e.NewText, out value);
+			if (!e.Cancel) _Value = value;
 		}
 	}
 	public class UInt32TextBox : ValidatingTextBox
@@ -345,7 +347,7 @@ namespace obvaRel.Controls
 		}
 	}
 	/// <summary>
-	/// Empty text gives null. Digits beyond the UInt16 range, e.g. 70000, fail TryParse and give 0.
+	/// Empty text gives null. Digits beyond the UInt16 range, e.g. 70000, fail TryParse and give null.
 	/// </summary>
 	public class NullableUInt16TextBox : TextBox
 	{
@@ -371,8 +373,7 @@ namespace obvaRel.Controls
 			else
 			{
 				UInt16 value;
-				UInt16.TryParse(this.Text, out value);
-				_Value = value;
+				_Value = UInt16.TryParse(this.Text, out value) ? value : (UInt16?)null;
 			}
 			base.OnTextChanged(e);
 		}	
@@ -411,8 +412,7 @@ namespace obvaRel.Controls
 			else
 			{
 				Int32 value;
-				Int32.TryParse(this.Text, out value);
-				_Value = value;
+				_Value = Int32.TryParse(this.Text, out value) ? value : (Int32?)null;
 			}
 			base.OnTextChanged(e);			
 			
@@ -487,8 +487,10 @@ namespace obvaRel.Controls
 		protected override void OnTextValidating(object sender, TextValidatingEventArgs e)
 		{
 			// This parses with the current culture, so whether "1,5" or "1.5" is accepted depends
-			// on the user's settings. A rejected text leaves _Value at 0.
-			e.Cancel = !decimal.TryParse(e.NewText, out _Value);
+			// on the user's settings. A rejected text leaves _Value as it was.
+			decimal value;
+			e.Cancel = !decimal.TryParse(e.NewText, out value);
+			if (!e.Cancel) _Value = value;
 		}
 	}
 	public class NullableDecimalTextBox : ValidatingTextBox
@@ -532,7 +534,9 @@ namespace obvaRel.Controls
 		}
 		protected override void OnTextValidating(object sender, TextValidatingEventArgs e)
 		{
-			e.Cancel = !double.TryParse(e.NewText, out _Value);
+			double value;
+			e.Cancel = !double.TryParse(e.NewText, out value);
+			if (!e.Cancel) _Value = value;
 		}
 	}
 	public class NullableDoubleTextBox : ValidatingTextBox
@@ -575,7 +579,9 @@ namespace obvaRel.Controls
 		}
 		protected override void OnTextValidating(object sender, TextValidatingEventArgs e)
 		{
-			e.Cancel = !float.TryParse(e.NewText, out _Value);
+			float value;
+			e.Cancel = !float.TryParse(e.NewText, out value);
+			if (!e.Cancel) _Value = value;
 		}
 	}
 	public class NullableSingleTextBox : ValidatingTextBox

@@ -687,6 +687,14 @@ namespace obvaRel.Email
 				while ((read = stream.Read(buffer, 0, buffer.Length)) != 0)
 				{
 					ms.Write(buffer, 0, read);
+					// Reads until the tagged completion line, as ReadLines does.
+					if (read >= 2 && buffer[read - 2] == '\r' && buffer[read - 1] == '\n')
+					{
+						byte[] all = ms.GetBuffer();
+						int start = (int)ms.Length - 2;
+						while (start > 0 && all[start - 1] != '\n') start--;
+						if (Encoding.ASCII.GetString(all, start, (int)ms.Length - start).StartsWith(Tag + " ")) break;
+					}
 				}
 				byte[] bytes = ms.ToArray();
 
@@ -695,16 +703,18 @@ namespace obvaRel.Email
 
 				for (int i = 0; i < bytes.Length; i++)
 				{
-					if (i + 1 == buffer.Length ||
+					if (i + 1 == bytes.Length ||
 					    (bytes[i] == '\r' && bytes[i + 1] == '\n'))
 					{
 						response.Add(curString.ToString());
 						data.Add(curData.ToArray());
+						curString.Clear();
+						curData.Clear();
 						i++;
 					}
 					else
 					{
-						curString.Append(bytes[i]);
+						curString.Append((char)bytes[i]);
 						curData.Add(bytes[i]);
 					}
 				}

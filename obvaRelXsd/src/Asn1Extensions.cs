@@ -478,11 +478,11 @@ namespace obvaRel.Xsd
 			}
 			else
 			{
-				var time = val as DerUtcTime;
+				var time = val is DerUtcTime || val is DerGeneralizedTime ? Org.BouncyCastle.Asn1.X509.Time.GetInstance(val) : null;
 				var intVal = val as DerInteger;
 				if (time != null)
 				{
-					o.Value._choice_0.DateTimeValue = time.ToAdjustedDateTime().ToLocalTime();
+					o.Value._choice_0.DateTimeValue = time.ToDateTime().ToLocalTime();
 					o.Value._choice_0.DateValue = (Date?)o.Value._choice_0.DateTimeValue;
 					o.Value._choice_0.GYearMonthValue = (YearMonth)o.Value._choice_0.DateTimeValue.Value;
 					o.Value._choice_0.GYearValue = (Year)o.Value._choice_0.DateTimeValue.Value;
@@ -535,13 +535,13 @@ namespace obvaRel.Xsd
 				else if (o.Value._choice_0.Base64BinaryValue != null)
 					seq.Add(new DerOctetString(o.Value._choice_0.Base64BinaryValue));
 				else if (o.Value._choice_0.DateTimeValue != null)
-					seq.Add(new DerUtcTime(o.Value._choice_0.DateTimeValue.Value.ToUniversalTime()));
+					seq.Add(new Org.BouncyCastle.Asn1.X509.Time(o.Value._choice_0.DateTimeValue.Value.ToUniversalTime()));
 				else if (o.Value._choice_0.DateValue != null)
-					seq.Add(new DerUtcTime(o.Value._choice_0.DateValue.Value.Value.ToUniversalTime()));
+					seq.Add(new Org.BouncyCastle.Asn1.X509.Time(o.Value._choice_0.DateValue.Value.Value.ToUniversalTime()));
 				else if (o.Value._choice_0.GYearMonthValue != null)
-					seq.Add(new DerUtcTime(o.Value._choice_0.GYearMonthValue.Value.Value.ToUniversalTime()));
+					seq.Add(new Org.BouncyCastle.Asn1.X509.Time(o.Value._choice_0.GYearMonthValue.Value.Value.ToUniversalTime()));
 				else if (o.Value._choice_0.GYearValue != null)
-					seq.Add(new DerUtcTime(o.Value._choice_0.GYearValue.Value.Value.ToUniversalTime()));
+					seq.Add(new Org.BouncyCastle.Asn1.X509.Time(o.Value._choice_0.GYearValue.Value.Value.ToUniversalTime()));
 				else if (o.Value._choice_0.IntValue != null)
 					seq.Add(new DerInteger(o.Value._choice_0.IntValue.Value));
 				else if (o.Value._choice_0.IntegerValue != null)

@@ -155,6 +155,15 @@ namespace AST.Tests
         }
 
         [Fact]
+        public void SimpleEvalAnswersFalseOnAMismatch()
+        {
+            var rule = new Node { Token = Token.And };
+            rule.Nodes.Add(new Node { Token = Token.JsonNull });
+            Assert.True(RulexSimple.Eval(rule, "null"));
+            Assert.False(RulexSimple.Eval(rule, "true"));
+        }
+
+        [Fact]
         public void QuantifierBoundsLimitRepetitions()
         {
             Assert.True(new Rulex().Add("r", "(ab){2,3}").Accept("ababab"));

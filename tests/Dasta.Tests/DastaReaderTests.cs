@@ -234,6 +234,17 @@ namespace Dasta.Tests
             Assert.Equal("davka-0_1", doc.DocumentElement.GetAttribute("id_soubor"));
 
             Assert.False(DastaReader.Split(Report(dir), outDir));
+
+            // a DASTA 4 file, whose elements are in its namespaces, is split the same way
+            var ds4 = Path.Combine(dir, "ds4.xml");
+            File.WriteAllText(ds4, "<dasta xmlns=\"urn:cz-mzcr:ns:dasta:ds4:ds_dasta\" xmlns:dsip=\"urn:cz-mzcr:ns:dasta:ds4:ds_ip\" id_soubor=\"D4\">" +
+                "<pm icp=\"12345678\"/><is icp=\"87654321\"><dsip:ip><dsip:rodcis>8001011234</dsip:rodcis></dsip:ip>" +
+                "<dsip:ip><dsip:rodcis>8552023456</dsip:rodcis></dsip:ip></is></dasta>");
+            var outDs4 = Directory.CreateDirectory(Path.Combine(dir, "out4")).FullName;
+            Assert.True(DastaReader.Split(ds4, outDs4));
+            var split = Directory.GetFiles(outDs4).OrderBy(o => o).Select(f => DastaReader.ReadBasicInfo(f)).ToArray();
+            Assert.Equal(new[] { "8001011234", "8552023456" }, split.Select(o => o.RC));
+            Assert.Equal("D4-0_1", DastaReader.ReadXmlDocument(Directory.GetFiles(outDs4).Max()).DocumentElement.GetAttribute("id_soubor"));
         }
     }
 }

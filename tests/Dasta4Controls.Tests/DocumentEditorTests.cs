@@ -127,6 +127,68 @@ namespace Dasta4.Controls.Tests
         }
 
         [Fact]
+        public void AnEditorBoundToAnotherCodeListLoadsItAsItIsAndOpensItsListOnce()
+        {
+            var uc = new UserControl_ciselnikZdravotnickeOddeleniType { Ctx = new Ctx() };
+            uc.BindExact(new Uzis._ciselnikZdravotnickeOddeleniType { nazev = "A", popis = "x" });
+            var second = new Uzis._ciselnikZdravotnickeOddeleniType { nazev = "B", popis = "" };
+            uc.BindExact(second);
+            Assert.Equal("", second.popis);
+            Ui.Dialogs(() => Ui.Click(uc.linkLabelEx), list => { });
+        }
+
+        [Fact]
+        public void ARecordWithoutItsDateOrNoRecordBinds()
+        {
+            Assert.IsType<UserControlAnam_probType>(UserControlUtil.GetBoundUserControl(new urn_cz__mzcr_ns_dasta_ds4_ds_ip.anam_probType { prob_dat_od = null }, new Ctx()));
+            var typ = new UserControlTyp_kuVetaType();
+            typ.BindExact(new typ_kuVetaType());
+            typ.BindExact(null);
+        }
+
+        [Fact]
+        public void AnEditedRowIsKeptOnOkAndDroppedOnCancel()
+        {
+            var nrt = new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpot.nrtType();
+            nrt.nrpot.Add(new urn_cz__mzcr_ns_dasta_ds4_ds_idu_nrpot.nrpotType { jmeno = "Jan", __Parent = nrt });
+            var uc = new UserControlNrtType { Ctx = new Ctx() };
+            uc.BindExact(nrt);
+            foreach (var ok in new[] { false, true })
+                Ui.Dialogs(() => Ui.Click(uc.linkLabelEx),
+                    list =>
+                    {
+                        uc.dataGridViewExNrpot.Rows[0].Selected = true;
+                        Ui.DoubleClick(uc.dataGridViewExNrpot);
+                        Assert.Equal(ok ? "Petr" : "Jan", nrt.nrpot[0].jmeno);
+                    },
+                    edit =>
+                    {
+                        Ui.Editor<UserControlNrpotType>(edit).textBoxJmeno.Text = "Petr";
+                        FormDialog.AllowValidationErrors = ok;
+                        if (ok) Ui.Button(edit, "OK").PerformClick();
+                        FormDialog.AllowValidationErrors = false;
+                    });
+
+            var lozdsec = new _lozdsecType();
+            lozdsec.VETA.Add(new lozdsecVetaType { klic = "A", __Parent = lozdsec });
+            var ul = new UserControl_lozdsecType { Ctx = new Ctx() };
+            ul.BindExact(lozdsec);
+            Ui.Dialogs(() => Ui.Click(ul.linkLabelEx),
+                list => { ul.dataGridViewExVETA.Rows[0].Selected = true; Ui.DoubleClick(ul.dataGridViewExVETA); },
+                edit => Ui.Editor<UserControlLozdsecVetaType>(edit).textBoxKlic.Text = "B");
+            Assert.Equal("A", lozdsec.VETA[0].klic);
+
+            var druh = new _druh_kuType();
+            druh.VETA.Add(new druh_kuVetaType { klic = "A", __Parent = druh });
+            var ud = new UserControl_druh_kuType { Ctx = new Ctx() };
+            ud.BindExact(druh);
+            Ui.Dialogs(() => Ui.Click(ud.linkLabelEx),
+                list => { ud.dataGridViewExVETA.Rows[0].Selected = true; Ui.DoubleClick(ud.dataGridViewExVETA); },
+                edit => Ui.Editor<UserControlDruh_kuVetaType>(edit).textBoxKlic.Text = "B");
+            Assert.Equal("A", druh.VETA[0].klic);
+        }
+
+        [Fact]
         public void AStringListEntryIsEditedOnOkAndDeleted()
         {
             var vrkpa = new urn_cz__mzcr_ns_dasta_ds4_ds_ip.vrkpaType();

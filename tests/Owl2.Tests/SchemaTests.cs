@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Xml;
 using obvaRel.Xsd;
 using XMLSchema.http___www_w3_org_2001_XMLSchema;
 using Xunit;
@@ -74,9 +75,25 @@ namespace Owl2.Tests
         [Fact]
         public void UnknownRootGivesNodeTree()
         {
-            var n = Assert.IsType<Node>(DeserializerMapper.DeserializeFromString("<order xmlns=\"urn:unknown\" id=\"7\"><item>pen</item></order>"));
+            var xml = "<order xmlns=\"urn:unknown\" id=\"7\"><item>pen</item></order>";
+            var n = Assert.IsType<Node>(DeserializerMapper.DeserializeFromString(xml));
             Assert.Equal("order", n.Name);
             Assert.Equal("urn:unknown", n.XmlNamespace);
+            // and is written back as it was read
+            var sw = new StringWriter();
+            using (var xw = XmlWriter.Create(sw, new XmlWriterSettings { OmitXmlDeclaration = true }))
+                DeserializerMapper.Serialize(n, xw);
+            Assert.Equal(xml, sw.ToString());
+        }
+
+        [Fact]
+        public void APathStepSeesTheChildrenAndTheChoicesMembersOnly()
+        {
+            var type = new Node { Name = "t" };
+            type.Add(CSharpNodeType.Field, "a").Add(CSharpNodeType.Field, "inner");
+            type.Add(CSharpNodeType.Choice, "_choice0").Add(CSharpNodeType.Field, "b");
+            Assert.Equal("b", type.GetChildNodeEx("b").Name);
+            Assert.Null(type.GetChildNodeEx("inner"));
         }
 
         [Fact]

@@ -128,6 +128,26 @@ namespace obvaRel.Controls.Tests
         }
 
         [Fact]
+        public void ADialogButtonOpensTheEditorAndRunsOkOnOk()
+        {
+            var ward = new Ward { EditHead = new DialogT<Ward, HeadController, Patient>(c => c.Load()) { Ok = c => c.Save() } };
+            var button = new Button();
+            button.BindButtonDialogT(ward, w => w.EditHead, () => new PatientEditor());
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (o, e) =>
+            {
+                var dlg = Application.OpenForms.OfType<FormDialog>().FirstOrDefault(f => f.Visible);
+                if (dlg == null) return;
+                timer.Stop();
+                Ui.Button(dlg, "OK").PerformClick();
+            };
+            timer.Start();
+            Ui.Raise(button, "OnClick", EventArgs.Empty);
+            timer.Stop();
+            Assert.Equal("Dr. A", HeadController.Saved.Name);
+        }
+
+        [Fact]
         public void BindOfObjectsFlattensPathsAndReturnsTheItems()
         {
             var items = new[] { new Ward { Id = 1, Head = new Patient { Name = "Dr. A" } }, new Ward { Id = 2 } };
@@ -151,5 +171,20 @@ namespace obvaRel.Controls.Tests
     {
         public int Id;
         public Patient Head { get; set; }
+        [Display(Name = "Primář")]
+        public DialogT<Ward, HeadController, Patient> EditHead { get; set; }
+    }
+
+    public class HeadController
+    {
+        public static Patient Saved;
+        Patient model;
+        public Patient Load() { return model = new Patient { Name = "Dr. A" }; }
+        public Ward Save() { Saved = model; return null; }
+    }
+
+    public class PatientEditor : UserControl, IBindable<Patient>
+    {
+        public void Bind(Patient model) { }
     }
 }

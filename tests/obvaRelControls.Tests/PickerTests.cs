@@ -68,6 +68,18 @@ namespace obvaRel.Controls.Tests
             integer.AppendText("-");
             integer.AppendText("7");
             Assert.Equal(-7, integer.Value);
+
+            // A rejected entry keeps the value; a number the type cannot hold gives none.
+            var dbl = new DoubleTextBox { Value = 2.5 };
+            dbl.AppendText("x");
+            Assert.Equal(2.5, dbl.Value);
+            var small = new ByteTextBox { Value = 25 };
+            small.AppendText("6");
+            Assert.Equal(25, small.Value);
+            Assert.Null(new NullableUInt16TextBox { Text = "70000" }.Value);
+            var nullable = new NullableInt32TextBox { Value = 5 };
+            nullable.AppendText("-2");
+            Assert.Null(nullable.Value);
         }
 
         [Fact]

@@ -16,6 +16,12 @@ namespace obvaRel.Email.Tests
             var imap = MailHost.Login();
             Assert.StartsWith("* OK", imap.ServerBanner[0]);
             Assert.True(imap.SelectInbox() > 0);
+            // a response read as bytes ends at its tagged line, while the connection stays open
+            imap.SendCmd("NOOP");
+            var read = Task.Run(() => { byte[][] data = null; var lines = imap.ReadLinesAsBytes(ref data); return Tuple.Create(lines, data); });
+            Assert.True(read.Wait(10000), "ReadLinesAsBytes waited for the server to close");
+            Assert.Matches("^\\d+ OK", read.Result.Item1.Last());
+            Assert.Equal(read.Result.Item1.Last(), Encoding.ASCII.GetString(read.Result.Item2.Last()));
             imap.Disconnect();
 
             var wrong = new Imap(MailHost.Host, MailHost.ImapPort, "mailuser1", "wrong");

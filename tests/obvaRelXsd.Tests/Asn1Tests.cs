@@ -15,6 +15,7 @@ namespace obvaRelXsd.Tests
         {
             var block = Blocks.New(Blocks.Set("Name", "Nováková"));
             block.DocumentAction.Add(new DocumentAction { Path = "Born", ActionKind = "update", Value = new AnyValueType { _choice_0 = new AnyValueType.__choiceType_0 { DateTimeValue = new DateTime(2001, 2, 3, 4, 5, 6, DateTimeKind.Local) } } });
+            block.DocumentAction.Add(new DocumentAction { Path = "BornBefore1950", ActionKind = "update", Value = new AnyValueType { _choice_0 = new AnyValueType.__choiceType_0 { DateTimeValue = new DateTime(1940, 2, 3, 4, 5, 6, DateTimeKind.Local) } } });
             block.SignAsn1(TestCert.Signer);
             var doc = new Document();
             doc.Block.Add(block);
@@ -26,6 +27,7 @@ namespace obvaRelXsd.Tests
             Assert.Equal(TestCert.Signer.Thumbprint, b.SignatureInfos.Single().SigningCert.Thumbprint);
             Assert.Equal("Nováková", b.DocumentAction[0].Value._choice_0.StringValue);
             Assert.Equal(new DateTime(2001, 2, 3, 4, 5, 6), b.DocumentAction[1].Value._choice_0.DateTimeValue);
+            Assert.Equal(new DateTime(1940, 2, 3, 4, 5, 6), b.DocumentAction[2].Value._choice_0.DateTimeValue);
             Assert.Equal("alice@localhost", b.AccessControlAction.Single().Identity.Single().Address);
             Assert.Equal(block.ComputeHash(), b.ComputeHash());
         }

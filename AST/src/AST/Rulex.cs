@@ -342,25 +342,29 @@ namespace AST
 
         /// <summary>
         /// Runs on a thread with a 100,000,000-byte stack because Eval recurses once per nested
-        /// node, and deep input would overflow the default stack.
+        /// node, and deep input would overflow the default stack. A mismatch, which Eval throws,
+        /// returns false.
         /// </summary>
         public static bool Eval(Node n, string s)
         {
+            bool result = false;
             var t = new Thread(() =>
             {
                 var w = new System.Diagnostics.Stopwatch();
                 w.Start();
-                Eval(n, s, 0);
+                try
+                {
+                    Eval(n, s, 0);
+                    result = true;
+                }
+                catch (Exception) { }
                 w.Stop();
 
                 Console.WriteLine(w.ElapsedMilliseconds);
             }, 100000000);
             t.Start();
             t.Join();
-            // Waits for a key press before returning, and always returns true, so a failed match
-            // shows only as an exception on the worker thread.
-            Console.ReadLine();
-            return true;
+            return result;
         }
 
         /// <summary>

@@ -43,6 +43,7 @@ namespace obvaRel.Controls {
                 // control.
                 if (_value != null) _value.PropertyChanged -= OnValueChanged;
                 _value = value;
+                if (_value == null) return;
                 _value.PropertyChanged += OnValueChanged;
                 loading = true;
                 // Without a value the picker keeps whatever date it showed before.

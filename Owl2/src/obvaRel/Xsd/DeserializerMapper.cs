@@ -430,6 +430,8 @@ namespace obvaRel.Xsd
             }
             else if (obj as Node == null)
                 throw new Exception();
+            else
+                xw.WriteOpaqueSerializableElement(obj);
         }
     }
 }

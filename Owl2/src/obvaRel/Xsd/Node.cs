@@ -2428,7 +2428,7 @@ namespace obvaRel.Xsd
 		{
 			get
 			{
-				return ChildNodes.Where(o => !o.Name.StartsWith("_choice") && o.Name != "any").Union(ChildNodes.Where(o => o.Name.StartsWith("_choice") || o.Name != "any").SelectMany(o => o.ChildNodes)).ToArray();
+				return ChildNodes.Where(o => !o.Name.StartsWith("_choice") && o.Name != "any").Union(ChildNodes.Where(o => o.Name.StartsWith("_choice") && o.Name != "any").SelectMany(o => o.ChildNodes)).ToArray();
 			}
 		}
 		public Node GetChildNodeEx(string path)
