@@ -144,8 +144,8 @@ namespace Dasta4
             SetValidationResult(Model.ValidateDat_gen, labelDat_genError);
             if (Model.dat_gen != null)
                 nullableDatePickerDat_gen.Value = Model.dat_gen.Value;
-            // This runs before the CheckedChanged handler is attached, so setting the box here
-            // does not write back to the model.
+            // This runs before the CheckedChanged handler is attached, or on a later bind while
+            // loading, so setting the box here does not write back to the model.
             checkBox_nullableDatePickerDat_gen.Checked = nullableDatePickerDat_gen.Visible = Model.dat_gen != null;
             if (attach) nullableDatePickerDat_gen.ValueChanged += (object o, EventArgs e) => { if (!loading) NullableDatePickerDat_genChanged(); };
             if (attach) checkBox_nullableDatePickerDat_gen.CheckedChanged += (e, o) =>
